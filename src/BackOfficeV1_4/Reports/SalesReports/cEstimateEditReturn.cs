@@ -1,0 +1,8 @@
+namespace BackOfficeV1_4.Reports.SalesReports
+{
+    /// <summary>
+    /// Numbered 0 to 4 in order, so ConvertToReceipt here is 2, matching the list result.
+    /// </summary>
+    public enum cEstimateEditReturn { Close,Saved,ConvertToReceipt,ConvertToSalesOrder,ConvertToServiceOrder }
+
+}

@@ -1,0 +1,9 @@
+using BackOfficeV1_4.Services.Interfaces;
+using RTModels;
+
+namespace BackOfficeV1_4.Services
+{
+    public partial class LayawaySettingsManagementService : IManagementService<LayawaySettings>
+    {
+    }
+}

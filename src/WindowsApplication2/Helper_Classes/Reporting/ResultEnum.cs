@@ -1,0 +1,12 @@
+namespace WindowsApplication2.Helper_Classes.Reporting
+{
+	/// <summary>
+	/// cancel is 0, so a default value means the dialog was cancelled.
+	/// </summary>
+	public enum ResultEnum
+	{
+		cancel,
+		toGrid,
+		toReport
+	}
+}

@@ -1,0 +1,52 @@
+using DevExpress.XtraEditors;
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraPivotGrid;
+using WindowsApplication2.HelpClasses;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using AppHelper;
+using IdeaBlade.Persistence;
+using System.ServiceModel;
+using DevExpress.XtraEditors.Controls;
+
+using WindowsApplication2.Helper_Classes;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid;
+
+namespace WindowsApplication2.Helper_Classes
+{
+    /// <summary>
+    /// Builds folder paths under the machine-wide application data folder, so every Windows user on
+    /// the machine shares the same reports and journals.
+    /// </summary>
+    public class cFolder
+    {
+        static string CommonDataFolder
+        {
+            get { return Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData); }
+        }
+        public static string CompanyReportsFolder
+        {
+            // The company name is inserted as is, so a change to the setting points reports at a
+            // different folder; the path ends with a backslash so file names can be appended
+            // directly.
+            get { return CommonDataFolder + @"\" + CompanySettings.Default.CompanyName + @"\Reports\"; }
+        }
+        public static string DataFolder
+        {
+            get { return CommonDataFolder + @"\RealTimePOS"; }
+        }
+        /// <summary>
+        /// Unlike DataFolder, this ends with a backslash, so callers append file names without a
+        /// separator.
+        /// </summary>
+        public static string JournalFolder
+        {
+            get{ return DataFolder + @"\Journals\";}
+        }
+    }
+}

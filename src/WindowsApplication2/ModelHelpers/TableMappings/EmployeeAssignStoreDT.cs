@@ -1,0 +1,26 @@
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+
+namespace WindowsApplication2.ModelHelpers.TableMappings
+{
+	/// <summary>
+	/// Class that holds mapping information that relates entity classes in the Model namespace
+	/// with the tables from the database.
+	/// </summary>
+	public class EmployeeAssignStoreDT : EmployeeAssignStoreDataTable
+	{
+		/// <summary>
+		/// get the mapping type for this entity type
+		/// </summary>
+		/// <returns></returns>
+		public static TableMappingInfo GetMapping()
+		{
+			// A table instance is needed because CreateTableMappingInfo is an instance method of
+			// the generated table class.
+			var lDT = new EmployeeAssignStoreDT();
+			return lDT.CreateTableMappingInfo();
+		}
+	}
+}

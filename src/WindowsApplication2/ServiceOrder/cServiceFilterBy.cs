@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.UI.WinForms;
+using IdeaBlade.UI.WinForms.Validation;
+using DevExpress.XtraEditors.DXErrorProvider;
+using WindowsApplication2.Utilities;
+
+using DevExpress.XtraEditors;
+using WindowsApplication2.User_Controls;
+using IdeaBlade.Persistence.Rdb.Serialization;
+using su = WindowsApplication2.ServiceOrder.ServiceUtility;
+using WindowsApplication2.Common;
+using Model.DTO.ServiceOrder;
+
+namespace WindowsApplication2.ServiceOrder {
+    /// <summary>
+    /// Members take implicit values 0, 1 and 2 in declaration order, so PaymentDate is the default
+    /// and reordering changes later values.
+    /// </summary>
+    public enum cServiceFilterBy {
+        PaymentDate,
+        StartDate,
+        EndDate,
+    }
+}
