@@ -1,0 +1,47 @@
+// Settings group "ApiSettings": web shop (Prestashop) connection. A user-scoped settings class as the settings designer makes it;
+// values are kept in the user's configuration file by Save().
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace WindowsApplication2.Settings {
+
+    public sealed partial class ApiSettings : ApplicationSettingsBase {
+
+        private static ApiSettings defaultInstance = ((ApiSettings)(ApplicationSettingsBase.Synchronized(new ApiSettings())));
+
+        public static ApiSettings Default {
+            get { return defaultInstance; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string prestashop_ApiKey {
+            get { return ((string)(this["prestashop_ApiKey"])); }
+            set { this["prestashop_ApiKey"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("2000-01-01")]
+        public DateTime prestashop_DateStart {
+            get { return ((DateTime)(this["prestashop_DateStart"])); }
+            set { this["prestashop_DateStart"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string prestashop_Url {
+            get { return ((string)(this["prestashop_Url"])); }
+            set { this["prestashop_Url"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string prestashop_Username {
+            get { return ((string)(this["prestashop_Username"])); }
+            set { this["prestashop_Username"] = value; }
+        }
+    }
+}
