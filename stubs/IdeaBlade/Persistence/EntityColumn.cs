@@ -1,0 +1,33 @@
+// Stand-in for IdeaBlade DevForce: EntityColumn, one column of an entity's table.
+using System;
+
+namespace IdeaBlade.Persistence
+{
+  /// <summary>Describes one column of an entity type; the entity's table gets one DataColumn for it.</summary>
+  public class EntityColumn
+  {
+    public EntityColumn(Type entityType, string columnName, Type dataType, bool isPrimaryKey)
+    {
+      EntityType = entityType;
+      ColumnName = columnName;
+      DataType = dataType;
+      IsPrimaryKey = isPrimaryKey;
+    }
+
+    public Type EntityType { get; private set; }
+    public string ColumnName { get; private set; }
+    public Type DataType { get; private set; }
+    public bool IsPrimaryKey { get; private set; }
+
+    /// <summary>The type the DataColumn stores (DataTables hold no Nullable&lt;T&gt;).</summary>
+    public Type StorageType
+    {
+      get { return Nullable.GetUnderlyingType(DataType) ?? DataType; }
+    }
+
+    public override string ToString()
+    {
+      return EntityType.Name + "." + ColumnName;
+    }
+  }
+}

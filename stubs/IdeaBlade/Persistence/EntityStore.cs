@@ -1,0 +1,151 @@
+// Stand-in for the SQL Server behind IdeaBlade DevForce: one DataSet per data folder, kept in an XML file.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+
+namespace IdeaBlade.Persistence
+{
+  /// <summary>The data source every PersistenceManager of the process fetches from and saves to.
+  /// It is read from, and written on each save to, Store.xml in the data folder: the environment
+  /// variable RETAILSUITE_DATA, else the app setting "DataFolder", else
+  /// ApplicationData/RetailSuite/Data.</summary>
+  internal sealed class EntityStore
+  {
+    public const string FileName = "Store.xml";
+    static readonly Dictionary<string, EntityStore> sStores = new Dictionary<string, EntityStore>(StringComparer.OrdinalIgnoreCase);
+
+    readonly Dictionary<string, long> mLastIds = new Dictionary<string, long>(StringComparer.OrdinalIgnoreCase);
+    DateTime mFileTime;
+
+    EntityStore(string path)
+    {
+      FilePath = path;
+      Data = new DataSet("Store");
+      Load();
+    }
+
+    public string FilePath { get; private set; }
+    public DataSet Data { get; private set; }
+    public object SyncRoot { get { return this; } }
+
+    public static string DataFolder
+    {
+      get
+      {
+        string folder = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
+        if (string.IsNullOrEmpty(folder))
+        {
+          try { folder = ConfigurationManager.AppSettings["DataFolder"]; }
+          catch (ConfigurationErrorsException) { folder = null; }
+        }
+        if (string.IsNullOrEmpty(folder))
+          folder = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RetailSuite"), "Data");
+        return folder;
+      }
+    }
+
+    public static EntityStore Current
+    {
+      get
+      {
+        string path = Path.GetFullPath(Path.Combine(DataFolder, FileName));
+        lock (sStores)
+        {
+          EntityStore store;
+          if (!sStores.TryGetValue(path, out store))
+          {
+            store = new EntityStore(path);
+            sStores[path] = store;
+          }
+          store.ReloadIfChanged();
+          return store;
+        }
+      }
+    }
+
+    void Load()
+    {
+      Data.Clear();
+      Data.Tables.Clear();
+      if (File.Exists(FilePath))
+      {
+        Data.ReadXml(FilePath, XmlReadMode.ReadSchema);
+        Data.AcceptChanges();
+        mFileTime = File.GetLastWriteTimeUtc(FilePath);
+      }
+    }
+
+    /// <summary>Another process may have saved since: read the file again.</summary>
+    void ReloadIfChanged()
+    {
+      lock (SyncRoot)
+      {
+        if (!File.Exists(FilePath)) return;
+        if (File.GetLastWriteTimeUtc(FilePath) != mFileTime) Load();
+      }
+    }
+
+    public void Save()
+    {
+      lock (SyncRoot)
+      {
+        Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+        string tmp = FilePath + ".tmp";
+        Data.WriteXml(tmp, XmlWriteMode.WriteSchema);
+        if (File.Exists(FilePath)) File.Delete(FilePath);
+        File.Move(tmp, FilePath);
+        mFileTime = File.GetLastWriteTimeUtc(FilePath);
+      }
+    }
+
+    /// <summary>The store's table for a cache table, made or widened to hold its columns.</summary>
+    public DataTable TableFor(DataTable cacheTable)
+    {
+      lock (SyncRoot)
+      {
+        DataTable t = Data.Tables[cacheTable.TableName];
+        if (t == null) t = Data.Tables.Add(cacheTable.TableName);
+        foreach (DataColumn c in cacheTable.Columns)
+        {
+          DataColumn sc = t.Columns[c.ColumnName];
+          if (sc == null)
+            t.Columns.Add(c.ColumnName, c.DataType);
+          else if (sc.DataType != c.DataType && t.Rows.Count == 0)
+          {
+            t.Columns.Remove(sc);
+            t.Columns.Add(c.ColumnName, c.DataType);
+          }
+        }
+        if (t.PrimaryKey.Length == 0 && cacheTable.PrimaryKey.Length > 0)
+        {
+          try { t.PrimaryKey = cacheTable.PrimaryKey.Select(k => t.Columns[k.ColumnName]).ToArray(); }
+          catch (DataException) { }
+        }
+        return t;
+      }
+    }
+
+    /// <summary>The next id for a column: above every id in the store, in the cache and already given out.</summary>
+    public long NextId(DataTable cacheTable, string column, long cacheMax)
+    {
+      lock (SyncRoot)
+      {
+        DataTable t = TableFor(cacheTable);
+        long max = cacheMax;
+        foreach (DataRow r in t.Rows)
+        {
+          object v = r[column];
+          if (v != DBNull.Value) max = Math.Max(max, Convert.ToInt64(v));
+        }
+        string key = cacheTable.TableName + "." + column;
+        long last;
+        if (mLastIds.TryGetValue(key, out last)) max = Math.Max(max, last);
+        mLastIds[key] = max + 1;
+        return max + 1;
+      }
+    }
+  }
+}

@@ -1,0 +1,204 @@
+// Stand-in for IdeaBlade DevForce: PersistenceManager queries, answered from the cache and the store.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace IdeaBlade.Persistence
+{
+  public partial class PersistenceManager
+  {
+    /// <summary>True while the manager may reach its data source (the in-process store).</summary>
+    public bool IsConnected { get; private set; }
+
+    public bool Connect()
+    {
+      EntityStore store = Store;
+      IsConnected = store != null;
+      return IsConnected;
+    }
+
+    public void Disconnect()
+    {
+      IsConnected = false;
+    }
+
+    bool ShouldFetch(QueryStrategy strategy)
+    {
+      return IsConnected && (strategy ?? DefaultQueryStrategy).FetchStrategy != FetchStrategy.CacheOnly;
+    }
+
+    public EntityList<T> GetEntities<T>() where T : Entity
+    {
+      return GetEntities<T>(new EntityQuery(typeof(T)), DefaultQueryStrategy);
+    }
+
+    public EntityList<T> GetEntities<T>(QueryStrategy strategy) where T : Entity
+    {
+      return GetEntities<T>(new EntityQuery(typeof(T)), strategy);
+    }
+
+    public EntityList<T> GetEntities<T>(IEntityQuery query) where T : Entity
+    {
+      var eq = query as EntityQuery;
+      return GetEntities<T>(query, eq != null && eq.QueryStrategy != null ? eq.QueryStrategy : DefaultQueryStrategy);
+    }
+
+    public EntityList<T> GetEntities<T>(IEntityQuery query, QueryStrategy strategy) where T : Entity
+    {
+      return new EntityList<T>(Answer(query, strategy).Cast<T>());
+    }
+
+    /// <summary>The cache's entities (not deleted) of a type in the given row states.</summary>
+    public EntityList<Entity> GetEntities(DataRowState rowState)
+    {
+      var list = new EntityList<Entity>();
+      list.AddRange(DataSet.Tables.OfType<EntityTable>().SelectMany(t => t.Rows.Cast<Entity>()).Where(e => (e.RowState & rowState) != 0));
+      return list;
+    }
+
+    public EntityList<T> GetEntities<T>(DataRowState rowState) where T : Entity
+    {
+      return new EntityList<T>(GetTable(typeof(T)).Rows.Cast<T>().Where(e => (e.RowState & rowState) != 0));
+    }
+
+    public EntityList<Entity> GetEntities(Type entityType, DataRowState rowState)
+    {
+      return new EntityList<Entity>(GetTable(entityType).Rows.Cast<Entity>().Where(e => (e.RowState & rowState) != 0));
+    }
+
+    /// <summary>Answers a query: fetches from the store unless the strategy says cache only,
+    /// merges into the cache, then answers from the cache (or, for DataSourceOnly, the fetched rows).</summary>
+    internal List<Entity> Answer(IEntityQuery query, QueryStrategy strategy)
+    {
+      strategy = strategy ?? DefaultQueryStrategy;
+      var eq = query as EntityQuery;
+      if (eq == null) throw new NotSupportedException("Query type " + query.GetType().Name + " is not supported here.");
+      EntityTable cache = GetTable(eq.EntityType);
+      List<Entity> fetched = null;
+      if (ShouldFetch(strategy))
+      {
+        var args = new EntityFetchingEventArgs(query);
+        OnFetching(args);
+        if (!args.Cancel)
+        {
+          fetched = Fetch(eq, strategy.MergeStrategy == MergeStrategy.NotApplicable ? MergeStrategy.PreserveChanges : strategy.MergeStrategy);
+          OnFetched(new EntityFetchedEventArgs(query, fetched));
+        }
+      }
+      IEnumerable<Entity> rows;
+      if (strategy.FetchStrategy == FetchStrategy.DataSourceOnly && fetched != null)
+        rows = fetched.Where(e => e.RowState != DataRowState.Deleted);
+      else
+      {
+        Func<DataRow, bool> test = eq.BuildPredicate(t => GetTable(t));
+        rows = cache.Rows.Cast<Entity>().Where(e => test(e));
+      }
+      return eq.OrderAndTop(rows).ToList();
+    }
+
+    /// <summary>Brings the store's rows that pass the query (and their spans) into the cache.</summary>
+    List<Entity> Fetch(EntityQuery eq, MergeStrategy merge)
+    {
+      EntityStore store = Store;
+      lock (store.SyncRoot)
+      {
+        EntityTable cache = GetTable(eq.EntityType);
+        DataTable st = store.TableFor(cache);
+        Func<DataRow, bool> test = eq.BuildPredicate(t => store.TableFor(GetTable(t)));
+        List<DataRow> hits = eq.OrderAndTop(st.Rows.Cast<DataRow>().Where(test)).ToList();
+        List<Entity> merged = Merge(cache, hits, merge);
+        foreach (EntityRelation span in eq.Spans) FetchSpan(store, span, eq.EntityType, hits, merge);
+        return merged;
+      }
+    }
+
+    void FetchSpan(EntityStore store, EntityRelation span, Type fromType, List<DataRow> fromRows, MergeStrategy merge)
+    {
+      bool fromParent = span.ParentType == fromType;
+      Type toType = fromParent ? span.ChildType : span.ParentType;
+      string[] fromCols = (fromParent ? span.ParentColumns : span.ChildColumns).Select(c => c.ColumnName).ToArray();
+      string[] toCols = (fromParent ? span.ChildColumns : span.ParentColumns).Select(c => c.ColumnName).ToArray();
+      var keys = new HashSet<string>(fromRows.Select(r => QueryEval.KeyOf(fromCols.Select(c => r[c]))));
+      EntityTable cache = GetTable(toType);
+      DataTable st = store.TableFor(cache);
+      Merge(cache, st.Rows.Cast<DataRow>().Where(r => keys.Contains(QueryEval.KeyOf(toCols.Select(c => r[c])))).ToList(), merge);
+    }
+
+    /// <summary>Copies entities (from another manager, or made by one) into this manager's cache.</summary>
+    public void ImportEntities(IEnumerable<Entity> entities, MergeStrategy strategy)
+    {
+      if (entities == null) return;
+      foreach (Entity e in entities.ToList())
+      {
+        if (e == null || e.IsNullEntity) continue;
+        EntityTable t = GetTable(e.GetType());
+        if (e.Table == t && e.RowState != DataRowState.Detached) continue;
+        DataRow existing = null;
+        if (t.PrimaryKey.Length > 0 && e.RowState != DataRowState.Detached)
+        {
+          DataRowVersion kv = e.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+          existing = t.Rows.Find(t.PrimaryKey.Select(c => e[c.ColumnName, kv]).ToArray());
+        }
+        else if (t.PrimaryKey.Length > 0 && e.HasVersion(DataRowVersion.Proposed) == false && e.HasVersion(DataRowVersion.Default))
+          existing = t.Rows.Find(t.PrimaryKey.Select(c => e[c.ColumnName]).ToArray());
+        if (existing != null)
+        {
+          if (strategy == MergeStrategy.PreserveChanges && existing.RowState != DataRowState.Unchanged) continue;
+          t.Rows.Remove(existing);
+        }
+        if (e.RowState == DataRowState.Detached)
+        {
+          // A detached entity joins as a new one.
+          DataRow added = t.NewRow();
+          added.ItemArray = e.ItemArray;
+          t.Rows.Add(added);
+        }
+        else t.ImportRow(e);
+      }
+    }
+
+    public void ImportEntities(IEnumerable<Entity> entities)
+    {
+      ImportEntities(entities, MergeStrategy.PreserveChanges);
+    }
+
+    public event EventHandler<EntityFetchingEventArgs> Fetching;
+    public event EventHandler<EntityFetchedEventArgs> Fetched;
+
+    protected virtual void OnFetching(EntityFetchingEventArgs e)
+    {
+      EventHandler<EntityFetchingEventArgs> h = Fetching;
+      if (h != null) h(this, e);
+    }
+
+    protected virtual void OnFetched(EntityFetchedEventArgs e)
+    {
+      EventHandler<EntityFetchedEventArgs> h = Fetched;
+      if (h != null) h(this, e);
+    }
+  }
+
+  public class EntityFetchingEventArgs : EventArgs
+  {
+    public EntityFetchingEventArgs(IEntityQuery query)
+    {
+      Query = query;
+    }
+
+    public IEntityQuery Query { get; private set; }
+    public bool Cancel { get; set; }
+  }
+
+  public class EntityFetchedEventArgs : EventArgs
+  {
+    public EntityFetchedEventArgs(IEntityQuery query, IList<Entity> entities)
+    {
+      Query = query;
+      Entities = entities;
+    }
+
+    public IEntityQuery Query { get; private set; }
+    public IList<Entity> Entities { get; private set; }
+  }
+}
