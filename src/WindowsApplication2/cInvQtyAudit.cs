@@ -14,7 +14,6 @@ using System.Diagnostics;
 using System.Data;
 using System.Data.Common;
 using WindowsApplication2.Prompts;
-using WindowsApplication2.Inventory;
 using IdeaSceptre.IdeaBlade.Util;
 using WindowsApplication3;
 

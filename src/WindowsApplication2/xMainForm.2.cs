@@ -16,11 +16,6 @@ namespace WindowsApplication2
         /// One persistence manager is shared by every sync step, so entities imported or queried in
         /// one method are in the same cache the others read and save through.
         /// </summary>
-        public static PersistenceManager mPersMgr = new PersistenceManager();
-        private EntityList<CompanyInfo> vCompanyInfo = null;
-        private EntityList<InvGroup> vInvGroup = null;
-        private EntityList<CompanyLocation> vWkst = null;
-        private EntityList<Addresses> vAddress = null;
         /// <summary>
         /// The address id chosen by ValidateAddress, which ConfirmStoreData, ConfirmWkstData and
         /// ValidateCompanyLocation copy onto their records. It stays null when the server sent no

@@ -15,11 +15,7 @@ namespace WindowsApplication2 {
     using System.Threading;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using WindowsApplication2.Constants;
-    using WindowsApplication2.Forms;
-    using WindowsApplication2.Functions;
     using WindowsApplication2.Helper_Classes;
-    using WindowsApplication2.Printing;
     using WindowsApplication2.Settings;
 
     public partial class xMainForm : DevExpress.XtraEditors.XtraForm {

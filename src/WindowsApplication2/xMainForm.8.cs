@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.UI;
-using WindowsApplication2.Configuration.Init;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Settings;
 using model = Model;
@@ -13,18 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using WindowsApplication2;
 using DevExpress.PivotGrid;
-using WindowsApplication2.UserObjects;
-using WindowsApplication2.UserObjects.Zout;
-using WindowsApplication2.Helper_Classes.Api;
-using WindowsApplication2.UserObjects.Barcodes;
-using WindowsApplication2.UserObjects.LoginDlgs;
-using WindowsApplication2.UserObjects.Inventory;
-using WindowsApplication2.UserObjects.ItemHistory;
-using WindowsApplication2.UserObjects.ReceivingP;
-using WindowsApplication2.UserObjects.Settings;
-using WindowsApplication2.UserObjects.SplitTables;
 using System.Collections.Concurrent;
-using WindowsApplication2.UserObjects.Admin;
 
 namespace WindowsApplication2
 {

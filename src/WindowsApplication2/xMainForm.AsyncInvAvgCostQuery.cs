@@ -7,7 +7,6 @@ using Model;
 
 namespace WindowsApplication2
 {
-    using Windows.Forms.DevExpress;
 
     partial class xMainForm
     {

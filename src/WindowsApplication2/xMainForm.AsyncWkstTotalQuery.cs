@@ -6,7 +6,6 @@ using IdeaBlade.Persistence.Rdb;
 
 using Model;
 
-using WindowsApplication2.Forms;
 
 namespace WindowsApplication2
 {

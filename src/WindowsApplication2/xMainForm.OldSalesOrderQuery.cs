@@ -9,7 +9,6 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    using Windows.Forms.DevExpress;
 
     partial class xMainForm
     {

@@ -21,7 +21,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.Popup;
 using Model;
-using WindowsApplication2.Docker_List;
 using WindowsApplication2.ExportSetFiles;
 using Microsoft.SqlServer.Management;
 using Microsoft.SqlServer.Management.Smo;

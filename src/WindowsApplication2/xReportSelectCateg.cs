@@ -8,7 +8,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Design;
 using WindowsApplication2;
-using WindowsApplication2.User_Reports;
 using DevExpress.XtraReports.UserDesigner;
 
 

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Model_Settings;
 using WindowsApplication2.Prompts;
-using WindowsApplication2.Models;
-using WindowsApplication2.Search;
 using WindowsApplication2.Settings;
 
 using DevExpress.XtraEditors;

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using WindowsApplication2.Classes;
-using WindowsApplication2.Classes.Settings;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Helper_Classes.Setting;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
 

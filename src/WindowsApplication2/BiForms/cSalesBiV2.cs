@@ -20,7 +20,6 @@ using System.Windows.Forms;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Helper_Classes.BiClasses;
 using WindowsApplication2.Settings;
-using WindowsApplication2.ReportCreator;
 using System.Linq;
 
 namespace WindowsApplication2.BiForms

@@ -1,5 +1,4 @@
 using System;
-using WindowsApplication2.BiUserControls;
 using DevExpress.XtraPivotGrid;
 using IdeaBlade.Persistence;
 

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraPivotGrid;
 using System.ServiceModel;
-using WindowsApplication2.HelpClasses;
 
 namespace WindowsApplication2.Helper_Classes
 {

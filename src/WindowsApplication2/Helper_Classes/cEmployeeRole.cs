@@ -8,7 +8,6 @@ namespace WindowsApplication2.Helper_Classes
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using WindowsApplication2.HelpClasses;
 
     public class cEmployeeRole
     {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraPivotGrid;
-using WindowsApplication2.HelpClasses;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using AppHelper;

@@ -6,8 +6,6 @@ using Model;
 using IdeaBlade.Persistence;
 using System.Windows.Forms;
 using IdeaBlade.Persistence.Rdb;
-using WindowsApplication2.frmHelpers;
-using WindowsApplication2.Objects;
 using System.Deployment.Application;
 using System.Security.Principal;
 using IdeaBlade.Util;

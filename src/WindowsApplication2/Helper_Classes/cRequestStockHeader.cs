@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using WindowsApplication2.Model_Helper_Classes;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using IdeaBlade.Rdb;
 
-using WindowsApplication2.Business_Logic;
 using WindowsApplication2.Helper_Classes;
 using Model;
 

@@ -12,7 +12,6 @@ using WindowsApplication2.Helper_Classes;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
-using WindowsApplication2.Interface;
 using WindowsApplication2.Prompts;
 
 namespace WindowsApplication2.LoyaltyForms

@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
-using WindowsApplication2.Printing;
-using WindowsApplication2.Pivot_Subclass;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;

@@ -22,7 +22,6 @@ using ExtendedProjectFunctions;
 using WindowsApplication2;
 
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.CommonUser_Classes;
 using WindowsApplication2.Settings;
 
 namespace WindowsApplication2.Pivot_UserControls

@@ -5,12 +5,8 @@ using System.Drawing;
 using DevExpress.XtraReports.UI;
 using WindowsApplication2.Helper_Classes;
 using Model;
-using WindowsApplication2.BLL;
 using IdeaBlade.Persistence;
 using Model.BLLMethods;
-using WindowsApplication2.Models;
-using WindowsApplication2.Reports.Detail;
-using WindowsApplication2.Dialogs;
 
 namespace WindowsApplication2.Reports {
     public class XtraNoSaleReport : DevExpress.XtraReports.UI.XtraReport {

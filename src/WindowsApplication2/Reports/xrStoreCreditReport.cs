@@ -18,9 +18,7 @@ using DevExpress.XtraGrid.Columns;
 using Model;
 
 using WindowsApplication2;
-using WindowsApplication2.Classes;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Processes;
 #endregion
 
 namespace WindowsApplication2.Reports {

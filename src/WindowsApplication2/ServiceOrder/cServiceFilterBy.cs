@@ -4,7 +4,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.UI.WinForms;
 using IdeaBlade.UI.WinForms.Validation;
 using DevExpress.XtraEditors.DXErrorProvider;
-using WindowsApplication2.Utilities;
 
 using DevExpress.XtraEditors;
 using WindowsApplication2.User_Controls;

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using WindowsApplication2.Model;
-using WindowsApplication2.MasterProductSelection;
 using WindowsApplication2.Helper_Classes;
 namespace WindowsApplication2.ServiceOrder
 {

@@ -12,7 +12,6 @@ using SplashScreen;
 using System.ComponentModel;
 using AppHelper;
 using WindowsApplication2.Prompts;
-using WindowsApplication2.AuditForms;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using DevExpress.XtraEditors;

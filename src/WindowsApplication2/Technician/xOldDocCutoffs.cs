@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using Model;
-using WindowsApplication2.Class_Files;
 using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2.Technician

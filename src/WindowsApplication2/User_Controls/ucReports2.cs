@@ -6,7 +6,6 @@ using IdeaBlade.UI.WinForms;
 using IdeaBlade.UI.WinForms.Validation;
 using IdeaBlade.UI.WinForms.Binding;
 using DevExpress.XtraEditors.DXErrorProvider;
-using WindowsApplication2.Utilities;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -11,7 +11,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using Model;
-using WindowsApplication2.Helper_Classes.Category;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Common;
 using IdeaBlade.Persistence;
@@ -21,8 +20,6 @@ using System.Drawing.Printing;
 using WindowsApplication2.Prompts;
 using System.Diagnostics;
 using DevExpress.XtraGrid.Localization;
-using WindowsApplication2.Helper_Classes.Vendor;
-using WindowsApplication2.User_Controls.UDFs;
 
 namespace WindowsApplication2.User_Controls
 {

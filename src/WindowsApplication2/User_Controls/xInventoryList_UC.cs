@@ -18,7 +18,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Model;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Helper_Classes.Enumerations;
 using WindowsApplication2.Common;
 using WindowsApplication2.Settings;
 

@@ -10,7 +10,6 @@ using DevExpress.XtraPrinting;
 using WindowsApplication2.Prompts;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Settings;
-using WindowsApplication2.Lookups;
 using AppHelper;
 
 namespace WindowsApplication2.Wizards

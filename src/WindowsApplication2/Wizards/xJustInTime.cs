@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using ZENTEFEN.Helper.Classes;
-using WindowsApplication2.DataFunctions;
 using IdeaBlade.Persistence;
 using Model;
 

@@ -15,7 +15,6 @@ using IdeaBlade.Util;
 using System.Collections;
 using System.Drawing.Printing;
 using CsvHelper;
-using WindowsApplication2.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 
