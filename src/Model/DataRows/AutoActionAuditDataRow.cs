@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class AutoActionAuditDataRow : Entity
+  {
+    protected AutoActionAuditDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(AutoActionAudit), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn ActionIdEntityColumn = new EntityColumn(typeof(AutoActionAudit), "ActionId", typeof(long), false);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(AutoActionAudit), "TimeStamp", typeof(DateTime), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(AutoActionAudit), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AutoActionAudit), "Id", typeof(int), true);
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long ActionId
+    {
+      get { return GetColumnValue<long>(ActionIdEntityColumn); }
+      set { SetColumnValue(ActionIdEntityColumn, value); }
+    }
+
+    public virtual DateTime TimeStamp
+    {
+      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
+      set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,59 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class COAExportDataRow : Entity
+  {
+    protected COAExportDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ChartOfAccountsIdEntityColumn = new EntityColumn(typeof(COAExport), "ChartOfAccountsId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(COAExport), "Id", typeof(int), true);
+    public static readonly EntityColumn COAIdEntityColumn = new EntityColumn(typeof(COAExport), "COAId", typeof(int?), false);
+    public static readonly EntityColumn COAImportIdEntityColumn = new EntityColumn(typeof(COAExport), "COAImportId", typeof(int?), false);
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAExport), "ExportSetId", typeof(long?), false);
+    public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAExport), "AccountName", typeof(string), false);
+
+    public virtual int ChartOfAccountsId
+    {
+      get { return GetColumnValue<int>(ChartOfAccountsIdEntityColumn); }
+      set { SetColumnValue(ChartOfAccountsIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual int? COAId
+    {
+      get { return GetColumnValue<int?>(COAIdEntityColumn); }
+      set { SetColumnValue(COAIdEntityColumn, value); }
+    }
+
+    public virtual int? COAImportId
+    {
+      get { return GetColumnValue<int?>(COAImportIdEntityColumn); }
+      set { SetColumnValue(COAImportIdEntityColumn, value); }
+    }
+
+    public virtual long? ExportSetId
+    {
+      get { return GetColumnValue<long?>(ExportSetIdEntityColumn); }
+      set { SetColumnValue(ExportSetIdEntityColumn, value); }
+    }
+
+    public virtual string AccountName
+    {
+      get { return GetColumnValue<string>(AccountNameEntityColumn); }
+      set { SetColumnValue(AccountNameEntityColumn, value); }
+    }
+  }
+}

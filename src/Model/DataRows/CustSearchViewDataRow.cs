@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class CustSearchViewDataRow : Entity
+  {
+    protected CustSearchViewDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustSearchView), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustSearchView), "CustomerCode", typeof(long?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CustSearchView), "ModifyDate", typeof(DateTime?), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(CustSearchView), "Inactive", typeof(bool), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustSearchView), "Id", typeof(int), true);
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long? CustomerCode
+    {
+      get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime? ModifyDate
+    {
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual bool Inactive
+    {
+      get { return GetColumnValue<bool>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

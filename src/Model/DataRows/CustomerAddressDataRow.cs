@@ -1,0 +1,73 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class CustomerAddressDataRow : Entity
+  {
+    protected CustomerAddressDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "AddressesId", typeof(int), false);
+    public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerId", typeof(int), false);
+    public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "AddressId", typeof(long?), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "TaxGroupId", typeof(int), false);
+    public static readonly EntityColumn NicknameEntityColumn = new EntityColumn(typeof(CustomerAddress), "Nickname", typeof(string), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustomerAddress), "Id", typeof(int), true);
+    public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(CustomerAddress), "Address1", typeof(string), false);
+    public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(string), false);
+
+    public virtual int AddressesId
+    {
+      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
+      set { SetColumnValue(AddressesIdEntityColumn, value); }
+    }
+
+    public virtual int CustomerId
+    {
+      get { return GetColumnValue<int>(CustomerIdEntityColumn); }
+      set { SetColumnValue(CustomerIdEntityColumn, value); }
+    }
+
+    public virtual long? AddressId
+    {
+      get { return GetColumnValue<long?>(AddressIdEntityColumn); }
+      set { SetColumnValue(AddressIdEntityColumn, value); }
+    }
+
+    public virtual int TaxGroupId
+    {
+      get { return GetColumnValue<int>(TaxGroupIdEntityColumn); }
+      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
+    }
+
+    public virtual string Nickname
+    {
+      get { return GetColumnValue<string>(NicknameEntityColumn); }
+      set { SetColumnValue(NicknameEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string Address1
+    {
+      get { return GetColumnValue<string>(Address1EntityColumn); }
+      set { SetColumnValue(Address1EntityColumn, value); }
+    }
+
+    public virtual string Companycode
+    {
+      get { return GetColumnValue<string>(CompanycodeEntityColumn); }
+      set { SetColumnValue(CompanycodeEntityColumn, value); }
+    }
+  }
+}

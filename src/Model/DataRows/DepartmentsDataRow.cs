@@ -1,0 +1,59 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class DepartmentsDataRow : Entity
+  {
+    protected DepartmentsDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Departments), "Id", typeof(int), true);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Departments), "ModifyDate", typeof(DateTime?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Departments), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Departments), "DepartmentCode", typeof(long?), false);
+    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Departments), "Description", typeof(string), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Departments), "Inactive", typeof(bool), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual DateTime? ModifyDate
+    {
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long? DepartmentCode
+    {
+      get { return GetColumnValue<long?>(DepartmentCodeEntityColumn); }
+      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
+    }
+
+    public virtual string Description
+    {
+      get { return GetColumnValue<string>(DescriptionEntityColumn); }
+      set { SetColumnValue(DescriptionEntityColumn, value); }
+    }
+
+    public virtual bool Inactive
+    {
+      get { return GetColumnValue<bool>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+  }
+}

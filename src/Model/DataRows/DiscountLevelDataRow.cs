@@ -1,0 +1,31 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class DiscountLevelDataRow : Entity
+  {
+    protected DiscountLevelDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(DiscountLevel), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DiscountLevel), "Id", typeof(int), true);
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

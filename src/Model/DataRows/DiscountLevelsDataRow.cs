@@ -1,0 +1,31 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class DiscountLevelsDataRow : Entity
+  {
+    protected DiscountLevelsDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(DiscountLevels), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DiscountLevels), "Id", typeof(int), true);
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class EpsSignatureDataRow : Entity
+  {
+    protected EpsSignatureDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn AccountAuditIdEntityColumn = new EntityColumn(typeof(EpsSignature), "AccountAuditId", typeof(int), false);
+    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(EpsSignature), "CompanyInfoId", typeof(int), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EpsSignature), "InvGroupId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EpsSignature), "Id", typeof(int), true);
+    public static readonly EntityColumn ReceiptChargeIdEntityColumn = new EntityColumn(typeof(EpsSignature), "ReceiptChargeId", typeof(decimal), false);
+
+    public virtual int AccountAuditId
+    {
+      get { return GetColumnValue<int>(AccountAuditIdEntityColumn); }
+      set { SetColumnValue(AccountAuditIdEntityColumn, value); }
+    }
+
+    public virtual int CompanyInfoId
+    {
+      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
+      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
+    }
+
+    public virtual int InvGroupId
+    {
+      get { return GetColumnValue<int>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual decimal ReceiptChargeId
+    {
+      get { return GetColumnValue<decimal>(ReceiptChargeIdEntityColumn); }
+      set { SetColumnValue(ReceiptChargeIdEntityColumn, value); }
+    }
+  }
+}

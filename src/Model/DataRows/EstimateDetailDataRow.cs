@@ -1,0 +1,45 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class EstimateDetailDataRow : Entity
+  {
+    protected EstimateDetailDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ItemIdEntityColumn = new EntityColumn(typeof(EstimateDetail), "ItemId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateDetail), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateDetail), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(EstimateDetail), "EstimateHeaderId", typeof(int?), false);
+
+    public virtual int ItemId
+    {
+      get { return GetColumnValue<int>(ItemIdEntityColumn); }
+      set { SetColumnValue(ItemIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual int? EstimateHeaderId
+    {
+      get { return GetColumnValue<int?>(EstimateHeaderIdEntityColumn); }
+      set { SetColumnValue(EstimateHeaderIdEntityColumn, value); }
+    }
+  }
+}

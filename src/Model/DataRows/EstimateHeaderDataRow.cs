@@ -1,0 +1,136 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class EstimateHeaderDataRow : Entity
+  {
+    protected EstimateHeaderDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateHeader), "Id", typeof(int), true);
+    public static readonly EntityColumn EstimateNum_FullEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum_Full", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerLast_FirstName", typeof(string), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(string), false);
+    public static readonly EntityColumn EmployeeUserNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeUserName", typeof(string), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "ServiceObjectId", typeof(int?), false);
+    public static readonly EntityColumn EstimateDateEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateDate", typeof(DateTime), false);
+    public static readonly EntityColumn EstimateNumEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum", typeof(string), false);
+    public static readonly EntityColumn ExpireDateEntityColumn = new EntityColumn(typeof(EstimateHeader), "ExpireDate", typeof(DateTime), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "InvGroupId", typeof(int), false);
+    public static readonly EntityColumn IsConvertedEntityColumn = new EntityColumn(typeof(EstimateHeader), "IsConverted", typeof(bool), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "LocationId", typeof(int), false);
+    public static readonly EntityColumn SubTotalEntityColumn = new EntityColumn(typeof(EstimateHeader), "SubTotal", typeof(decimal), false);
+    public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(EstimateHeader), "Tax", typeof(decimal), false);
+    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(EstimateHeader), "Total", typeof(decimal), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string EstimateNum_Full
+    {
+      get { return GetColumnValue<string>(EstimateNum_FullEntityColumn); }
+      set { SetColumnValue(EstimateNum_FullEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual string CustomerLast_FirstName
+    {
+      get { return GetColumnValue<string>(CustomerLast_FirstNameEntityColumn); }
+      set { SetColumnValue(CustomerLast_FirstNameEntityColumn, value); }
+    }
+
+    public virtual string CustomerCode
+    {
+      get { return GetColumnValue<string>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
+    }
+
+    public virtual string EmployeeUserName
+    {
+      get { return GetColumnValue<string>(EmployeeUserNameEntityColumn); }
+      set { SetColumnValue(EmployeeUserNameEntityColumn, value); }
+    }
+
+    public virtual long? EmployeeId
+    {
+      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual int? ServiceObjectId
+    {
+      get { return GetColumnValue<int?>(ServiceObjectIdEntityColumn); }
+      set { SetColumnValue(ServiceObjectIdEntityColumn, value); }
+    }
+
+    public virtual DateTime EstimateDate
+    {
+      get { return GetColumnValue<DateTime>(EstimateDateEntityColumn); }
+      set { SetColumnValue(EstimateDateEntityColumn, value); }
+    }
+
+    public virtual string EstimateNum
+    {
+      get { return GetColumnValue<string>(EstimateNumEntityColumn); }
+      set { SetColumnValue(EstimateNumEntityColumn, value); }
+    }
+
+    public virtual DateTime ExpireDate
+    {
+      get { return GetColumnValue<DateTime>(ExpireDateEntityColumn); }
+      set { SetColumnValue(ExpireDateEntityColumn, value); }
+    }
+
+    public virtual int InvGroupId
+    {
+      get { return GetColumnValue<int>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual bool IsConverted
+    {
+      get { return GetColumnValue<bool>(IsConvertedEntityColumn); }
+      set { SetColumnValue(IsConvertedEntityColumn, value); }
+    }
+
+    public virtual int LocationId
+    {
+      get { return GetColumnValue<int>(LocationIdEntityColumn); }
+      set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual decimal SubTotal
+    {
+      get { return GetColumnValue<decimal>(SubTotalEntityColumn); }
+      set { SetColumnValue(SubTotalEntityColumn, value); }
+    }
+
+    public virtual decimal Tax
+    {
+      get { return GetColumnValue<decimal>(TaxEntityColumn); }
+      set { SetColumnValue(TaxEntityColumn, value); }
+    }
+
+    public virtual decimal Total
+    {
+      get { return GetColumnValue<decimal>(TotalEntityColumn); }
+      set { SetColumnValue(TotalEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,31 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class ExportFieldOrderDataRow : Entity
+  {
+    protected ExportFieldOrderDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "ExportSetId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "Id", typeof(int), true);
+
+    public virtual int ExportSetId
+    {
+      get { return GetColumnValue<int>(ExportSetIdEntityColumn); }
+      set { SetColumnValue(ExportSetIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

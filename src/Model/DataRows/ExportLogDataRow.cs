@@ -1,0 +1,38 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class ExportLogDataRow : Entity
+  {
+    protected ExportLogDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportLog), "ExportSetId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportLog), "Id", typeof(int), true);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ExportLog), "EmployeeId", typeof(long?), false);
+
+    public virtual int ExportSetId
+    {
+      get { return GetColumnValue<int>(ExportSetIdEntityColumn); }
+      set { SetColumnValue(ExportSetIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long? EmployeeId
+    {
+      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+  }
+}

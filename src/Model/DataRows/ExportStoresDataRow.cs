@@ -1,0 +1,45 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class ExportStoresDataRow : Entity
+  {
+    protected ExportStoresDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportStores), "ExportSetId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportStores), "Id", typeof(int), true);
+    public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportStores), "Include", typeof(string), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ExportStores), "InvGroupId", typeof(int), false);
+
+    public virtual int ExportSetId
+    {
+      get { return GetColumnValue<int>(ExportSetIdEntityColumn); }
+      set { SetColumnValue(ExportSetIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string Include
+    {
+      get { return GetColumnValue<string>(IncludeEntityColumn); }
+      set { SetColumnValue(IncludeEntityColumn, value); }
+    }
+
+    public virtual int InvGroupId
+    {
+      get { return GetColumnValue<int>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+  }
+}

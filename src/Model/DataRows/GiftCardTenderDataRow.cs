@@ -1,0 +1,80 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class GiftCardTenderDataRow : Entity
+  {
+    protected GiftCardTenderDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn GiftCardHeaderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "GiftCardHeaderId", typeof(int), false);
+    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderTypeId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(GiftCardTender), "Id", typeof(int), true);
+    public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(GiftCardTender), "Amount", typeof(decimal?), false);
+    public static readonly EntityColumn GCHeaderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "GCHeaderId", typeof(int?), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderId", typeof(int?), false);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(GiftCardTender), "TimeStamp", typeof(DateTime), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(GiftCardTender), "CompanyCode", typeof(string), false);
+
+    public virtual int GiftCardHeaderId
+    {
+      get { return GetColumnValue<int>(GiftCardHeaderIdEntityColumn); }
+      set { SetColumnValue(GiftCardHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int TenderTypeId
+    {
+      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
+      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual decimal? Amount
+    {
+      get { return GetColumnValue<decimal?>(AmountEntityColumn); }
+      set { SetColumnValue(AmountEntityColumn, value); }
+    }
+
+    public virtual int? GCHeaderId
+    {
+      get { return GetColumnValue<int?>(GCHeaderIdEntityColumn); }
+      set { SetColumnValue(GCHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int? TenderId
+    {
+      get { return GetColumnValue<int?>(TenderIdEntityColumn); }
+      set { SetColumnValue(TenderIdEntityColumn, value); }
+    }
+
+    public virtual DateTime TimeStamp
+    {
+      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
+      set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
+
+    public virtual long? EmployeeId
+    {
+      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+  }
+}

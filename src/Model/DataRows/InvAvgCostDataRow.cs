@@ -1,0 +1,59 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class InvAvgCostDataRow : Entity
+  {
+    protected InvAvgCostDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQuantityId", typeof(int), false);
+    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(int), false);
+    public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvAvgCost), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(string), false);
+
+    public virtual int InvStoreQuantityId
+    {
+      get { return GetColumnValue<int>(InvStoreQuantityIdEntityColumn); }
+      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
+    }
+
+    public virtual int ReceivingDetailId
+    {
+      get { return GetColumnValue<int>(ReceivingDetailIdEntityColumn); }
+      set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
+    }
+
+    public virtual decimal CurQty
+    {
+      get { return GetColumnValue<decimal>(CurQtyEntityColumn); }
+      set { SetColumnValue(CurQtyEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual string ItemNum
+    {
+      get { return GetColumnValue<string>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+  }
+}

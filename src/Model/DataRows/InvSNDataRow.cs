@@ -1,0 +1,185 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class InvSNDataRow : Entity
+  {
+    protected InvSNDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvSN), "InvStoreQuantityId", typeof(int), false);
+    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceivingDetailId", typeof(int), false);
+    public static readonly EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailId", typeof(long?), false);
+    public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(InvSN), "ItemNumber", typeof(string), false);
+    public static readonly EntityColumn ReceiveDateEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDate", typeof(DateTime), false);
+    public static readonly EntityColumn SaleDateEntityColumn = new EntityColumn(typeof(InvSN), "SaleDate", typeof(DateTime), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSN), "ModifyDate", typeof(DateTime?), false);
+    public static readonly EntityColumn InTransitEntityColumn = new EntityColumn(typeof(InvSN), "InTransit", typeof(bool?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvSN), "InvGroupId", typeof(long?), false);
+    public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "TransferDetailId", typeof(int?), false);
+    public static readonly EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(InvSN), "InvSNId", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSN), "CompanyCode", typeof(int?), false);
+    public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailIdReturn", typeof(long?), false);
+    public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(InvSN), "CustomerName", typeof(string), false);
+    public static readonly EntityColumn IsSoldEntityColumn = new EntityColumn(typeof(InvSN), "IsSold", typeof(bool?), false);
+    public static readonly EntityColumn SnEntityColumn = new EntityColumn(typeof(InvSN), "Sn", typeof(string), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(InvSN), "CustomerCode", typeof(long?), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvSN), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ReceiveDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDetailId", typeof(long?), false);
+    public static readonly EntityColumn InvQtyIdEntityColumn = new EntityColumn(typeof(InvSN), "InvQtyId", typeof(int?), false);
+    public static readonly EntityColumn PIVerifyDateEntityColumn = new EntityColumn(typeof(InvSN), "PIVerifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn SODetailIdEntityColumn = new EntityColumn(typeof(InvSN), "SODetailId", typeof(int?), false);
+    public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(InvSN), "ServiceObjectId", typeof(int?), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvSN), "Id", typeof(int), true);
+
+    public virtual int InvStoreQuantityId
+    {
+      get { return GetColumnValue<int>(InvStoreQuantityIdEntityColumn); }
+      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
+    }
+
+    public virtual int ReceivingDetailId
+    {
+      get { return GetColumnValue<int>(ReceivingDetailIdEntityColumn); }
+      set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
+    }
+
+    public virtual long? ReceiptDetailId
+    {
+      get { return GetColumnValue<long?>(ReceiptDetailIdEntityColumn); }
+      set { SetColumnValue(ReceiptDetailIdEntityColumn, value); }
+    }
+
+    public virtual string ItemNumber
+    {
+      get { return GetColumnValue<string>(ItemNumberEntityColumn); }
+      set { SetColumnValue(ItemNumberEntityColumn, value); }
+    }
+
+    public virtual DateTime ReceiveDate
+    {
+      get { return GetColumnValue<DateTime>(ReceiveDateEntityColumn); }
+      set { SetColumnValue(ReceiveDateEntityColumn, value); }
+    }
+
+    public virtual DateTime SaleDate
+    {
+      get { return GetColumnValue<DateTime>(SaleDateEntityColumn); }
+      set { SetColumnValue(SaleDateEntityColumn, value); }
+    }
+
+    public virtual DateTime? ModifyDate
+    {
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual bool? InTransit
+    {
+      get { return GetColumnValue<bool?>(InTransitEntityColumn); }
+      set { SetColumnValue(InTransitEntityColumn, value); }
+    }
+
+    public virtual long? InvGroupId
+    {
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual int? TransferDetailId
+    {
+      get { return GetColumnValue<int?>(TransferDetailIdEntityColumn); }
+      set { SetColumnValue(TransferDetailIdEntityColumn, value); }
+    }
+
+    public virtual long InvSNId
+    {
+      get { return GetColumnValue<long>(InvSNIdEntityColumn); }
+      set { SetColumnValue(InvSNIdEntityColumn, value); }
+    }
+
+    public virtual int? CompanyCode
+    {
+      get { return GetColumnValue<int?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long? ReceiptDetailIdReturn
+    {
+      get { return GetColumnValue<long?>(ReceiptDetailIdReturnEntityColumn); }
+      set { SetColumnValue(ReceiptDetailIdReturnEntityColumn, value); }
+    }
+
+    public virtual string CustomerName
+    {
+      get { return GetColumnValue<string>(CustomerNameEntityColumn); }
+      set { SetColumnValue(CustomerNameEntityColumn, value); }
+    }
+
+    public virtual bool? IsSold
+    {
+      get { return GetColumnValue<bool?>(IsSoldEntityColumn); }
+      set { SetColumnValue(IsSoldEntityColumn, value); }
+    }
+
+    public virtual string Sn
+    {
+      get { return GetColumnValue<string>(SnEntityColumn); }
+      set { SetColumnValue(SnEntityColumn, value); }
+    }
+
+    public virtual long? CustomerCode
+    {
+      get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
+    }
+
+    public virtual long? ItemNum
+    {
+      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual long? ReceiveDetailId
+    {
+      get { return GetColumnValue<long?>(ReceiveDetailIdEntityColumn); }
+      set { SetColumnValue(ReceiveDetailIdEntityColumn, value); }
+    }
+
+    public virtual int? InvQtyId
+    {
+      get { return GetColumnValue<int?>(InvQtyIdEntityColumn); }
+      set { SetColumnValue(InvQtyIdEntityColumn, value); }
+    }
+
+    public virtual DateTime PIVerifyDate
+    {
+      get { return GetColumnValue<DateTime>(PIVerifyDateEntityColumn); }
+      set { SetColumnValue(PIVerifyDateEntityColumn, value); }
+    }
+
+    public virtual int? SODetailId
+    {
+      get { return GetColumnValue<int?>(SODetailIdEntityColumn); }
+      set { SetColumnValue(SODetailIdEntityColumn, value); }
+    }
+
+    public virtual int? ServiceObjectId
+    {
+      get { return GetColumnValue<int?>(ServiceObjectIdEntityColumn); }
+      set { SetColumnValue(ServiceObjectIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class PackagesItemDataRow : Entity
+  {
+    protected PackagesItemDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PackagesItem), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PackagesItem), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PackagesItem), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn PackagesGroupIdEntityColumn = new EntityColumn(typeof(PackagesItem), "PackagesGroupId", typeof(long?), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(PackagesItem), "Inactive", typeof(bool), false);
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long? PackagesGroupId
+    {
+      get { return GetColumnValue<long?>(PackagesGroupIdEntityColumn); }
+      set { SetColumnValue(PackagesGroupIdEntityColumn, value); }
+    }
+
+    public virtual bool Inactive
+    {
+      get { return GetColumnValue<bool>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+  }
+}

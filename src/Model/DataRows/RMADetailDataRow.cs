@@ -1,0 +1,45 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class RMADetailDataRow : Entity
+  {
+    protected RMADetailDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn RMAHeaderIdEntityColumn = new EntityColumn(typeof(RMADetail), "RMAHeaderId", typeof(int), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(RMADetail), "ItemNum", typeof(string), false);
+    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(RMADetail), "Quantity", typeof(decimal), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMADetail), "Id", typeof(int), true);
+
+    public virtual int RMAHeaderId
+    {
+      get { return GetColumnValue<int>(RMAHeaderIdEntityColumn); }
+      set { SetColumnValue(RMAHeaderIdEntityColumn, value); }
+    }
+
+    public virtual string ItemNum
+    {
+      get { return GetColumnValue<string>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual decimal Quantity
+    {
+      get { return GetColumnValue<decimal>(QuantityEntityColumn); }
+      set { SetColumnValue(QuantityEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

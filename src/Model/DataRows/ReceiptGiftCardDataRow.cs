@@ -1,0 +1,80 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class ReceiptGiftCardDataRow : Entity
+  {
+    protected ReceiptGiftCardDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "ReceiptTenderId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Id", typeof(int), true);
+    public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Balance", typeof(decimal), false);
+    public static readonly EntityColumn AuthorizationCodeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "AuthorizationCode", typeof(string), false);
+    public static readonly EntityColumn MaskedCardNumEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "MaskedCardNum", typeof(string), false);
+    public static readonly EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "ReceiptDetailId", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn TransTimeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TransTime", typeof(DateTime), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "LocationId", typeof(string), false);
+
+    public virtual int ReceiptTenderId
+    {
+      get { return GetColumnValue<int>(ReceiptTenderIdEntityColumn); }
+      set { SetColumnValue(ReceiptTenderIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual decimal Balance
+    {
+      get { return GetColumnValue<decimal>(BalanceEntityColumn); }
+      set { SetColumnValue(BalanceEntityColumn, value); }
+    }
+
+    public virtual string AuthorizationCode
+    {
+      get { return GetColumnValue<string>(AuthorizationCodeEntityColumn); }
+      set { SetColumnValue(AuthorizationCodeEntityColumn, value); }
+    }
+
+    public virtual string MaskedCardNum
+    {
+      get { return GetColumnValue<string>(MaskedCardNumEntityColumn); }
+      set { SetColumnValue(MaskedCardNumEntityColumn, value); }
+    }
+
+    public virtual long ReceiptDetailId
+    {
+      get { return GetColumnValue<long>(ReceiptDetailIdEntityColumn); }
+      set { SetColumnValue(ReceiptDetailIdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime TransTime
+    {
+      get { return GetColumnValue<DateTime>(TransTimeEntityColumn); }
+      set { SetColumnValue(TransTimeEntityColumn, value); }
+    }
+
+    public virtual string LocationId
+    {
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
+      set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class ReferalTypeDataRow : Entity
+  {
+    protected ReferalTypeDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReferalType), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReferalType), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReferalType), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(ReferalType), "ReferalName", typeof(string), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReferalType), "CreateDate", typeof(DateTime), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual string ReferalName
+    {
+      get { return GetColumnValue<string>(ReferalNameEntityColumn); }
+      set { SetColumnValue(ReferalNameEntityColumn, value); }
+    }
+
+    public virtual DateTime CreateDate
+    {
+      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+  }
+}

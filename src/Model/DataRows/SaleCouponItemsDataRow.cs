@@ -1,0 +1,31 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class SaleCouponItemsDataRow : Entity
+  {
+    protected SaleCouponItemsDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "SaleCouponHeaderId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "Id", typeof(int), true);
+
+    public virtual int SaleCouponHeaderId
+    {
+      get { return GetColumnValue<int>(SaleCouponHeaderIdEntityColumn); }
+      set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class SaleCouponStoreDataRow : Entity
+  {
+    protected SaleCouponStoreDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "Id", typeof(int), true);
+    public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(SaleCouponStore), "Active", typeof(bool), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "InvGroupId", typeof(int?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SaleCouponStore), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "SaleCouponId", typeof(long), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual bool Active
+    {
+      get { return GetColumnValue<bool>(ActiveEntityColumn); }
+      set { SetColumnValue(ActiveEntityColumn, value); }
+    }
+
+    public virtual int? InvGroupId
+    {
+      get { return GetColumnValue<int?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long SaleCouponId
+    {
+      get { return GetColumnValue<long>(SaleCouponIdEntityColumn); }
+      set { SetColumnValue(SaleCouponIdEntityColumn, value); }
+    }
+  }
+}

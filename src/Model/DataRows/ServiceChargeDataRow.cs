@@ -1,0 +1,45 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class ServiceChargeDataRow : Entity
+  {
+    protected ServiceChargeDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "CompanyInfoId", typeof(int), false);
+    public static readonly EntityColumn ServiceTenderIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "ServiceTenderId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceCharge), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceCharge), "CompanyCode", typeof(string), false);
+
+    public virtual int CompanyInfoId
+    {
+      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
+      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
+    }
+
+    public virtual int ServiceTenderId
+    {
+      get { return GetColumnValue<int>(ServiceTenderIdEntityColumn); }
+      set { SetColumnValue(ServiceTenderIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class SpeedMenuDataRow : Entity
+  {
+    protected SpeedMenuDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedMenu), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedMenu), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedMenu), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(SpeedMenu), "SpeedMenuId", typeof(int), false);
+    public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(SpeedMenu), "DisplayName", typeof(string), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual int SpeedMenuId
+    {
+      get { return GetColumnValue<int>(SpeedMenuIdEntityColumn); }
+      set { SetColumnValue(SpeedMenuIdEntityColumn, value); }
+    }
+
+    public virtual string DisplayName
+    {
+      get { return GetColumnValue<string>(DisplayNameEntityColumn); }
+      set { SetColumnValue(DisplayNameEntityColumn, value); }
+    }
+  }
+}

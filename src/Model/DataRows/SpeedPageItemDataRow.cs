@@ -1,0 +1,66 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class SpeedPageItemDataRow : Entity
+  {
+    protected SpeedPageItemDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn SpeedPageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "SpeedPageId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Id", typeof(int), true);
+    public static readonly EntityColumn ColEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Col", typeof(int), false);
+    public static readonly EntityColumn RowEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Row", typeof(int), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ItemNum", typeof(string), false);
+    public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "PageId", typeof(int?), false);
+    public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(string), false);
+
+    public virtual int SpeedPageId
+    {
+      get { return GetColumnValue<int>(SpeedPageIdEntityColumn); }
+      set { SetColumnValue(SpeedPageIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual int Col
+    {
+      get { return GetColumnValue<int>(ColEntityColumn); }
+      set { SetColumnValue(ColEntityColumn, value); }
+    }
+
+    public virtual int Row
+    {
+      get { return GetColumnValue<int>(RowEntityColumn); }
+      set { SetColumnValue(RowEntityColumn, value); }
+    }
+
+    public virtual string ItemNum
+    {
+      get { return GetColumnValue<string>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual int? PageId
+    {
+      get { return GetColumnValue<int?>(PageIdEntityColumn); }
+      set { SetColumnValue(PageIdEntityColumn, value); }
+    }
+
+    public virtual string ColorArgb
+    {
+      get { return GetColumnValue<string>(ColorArgbEntityColumn); }
+      set { SetColumnValue(ColorArgbEntityColumn, value); }
+    }
+  }
+}

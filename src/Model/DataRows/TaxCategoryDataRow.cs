@@ -1,0 +1,66 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class TaxCategoryDataRow : Entity
+  {
+    protected TaxCategoryDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn TaxGroupsIdEntityColumn = new EntityColumn(typeof(TaxCategory), "TaxGroupsId", typeof(int), false);
+    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryCode", typeof(string), false);
+    public static readonly EntityColumn CategoryNameEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryName", typeof(string), false);
+    public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxCategory), "IsLuxury", typeof(bool?), false);
+    public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(TaxCategory), "IsTaxable", typeof(bool?), false);
+    public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(TaxCategory), "UseExemption", typeof(bool?), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxCategory), "Id", typeof(int), true);
+
+    public virtual int TaxGroupsId
+    {
+      get { return GetColumnValue<int>(TaxGroupsIdEntityColumn); }
+      set { SetColumnValue(TaxGroupsIdEntityColumn, value); }
+    }
+
+    public virtual string CategoryCode
+    {
+      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
+      set { SetColumnValue(CategoryCodeEntityColumn, value); }
+    }
+
+    public virtual string CategoryName
+    {
+      get { return GetColumnValue<string>(CategoryNameEntityColumn); }
+      set { SetColumnValue(CategoryNameEntityColumn, value); }
+    }
+
+    public virtual bool? IsLuxury
+    {
+      get { return GetColumnValue<bool?>(IsLuxuryEntityColumn); }
+      set { SetColumnValue(IsLuxuryEntityColumn, value); }
+    }
+
+    public virtual bool? IsTaxable
+    {
+      get { return GetColumnValue<bool?>(IsTaxableEntityColumn); }
+      set { SetColumnValue(IsTaxableEntityColumn, value); }
+    }
+
+    public virtual bool? UseExemption
+    {
+      get { return GetColumnValue<bool?>(UseExemptionEntityColumn); }
+      set { SetColumnValue(UseExemptionEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

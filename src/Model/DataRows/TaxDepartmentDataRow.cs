@@ -1,0 +1,66 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class TaxDepartmentDataRow : Entity
+  {
+    protected TaxDepartmentDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn TaxGroupsIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupsId", typeof(int), false);
+    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentCode", typeof(long), false);
+    public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentName", typeof(string), false);
+    public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsLuxury", typeof(bool?), false);
+    public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsTaxable", typeof(bool?), false);
+    public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(TaxDepartment), "UseExemption", typeof(bool?), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxDepartment), "Id", typeof(int), true);
+
+    public virtual int TaxGroupsId
+    {
+      get { return GetColumnValue<int>(TaxGroupsIdEntityColumn); }
+      set { SetColumnValue(TaxGroupsIdEntityColumn, value); }
+    }
+
+    public virtual long DepartmentCode
+    {
+      get { return GetColumnValue<long>(DepartmentCodeEntityColumn); }
+      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
+    }
+
+    public virtual string DepartmentName
+    {
+      get { return GetColumnValue<string>(DepartmentNameEntityColumn); }
+      set { SetColumnValue(DepartmentNameEntityColumn, value); }
+    }
+
+    public virtual bool? IsLuxury
+    {
+      get { return GetColumnValue<bool?>(IsLuxuryEntityColumn); }
+      set { SetColumnValue(IsLuxuryEntityColumn, value); }
+    }
+
+    public virtual bool? IsTaxable
+    {
+      get { return GetColumnValue<bool?>(IsTaxableEntityColumn); }
+      set { SetColumnValue(IsTaxableEntityColumn, value); }
+    }
+
+    public virtual bool? UseExemption
+    {
+      get { return GetColumnValue<bool?>(UseExemptionEntityColumn); }
+      set { SetColumnValue(UseExemptionEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,52 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class TaxGroupsDataRow : Entity
+  {
+    protected TaxGroupsDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxGroups), "Id", typeof(int), true);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxGroups), "TaxGroupId", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxGroups), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TaxGroups), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn TaxGroupEntityColumn = new EntityColumn(typeof(TaxGroups), "TaxGroup", typeof(string), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long TaxGroupId
+    {
+      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
+      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
+    }
+
+    public virtual string CompanyCode
+    {
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual string TaxGroup
+    {
+      get { return GetColumnValue<string>(TaxGroupEntityColumn); }
+      set { SetColumnValue(TaxGroupEntityColumn, value); }
+    }
+  }
+}

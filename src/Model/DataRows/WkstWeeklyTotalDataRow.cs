@@ -1,0 +1,115 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class WkstWeeklyTotalDataRow : Entity
+  {
+    protected WkstWeeklyTotalDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Total", typeof(decimal?), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "InvGroupId", typeof(long?), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "LocationId", typeof(string), false);
+    public static readonly EntityColumn WeekStartEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "WeekStart", typeof(DateTime?), false);
+    public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Profit", typeof(decimal?), false);
+    public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "QtyCount", typeof(decimal?), false);
+    public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ReceiptCount", typeof(long?), false);
+    public static readonly EntityColumn ServiceDepositCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ServiceDepositCount", typeof(long?), false);
+    public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ServiceDepositTotal", typeof(decimal?), false);
+    public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositCount", typeof(long?), false);
+    public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositTotal", typeof(decimal?), false);
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual decimal? Total
+    {
+      get { return GetColumnValue<decimal?>(TotalEntityColumn); }
+      set { SetColumnValue(TotalEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long? InvGroupId
+    {
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual string LocationId
+    {
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
+      set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual DateTime? WeekStart
+    {
+      get { return GetColumnValue<DateTime?>(WeekStartEntityColumn); }
+      set { SetColumnValue(WeekStartEntityColumn, value); }
+    }
+
+    public virtual decimal? Profit
+    {
+      get { return GetColumnValue<decimal?>(ProfitEntityColumn); }
+      set { SetColumnValue(ProfitEntityColumn, value); }
+    }
+
+    public virtual decimal? QtyCount
+    {
+      get { return GetColumnValue<decimal?>(QtyCountEntityColumn); }
+      set { SetColumnValue(QtyCountEntityColumn, value); }
+    }
+
+    public virtual long? ReceiptCount
+    {
+      get { return GetColumnValue<long?>(ReceiptCountEntityColumn); }
+      set { SetColumnValue(ReceiptCountEntityColumn, value); }
+    }
+
+    public virtual long? ServiceDepositCount
+    {
+      get { return GetColumnValue<long?>(ServiceDepositCountEntityColumn); }
+      set { SetColumnValue(ServiceDepositCountEntityColumn, value); }
+    }
+
+    public virtual decimal? ServiceDepositTotal
+    {
+      get { return GetColumnValue<decimal?>(ServiceDepositTotalEntityColumn); }
+      set { SetColumnValue(ServiceDepositTotalEntityColumn, value); }
+    }
+
+    public virtual long? SoDepositCount
+    {
+      get { return GetColumnValue<long?>(SoDepositCountEntityColumn); }
+      set { SetColumnValue(SoDepositCountEntityColumn, value); }
+    }
+
+    public virtual decimal? SoDepositTotal
+    {
+      get { return GetColumnValue<decimal?>(SoDepositTotalEntityColumn); }
+      set { SetColumnValue(SoDepositTotalEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,16 @@
+// The Api2CartCred entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class Api2CartCred : Api2CartCredDataRow
+  {
+    public Api2CartCred(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+  }
+}

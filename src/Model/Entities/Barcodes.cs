@@ -1,0 +1,21 @@
+// The Barcodes entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class Barcodes : BarcodesDataRow
+  {
+    public Barcodes(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_Barcodes); }
+    }
+  }
+}

@@ -1,0 +1,16 @@
+// The DB_Upgrade entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class DB_Upgrade : DB_UpgradeDataRow
+  {
+    public DB_Upgrade(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+  }
+}

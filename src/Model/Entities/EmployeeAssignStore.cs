@@ -1,0 +1,21 @@
+// The EmployeeAssignStore entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class EmployeeAssignStore : EmployeeAssignStoreDataRow
+  {
+    public EmployeeAssignStore(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_EmployeeAssignStore); }
+    }
+  }
+}

@@ -1,0 +1,21 @@
+// The GiftCardHeader entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class GiftCardHeader : GiftCardHeaderDataRow
+  {
+    public GiftCardHeader(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_GiftCardHeader); }
+    }
+  }
+}

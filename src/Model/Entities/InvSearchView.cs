@@ -1,0 +1,21 @@
+// The InvSearchView entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class InvSearchView : InvSearchViewDataRow
+  {
+    public InvSearchView(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public Vendor Vendor
+    {
+      get { return GetParent<Vendor>(EntityRelations.Vendor_InvSearchView); }
+    }
+  }
+}

@@ -1,0 +1,21 @@
+// The WebOrderDetail entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class WebOrderDetail : WebOrderDetailDataRow
+  {
+    public WebOrderDetail(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_WebOrderDetail); }
+    }
+  }
+}

@@ -1,0 +1,21 @@
+// The WkstMothlyTotal entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class WkstMothlyTotal : WkstMothlyTotalDataRow
+  {
+    public WkstMothlyTotal(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_WkstMothlyTotal); }
+    }
+  }
+}
