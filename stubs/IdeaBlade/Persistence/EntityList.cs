@@ -309,9 +309,25 @@ namespace IdeaBlade.Persistence
     }
   }
 
+  /// <summary>A list of entities that the caller reads (binding may not add or remove).</summary>
+  [Serializable]
+  public class ReadOnlyEntityList<T> : EntityList<T> where T : Entity
+  {
+    public ReadOnlyEntityList()
+    {
+      AllowRemove = false;
+    }
+
+    public ReadOnlyEntityList(IEnumerable<T> items)
+      : this()
+    {
+      AddRange(items);
+    }
+  }
+
   /// <summary>The children of one parent over one relation; an entity added here gets the parent's key.</summary>
   [Serializable]
-  public class RelatedEntityList<T> : EntityList<T> where T : Entity
+  public class RelatedEntityList<T> : ReadOnlyEntityList<T> where T : Entity
   {
     public RelatedEntityList(Entity parent, EntityRelation relation)
     {

@@ -13,6 +13,7 @@ namespace IdeaBlade.Persistence
       Name = name;
       ParentColumns = parentColumns;
       ChildColumns = childColumns;
+      EntityRelationRegistry.Add(this);
     }
 
     public string Name { get; private set; }

@@ -72,6 +72,10 @@ namespace IdeaBlade.Persistence
     internal List<Entity> Answer(IEntityQuery query, QueryStrategy strategy)
     {
       strategy = strategy ?? DefaultQueryStrategy;
+      var passthru = query as IdeaBlade.Persistence.Rdb.PassthruRdbQuery;
+      if (passthru != null) return AnswerPassthru(passthru);
+      var paged = query as IdeaBlade.Persistence.Rdb.PagedRdbQuery;
+      if (paged != null) return paged.Page(Answer(paged.Query, strategy));
       var eq = query as EntityQuery;
       if (eq == null) throw new NotSupportedException("Query type " + query.GetType().Name + " is not supported here.");
       EntityTable cache = GetTable(eq.EntityType);

@@ -1,0 +1,374 @@
+// Stand-in for IdeaBlade DevForce: PersistenceManager connection, login, single-entity and pass-through
+// queries, asynchronous queries, server methods and entity sets.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
+using IdeaBlade.Persistence.Rdb;
+
+namespace IdeaBlade.Persistence
+{
+  public partial class PersistenceManager
+  {
+    /// <summary>A manager with the settings (connection, login, strategies) of another; its cache starts empty.</summary>
+    public PersistenceManager(PersistenceManager other)
+      : this(false)
+    {
+      if (other == null) throw new ArgumentNullException("other");
+      DefaultQueryStrategy = other.DefaultQueryStrategy;
+      DataSourceExtension = other.DataSourceExtension;
+      IsLoggedIn = other.IsLoggedIn;
+      Principal = other.Principal;
+      if (other.IsConnected) Connect();
+    }
+
+    public PersistenceManager(bool shouldConnect, string dataSourceExtension, PersistenceServiceOption serviceOption)
+      : this(shouldConnect)
+    {
+      DataSourceExtension = dataSourceExtension;
+      ServiceOption = serviceOption;
+    }
+
+    public string DataSourceExtension { get; private set; }
+    public PersistenceServiceOption ServiceOption { get; private set; }
+
+    /// <summary>The store is in this process: no remote service.</summary>
+    public bool UsesRemotePersistenceService
+    {
+      get { return false; }
+    }
+
+    public bool IsLoggedIn { get; private set; }
+    public System.Security.Principal.IPrincipal Principal { get; private set; }
+
+    /// <summary>Logs in with the credential (the in-process store takes every user).</summary>
+    public bool Login(ILoginCredential credential)
+    {
+      if (!IsConnected) Connect();
+      string user = credential == null ? Environment.UserName : credential.UserName;
+      Principal = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(user ?? ""), new string[0]);
+      IsLoggedIn = true;
+      return true;
+    }
+
+    public void Logout()
+    {
+      IsLoggedIn = false;
+      Principal = null;
+    }
+
+    /// <summary>Whether the named data source can be reached (the in-process store always can).</summary>
+    public DataSourceKeyStatus CheckDataSourceKey(string dataSourceKeyName)
+    {
+      return Store != null ? DataSourceKeyStatus.Valid : DataSourceKeyStatus.Unavailable;
+    }
+
+    public EntityList<Entity> GetEntities(Type entityType, QueryStrategy strategy)
+    {
+      return new EntityList<Entity>(Answer(new EntityQuery(entityType), strategy));
+    }
+
+    public EntityList<Entity> GetEntities(IEntityQuery query, QueryStrategy strategy)
+    {
+      return new EntityList<Entity>(Answer(query, strategy));
+    }
+
+    public EntityList<Entity> GetEntities(IEntityQuery query)
+    {
+      return GetEntities(query, DefaultQueryStrategy);
+    }
+
+    public Entity GetEntity(IEntityQuery query, QueryStrategy strategy)
+    {
+      List<Entity> found = Answer(query, strategy);
+      return found.Count > 0 ? found[0] : GetNullEntity(query.EntityType);
+    }
+
+    public Entity GetEntity(IEntityQuery query)
+    {
+      return GetEntity(query, DefaultQueryStrategy);
+    }
+
+    public T GetEntity<T>(IEntityQuery query, QueryStrategy strategy) where T : Entity
+    {
+      List<Entity> found = Answer(query, strategy);
+      return found.Count > 0 ? (T)found[0] : GetNullEntity<T>();
+    }
+
+    public T GetEntity<T>(IEntityQuery query) where T : Entity
+    {
+      return GetEntity<T>(query, DefaultQueryStrategy);
+    }
+
+    public Entity GetEntity(PrimaryKey key, QueryStrategy strategy)
+    {
+      return GetEntity(KeyQuery(key), strategy);
+    }
+
+    public Entity GetEntity(PrimaryKey key)
+    {
+      return GetEntity(KeyQuery(key), DefaultQueryStrategy);
+    }
+
+    public T GetEntity<T>(PrimaryKey key, QueryStrategy strategy) where T : Entity
+    {
+      return GetEntity<T>(KeyQuery(key), strategy);
+    }
+
+    public T GetEntity<T>(PrimaryKey key) where T : Entity
+    {
+      return GetEntity<T>(KeyQuery(key), DefaultQueryStrategy);
+    }
+
+    EntityQuery KeyQuery(PrimaryKey key)
+    {
+      EntityTable t = GetTable(key.EntityType);
+      if (t.PrimaryKey.Length != key.Values.Length)
+        throw new ArgumentException("The key of " + key.EntityType.Name + " has " + t.PrimaryKey.Length + " values.", "key");
+      var q = new EntityQuery(key.EntityType);
+      for (int i = 0; i < key.Values.Length; i++) q.AddClause(t.PrimaryKey[i].ColumnName, EntityQueryOp.EQ, key.Values[i]);
+      return q;
+    }
+
+    /// <summary>Sends pass-through SQL to the SQL Server named by the connection setting; its rows join
+    /// the cache as entities of the query's type. Without a server this fails through PersistenceServerException.</summary>
+    internal List<Entity> AnswerPassthru(PassthruRdbQuery query)
+    {
+      var result = new DataTable();
+      try
+      {
+        string cs = ConnectionString(query.DataSourceKeyName);
+        using (var con = new SqlConnection(cs))
+        using (var cmd = new SqlCommand(query.SqlText, con))
+        {
+          if (query.CommandTimeout > 0) cmd.CommandTimeout = query.CommandTimeout;
+          con.Open();
+          using (var da = new SqlDataAdapter(cmd)) da.Fill(result);
+        }
+      }
+      catch (Exception ex)
+      {
+        var err = ex as PersistenceServerException ?? new PersistenceServerException(ex.Message, ex);
+        var args = new PersistenceServerErrorEventArgs(err);
+        OnPersistenceServerError(args);
+        throw err;
+      }
+      EntityTable t = GetTable(query.EntityType);
+      foreach (DataColumn c in result.Columns)
+        if (!t.Columns.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.DataType);
+      var list = new List<Entity>(result.Rows.Count);
+      foreach (DataRow r in result.Rows)
+      {
+        DataRow row = t.NewRow();
+        foreach (DataColumn c in result.Columns) row[c.ColumnName] = r[c];
+        t.Rows.Add(row);
+        row.AcceptChanges();
+        list.Add((Entity)row);
+      }
+      return list;
+    }
+
+    /// <summary>The connection string of a data source key: the environment variable RETAILSUITE_SQL, else
+    /// the connection string (or app setting) named by the key (with the manager's data source extension).</summary>
+    string ConnectionString(string keyName)
+    {
+      string cs = Environment.GetEnvironmentVariable("RETAILSUITE_SQL");
+      if (string.IsNullOrEmpty(cs))
+      {
+        string name = string.IsNullOrEmpty(keyName) ? "Default" : keyName;
+        if (!string.IsNullOrEmpty(DataSourceExtension)) name += "_" + DataSourceExtension;
+        ConnectionStringSettings s = ConfigurationManager.ConnectionStrings[name] ?? ConfigurationManager.ConnectionStrings[keyName ?? "Default"];
+        cs = s != null ? s.ConnectionString : ConfigurationManager.AppSettings[name];
+      }
+      if (string.IsNullOrEmpty(cs))
+        throw new PersistenceServerException("No SQL Server connection is set for data source key '" + (keyName ?? "Default") + "'.");
+      return cs;
+    }
+
+    public event EventHandler<GetEntitiesCompletedEventArgs> GetEntitiesCompleted;
+
+    /// <summary>Runs the query later on the caller's thread (its synchronization context), or on a worker,
+    /// and reports through GetEntitiesCompleted with the user state.</summary>
+    public void GetEntitiesAsync<T>(IEntityQuery query, QueryStrategy strategy, object userState) where T : Entity
+    {
+      SynchronizationContext ctx = SynchronizationContext.Current;
+      SendOrPostCallback run = _ =>
+      {
+        GetEntitiesCompletedEventArgs args;
+        try
+        {
+          List<Entity> found;
+          lock (DataSet) found = Answer(query, strategy);
+          args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(found), null, false, userState);
+        }
+        catch (Exception ex)
+        {
+          args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(), ex, false, userState);
+        }
+        EventHandler<GetEntitiesCompletedEventArgs> h = GetEntitiesCompleted;
+        if (h != null) h(this, args);
+      };
+      if (ctx != null) ctx.Post(run, null);
+      else ThreadPool.QueueUserWorkItem(s => run(s));
+    }
+
+    public void GetEntitiesAsync<T>(IEntityQuery query, QueryStrategy strategy, object userState, object period) where T : Entity
+    {
+      GetEntitiesAsync<T>(query, strategy, userState);
+    }
+
+    /// <summary>Calls the server method in this process.</summary>
+    public object InvokeServerMethod(ServerRpcPersistenceDelegate serverMethod, params object[] args)
+    {
+      if (serverMethod == null) throw new ArgumentNullException("serverMethod");
+      try
+      {
+        return serverMethod(this, args ?? new object[0]);
+      }
+      catch (PersistenceServerException)
+      {
+        throw;
+      }
+      catch (Exception ex)
+      {
+        var err = new PersistenceServerException(ex.Message, ex);
+        OnPersistenceServerError(new PersistenceServerErrorEventArgs(err));
+        throw err;
+      }
+    }
+
+    /// <summary>Writes every entity of the cache, with its row state, to the stream.</summary>
+    public void SaveEntitySet(Stream stream, bool closeStream)
+    {
+      var copy = new DataSet("EntitySet");
+      foreach (EntityTable t in DataSet.Tables.OfType<EntityTable>())
+      {
+        var pt = new DataTable(t.TableName);
+        foreach (DataColumn c in t.Columns) pt.Columns.Add(c.ColumnName, c.DataType);
+        foreach (DataRow r in t.Rows) pt.ImportRow(r);
+        pt.ExtendedProperties["EntityType"] = t.EntityType.AssemblyQualifiedName;
+        copy.Tables.Add(pt);
+      }
+      copy.RemotingFormat = SerializationFormat.Binary;
+      new BinaryFormatter().Serialize(stream, copy);
+      stream.Flush();
+      if (closeStream) stream.Close();
+    }
+
+    public void SaveEntitySet(Stream stream)
+    {
+      SaveEntitySet(stream, false);
+    }
+
+    /// <summary>Reads entities written by SaveEntitySet into the cache, row states kept.</summary>
+    public void RestoreEntitySet(Stream stream, RestoreStrategy strategy, bool closeStream)
+    {
+      var set = (DataSet)new BinaryFormatter().Deserialize(stream);
+      if (closeStream) stream.Close();
+      MergeStrategy merge = strategy == null ? MergeStrategy.PreserveChanges : strategy.MergeStrategy;
+      foreach (DataTable pt in set.Tables)
+      {
+        Type type = Type.GetType(pt.ExtendedProperties["EntityType"] as string ?? "", false);
+        if (type == null) continue;
+        EntityTable t = GetTable(type);
+        foreach (DataColumn c in pt.Columns)
+          if (!t.Columns.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.DataType);
+        foreach (DataRow r in pt.Rows)
+        {
+          DataRow existing = null;
+          if (t.PrimaryKey.Length > 0)
+          {
+            DataRowVersion v = r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+            existing = t.Rows.Find(t.PrimaryKey.Select(c => r[c.ColumnName, v]).ToArray());
+          }
+          if (existing != null)
+          {
+            if (merge == MergeStrategy.PreserveChanges && existing.RowState != DataRowState.Unchanged) continue;
+            if (existing.RowState == DataRowState.Deleted) existing.RejectChanges();
+            t.Rows.Remove(existing);
+          }
+          t.ImportRow(r);
+        }
+      }
+    }
+
+    public void RestoreEntitySet(Stream stream, RestoreStrategy strategy)
+    {
+      RestoreEntitySet(stream, strategy, false);
+    }
+  }
+
+  /// <summary>How RestoreEntitySet merges what it reads.</summary>
+  public class RestoreStrategy
+  {
+    public static readonly RestoreStrategy Normal = new RestoreStrategy(false, false, MergeStrategy.PreserveChanges);
+
+    public RestoreStrategy(bool restoreDataSourceKeys, bool restoreQueryCache, MergeStrategy mergeStrategy)
+    {
+      RestoreDataSourceKeys = restoreDataSourceKeys;
+      RestoreQueryCache = restoreQueryCache;
+      MergeStrategy = mergeStrategy;
+    }
+
+    public bool RestoreDataSourceKeys { get; private set; }
+    public bool RestoreQueryCache { get; private set; }
+    public MergeStrategy MergeStrategy { get; private set; }
+  }
+
+  public interface ILoginCredential
+  {
+    string UserName { get; }
+    string Password { get; }
+    string Domain { get; }
+  }
+
+  public class LoginCredential : ILoginCredential
+  {
+    public LoginCredential(string userName, string password, string domain)
+    {
+      UserName = userName;
+      Password = password;
+      Domain = domain;
+    }
+
+    public string UserName { get; private set; }
+    public string Password { get; private set; }
+    public string Domain { get; private set; }
+  }
+
+  /// <summary>The answer of GetEntitiesAsync.</summary>
+  public class GetEntitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+  {
+    public GetEntitiesCompletedEventArgs(EntityList<Entity> entities, Exception error, bool cancelled, object userState)
+      : base(error, cancelled, userState)
+    {
+      Entities = entities;
+    }
+
+    public EntityList<Entity> Entities { get; private set; }
+
+    public Exception Exception
+    {
+      get { return Error; }
+    }
+  }
+
+  /// <summary>Where the persistence service runs; here it is this process.</summary>
+  public static class PersistenceService
+  {
+    public static string RemoteBaseURL
+    {
+      get { return IdeaBlade.Util.IdeaBladeConfig.Instance.Remoting.RemoteBaseUrl; }
+    }
+
+    public static string RemoteServerURL
+    {
+      get { return IdeaBlade.Util.IdeaBladeConfig.Instance.Remoting.RemoteServerUrl; }
+    }
+  }
+}

@@ -1,0 +1,387 @@
+// Stand-in for IdeaBlade DevForce: PersistenceManager saves, ids, checkpoints and cache removal.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace IdeaBlade.Persistence
+{
+  public partial class PersistenceManager
+  {
+    readonly Dictionary<string, long> mTempIds = new Dictionary<string, long>();
+    readonly List<KeyValuePair<Entity, EntityColumn>> mTempIdEntities = new List<KeyValuePair<Entity, EntityColumn>>();
+    readonly Stack<Dictionary<DataRow, RowSnapshot>> mCheckpoints = new Stack<Dictionary<DataRow, RowSnapshot>>();
+
+    public SaveOptions DefaultSaveOptions { get; set; } = new SaveOptions();
+
+    /// <summary>Checked by the save: a save breaking a key fails as a whole.</summary>
+    public bool EnforceConstraints { get; set; } = true;
+
+    public event EventHandler<EntitySavingEventArgs> Saving;
+    public event EventHandler<EntitySavedEventArgs> Saved;
+    public event EventHandler<PersistenceServerErrorEventArgs> PersistenceServerError;
+
+    public bool HasChanges()
+    {
+      return DataSet.Tables.OfType<EntityTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Unchanged));
+    }
+
+    public bool HasChanges(Type entityType)
+    {
+      return GetTable(entityType).Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Unchanged);
+    }
+
+    /// <summary>Gives the column a temporary (negative) id; the save (or ForceIdFixup) swaps it for the next free real id.</summary>
+    public void GenerateId(Entity entity, EntityColumn column)
+    {
+      if (entity == null || entity.IsNullEntity) throw new ArgumentException("No entity to give an id.", "entity");
+      string key = column.EntityType.Name + "." + column.ColumnName;
+      long last;
+      mTempIds.TryGetValue(key, out last);
+      long id = last - 1;
+      mTempIds[key] = id;
+      entity[column.ColumnName] = Convert.ChangeType(id, column.StorageType);
+      mTempIdEntities.Add(new KeyValuePair<Entity, EntityColumn>(entity, column));
+    }
+
+    /// <summary>Swaps every temporary id for a real one now, and the keys of related entities with it.</summary>
+    public void ForceIdFixup()
+    {
+      EntityStore store = Store;
+      List<EntityRelation> relations = EntityRelationRegistry.All;
+      foreach (KeyValuePair<Entity, EntityColumn> pair in mTempIdEntities.ToList())
+      {
+        Entity e = pair.Key;
+        EntityColumn col = pair.Value;
+        if (e.RowState == DataRowState.Deleted || e.RowState == DataRowState.Detached && e.Table == null) continue;
+        object v = e.ReadValue(col.ColumnName);
+        if (QueryEval.IsNull(v) || Convert.ToInt64(v) >= 0) continue;
+        EntityTable t = GetTable(e.GetType());
+        long cacheMax = t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
+          .Select(r => r[col.ColumnName]).Where(x => !QueryEval.IsNull(x)).Select(x => Convert.ToInt64(x)).DefaultIfEmpty(0).Max();
+        long real = store.NextId(t, col.ColumnName, cacheMax);
+        object newValue = Convert.ChangeType(real, col.StorageType);
+        e[col.ColumnName] = newValue;
+        foreach (EntityRelation rel in relations)
+        {
+          if (rel.ParentColumns.Length != 1 || rel.ParentType != e.GetType() || !string.Equals(rel.ParentColumns[0].ColumnName, col.ColumnName, StringComparison.OrdinalIgnoreCase)) continue;
+          DataTable ct = DataSet.Tables[rel.ChildType.Name];
+          if (ct == null) continue;
+          string childCol = rel.ChildColumns[0].ColumnName;
+          foreach (DataRow child in ct.Rows)
+            if (child.RowState != DataRowState.Deleted && !QueryEval.IsNull(child[childCol]) && QueryEval.Compare(child[childCol], v) == 0)
+              child[childCol] = Convert.ChangeType(real, ct.Columns[childCol].DataType);
+        }
+      }
+      mTempIdEntities.RemoveAll(p => p.Key.RowState == DataRowState.Detached && p.Key.Table == null
+        || QueryEval.IsNull(p.Key.ReadValue(p.Value.ColumnName)) || Convert.ToInt64(p.Key.ReadValue(p.Value.ColumnName)) >= 0);
+    }
+
+    public SaveResult SaveChanges()
+    {
+      return SaveChanges(AllChanged(), DefaultSaveOptions);
+    }
+
+    public SaveResult SaveAllChanges()
+    {
+      return SaveChanges(AllChanged(), DefaultSaveOptions);
+    }
+
+    public SaveResult SaveChanges(SaveOptions options)
+    {
+      return SaveChanges(AllChanged(), options);
+    }
+
+    public SaveResult SaveChanges(System.Collections.IEnumerable entities)
+    {
+      return SaveChanges(entities, DefaultSaveOptions);
+    }
+
+    public SaveResult SaveChanges(Entity entity)
+    {
+      return SaveChanges(new[] { entity }, DefaultSaveOptions);
+    }
+
+    /// <summary>Writes the given entities' changes to the store, all or none, then to its file.</summary>
+    public SaveResult SaveChanges(System.Collections.IEnumerable entities, SaveOptions options)
+    {
+      options = options ?? DefaultSaveOptions;
+      List<Entity> list = entities == null ? new List<Entity>() : entities.OfType<Entity>()
+        .Where(e => !e.IsNullEntity && e.Table != null && e.RowState != DataRowState.Detached && e.RowState != DataRowState.Unchanged)
+        .Distinct().ToList();
+      var saving = new EntitySavingEventArgs(list);
+      OnSaving(saving);
+      if (saving.Cancel)
+        return new SaveResult(SaveOperation.Cancelled, null, null, null);
+      if (list.Count == 0)
+      {
+        var none = new SaveResult(SaveOperation.NoOperation, null, null, null);
+        OnSaved(new EntitySavedEventArgs(none));
+        return none;
+      }
+
+      ForceIdFixup();
+      EntityStore store = Store;
+      var errors = new List<Entity>();
+      Exception failure = null;
+      lock (store.SyncRoot)
+      {
+        IList<Type> order = options.PersistenceOrder != null && options.PersistenceOrder.Count > 0
+          ? options.PersistenceOrder
+          : options.GetDefaultPersistenceOrder(this);
+        Func<Entity, int> rank = e =>
+        {
+          int i = order.IndexOf(e.GetType());
+          return i < 0 ? order.Count : i;
+        };
+        List<Entity> upserts = list.Where(e => e.RowState != DataRowState.Deleted).OrderBy(rank).ToList();
+        List<Entity> deletes = list.Where(e => e.RowState == DataRowState.Deleted).OrderByDescending(rank).ToList();
+        try
+        {
+          foreach (Entity e in upserts.Concat(deletes))
+          {
+            string error = ApplyToStore(store, e);
+            if (error == null) continue;
+            e.RowError = error;
+            errors.Add(e);
+            if (failure == null) failure = new PersistenceServerException(error);
+          }
+        }
+        catch (Exception ex)
+        {
+          failure = new PersistenceServerException(ex.Message, ex);
+        }
+        if (failure != null)
+          store.Data.RejectChanges();
+        else
+        {
+          store.Data.AcceptChanges();
+          store.Save();
+        }
+      }
+
+      if (failure != null)
+      {
+        var failed = new SaveResult(SaveOperation.Failed, null, errors, failure);
+        var args = new PersistenceServerErrorEventArgs(failure);
+        OnPersistenceServerError(args);
+        OnSaved(new EntitySavedEventArgs(failed));
+        if (options.ThrowExceptionOnSaveFailure && !args.Handled)
+          throw new PersistenceManagerSaveException(failed, "The save failed: " + failure.Message, failure);
+        return failed;
+      }
+
+      foreach (Entity e in list)
+      {
+        e.ClearErrors();
+        e.AcceptChanges();
+      }
+      var ok = new SaveResult(SaveOperation.Normal, list, null, null);
+      OnSaved(new EntitySavedEventArgs(ok));
+      return ok;
+    }
+
+    List<Entity> AllChanged()
+    {
+      return DataSet.Tables.OfType<EntityTable>().SelectMany(t => t.Rows.Cast<Entity>())
+        .Where(e => e.RowState != DataRowState.Unchanged).ToList();
+    }
+
+    /// <summary>Applies one entity's change to the store; answers the error text, or null.</summary>
+    static string ApplyToStore(EntityStore store, Entity e)
+    {
+      DataTable cache = e.Table;
+      DataTable st = store.TableFor(cache);
+      DataColumn[] pk = cache.PrimaryKey;
+      if (pk.Length == 0) return "Entity type " + cache.TableName + " has no primary key.";
+      if (e.RowState == DataRowState.Deleted)
+      {
+        DataRow gone = st.Rows.Find(pk.Select(c => e[c, DataRowVersion.Original]).ToArray());
+        if (gone != null) gone.Delete();
+        return null;
+      }
+      object[] key = pk.Select(c => e[c]).ToArray();
+      if (key.Any(QueryEval.IsNull)) return "Cannot insert the value NULL into the key of " + cache.TableName + ".";
+      DataRow target;
+      if (e.RowState == DataRowState.Added)
+      {
+        if (st.Rows.Find(key) != null)
+          return "Violation of PRIMARY KEY constraint 'PK_" + cache.TableName + "'. Cannot insert duplicate key in object '" + cache.TableName + "'. The duplicate key value is (" + string.Join(", ", key) + ").";
+        target = st.NewRow();
+      }
+      else
+      {
+        target = st.Rows.Find(pk.Select(c => e[c, DataRowVersion.Original]).ToArray());
+        if (target == null)
+          return "Concurrency violation: the " + cache.TableName + " row (" + string.Join(", ", key) + ") is no longer in the data source.";
+      }
+      foreach (DataColumn c in cache.Columns)
+        target[c.ColumnName] = e[c];
+      if (target.RowState == DataRowState.Detached) st.Rows.Add(target);
+      return null;
+    }
+
+    protected virtual void OnSaving(EntitySavingEventArgs e)
+    {
+      EventHandler<EntitySavingEventArgs> h = Saving;
+      if (h != null) h(this, e);
+    }
+
+    protected virtual void OnSaved(EntitySavedEventArgs e)
+    {
+      EventHandler<EntitySavedEventArgs> h = Saved;
+      if (h != null) h(this, e);
+    }
+
+    protected virtual void OnPersistenceServerError(PersistenceServerErrorEventArgs e)
+    {
+      EventHandler<PersistenceServerErrorEventArgs> h = PersistenceServerError;
+      if (h != null) h(this, e);
+    }
+
+    /// <summary>Takes entities out of the cache (their unsaved changes with them).</summary>
+    public void RemoveEntities(System.Collections.IEnumerable entities)
+    {
+      if (entities == null) return;
+      foreach (Entity e in entities.OfType<Entity>().ToList()) RemoveEntity(e);
+    }
+
+    public void RemoveEntity(Entity entity)
+    {
+      if (entity == null || entity.IsNullEntity || entity.Table == null) return;
+      if (entity.RowState == DataRowState.Detached) return;
+      if (entity.RowState == DataRowState.Deleted) entity.RejectChanges();
+      entity.Table.Rows.Remove(entity);
+    }
+
+    public void RemoveEntities(Type entityType, DataRowState rowState)
+    {
+      RemoveEntities(GetTable(entityType).Rows.Cast<Entity>().Where(e => (e.RowState & rowState) != 0).ToList());
+    }
+
+    public void RemoveUnchangedEntities()
+    {
+      foreach (EntityTable t in DataSet.Tables.OfType<EntityTable>())
+        RemoveEntities(t.Rows.Cast<Entity>().Where(e => e.RowState == DataRowState.Unchanged).ToList());
+      mFetchedRelations.Clear();
+    }
+
+    /// <summary>Reads the entities again from the store.</summary>
+    public void RefetchEntities(System.Collections.IEnumerable entities, MergeStrategy strategy)
+    {
+      if (entities == null) return;
+      EntityStore store = Store;
+      lock (store.SyncRoot)
+      {
+        foreach (Entity e in entities.OfType<Entity>().Where(x => !x.IsNullEntity && x.Table != null && x.RowState != DataRowState.Added && x.RowState != DataRowState.Detached).ToList())
+        {
+          var t = (EntityTable)e.Table;
+          DataRow sr = store.TableFor(t).Rows.Find(t.PrimaryKey.Select(c => e[c, e.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]).ToArray());
+          if (sr == null)
+          {
+            if (strategy == MergeStrategy.OverwriteChanges || e.RowState == DataRowState.Unchanged) RemoveEntity(e);
+            continue;
+          }
+          if (strategy == MergeStrategy.OverwriteChanges)
+          {
+            if (e.RowState != DataRowState.Unchanged) e.RejectChanges();
+            Merge(t, new[] { sr }, MergeStrategy.OverwriteChanges);
+          }
+          else if (strategy == MergeStrategy.PreserveChangesUpdateOriginal)
+          {
+            object[] values = t.Columns.Cast<DataColumn>().Select(c => sr.Table.Columns.Contains(c.ColumnName) ? sr[c.ColumnName] : DBNull.Value).ToArray();
+            t.LoadDataRow(values, LoadOption.PreserveChanges);
+          }
+          else Merge(t, new[] { sr }, MergeStrategy.PreserveChanges);
+        }
+      }
+    }
+
+    public void RefetchEntities<T>(IEnumerable<T> entities, MergeStrategy strategy) where T : Entity
+    {
+      RefetchEntities((System.Collections.IEnumerable)entities, strategy);
+    }
+
+    public void RefetchEntities(Type entityType, MergeStrategy strategy)
+    {
+      RefetchEntities(GetTable(entityType).Rows.Cast<Entity>().ToList(), strategy);
+    }
+
+    /// <summary>Remembers every entity's state so RollbackCheckpoint can return to it.</summary>
+    public void BeginCheckpoint()
+    {
+      var snap = new Dictionary<DataRow, RowSnapshot>();
+      foreach (EntityTable t in DataSet.Tables.OfType<EntityTable>())
+        foreach (DataRow r in t.Rows) snap[r] = new RowSnapshot(r);
+      mCheckpoints.Push(snap);
+    }
+
+    public bool IsCheckpointing
+    {
+      get { return mCheckpoints.Count > 0; }
+    }
+
+    /// <summary>Returns every entity to its state at the last BeginCheckpoint.</summary>
+    public void RollbackCheckpoint()
+    {
+      if (mCheckpoints.Count == 0) throw new InvalidOperationException("No checkpoint to roll back.");
+      Dictionary<DataRow, RowSnapshot> snap = mCheckpoints.Pop();
+      foreach (EntityTable t in DataSet.Tables.OfType<EntityTable>())
+        foreach (DataRow r in t.Rows.Cast<DataRow>().ToList())
+          if (!snap.ContainsKey(r))
+          {
+            if (r.RowState == DataRowState.Deleted) r.RejectChanges();
+            t.Rows.Remove(r);
+          }
+      foreach (KeyValuePair<DataRow, RowSnapshot> p in snap) p.Value.Restore(p.Key);
+    }
+
+    public void RollbackCheckpoints()
+    {
+      while (mCheckpoints.Count > 0) RollbackCheckpoint();
+    }
+
+    public void CommitCheckpoint()
+    {
+      if (mCheckpoints.Count == 0) throw new InvalidOperationException("No checkpoint to commit.");
+      mCheckpoints.Pop();
+    }
+
+    sealed class RowSnapshot
+    {
+      readonly DataRowState mState;
+      readonly object[] mOriginal;
+      readonly object[] mCurrent;
+
+      public RowSnapshot(DataRow r)
+      {
+        mState = r.RowState;
+        if (r.HasVersion(DataRowVersion.Original)) mOriginal = r.Table.Columns.Cast<DataColumn>().Select(c => r[c, DataRowVersion.Original]).ToArray();
+        if (r.HasVersion(DataRowVersion.Current)) mCurrent = r.Table.Columns.Cast<DataColumn>().Select(c => r[c, DataRowVersion.Current]).ToArray();
+      }
+
+      public void Restore(DataRow r)
+      {
+        DataTable t = r.Table;
+        if (r.RowState == DataRowState.Detached)
+        {
+          if (mState == DataRowState.Added) { r.ItemArray = mCurrent; t.Rows.Add(r); return; }
+          r.ItemArray = mOriginal;
+          t.Rows.Add(r);
+          r.AcceptChanges();
+        }
+        else if (r.RowState == DataRowState.Deleted) r.RejectChanges();
+        if (mState == DataRowState.Added) { r.ItemArray = mCurrent; return; }
+        if (mOriginal != null && r.HasVersion(DataRowVersion.Original)
+            && !mOriginal.SequenceEqual(t.Columns.Cast<DataColumn>().Select(c => r[c, DataRowVersion.Original])))
+        {
+          r.ItemArray = mOriginal;
+          r.AcceptChanges();
+        }
+        else if (r.RowState != DataRowState.Unchanged) r.RejectChanges();
+        if (mState == DataRowState.Modified) r.ItemArray = mCurrent;
+        else if (mState == DataRowState.Deleted) r.Delete();
+      }
+    }
+  }
+}

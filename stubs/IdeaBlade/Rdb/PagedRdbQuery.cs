@@ -1,0 +1,52 @@
+// Stand-in for IdeaBlade DevForce: PagedRdbQuery, an RdbQuery answered one page at a time.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace IdeaBlade.Persistence.Rdb
+{
+  /// <summary>Answers its query one page of PageSize entities at a time: NextPage moves on, IsLastPage
+  /// is true once a page reaches the end. With PagesShouldOverlap each page starts with the last entity of the one before.</summary>
+  [Serializable]
+  public class PagedRdbQuery : IEntityQuery
+  {
+    public PagedRdbQuery(RdbQuery query)
+    {
+      Query = query;
+      PageSize = 100;
+    }
+
+    public RdbQuery Query { get; private set; }
+    public Type EntityType { get { return Query.EntityType; } }
+    public int PageSize { get; set; }
+    public bool PagesShouldOverlap { get; set; }
+    public int PageIndex { get; set; }
+    public bool IsLastPage { get; private set; }
+
+    public void NextPage()
+    {
+      PageIndex++;
+    }
+
+    public void PreviousPage()
+    {
+      if (PageIndex > 0) PageIndex--;
+    }
+
+    public void FirstPage()
+    {
+      PageIndex = 0;
+    }
+
+    /// <summary>The current page out of the whole ordered answer.</summary>
+    internal List<T> Page<T>(IList<T> all)
+    {
+      int size = Math.Max(1, PageSize);
+      int step = PagesShouldOverlap && size > 1 ? size - 1 : size;
+      int start = PageIndex * step;
+      List<T> page = all.Skip(start).Take(size).ToList();
+      IsLastPage = start + size >= all.Count;
+      return page;
+    }
+  }
+}
