@@ -1,0 +1,85 @@
+// Stand-in for DevExpress.LookAndFeel, DevExpress.Skins, DevExpress.UserSkins and DevExpress.Accessibility
+// of the DevExpress WinForms suite: skin settings are held, not painted.
+using System;
+using System.ComponentModel;
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public enum ActiveLookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public enum SkinSvgPalette { DefaultPalette }
+
+    public class UserLookAndFeel : IDisposable
+    {
+        static UserLookAndFeel defaultLookAndFeel;
+        public UserLookAndFeel() { }
+        public UserLookAndFeel(object owner) { Owner = owner; }
+        public static UserLookAndFeel Default => defaultLookAndFeel ?? (defaultLookAndFeel = new UserLookAndFeel());
+        public object Owner { get; }
+        public event EventHandler StyleChanged;
+        string skinName = "DevExpress Style";
+        public string SkinName { get => skinName; set { skinName = value; StyleChanged?.Invoke(this, EventArgs.Empty); } }
+        public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName;
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public ActiveLookAndFeelStyle ActiveStyle => (ActiveLookAndFeelStyle)Style;
+        public System.Drawing.Color SkinMaskColor { get; set; }
+        public System.Drawing.Color SkinMaskColor2 { get; set; }
+        public void SetSkinStyle(string skinName) { Style = LookAndFeelStyle.Skin; SkinName = skinName; UseDefaultLookAndFeel = false; }
+        public void SetSkinStyle(string skinName, string paletteName) => SetSkinStyle(skinName);
+        public void SetDefaultStyle() { UseDefaultLookAndFeel = true; }
+        public void SetFlatStyle() => Style = LookAndFeelStyle.Flat;
+        public void SetUltraFlatStyle() => Style = LookAndFeelStyle.UltraFlat;
+        public void SetStyle3D() => Style = LookAndFeelStyle.Style3D;
+        public void SetOffice2003Style() => Style = LookAndFeelStyle.Office2003;
+        public void SetWindowsXPStyle() => Style = LookAndFeelStyle.WindowsXP;
+        public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel) { Style = style; UseWindowsXPTheme = useWindowsXPTheme; UseDefaultLookAndFeel = useDefaultLookAndFeel; }
+        public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel, string skinName) { SetStyle(style, useWindowsXPTheme, useDefaultLookAndFeel); SkinName = skinName; }
+        public void Assign(UserLookAndFeel l) { if (l == null) return; skinName = l.SkinName; Style = l.Style; UseDefaultLookAndFeel = l.UseDefaultLookAndFeel; UseWindowsXPTheme = l.UseWindowsXPTheme; }
+        public void Reset() { UseDefaultLookAndFeel = true; }
+        public UserLookAndFeel GetActiveLookAndFeel() => UseDefaultLookAndFeel && this != Default ? Default : this;
+        public void Dispose() { }
+    }
+
+    public class DefaultLookAndFeel : Component
+    {
+        public DefaultLookAndFeel() { }
+        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
+        public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
+        public bool EnableBonusSkins { get; set; }
+    }
+
+    public interface ISupportLookAndFeel
+    {
+        bool IgnoreChildren { get; }
+        UserLookAndFeel LookAndFeel { get; }
+    }
+}
+
+namespace DevExpress.Skins
+{
+    public class SkinManager
+    {
+        public static SkinManager Default { get; } = new SkinManager();
+        public static void EnableFormSkins() { AllowFormSkins = true; }
+        public static void DisableFormSkins() { AllowFormSkins = false; }
+        public static void EnableMdiFormSkins() { }
+        public static bool AllowFormSkins { get; private set; }
+        public static bool AllowArrowDragIndicators { get; set; }
+        public static void EnableFormSkinsIfNotVista() => EnableFormSkins();
+        public static void RegisterAssembly(System.Reflection.Assembly asm) { }
+    }
+}
+
+namespace DevExpress.UserSkins
+{
+    public static class BonusSkins { public static void Register() { } }
+    public static class OfficeSkins { public static void Register() { } }
+}
+
+namespace DevExpress.Accessibility
+{
+    public class BaseAccessible { }
+    public class DXAccessible { }
+}
