@@ -11,160 +11,160 @@ namespace Model
       new[] { EpsSignatureDataRow.AccountAuditIdEntityColumn });
 
     public static readonly EntityRelation Addresses_CompanyLocation = new EntityRelation("Addresses_CompanyLocation",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { CompanyLocationDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { CompanyLocationDataRow.AddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_Customer = new EntityRelation("Addresses_Customer",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { CustomerDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { CustomerDataRow.AddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_CustomerAddress = new EntityRelation("Addresses_CustomerAddress",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { CustomerAddressDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { CustomerAddressDataRow.AddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_Employee = new EntityRelation("Addresses_Employee",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { EmployeeDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { EmployeeDataRow.AddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_InvGroup = new EntityRelation("Addresses_InvGroup",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { InvGroupDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { InvGroupDataRow.AddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_POHeader = new EntityRelation("Addresses_POHeader",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { POHeaderDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { POHeaderDataRow.AddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_Vendor = new EntityRelation("Addresses_Vendor",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { VendorDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { VendorDataRow.AddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_WebOrderHeader = new EntityRelation("Addresses_WebOrderHeader",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { WebOrderHeaderDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { WebOrderHeaderDataRow.BillingAddressIdEntityColumn });
 
     public static readonly EntityRelation Addresses_WebOrderHeader_1 = new EntityRelation("Addresses_WebOrderHeader_1",
-      new[] { AddressesDataRow.IdEntityColumn },
-      new[] { WebOrderHeaderDataRow.AddressesIdEntityColumn });
+      new[] { AddressesDataRow.AddressIdEntityColumn },
+      new[] { WebOrderHeaderDataRow.ShippingAddressIdEntityColumn });
 
     public static readonly EntityRelation COAImport_COAExport = new EntityRelation("COAImport_COAExport",
       new[] { COAImportDataRow.IdEntityColumn },
       new[] { COAExportDataRow.COAImportIdEntityColumn });
 
     public static readonly EntityRelation Categories_Inventory = new EntityRelation("Categories_Inventory",
-      new[] { CategoriesDataRow.IdEntityColumn },
-      new[] { InventoryDataRow.CategoriesIdEntityColumn });
+      new[] { CategoriesDataRow.CategoryCodeEntityColumn },
+      new[] { InventoryDataRow.CategoryCodeEntityColumn });
 
     public static readonly EntityRelation ChartOfAccounts_COAExport = new EntityRelation("ChartOfAccounts_COAExport",
       new[] { ChartOfAccountsDataRow.IdEntityColumn },
       new[] { COAExportDataRow.ChartOfAccountsIdEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_CompanyLocation = new EntityRelation("CompanyInfo_CompanyLocation",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { CompanyLocationDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { CompanyLocationDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_Employee = new EntityRelation("CompanyInfo_Employee",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { EmployeeDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { EmployeeDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_EpsSignature = new EntityRelation("CompanyInfo_EpsSignature",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { EpsSignatureDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { EpsSignatureDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_Inventory = new EntityRelation("CompanyInfo_Inventory",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { InventoryDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { InventoryDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_ServiceCharge = new EntityRelation("CompanyInfo_ServiceCharge",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { ServiceChargeDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { ServiceChargeDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_ServiceDetail = new EntityRelation("CompanyInfo_ServiceDetail",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { ServiceDetailDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { ServiceDetailDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_ServiceHeader = new EntityRelation("CompanyInfo_ServiceHeader",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { ServiceHeaderDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { ServiceHeaderDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_ServiceItem = new EntityRelation("CompanyInfo_ServiceItem",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { ServiceItemDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { ServiceItemDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_ServiceObject = new EntityRelation("CompanyInfo_ServiceObject",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { ServiceObjectDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { ServiceObjectDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_TransferDetail = new EntityRelation("CompanyInfo_TransferDetail",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { TransferDetailDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { TransferDetailDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_Zout = new EntityRelation("CompanyInfo_Zout",
-      new[] { CompanyInfoDataRow.IdEntityColumn },
-      new[] { ZoutDataRow.CompanyInfoIdEntityColumn });
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { ZoutDataRow.CompanyCodeEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_CashDrawerAudit = new EntityRelation("CompanyLocation_CashDrawerAudit",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { CashDrawerAuditDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_InvQtyAudit = new EntityRelation("CompanyLocation_InvQtyAudit",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { InvQtyAuditDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_InvStoreQuantity = new EntityRelation("CompanyLocation_InvStoreQuantity",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { InvStoreQuantityDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_POHeader = new EntityRelation("CompanyLocation_POHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { POHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_RMAHeader = new EntityRelation("CompanyLocation_RMAHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { RMAHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_ReceiptCharge = new EntityRelation("CompanyLocation_ReceiptCharge",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { ReceiptChargeDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_ReceiptHeader = new EntityRelation("CompanyLocation_ReceiptHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { ReceiptHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_ReceivingHeader = new EntityRelation("CompanyLocation_ReceivingHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { ReceivingHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_RequestStockHeader = new EntityRelation("CompanyLocation_RequestStockHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { RequestStockHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_SOHeader = new EntityRelation("CompanyLocation_SOHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { SOHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_ServiceHeader = new EntityRelation("CompanyLocation_ServiceHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { ServiceHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_ServiceTender = new EntityRelation("CompanyLocation_ServiceTender",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { ServiceTenderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_TimeClock = new EntityRelation("CompanyLocation_TimeClock",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { TimeClockDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_TransferHeader = new EntityRelation("CompanyLocation_TransferHeader",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { TransferHeaderDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation CompanyLocation_Zout = new EntityRelation("CompanyLocation_Zout",
-      new[] { CompanyLocationDataRow.IdEntityColumn },
+      new[] { CompanyLocationDataRow.LocationIdEntityColumn },
       new[] { ZoutDataRow.LocationIdEntityColumn });
 
     public static readonly EntityRelation Customer_CustomerAddress = new EntityRelation("Customer_CustomerAddress",
-      new[] { CustomerDataRow.IdEntityColumn },
-      new[] { CustomerAddressDataRow.CustomerIdEntityColumn });
+      new[] { CustomerDataRow.CustomerCodeEntityColumn },
+      new[] { CustomerAddressDataRow.CustomerCodeEntityColumn });
 
     public static readonly EntityRelation Customer_EstimateHeader = new EntityRelation("Customer_EstimateHeader",
       new[] { CustomerDataRow.CustomerCodeEntityColumn },
@@ -191,179 +191,179 @@ namespace Model
       new[] { ServiceObjectDataRow.CustomerCodeEntityColumn });
 
     public static readonly EntityRelation Departments_Inventory = new EntityRelation("Departments_Inventory",
-      new[] { DepartmentsDataRow.IdEntityColumn },
-      new[] { InventoryDataRow.DepartmentsIdEntityColumn });
+      new[] { DepartmentsDataRow.DepartmentCodeEntityColumn },
+      new[] { InventoryDataRow.DepartmentCodeEntityColumn });
 
     public static readonly EntityRelation Employee_APPayment = new EntityRelation("Employee_APPayment",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { APPaymentDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_CashDrawerAudit = new EntityRelation("Employee_CashDrawerAudit",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { CashDrawerAuditDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_CashDrawerCount = new EntityRelation("Employee_CashDrawerCount",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { CashDrawerCountDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_CommissionLevels = new EntityRelation("Employee_CommissionLevels",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { CommissionLevelsDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_Customer = new EntityRelation("Employee_Customer",
-      new[] { EmployeeDataRow.IdEntityColumn },
-      new[] { CustomerDataRow.EmployeeIdEntityColumn });
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
+      new[] { CustomerDataRow.CreatedByEntityColumn });
 
     public static readonly EntityRelation Employee_DocComment = new EntityRelation("Employee_DocComment",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { DocCommentDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_EmployeeAddress = new EntityRelation("Employee_EmployeeAddress",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { EmployeeAddressDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_EmployeeAssignStore = new EntityRelation("Employee_EmployeeAssignStore",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { EmployeeAssignStoreDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_EmployeeCommissionHistory = new EntityRelation("Employee_EmployeeCommissionHistory",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { EmployeeCommissionHistoryDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_EmployeeRole = new EntityRelation("Employee_EmployeeRole",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { EmployeeRoleDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_EstimateHeader = new EntityRelation("Employee_EstimateHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { EstimateHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ExportHistory = new EntityRelation("Employee_ExportHistory",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ExportHistoryDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ExportLog = new EntityRelation("Employee_ExportLog",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ExportLogDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_GiftCardTender = new EntityRelation("Employee_GiftCardTender",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { GiftCardTenderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_InvChangeHistory = new EntityRelation("Employee_InvChangeHistory",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { InvChangeHistoryDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_InvQtyAudit = new EntityRelation("Employee_InvQtyAudit",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { InvQtyAuditDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_LoyaltyAudit = new EntityRelation("Employee_LoyaltyAudit",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { LoyaltyAuditDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_POHeader = new EntityRelation("Employee_POHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { POHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_PayType = new EntityRelation("Employee_PayType",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { PayTypeDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_RMAHeader = new EntityRelation("Employee_RMAHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { RMAHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ReceiptDetail = new EntityRelation("Employee_ReceiptDetail",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ReceiptDetailDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ReceiptHeader = new EntityRelation("Employee_ReceiptHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
-      new[] { ReceiptHeaderDataRow.EmployeeIdEntityColumn });
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
+      new[] { ReceiptHeaderDataRow.CreatedByEntityColumn });
 
     public static readonly EntityRelation Employee_ReceiptHeader_1 = new EntityRelation("Employee_ReceiptHeader_1",
-      new[] { EmployeeDataRow.IdEntityColumn },
-      new[] { ReceiptHeaderDataRow.EmployeeIdEntityColumn });
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
+      new[] { ReceiptHeaderDataRow.VoidByEntityColumn });
 
     public static readonly EntityRelation Employee_ReceiptStaff = new EntityRelation("Employee_ReceiptStaff",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ReceiptStaffDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ReceiptTender = new EntityRelation("Employee_ReceiptTender",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ReceiptTenderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ReceivingHeader = new EntityRelation("Employee_ReceivingHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ReceivingHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ReceivingReverse = new EntityRelation("Employee_ReceivingReverse",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ReceivingReverseDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_RequestStockHeader = new EntityRelation("Employee_RequestStockHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { RequestStockHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_Role = new EntityRelation("Employee_Role",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { RoleDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_SODetail = new EntityRelation("Employee_SODetail",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { SODetailDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_SOHeader = new EntityRelation("Employee_SOHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { SOHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_SOHeader_1 = new EntityRelation("Employee_SOHeader_1",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { SOHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ServiceHeader = new EntityRelation("Employee_ServiceHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ServiceHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ServiceHeader_1 = new EntityRelation("Employee_ServiceHeader_1",
-      new[] { EmployeeDataRow.IdEntityColumn },
-      new[] { ServiceHeaderDataRow.EmployeeIdEntityColumn });
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
+      new[] { ServiceHeaderDataRow.TechnicianCodeEntityColumn });
 
     public static readonly EntityRelation Employee_ServiceTender = new EntityRelation("Employee_ServiceTender",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ServiceTenderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_TimeClock = new EntityRelation("Employee_TimeClock",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { TimeClockDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_TransferDefectHeader = new EntityRelation("Employee_TransferDefectHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { TransferDefectHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_TransferHeader = new EntityRelation("Employee_TransferHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { TransferHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_TransferHeader_1 = new EntityRelation("Employee_TransferHeader_1",
-      new[] { EmployeeDataRow.IdEntityColumn },
-      new[] { TransferHeaderDataRow.EmployeeIdEntityColumn });
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
+      new[] { TransferHeaderDataRow.ShipUserEntityColumn });
 
     public static readonly EntityRelation Employee_TransferHeader_2 = new EntityRelation("Employee_TransferHeader_2",
-      new[] { EmployeeDataRow.IdEntityColumn },
-      new[] { TransferHeaderDataRow.EmployeeIdEntityColumn });
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
+      new[] { TransferHeaderDataRow.ReceiveUserEntityColumn });
 
     public static readonly EntityRelation Employee_WebOrderHeader = new EntityRelation("Employee_WebOrderHeader",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { WebOrderHeaderDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_Zout = new EntityRelation("Employee_Zout",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ZoutDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation Employee_ZoutStore = new EntityRelation("Employee_ZoutStore",
-      new[] { EmployeeDataRow.IdEntityColumn },
+      new[] { EmployeeDataRow.EmployeeIdEntityColumn },
       new[] { ZoutStoreDataRow.EmployeeIdEntityColumn });
 
     public static readonly EntityRelation EstimateHeader_EstimateDetail = new EntityRelation("EstimateHeader_EstimateDetail",
@@ -416,62 +416,62 @@ namespace Model
 
     public static readonly EntityRelation GiftCardTender_ReceiptCharge = new EntityRelation("GiftCardTender_ReceiptCharge",
       new[] { GiftCardTenderDataRow.IdEntityColumn },
-      new[] { ReceiptChargeDataRow.GiftCardTenderIdEntityColumn });
+      new[] { ReceiptChargeDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_CompanyLocation = new EntityRelation("InvGroup_CompanyLocation",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { CompanyLocationDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_EmployeeAssignStore = new EntityRelation("InvGroup_EmployeeAssignStore",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { EmployeeAssignStoreDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_EpsSignature = new EntityRelation("InvGroup_EpsSignature",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { EpsSignatureDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_GiftCardHeader = new EntityRelation("InvGroup_GiftCardHeader",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { GiftCardHeaderDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_InvStoreQuantity = new EntityRelation("InvGroup_InvStoreQuantity",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { InvStoreQuantityDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_PODetail = new EntityRelation("InvGroup_PODetail",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { PODetailDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_ReceiptDetail = new EntityRelation("InvGroup_ReceiptDetail",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { ReceiptDetailDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_ReceivingDetail = new EntityRelation("InvGroup_ReceivingDetail",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { ReceivingDetailDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_SOHeader = new EntityRelation("InvGroup_SOHeader",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { SOHeaderDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_SaleCouponHeader = new EntityRelation("InvGroup_SaleCouponHeader",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { SaleCouponHeaderDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_ServiceHeader = new EntityRelation("InvGroup_ServiceHeader",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { ServiceHeaderDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_WebOrderHeader = new EntityRelation("InvGroup_WebOrderHeader",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { WebOrderHeaderDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_WkstMothlyTotal = new EntityRelation("InvGroup_WkstMothlyTotal",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { WkstMothlyTotalDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvGroup_WkstWeeklyTotal = new EntityRelation("InvGroup_WkstWeeklyTotal",
-      new[] { InvGroupDataRow.IdEntityColumn },
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
       new[] { WkstWeeklyTotalDataRow.InvGroupIdEntityColumn });
 
     public static readonly EntityRelation InvStoreQuantity_InvAvgCost = new EntityRelation("InvStoreQuantity_InvAvgCost",
@@ -507,8 +507,8 @@ namespace Model
       new[] { BarcodesDataRow.ItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_EstimateDetail = new EntityRelation("Inventory_EstimateDetail",
-      new[] { InventoryDataRow.IdEntityColumn },
-      new[] { EstimateDetailDataRow.ItemIdEntityColumn });
+      new[] { InventoryDataRow.ItemNumEntityColumn },
+      new[] { EstimateDetailDataRow.ItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_InvAvgCost = new EntityRelation("Inventory_InvAvgCost",
       new[] { InventoryDataRow.ItemNumEntityColumn },
@@ -538,13 +538,9 @@ namespace Model
       new[] { InventoryDataRow.ItemNumEntityColumn },
       new[] { InvVendDataRow.ItemNumEntityColumn });
 
-    public static readonly EntityRelation Inventory_Inventory = new EntityRelation("Inventory_Inventory",
-      new[] { InventoryDataRow.ItemNumEntityColumn },
-      new[] { InventoryDataRow.ItemNumEntityColumn });
-
     public static readonly EntityRelation Inventory_Inventory_2 = new EntityRelation("Inventory_Inventory_2",
       new[] { InventoryDataRow.ItemNumEntityColumn },
-      new[] { InventoryDataRow.ItemNumEntityColumn });
+      new[] { InventoryDataRow.DefaultVendorItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_PODetail = new EntityRelation("Inventory_PODetail",
       new[] { InventoryDataRow.ItemNumEntityColumn },
@@ -568,7 +564,7 @@ namespace Model
 
     public static readonly EntityRelation Inventory_ServiceDetail = new EntityRelation("Inventory_ServiceDetail",
       new[] { InventoryDataRow.ItemNumEntityColumn },
-      new[] { ServiceDetailDataRow.ItemNumEntityColumn });
+      new[] { ServiceDetailDataRow.FlashItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_SpeedPageItem = new EntityRelation("Inventory_SpeedPageItem",
       new[] { InventoryDataRow.ItemNumEntityColumn },
@@ -589,6 +585,10 @@ namespace Model
     public static readonly EntityRelation Loyalty_LoyaltyAudit = new EntityRelation("Loyalty_LoyaltyAudit",
       new[] { LoyaltyDataRow.IdEntityColumn },
       new[] { LoyaltyAuditDataRow.LoyaltyIdEntityColumn });
+
+    public static readonly EntityRelation POHeader_POAddress = new EntityRelation("POHeader_POAddress",
+      new[] { POHeaderDataRow.IdEntityColumn },
+      new[] { POAddressDataRow.POHeaderIdEntityColumn });
 
     public static readonly EntityRelation POHeader_PODetail = new EntityRelation("POHeader_PODetail",
       new[] { POHeaderDataRow.IdEntityColumn },
@@ -639,32 +639,28 @@ namespace Model
       new[] { ReceiptPackItemDataRow.ReceiptDetailIdEntityColumn });
 
     public static readonly EntityRelation ReceiptHeader_ReceiptDetail = new EntityRelation("ReceiptHeader_ReceiptDetail",
-      new[] { ReceiptHeaderDataRow.IdEntityColumn },
-      new[] { ReceiptDetailDataRow.ReceiptHeaderIdEntityColumn });
-
-    public static readonly EntityRelation ReceiptHeader_ReceiptHeader = new EntityRelation("ReceiptHeader_ReceiptHeader",
-      new[] { ReceiptHeaderDataRow.IdEntityColumn },
-      new[] { ReceiptHeaderDataRow.ReceiptHeaderIdEntityColumn });
+      new[] { ReceiptHeaderDataRow.LocationIdEntityColumn, ReceiptHeaderDataRow.ReceiptNumEntityColumn },
+      new[] { ReceiptDetailDataRow.LocationIdEntityColumn, ReceiptDetailDataRow.ReceiptNumEntityColumn });
 
     public static readonly EntityRelation ReceiptHeader_ReceiptStaff = new EntityRelation("ReceiptHeader_ReceiptStaff",
-      new[] { ReceiptHeaderDataRow.IdEntityColumn },
-      new[] { ReceiptStaffDataRow.ReceiptHeaderIdEntityColumn });
+      new[] { ReceiptHeaderDataRow.LocationIdEntityColumn, ReceiptHeaderDataRow.ReceiptNumEntityColumn },
+      new[] { ReceiptStaffDataRow.LocationIdEntityColumn, ReceiptStaffDataRow.ReceiptNumEntityColumn });
 
     public static readonly EntityRelation ReceiptHeader_ReceiptTender = new EntityRelation("ReceiptHeader_ReceiptTender",
-      new[] { ReceiptHeaderDataRow.IdEntityColumn },
-      new[] { ReceiptTenderDataRow.ReceiptHeaderIdEntityColumn });
+      new[] { ReceiptHeaderDataRow.LocationIdEntityColumn, ReceiptHeaderDataRow.ReceiptNumEntityColumn },
+      new[] { ReceiptTenderDataRow.LocationIdEntityColumn, ReceiptTenderDataRow.ReceiptNumEntityColumn });
 
     public static readonly EntityRelation ReceiptTender_GiftCardCharge = new EntityRelation("ReceiptTender_GiftCardCharge",
       new[] { ReceiptTenderDataRow.IdEntityColumn },
-      new[] { GiftCardChargeDataRow.ReceiptTenderIdEntityColumn });
+      new[] { GiftCardChargeDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation ReceiptTender_ReceiptCharge = new EntityRelation("ReceiptTender_ReceiptCharge",
       new[] { ReceiptTenderDataRow.IdEntityColumn },
-      new[] { ReceiptChargeDataRow.ReceiptTenderIdEntityColumn });
+      new[] { ReceiptChargeDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation ReceiptTender_ReceiptGiftCard = new EntityRelation("ReceiptTender_ReceiptGiftCard",
       new[] { ReceiptTenderDataRow.IdEntityColumn },
-      new[] { ReceiptGiftCardDataRow.ReceiptTenderIdEntityColumn });
+      new[] { ReceiptGiftCardDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation ReceivingDetail_InvAvgCost = new EntityRelation("ReceivingDetail_InvAvgCost",
       new[] { ReceivingDetailDataRow.IdEntityColumn },
@@ -675,8 +671,8 @@ namespace Model
       new[] { InvSNDataRow.ReceivingDetailIdEntityColumn });
 
     public static readonly EntityRelation ReceivingHeader_ReceivingDetail = new EntityRelation("ReceivingHeader_ReceivingDetail",
-      new[] { ReceivingHeaderDataRow.IdEntityColumn },
-      new[] { ReceivingDetailDataRow.ReceivingHeaderIdEntityColumn });
+      new[] { ReceivingHeaderDataRow.LocationIdEntityColumn, ReceivingHeaderDataRow.ReceivingNumEntityColumn },
+      new[] { ReceivingDetailDataRow.LocationIdEntityColumn, ReceivingDetailDataRow.ReceivingNumEntityColumn });
 
     public static readonly EntityRelation ReferalType_Customer = new EntityRelation("ReferalType_Customer",
       new[] { ReferalTypeDataRow.IdEntityColumn },
@@ -716,7 +712,7 @@ namespace Model
 
     public static readonly EntityRelation SOPayment_ReceiptCharge = new EntityRelation("SOPayment_ReceiptCharge",
       new[] { SOPaymentDataRow.IdEntityColumn },
-      new[] { ReceiptChargeDataRow.SOPaymentIdEntityColumn });
+      new[] { ReceiptChargeDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation SaleCouponHeader_ReceiptDetail = new EntityRelation("SaleCouponHeader_ReceiptDetail",
       new[] { SaleCouponHeaderDataRow.IdEntityColumn },
@@ -792,11 +788,11 @@ namespace Model
 
     public static readonly EntityRelation ServiceTender_ReceiptCharge = new EntityRelation("ServiceTender_ReceiptCharge",
       new[] { ServiceTenderDataRow.IdEntityColumn },
-      new[] { ReceiptChargeDataRow.ServiceTenderIdEntityColumn });
+      new[] { ReceiptChargeDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation ServiceTender_ServiceCharge = new EntityRelation("ServiceTender_ServiceCharge",
       new[] { ServiceTenderDataRow.IdEntityColumn },
-      new[] { ServiceChargeDataRow.ServiceTenderIdEntityColumn });
+      new[] { ServiceChargeDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation SpeedMenu_SpeedPage = new EntityRelation("SpeedMenu_SpeedPage",
       new[] { SpeedMenuDataRow.IdEntityColumn },
@@ -811,19 +807,15 @@ namespace Model
       new[] { StyleTemplateItemDataRow.StyleTemplateIdEntityColumn });
 
     public static readonly EntityRelation SubCategory_Inventory = new EntityRelation("SubCategory_Inventory",
-      new[] { SubCategoryDataRow.IdEntityColumn },
+      new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
       new[] { InventoryDataRow.SubCategoryIdEntityColumn });
 
-    public static readonly EntityRelation SubCategory_SubCategory = new EntityRelation("SubCategory_SubCategory",
-      new[] { SubCategoryDataRow.IdEntityColumn },
-      new[] { SubCategoryDataRow.SubCategoryIdEntityColumn });
-
     public static readonly EntityRelation SubCategory__viewInventory = new EntityRelation("SubCategory__viewInventory",
-      new[] { SubCategoryDataRow.IdEntityColumn },
+      new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
       new[] { _viewInventoryDataRow.SubCategoryIdEntityColumn });
 
     public static readonly EntityRelation SubCategory__viewReceiptsView = new EntityRelation("SubCategory__viewReceiptsView",
-      new[] { SubCategoryDataRow.IdEntityColumn },
+      new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
       new[] { _viewReceiptsViewDataRow.SubCategoryIdEntityColumn });
 
     public static readonly EntityRelation TaxGroups_TaxCategory = new EntityRelation("TaxGroups_TaxCategory",
@@ -858,10 +850,6 @@ namespace Model
       new[] { TenderTypeDataRow.IdEntityColumn },
       new[] { ServiceTenderDataRow.TenderTypeIdEntityColumn });
 
-    public static readonly EntityRelation TenderType_TenderType = new EntityRelation("TenderType_TenderType",
-      new[] { TenderTypeDataRow.IdEntityColumn },
-      new[] { TenderTypeDataRow.TenderTypeIdEntityColumn });
-
     public static readonly EntityRelation TenderType__viewDailySalesView = new EntityRelation("TenderType__viewDailySalesView",
       new[] { TenderTypeDataRow.IdEntityColumn },
       new[] { _viewDailySalesViewDataRow.TenderTypeIdEntityColumn });
@@ -887,8 +875,8 @@ namespace Model
       new[] { InvQtyAuditViewDataRow.VendorCodeEntityColumn });
 
     public static readonly EntityRelation Vendor_InvSearchView = new EntityRelation("Vendor_InvSearchView",
-      new[] { VendorDataRow.IdEntityColumn },
-      new[] { InvSearchViewDataRow.VendorIdEntityColumn });
+      new[] { VendorDataRow.VendorCodeEntityColumn },
+      new[] { InvSearchViewDataRow.VendorCodeEntityColumn });
 
     public static readonly EntityRelation Vendor_InvVend = new EntityRelation("Vendor_InvVend",
       new[] { VendorDataRow.VendorCodeEntityColumn },
@@ -909,10 +897,6 @@ namespace Model
     public static readonly EntityRelation Vendor_ReceivingHeader = new EntityRelation("Vendor_ReceivingHeader",
       new[] { VendorDataRow.VendorCodeEntityColumn },
       new[] { ReceivingHeaderDataRow.VendorCodeEntityColumn });
-
-    public static readonly EntityRelation Vendor_Vendor = new EntityRelation("Vendor_Vendor",
-      new[] { VendorDataRow.VendorCodeEntityColumn },
-      new[] { VendorDataRow.VendorCodeEntityColumn });
 
     public static readonly EntityRelation Vendor__viewInventory = new EntityRelation("Vendor__viewInventory",
       new[] { VendorDataRow.VendorCodeEntityColumn },
@@ -940,6 +924,6 @@ namespace Model
 
     public static readonly EntityRelation ZipCodes_Addresses = new EntityRelation("ZipCodes_Addresses",
       new[] { ZipCodesDataRow.IdEntityColumn },
-      new[] { AddressesDataRow.ZipCodesIdEntityColumn });
+      new[] { AddressesDataRow.ZipIdEntityColumn });
   }
 }

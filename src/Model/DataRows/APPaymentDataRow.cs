@@ -17,12 +17,12 @@ namespace Model
     public static readonly EntityColumn CommentsEntityColumn = new EntityColumn(typeof(APPayment), "Comments", typeof(string), false);
     public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(APPayment), "InvoiceNum", typeof(string), false);
     public static readonly EntityColumn CheckNumEntityColumn = new EntityColumn(typeof(APPayment), "CheckNum", typeof(string), false);
-    public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(APPayment), "Amount", typeof(decimal), false);
-    public static readonly EntityColumn PaymentDateEntityColumn = new EntityColumn(typeof(APPayment), "PaymentDate", typeof(DateTime), false);
+    public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(APPayment), "Amount", typeof(decimal?), false);
+    public static readonly EntityColumn PaymentDateEntityColumn = new EntityColumn(typeof(APPayment), "PaymentDate", typeof(DateTime?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(APPayment), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(APPayment), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(APPayment), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(APPayment), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(APPayment), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(APPayment), "VendorCode", typeof(string), false);
     public static readonly EntityColumn VendorApBalanceEntityColumn = new EntityColumn(typeof(APPayment), "VendorApBalance", typeof(decimal), false);
     public static readonly EntityColumn StoreAddress1EntityColumn = new EntityColumn(typeof(APPayment), "StoreAddress1", typeof(string), false);
@@ -58,15 +58,15 @@ namespace Model
       set { SetColumnValue(CheckNumEntityColumn, value); }
     }
 
-    public virtual decimal Amount
+    public virtual decimal? Amount
     {
-      get { return GetColumnValue<decimal>(AmountEntityColumn); }
+      get { return GetColumnValue<decimal?>(AmountEntityColumn); }
       set { SetColumnValue(AmountEntityColumn, value); }
     }
 
-    public virtual DateTime PaymentDate
+    public virtual DateTime? PaymentDate
     {
-      get { return GetColumnValue<DateTime>(PaymentDateEntityColumn); }
+      get { return GetColumnValue<DateTime?>(PaymentDateEntityColumn); }
       set { SetColumnValue(PaymentDateEntityColumn, value); }
     }
 
@@ -88,9 +88,9 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

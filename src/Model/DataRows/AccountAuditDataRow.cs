@@ -20,7 +20,7 @@ namespace Model
     public static readonly EntityColumn DocTypeEntityColumn = new EntityColumn(typeof(AccountAudit), "DocType", typeof(string), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(AccountAudit), "TimeStamp", typeof(DateTime?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AccountAudit), "Id", typeof(int), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(AccountAudit), "CompanyCode", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(AccountAudit), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustomerFullNameEntityColumn = new EntityColumn(typeof(AccountAudit), "CustomerFullName", typeof(string), false);
     public static readonly EntityColumn ValueOldEntityColumn = new EntityColumn(typeof(AccountAudit), "ValueOld", typeof(decimal?), false);
     public static readonly EntityColumn ValueNewEntityColumn = new EntityColumn(typeof(AccountAudit), "ValueNew", typeof(decimal?), false);
@@ -85,9 +85,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual long CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

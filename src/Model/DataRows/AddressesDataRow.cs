@@ -13,8 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Addresses), "Id", typeof(int), true);
-    public static readonly EntityColumn ZipCodesIdEntityColumn = new EntityColumn(typeof(Addresses), "ZipCodesId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Addresses), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Addresses), "AddressId", typeof(long?), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(Addresses), "Address1", typeof(string), false);
@@ -25,19 +23,8 @@ namespace Model
     public static readonly EntityColumn CountryEntityColumn = new EntityColumn(typeof(Addresses), "Country", typeof(string), false);
     public static readonly EntityColumn ZipIdEntityColumn = new EntityColumn(typeof(Addresses), "ZipId", typeof(long?), false);
     public static readonly EntityColumn CityStateZipEntityColumn = new EntityColumn(typeof(Addresses), "CityStateZip", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Addresses), "CompanyCode", typeof(string), false);
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual int ZipCodesId
-    {
-      get { return GetColumnValue<int>(ZipCodesIdEntityColumn); }
-      set { SetColumnValue(ZipCodesIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Addresses), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Addresses), "Id", typeof(int), true);
 
     public virtual DateTime ModifyDate
     {
@@ -99,10 +86,16 @@ namespace Model
       set { SetColumnValue(CityStateZipEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

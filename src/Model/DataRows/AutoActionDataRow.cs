@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(AutoAction), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(AutoAction), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(AutoAction), "LocationId", typeof(string), false);
     public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(AutoAction), "Active", typeof(bool), false);
     public static readonly EntityColumn ProgramNameEntityColumn = new EntityColumn(typeof(AutoAction), "ProgramName", typeof(int), false);
@@ -33,9 +33,9 @@ namespace Model
     public static readonly EntityColumn PrintAction_sEntityColumn = new EntityColumn(typeof(AutoAction), "PrintAction_s", typeof(string), false);
     public static readonly EntityColumn TimeFrameEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrame", typeof(string), false);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

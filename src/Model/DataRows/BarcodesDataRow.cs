@@ -16,10 +16,10 @@ namespace Model
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Barcodes), "Inactive", typeof(bool), false);
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(Barcodes), "Barcode", typeof(string), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Barcodes), "ItemNum", typeof(long?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Barcodes), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Barcodes), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Barcodes), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Barcodes), "ModifyDate", typeof(DateTime?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Barcodes), "Id", typeof(decimal), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Barcodes), "Id", typeof(long), true);
     public static readonly EntityColumn CorporateIdEntityColumn = new EntityColumn(typeof(Barcodes), "CorporateId", typeof(int), false);
 
     public virtual bool Inactive
@@ -40,9 +40,9 @@ namespace Model
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -58,9 +58,9 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual decimal Id
+    public virtual long Id
     {
-      get { return GetColumnValue<decimal>(IdEntityColumn); }
+      get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
 

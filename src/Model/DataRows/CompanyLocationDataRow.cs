@@ -13,9 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "AddressesId", typeof(int), false);
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "CompanyInfoId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyLocation), "Id", typeof(int), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CompanyLocation), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "LocationId", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "InvGroupId", typeof(long?), false);
@@ -39,27 +36,11 @@ namespace Model
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(CompanyLocation), "State", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(CompanyLocation), "Zip", typeof(string), false);
     public static readonly EntityColumn CityStateZipEntityColumn = new EntityColumn(typeof(CompanyLocation), "CityStateZip", typeof(string), false);
+    public static readonly EntityColumn AllowWOMEntityColumn = new EntityColumn(typeof(CompanyLocation), "AllowWOM", typeof(bool?), false);
     public static readonly EntityColumn DrawerIsOpenEntityColumn = new EntityColumn(typeof(CompanyLocation), "DrawerIsOpen", typeof(bool?), false);
     public static readonly EntityColumn DrawerMustBeOpenEntityColumn = new EntityColumn(typeof(CompanyLocation), "DrawerMustBeOpen", typeof(bool?), false);
     public static readonly EntityColumn DrawerOpenAmountEntityColumn = new EntityColumn(typeof(CompanyLocation), "DrawerOpenAmount", typeof(decimal?), false);
-
-    public virtual int AddressesId
-    {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
-
-    public virtual int CompanyInfoId
-    {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyLocation), "Id", typeof(int), true);
 
     public virtual DateTime ModifyDate
     {
@@ -199,6 +180,12 @@ namespace Model
       set { SetColumnValue(CityStateZipEntityColumn, value); }
     }
 
+    public virtual bool? AllowWOM
+    {
+      get { return GetColumnValue<bool?>(AllowWOMEntityColumn); }
+      set { SetColumnValue(AllowWOMEntityColumn, value); }
+    }
+
     public virtual bool? DrawerIsOpen
     {
       get { return GetColumnValue<bool?>(DrawerIsOpenEntityColumn); }
@@ -215,6 +202,12 @@ namespace Model
     {
       get { return GetColumnValue<decimal?>(DrawerOpenAmountEntityColumn); }
       set { SetColumnValue(DrawerOpenAmountEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

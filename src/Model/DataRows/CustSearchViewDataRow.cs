@@ -13,15 +13,15 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustSearchView), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustSearchView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustSearchView), "CustomerCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CustSearchView), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(CustSearchView), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustSearchView), "Id", typeof(int), true);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

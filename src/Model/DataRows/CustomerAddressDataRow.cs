@@ -13,8 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "AddressesId", typeof(int), false);
-    public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerId", typeof(int), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerCode", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "AddressId", typeof(long?), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "TaxGroupId", typeof(int), false);
     public static readonly EntityColumn NicknameEntityColumn = new EntityColumn(typeof(CustomerAddress), "Nickname", typeof(string), false);
@@ -22,16 +21,10 @@ namespace Model
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(CustomerAddress), "Address1", typeof(string), false);
     public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(string), false);
 
-    public virtual int AddressesId
+    public virtual string CustomerCode
     {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
-
-    public virtual int CustomerId
-    {
-      get { return GetColumnValue<int>(CustomerIdEntityColumn); }
-      set { SetColumnValue(CustomerIdEntityColumn, value); }
+      get { return GetColumnValue<string>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
     public virtual long? AddressId

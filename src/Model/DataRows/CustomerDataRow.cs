@@ -13,9 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(Customer), "AddressesId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Customer), "Id", typeof(int), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Customer), "EmployeeId", typeof(int), false);
     public static readonly EntityColumn LoyaltyIdEntityColumn = new EntityColumn(typeof(Customer), "LoyaltyId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Customer), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string), false);
@@ -41,7 +38,7 @@ namespace Model
     public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(Customer), "Udf1", typeof(string), false);
     public static readonly EntityColumn Udf2EntityColumn = new EntityColumn(typeof(Customer), "Udf2", typeof(string), false);
     public static readonly EntityColumn Udf3EntityColumn = new EntityColumn(typeof(Customer), "Udf3", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Customer), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Customer), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Customer), "CreateDate", typeof(DateTime?), false);
     public static readonly EntityColumn TotalSalesEntityColumn = new EntityColumn(typeof(Customer), "TotalSales", typeof(decimal?), false);
     public static readonly EntityColumn TotalItemsSoldEntityColumn = new EntityColumn(typeof(Customer), "TotalItemsSold", typeof(string), false);
@@ -80,7 +77,7 @@ namespace Model
     public static readonly EntityColumn DisableCheckEntityColumn = new EntityColumn(typeof(Customer), "DisableCheck", typeof(bool), false);
     public static readonly EntityColumn DisableGiftCardEntityColumn = new EntityColumn(typeof(Customer), "DisableGiftCard", typeof(bool), false);
     public static readonly EntityColumn BillingTermsEntityColumn = new EntityColumn(typeof(Customer), "BillingTerms", typeof(string), false);
-    public static readonly EntityColumn ResellerIdEntityColumn = new EntityColumn(typeof(Customer), "ResellerId", typeof(int), false);
+    public static readonly EntityColumn ResellerIdEntityColumn = new EntityColumn(typeof(Customer), "ResellerId", typeof(string), false);
     public static readonly EntityColumn IsGlobalDiscEntityColumn = new EntityColumn(typeof(Customer), "IsGlobalDisc", typeof(bool), false);
     public static readonly EntityColumn GlobalDiscPercEntityColumn = new EntityColumn(typeof(Customer), "GlobalDiscPerc", typeof(decimal?), false);
     public static readonly EntityColumn IsCatgDiscEntityColumn = new EntityColumn(typeof(Customer), "IsCatgDisc", typeof(bool), false);
@@ -89,26 +86,9 @@ namespace Model
     public static readonly EntityColumn CustPriceLevelEntityColumn = new EntityColumn(typeof(Customer), "CustPriceLevel", typeof(int), false);
     public static readonly EntityColumn TotalItemsReturnedEntityColumn = new EntityColumn(typeof(Customer), "TotalItemsReturned", typeof(string), false);
     public static readonly EntityColumn AccountNumberEntityColumn = new EntityColumn(typeof(Customer), "AccountNumber", typeof(string), false);
-    public static readonly EntityColumn TaxOverrideReceiptEntityColumn = new EntityColumn(typeof(Customer), "TaxOverrideReceipt", typeof(string), false);
+    public static readonly EntityColumn TaxOverrideReceiptEntityColumn = new EntityColumn(typeof(Customer), "TaxOverrideReceipt", typeof(bool), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(Customer), "TaxGroupId", typeof(long), false);
-
-    public virtual int AddressesId
-    {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual int EmployeeId
-    {
-      get { return GetColumnValue<int>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Customer), "Id", typeof(int), true);
 
     public virtual int LoyaltyId
     {
@@ -260,9 +240,9 @@ namespace Model
       set { SetColumnValue(Udf3EntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -494,9 +474,9 @@ namespace Model
       set { SetColumnValue(BillingTermsEntityColumn, value); }
     }
 
-    public virtual int ResellerId
+    public virtual string ResellerId
     {
-      get { return GetColumnValue<int>(ResellerIdEntityColumn); }
+      get { return GetColumnValue<string>(ResellerIdEntityColumn); }
       set { SetColumnValue(ResellerIdEntityColumn, value); }
     }
 
@@ -548,9 +528,9 @@ namespace Model
       set { SetColumnValue(AccountNumberEntityColumn, value); }
     }
 
-    public virtual string TaxOverrideReceipt
+    public virtual bool TaxOverrideReceipt
     {
-      get { return GetColumnValue<string>(TaxOverrideReceiptEntityColumn); }
+      get { return GetColumnValue<bool>(TaxOverrideReceiptEntityColumn); }
       set { SetColumnValue(TaxOverrideReceiptEntityColumn, value); }
     }
 
@@ -558,6 +538,12 @@ namespace Model
     {
       get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

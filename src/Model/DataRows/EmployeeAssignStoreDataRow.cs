@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "ModifyDate", typeof(DateTime), false);
 
     public virtual int InvGroupId
@@ -44,9 +44,9 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

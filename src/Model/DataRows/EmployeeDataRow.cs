@@ -13,9 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(Employee), "AddressesId", typeof(int), false);
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(Employee), "CompanyInfoId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Employee), "Id", typeof(int), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Employee), "EmployeeId", typeof(long?), false);
@@ -52,24 +49,7 @@ namespace Model
     public static readonly EntityColumn SSNEncryptedEntityColumn = new EntityColumn(typeof(Employee), "SSNEncrypted", typeof(string), false);
     public static readonly EntityColumn UsesCommissionLevelsEntityColumn = new EntityColumn(typeof(Employee), "UsesCommissionLevels", typeof(bool?), false);
     public static readonly EntityColumn W4ClaimEntityColumn = new EntityColumn(typeof(Employee), "W4Claim", typeof(string), false);
-
-    public virtual int AddressesId
-    {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
-
-    public virtual int CompanyInfoId
-    {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Employee), "Id", typeof(int), true);
 
     public virtual DateTime ModifyDate
     {
@@ -285,6 +265,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(W4ClaimEntityColumn); }
       set { SetColumnValue(W4ClaimEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

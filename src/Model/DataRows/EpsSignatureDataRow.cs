@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn AccountAuditIdEntityColumn = new EntityColumn(typeof(EpsSignature), "AccountAuditId", typeof(int), false);
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(EpsSignature), "CompanyInfoId", typeof(int), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EpsSignature), "CompanyCode", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EpsSignature), "InvGroupId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EpsSignature), "Id", typeof(int), true);
     public static readonly EntityColumn ReceiptChargeIdEntityColumn = new EntityColumn(typeof(EpsSignature), "ReceiptChargeId", typeof(decimal), false);
@@ -25,10 +25,10 @@ namespace Model
       set { SetColumnValue(AccountAuditIdEntityColumn, value); }
     }
 
-    public virtual int CompanyInfoId
+    public virtual string CompanyCode
     {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
+      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public virtual int InvGroupId

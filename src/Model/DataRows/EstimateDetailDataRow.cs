@@ -13,15 +13,15 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemIdEntityColumn = new EntityColumn(typeof(EstimateDetail), "ItemId", typeof(int), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(EstimateDetail), "ItemNum", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateDetail), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateDetail), "CompanyCode", typeof(string), false);
     public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(EstimateDetail), "EstimateHeaderId", typeof(int?), false);
 
-    public virtual int ItemId
+    public virtual string ItemNum
     {
-      get { return GetColumnValue<int>(ItemIdEntityColumn); }
-      set { SetColumnValue(ItemIdEntityColumn, value); }
+      get { return GetColumnValue<string>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
     public virtual int Id

@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ExportSet), "Name", typeof(string), false);
     public static readonly EntityColumn FieldDelimiterEntityColumn = new EntityColumn(typeof(ExportSet), "FieldDelimiter", typeof(string), false);
     public static readonly EntityColumn IsInternalAREntityColumn = new EntityColumn(typeof(ExportSet), "IsInternalAR", typeof(bool), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportSet), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportSet), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ExportSet), "ModifyDate", typeof(DateTime), false);
 
     public virtual long Id
@@ -44,9 +44,9 @@ namespace Model
       set { SetColumnValue(IsInternalAREntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

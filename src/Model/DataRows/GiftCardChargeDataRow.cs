@@ -13,15 +13,15 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "ReceiptTenderId", typeof(int), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "TenderId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "Id", typeof(int), true);
     public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(GiftCardCharge), "ApprovalCode", typeof(string), false);
     public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(GiftCardCharge), "MaskedCardNumber", typeof(string), false);
 
-    public virtual int ReceiptTenderId
+    public virtual int TenderId
     {
-      get { return GetColumnValue<int>(ReceiptTenderIdEntityColumn); }
-      set { SetColumnValue(ReceiptTenderIdEntityColumn, value); }
+      get { return GetColumnValue<int>(TenderIdEntityColumn); }
+      set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 
     public virtual int Id

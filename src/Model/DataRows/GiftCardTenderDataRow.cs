@@ -21,7 +21,7 @@ namespace Model
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderId", typeof(int?), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(GiftCardTender), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(GiftCardTender), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(GiftCardTender), "CompanyCode", typeof(long?), false);
 
     public virtual int GiftCardHeaderId
     {
@@ -71,9 +71,9 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
   }

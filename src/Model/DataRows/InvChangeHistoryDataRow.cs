@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvChangeHistory), "Id", typeof(int), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvChangeHistory), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvChangeHistory), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(InvChangeHistory), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvChangeHistory), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn FieldNameEntityColumn = new EntityColumn(typeof(InvChangeHistory), "FieldName", typeof(string), false);
@@ -29,9 +29,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,8 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(InvGroup), "AddressesId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvGroup), "Id", typeof(int), true);
     public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(InvGroup), "DisplayName", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvGroup), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "InvGroupId", typeof(long?), false);
@@ -22,18 +20,18 @@ namespace Model
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(InvGroup), "AddressId", typeof(long?), false);
     public static readonly EntityColumn IsWarehouseEntityColumn = new EntityColumn(typeof(InvGroup), "IsWarehouse", typeof(bool), false);
     public static readonly EntityColumn CanReceiveDefectiveTransfersEntityColumn = new EntityColumn(typeof(InvGroup), "CanReceiveDefectiveTransfers", typeof(bool?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvGroup), "CompanyCode", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvGroup), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(InvGroup), "Address1", typeof(string), false);
     public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(InvGroup), "Address2", typeof(string), false);
     public static readonly EntityColumn CityStateZipEntityColumn = new EntityColumn(typeof(InvGroup), "CityStateZip", typeof(string), false);
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(InvGroup), "City", typeof(string), false);
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(InvGroup), "State", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(InvGroup), "Zip", typeof(string), false);
-    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "TaxGroupId", typeof(long), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "TaxGroupId", typeof(long?), false);
     public static readonly EntityColumn Api2CartDataEntityColumn = new EntityColumn(typeof(InvGroup), "Api2CartData", typeof(string), false);
     public static readonly EntityColumn RegionNameEntityColumn = new EntityColumn(typeof(InvGroup), "RegionName", typeof(string), false);
-    public static readonly EntityColumn DepositMinPercEntityColumn = new EntityColumn(typeof(InvGroup), "DepositMinPerc", typeof(string), false);
-    public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(InvGroup), "SpeedMenuId", typeof(int), false);
+    public static readonly EntityColumn DepositMinPercEntityColumn = new EntityColumn(typeof(InvGroup), "DepositMinPerc", typeof(decimal?), false);
+    public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(InvGroup), "SpeedMenuId", typeof(long?), false);
     public static readonly EntityColumn EnableSimpleReturnsEntityColumn = new EntityColumn(typeof(InvGroup), "EnableSimpleReturns", typeof(bool), false);
     public static readonly EntityColumn ShowMasterItemListEntityColumn = new EntityColumn(typeof(InvGroup), "ShowMasterItemList", typeof(bool?), false);
     public static readonly EntityColumn DisallowStoreCreditEntityColumn = new EntityColumn(typeof(InvGroup), "DisallowStoreCredit", typeof(bool?), false);
@@ -49,20 +47,9 @@ namespace Model
     public static readonly EntityColumn SmtpUsernameEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpUsername", typeof(string), false);
     public static readonly EntityColumn SmtpPasswordEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPassword", typeof(string), false);
     public static readonly EntityColumn SmtpServerEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpServer", typeof(string), false);
-    public static readonly EntityColumn SmtpPortEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPort", typeof(string), false);
+    public static readonly EntityColumn SmtpPortEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPort", typeof(int), false);
     public static readonly EntityColumn SmtpSslEnabledEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpSslEnabled", typeof(bool?), false);
-
-    public virtual int AddressesId
-    {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvGroup), "Id", typeof(int), true);
 
     public virtual string DisplayName
     {
@@ -106,9 +93,9 @@ namespace Model
       set { SetColumnValue(CanReceiveDefectiveTransfersEntityColumn, value); }
     }
 
-    public virtual long CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -148,9 +135,9 @@ namespace Model
       set { SetColumnValue(ZipEntityColumn, value); }
     }
 
-    public virtual long TaxGroupId
+    public virtual long? TaxGroupId
     {
-      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
+      get { return GetColumnValue<long?>(TaxGroupIdEntityColumn); }
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
 
@@ -166,15 +153,15 @@ namespace Model
       set { SetColumnValue(RegionNameEntityColumn, value); }
     }
 
-    public virtual string DepositMinPerc
+    public virtual decimal? DepositMinPerc
     {
-      get { return GetColumnValue<string>(DepositMinPercEntityColumn); }
+      get { return GetColumnValue<decimal?>(DepositMinPercEntityColumn); }
       set { SetColumnValue(DepositMinPercEntityColumn, value); }
     }
 
-    public virtual int SpeedMenuId
+    public virtual long? SpeedMenuId
     {
-      get { return GetColumnValue<int>(SpeedMenuIdEntityColumn); }
+      get { return GetColumnValue<long?>(SpeedMenuIdEntityColumn); }
       set { SetColumnValue(SpeedMenuIdEntityColumn, value); }
     }
 
@@ -268,9 +255,9 @@ namespace Model
       set { SetColumnValue(SmtpServerEntityColumn, value); }
     }
 
-    public virtual string SmtpPort
+    public virtual int SmtpPort
     {
-      get { return GetColumnValue<string>(SmtpPortEntityColumn); }
+      get { return GetColumnValue<int>(SmtpPortEntityColumn); }
       set { SetColumnValue(SmtpPortEntityColumn, value); }
     }
 
@@ -278,6 +265,12 @@ namespace Model
     {
       get { return GetColumnValue<bool?>(SmtpSslEnabledEntityColumn); }
       set { SetColumnValue(SmtpSslEnabledEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

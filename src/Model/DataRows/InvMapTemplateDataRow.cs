@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvMapTemplate), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvMapTemplate), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvMapTemplate), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvMapTemplate), "Id", typeof(long), true);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvMapTemplate), "CreateDate", typeof(DateTime), false);
@@ -22,9 +22,9 @@ namespace Model
     public static readonly EntityColumn MappingsEntityColumn = new EntityColumn(typeof(InvMapTemplate), "Mappings", typeof(string), false);
     public static readonly EntityColumn TemplateIdListEntityColumn = new EntityColumn(typeof(InvMapTemplate), "TemplateIdList", typeof(string), false);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -14,12 +14,12 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvPiTemplate), "Id", typeof(long), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "CompanyCode", typeof(string), false);
-    public static readonly EntityColumn ColNumBarcodeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumBarcode", typeof(int?), false);
-    public static readonly EntityColumn ColNumQtyEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumQty", typeof(decimal?), false);
-    public static readonly EntityColumn ColNumDateEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumDate", typeof(int?), false);
-    public static readonly EntityColumn ColNumDateTimeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumDateTime", typeof(int?), false);
-    public static readonly EntityColumn ColNumTimeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumTime", typeof(int?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn ColNumBarcodeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumBarcode", typeof(long?), false);
+    public static readonly EntityColumn ColNumQtyEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumQty", typeof(long?), false);
+    public static readonly EntityColumn ColNumDateEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumDate", typeof(long?), false);
+    public static readonly EntityColumn ColNumDateTimeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumDateTime", typeof(long?), false);
+    public static readonly EntityColumn ColNumTimeEntityColumn = new EntityColumn(typeof(InvPiTemplate), "ColNumTime", typeof(long?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvPiTemplate), "Inactive", typeof(bool?), false);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(InvPiTemplate), "Name", typeof(string), false);
 
@@ -29,39 +29,39 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int? ColNumBarcode
+    public virtual long? ColNumBarcode
     {
-      get { return GetColumnValue<int?>(ColNumBarcodeEntityColumn); }
+      get { return GetColumnValue<long?>(ColNumBarcodeEntityColumn); }
       set { SetColumnValue(ColNumBarcodeEntityColumn, value); }
     }
 
-    public virtual decimal? ColNumQty
+    public virtual long? ColNumQty
     {
-      get { return GetColumnValue<decimal?>(ColNumQtyEntityColumn); }
+      get { return GetColumnValue<long?>(ColNumQtyEntityColumn); }
       set { SetColumnValue(ColNumQtyEntityColumn, value); }
     }
 
-    public virtual int? ColNumDate
+    public virtual long? ColNumDate
     {
-      get { return GetColumnValue<int?>(ColNumDateEntityColumn); }
+      get { return GetColumnValue<long?>(ColNumDateEntityColumn); }
       set { SetColumnValue(ColNumDateEntityColumn, value); }
     }
 
-    public virtual int? ColNumDateTime
+    public virtual long? ColNumDateTime
     {
-      get { return GetColumnValue<int?>(ColNumDateTimeEntityColumn); }
+      get { return GetColumnValue<long?>(ColNumDateTimeEntityColumn); }
       set { SetColumnValue(ColNumDateTimeEntityColumn, value); }
     }
 
-    public virtual int? ColNumTime
+    public virtual long? ColNumTime
     {
-      get { return GetColumnValue<int?>(ColNumTimeEntityColumn); }
+      get { return GetColumnValue<long?>(ColNumTimeEntityColumn); }
       set { SetColumnValue(ColNumTimeEntityColumn, value); }
     }
 

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "InvGroupId", typeof(long), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn InvInactiveEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "InvInactive", typeof(bool), false);
@@ -40,9 +40,9 @@ namespace Model
     public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "Department", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "Id", typeof(int), true);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -24,7 +24,7 @@ namespace Model
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvSN), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "TransferDetailId", typeof(int?), false);
     public static readonly EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(InvSN), "InvSNId", typeof(long), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSN), "CompanyCode", typeof(int?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSN), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailIdReturn", typeof(long?), false);
     public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(InvSN), "CustomerName", typeof(string), false);
     public static readonly EntityColumn IsSoldEntityColumn = new EntityColumn(typeof(InvSN), "IsSold", typeof(bool?), false);
@@ -104,9 +104,9 @@ namespace Model
       set { SetColumnValue(InvSNIdEntityColumn, value); }
     }
 
-    public virtual int? CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<int?>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStateCustom), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStateCustom), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(InvStateCustom), "Active", typeof(bool), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvStateCustom), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStateCustom), "Id", typeof(long), true);
@@ -25,9 +25,9 @@ namespace Model
     public static readonly EntityColumn AllowServiceOrderEntityColumn = new EntityColumn(typeof(InvStateCustom), "AllowServiceOrder", typeof(bool?), false);
     public static readonly EntityColumn AllowTransferEntityColumn = new EntityColumn(typeof(InvStateCustom), "AllowTransfer", typeof(bool?), false);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

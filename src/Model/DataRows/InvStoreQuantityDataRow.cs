@@ -22,14 +22,14 @@ namespace Model
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Barcode", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Id", typeof(long), true);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Description", typeof(string), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Min", typeof(int), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Max", typeof(int), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Min", typeof(decimal), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Max", typeof(decimal), false);
     public static readonly EntityColumn ItemNum_DescriptionEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemNum_Description", typeof(string), false);
     public static readonly EntityColumn LastRcvdQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LastRcvdQty", typeof(decimal), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Inactive", typeof(bool), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Price", typeof(decimal), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Cost", typeof(decimal), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ItemLoc1EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemLoc1", typeof(string), false);
     public static readonly EntityColumn ItemLoc2EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemLoc2", typeof(string), false);
     public static readonly EntityColumn ItemLoc3EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemLoc3", typeof(string), false);
@@ -108,15 +108,15 @@ namespace Model
       set { SetColumnValue(DescriptionEntityColumn, value); }
     }
 
-    public virtual int Min
+    public virtual decimal Min
     {
-      get { return GetColumnValue<int>(MinEntityColumn); }
+      get { return GetColumnValue<decimal>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 
-    public virtual int Max
+    public virtual decimal Max
     {
-      get { return GetColumnValue<int>(MaxEntityColumn); }
+      get { return GetColumnValue<decimal>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 
@@ -150,9 +150,9 @@ namespace Model
       set { SetColumnValue(CostEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

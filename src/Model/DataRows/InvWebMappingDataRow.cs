@@ -13,18 +13,18 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvWebMapping), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvWebMapping), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn InvWebFieldIdEntityColumn = new EntityColumn(typeof(InvWebMapping), "InvWebFieldId", typeof(long), false);
     public static readonly EntityColumn DeletedEntityColumn = new EntityColumn(typeof(InvWebMapping), "Deleted", typeof(bool), false);
     public static readonly EntityColumn MappingTypeEntityColumn = new EntityColumn(typeof(InvWebMapping), "MappingType", typeof(string), false);
-    public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(InvWebMapping), "WebId", typeof(int), false);
+    public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(InvWebMapping), "WebId", typeof(long?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvWebMapping), "Id", typeof(int), true);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(InvWebMapping), "Name", typeof(string), false);
     public static readonly EntityColumn WebGUIDEntityColumn = new EntityColumn(typeof(InvWebMapping), "WebGUID", typeof(string), false);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -46,9 +46,9 @@ namespace Model
       set { SetColumnValue(MappingTypeEntityColumn, value); }
     }
 
-    public virtual int WebId
+    public virtual long? WebId
     {
-      get { return GetColumnValue<int>(WebIdEntityColumn); }
+      get { return GetColumnValue<long?>(WebIdEntityColumn); }
       set { SetColumnValue(WebIdEntityColumn, value); }
     }
 

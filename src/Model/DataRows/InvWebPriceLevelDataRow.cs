@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn InvWebFieldIdEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "InvWebFieldId", typeof(long), false);
     public static readonly EntityColumn DeletedEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "Deleted", typeof(bool), false);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "Name", typeof(string), false);
@@ -25,9 +25,9 @@ namespace Model
     public static readonly EntityColumn PriceLevelEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "PriceLevel", typeof(int?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "Id", typeof(int), true);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,10 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CategoriesIdEntityColumn = new EntityColumn(typeof(Inventory), "CategoriesId", typeof(int), false);
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(Inventory), "CompanyInfoId", typeof(int), false);
-    public static readonly EntityColumn DepartmentsIdEntityColumn = new EntityColumn(typeof(Inventory), "DepartmentsId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Inventory), "Id", typeof(int), true);
     public static readonly EntityColumn TempQtyEntityColumn = new EntityColumn(typeof(Inventory), "TempQty", typeof(decimal?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Inventory), "Description", typeof(string), false);
     public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(Inventory), "Description2", typeof(string), false);
@@ -33,7 +29,7 @@ namespace Model
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(Inventory), "Price", typeof(decimal?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Inventory), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(Inventory), "Sku", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Inventory), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Inventory), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn IsUOMSubItemEntityColumn = new EntityColumn(typeof(Inventory), "IsUOMSubItem", typeof(bool), false);
     public static readonly EntityColumn UOMQtyMultiplyerEntityColumn = new EntityColumn(typeof(Inventory), "UOMQtyMultiplyer", typeof(decimal?), false);
     public static readonly EntityColumn UOMParentItemNumEntityColumn = new EntityColumn(typeof(Inventory), "UOMParentItemNum", typeof(long), false);
@@ -57,8 +53,8 @@ namespace Model
     public static readonly EntityColumn Udf4EntityColumn = new EntityColumn(typeof(Inventory), "Udf4", typeof(string), false);
     public static readonly EntityColumn Udf5EntityColumn = new EntityColumn(typeof(Inventory), "Udf5", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Inventory), "Inactive", typeof(bool?), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(decimal), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(decimal), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(int), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(int), false);
     public static readonly EntityColumn AvgCostEntityColumn = new EntityColumn(typeof(Inventory), "AvgCost", typeof(decimal?), false);
     public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(Inventory), "Brand", typeof(string), false);
     public static readonly EntityColumn SubCategoryNameEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryName", typeof(string), false);
@@ -117,7 +113,7 @@ namespace Model
     public static readonly EntityColumn orderQtyEntityColumn = new EntityColumn(typeof(Inventory), "orderQty", typeof(decimal?), false);
     public static readonly EntityColumn DefaultReturnTypeEntityColumn = new EntityColumn(typeof(Inventory), "DefaultReturnType", typeof(string), false);
     public static readonly EntityColumn IsFoodItemEntityColumn = new EntityColumn(typeof(Inventory), "IsFoodItem", typeof(bool), false);
-    public static readonly EntityColumn ApplyRestockingFeeEntityColumn = new EntityColumn(typeof(Inventory), "ApplyRestockingFee", typeof(decimal), false);
+    public static readonly EntityColumn ApplyRestockingFeeEntityColumn = new EntityColumn(typeof(Inventory), "ApplyRestockingFee", typeof(bool), false);
     public static readonly EntityColumn UseUOMPromptEntityColumn = new EntityColumn(typeof(Inventory), "UseUOMPrompt", typeof(bool), false);
     public static readonly EntityColumn ItemDimensionsEntityColumn = new EntityColumn(typeof(Inventory), "ItemDimensions", typeof(string), false);
     public static readonly EntityColumn ItemWeightEntityColumn = new EntityColumn(typeof(Inventory), "ItemWeight", typeof(decimal?), false);
@@ -130,30 +126,7 @@ namespace Model
     public static readonly EntityColumn PMargin5EntityColumn = new EntityColumn(typeof(Inventory), "PMargin5", typeof(decimal?), false);
     public static readonly EntityColumn PromoEligibleAfterEntityColumn = new EntityColumn(typeof(Inventory), "PromoEligibleAfter", typeof(DateTime?), false);
     public static readonly EntityColumn SellByWeightEntityColumn = new EntityColumn(typeof(Inventory), "SellByWeight", typeof(decimal), false);
-
-    public virtual int CategoriesId
-    {
-      get { return GetColumnValue<int>(CategoriesIdEntityColumn); }
-      set { SetColumnValue(CategoriesIdEntityColumn, value); }
-    }
-
-    public virtual int CompanyInfoId
-    {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
-
-    public virtual int DepartmentsId
-    {
-      get { return GetColumnValue<int>(DepartmentsIdEntityColumn); }
-      set { SetColumnValue(DepartmentsIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Inventory), "Id", typeof(int), true);
 
     public virtual decimal? TempQty
     {
@@ -251,9 +224,9 @@ namespace Model
       set { SetColumnValue(SkuEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -395,15 +368,15 @@ namespace Model
       set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
-    public virtual decimal Min
+    public virtual int Min
     {
-      get { return GetColumnValue<decimal>(MinEntityColumn); }
+      get { return GetColumnValue<int>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 
-    public virtual decimal Max
+    public virtual int Max
     {
-      get { return GetColumnValue<decimal>(MaxEntityColumn); }
+      get { return GetColumnValue<int>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 
@@ -755,9 +728,9 @@ namespace Model
       set { SetColumnValue(IsFoodItemEntityColumn, value); }
     }
 
-    public virtual decimal ApplyRestockingFee
+    public virtual bool ApplyRestockingFee
     {
-      get { return GetColumnValue<decimal>(ApplyRestockingFeeEntityColumn); }
+      get { return GetColumnValue<bool>(ApplyRestockingFeeEntityColumn); }
       set { SetColumnValue(ApplyRestockingFeeEntityColumn, value); }
     }
 
@@ -831,6 +804,12 @@ namespace Model
     {
       get { return GetColumnValue<decimal>(SellByWeightEntityColumn); }
       set { SetColumnValue(SellByWeightEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

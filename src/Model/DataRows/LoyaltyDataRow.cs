@@ -15,7 +15,7 @@ namespace Model
 
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Loyalty), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn LookupIdEntityColumn = new EntityColumn(typeof(Loyalty), "LookupId", typeof(string), false);
-    public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(decimal), false);
+    public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(int), false);
     public static readonly EntityColumn PointsEarnedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsEarned", typeof(int), false);
     public static readonly EntityColumn PointsRedeemedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsRedeemed", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Loyalty), "Id", typeof(int), true);
@@ -35,9 +35,9 @@ namespace Model
       set { SetColumnValue(LookupIdEntityColumn, value); }
     }
 
-    public virtual decimal PointsBalance
+    public virtual int PointsBalance
     {
-      get { return GetColumnValue<decimal>(PointsBalanceEntityColumn); }
+      get { return GetColumnValue<int>(PointsBalanceEntityColumn); }
       set { SetColumnValue(PointsBalanceEntityColumn, value); }
     }
 

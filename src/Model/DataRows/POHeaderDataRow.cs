@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(POHeader), "AddressesId", typeof(int), false);
     public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POHeader), "POHeaderId", typeof(int), false);
     public static readonly EntityColumn PrintPoEntityColumn = new EntityColumn(typeof(POHeader), "PrintPo", typeof(bool), false);
     public static readonly EntityColumn QtyTotalEntityColumn = new EntityColumn(typeof(POHeader), "QtyTotal", typeof(decimal), false);
@@ -52,17 +51,10 @@ namespace Model
     public static readonly EntityColumn ConfirmationNumEntityColumn = new EntityColumn(typeof(POHeader), "ConfirmationNum", typeof(string), false);
     public static readonly EntityColumn TermsEntityColumn = new EntityColumn(typeof(POHeader), "Terms", typeof(string), false);
     public static readonly EntityColumn ShipByDateEntityColumn = new EntityColumn(typeof(POHeader), "ShipByDate", typeof(DateTime?), false);
-    public static readonly EntityColumn POAddressesEntityColumn = new EntityColumn(typeof(POHeader), "POAddresses", typeof(string), false);
     public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(POHeader), "Comment", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(POHeader), "Inactive", typeof(bool), false);
     public static readonly EntityColumn PaidEntityColumn = new EntityColumn(typeof(POHeader), "Paid", typeof(bool), false);
     public static readonly EntityColumn PrintedEntityColumn = new EntityColumn(typeof(POHeader), "Printed", typeof(bool), false);
-
-    public virtual int AddressesId
-    {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
 
     public virtual int POHeaderId
     {
@@ -290,12 +282,6 @@ namespace Model
     {
       get { return GetColumnValue<DateTime?>(ShipByDateEntityColumn); }
       set { SetColumnValue(ShipByDateEntityColumn, value); }
-    }
-
-    public virtual string POAddresses
-    {
-      get { return GetColumnValue<string>(POAddressesEntityColumn); }
-      set { SetColumnValue(POAddressesEntityColumn, value); }
     }
 
     public virtual string Comment

@@ -13,11 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn GiftCardTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "GiftCardTenderId", typeof(int), false);
-    public static readonly EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ReceiptTenderId", typeof(int), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderId", typeof(int), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn DocumentNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "DocumentNum", typeof(string), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Id", typeof(decimal), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Id", typeof(long), true);
     public static readonly EntityColumn CVMEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CVM", typeof(string), false);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Amount", typeof(decimal), false);
     public static readonly EntityColumn TenderIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderID", typeof(long?), false);
@@ -52,16 +51,10 @@ namespace Model
     public static readonly EntityColumn TVREntityColumn = new EntityColumn(typeof(ReceiptCharge), "TVR", typeof(string), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "StoreName", typeof(string), false);
 
-    public virtual int GiftCardTenderId
+    public virtual int TenderId
     {
-      get { return GetColumnValue<int>(GiftCardTenderIdEntityColumn); }
-      set { SetColumnValue(GiftCardTenderIdEntityColumn, value); }
-    }
-
-    public virtual int ReceiptTenderId
-    {
-      get { return GetColumnValue<int>(ReceiptTenderIdEntityColumn); }
-      set { SetColumnValue(ReceiptTenderIdEntityColumn, value); }
+      get { return GetColumnValue<int>(TenderIdEntityColumn); }
+      set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 
     public virtual DateTime TimeStamp
@@ -76,9 +69,9 @@ namespace Model
       set { SetColumnValue(DocumentNumEntityColumn, value); }
     }
 
-    public virtual decimal Id
+    public virtual long Id
     {
-      get { return GetColumnValue<decimal>(IdEntityColumn); }
+      get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
 

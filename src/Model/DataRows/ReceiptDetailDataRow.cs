@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ReceiptHeaderIdEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptHeaderId", typeof(int), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptDetail), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn SaleDateEntityColumn = new EntityColumn(typeof(ReceiptDetail), "SaleDate", typeof(DateTime?), false);
@@ -31,7 +30,7 @@ namespace Model
     public static readonly EntityColumn OrigPriceEntityColumn = new EntityColumn(typeof(ReceiptDetail), "OrigPrice", typeof(decimal?), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(ReceiptDetail), "Price", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptDetail), "Id", typeof(long), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn IsGCActivationEntityColumn = new EntityColumn(typeof(ReceiptDetail), "IsGCActivation", typeof(bool), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ReceiptDetail), "Description", typeof(string), false);
     public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(ReceiptDetail), "VendorName", typeof(string), false);
@@ -73,12 +72,6 @@ namespace Model
     public static readonly EntityColumn ReceiptCustomerNameEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptCustomerName", typeof(string), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptDateTime", typeof(DateTime), false);
     public static readonly EntityColumn ReceiptUsernameEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptUsername", typeof(string), false);
-
-    public virtual int ReceiptHeaderId
-    {
-      get { return GetColumnValue<int>(ReceiptHeaderIdEntityColumn); }
-      set { SetColumnValue(ReceiptHeaderIdEntityColumn, value); }
-    }
 
     public virtual long? ItemNum
     {
@@ -182,9 +175,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,8 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "EmployeeId", typeof(int), false);
-    public static readonly EntityColumn ReceiptHeaderIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptHeaderId", typeof(int), false);
     public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptType", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptDateTime", typeof(DateTime?), false);
@@ -27,7 +25,7 @@ namespace Model
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "LocationId", typeof(string), false);
     public static readonly EntityColumn TotalItemCountEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TotalItemCount", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "Id", typeof(long), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ArchivedEntityColumn = new EntityColumn(typeof(ReceiptHeader), "Archived", typeof(string), false);
     public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CreatedBy", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CustomerCode", typeof(long?), false);
@@ -70,18 +68,6 @@ namespace Model
     public static readonly EntityColumn TaxRateItemsEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TaxRateItems", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(ReceiptHeader), "Address1", typeof(string), false);
-
-    public virtual int EmployeeId
-    {
-      get { return GetColumnValue<int>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual int ReceiptHeaderId
-    {
-      get { return GetColumnValue<int>(ReceiptHeaderIdEntityColumn); }
-      set { SetColumnValue(ReceiptHeaderIdEntityColumn, value); }
-    }
 
     public virtual string ReceiptType
     {
@@ -155,9 +141,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,8 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ReceiptHeaderIdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "ReceiptHeaderId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "Id", typeof(decimal), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "Id", typeof(long), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "LocationId", typeof(string), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptStaff), "ReceiptNum", typeof(long?), false);
@@ -25,15 +24,9 @@ namespace Model
     public static readonly EntityColumn CommWeightEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CommWeight", typeof(decimal), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CreateDate", typeof(DateTime), false);
 
-    public virtual int ReceiptHeaderId
+    public virtual long Id
     {
-      get { return GetColumnValue<int>(ReceiptHeaderIdEntityColumn); }
-      set { SetColumnValue(ReceiptHeaderIdEntityColumn, value); }
-    }
-
-    public virtual decimal Id
-    {
-      get { return GetColumnValue<decimal>(IdEntityColumn); }
+      get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
 

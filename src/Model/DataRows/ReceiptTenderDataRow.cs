@@ -13,13 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ReceiptHeaderIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptHeaderId", typeof(int), false);
     public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "TenderTypeId", typeof(int), false);
     public static readonly EntityColumn DateTimeEntityColumn = new EntityColumn(typeof(ReceiptTender), "DateTime", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptNum", typeof(long?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptTender), "Id", typeof(long), true);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ReceiptTender), "Amount", typeof(decimal?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptTender), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptTender), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn OfflineCardTypeEntityColumn = new EntityColumn(typeof(ReceiptTender), "OfflineCardType", typeof(string), false);
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "TenderId", typeof(long?), false);
     public static readonly EntityColumn ReasonEntityColumn = new EntityColumn(typeof(ReceiptTender), "Reason", typeof(string), false);
@@ -36,12 +35,6 @@ namespace Model
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "InvGroupId", typeof(int), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptDateTime", typeof(DateTime), false);
     public static readonly EntityColumn ReceiptUsernameEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptUsername", typeof(string), false);
-
-    public virtual int ReceiptHeaderId
-    {
-      get { return GetColumnValue<int>(ReceiptHeaderIdEntityColumn); }
-      set { SetColumnValue(ReceiptHeaderIdEntityColumn, value); }
-    }
 
     public virtual int TenderTypeId
     {
@@ -73,9 +66,9 @@ namespace Model
       set { SetColumnValue(AmountEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ReceivingHeaderIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ReceivingHeaderId", typeof(int), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ReceivingDetail), "Description", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "InvGroupId", typeof(long?), false);
@@ -32,16 +31,10 @@ namespace Model
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceivingDetail), "LocationId", typeof(string), false);
     public static readonly EntityColumn VendorItemNumberEntityColumn = new EntityColumn(typeof(ReceivingDetail), "VendorItemNumber", typeof(string), false);
-    public static readonly EntityColumn printPickTicketEntityColumn = new EntityColumn(typeof(ReceivingDetail), "printPickTicket", typeof(string), false);
-    public static readonly EntityColumn printLabelEntityColumn = new EntityColumn(typeof(ReceivingDetail), "printLabel", typeof(string), false);
+    public static readonly EntityColumn printPickTicketEntityColumn = new EntityColumn(typeof(ReceivingDetail), "printPickTicket", typeof(bool), false);
+    public static readonly EntityColumn printLabelEntityColumn = new EntityColumn(typeof(ReceivingDetail), "printLabel", typeof(bool), false);
     public static readonly EntityColumn OldLastCostEntityColumn = new EntityColumn(typeof(ReceivingDetail), "OldLastCost", typeof(decimal), false);
     public static readonly EntityColumn ExtCost_calcEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ExtCost_calc", typeof(string), false);
-
-    public virtual int ReceivingHeaderId
-    {
-      get { return GetColumnValue<int>(ReceivingHeaderIdEntityColumn); }
-      set { SetColumnValue(ReceivingHeaderIdEntityColumn, value); }
-    }
 
     public virtual long? ItemNum
     {
@@ -151,15 +144,15 @@ namespace Model
       set { SetColumnValue(VendorItemNumberEntityColumn, value); }
     }
 
-    public virtual string printPickTicket
+    public virtual bool printPickTicket
     {
-      get { return GetColumnValue<string>(printPickTicketEntityColumn); }
+      get { return GetColumnValue<bool>(printPickTicketEntityColumn); }
       set { SetColumnValue(printPickTicketEntityColumn, value); }
     }
 
-    public virtual string printLabel
+    public virtual bool printLabel
     {
-      get { return GetColumnValue<string>(printLabelEntityColumn); }
+      get { return GetColumnValue<bool>(printLabelEntityColumn); }
       set { SetColumnValue(printLabelEntityColumn, value); }
     }
 

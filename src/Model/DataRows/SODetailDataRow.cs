@@ -19,7 +19,7 @@ namespace Model
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(SODetail), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SODetail), "Description", typeof(string), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SODetail), "Quantity", typeof(decimal?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SODetail), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SODetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SODetail), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn DiscAmtEntityColumn = new EntityColumn(typeof(SODetail), "DiscAmt", typeof(decimal), false);
     public static readonly EntityColumn OrigExtPriceEntityColumn = new EntityColumn(typeof(SODetail), "OrigExtPrice", typeof(decimal), false);
@@ -27,15 +27,15 @@ namespace Model
     public static readonly EntityColumn CurrentOnHandEntityColumn = new EntityColumn(typeof(SODetail), "CurrentOnHand", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SODetail), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SODetail), "SaleCouponId", typeof(int), false);
-    public static readonly EntityColumn OrderCompleteDateEntityColumn = new EntityColumn(typeof(SODetail), "OrderCompleteDate", typeof(DateTime), false);
+    public static readonly EntityColumn OrderCompleteDateEntityColumn = new EntityColumn(typeof(SODetail), "OrderCompleteDate", typeof(DateTime?), false);
     public static readonly EntityColumn FlashDescriptionEntityColumn = new EntityColumn(typeof(SODetail), "FlashDescription", typeof(string), false);
     public static readonly EntityColumn FlashItemNumEntityColumn = new EntityColumn(typeof(SODetail), "FlashItemNum", typeof(string), false);
     public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SODetail), "Notes", typeof(string), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(SODetail), "Price", typeof(decimal), false);
-    public static readonly EntityColumn QtyDueEntityColumn = new EntityColumn(typeof(SODetail), "QtyDue", typeof(decimal), false);
-    public static readonly EntityColumn QtyReceivedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReceived", typeof(string), false);
-    public static readonly EntityColumn QtyReturnedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReturned", typeof(string), false);
-    public static readonly EntityColumn ReturnQtyEntityColumn = new EntityColumn(typeof(SODetail), "ReturnQty", typeof(decimal), false);
+    public static readonly EntityColumn QtyDueEntityColumn = new EntityColumn(typeof(SODetail), "QtyDue", typeof(long?), false);
+    public static readonly EntityColumn QtyReceivedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReceived", typeof(long?), false);
+    public static readonly EntityColumn QtyReturnedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReturned", typeof(long?), false);
+    public static readonly EntityColumn ReturnQtyEntityColumn = new EntityColumn(typeof(SODetail), "ReturnQty", typeof(long?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SODetail), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SODetail), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(SODetail), "Cost", typeof(decimal?), false);
@@ -78,9 +78,9 @@ namespace Model
       set { SetColumnValue(QuantityEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -126,9 +126,9 @@ namespace Model
       set { SetColumnValue(SaleCouponIdEntityColumn, value); }
     }
 
-    public virtual DateTime OrderCompleteDate
+    public virtual DateTime? OrderCompleteDate
     {
-      get { return GetColumnValue<DateTime>(OrderCompleteDateEntityColumn); }
+      get { return GetColumnValue<DateTime?>(OrderCompleteDateEntityColumn); }
       set { SetColumnValue(OrderCompleteDateEntityColumn, value); }
     }
 
@@ -156,27 +156,27 @@ namespace Model
       set { SetColumnValue(PriceEntityColumn, value); }
     }
 
-    public virtual decimal QtyDue
+    public virtual long? QtyDue
     {
-      get { return GetColumnValue<decimal>(QtyDueEntityColumn); }
+      get { return GetColumnValue<long?>(QtyDueEntityColumn); }
       set { SetColumnValue(QtyDueEntityColumn, value); }
     }
 
-    public virtual string QtyReceived
+    public virtual long? QtyReceived
     {
-      get { return GetColumnValue<string>(QtyReceivedEntityColumn); }
+      get { return GetColumnValue<long?>(QtyReceivedEntityColumn); }
       set { SetColumnValue(QtyReceivedEntityColumn, value); }
     }
 
-    public virtual string QtyReturned
+    public virtual long? QtyReturned
     {
-      get { return GetColumnValue<string>(QtyReturnedEntityColumn); }
+      get { return GetColumnValue<long?>(QtyReturnedEntityColumn); }
       set { SetColumnValue(QtyReturnedEntityColumn, value); }
     }
 
-    public virtual decimal ReturnQty
+    public virtual long? ReturnQty
     {
-      get { return GetColumnValue<decimal>(ReturnQtyEntityColumn); }
+      get { return GetColumnValue<long?>(ReturnQtyEntityColumn); }
       set { SetColumnValue(ReturnQtyEntityColumn, value); }
     }
 

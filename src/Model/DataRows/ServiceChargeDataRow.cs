@@ -13,21 +13,14 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "CompanyInfoId", typeof(int), false);
-    public static readonly EntityColumn ServiceTenderIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "ServiceTenderId", typeof(int), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "TenderId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceCharge), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceCharge), "CompanyCode", typeof(string), false);
 
-    public virtual int CompanyInfoId
+    public virtual int TenderId
     {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
-
-    public virtual int ServiceTenderId
-    {
-      get { return GetColumnValue<int>(ServiceTenderIdEntityColumn); }
-      set { SetColumnValue(ServiceTenderIdEntityColumn, value); }
+      get { return GetColumnValue<int>(TenderIdEntityColumn); }
+      set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 
     public virtual int Id

@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(ServiceDetail), "CompanyInfoId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceDetail), "Id", typeof(int), true);
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(ServiceDetail), "Barcode", typeof(string), false);
     public static readonly EntityColumn CommentsEntityColumn = new EntityColumn(typeof(ServiceDetail), "Comments", typeof(string), false);
@@ -34,12 +33,6 @@ namespace Model
     public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(ServiceDetail), "ExtCost", typeof(decimal), false);
     public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(ServiceDetail), "Margin", typeof(decimal), false);
     public static readonly EntityColumn InvGroupId_ServiceHeaderEntityColumn = new EntityColumn(typeof(ServiceDetail), "InvGroupId_ServiceHeader", typeof(string), false);
-
-    public virtual int CompanyInfoId
-    {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
 
     public virtual int Id
     {

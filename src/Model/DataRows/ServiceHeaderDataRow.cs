@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "CompanyInfoId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ServiceHeader), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn IsVoidedEntityColumn = new EntityColumn(typeof(ServiceHeader), "IsVoided", typeof(bool), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "CustomerCode", typeof(long?), false);
@@ -24,7 +23,7 @@ namespace Model
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "LocationId", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn ServiceNum_WkstEntityColumn = new EntityColumn(typeof(ServiceHeader), "ServiceNum_Wkst", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "EstimateHeaderId", typeof(int?), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ServiceHeader), "StoreName", typeof(string), false);
@@ -46,12 +45,6 @@ namespace Model
     public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(ServiceHeader), "Status", typeof(string), false);
     public static readonly EntityColumn StatusModifyDateEntityColumn = new EntityColumn(typeof(ServiceHeader), "StatusModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptDiscAmtEntityColumn = new EntityColumn(typeof(ServiceHeader), "ReceiptDiscAmt", typeof(decimal?), false);
-
-    public virtual int CompanyInfoId
-    {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
 
     public virtual DateTime? ModifyDate
     {
@@ -113,9 +106,9 @@ namespace Model
       set { SetColumnValue(ServiceNum_WkstEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,23 +13,16 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(ServiceItem), "CompanyInfoId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ServiceItem), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn ServiceNumEntityColumn = new EntityColumn(typeof(ServiceItem), "ServiceNum", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ServiceItem), "Description", typeof(string), false);
-    public static readonly EntityColumn PriceEstimateEntityColumn = new EntityColumn(typeof(ServiceItem), "PriceEstimate", typeof(int), false);
-    public static readonly EntityColumn LaborCostEntityColumn = new EntityColumn(typeof(ServiceItem), "LaborCost", typeof(decimal), false);
+    public static readonly EntityColumn PriceEstimateEntityColumn = new EntityColumn(typeof(ServiceItem), "PriceEstimate", typeof(decimal?), false);
+    public static readonly EntityColumn LaborCostEntityColumn = new EntityColumn(typeof(ServiceItem), "LaborCost", typeof(decimal?), false);
     public static readonly EntityColumn CommentsEntityColumn = new EntityColumn(typeof(ServiceItem), "Comments", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(ServiceItem), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceItem), "Id", typeof(int), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceItem), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceItem), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn HoursEstimateEntityColumn = new EntityColumn(typeof(ServiceItem), "HoursEstimate", typeof(int), false);
-
-    public virtual int CompanyInfoId
-    {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
 
     public virtual DateTime? ModifyDate
     {
@@ -49,15 +42,15 @@ namespace Model
       set { SetColumnValue(DescriptionEntityColumn, value); }
     }
 
-    public virtual int PriceEstimate
+    public virtual decimal? PriceEstimate
     {
-      get { return GetColumnValue<int>(PriceEstimateEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceEstimateEntityColumn); }
       set { SetColumnValue(PriceEstimateEntityColumn, value); }
     }
 
-    public virtual decimal LaborCost
+    public virtual decimal? LaborCost
     {
-      get { return GetColumnValue<decimal>(LaborCostEntityColumn); }
+      get { return GetColumnValue<decimal?>(LaborCostEntityColumn); }
       set { SetColumnValue(LaborCostEntityColumn, value); }
     }
 
@@ -79,9 +72,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -20,7 +20,7 @@ namespace Model
     public static readonly EntityColumn RateEntityColumn = new EntityColumn(typeof(TaxGroupItems), "Rate", typeof(decimal?), false);
     public static readonly EntityColumn PrintSeparateEntityColumn = new EntityColumn(typeof(TaxGroupItems), "PrintSeparate", typeof(bool?), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxGroupItems), "TaxGroupId", typeof(long), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxGroupItems), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxGroupItems), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn TaxCatgItemsEntityColumn = new EntityColumn(typeof(TaxGroupItems), "TaxCatgItems", typeof(string), false);
     public static readonly EntityColumn TaxDeptItemsEntityColumn = new EntityColumn(typeof(TaxGroupItems), "TaxDeptItems", typeof(string), false);
 
@@ -66,9 +66,9 @@ namespace Model
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,19 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(TenderType), "TenderTypeId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TenderType), "Id", typeof(int), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TenderType), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TenderType), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TenderType), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(TenderType), "TenderId", typeof(long), false);
     public static readonly EntityColumn AcceptedEntityColumn = new EntityColumn(typeof(TenderType), "Accepted", typeof(bool), false);
     public static readonly EntityColumn UseCheckNumberEntityColumn = new EntityColumn(typeof(TenderType), "UseCheckNumber", typeof(bool), false);
-
-    public virtual int TenderTypeId
-    {
-      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
-      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
-    }
 
     public virtual int Id
     {
@@ -33,9 +26,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyInfoIdEntityColumn = new EntityColumn(typeof(TransferDetail), "CompanyInfoId", typeof(int), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(TransferDetail), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn OrigQuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "OrigQuantity", typeof(decimal?), false);
@@ -29,7 +28,7 @@ namespace Model
     public static readonly EntityColumn TransferNumberEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferNumber", typeof(string), false);
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(TransferDetail), "Size", typeof(string), false);
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(TransferDetail), "Attribute", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDetail), "CompanyCode", typeof(int?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CurrentOnHandEntityColumn = new EntityColumn(typeof(TransferDetail), "CurrentOnHand", typeof(string), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(TransferDetail), "CreateDate", typeof(DateTime?), false);
     public static readonly EntityColumn RsvdQtyEntityColumn = new EntityColumn(typeof(TransferDetail), "RsvdQty", typeof(decimal?), false);
@@ -39,12 +38,6 @@ namespace Model
     public static readonly EntityColumn StoreNameSourceEntityColumn = new EntityColumn(typeof(TransferDetail), "StoreNameSource", typeof(string), false);
     public static readonly EntityColumn StoreNameDestinationEntityColumn = new EntityColumn(typeof(TransferDetail), "StoreNameDestination", typeof(string), false);
     public static readonly EntityColumn TransferNumEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferNum", typeof(string), false);
-
-    public virtual int CompanyInfoId
-    {
-      get { return GetColumnValue<int>(CompanyInfoIdEntityColumn); }
-      set { SetColumnValue(CompanyInfoIdEntityColumn, value); }
-    }
 
     public virtual decimal? Quantity
     {
@@ -136,9 +129,9 @@ namespace Model
       set { SetColumnValue(AttributeEntityColumn, value); }
     }
 
-    public virtual int? CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<int?>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

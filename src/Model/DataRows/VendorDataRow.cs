@@ -13,8 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(Vendor), "AddressesId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Vendor), "Id", typeof(int), true);
+    public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Vendor), "AddressId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Vendor), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Vendor), "VendorCode", typeof(string), false);
     public static readonly EntityColumn APBalanceEntityColumn = new EntityColumn(typeof(Vendor), "APBalance", typeof(decimal?), false);
@@ -28,17 +27,12 @@ namespace Model
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(Vendor), "State", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(Vendor), "Zip", typeof(string), false);
     public static readonly EntityColumn FreeShipMinEntityColumn = new EntityColumn(typeof(Vendor), "FreeShipMin", typeof(string), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Vendor), "Id", typeof(int), true);
 
-    public virtual int AddressesId
+    public virtual int AddressId
     {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
+      get { return GetColumnValue<int>(AddressIdEntityColumn); }
+      set { SetColumnValue(AddressIdEntityColumn, value); }
     }
 
     public virtual DateTime ModifyDate
@@ -117,6 +111,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(FreeShipMinEntityColumn); }
       set { SetColumnValue(FreeShipMinEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebOrderHeaderId", typeof(int?), false);
     public static readonly EntityColumn ChosenColorEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ChosenColor", typeof(string), false);
     public static readonly EntityColumn ChosenSizeEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ChosenSize", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WebOrderDetail), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WebOrderDetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Description", typeof(string), false);
     public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ExtPrice", typeof(decimal), false);
     public static readonly EntityColumn InvWebFieldIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "InvWebFieldId", typeof(long?), false);
@@ -33,7 +33,7 @@ namespace Model
     public static readonly EntityColumn ShoppingCartRecIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ShoppingCartRecId", typeof(string), false);
     public static readonly EntityColumn WebNameEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebName", typeof(string), false);
     public static readonly EntityColumn ItemDescriptionEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ItemDescription", typeof(string), false);
-    public static readonly EntityColumn QtyOnHandEntityColumn = new EntityColumn(typeof(WebOrderDetail), "QtyOnHand", typeof(int), false);
+    public static readonly EntityColumn QtyOnHandEntityColumn = new EntityColumn(typeof(WebOrderDetail), "QtyOnHand", typeof(long), false);
     public static readonly EntityColumn ItemSkuEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ItemSku", typeof(string), false);
 
     public virtual int Id
@@ -60,9 +60,9 @@ namespace Model
       set { SetColumnValue(ChosenSizeEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -156,9 +156,9 @@ namespace Model
       set { SetColumnValue(ItemDescriptionEntityColumn, value); }
     }
 
-    public virtual int QtyOnHand
+    public virtual long QtyOnHand
     {
-      get { return GetColumnValue<int>(QtyOnHandEntityColumn); }
+      get { return GetColumnValue<long>(QtyOnHandEntityColumn); }
       set { SetColumnValue(QtyOnHandEntityColumn, value); }
     }
 

@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn AddressesIdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "AddressesId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "Id", typeof(int), true);
     public static readonly EntityColumn BillingAddressIdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "BillingAddressId", typeof(long?), false);
     public static readonly EntityColumn BillingCustomerNameEntityColumn = new EntityColumn(typeof(WebOrderHeader), "BillingCustomerName", typeof(string), false);
@@ -61,12 +60,6 @@ namespace Model
     public static readonly EntityColumn WebCustomerIdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "WebCustomerId", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WebOrderHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn EnoughStockEntityColumn = new EntityColumn(typeof(WebOrderHeader), "EnoughStock", typeof(bool), false);
-
-    public virtual int AddressesId
-    {
-      get { return GetColumnValue<int>(AddressesIdEntityColumn); }
-      set { SetColumnValue(AddressesIdEntityColumn, value); }
-    }
 
     public virtual int Id
     {

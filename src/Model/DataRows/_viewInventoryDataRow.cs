@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(_viewInventory), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(_viewInventory), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(_viewInventory), "Inactive", typeof(bool), false);
     public static readonly EntityColumn QuantityInactiveEntityColumn = new EntityColumn(typeof(_viewInventory), "QuantityInactive", typeof(bool), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(_viewInventory), "InvGroupId", typeof(long), false);
@@ -43,9 +43,9 @@ namespace Model
     public static readonly EntityColumn Attribute2EntityColumn = new EntityColumn(typeof(_viewInventory), "Attribute2", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewInventory), "Id", typeof(int), true);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

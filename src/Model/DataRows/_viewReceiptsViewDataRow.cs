@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "SubCategoryId", typeof(int), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "LocationId", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "ReceiptDateTime", typeof(DateTime?), false);
@@ -71,9 +71,9 @@ namespace Model
       set { SetColumnValue(SubCategoryIdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

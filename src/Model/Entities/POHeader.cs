@@ -28,6 +28,11 @@ namespace Model
       get { return GetParent<Employee>(EntityRelations.Employee_POHeader); }
     }
 
+    public RelatedEntityList<POAddress> POAddresses
+    {
+      get { return GetChildren<POAddress>(EntityRelations.POHeader_POAddress); }
+    }
+
     public RelatedEntityList<PODetail> PODetails
     {
       get { return GetChildren<PODetail>(EntityRelations.POHeader_PODetail); }

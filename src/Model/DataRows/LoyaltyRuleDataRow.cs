@@ -1,0 +1,31 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class LoyaltyRuleDataRow : Entity
+  {
+    protected LoyaltyRuleDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(LoyaltyRule), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(LoyaltyRule), "CompanyCode", typeof(long?), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+  }
+}

@@ -1,0 +1,31 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class POAddressDataRow : Entity
+  {
+    protected POAddressDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POAddress), "POHeaderId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POAddress), "Id", typeof(int), true);
+
+    public virtual int POHeaderId
+    {
+      get { return GetColumnValue<int>(POHeaderIdEntityColumn); }
+      set { SetColumnValue(POHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

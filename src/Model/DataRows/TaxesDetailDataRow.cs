@@ -1,0 +1,31 @@
+// Generated from the model; do not edit by hand.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public abstract partial class TaxesDetailDataRow : Entity
+  {
+    protected TaxesDetailDataRow(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+
+    public static readonly EntityColumn TaxIdEntityColumn = new EntityColumn(typeof(TaxesDetail), "TaxId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxesDetail), "Id", typeof(int), true);
+
+    public virtual int TaxId
+    {
+      get { return GetColumnValue<int>(TaxIdEntityColumn); }
+      set { SetColumnValue(TaxIdEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+  }
+}

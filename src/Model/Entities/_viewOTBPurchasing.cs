@@ -1,0 +1,16 @@
+// The _viewOTBPurchasing entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class _viewOTBPurchasing : _viewOTBPurchasingDataRow
+  {
+    public _viewOTBPurchasing(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+  }
+}

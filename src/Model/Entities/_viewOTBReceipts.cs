@@ -1,0 +1,16 @@
+// The _viewOTBReceipts entity: its constructor and navigation over EntityRelations.
+using System;
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  [Serializable]
+  public partial class _viewOTBReceipts : _viewOTBReceiptsDataRow
+  {
+    public _viewOTBReceipts(DataRowBuilder rowBuilder)
+      : base(rowBuilder)
+    {
+    }
+  }
+}

@@ -1,0 +1,20 @@
+// Factories of the AutoAction entity: a new AutoAction, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class AutoAction
+  {
+    public static AutoAction Create(PersistenceManager pm, long companyCode, string locationId, long p3)
+    {
+      AutoAction entity = pm.CreateEntity<AutoAction>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(LocationIdEntityColumn, locationId);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

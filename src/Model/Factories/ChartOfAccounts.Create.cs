@@ -1,0 +1,17 @@
+// Factories of the ChartOfAccounts entity: a new ChartOfAccounts, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class ChartOfAccounts
+  {
+    public static ChartOfAccounts Create(PersistenceManager pm, string p1)
+    {
+      ChartOfAccounts entity = pm.CreateEntity<ChartOfAccounts>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

@@ -1,0 +1,30 @@
+// Factories of the Customer entity: a new Customer, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class Customer
+  {
+    public static Customer Create(PersistenceManager pm, long p1)
+    {
+      Customer entity = pm.CreateEntity<Customer>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
+
+    public static Customer Create(PersistenceManager pm, long companyCode, long? p2)
+    {
+      Customer entity = pm.CreateEntity<Customer>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

@@ -1,0 +1,20 @@
+// Factories of the EmployeeRole entity: a new EmployeeRole, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class EmployeeRole
+  {
+    public static EmployeeRole Create(PersistenceManager pm, long? employeeId, long id)
+    {
+      EmployeeRole entity = pm.CreateEntity<EmployeeRole>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

@@ -1,0 +1,22 @@
+// Factories of the POHeader entity: a new POHeader, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class POHeader
+  {
+    public static POHeader Create(PersistenceManager pm, string locationId, long pONum, long p3, long p4, long p5, string vendorCode)
+    {
+      POHeader entity = pm.CreateEntity<POHeader>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(LocationIdEntityColumn, locationId);
+      entity.SetColumnValue(PONumEntityColumn, pONum);
+      entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
+      entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

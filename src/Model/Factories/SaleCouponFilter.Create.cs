@@ -1,0 +1,31 @@
+// Factories of the SaleCouponFilter entity: a new SaleCouponFilter, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class SaleCouponFilter
+  {
+    public static SaleCouponFilter Create(PersistenceManager pm, long id, object filterDescription, object filterField)
+    {
+      SaleCouponFilter entity = pm.CreateEntity<SaleCouponFilter>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(FilterDescriptionEntityColumn, filterDescription);
+      entity.SetColumnValue(FilterFieldEntityColumn, filterField);
+      entity.AddToManager();
+      return entity;
+    }
+
+    public static SaleCouponFilter CreateCombo(PersistenceManager pm, long id, object filterDescription, object filterField)
+    {
+      SaleCouponFilter entity = pm.CreateEntity<SaleCouponFilter>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(FilterDescriptionEntityColumn, filterDescription);
+      entity.SetColumnValue(FilterFieldEntityColumn, filterField);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

@@ -1,0 +1,21 @@
+// Factories of the ServiceDetail entity: a new ServiceDetail, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class ServiceDetail
+  {
+    public static ServiceDetail Create(PersistenceManager pm, long? companyCode, object id, object itemNum, object barcode)
+    {
+      ServiceDetail entity = pm.CreateEntity<ServiceDetail>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(ItemNumEntityColumn, itemNum);
+      entity.SetColumnValue(BarcodeEntityColumn, barcode);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

@@ -1,0 +1,18 @@
+// Factories of the SubCategory entity: a new SubCategory, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class SubCategory
+  {
+    public static SubCategory Create(PersistenceManager pm, long? p1)
+    {
+      SubCategory entity = pm.CreateEntity<SubCategory>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}

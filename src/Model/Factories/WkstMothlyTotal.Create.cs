@@ -1,0 +1,21 @@
+// Factories of the WkstMothlyTotal entity: a new WkstMothlyTotal, added to the manager, its columns set from the arguments.
+using System;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+  public partial class WkstMothlyTotal
+  {
+    public static WkstMothlyTotal Create(PersistenceManager pm, long? companyCode, string locationId, object invGroupId, DateTime p4)
+    {
+      WkstMothlyTotal entity = pm.CreateEntity<WkstMothlyTotal>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(LocationIdEntityColumn, locationId);
+      entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
+  }
+}
