@@ -33,17 +33,6 @@ namespace ExceptionHandlingUtility
     }
 
     /// <summary>
-    /// One line of the in-memory debug log that goes with an error report.
-    /// </summary>
-    public class logEntry
-    {
-        public string source { get; set; }
-        public string username { get; set; }
-        public string Value { get; set; }
-        public DateTime timestamp { get; set; }
-    }
-
-    /// <summary>
     /// Files error reports in ClickUp (API v2). The token and the list come from the environment
     /// (CLICKUP_API_TOKEN, CLICKUP_LIST_ID) or are set by the program; without them nothing is sent
     /// and the calls give null, which the callers treat as "no report filed". A failed request
