@@ -84,6 +84,23 @@ namespace IdeaBlade.Persistence
         PersistenceManager.AddEntity(this);
     }
 
+    /// <summary>Takes the entity out of its manager's cache (unsaved changes are dropped).</summary>
+    public void RemoveFromManager()
+    {
+      PersistenceManager pm = PersistenceManager;
+      if (pm != null) pm.RemoveEntity(this);
+    }
+
+    /// <summary>The entity's type and key values (original ones for a deleted entity).</summary>
+    public PrimaryKey PrimaryKey
+    {
+      get
+      {
+        DataColumn[] pk = Table.PrimaryKey;
+        return new PrimaryKey(GetType(), pk.Select(c => ReadValue(c.ColumnName)).ToArray());
+      }
+    }
+
     /// <summary>Marks the entity deleted (an added one leaves the manager at once).</summary>
     public new void Delete()
     {

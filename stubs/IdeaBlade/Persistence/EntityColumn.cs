@@ -19,6 +19,17 @@ namespace IdeaBlade.Persistence
     public Type DataType { get; private set; }
     public bool IsPrimaryKey { get; private set; }
 
+    public bool IsPrimaryKeyColumn
+    {
+      get { return IsPrimaryKey; }
+    }
+
+    /// <summary>The columns of an entity type: its public static EntityColumn fields and its bases'.</summary>
+    public static EntityColumn[] GetEntityColumns(Type entityType)
+    {
+      return EntityTable.ColumnsOf(entityType);
+    }
+
     /// <summary>The type the DataColumn stores (DataTables hold no Nullable&lt;T&gt;).</summary>
     public Type StorageType
     {

@@ -259,10 +259,19 @@ namespace IdeaBlade.Persistence
       base.InsertItem(index, item);
     }
 
+    /// <summary>Raised with the entity about to leave the list, and after it left.</summary>
+    public event Action<T> BeforeRemove;
+    public event Action<T> AfterRemove;
+
     protected override void RemoveItem(int index)
     {
-      if (mUnfiltered != null) mUnfiltered.Remove(base.Items[index]);
+      T item = base.Items[index];
+      Action<T> before = BeforeRemove;
+      if (before != null) before(item);
+      if (mUnfiltered != null) mUnfiltered.Remove(item);
       base.RemoveItem(index);
+      Action<T> after = AfterRemove;
+      if (after != null) after(item);
     }
 
     protected override void ClearItems()

@@ -7,7 +7,7 @@ namespace IdeaBlade.Persistence
     Optimized,
     CacheOnly,
     DataSourceOnly,
-    DataSourceThenCache,
+    DataSourceAndCache,
   }
 
   /// <summary>How fetched rows meet rows already in the cache.</summary>
@@ -25,7 +25,10 @@ namespace IdeaBlade.Persistence
     public static readonly QueryStrategy Normal = new QueryStrategy(FetchStrategy.Optimized, MergeStrategy.PreserveChanges);
     public static readonly QueryStrategy CacheOnly = new QueryStrategy(FetchStrategy.CacheOnly, MergeStrategy.NotApplicable);
     public static readonly QueryStrategy DataSourceOnly = new QueryStrategy(FetchStrategy.DataSourceOnly, MergeStrategy.PreserveChanges);
-    public static readonly QueryStrategy DataSourceThenCache = new QueryStrategy(FetchStrategy.DataSourceThenCache, MergeStrategy.PreserveChanges);
+    public static readonly QueryStrategy DataSourceThenCache = new QueryStrategy(FetchStrategy.DataSourceAndCache, MergeStrategy.PreserveChanges);
+
+    /// <summary>From the data source, overwriting the cached copies of what it finds.</summary>
+    public static readonly QueryStrategy RefreshFromDataStore = new QueryStrategy(FetchStrategy.DataSourceAndCache, MergeStrategy.OverwriteChanges);
 
     public QueryStrategy(FetchStrategy fetchStrategy, MergeStrategy mergeStrategy)
     {
