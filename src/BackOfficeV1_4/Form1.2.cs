@@ -1,6 +1,4 @@
-using BackOfficeV1_4.BLL;
 using BackOfficeV1_4.Common;
-using BackOfficeV1_4.DAL;
 using BackOfficeV1_4.Settings;
 using CustomMessageBox;
 using DevExpress.Data.ExpressionEditor;

@@ -5,11 +5,9 @@ using System.ServiceProcess;
 using System.Device.Location;
 using System.IO;
 using arTaxBuilder.Core;
-using BackOfficeV1_4.AppInfo;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using BackOfficeV1_4.DBCommands;
 using System.Threading;
 using ExceptionHandlingUtility;
 using System.Net.Http;
@@ -29,7 +27,7 @@ namespace BackOfficeV1_4
             {
                 // Same folder as ThreadExceptionHandler.LogFolder, which writes screenshots and
                 // log dumps here, so both must change together.
-                string debugFolder = "C:\\ProgramData\\DaldaRix\\Logs\\HeadOfficeV2\\";
+                string debugFolder = cFolder.LogFolder;
                 if (!Directory.Exists(debugFolder))
                     Directory.CreateDirectory(debugFolder);
                 

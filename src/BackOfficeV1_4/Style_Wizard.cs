@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BackOfficeV1_4.DBCommands;
 using BackOfficeV1_4.Helper_Classes;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using BackOfficeV1_4;
 using DevExpress.XtraEditors;
 using Model.Services;
-using BackOfficeV1_4.ConstantContact;
 using ConstantContactWrapper.Components;
 using ConstantContactWrapper.Objects;
 using Task = System.Threading.Tasks.Task;

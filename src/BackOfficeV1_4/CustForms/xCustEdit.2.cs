@@ -1,16 +1,5 @@
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Helper_Classes.ArFinance;
-using BackOfficeV1_4.Helper_Classes.ReportHelpers;
-using BackOfficeV1_4.Helper_Classes.Rules;
-using BackOfficeV1_4.Helper_Classes.Rules.RDB.RdbRulesInsert;
-using BackOfficeV1_4.Helper_Classes.Rules.RDB.RdbRulesValidate;
-using BackOfficeV1_4.Helper_Classes.SQL_Procedures;
-using BackOfficeV1_4.Reports.STANDARD_XTRA_REPORTS.Customer_Report;
-using BackOfficeV1_4.RestHelpers.MailchimpHelper.ResponseObject;
-using BackOfficeV1_4.RestHelpers.MailchimpHelper;
-using BackOfficeV1_4.SmartSearches.Customers;
-using BackOfficeV1_4.SmartSearches.Items;
-using BackOfficeV1_4.VisualReports;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;

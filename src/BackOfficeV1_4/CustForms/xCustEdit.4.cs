@@ -1,8 +1,3 @@
-using BackOfficeV1_4.CustSetup;
-using BackOfficeV1_4.CustUserCtrl;
-using BackOfficeV1_4.Flags;
-using BackOfficeV1_4.Forms;
-using BackOfficeV1_4.Reports1;
 using DevExpress.XtraEditors;
 using ExceptionHandlingUtility;
 using Model;

@@ -1,6 +1,5 @@
 using DrasaTo_V4_5;
 using AppHelper;
-using BackOfficeV1_4.Model_Classes;
 using DevExpress.XtraSplashScreen;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

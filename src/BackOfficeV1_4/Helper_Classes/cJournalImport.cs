@@ -10,7 +10,6 @@ using System.Web;
 
 using Model;
 
-using BackOfficeV1_4.Classes;
 
 namespace BackOfficeV1_4.Helper_Classes
 {

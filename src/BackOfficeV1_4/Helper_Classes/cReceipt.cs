@@ -1,6 +1,5 @@
 using BackOfficeV1_4.Settings;
 using Model;
-using BackOfficeV1_4.Reports.ReceiptReports;
 using BackOfficeV1_4.Prompts;
 using BackOfficeV1_4.Reports;
 

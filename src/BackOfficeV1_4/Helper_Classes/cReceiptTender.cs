@@ -11,7 +11,6 @@ using System.Linq;
 using cUtil;
 using System.Data.SqlClient;
 using Dapper;
-using BackOfficeV1_4.RTMemCache;
 
 namespace BackOfficeV1_4.Helper_Classes
 {

@@ -1,4 +1,3 @@
-using BackOfficeV1_4.bll;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;

@@ -3,7 +3,6 @@ using Model;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
-using BackOfficeV1_4.bll;
 
 namespace BackOfficeV1_4.Helper_Classes
 {

@@ -10,8 +10,6 @@ using IdeaBlade.Util;
 using System.Threading;
 using System.IO.Compression;
 
-using BackOfficeV1_4.Reports.Maintenance;
-using BackOfficeV1_4.Reports.Sales;
 using Model;
 
 namespace BackOfficeV1_4.Helper_Classes

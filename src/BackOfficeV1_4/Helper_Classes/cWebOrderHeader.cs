@@ -1,8 +1,4 @@
-using BackOfficeV1_4.ClassLibraries.Settings;
 using BackOfficeV1_4.Helper_Classes.InvClasses;
-using BackOfficeV1_4.Reports.Debug;
-using BackOfficeV1_4.Reports.Sales;
-using BackOfficeV1_4.Reports.Setup;
 using BackOfficeV1_4.Reports.WebOrder;
 using BackOfficeV1_4.Settings;
 using DevExpress.XtraPrinting;

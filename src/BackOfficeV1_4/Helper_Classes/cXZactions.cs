@@ -5,7 +5,6 @@ using BackOfficeV1_4.Helper_Classes;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using BackOfficeV1_4.Filters;
-using BackOfficeV1_4.Helper_Classes.Startup;
 using System.Windows.Forms;
 using Model;
 using CsvHelper;

@@ -1,7 +1,6 @@
 using BackOfficeV1_4.AWS.S3;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Helper_Classes.InvClasses;
-using BackOfficeV1_4.Labels;
 using BackOfficeV1_4.Prompts;
 using BackOfficeV1_4.Settings;
 using BackOfficeV1_4.ViewModel;

@@ -1,10 +1,7 @@
 using BackOfficeV1_4.Filters;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Helper_Classes.InvClasses;
-using BackOfficeV1_4.InvForms.CustomStates;
 using BackOfficeV1_4.InvForms.Inventory_Quantities;
-using BackOfficeV1_4.InvForms.Mappings;
-using BackOfficeV1_4.InvForms.PI;
 using BackOfficeV1_4.InvForms.RMA;
 using BackOfficeV1_4.Setup.Coupons_And_Sales;
 using IdeaBlade.Persistence;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RTModels.Enums;
-using BackOfficeV1_4.App;
 using Model;
 using IdeaBlade.Persistence;
 using AppHelper;

@@ -12,12 +12,10 @@ using DaldaRix_HeadOffice.Helper_Classes;
 using Model;
 using BackOfficeV1_4.InvForms;
 using BackOfficeV1_4.Prompts;
-using BackOfficeV1_4.PurchaseForms.Receive;
 using IdeaBlade.Persistence;
 using BackOfficeV1_4.Reports;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Settings;
-using BackOfficeV1_4.Labels;
 
 namespace BackOfficeV1_4.PurchaseForms
 {

@@ -13,7 +13,6 @@ using BackOfficeV1_4.Properties;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
 using BackOfficeV1_4.Helper_Classes;
-using BackOfficeV1_4.DatabaseProcedures;
 
 namespace BackOfficeV1_4.PurchaseForms
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BackOfficeV1_4.Prompts;
-using BackOfficeV1_4.DatabaseProcedures;
 using BackOfficeV1_4.Helper_Classes;
 using Model;
 using IdeaBlade.Persistence.Rdb;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BackOfficeV1_4.PurchaseForms.Receive;
 using BackOfficeV1_4.Helper_Classes;
 using DevExpress.XtraEditors;
 using BackOfficeV1_4.Settings;

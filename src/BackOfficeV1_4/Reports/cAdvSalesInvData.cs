@@ -1,4 +1,3 @@
-using BackOfficeV1_4.Controllers;
 using BackOfficeV1_4.Helper_Classes;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;

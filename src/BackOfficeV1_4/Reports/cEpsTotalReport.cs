@@ -5,7 +5,6 @@ using IdeaBlade.Persistence;
 using Model;
 using BackOfficeV1_4.Helper_Classes;
 using System.Data.SqlClient;
-using BackOfficeV1_4.Extensions;
 using BackOfficeV1_4.Filters;
 using DevExpress.XtraEditors;
 

@@ -1,6 +1,4 @@
 using BackOfficeV1_4.Helper_Classes;
-using BackOfficeV1_4.Reports.GeneralReports;
-using BackOfficeV1_4.Reports.GeneralReports.Charts;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using BackOfficeV1_4.Helper_Classes;
 using ExceptionHandlingUtility;
-using BackOfficeV1_4.Local_Classes;
 using System.Data.SqlClient;
 using BackOfficeV1_4.Filters;
 using System.Windows.Forms;

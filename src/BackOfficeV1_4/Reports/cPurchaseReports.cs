@@ -7,15 +7,12 @@ using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 
 using Model;
-using BackOfficeV1_4.Forms.WerehouseGW;
 using BackOfficeV1_4.Filters;
-using BackOfficeV1_4.Forms.SelectionList;
 using DevExpress.XtraEditors;
 using BackOfficeV1_4.Helper_Classes;
 using IdeaBlade.Persistence.Rdb;
 using System.Collections;
 using DevExpress.XtraPivotGrid.Data;
-using BackOfficeV1_4.Reports.PO_Reports;
 
 namespace BackOfficeV1_4.Reports
 {

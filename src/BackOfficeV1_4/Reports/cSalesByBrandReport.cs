@@ -3,7 +3,6 @@ using BackOfficeV1_4.Helper_Classes;
 using Model;
 using IdeaBlade.Persistence;
 using BackOfficeV1_4.Filters;
-using BackOfficeV1_4.Account;
 using System.Collections.Generic;
 using System.Linq;
 

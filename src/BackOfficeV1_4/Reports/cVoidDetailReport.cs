@@ -1,6 +1,5 @@
 using BackOfficeV1_4.Filters;
 using BackOfficeV1_4.Helper_Classes;
-using BackOfficeV1_4.Helpers;
 using IdeaBlade.Persistence;
 using Model;
 using Model.Extensions;

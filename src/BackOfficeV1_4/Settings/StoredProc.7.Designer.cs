@@ -1,8 +1,6 @@
 namespace BackOfficeV1_4.Settings {
     
     
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "15.9.0.0")]
     internal sealed partial class StoredProc : global::System.Configuration.ApplicationSettingsBase {
         
         [global::System.Configuration.UserScopedSettingAttribute()]

@@ -3,26 +3,16 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Net.Http;
 using System.Windows.Forms;
-using BackOfficeV1_4.Accounting.COA;
-using BackOfficeV1_4.ChangeLog;
-using BackOfficeV1_4.Printing.Labels;
 using BackOfficeV1_4.Settings;
 using BackOfficeV1_4.Helper_Classes;
-using BackOfficeV1_4.Data_Classes;
 using BackOfficeV1_4.Web_Order.API2Cart;
 using DevExpress.XtraEditors;
-using BackOfficeV1_4.GQL_Classes;
-using BackOfficeV1_4.Localization;
-using BackOfficeV1_4.POS.Forms.POS;
 using BackOfficeV1_4.Web_Order;
 using DevExpress.Utils.Behaviors;
-using BackOfficeV1_4.Permissions;
-using BackOfficeV1_4.Reports.Security.Report_Viewers;
 using Model;
 using Amazon;
 using Amazon.S3;
 using DevExpress.XtraGrid;
-using BackOfficeV1_4.POS.Reports;
 
 namespace BackOfficeV1_4.Setup
 {

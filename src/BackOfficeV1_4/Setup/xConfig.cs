@@ -14,11 +14,9 @@ using BackOfficeV1_4.Settings;
 using BackOfficeV1_4.AWS;
 using BackOfficeV1_4.AWS.S3;
 using BackOfficeV1_4.Properties;
-using BackOfficeV1_4.Service.Packages.DaldaRix;
 
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Helper_Classes.ArFinance;
-using BackOfficeV1_4.Helper_Classes.WebOrderHelpers;
 using BackOfficeV1_4.Web_Order.API2Cart;
 
 using IdeaBlade.Persistence;

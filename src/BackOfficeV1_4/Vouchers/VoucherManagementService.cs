@@ -1,9 +1,4 @@
-using BackOfficeV1_4.Common.CustomVouchers;
-using BackOfficeV1_4.POS_Domain.Layer.POS;
-using BackOfficeV1_4.POS_Domain.Layer.Stock_c;
-using BackOfficeV1_4.POS_Domain.Layer.Util;
 using BackOfficeV1_4.Services;
-using BackOfficeV1_4.Stats;
 using DevExpress.XtraEditors;
 using Model;
 using Model.UnmappedModels.Vouchers;

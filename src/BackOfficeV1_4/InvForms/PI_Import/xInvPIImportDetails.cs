@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BackOfficeV1_4.Helper_Classes;
-using BackOfficeV1_4.InvForms.PI;
 using BackOfficeV1_4.Settings;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

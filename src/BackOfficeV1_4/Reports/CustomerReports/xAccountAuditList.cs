@@ -8,7 +8,6 @@ using System.Reflection.Emit;
 using System.Windows.Forms;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Prompts;
-using BackOfficeV1_4.Reports.InvoiceReports;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;

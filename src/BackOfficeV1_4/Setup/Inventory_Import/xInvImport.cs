@@ -1,4 +1,3 @@
-using BackOfficeV1_4.Class_Files;
 using BackOfficeV1_4.Helper_Classes;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;

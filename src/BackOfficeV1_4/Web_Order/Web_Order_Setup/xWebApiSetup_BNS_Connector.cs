@@ -8,7 +8,6 @@ using BackOfficeV1_4.Web_Order.API2Cart;
 using BackOfficeV1_4.Web_Order.Api2Cart;
 using BackOfficeV1_4.Web_Order.Api2Cart.Json;
 using BackOfficeV1_4.Web_Order.AspDotNetStorefront;
-using BackOfficeV1_4.Web_Order.Technician;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;

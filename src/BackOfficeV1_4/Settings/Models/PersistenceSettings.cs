@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+
+namespace BackOfficeV1_4.Settings.Models
+{
+  /// <summary>
+  /// Values of the "PersistenceSettings" settings group as the settings manager copies them, bound by JSON name.
+  /// </summary>
+  [JsonObject("PersistenceSettings")]
+  public class PersistenceSettings
+  {
+  }
+}
