@@ -1,0 +1,176 @@
+// Stand-in for DevExpress report layout files (SaveLayout/LoadLayout) and report parameters
+// (DevExpress.XtraReports.Parameters): a report's definition as XML of its bands' and controls' settings.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.Parameters
+{
+    public class Parameter : Component
+    {
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public Type Type { get; set; } = typeof(string);
+        public object Value { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool MultiValue { get; set; }
+    }
+    public class ParameterCollection : System.Collections.ObjectModel.Collection<Parameter>
+    {
+        public void AddRange(Parameter[] parameters) { foreach (var p in parameters) Add(p); }
+        public Parameter this[string name] { get { return this.FirstOrDefault(p => p.Name == name); } }
+    }
+}
+
+namespace DevExpress.XtraReports.UI
+{
+    /// <summary>Writes and reads a report's definition: page settings, bands, controls (position, text, appearance), bindings, summaries, groups.</summary>
+    internal static class ReportLayout
+    {
+        static readonly string[] Props =
+        {
+            "Name", "DisplayName", "Text", "Visible", "LocationF", "SizeF", "Font", "ForeColor", "BackColor", "BorderColor", "Borders", "BorderWidth",
+            "TextAlignment", "Padding", "WordWrap", "Multiline", "CanGrow", "CanShrink", "KeepTogether", "PageBreak", "Level", "RepeatEveryPage", "GroupUnion",
+            "PrintOn", "PageInfo", "Format", "TextFormatString", "StartPageNumber", "LineDirection", "LineWidth", "LineStyle", "Sizing", "ImageUrl", "Angle", "ShowText",
+            "Weight", "Checked", "NavigateUrl", "ReportUnit", "Dpi", "PaperKind", "Landscape", "PageWidth", "PageHeight", "Margins", "DataMember", "FilterString", "Version"
+        };
+
+        public static void Save(XtraReport report, Stream stream)
+        {
+            new XDocument(Element(report)).Save(stream);
+        }
+
+        static XElement Element(XRControl c)
+        {
+            var type = c.GetType();
+            while (type.Namespace != typeof(XRControl).Namespace) type = type.BaseType;
+            var e = new XElement(type.Name);
+            var fresh = Activator.CreateInstance(type);
+            foreach (var name in Props)
+            {
+                var p = c.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+                if (p == null || !p.CanRead || !p.CanWrite || p.GetIndexParameters().Length > 0 || !c.HasOwn(name)) continue;
+                var text = ToText(p.GetValue(c, null));
+                if (text != null && text != ToText(p.GetValue(fresh, null))) e.SetAttributeValue(name, text);
+            }
+            foreach (var b in c.DataBindings) e.Add(new XElement("Binding", new XAttribute("PropertyName", b.PropertyName), new XAttribute("DataMember", b.DataMember ?? ""), b.FormatString == null ? null : new XAttribute("FormatString", b.FormatString)));
+            var s = c.SummaryInfo;
+            if (s != null && s.Running != SummaryRunning.None) e.Add(new XElement("Summary", new XAttribute("Running", s.Running), new XAttribute("Func", s.Func), s.FormatString == null ? null : new XAttribute("FormatString", s.FormatString), new XAttribute("IgnoreNullValues", s.IgnoreNullValues)));
+            if (c is GroupHeaderBand g) foreach (var f in g.GroupFields) e.Add(Field("GroupField", f));
+            if (c is DetailBand d)
+            {
+                foreach (var f in d.SortFields) e.Add(Field("SortField", f));
+                var m = d.MultiColumn;
+                if (m.Mode != MultiColumnMode.None) e.Add(new XElement("MultiColumn", new XAttribute("Mode", m.Mode), new XAttribute("ColumnCount", m.ColumnCount), new XAttribute("ColumnWidth", ToText(m.ColumnWidth)), new XAttribute("ColumnSpacing", ToText(m.ColumnSpacing)), new XAttribute("Layout", m.Layout)));
+            }
+            if (c is XRBarCode bc && bc.Symbology != null) e.Add(new XElement("Symbology", new XAttribute("Type", bc.Symbology.GetType().Name), new XAttribute("CalcCheckSum", bc.Symbology.CalcCheckSum)));
+            if (c is XtraReport r) foreach (var p in r.Parameters) e.Add(new XElement("Parameter", new XAttribute("Name", p.Name ?? ""), new XAttribute("Type", p.Type?.FullName ?? "System.String"), new XAttribute("Value", ToText(p.Value) ?? ""), new XAttribute("Description", p.Description ?? "")));
+            if (c is XtraReportBase rb) foreach (var band in rb.Bands) e.Add(Element(band));
+            foreach (var child in c.Controls) e.Add(Element(child));
+            return e;
+        }
+        static XElement Field(string tag, GroupField f) { return new XElement(tag, new XAttribute("FieldName", f.FieldName ?? ""), new XAttribute("SortOrder", f.SortOrder)); }
+
+        static string ToText(object v)
+        {
+            switch (v)
+            {
+                case null: return null;
+                case string s: return s;
+                case PointF p: return string.Format(CultureInfo.InvariantCulture, "{0},{1}", p.X, p.Y);
+                case SizeF z: return string.Format(CultureInfo.InvariantCulture, "{0},{1}", z.Width, z.Height);
+                case PaddingInfo pi: return string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4}", pi.Left, pi.Right, pi.Top, pi.Bottom, pi.Dpi);
+                case System.Drawing.Printing.Margins m: return string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3}", m.Left, m.Right, m.Top, m.Bottom);
+                case Color c: return c.IsNamedColor ? c.Name : c.ToArgb().ToString(CultureInfo.InvariantCulture);
+                case Type t: return t.FullName;
+            }
+            var conv = TypeDescriptor.GetConverter(v);
+            return conv.CanConvertTo(typeof(string)) ? conv.ConvertToInvariantString(v) : null;
+        }
+
+        static object FromText(string s, Type t)
+        {
+            float[] f() => s.Split(',').Select(x => float.Parse(x, CultureInfo.InvariantCulture)).ToArray();
+            if (t == typeof(string)) return s;
+            if (t == typeof(PointF)) { var a = f(); return new PointF(a[0], a[1]); }
+            if (t == typeof(SizeF)) { var a = f(); return new SizeF(a[0], a[1]); }
+            if (t == typeof(PaddingInfo)) { var a = f(); return new PaddingInfo((int)a[0], (int)a[1], (int)a[2], (int)a[3], a.Length > 4 ? a[4] : 100F); }
+            if (t == typeof(System.Drawing.Printing.Margins)) { var a = f(); return new System.Drawing.Printing.Margins((int)a[0], (int)a[1], (int)a[2], (int)a[3]); }
+            if (t == typeof(Color)) return int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out int argb) ? Color.FromArgb(argb) : Color.FromName(s);
+            if (t == typeof(Type)) return Type.GetType(s) ?? typeof(string);
+            if (t == typeof(object)) return s;
+            return TypeDescriptor.GetConverter(t).ConvertFromInvariantString(s);
+        }
+
+        /// <summary>Replaces the report's bands and settings with those of a saved definition.</summary>
+        public static void Load(XtraReport report, Stream stream)
+        {
+            var root = XDocument.Load(stream).Root;
+            report.Bands.Clear(); report.Parameters.Clear();
+            Read(report, root);
+        }
+
+        static void Read(XRControl c, XElement e)
+        {
+            foreach (var a in e.Attributes())
+            {
+                var p = c.GetType().GetProperty(a.Name.LocalName, BindingFlags.Public | BindingFlags.Instance);
+                if (p == null || !p.CanWrite || p.GetIndexParameters().Length > 0) continue;
+                try { p.SetValue(c, FromText(a.Value, p.PropertyType), null); }
+                catch (Exception ex) when (ex is FormatException || ex is NotSupportedException || ex is ArgumentException || ex is IndexOutOfRangeException) { }
+            }
+            foreach (var x in e.Elements())
+            {
+                string tag = x.Name.LocalName;
+                switch (tag)
+                {
+                    case "Binding": c.DataBindings.Add((string)x.Attribute("PropertyName"), null, (string)x.Attribute("DataMember"), (string)x.Attribute("FormatString")); break;
+                    case "Summary":
+                        if (c is XRLabel l) l.Summary = new XRSummary((SummaryRunning)Enum.Parse(typeof(SummaryRunning), (string)x.Attribute("Running")), (SummaryFunc)Enum.Parse(typeof(SummaryFunc), (string)x.Attribute("Func")), (string)x.Attribute("FormatString")) { IgnoreNullValues = (bool?)x.Attribute("IgnoreNullValues") ?? false };
+                        break;
+                    case "GroupField": case "SortField":
+                        var gf = new GroupField((string)x.Attribute("FieldName"), (XRColumnSortOrder)Enum.Parse(typeof(XRColumnSortOrder), (string)x.Attribute("SortOrder") ?? "Ascending"));
+                        if (c is GroupHeaderBand g && tag == "GroupField") g.GroupFields.Add(gf); else if (c is DetailBand db) db.SortFields.Add(gf);
+                        break;
+                    case "MultiColumn":
+                        if (c is DetailBand d)
+                        {
+                            d.MultiColumn.Mode = (MultiColumnMode)Enum.Parse(typeof(MultiColumnMode), (string)x.Attribute("Mode")); d.MultiColumn.ColumnCount = (int)x.Attribute("ColumnCount");
+                            d.MultiColumn.ColumnWidth = (float)x.Attribute("ColumnWidth"); d.MultiColumn.ColumnSpacing = (float)x.Attribute("ColumnSpacing"); d.MultiColumn.Layout = (ColumnLayout)Enum.Parse(typeof(ColumnLayout), (string)x.Attribute("Layout"));
+                        }
+                        break;
+                    case "Symbology":
+                        if (c is XRBarCode bc)
+                        {
+                            var st = typeof(XtraPrinting.BarCode.BarCodeGeneratorBase).Assembly.GetType("DevExpress.XtraPrinting.BarCode." + (string)x.Attribute("Type"));
+                            if (st != null) { bc.Symbology = (XtraPrinting.BarCode.BarCodeGeneratorBase)Activator.CreateInstance(st); bc.Symbology.CalcCheckSum = (bool?)x.Attribute("CalcCheckSum") ?? true; }
+                        }
+                        break;
+                    case "Parameter":
+                        if (c is XtraReport r)
+                        {
+                            var type = Type.GetType((string)x.Attribute("Type")) ?? typeof(string);
+                            object value = (string)x.Attribute("Value");
+                            try { value = FromText((string)value, type); } catch (Exception ex) when (ex is FormatException || ex is NotSupportedException || ex is ArgumentException) { }
+                            r.Parameters.Add(new Parameters.Parameter { Name = (string)x.Attribute("Name"), Type = type, Value = value, Description = (string)x.Attribute("Description") });
+                        }
+                        break;
+                    default:
+                        var t = typeof(XRControl).Assembly.GetType("DevExpress.XtraReports.UI." + tag);
+                        if (t == null || !typeof(XRControl).IsAssignableFrom(t) || t.IsAbstract) break;
+                        var child = (XRControl)Activator.CreateInstance(t);
+                        if (child is Band band && c is XtraReportBase rb) rb.Bands.Add(band); else c.Controls.Add(child);
+                        Read(child, x);
+                        break;
+                }
+            }
+        }
+    }
+}
