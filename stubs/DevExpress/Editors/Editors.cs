@@ -231,6 +231,7 @@ namespace DevExpress.XtraEditors
             ShowDropDownControl?.Invoke(this, EventArgs.Empty);
             if (DropDownControl is DevExpress.Utils.Menu.DXPopupMenu dx) dx.ShowPopup(this, new Point(0, Height));
             else if (DropDownControl is ContextMenuStrip cms) cms.Show(this, new Point(0, Height));
+            else if (DropDownControl is DevExpress.XtraBars.PopupMenu pm) pm.ShowPopup(PointToScreen(new Point(0, Height)));
         }
         protected override void OnClick(EventArgs e)
         {
