@@ -10,12 +10,18 @@ namespace IdeaBlade.Persistence
 {
   /// <summary>One table per entity type: named after the type, one column per public static EntityColumn
   /// field of the type and its bases, rows made through the type's (DataRowBuilder) constructor.</summary>
-  internal sealed class EntityTable : DataTable
+  public class EntityTable : DataTable
   {
     static readonly Dictionary<Type, Func<DataRowBuilder, DataRow>> sFactories = new Dictionary<Type, Func<DataRowBuilder, DataRow>>();
     static readonly Dictionary<Type, EntityColumn[]> sColumns = new Dictionary<Type, EntityColumn[]>();
 
     readonly Func<DataRowBuilder, DataRow> mFactory;
+
+    /// <summary>A table of the entity type that belongs to no manager (a generated XxxDataTable's base).</summary>
+    public EntityTable(Type entityType)
+      : this(entityType, null, true)
+    {
+    }
 
     internal EntityTable(Type entityType, PersistenceManager manager)
       : this(entityType, manager, true)
@@ -40,6 +46,15 @@ namespace IdeaBlade.Persistence
 
     public Type EntityType { get; private set; }
     public PersistenceManager Manager { get; internal set; }
+
+    /// <summary>How the table maps to its SQL Server table: same table name, each column to the column of the same name.</summary>
+    public TableMappingInfo CreateTableMappingInfo()
+    {
+      var info = new IdeaBlade.Persistence.Rdb.RdbTableMappingInfo(EntityType.Name);
+      info.TableMapping.DataSetTable = TableName;
+      foreach (DataColumn c in Columns) info.TableMapping.ColumnMappings.Add(c.ColumnName, c.ColumnName);
+      return info;
+    }
 
     protected override Type GetRowType()
     {
