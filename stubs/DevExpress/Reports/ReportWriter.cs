@@ -328,13 +328,13 @@ namespace DevExpress.XtraReports.UI
         void Put(Band band, List<Item> items, float x, float yy)
         {
             int index = pages.Count - 1;
-            foreach (var it in items)
+            // every PrintOnPage handler runs before the band's bricks are made, so what a handler
+            // changes on another control of the band (its text, its symbology) prints
+            var shown = items.Where(it => it.Control.FirePrintOnPage(index, pages.Count)).ToList();
+            foreach (var it in shown)
             {
-                var c = it.Control;
-                if (!c.FirePrintOnPage(index, pages.Count)) continue;
-                var r = new RectangleF(x + it.Rect.X, yy + it.Rect.Y, it.Rect.Width, it.Rect.Height);
-                Brick(c, r);
-                c.OnAfterPrint(EventArgs.Empty);
+                Brick(it.Control, new RectangleF(x + it.Rect.X, yy + it.Rect.Y, it.Rect.Width, it.Rect.Height));
+                it.Control.OnAfterPrint(EventArgs.Empty);
             }
             band.OnAfterPrint(EventArgs.Empty);
         }
