@@ -538,6 +538,10 @@ namespace Model
       new[] { InventoryDataRow.ItemNumEntityColumn },
       new[] { InvVendDataRow.ItemNumEntityColumn });
 
+    public static readonly EntityRelation Inventory_Inventory = new EntityRelation("Inventory_Inventory",
+      new[] { InventoryDataRow.ItemNumEntityColumn },
+      new[] { InventoryDataRow.ItemNumEntityColumn });
+
     public static readonly EntityRelation Inventory_Inventory_2 = new EntityRelation("Inventory_Inventory_2",
       new[] { InventoryDataRow.ItemNumEntityColumn },
       new[] { InventoryDataRow.DefaultVendorItemNumEntityColumn });
@@ -641,6 +645,10 @@ namespace Model
     public static readonly EntityRelation ReceiptHeader_ReceiptDetail = new EntityRelation("ReceiptHeader_ReceiptDetail",
       new[] { ReceiptHeaderDataRow.LocationIdEntityColumn, ReceiptHeaderDataRow.ReceiptNumEntityColumn },
       new[] { ReceiptDetailDataRow.LocationIdEntityColumn, ReceiptDetailDataRow.ReceiptNumEntityColumn });
+
+    public static readonly EntityRelation ReceiptHeader_ReceiptHeader = new EntityRelation("ReceiptHeader_ReceiptHeader",
+      new[] { ReceiptHeaderDataRow.IdEntityColumn },
+      new[] { ReceiptHeaderDataRow.ReceiptHeaderIdEntityColumn });
 
     public static readonly EntityRelation ReceiptHeader_ReceiptStaff = new EntityRelation("ReceiptHeader_ReceiptStaff",
       new[] { ReceiptHeaderDataRow.LocationIdEntityColumn, ReceiptHeaderDataRow.ReceiptNumEntityColumn },
@@ -806,17 +814,17 @@ namespace Model
       new[] { StyleTemplateDataRow.IdEntityColumn },
       new[] { StyleTemplateItemDataRow.StyleTemplateIdEntityColumn });
 
-    public static readonly EntityRelation SubCategory_Inventory = new EntityRelation("SubCategory_Inventory",
+    public static readonly EntityRelation SubCategory__viewOTBPurchasing = new EntityRelation("SubCategory__viewOTBPurchasing",
       new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
-      new[] { InventoryDataRow.SubCategoryIdEntityColumn });
+      new[] { _viewOTBPurchasingDataRow.SubCategoryIdEntityColumn });
 
-    public static readonly EntityRelation SubCategory__viewInventory = new EntityRelation("SubCategory__viewInventory",
+    public static readonly EntityRelation SubCategory__viewOTBReceipts = new EntityRelation("SubCategory__viewOTBReceipts",
       new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
-      new[] { _viewInventoryDataRow.SubCategoryIdEntityColumn });
+      new[] { _viewOTBReceiptsDataRow.SubCategoryIdEntityColumn });
 
-    public static readonly EntityRelation SubCategory__viewReceiptsView = new EntityRelation("SubCategory__viewReceiptsView",
+    public static readonly EntityRelation SubCategory__viewOTBReceiving = new EntityRelation("SubCategory__viewOTBReceiving",
       new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
-      new[] { _viewReceiptsViewDataRow.SubCategoryIdEntityColumn });
+      new[] { _viewOTBReceivingDataRow.SubCategoryIdEntityColumn });
 
     public static readonly EntityRelation TaxGroups_TaxCategory = new EntityRelation("TaxGroups_TaxCategory",
       new[] { TaxGroupsDataRow.IdEntityColumn },
@@ -834,26 +842,6 @@ namespace Model
       new[] { TenderTypeDataRow.IdEntityColumn },
       new[] { GiftCardTenderDataRow.TenderTypeIdEntityColumn });
 
-    public static readonly EntityRelation TenderType_ReceiptTender = new EntityRelation("TenderType_ReceiptTender",
-      new[] { TenderTypeDataRow.IdEntityColumn },
-      new[] { ReceiptTenderDataRow.TenderTypeIdEntityColumn });
-
-    public static readonly EntityRelation TenderType_SOPayment = new EntityRelation("TenderType_SOPayment",
-      new[] { TenderTypeDataRow.IdEntityColumn },
-      new[] { SOPaymentDataRow.TenderTypeIdEntityColumn });
-
-    public static readonly EntityRelation TenderType_Sales = new EntityRelation("TenderType_Sales",
-      new[] { TenderTypeDataRow.IdEntityColumn },
-      new[] { SalesDataRow.TenderTypeIdEntityColumn });
-
-    public static readonly EntityRelation TenderType_ServiceTender = new EntityRelation("TenderType_ServiceTender",
-      new[] { TenderTypeDataRow.IdEntityColumn },
-      new[] { ServiceTenderDataRow.TenderTypeIdEntityColumn });
-
-    public static readonly EntityRelation TenderType__viewDailySalesView = new EntityRelation("TenderType__viewDailySalesView",
-      new[] { TenderTypeDataRow.IdEntityColumn },
-      new[] { _viewDailySalesViewDataRow.TenderTypeIdEntityColumn });
-
     public static readonly EntityRelation TransferDefectHeader_TransferDefectDetail = new EntityRelation("TransferDefectHeader_TransferDefectDetail",
       new[] { TransferDefectHeaderDataRow.IdEntityColumn },
       new[] { TransferDefectDetailDataRow.TransferDefectHeaderIdEntityColumn });
@@ -869,14 +857,6 @@ namespace Model
     public static readonly EntityRelation Vendor_APPayment = new EntityRelation("Vendor_APPayment",
       new[] { VendorDataRow.VendorCodeEntityColumn },
       new[] { APPaymentDataRow.VendorCodeEntityColumn });
-
-    public static readonly EntityRelation Vendor_InvQtyAuditView = new EntityRelation("Vendor_InvQtyAuditView",
-      new[] { VendorDataRow.VendorCodeEntityColumn },
-      new[] { InvQtyAuditViewDataRow.VendorCodeEntityColumn });
-
-    public static readonly EntityRelation Vendor_InvSearchView = new EntityRelation("Vendor_InvSearchView",
-      new[] { VendorDataRow.VendorCodeEntityColumn },
-      new[] { InvSearchViewDataRow.VendorCodeEntityColumn });
 
     public static readonly EntityRelation Vendor_InvVend = new EntityRelation("Vendor_InvVend",
       new[] { VendorDataRow.VendorCodeEntityColumn },
@@ -897,14 +877,6 @@ namespace Model
     public static readonly EntityRelation Vendor_ReceivingHeader = new EntityRelation("Vendor_ReceivingHeader",
       new[] { VendorDataRow.VendorCodeEntityColumn },
       new[] { ReceivingHeaderDataRow.VendorCodeEntityColumn });
-
-    public static readonly EntityRelation Vendor__viewInventory = new EntityRelation("Vendor__viewInventory",
-      new[] { VendorDataRow.VendorCodeEntityColumn },
-      new[] { _viewInventoryDataRow.VendorCodeEntityColumn });
-
-    public static readonly EntityRelation Vendor__viewReceiptsView = new EntityRelation("Vendor__viewReceiptsView",
-      new[] { VendorDataRow.VendorCodeEntityColumn },
-      new[] { _viewReceiptsViewDataRow.VendorCodeEntityColumn });
 
     public static readonly EntityRelation WebOrderHeader_POHeader = new EntityRelation("WebOrderHeader_POHeader",
       new[] { WebOrderHeaderDataRow.IdEntityColumn },

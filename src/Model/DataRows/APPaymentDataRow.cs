@@ -153,5 +153,15 @@ namespace Model
       get { return GetColumnValue<bool>(IsReversedEntityColumn); }
       set { SetColumnValue(IsReversedEntityColumn, value); }
     }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_APPayment); }
+    }
+
+    public Vendor Vendor
+    {
+      get { return GetParent<Vendor>(EntityRelations.Vendor_APPayment); }
+    }
   }
 }

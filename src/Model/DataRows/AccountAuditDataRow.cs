@@ -216,5 +216,10 @@ namespace Model
       get { return GetColumnValue<int>(CustomerIdEntityColumn); }
       set { SetColumnValue(CustomerIdEntityColumn, value); }
     }
+
+    public RelatedEntityList<EpsSignature> EpsSignatures
+    {
+      get { return GetChildren<EpsSignature>(EntityRelations.AccountAudit_EpsSignature); }
+    }
   }
 }

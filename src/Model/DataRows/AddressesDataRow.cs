@@ -97,5 +97,10 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public ZipCodes ZipCodes
+    {
+      get { return GetParent<ZipCodes>(EntityRelations.ZipCodes_Addresses); }
+    }
   }
 }

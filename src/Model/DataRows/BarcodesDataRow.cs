@@ -69,5 +69,10 @@ namespace Model
       get { return GetColumnValue<int>(CorporateIdEntityColumn); }
       set { SetColumnValue(CorporateIdEntityColumn, value); }
     }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_Barcodes); }
+    }
   }
 }

@@ -55,5 +55,20 @@ namespace Model
       get { return GetColumnValue<string>(AccountNameEntityColumn); }
       set { SetColumnValue(AccountNameEntityColumn, value); }
     }
+
+    public COAImport COAImport
+    {
+      get { return GetParent<COAImport>(EntityRelations.COAImport_COAExport); }
+    }
+
+    public ChartOfAccounts ChartOfAccounts
+    {
+      get { return GetParent<ChartOfAccounts>(EntityRelations.ChartOfAccounts_COAExport); }
+    }
+
+    public ExportSet ExportSet
+    {
+      get { return GetParent<ExportSet>(EntityRelations.ExportSet_COAExport); }
+    }
   }
 }

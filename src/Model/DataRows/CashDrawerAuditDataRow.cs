@@ -48,5 +48,15 @@ namespace Model
       get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
       set { SetColumnValue(TimeStampEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_CashDrawerAudit); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_CashDrawerAudit); }
+    }
   }
 }

@@ -384,5 +384,10 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public RelatedEntityList<CompanyLocation> CompanyLocations
+    {
+      get { return GetChildren<CompanyLocation>(EntityRelations.CompanyInfo_CompanyLocation); }
+    }
   }
 }

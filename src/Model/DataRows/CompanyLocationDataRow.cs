@@ -209,5 +209,53 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public Addresses Addresses
+    {
+      get { return GetParent<Addresses>(EntityRelations.Addresses_CompanyLocation); }
+    }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_CompanyLocation); }
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_CompanyLocation); }
+    }
+
+    /// <summary>The entity columns, by name.</summary>
+    public static class Columns
+    {
+      public static readonly EntityColumn ModifyDateEntityColumn = CompanyLocationDataRow.ModifyDateEntityColumn;
+      public static readonly EntityColumn LocationIdEntityColumn = CompanyLocationDataRow.LocationIdEntityColumn;
+      public static readonly EntityColumn InvGroupIdEntityColumn = CompanyLocationDataRow.InvGroupIdEntityColumn;
+      public static readonly EntityColumn ActiveFromDateEntityColumn = CompanyLocationDataRow.ActiveFromDateEntityColumn;
+      public static readonly EntityColumn ActiveToDateEntityColumn = CompanyLocationDataRow.ActiveToDateEntityColumn;
+      public static readonly EntityColumn AddressIdEntityColumn = CompanyLocationDataRow.AddressIdEntityColumn;
+      public static readonly EntityColumn AllowHeadOfficeEntityColumn = CompanyLocationDataRow.AllowHeadOfficeEntityColumn;
+      public static readonly EntityColumn InactiveEntityColumn = CompanyLocationDataRow.InactiveEntityColumn;
+      public static readonly EntityColumn PhoneEntityColumn = CompanyLocationDataRow.PhoneEntityColumn;
+      public static readonly EntityColumn TimesActivatedEntityColumn = CompanyLocationDataRow.TimesActivatedEntityColumn;
+      public static readonly EntityColumn ClearKeyEntityColumn = CompanyLocationDataRow.ClearKeyEntityColumn;
+      public static readonly EntityColumn AllowPOSEntityColumn = CompanyLocationDataRow.AllowPOSEntityColumn;
+      public static readonly EntityColumn AllowPIEntityColumn = CompanyLocationDataRow.AllowPIEntityColumn;
+      public static readonly EntityColumn CompanyCodeEntityColumn = CompanyLocationDataRow.CompanyCodeEntityColumn;
+      public static readonly EntityColumn StoreNumEntityColumn = CompanyLocationDataRow.StoreNumEntityColumn;
+      public static readonly EntityColumn ValidationKeyHOEntityColumn = CompanyLocationDataRow.ValidationKeyHOEntityColumn;
+      public static readonly EntityColumn StoreNameEntityColumn = CompanyLocationDataRow.StoreNameEntityColumn;
+      public static readonly EntityColumn Address1EntityColumn = CompanyLocationDataRow.Address1EntityColumn;
+      public static readonly EntityColumn Address2EntityColumn = CompanyLocationDataRow.Address2EntityColumn;
+      public static readonly EntityColumn CityEntityColumn = CompanyLocationDataRow.CityEntityColumn;
+      public static readonly EntityColumn StateEntityColumn = CompanyLocationDataRow.StateEntityColumn;
+      public static readonly EntityColumn ZipEntityColumn = CompanyLocationDataRow.ZipEntityColumn;
+      public static readonly EntityColumn CityStateZipEntityColumn = CompanyLocationDataRow.CityStateZipEntityColumn;
+      public static readonly EntityColumn AllowWOMEntityColumn = CompanyLocationDataRow.AllowWOMEntityColumn;
+      public static readonly EntityColumn DrawerIsOpenEntityColumn = CompanyLocationDataRow.DrawerIsOpenEntityColumn;
+      public static readonly EntityColumn DrawerMustBeOpenEntityColumn = CompanyLocationDataRow.DrawerMustBeOpenEntityColumn;
+      public static readonly EntityColumn DrawerOpenAmountEntityColumn = CompanyLocationDataRow.DrawerOpenAmountEntityColumn;
+      public static readonly EntityColumn IdEntityColumn = CompanyLocationDataRow.IdEntityColumn;
+    }
   }
 }

@@ -62,5 +62,15 @@ namespace Model
       get { return GetColumnValue<string>(CompanycodeEntityColumn); }
       set { SetColumnValue(CompanycodeEntityColumn, value); }
     }
+
+    public Addresses Addresses
+    {
+      get { return GetParent<Addresses>(EntityRelations.Addresses_CustomerAddress); }
+    }
+
+    public Customer Customer
+    {
+      get { return GetParent<Customer>(EntityRelations.Customer_CustomerAddress); }
+    }
   }
 }

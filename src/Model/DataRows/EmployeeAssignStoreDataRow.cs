@@ -55,5 +55,10 @@ namespace Model
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_EmployeeAssignStore); }
+    }
   }
 }

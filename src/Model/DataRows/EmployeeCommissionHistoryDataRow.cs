@@ -27,5 +27,10 @@ namespace Model
       get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_EmployeeCommissionHistory); }
+    }
   }
 }

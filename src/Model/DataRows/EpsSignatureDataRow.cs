@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EpsSignature), "CompanyCode", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EpsSignature), "InvGroupId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EpsSignature), "Id", typeof(int), true);
-    public static readonly EntityColumn ReceiptChargeIdEntityColumn = new EntityColumn(typeof(EpsSignature), "ReceiptChargeId", typeof(decimal), false);
+    public static readonly EntityColumn ReceiptChargeIdEntityColumn = new EntityColumn(typeof(EpsSignature), "ReceiptChargeId", typeof(long), false);
 
     public virtual int AccountAuditId
     {
@@ -43,10 +43,25 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual decimal ReceiptChargeId
+    public virtual long ReceiptChargeId
     {
-      get { return GetColumnValue<decimal>(ReceiptChargeIdEntityColumn); }
+      get { return GetColumnValue<long>(ReceiptChargeIdEntityColumn); }
       set { SetColumnValue(ReceiptChargeIdEntityColumn, value); }
+    }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_EpsSignature); }
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_EpsSignature); }
+    }
+
+    public ReceiptCharge ReceiptCharge
+    {
+      get { return GetParent<ReceiptCharge>(EntityRelations.ReceiptCharge_EpsSignature); }
     }
   }
 }

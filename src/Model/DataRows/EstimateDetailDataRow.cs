@@ -41,5 +41,15 @@ namespace Model
       get { return GetColumnValue<int?>(EstimateHeaderIdEntityColumn); }
       set { SetColumnValue(EstimateHeaderIdEntityColumn, value); }
     }
+
+    public EstimateHeader EstimateHeader
+    {
+      get { return GetParent<EstimateHeader>(EntityRelations.EstimateHeader_EstimateDetail); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_EstimateDetail); }
+    }
   }
 }

@@ -132,5 +132,67 @@ namespace Model
       get { return GetColumnValue<decimal>(TotalEntityColumn); }
       set { SetColumnValue(TotalEntityColumn, value); }
     }
+
+    public Customer Customer
+    {
+      get { return GetParent<Customer>(EntityRelations.Customer_EstimateHeader); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_EstimateHeader); }
+    }
+
+    public RelatedEntityList<EstimateDetail> EstimateDetails
+    {
+      get { return GetChildren<EstimateDetail>(EntityRelations.EstimateHeader_EstimateDetail); }
+    }
+
+    public RelatedEntityList<EstimateWork> EstimateWorks
+    {
+      get { return GetChildren<EstimateWork>(EntityRelations.EstimateHeader_EstimateWork); }
+    }
+
+    public RelatedEntityList<ReceiptHeader> ReceiptHeaders
+    {
+      get { return GetChildren<ReceiptHeader>(EntityRelations.EstimateHeader_ReceiptHeader); }
+    }
+
+    public RelatedEntityList<SOHeader> SOHeaders
+    {
+      get { return GetChildren<SOHeader>(EntityRelations.EstimateHeader_SOHeader); }
+    }
+
+    public RelatedEntityList<ServiceHeader> ServiceHeaders
+    {
+      get { return GetChildren<ServiceHeader>(EntityRelations.EstimateHeader_ServiceHeader); }
+    }
+
+    public ServiceObject ServiceObject
+    {
+      get { return GetParent<ServiceObject>(EntityRelations.ServiceObject_EstimateHeader); }
+    }
+
+    /// <summary>The entity columns, by name.</summary>
+    public static class Columns
+    {
+      public static readonly EntityColumn IdEntityColumn = EstimateHeaderDataRow.IdEntityColumn;
+      public static readonly EntityColumn EstimateNum_FullEntityColumn = EstimateHeaderDataRow.EstimateNum_FullEntityColumn;
+      public static readonly EntityColumn CompanyCodeEntityColumn = EstimateHeaderDataRow.CompanyCodeEntityColumn;
+      public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = EstimateHeaderDataRow.CustomerLast_FirstNameEntityColumn;
+      public static readonly EntityColumn CustomerCodeEntityColumn = EstimateHeaderDataRow.CustomerCodeEntityColumn;
+      public static readonly EntityColumn EmployeeUserNameEntityColumn = EstimateHeaderDataRow.EmployeeUserNameEntityColumn;
+      public static readonly EntityColumn EmployeeIdEntityColumn = EstimateHeaderDataRow.EmployeeIdEntityColumn;
+      public static readonly EntityColumn ServiceObjectIdEntityColumn = EstimateHeaderDataRow.ServiceObjectIdEntityColumn;
+      public static readonly EntityColumn EstimateDateEntityColumn = EstimateHeaderDataRow.EstimateDateEntityColumn;
+      public static readonly EntityColumn EstimateNumEntityColumn = EstimateHeaderDataRow.EstimateNumEntityColumn;
+      public static readonly EntityColumn ExpireDateEntityColumn = EstimateHeaderDataRow.ExpireDateEntityColumn;
+      public static readonly EntityColumn InvGroupIdEntityColumn = EstimateHeaderDataRow.InvGroupIdEntityColumn;
+      public static readonly EntityColumn IsConvertedEntityColumn = EstimateHeaderDataRow.IsConvertedEntityColumn;
+      public static readonly EntityColumn LocationIdEntityColumn = EstimateHeaderDataRow.LocationIdEntityColumn;
+      public static readonly EntityColumn SubTotalEntityColumn = EstimateHeaderDataRow.SubTotalEntityColumn;
+      public static readonly EntityColumn TaxEntityColumn = EstimateHeaderDataRow.TaxEntityColumn;
+      public static readonly EntityColumn TotalEntityColumn = EstimateHeaderDataRow.TotalEntityColumn;
+    }
   }
 }

@@ -41,5 +41,15 @@ namespace Model
       get { return GetColumnValue<int?>(EstimateHeaderIdEntityColumn); }
       set { SetColumnValue(EstimateHeaderIdEntityColumn, value); }
     }
+
+    public EstimateHeader EstimateHeader
+    {
+      get { return GetParent<EstimateHeader>(EntityRelations.EstimateHeader_EstimateWork); }
+    }
+
+    public ServiceItem ServiceItem
+    {
+      get { return GetParent<ServiceItem>(EntityRelations.ServiceItem_EstimateWork); }
+    }
   }
 }

@@ -55,5 +55,20 @@ namespace Model
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
+
+    public RelatedEntityList<COAExport> COAExports
+    {
+      get { return GetChildren<COAExport>(EntityRelations.ExportSet_COAExport); }
+    }
+
+    public RelatedEntityList<COAImport> COAImports
+    {
+      get { return GetChildren<COAImport>(EntityRelations.ExportSet_COAImport); }
+    }
+
+    public RelatedEntityList<ExportStores> ExportStoreses
+    {
+      get { return GetChildren<ExportStores>(EntityRelations.ExportSet_ExportStores); }
+    }
   }
 }

@@ -62,5 +62,10 @@ namespace Model
       get { return GetColumnValue<string>(CardNumberEntityColumn); }
       set { SetColumnValue(CardNumberEntityColumn, value); }
     }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_GiftCardHeader); }
+    }
   }
 }

@@ -76,5 +76,20 @@ namespace Model
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
+
+    public GiftCardHeader GiftCardHeader
+    {
+      get { return GetParent<GiftCardHeader>(EntityRelations.GiftCardHeader_GiftCardTender); }
+    }
+
+    public RelatedEntityList<ReceiptCharge> ReceiptCharges
+    {
+      get { return GetChildren<ReceiptCharge>(EntityRelations.GiftCardTender_ReceiptCharge); }
+    }
+
+    public TenderType TenderType
+    {
+      get { return GetParent<TenderType>(EntityRelations.TenderType_GiftCardTender); }
+    }
   }
 }

@@ -55,5 +55,20 @@ namespace Model
       get { return GetColumnValue<string>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
+
+    public InvStoreQuantity InvStoreQuantity
+    {
+      get { return GetParent<InvStoreQuantity>(EntityRelations.InvStoreQuantity_InvAvgCost); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_InvAvgCost); }
+    }
+
+    public ReceivingDetail ReceivingDetail
+    {
+      get { return GetParent<ReceivingDetail>(EntityRelations.ReceivingDetail_InvAvgCost); }
+    }
   }
 }

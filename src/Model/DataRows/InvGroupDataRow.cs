@@ -272,5 +272,20 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public Addresses Addresses
+    {
+      get { return GetParent<Addresses>(EntityRelations.Addresses_InvGroup); }
+    }
+
+    public RelatedEntityList<CompanyLocation> CompanyLocations
+    {
+      get { return GetChildren<CompanyLocation>(EntityRelations.InvGroup_CompanyLocation); }
+    }
+
+    public RelatedEntityList<InvStoreQuantity> InvStoreQuantities
+    {
+      get { return GetChildren<InvStoreQuantity>(EntityRelations.InvGroup_InvStoreQuantity); }
+    }
   }
 }

@@ -48,5 +48,15 @@ namespace Model
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_InvKitItems); }
+    }
+
+    public Inventory Inventory_1
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_InvKitItems_1); }
+    }
   }
 }

@@ -174,5 +174,20 @@ namespace Model
       get { return GetColumnValue<string>(WkstNameEntityColumn); }
       set { SetColumnValue(WkstNameEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_InvQtyAudit); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_InvQtyAudit); }
+    }
+
+    public InvStoreQuantity InvStoreQuantity
+    {
+      get { return GetParent<InvStoreQuantity>(EntityRelations.InvStoreQuantity_InvQtyAudit); }
+    }
   }
 }

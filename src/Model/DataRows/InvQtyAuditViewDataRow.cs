@@ -38,6 +38,7 @@ namespace Model
     public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "Category", typeof(string), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "ItemNum", typeof(string), false);
     public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "Department", typeof(string), false);
+    public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "Vendor", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvQtyAuditView), "Id", typeof(int), true);
 
     public virtual long? CompanyCode
@@ -188,6 +189,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(DepartmentEntityColumn); }
       set { SetColumnValue(DepartmentEntityColumn, value); }
+    }
+
+    public virtual string Vendor
+    {
+      get { return GetColumnValue<string>(VendorEntityColumn); }
+      set { SetColumnValue(VendorEntityColumn, value); }
     }
 
     public virtual int Id

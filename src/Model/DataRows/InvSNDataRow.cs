@@ -181,5 +181,79 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public Customer Customer
+    {
+      get { return GetParent<Customer>(EntityRelations.Customer_InvSN); }
+    }
+
+    public InvStoreQuantity InvStoreQuantity
+    {
+      get { return GetParent<InvStoreQuantity>(EntityRelations.InvStoreQuantity_InvSN); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_InvSN); }
+    }
+
+    public ReceiptDetail ReceiptDetail
+    {
+      get { return GetParent<ReceiptDetail>(EntityRelations.ReceiptDetail_InvSN); }
+    }
+
+    public ReceiptDetail ReceiptDetail_1
+    {
+      get { return GetParent<ReceiptDetail>(EntityRelations.ReceiptDetail_InvSN_1); }
+    }
+
+    public ReceivingDetail ReceivingDetail
+    {
+      get { return GetParent<ReceivingDetail>(EntityRelations.ReceivingDetail_InvSN); }
+    }
+
+    public SODetail SODetail
+    {
+      get { return GetParent<SODetail>(EntityRelations.SODetail_InvSN); }
+    }
+
+    public ServiceObject ServiceObject
+    {
+      get { return GetParent<ServiceObject>(EntityRelations.ServiceObject_InvSN); }
+    }
+
+    public TransferDetail TransferDetail
+    {
+      get { return GetParent<TransferDetail>(EntityRelations.TransferDetail_InvSN); }
+    }
+
+    /// <summary>The entity columns, by name.</summary>
+    public static class Columns
+    {
+      public static readonly EntityColumn InvStoreQuantityIdEntityColumn = InvSNDataRow.InvStoreQuantityIdEntityColumn;
+      public static readonly EntityColumn ReceivingDetailIdEntityColumn = InvSNDataRow.ReceivingDetailIdEntityColumn;
+      public static readonly EntityColumn ReceiptDetailIdEntityColumn = InvSNDataRow.ReceiptDetailIdEntityColumn;
+      public static readonly EntityColumn ItemNumberEntityColumn = InvSNDataRow.ItemNumberEntityColumn;
+      public static readonly EntityColumn ReceiveDateEntityColumn = InvSNDataRow.ReceiveDateEntityColumn;
+      public static readonly EntityColumn SaleDateEntityColumn = InvSNDataRow.SaleDateEntityColumn;
+      public static readonly EntityColumn ModifyDateEntityColumn = InvSNDataRow.ModifyDateEntityColumn;
+      public static readonly EntityColumn InTransitEntityColumn = InvSNDataRow.InTransitEntityColumn;
+      public static readonly EntityColumn InvGroupIdEntityColumn = InvSNDataRow.InvGroupIdEntityColumn;
+      public static readonly EntityColumn TransferDetailIdEntityColumn = InvSNDataRow.TransferDetailIdEntityColumn;
+      public static readonly EntityColumn InvSNIdEntityColumn = InvSNDataRow.InvSNIdEntityColumn;
+      public static readonly EntityColumn CompanyCodeEntityColumn = InvSNDataRow.CompanyCodeEntityColumn;
+      public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = InvSNDataRow.ReceiptDetailIdReturnEntityColumn;
+      public static readonly EntityColumn CustomerNameEntityColumn = InvSNDataRow.CustomerNameEntityColumn;
+      public static readonly EntityColumn IsSoldEntityColumn = InvSNDataRow.IsSoldEntityColumn;
+      public static readonly EntityColumn SnEntityColumn = InvSNDataRow.SnEntityColumn;
+      public static readonly EntityColumn CustomerCodeEntityColumn = InvSNDataRow.CustomerCodeEntityColumn;
+      public static readonly EntityColumn ItemNumEntityColumn = InvSNDataRow.ItemNumEntityColumn;
+      public static readonly EntityColumn ReceiveDetailIdEntityColumn = InvSNDataRow.ReceiveDetailIdEntityColumn;
+      public static readonly EntityColumn InvQtyIdEntityColumn = InvSNDataRow.InvQtyIdEntityColumn;
+      public static readonly EntityColumn PIVerifyDateEntityColumn = InvSNDataRow.PIVerifyDateEntityColumn;
+      public static readonly EntityColumn SODetailIdEntityColumn = InvSNDataRow.SODetailIdEntityColumn;
+      public static readonly EntityColumn ServiceObjectIdEntityColumn = InvSNDataRow.ServiceObjectIdEntityColumn;
+      public static readonly EntityColumn IdEntityColumn = InvSNDataRow.IdEntityColumn;
+    }
   }
 }

@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(InvSearchView), "VendorCode", typeof(string), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvSearchView), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(InvSearchView), "Sku", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(InvSearchView), "Description", typeof(string), false);
@@ -46,6 +45,7 @@ namespace Model
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvSearchView), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(InvSearchView), "IsTaxable", typeof(bool), false);
     public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(InvSearchView), "Nondiscount", typeof(bool), false);
+    public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(InvSearchView), "Vendor", typeof(string), false);
     public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(InvSearchView), "VendorItemNum", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSearchView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSearchView), "ModifyDate", typeof(DateTime?), false);
@@ -60,12 +60,6 @@ namespace Model
     public static readonly EntityColumn _priceModifiedEntityColumn = new EntityColumn(typeof(InvSearchView), "_priceModified", typeof(bool), false);
     public static readonly EntityColumn PMarginEntityColumn = new EntityColumn(typeof(InvSearchView), "PMargin", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvSearchView), "Id", typeof(int), true);
-
-    public virtual string VendorCode
-    {
-      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
-      set { SetColumnValue(VendorCodeEntityColumn, value); }
-    }
 
     public virtual long? ItemNum
     {
@@ -257,6 +251,12 @@ namespace Model
     {
       get { return GetColumnValue<bool>(NondiscountEntityColumn); }
       set { SetColumnValue(NondiscountEntityColumn, value); }
+    }
+
+    public virtual string Vendor
+    {
+      get { return GetColumnValue<string>(VendorEntityColumn); }
+      set { SetColumnValue(VendorEntityColumn, value); }
     }
 
     public virtual string VendorItemNum

@@ -293,5 +293,25 @@ namespace Model
       get { return GetColumnValue<string>(VendorNameEntityColumn); }
       set { SetColumnValue(VendorNameEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_InvStoreQuantity); }
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_InvStoreQuantity); }
+    }
+
+    public RelatedEntityList<InvQtyAudit> InvQtyAudits
+    {
+      get { return GetChildren<InvQtyAudit>(EntityRelations.InvStoreQuantity_InvQtyAudit); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_InvStoreQuantity); }
+    }
   }
 }

@@ -97,5 +97,15 @@ namespace Model
       get { return GetColumnValue<string>(VendorItemNameEntityColumn); }
       set { SetColumnValue(VendorItemNameEntityColumn, value); }
     }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_InvVend); }
+    }
+
+    public Vendor Vendor
+    {
+      get { return GetParent<Vendor>(EntityRelations.Vendor_InvVend); }
+    }
   }
 }

@@ -342,5 +342,25 @@ namespace Model
       get { return GetColumnValue<decimal>(WebQtyEntityColumn); }
       set { SetColumnValue(WebQtyEntityColumn, value); }
     }
+
+    public RelatedEntityList<InvWebMapping> InvWebMappings
+    {
+      get { return GetChildren<InvWebMapping>(EntityRelations.InvWebField_InvWebMapping); }
+    }
+
+    public RelatedEntityList<InvWebPriceLevel> InvWebPriceLevels
+    {
+      get { return GetChildren<InvWebPriceLevel>(EntityRelations.InvWebField_InvWebPriceLevel); }
+    }
+
+    public RelatedEntityList<Inventory> Inventories
+    {
+      get { return GetChildren<Inventory>(EntityRelations.InvWebField_Inventory); }
+    }
+
+    public RelatedEntityList<WebOrderDetail> WebOrderDetails
+    {
+      get { return GetChildren<WebOrderDetail>(EntityRelations.InvWebField_WebOrderDetail); }
+    }
   }
 }

@@ -64,6 +64,7 @@ namespace Model
     public static readonly EntityColumn StyleParentItemNumEntityColumn = new EntityColumn(typeof(Inventory), "StyleParentItemNum", typeof(long?), false);
     public static readonly EntityColumn InitialMarkupEntityColumn = new EntityColumn(typeof(Inventory), "InitialMarkup", typeof(decimal), false);
     public static readonly EntityColumn InitialMarkupAmtEntityColumn = new EntityColumn(typeof(Inventory), "InitialMarkupAmt", typeof(decimal), false);
+    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(Inventory), "SubCategory", typeof(string), false);
     public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(Inventory), "LastCost", typeof(decimal?), false);
     public static readonly EntityColumn InitialPriceEntityColumn = new EntityColumn(typeof(Inventory), "InitialPrice", typeof(decimal?), false);
     public static readonly EntityColumn IsKitEntityColumn = new EntityColumn(typeof(Inventory), "IsKit", typeof(bool?), false);
@@ -432,6 +433,12 @@ namespace Model
     {
       get { return GetColumnValue<decimal>(InitialMarkupAmtEntityColumn); }
       set { SetColumnValue(InitialMarkupAmtEntityColumn, value); }
+    }
+
+    public virtual string SubCategory
+    {
+      get { return GetColumnValue<string>(SubCategoryEntityColumn); }
+      set { SetColumnValue(SubCategoryEntityColumn, value); }
     }
 
     public virtual decimal? LastCost
@@ -810,6 +817,56 @@ namespace Model
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public RelatedEntityList<Barcodes> Barcodeses
+    {
+      get { return GetChildren<Barcodes>(EntityRelations.Inventory_Barcodes); }
+    }
+
+    public Categories Categories
+    {
+      get { return GetParent<Categories>(EntityRelations.Categories_Inventory); }
+    }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Inventory); }
+    }
+
+    public Departments Departments
+    {
+      get { return GetParent<Departments>(EntityRelations.Departments_Inventory); }
+    }
+
+    public RelatedEntityList<InvStoreQuantity> InvStoreQuantities
+    {
+      get { return GetChildren<InvStoreQuantity>(EntityRelations.Inventory_InvStoreQuantity); }
+    }
+
+    public RelatedEntityList<InvVend> InvVends
+    {
+      get { return GetChildren<InvVend>(EntityRelations.Inventory_InvVend); }
+    }
+
+    public InvWebField InvWebField
+    {
+      get { return GetParent<InvWebField>(EntityRelations.InvWebField_Inventory); }
+    }
+
+    public RelatedEntityList<Inventory> Inventories_2
+    {
+      get { return GetChildren<Inventory>(EntityRelations.Inventory_Inventory_2); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_Inventory); }
+    }
+
+    public Vendor Vendor
+    {
+      get { return GetParent<Vendor>(EntityRelations.Vendor_Inventory); }
     }
   }
 }

@@ -97,5 +97,10 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public Loyalty Loyalty
+    {
+      get { return GetParent<Loyalty>(EntityRelations.Loyalty_LoyaltyAudit); }
+    }
   }
 }

@@ -76,5 +76,10 @@ namespace Model
       get { return GetColumnValue<string>(Description03EntityColumn); }
       set { SetColumnValue(Description03EntityColumn, value); }
     }
+
+    public RelatedEntityList<LoyaltyAudit> LoyaltyAudits
+    {
+      get { return GetChildren<LoyaltyAudit>(EntityRelations.Loyalty_LoyaltyAudit); }
+    }
   }
 }

@@ -15,6 +15,7 @@ namespace Model
 
     public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POAddress), "POHeaderId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POAddress), "Id", typeof(int), true);
+    public static readonly EntityColumn PONumEntityColumn = new EntityColumn(typeof(POAddress), "PONum", typeof(long), false);
 
     public virtual int POHeaderId
     {
@@ -26,6 +27,12 @@ namespace Model
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long PONum
+    {
+      get { return GetColumnValue<long>(PONumEntityColumn); }
+      set { SetColumnValue(PONumEntityColumn, value); }
     }
   }
 }

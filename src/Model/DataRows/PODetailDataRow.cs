@@ -258,5 +258,15 @@ namespace Model
       get { return GetColumnValue<string>(FlashItemNumEntityColumn); }
       set { SetColumnValue(FlashItemNumEntityColumn, value); }
     }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_PODetail); }
+    }
+
+    public POHeader POHeader
+    {
+      get { return GetParent<POHeader>(EntityRelations.POHeader_PODetail); }
+    }
   }
 }

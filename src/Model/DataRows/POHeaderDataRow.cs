@@ -28,14 +28,14 @@ namespace Model
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(POHeader), "StoreName", typeof(string), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(POHeader), "Address1", typeof(string), false);
     public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(POHeader), "Address2", typeof(string), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POHeader), "Id", typeof(int), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POHeader), "Id", typeof(long), true);
     public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(POHeader), "Status", typeof(string), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(POHeader), "CreateDate", typeof(DateTime?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(POHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CancelDateEntityColumn = new EntityColumn(typeof(POHeader), "CancelDate", typeof(DateTime?), false);
     public static readonly EntityColumn SONumEntityColumn = new EntityColumn(typeof(POHeader), "SONum", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(POHeader), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn WebOrderIdEntityColumn = new EntityColumn(typeof(POHeader), "WebOrderId", typeof(int), false);
+    public static readonly EntityColumn WebOrderIdEntityColumn = new EntityColumn(typeof(POHeader), "WebOrderId", typeof(long), false);
     public static readonly EntityColumn OrderDateTimeEntityColumn = new EntityColumn(typeof(POHeader), "OrderDateTime", typeof(DateTime?), false);
     public static readonly EntityColumn PoNumFullEntityColumn = new EntityColumn(typeof(POHeader), "PoNumFull", typeof(string), false);
     public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(POHeader), "VendorName", typeof(string), false);
@@ -146,9 +146,9 @@ namespace Model
       set { SetColumnValue(Address2EntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual long Id
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
+      get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
@@ -188,9 +188,9 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual int WebOrderId
+    public virtual long WebOrderId
     {
-      get { return GetColumnValue<int>(WebOrderIdEntityColumn); }
+      get { return GetColumnValue<long>(WebOrderIdEntityColumn); }
       set { SetColumnValue(WebOrderIdEntityColumn, value); }
     }
 
@@ -306,6 +306,51 @@ namespace Model
     {
       get { return GetColumnValue<bool>(PrintedEntityColumn); }
       set { SetColumnValue(PrintedEntityColumn, value); }
+    }
+
+    public Addresses Addresses
+    {
+      get { return GetParent<Addresses>(EntityRelations.Addresses_POHeader); }
+    }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_POHeader); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_POHeader); }
+    }
+
+    public RelatedEntityList<POAddress> POAddresses
+    {
+      get { return GetChildren<POAddress>(EntityRelations.POHeader_POAddress); }
+    }
+
+    public RelatedEntityList<PODetail> PODetails
+    {
+      get { return GetChildren<PODetail>(EntityRelations.POHeader_PODetail); }
+    }
+
+    public RelatedEntityList<PODetail> PODetails_1
+    {
+      get { return GetChildren<PODetail>(EntityRelations.POHeader_PODetail_1); }
+    }
+
+    public RelatedEntityList<POHeader> POHeaders
+    {
+      get { return GetChildren<POHeader>(EntityRelations.POHeader_POHeader); }
+    }
+
+    public SOHeader SOHeader
+    {
+      get { return GetParent<SOHeader>(EntityRelations.SOHeader_POHeader); }
+    }
+
+    public Vendor Vendor
+    {
+      get { return GetParent<Vendor>(EntityRelations.Vendor_POHeader); }
     }
   }
 }

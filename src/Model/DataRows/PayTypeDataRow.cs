@@ -13,8 +13,15 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn PayTypeEntityColumn = new EntityColumn(typeof(PayType), "PayType", typeof(int), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(PayType), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PayType), "Id", typeof(int), true);
+
+    public virtual int PayType
+    {
+      get { return GetColumnValue<int>(PayTypeEntityColumn); }
+      set { SetColumnValue(PayTypeEntityColumn, value); }
+    }
 
     public virtual long? EmployeeId
     {

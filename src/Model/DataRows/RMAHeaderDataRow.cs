@@ -62,5 +62,15 @@ namespace Model
       get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_RMAHeader); }
+    }
+
+    public Vendor Vendor
+    {
+      get { return GetParent<Vendor>(EntityRelations.Vendor_RMAHeader); }
+    }
   }
 }

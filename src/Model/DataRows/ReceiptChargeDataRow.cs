@@ -272,5 +272,30 @@ namespace Model
       get { return GetColumnValue<string>(StoreNameEntityColumn); }
       set { SetColumnValue(StoreNameEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_ReceiptCharge); }
+    }
+
+    public GiftCardTender GiftCardTender
+    {
+      get { return GetParent<GiftCardTender>(EntityRelations.GiftCardTender_ReceiptCharge); }
+    }
+
+    public ReceiptTender ReceiptTender
+    {
+      get { return GetParent<ReceiptTender>(EntityRelations.ReceiptTender_ReceiptCharge); }
+    }
+
+    public SOPayment SOPayment
+    {
+      get { return GetParent<SOPayment>(EntityRelations.SOPayment_ReceiptCharge); }
+    }
+
+    public ServiceTender ServiceTender
+    {
+      get { return GetParent<ServiceTender>(EntityRelations.ServiceTender_ReceiptCharge); }
+    }
   }
 }

@@ -426,5 +426,114 @@ namespace Model
       get { return GetColumnValue<string>(ReceiptUsernameEntityColumn); }
       set { SetColumnValue(ReceiptUsernameEntityColumn, value); }
     }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_ReceiptDetail); }
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_ReceiptDetail); }
+    }
+
+    public RelatedEntityList<InvSN> InvSNs
+    {
+      get { return GetChildren<InvSN>(EntityRelations.ReceiptDetail_InvSN); }
+    }
+
+    public RelatedEntityList<InvSN> InvSNs_1
+    {
+      get { return GetChildren<InvSN>(EntityRelations.ReceiptDetail_InvSN_1); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_ReceiptDetail); }
+    }
+
+    public RelatedEntityList<ReceiptGiftCard> ReceiptGiftCards
+    {
+      get { return GetChildren<ReceiptGiftCard>(EntityRelations.ReceiptDetail_ReceiptGiftCard); }
+    }
+
+    public ReceiptHeader ReceiptHeader
+    {
+      get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptDetail); }
+    }
+
+    public RelatedEntityList<ReceiptPackItem> ReceiptPackItems
+    {
+      get { return GetChildren<ReceiptPackItem>(EntityRelations.ReceiptDetail_ReceiptPackItem); }
+    }
+
+    public SaleCouponHeader SaleCouponHeader
+    {
+      get { return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_ReceiptDetail); }
+    }
+
+    /// <summary>The column names, for sorting and binding by name.</summary>
+    public static class ColumnNames
+    {
+      public const string ItemNum = "ItemNum";
+      public const string InvGroupId = "InvGroupId";
+      public const string SaleDate = "SaleDate";
+      public const string ExtPrice = "ExtPrice";
+      public const string Quantity = "Quantity";
+      public const string ExtPriceAdj = "ExtPriceAdj";
+      public const string ModifyDate = "ModifyDate";
+      public const string StoreName = "StoreName";
+      public const string WkstName = "WkstName";
+      public const string ReceiptNumFull = "ReceiptNumFull";
+      public const string Cost = "Cost";
+      public const string Barcode = "Barcode";
+      public const string CategoryCode = "CategoryCode";
+      public const string LocationId = "LocationId";
+      public const string OrigPrice = "OrigPrice";
+      public const string Price = "Price";
+      public const string Id = "Id";
+      public const string CompanyCode = "CompanyCode";
+      public const string IsGCActivation = "IsGCActivation";
+      public const string Description = "Description";
+      public const string VendorName = "VendorName";
+      public const string CategoryName = "CategoryName";
+      public const string ItemSku = "ItemSku";
+      public const string Attribute = "Attribute";
+      public const string Size = "Size";
+      public const string ReceiptType = "ReceiptType";
+      public const string DepartmentName = "DepartmentName";
+      public const string DiscPerc = "DiscPerc";
+      public const string DiscReason = "DiscReason";
+      public const string EmployeeId = "EmployeeId";
+      public const string InvSNId = "InvSNId";
+      public const string InvTaxId = "InvTaxId";
+      public const string IsARPayment = "IsARPayment";
+      public const string IsGiftItem = "IsGiftItem";
+      public const string IsPriceLevelUsed = "IsPriceLevelUsed";
+      public const string IsSplit = "IsSplit";
+      public const string Notes = "Notes";
+      public const string ReceiptNum = "ReceiptNum";
+      public const string ReturnDetailId = "ReturnDetailId";
+      public const string ReturnQty = "ReturnQty";
+      public const string ReturnSoDetailId = "ReturnSoDetailId";
+      public const string ReturnType = "ReturnType";
+      public const string SaleCouponHeaderId = "SaleCouponHeaderId";
+      public const string Tax = "Tax";
+      public const string Description2 = "Description2";
+      public const string Description3 = "Description3";
+      public const string Description4 = "Description4";
+      public const string IsTaxable = "IsTaxable";
+      public const string DiscAmount = "DiscAmount";
+      public const string DepartmentCode = "DepartmentCode";
+      public const string PrimaryKey = "PrimaryKey";
+      public const string CreateDate = "CreateDate";
+      public const string SaleCouponName = "SaleCouponName";
+      public const string TaxRateItems = "TaxRateItems";
+      public const string OrigExtPrice = "OrigExtPrice";
+      public const string ReceiptCustomerCode = "ReceiptCustomerCode";
+      public const string ReceiptCustomerName = "ReceiptCustomerName";
+      public const string ReceiptDateTime = "ReceiptDateTime";
+      public const string ReceiptUsername = "ReceiptUsername";
+    }
   }
 }

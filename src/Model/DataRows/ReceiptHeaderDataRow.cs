@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn ReceiptHeaderIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptHeaderId", typeof(int), false);
     public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptType", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptDateTime", typeof(DateTime?), false);
@@ -68,6 +69,12 @@ namespace Model
     public static readonly EntityColumn TaxRateItemsEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TaxRateItems", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(ReceiptHeader), "Address1", typeof(string), false);
+
+    public virtual int ReceiptHeaderId
+    {
+      get { return GetColumnValue<int>(ReceiptHeaderIdEntityColumn); }
+      set { SetColumnValue(ReceiptHeaderIdEntityColumn, value); }
+    }
 
     public virtual string ReceiptType
     {
@@ -397,6 +404,102 @@ namespace Model
     {
       get { return GetColumnValue<string>(Address1EntityColumn); }
       set { SetColumnValue(Address1EntityColumn, value); }
+    }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_ReceiptHeader); }
+    }
+
+    public Customer Customer
+    {
+      get { return GetParent<Customer>(EntityRelations.Customer_ReceiptHeader); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_ReceiptHeader); }
+    }
+
+    public RelatedEntityList<ReceiptDetail> ReceiptDetails
+    {
+      get { return GetChildren<ReceiptDetail>(EntityRelations.ReceiptHeader_ReceiptDetail); }
+    }
+
+    public ReceiptHeader ReceiptHeader
+    {
+      get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptHeader); }
+    }
+
+    public RelatedEntityList<ReceiptTender> ReceiptTenders
+    {
+      get { return GetChildren<ReceiptTender>(EntityRelations.ReceiptHeader_ReceiptTender); }
+    }
+
+    public SaleCouponHeader SaleCouponHeader
+    {
+      get { return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_ReceiptHeader); }
+    }
+
+    /// <summary>The column names, for sorting and binding by name.</summary>
+    public static class ColumnNames
+    {
+      public const string ReceiptHeaderId = "ReceiptHeaderId";
+      public const string ReceiptType = "ReceiptType";
+      public const string ModifyDate = "ModifyDate";
+      public const string ReceiptDateTime = "ReceiptDateTime";
+      public const string ReceiptNum = "ReceiptNum";
+      public const string SubTotalAdj = "SubTotalAdj";
+      public const string Tax = "Tax";
+      public const string Total = "Total";
+      public const string TenderAmount = "TenderAmount";
+      public const string ChangeDue = "ChangeDue";
+      public const string LocationId = "LocationId";
+      public const string TotalItemCount = "TotalItemCount";
+      public const string Id = "Id";
+      public const string CompanyCode = "CompanyCode";
+      public const string Archived = "Archived";
+      public const string CreatedBy = "CreatedBy";
+      public const string CustomerCode = "CustomerCode";
+      public const string DiscPerc = "DiscPerc";
+      public const string DiscReason = "DiscReason";
+      public const string EstimateHeaderId = "EstimateHeaderId";
+      public const string HasBeenHeld = "HasBeenHeld";
+      public const string IsTaxInclusive = "IsTaxInclusive";
+      public const string LoyaltyId = "LoyaltyId";
+      public const string LoyaltyPointsEarned = "LoyaltyPointsEarned";
+      public const string Notes1 = "Notes1";
+      public const string Notes2 = "Notes2";
+      public const string Notes3 = "Notes3";
+      public const string Notes4 = "Notes4";
+      public const string NotesLong = "NotesLong";
+      public const string OrigRecId = "OrigRecId";
+      public const string OrigSoId = "OrigSoId";
+      public const string ReceiptDiscAmt = "ReceiptDiscAmt";
+      public const string ReferalName = "ReferalName";
+      public const string ReferalTypeId = "ReferalTypeId";
+      public const string RestockingFee = "RestockingFee";
+      public const string SaleCouponId = "SaleCouponId";
+      public const string SubTotal = "SubTotal";
+      public const string TaxGroupId = "TaxGroupId";
+      public const string TotalARPayments = "TotalARPayments";
+      public const string TotalSales = "TotalSales";
+      public const string VoidBy = "VoidBy";
+      public const string VoidReason = "VoidReason";
+      public const string VoidTime = "VoidTime";
+      public const string StoreName = "StoreName";
+      public const string CreateDate = "CreateDate";
+      public const string ReceiptNumFull = "ReceiptNumFull";
+      public const string PrimaryKey = "PrimaryKey";
+      public const string TotalRecQty = "TotalRecQty";
+      public const string WkstName = "WkstName";
+      public const string CashierUserName = "CashierUserName";
+      public const string SaleCouponName = "SaleCouponName";
+      public const string CustomerName = "CustomerName";
+      public const string ShippingCharge = "ShippingCharge";
+      public const string TaxRateItems = "TaxRateItems";
+      public const string InvGroupId = "InvGroupId";
+      public const string Address1 = "Address1";
     }
   }
 }

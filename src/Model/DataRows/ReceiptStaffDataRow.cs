@@ -83,5 +83,30 @@ namespace Model
       get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
       set { SetColumnValue(CreateDateEntityColumn, value); }
     }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_ReceiptStaff); }
+    }
+
+    public ReceiptHeader ReceiptHeader
+    {
+      get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptStaff); }
+    }
+
+    /// <summary>The column names, for sorting and binding by name.</summary>
+    public static class ColumnNames
+    {
+      public const string Id = "Id";
+      public const string EmployeeId = "EmployeeId";
+      public const string LocationId = "LocationId";
+      public const string ReceiptNum = "ReceiptNum";
+      public const string CommissionEarned = "CommissionEarned";
+      public const string EmpSpiffAmt = "EmpSpiffAmt";
+      public const string CommMultiplyer = "CommMultiplyer";
+      public const string CommLevel = "CommLevel";
+      public const string CommWeight = "CommWeight";
+      public const string CreateDate = "CreateDate";
+    }
   }
 }

@@ -13,10 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "TenderTypeId", typeof(int), false);
     public static readonly EntityColumn DateTimeEntityColumn = new EntityColumn(typeof(ReceiptTender), "DateTime", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptNum", typeof(long?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptTender), "Id", typeof(long), true);
+    public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(ReceiptTender), "TenderType", typeof(string), false);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ReceiptTender), "Amount", typeof(decimal?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptTender), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn OfflineCardTypeEntityColumn = new EntityColumn(typeof(ReceiptTender), "OfflineCardType", typeof(string), false);
@@ -32,15 +32,9 @@ namespace Model
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(ReceiptTender), "WkstName", typeof(string), false);
     public static readonly EntityColumn ReceiptNumFullEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptNumFull", typeof(string), false);
     public static readonly EntityColumn ReceiptCustomerNameEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptCustomerName", typeof(string), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "InvGroupId", typeof(int), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptTender), "InvGroupId", typeof(long), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptDateTime", typeof(DateTime), false);
     public static readonly EntityColumn ReceiptUsernameEntityColumn = new EntityColumn(typeof(ReceiptTender), "ReceiptUsername", typeof(string), false);
-
-    public virtual int TenderTypeId
-    {
-      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
-      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
-    }
 
     public virtual DateTime? DateTime
     {
@@ -58,6 +52,12 @@ namespace Model
     {
       get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string TenderType
+    {
+      get { return GetColumnValue<string>(TenderTypeEntityColumn); }
+      set { SetColumnValue(TenderTypeEntityColumn, value); }
     }
 
     public virtual decimal? Amount
@@ -150,9 +150,9 @@ namespace Model
       set { SetColumnValue(ReceiptCustomerNameEntityColumn, value); }
     }
 
-    public virtual int InvGroupId
+    public virtual long InvGroupId
     {
-      get { return GetColumnValue<int>(InvGroupIdEntityColumn); }
+      get { return GetColumnValue<long>(InvGroupIdEntityColumn); }
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
@@ -166,6 +166,31 @@ namespace Model
     {
       get { return GetColumnValue<string>(ReceiptUsernameEntityColumn); }
       set { SetColumnValue(ReceiptUsernameEntityColumn, value); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_ReceiptTender); }
+    }
+
+    public RelatedEntityList<GiftCardCharge> GiftCardCharges
+    {
+      get { return GetChildren<GiftCardCharge>(EntityRelations.ReceiptTender_GiftCardCharge); }
+    }
+
+    public RelatedEntityList<ReceiptCharge> ReceiptCharges
+    {
+      get { return GetChildren<ReceiptCharge>(EntityRelations.ReceiptTender_ReceiptCharge); }
+    }
+
+    public RelatedEntityList<ReceiptGiftCard> ReceiptGiftCards
+    {
+      get { return GetChildren<ReceiptGiftCard>(EntityRelations.ReceiptTender_ReceiptGiftCard); }
+    }
+
+    public ReceiptHeader ReceiptHeader
+    {
+      get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptTender); }
     }
   }
 }

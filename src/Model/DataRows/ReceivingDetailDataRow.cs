@@ -167,5 +167,20 @@ namespace Model
       get { return GetColumnValue<string>(ExtCost_calcEntityColumn); }
       set { SetColumnValue(ExtCost_calcEntityColumn, value); }
     }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_ReceivingDetail); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_ReceivingDetail); }
+    }
+
+    public ReceivingHeader ReceivingHeader
+    {
+      get { return GetParent<ReceivingHeader>(EntityRelations.ReceivingHeader_ReceivingDetail); }
+    }
   }
 }

@@ -55,5 +55,15 @@ namespace Model
       get { return GetColumnValue<long?>(RequestHeaderIdEntityColumn); }
       set { SetColumnValue(RequestHeaderIdEntityColumn, value); }
     }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_RequestStockDetail); }
+    }
+
+    public RequestStockHeader RequestStockHeader
+    {
+      get { return GetParent<RequestStockHeader>(EntityRelations.RequestStockHeader_RequestStockDetail); }
+    }
   }
 }

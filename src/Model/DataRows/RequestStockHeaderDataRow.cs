@@ -104,5 +104,15 @@ namespace Model
       get { return GetColumnValue<string>(WkstNameEntityColumn); }
       set { SetColumnValue(WkstNameEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_RequestStockHeader); }
+    }
+
+    public RelatedEntityList<RequestStockDetail> RequestStockDetails
+    {
+      get { return GetChildren<RequestStockDetail>(EntityRelations.RequestStockHeader_RequestStockDetail); }
+    }
   }
 }

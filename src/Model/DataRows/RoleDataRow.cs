@@ -62,5 +62,10 @@ namespace Model
       get { return GetColumnValue<string>(MaxDiscPercEntityColumn); }
       set { SetColumnValue(MaxDiscPercEntityColumn, value); }
     }
+
+    public RelatedEntityList<RoleRights> RoleRightses
+    {
+      get { return GetChildren<RoleRights>(EntityRelations.Role_RoleRights); }
+    }
   }
 }

@@ -55,5 +55,10 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public SecurityRights SecurityRights
+    {
+      get { return GetParent<SecurityRights>(EntityRelations.SecurityRights_RoleRights); }
+    }
   }
 }

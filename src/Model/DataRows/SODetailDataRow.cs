@@ -209,5 +209,25 @@ namespace Model
       get { return GetColumnValue<decimal>(DiscPercEntityColumn); }
       set { SetColumnValue(DiscPercEntityColumn, value); }
     }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_SODetail); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_SODetail); }
+    }
+
+    public SOHeader SOHeader
+    {
+      get { return GetParent<SOHeader>(EntityRelations.SOHeader_SODetail); }
+    }
+
+    public SaleCouponHeader SaleCouponHeader
+    {
+      get { return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_SODetail); }
+    }
   }
 }

@@ -300,5 +300,91 @@ namespace Model
       get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_SOHeader); }
+    }
+
+    public Customer Customer
+    {
+      get { return GetParent<Customer>(EntityRelations.Customer_SOHeader); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_SOHeader); }
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_SOHeader); }
+    }
+
+    public RelatedEntityList<POHeader> POHeaders
+    {
+      get { return GetChildren<POHeader>(EntityRelations.SOHeader_POHeader); }
+    }
+
+    public RelatedEntityList<SODetail> SODetails
+    {
+      get { return GetChildren<SODetail>(EntityRelations.SOHeader_SODetail); }
+    }
+
+    public RelatedEntityList<SOPayment> SOPayments
+    {
+      get { return GetChildren<SOPayment>(EntityRelations.SOHeader_SOPayment); }
+    }
+
+    public SaleCouponHeader SaleCouponHeader
+    {
+      get { return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_SOHeader); }
+    }
+
+    /// <summary>The column names, for sorting and binding by name.</summary>
+    public static class ColumnNames
+    {
+      public const string SaleCouponHeaderId = "SaleCouponHeaderId";
+      public const string ModifyDate = "ModifyDate";
+      public const string Id = "Id";
+      public const string CreateDate = "CreateDate";
+      public const string CompanyCode = "CompanyCode";
+      public const string LocationId = "LocationId";
+      public const string SONum = "SONum";
+      public const string OrderDate = "OrderDate";
+      public const string SubTotal = "SubTotal";
+      public const string Tax = "Tax";
+      public const string Total = "Total";
+      public const string OrderComplete = "OrderComplete";
+      public const string OrderCompleteDate = "OrderCompleteDate";
+      public const string PrimaryKey = "PrimaryKey";
+      public const string DropShip = "DropShip";
+      public const string InvGroupId = "InvGroupId";
+      public const string CustomerCode = "CustomerCode";
+      public const string IsVoided = "IsVoided";
+      public const string UseReserved = "UseReserved";
+      public const string InvGroupName = "InvGroupName";
+      public const string SoNumFull = "SoNumFull";
+      public const string ShipToAddressId = "ShipToAddressId";
+      public const string SubTotalAdj = "SubTotalAdj";
+      public const string TotalDiscounts = "TotalDiscounts";
+      public const string EmployeeId = "EmployeeId";
+      public const string CashierId = "CashierId";
+      public const string EstimateHeaderId = "EstimateHeaderId";
+      public const string CustomerName = "CustomerName";
+      public const string TotalDeposits = "TotalDeposits";
+      public const string Workstation = "Workstation";
+      public const string CashierUsername = "CashierUsername";
+      public const string ReceiptDiscAmt = "ReceiptDiscAmt";
+      public const string CustomerAddress1 = "CustomerAddress1";
+      public const string CustomerAddress2 = "CustomerAddress2";
+      public const string CustomerCityStateZip = "CustomerCityStateZip";
+      public const string Notes1 = "Notes1";
+      public const string Notes2 = "Notes2";
+      public const string Notes3 = "Notes3";
+      public const string Notes4 = "Notes4";
+      public const string NotesLong = "NotesLong";
+      public const string TaxGroupId = "TaxGroupId";
+    }
   }
 }

@@ -13,8 +13,8 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(SOPayment), "TenderTypeId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SOPayment), "Id", typeof(long), true);
+    public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(SOPayment), "TenderType", typeof(string), false);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(SOPayment), "Amount", typeof(decimal?), false);
     public static readonly EntityColumn PaymentDateEntityColumn = new EntityColumn(typeof(SOPayment), "PaymentDate", typeof(DateTime?), false);
     public static readonly EntityColumn SOIdEntityColumn = new EntityColumn(typeof(SOPayment), "SOId", typeof(long), false);
@@ -32,20 +32,20 @@ namespace Model
     public static readonly EntityColumn DocCustomerCodeEntityColumn = new EntityColumn(typeof(SOPayment), "DocCustomerCode", typeof(long?), false);
     public static readonly EntityColumn DocNameFullEntityColumn = new EntityColumn(typeof(SOPayment), "DocNameFull", typeof(string), false);
     public static readonly EntityColumn DocCustomerNameEntityColumn = new EntityColumn(typeof(SOPayment), "DocCustomerName", typeof(string), false);
-    public static readonly EntityColumn DocEmployeeIdEntityColumn = new EntityColumn(typeof(SOPayment), "DocEmployeeId", typeof(int), false);
-    public static readonly EntityColumn DocInvGroupIdEntityColumn = new EntityColumn(typeof(SOPayment), "DocInvGroupId", typeof(int), false);
+    public static readonly EntityColumn DocEmployeeIdEntityColumn = new EntityColumn(typeof(SOPayment), "DocEmployeeId", typeof(long), false);
+    public static readonly EntityColumn DocInvGroupIdEntityColumn = new EntityColumn(typeof(SOPayment), "DocInvGroupId", typeof(long), false);
     public static readonly EntityColumn DocUsernameEntityColumn = new EntityColumn(typeof(SOPayment), "DocUsername", typeof(string), false);
-
-    public virtual int TenderTypeId
-    {
-      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
-      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
-    }
 
     public virtual long Id
     {
       get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string TenderType
+    {
+      get { return GetColumnValue<string>(TenderTypeEntityColumn); }
+      set { SetColumnValue(TenderTypeEntityColumn, value); }
     }
 
     public virtual decimal? Amount
@@ -150,15 +150,15 @@ namespace Model
       set { SetColumnValue(DocCustomerNameEntityColumn, value); }
     }
 
-    public virtual int DocEmployeeId
+    public virtual long DocEmployeeId
     {
-      get { return GetColumnValue<int>(DocEmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(DocEmployeeIdEntityColumn); }
       set { SetColumnValue(DocEmployeeIdEntityColumn, value); }
     }
 
-    public virtual int DocInvGroupId
+    public virtual long DocInvGroupId
     {
-      get { return GetColumnValue<int>(DocInvGroupIdEntityColumn); }
+      get { return GetColumnValue<long>(DocInvGroupIdEntityColumn); }
       set { SetColumnValue(DocInvGroupIdEntityColumn, value); }
     }
 
@@ -166,6 +166,16 @@ namespace Model
     {
       get { return GetColumnValue<string>(DocUsernameEntityColumn); }
       set { SetColumnValue(DocUsernameEntityColumn, value); }
+    }
+
+    public RelatedEntityList<ReceiptCharge> ReceiptCharges
+    {
+      get { return GetChildren<ReceiptCharge>(EntityRelations.SOPayment_ReceiptCharge); }
+    }
+
+    public SOHeader SOHeader
+    {
+      get { return GetParent<SOHeader>(EntityRelations.SOHeader_SOPayment); }
     }
   }
 }

@@ -188,5 +188,15 @@ namespace Model
       get { return GetColumnValue<bool>(IsAutoApplyEntityColumn); }
       set { SetColumnValue(IsAutoApplyEntityColumn, value); }
     }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_SaleCouponHeader); }
+    }
+
+    public RelatedEntityList<SaleCouponFilter> SaleCouponFilters
+    {
+      get { return GetChildren<SaleCouponFilter>(EntityRelations.SaleCouponHeader_SaleCouponFilter); }
+    }
   }
 }

@@ -13,20 +13,14 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(Sales), "TenderTypeId", typeof(int), false);
     public static readonly EntityColumn RecHeaderLocationIDEntityColumn = new EntityColumn(typeof(Sales), "RecHeaderLocationID", typeof(int), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(Sales), "ReceiptNum", typeof(string), false);
+    public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(Sales), "TenderType", typeof(string), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Sales), "CustomerCode", typeof(int?), false);
     public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(Sales), "StoreCredit", typeof(decimal), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(Sales), "ReceiptDateTime", typeof(DateTime), false);
     public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(Sales), "ReceiptType", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Sales), "Id", typeof(int), true);
-
-    public virtual int TenderTypeId
-    {
-      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
-      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
-    }
 
     public virtual int RecHeaderLocationID
     {
@@ -38,6 +32,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(ReceiptNumEntityColumn); }
       set { SetColumnValue(ReceiptNumEntityColumn, value); }
+    }
+
+    public virtual string TenderType
+    {
+      get { return GetColumnValue<string>(TenderTypeEntityColumn); }
+      set { SetColumnValue(TenderTypeEntityColumn, value); }
     }
 
     public virtual int? CustomerCode

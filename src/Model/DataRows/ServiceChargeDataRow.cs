@@ -34,5 +34,15 @@ namespace Model
       get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceCharge); }
+    }
+
+    public ServiceTender ServiceTender
+    {
+      get { return GetParent<ServiceTender>(EntityRelations.ServiceTender_ServiceCharge); }
+    }
   }
 }

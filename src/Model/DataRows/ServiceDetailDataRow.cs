@@ -153,5 +153,20 @@ namespace Model
       get { return GetColumnValue<string>(InvGroupId_ServiceHeaderEntityColumn); }
       set { SetColumnValue(InvGroupId_ServiceHeaderEntityColumn, value); }
     }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceDetail); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_ServiceDetail); }
+    }
+
+    public ServiceHeader ServiceHeader
+    {
+      get { return GetParent<ServiceHeader>(EntityRelations.ServiceHeader_ServiceDetail); }
+    }
   }
 }

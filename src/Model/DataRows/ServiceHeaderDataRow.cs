@@ -237,5 +237,129 @@ namespace Model
       get { return GetColumnValue<decimal?>(ReceiptDiscAmtEntityColumn); }
       set { SetColumnValue(ReceiptDiscAmtEntityColumn, value); }
     }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceHeader); }
+    }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_ServiceHeader); }
+    }
+
+    public Customer Customer
+    {
+      get { return GetParent<Customer>(EntityRelations.Customer_ServiceHeader); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_ServiceHeader); }
+    }
+
+    public EstimateHeader EstimateHeader
+    {
+      get { return GetParent<EstimateHeader>(EntityRelations.EstimateHeader_ServiceHeader); }
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_ServiceHeader); }
+    }
+
+    public RelatedEntityList<ServiceDetail> ServiceDetails
+    {
+      get { return GetChildren<ServiceDetail>(EntityRelations.ServiceHeader_ServiceDetail); }
+    }
+
+    public ServiceObject ServiceObject
+    {
+      get { return GetParent<ServiceObject>(EntityRelations.ServiceObject_ServiceHeader); }
+    }
+
+    public RelatedEntityList<ServiceTender> ServiceTenders
+    {
+      get { return GetChildren<ServiceTender>(EntityRelations.ServiceHeader_ServiceTender); }
+    }
+
+    public RelatedEntityList<ServiceWork> ServiceWorks
+    {
+      get { return GetChildren<ServiceWork>(EntityRelations.ServiceHeader_ServiceWork); }
+    }
+
+    /// <summary>The column names, for sorting and binding by name.</summary>
+    public static class ColumnNames
+    {
+      public const string ModifyDate = "ModifyDate";
+      public const string IsVoided = "IsVoided";
+      public const string CustomerCode = "CustomerCode";
+      public const string CompleteDate = "CompleteDate";
+      public const string IsComplete = "IsComplete";
+      public const string Id = "Id";
+      public const string ServiceObjectId = "ServiceObjectId";
+      public const string LocationId = "LocationId";
+      public const string InvGroupId = "InvGroupId";
+      public const string ServiceNum_Wkst = "ServiceNum_Wkst";
+      public const string CompanyCode = "CompanyCode";
+      public const string EmployeeId = "EmployeeId";
+      public const string EstimateHeaderId = "EstimateHeaderId";
+      public const string StoreName = "StoreName";
+      public const string SubTotalActual = "SubTotalActual";
+      public const string TaxActual = "TaxActual";
+      public const string TotalActual = "TotalActual";
+      public const string ServiceNum = "ServiceNum";
+      public const string StartDate = "StartDate";
+      public const string EstCompleteDate = "EstCompleteDate";
+      public const string TechnicianCode = "TechnicianCode";
+      public const string TotalPayments = "TotalPayments";
+      public const string CustomerLast_FirstName = "CustomerLast_FirstName";
+      public const string WkstName = "WkstName";
+      public const string TotalDue = "TotalDue";
+      public const string TaxGroupId = "TaxGroupId";
+      public const string SubTotalActualAdj = "SubTotalActualAdj";
+      public const string CustomerName = "CustomerName";
+      public const string TechnicianName = "TechnicianName";
+      public const string Status = "Status";
+      public const string StatusModifyDate = "StatusModifyDate";
+      public const string ReceiptDiscAmt = "ReceiptDiscAmt";
+    }
+
+    /// <summary>The entity columns, by name.</summary>
+    public static class Columns
+    {
+      public static readonly EntityColumn ModifyDateEntityColumn = ServiceHeaderDataRow.ModifyDateEntityColumn;
+      public static readonly EntityColumn IsVoidedEntityColumn = ServiceHeaderDataRow.IsVoidedEntityColumn;
+      public static readonly EntityColumn CustomerCodeEntityColumn = ServiceHeaderDataRow.CustomerCodeEntityColumn;
+      public static readonly EntityColumn CompleteDateEntityColumn = ServiceHeaderDataRow.CompleteDateEntityColumn;
+      public static readonly EntityColumn IsCompleteEntityColumn = ServiceHeaderDataRow.IsCompleteEntityColumn;
+      public static readonly EntityColumn IdEntityColumn = ServiceHeaderDataRow.IdEntityColumn;
+      public static readonly EntityColumn ServiceObjectIdEntityColumn = ServiceHeaderDataRow.ServiceObjectIdEntityColumn;
+      public static readonly EntityColumn LocationIdEntityColumn = ServiceHeaderDataRow.LocationIdEntityColumn;
+      public static readonly EntityColumn InvGroupIdEntityColumn = ServiceHeaderDataRow.InvGroupIdEntityColumn;
+      public static readonly EntityColumn ServiceNum_WkstEntityColumn = ServiceHeaderDataRow.ServiceNum_WkstEntityColumn;
+      public static readonly EntityColumn CompanyCodeEntityColumn = ServiceHeaderDataRow.CompanyCodeEntityColumn;
+      public static readonly EntityColumn EmployeeIdEntityColumn = ServiceHeaderDataRow.EmployeeIdEntityColumn;
+      public static readonly EntityColumn EstimateHeaderIdEntityColumn = ServiceHeaderDataRow.EstimateHeaderIdEntityColumn;
+      public static readonly EntityColumn StoreNameEntityColumn = ServiceHeaderDataRow.StoreNameEntityColumn;
+      public static readonly EntityColumn SubTotalActualEntityColumn = ServiceHeaderDataRow.SubTotalActualEntityColumn;
+      public static readonly EntityColumn TaxActualEntityColumn = ServiceHeaderDataRow.TaxActualEntityColumn;
+      public static readonly EntityColumn TotalActualEntityColumn = ServiceHeaderDataRow.TotalActualEntityColumn;
+      public static readonly EntityColumn ServiceNumEntityColumn = ServiceHeaderDataRow.ServiceNumEntityColumn;
+      public static readonly EntityColumn StartDateEntityColumn = ServiceHeaderDataRow.StartDateEntityColumn;
+      public static readonly EntityColumn EstCompleteDateEntityColumn = ServiceHeaderDataRow.EstCompleteDateEntityColumn;
+      public static readonly EntityColumn TechnicianCodeEntityColumn = ServiceHeaderDataRow.TechnicianCodeEntityColumn;
+      public static readonly EntityColumn TotalPaymentsEntityColumn = ServiceHeaderDataRow.TotalPaymentsEntityColumn;
+      public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = ServiceHeaderDataRow.CustomerLast_FirstNameEntityColumn;
+      public static readonly EntityColumn WkstNameEntityColumn = ServiceHeaderDataRow.WkstNameEntityColumn;
+      public static readonly EntityColumn TotalDueEntityColumn = ServiceHeaderDataRow.TotalDueEntityColumn;
+      public static readonly EntityColumn TaxGroupIdEntityColumn = ServiceHeaderDataRow.TaxGroupIdEntityColumn;
+      public static readonly EntityColumn SubTotalActualAdjEntityColumn = ServiceHeaderDataRow.SubTotalActualAdjEntityColumn;
+      public static readonly EntityColumn CustomerNameEntityColumn = ServiceHeaderDataRow.CustomerNameEntityColumn;
+      public static readonly EntityColumn TechnicianNameEntityColumn = ServiceHeaderDataRow.TechnicianNameEntityColumn;
+      public static readonly EntityColumn StatusEntityColumn = ServiceHeaderDataRow.StatusEntityColumn;
+      public static readonly EntityColumn StatusModifyDateEntityColumn = ServiceHeaderDataRow.StatusModifyDateEntityColumn;
+      public static readonly EntityColumn ReceiptDiscAmtEntityColumn = ServiceHeaderDataRow.ReceiptDiscAmtEntityColumn;
+    }
   }
 }

@@ -14,20 +14,32 @@ namespace Model
     }
 
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ServiceItem), "ModifyDate", typeof(DateTime?), false);
+    public static readonly EntityColumn HoursEstimateEntityColumn = new EntityColumn(typeof(ServiceItem), "HoursEstimate", typeof(int), false);
+    public static readonly EntityColumn PriceEstimateEntityColumn = new EntityColumn(typeof(ServiceItem), "PriceEstimate", typeof(decimal?), false);
     public static readonly EntityColumn ServiceNumEntityColumn = new EntityColumn(typeof(ServiceItem), "ServiceNum", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ServiceItem), "Description", typeof(string), false);
-    public static readonly EntityColumn PriceEstimateEntityColumn = new EntityColumn(typeof(ServiceItem), "PriceEstimate", typeof(decimal?), false);
     public static readonly EntityColumn LaborCostEntityColumn = new EntityColumn(typeof(ServiceItem), "LaborCost", typeof(decimal?), false);
     public static readonly EntityColumn CommentsEntityColumn = new EntityColumn(typeof(ServiceItem), "Comments", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(ServiceItem), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceItem), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceItem), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn HoursEstimateEntityColumn = new EntityColumn(typeof(ServiceItem), "HoursEstimate", typeof(int), false);
 
     public virtual DateTime? ModifyDate
     {
       get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual int HoursEstimate
+    {
+      get { return GetColumnValue<int>(HoursEstimateEntityColumn); }
+      set { SetColumnValue(HoursEstimateEntityColumn, value); }
+    }
+
+    public virtual decimal? PriceEstimate
+    {
+      get { return GetColumnValue<decimal?>(PriceEstimateEntityColumn); }
+      set { SetColumnValue(PriceEstimateEntityColumn, value); }
     }
 
     public virtual string ServiceNum
@@ -40,12 +52,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(DescriptionEntityColumn); }
       set { SetColumnValue(DescriptionEntityColumn, value); }
-    }
-
-    public virtual decimal? PriceEstimate
-    {
-      get { return GetColumnValue<decimal?>(PriceEstimateEntityColumn); }
-      set { SetColumnValue(PriceEstimateEntityColumn, value); }
     }
 
     public virtual decimal? LaborCost
@@ -78,10 +84,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int HoursEstimate
+    public CompanyInfo CompanyInfo
     {
-      get { return GetColumnValue<int>(HoursEstimateEntityColumn); }
-      set { SetColumnValue(HoursEstimateEntityColumn, value); }
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceItem); }
     }
   }
 }

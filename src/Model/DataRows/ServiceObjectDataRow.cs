@@ -76,5 +76,15 @@ namespace Model
       get { return GetColumnValue<string>(ItemDescriptor5EntityColumn); }
       set { SetColumnValue(ItemDescriptor5EntityColumn, value); }
     }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceObject); }
+    }
+
+    public Customer Customer
+    {
+      get { return GetParent<Customer>(EntityRelations.Customer_ServiceObject); }
+    }
   }
 }

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(ServiceTender), "TenderTypeId", typeof(int), false);
+    public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(ServiceTender), "TenderType", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceTender), "Id", typeof(long), true);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ServiceTender), "Amount", typeof(decimal?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ServiceTender), "EmployeeId", typeof(long?), false);
@@ -30,14 +30,14 @@ namespace Model
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(ServiceTender), "WkstName", typeof(string), false);
     public static readonly EntityColumn DocNameFullEntityColumn = new EntityColumn(typeof(ServiceTender), "DocNameFull", typeof(string), false);
     public static readonly EntityColumn DocCustomerNameEntityColumn = new EntityColumn(typeof(ServiceTender), "DocCustomerName", typeof(string), false);
-    public static readonly EntityColumn DocEmployeeIdEntityColumn = new EntityColumn(typeof(ServiceTender), "DocEmployeeId", typeof(int), false);
-    public static readonly EntityColumn DocInvGroupIdEntityColumn = new EntityColumn(typeof(ServiceTender), "DocInvGroupId", typeof(int), false);
+    public static readonly EntityColumn DocEmployeeIdEntityColumn = new EntityColumn(typeof(ServiceTender), "DocEmployeeId", typeof(long), false);
+    public static readonly EntityColumn DocInvGroupIdEntityColumn = new EntityColumn(typeof(ServiceTender), "DocInvGroupId", typeof(long), false);
     public static readonly EntityColumn DocUsernameEntityColumn = new EntityColumn(typeof(ServiceTender), "DocUsername", typeof(string), false);
 
-    public virtual int TenderTypeId
+    public virtual string TenderType
     {
-      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
-      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
+      get { return GetColumnValue<string>(TenderTypeEntityColumn); }
+      set { SetColumnValue(TenderTypeEntityColumn, value); }
     }
 
     public virtual long Id
@@ -136,15 +136,15 @@ namespace Model
       set { SetColumnValue(DocCustomerNameEntityColumn, value); }
     }
 
-    public virtual int DocEmployeeId
+    public virtual long DocEmployeeId
     {
-      get { return GetColumnValue<int>(DocEmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(DocEmployeeIdEntityColumn); }
       set { SetColumnValue(DocEmployeeIdEntityColumn, value); }
     }
 
-    public virtual int DocInvGroupId
+    public virtual long DocInvGroupId
     {
-      get { return GetColumnValue<int>(DocInvGroupIdEntityColumn); }
+      get { return GetColumnValue<long>(DocInvGroupIdEntityColumn); }
       set { SetColumnValue(DocInvGroupIdEntityColumn, value); }
     }
 
@@ -152,6 +152,51 @@ namespace Model
     {
       get { return GetColumnValue<string>(DocUsernameEntityColumn); }
       set { SetColumnValue(DocUsernameEntityColumn, value); }
+    }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_ServiceTender); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_ServiceTender); }
+    }
+
+    public RelatedEntityList<ReceiptCharge> ReceiptCharges
+    {
+      get { return GetChildren<ReceiptCharge>(EntityRelations.ServiceTender_ReceiptCharge); }
+    }
+
+    public ServiceHeader ServiceHeader
+    {
+      get { return GetParent<ServiceHeader>(EntityRelations.ServiceHeader_ServiceTender); }
+    }
+
+    /// <summary>The entity columns, by name.</summary>
+    public static class Columns
+    {
+      public static readonly EntityColumn TenderTypeEntityColumn = ServiceTenderDataRow.TenderTypeEntityColumn;
+      public static readonly EntityColumn IdEntityColumn = ServiceTenderDataRow.IdEntityColumn;
+      public static readonly EntityColumn AmountEntityColumn = ServiceTenderDataRow.AmountEntityColumn;
+      public static readonly EntityColumn EmployeeIdEntityColumn = ServiceTenderDataRow.EmployeeIdEntityColumn;
+      public static readonly EntityColumn TimeStampEntityColumn = ServiceTenderDataRow.TimeStampEntityColumn;
+      public static readonly EntityColumn TenderIdEntityColumn = ServiceTenderDataRow.TenderIdEntityColumn;
+      public static readonly EntityColumn ServiceHeaderIdEntityColumn = ServiceTenderDataRow.ServiceHeaderIdEntityColumn;
+      public static readonly EntityColumn LocationIdEntityColumn = ServiceTenderDataRow.LocationIdEntityColumn;
+      public static readonly EntityColumn CompanyCodeEntityColumn = ServiceTenderDataRow.CompanyCodeEntityColumn;
+      public static readonly EntityColumn OfflineCardTypeEntityColumn = ServiceTenderDataRow.OfflineCardTypeEntityColumn;
+      public static readonly EntityColumn IsVoidedEntityColumn = ServiceTenderDataRow.IsVoidedEntityColumn;
+      public static readonly EntityColumn ModifyDateEntityColumn = ServiceTenderDataRow.ModifyDateEntityColumn;
+      public static readonly EntityColumn StoreNameEntityColumn = ServiceTenderDataRow.StoreNameEntityColumn;
+      public static readonly EntityColumn DocCustomerCodeEntityColumn = ServiceTenderDataRow.DocCustomerCodeEntityColumn;
+      public static readonly EntityColumn WkstNameEntityColumn = ServiceTenderDataRow.WkstNameEntityColumn;
+      public static readonly EntityColumn DocNameFullEntityColumn = ServiceTenderDataRow.DocNameFullEntityColumn;
+      public static readonly EntityColumn DocCustomerNameEntityColumn = ServiceTenderDataRow.DocCustomerNameEntityColumn;
+      public static readonly EntityColumn DocEmployeeIdEntityColumn = ServiceTenderDataRow.DocEmployeeIdEntityColumn;
+      public static readonly EntityColumn DocInvGroupIdEntityColumn = ServiceTenderDataRow.DocInvGroupIdEntityColumn;
+      public static readonly EntityColumn DocUsernameEntityColumn = ServiceTenderDataRow.DocUsernameEntityColumn;
     }
   }
 }

@@ -97,5 +97,15 @@ namespace Model
       get { return GetColumnValue<decimal>(LaborCostEntityColumn); }
       set { SetColumnValue(LaborCostEntityColumn, value); }
     }
+
+    public ServiceHeader ServiceHeader
+    {
+      get { return GetParent<ServiceHeader>(EntityRelations.ServiceHeader_ServiceWork); }
+    }
+
+    public ServiceItem ServiceItem
+    {
+      get { return GetParent<ServiceItem>(EntityRelations.ServiceItem_ServiceWork); }
+    }
   }
 }

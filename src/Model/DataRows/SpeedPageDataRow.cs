@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPage), "Id", typeof(int), true);
-    public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPage), "PageId", typeof(int), false);
+    public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPage), "PageId", typeof(long), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPage), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedPage), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn PageNameEntityColumn = new EntityColumn(typeof(SpeedPage), "PageName", typeof(string), false);
@@ -27,9 +27,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual int PageId
+    public virtual long PageId
     {
-      get { return GetColumnValue<int>(PageIdEntityColumn); }
+      get { return GetColumnValue<long>(PageIdEntityColumn); }
       set { SetColumnValue(PageIdEntityColumn, value); }
     }
 
@@ -61,6 +61,11 @@ namespace Model
     {
       get { return GetColumnValue<int?>(SpeedMenuIdEntityColumn); }
       set { SetColumnValue(SpeedMenuIdEntityColumn, value); }
+    }
+
+    public RelatedEntityList<SpeedPageItem> SpeedPageItems
+    {
+      get { return GetChildren<SpeedPageItem>(EntityRelations.SpeedPage_SpeedPageItem); }
     }
   }
 }

@@ -62,5 +62,10 @@ namespace Model
       get { return GetColumnValue<string>(ColorArgbEntityColumn); }
       set { SetColumnValue(ColorArgbEntityColumn, value); }
     }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_SpeedPageItem); }
+    }
   }
 }

@@ -48,5 +48,10 @@ namespace Model
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
+
+    public RelatedEntityList<StyleTemplateItem> StyleTemplateItems
+    {
+      get { return GetChildren<StyleTemplateItem>(EntityRelations.StyleTemplate_StyleTemplateItem); }
+    }
   }
 }

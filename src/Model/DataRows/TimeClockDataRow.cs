@@ -90,5 +90,15 @@ namespace Model
       get { return GetColumnValue<decimal>(PayRateEntityColumn); }
       set { SetColumnValue(PayRateEntityColumn, value); }
     }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_TimeClock); }
+    }
+
+    public Employee Employee
+    {
+      get { return GetParent<Employee>(EntityRelations.Employee_TimeClock); }
+    }
   }
 }

@@ -83,5 +83,10 @@ namespace Model
       get { return GetColumnValue<long?>(TransNumEntityColumn); }
       set { SetColumnValue(TransNumEntityColumn, value); }
     }
+
+    public RelatedEntityList<TransferDefectDetail> TransferDefectDetails
+    {
+      get { return GetChildren<TransferDefectDetail>(EntityRelations.TransferDefectHeader_TransferDefectDetail); }
+    }
   }
 }

@@ -188,5 +188,25 @@ namespace Model
       get { return GetColumnValue<string>(TransferNumEntityColumn); }
       set { SetColumnValue(TransferNumEntityColumn, value); }
     }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_TransferDetail); }
+    }
+
+    public RelatedEntityList<InvSN> InvSNs
+    {
+      get { return GetChildren<InvSN>(EntityRelations.TransferDetail_InvSN); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_TransferDetail); }
+    }
+
+    public TransferHeader TransferHeader
+    {
+      get { return GetParent<TransferHeader>(EntityRelations.TransferHeader_TransferDetail); }
+    }
   }
 }

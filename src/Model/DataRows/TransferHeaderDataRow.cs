@@ -31,7 +31,7 @@ namespace Model
     public static readonly EntityColumn IsCanceledEntityColumn = new EntityColumn(typeof(TransferHeader), "IsCanceled", typeof(bool), false);
     public static readonly EntityColumn SOIdEntityColumn = new EntityColumn(typeof(TransferHeader), "SOId", typeof(long?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferHeader), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn WebOrderIdEntityColumn = new EntityColumn(typeof(TransferHeader), "WebOrderId", typeof(int), false);
+    public static readonly EntityColumn WebOrderIdEntityColumn = new EntityColumn(typeof(TransferHeader), "WebOrderId", typeof(long), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(TransferHeader), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn StoreNameSourceEntityColumn = new EntityColumn(typeof(TransferHeader), "StoreNameSource", typeof(string), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(TransferHeader), "CreateDate", typeof(DateTime), false);
@@ -148,9 +148,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int WebOrderId
+    public virtual long WebOrderId
     {
-      get { return GetColumnValue<int>(WebOrderIdEntityColumn); }
+      get { return GetColumnValue<long>(WebOrderIdEntityColumn); }
       set { SetColumnValue(WebOrderIdEntityColumn, value); }
     }
 
@@ -194,6 +194,26 @@ namespace Model
     {
       get { return GetColumnValue<string>(CurrentStatusEntityColumn); }
       set { SetColumnValue(CurrentStatusEntityColumn, value); }
+    }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_TransferHeader); }
+    }
+
+    public POHeader POHeader
+    {
+      get { return GetParent<POHeader>(EntityRelations.POHeader_TransferHeader); }
+    }
+
+    public SOHeader SOHeader
+    {
+      get { return GetParent<SOHeader>(EntityRelations.SOHeader_TransferHeader); }
+    }
+
+    public RelatedEntityList<TransferDetail> TransferDetails
+    {
+      get { return GetChildren<TransferDetail>(EntityRelations.TransferHeader_TransferDetail); }
     }
   }
 }

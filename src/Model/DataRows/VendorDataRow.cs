@@ -118,5 +118,10 @@ namespace Model
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
+
+    public Addresses Addresses
+    {
+      get { return GetParent<Addresses>(EntityRelations.Addresses_Vendor); }
+    }
   }
 }

@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Id", typeof(int), true);
-    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebOrderHeaderId", typeof(int?), false);
+    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebOrderHeaderId", typeof(long?), false);
     public static readonly EntityColumn ChosenColorEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ChosenColor", typeof(string), false);
     public static readonly EntityColumn ChosenSizeEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ChosenSize", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WebOrderDetail), "CompanyCode", typeof(long?), false);
@@ -42,9 +42,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual int? WebOrderHeaderId
+    public virtual long? WebOrderHeaderId
     {
-      get { return GetColumnValue<int?>(WebOrderHeaderIdEntityColumn); }
+      get { return GetColumnValue<long?>(WebOrderHeaderIdEntityColumn); }
       set { SetColumnValue(WebOrderHeaderIdEntityColumn, value); }
     }
 
@@ -166,6 +166,21 @@ namespace Model
     {
       get { return GetColumnValue<string>(ItemSkuEntityColumn); }
       set { SetColumnValue(ItemSkuEntityColumn, value); }
+    }
+
+    public InvWebField InvWebField
+    {
+      get { return GetParent<InvWebField>(EntityRelations.InvWebField_WebOrderDetail); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_WebOrderDetail); }
+    }
+
+    public WebOrderHeader WebOrderHeader
+    {
+      get { return GetParent<WebOrderHeader>(EntityRelations.WebOrderHeader_WebOrderDetail); }
     }
   }
 }

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "Id", typeof(int), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "Id", typeof(long), true);
     public static readonly EntityColumn BillingAddressIdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "BillingAddressId", typeof(long?), false);
     public static readonly EntityColumn BillingCustomerNameEntityColumn = new EntityColumn(typeof(WebOrderHeader), "BillingCustomerName", typeof(string), false);
     public static readonly EntityColumn BillingPhoneEntityColumn = new EntityColumn(typeof(WebOrderHeader), "BillingPhone", typeof(string), false);
@@ -61,9 +61,9 @@ namespace Model
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WebOrderHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn EnoughStockEntityColumn = new EntityColumn(typeof(WebOrderHeader), "EnoughStock", typeof(bool), false);
 
-    public virtual int Id
+    public virtual long Id
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
+      get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
@@ -341,6 +341,36 @@ namespace Model
     {
       get { return GetColumnValue<bool>(EnoughStockEntityColumn); }
       set { SetColumnValue(EnoughStockEntityColumn, value); }
+    }
+
+    public Addresses Addresses
+    {
+      get { return GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader); }
+    }
+
+    public Addresses Addresses_1
+    {
+      get { return GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader_1); }
+    }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_WebOrderHeader); }
+    }
+
+    public RelatedEntityList<POHeader> POHeaders
+    {
+      get { return GetChildren<POHeader>(EntityRelations.WebOrderHeader_POHeader); }
+    }
+
+    public RelatedEntityList<TransferHeader> TransferHeaders
+    {
+      get { return GetChildren<TransferHeader>(EntityRelations.WebOrderHeader_TransferHeader); }
+    }
+
+    public RelatedEntityList<WebOrderDetail> WebOrderDetails
+    {
+      get { return GetChildren<WebOrderDetail>(EntityRelations.WebOrderHeader_WebOrderDetail); }
     }
   }
 }

@@ -111,5 +111,10 @@ namespace Model
       get { return GetColumnValue<decimal?>(SoDepositTotalEntityColumn); }
       set { SetColumnValue(SoDepositTotalEntityColumn, value); }
     }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_WkstWeeklyTotal); }
+    }
   }
 }

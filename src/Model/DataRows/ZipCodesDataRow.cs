@@ -41,5 +41,10 @@ namespace Model
       get { return GetColumnValue<string>(CountryEntityColumn); }
       set { SetColumnValue(CountryEntityColumn, value); }
     }
+
+    public RelatedEntityList<Addresses> Addresseses
+    {
+      get { return GetChildren<Addresses>(EntityRelations.ZipCodes_Addresses); }
+    }
   }
 }

@@ -447,5 +447,15 @@ namespace Model
       get { return GetColumnValue<string>(AvgPricePerUnitEntityColumn); }
       set { SetColumnValue(AvgPricePerUnitEntityColumn, value); }
     }
+
+    public CompanyInfo CompanyInfo
+    {
+      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Zout); }
+    }
+
+    public CompanyLocation CompanyLocation
+    {
+      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_Zout); }
+    }
   }
 }

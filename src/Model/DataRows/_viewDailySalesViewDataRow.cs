@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "TenderTypeId", typeof(int), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "LocationId", typeof(string), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptNum", typeof(string), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptDateTime", typeof(DateTime?), false);
@@ -25,15 +24,10 @@ namespace Model
     public static readonly EntityColumn SubTotalAdjEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "SubTotalAdj", typeof(string), false);
     public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Total", typeof(decimal), false);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Amount", typeof(decimal), false);
+    public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "TenderType", typeof(string), false);
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "TenderId", typeof(long), false);
     public static readonly EntityColumn OfflineCardTypeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "OfflineCardType", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Id", typeof(int), true);
-
-    public virtual int TenderTypeId
-    {
-      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
-      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
-    }
 
     public virtual string LocationId
     {
@@ -99,6 +93,12 @@ namespace Model
     {
       get { return GetColumnValue<decimal>(AmountEntityColumn); }
       set { SetColumnValue(AmountEntityColumn, value); }
+    }
+
+    public virtual string TenderType
+    {
+      get { return GetColumnValue<string>(TenderTypeEntityColumn); }
+      set { SetColumnValue(TenderTypeEntityColumn, value); }
     }
 
     public virtual long TenderId

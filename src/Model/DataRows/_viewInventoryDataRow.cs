@@ -28,12 +28,14 @@ namespace Model
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(_viewInventory), "Description", typeof(string), false);
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(_viewInventory), "Attribute", typeof(string), false);
     public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewInventory), "SubCategoryId", typeof(long), false);
+    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(_viewInventory), "SubCategory", typeof(string), false);
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(_viewInventory), "Size", typeof(string), false);
     public static readonly EntityColumn LocationOHQtyEntityColumn = new EntityColumn(typeof(_viewInventory), "LocationOHQty", typeof(decimal?), false);
     public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(_viewInventory), "OnOrderQty", typeof(decimal), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(_viewInventory), "Cost", typeof(decimal), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(_viewInventory), "Price", typeof(decimal?), false);
     public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(_viewInventory), "Category", typeof(string), false);
+    public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(_viewInventory), "Vendor", typeof(string), false);
     public static readonly EntityColumn AvgCostEntityColumn = new EntityColumn(typeof(_viewInventory), "AvgCost", typeof(decimal), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(_viewInventory), "StoreName", typeof(string), false);
     public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(_viewInventory), "Brand", typeof(string), false);
@@ -133,6 +135,12 @@ namespace Model
       set { SetColumnValue(SubCategoryIdEntityColumn, value); }
     }
 
+    public virtual string SubCategory
+    {
+      get { return GetColumnValue<string>(SubCategoryEntityColumn); }
+      set { SetColumnValue(SubCategoryEntityColumn, value); }
+    }
+
     public virtual string Size
     {
       get { return GetColumnValue<string>(SizeEntityColumn); }
@@ -167,6 +175,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(CategoryEntityColumn); }
       set { SetColumnValue(CategoryEntityColumn, value); }
+    }
+
+    public virtual string Vendor
+    {
+      get { return GetColumnValue<string>(VendorEntityColumn); }
+      set { SetColumnValue(VendorEntityColumn, value); }
     }
 
     public virtual decimal AvgCost

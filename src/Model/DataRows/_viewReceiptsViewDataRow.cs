@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "SubCategoryId", typeof(int), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "LocationId", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "EmployeeId", typeof(long?), false);
@@ -33,9 +32,11 @@ namespace Model
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Attribute", typeof(string), false);
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Size", typeof(string), false);
     public static readonly EntityColumn SubCatgIdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "SubCatgId", typeof(long), false);
+    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "SubCategory", typeof(string), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Department", typeof(string), false);
     public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Category", typeof(string), false);
+    public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Vendor", typeof(string), false);
     public static readonly EntityColumn StoreNumEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "StoreNum", typeof(string), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "ReceiptNum", typeof(long), false);
     public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "UserName", typeof(string), false);
@@ -64,12 +65,6 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Id", typeof(long), true);
     public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "DiscPerc", typeof(decimal), false);
     public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(_viewReceiptsView), "Tax", typeof(decimal?), false);
-
-    public virtual int SubCategoryId
-    {
-      get { return GetColumnValue<int>(SubCategoryIdEntityColumn); }
-      set { SetColumnValue(SubCategoryIdEntityColumn, value); }
-    }
 
     public virtual long? CompanyCode
     {
@@ -185,6 +180,12 @@ namespace Model
       set { SetColumnValue(SubCatgIdEntityColumn, value); }
     }
 
+    public virtual string SubCategory
+    {
+      get { return GetColumnValue<string>(SubCategoryEntityColumn); }
+      set { SetColumnValue(SubCategoryEntityColumn, value); }
+    }
+
     public virtual decimal? Cost
     {
       get { return GetColumnValue<decimal?>(CostEntityColumn); }
@@ -201,6 +202,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(CategoryEntityColumn); }
       set { SetColumnValue(CategoryEntityColumn, value); }
+    }
+
+    public virtual string Vendor
+    {
+      get { return GetColumnValue<string>(VendorEntityColumn); }
+      set { SetColumnValue(VendorEntityColumn, value); }
     }
 
     public virtual string StoreNum

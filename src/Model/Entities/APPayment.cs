@@ -1,4 +1,4 @@
-// The APPayment entity: its constructor and navigation over EntityRelations.
+// The APPayment entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public APPayment(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_APPayment); }
-    }
-
-    public Vendor Vendor
-    {
-      get { return GetParent<Vendor>(EntityRelations.Vendor_APPayment); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The AccountAudit entity: its constructor and navigation over EntityRelations.
+// The AccountAudit entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public AccountAudit(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<EpsSignature> EpsSignatures
-    {
-      get { return GetChildren<EpsSignature>(EntityRelations.AccountAudit_EpsSignature); }
     }
   }
 }

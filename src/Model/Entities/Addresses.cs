@@ -1,4 +1,4 @@
-// The Addresses entity: its constructor and navigation over EntityRelations.
+// The Addresses entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public Addresses(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public ZipCodes ZipCodes
-    {
-      get { return GetParent<ZipCodes>(EntityRelations.ZipCodes_Addresses); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The Barcodes entity: its constructor and navigation over EntityRelations.
+// The Barcodes entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public Barcodes(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_Barcodes); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The COAExport entity: its constructor and navigation over EntityRelations.
+// The COAExport entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public COAExport(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public COAImport COAImport
-    {
-      get { return GetParent<COAImport>(EntityRelations.COAImport_COAExport); }
-    }
-
-    public ChartOfAccounts ChartOfAccounts
-    {
-      get { return GetParent<ChartOfAccounts>(EntityRelations.ChartOfAccounts_COAExport); }
-    }
-
-    public ExportSet ExportSet
-    {
-      get { return GetParent<ExportSet>(EntityRelations.ExportSet_COAExport); }
     }
   }
 }

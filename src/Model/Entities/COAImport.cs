@@ -1,4 +1,4 @@
-// The COAImport entity: its constructor and navigation over EntityRelations.
+// The COAImport entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

@@ -1,4 +1,4 @@
-// The CashDrawerAudit entity: its constructor and navigation over EntityRelations.
+// The CashDrawerAudit entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public CashDrawerAudit(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_CashDrawerAudit); }
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_CashDrawerAudit); }
     }
   }
 }

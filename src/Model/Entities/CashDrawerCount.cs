@@ -1,4 +1,4 @@
-// The CashDrawerCount entity: its constructor and navigation over EntityRelations.
+// The CashDrawerCount entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

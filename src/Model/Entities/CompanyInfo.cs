@@ -1,4 +1,4 @@
-// The CompanyInfo entity: its constructor and navigation over EntityRelations.
+// The CompanyInfo entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public CompanyInfo(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<CompanyLocation> CompanyLocations
-    {
-      get { return GetChildren<CompanyLocation>(EntityRelations.CompanyInfo_CompanyLocation); }
     }
   }
 }

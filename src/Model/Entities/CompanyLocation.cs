@@ -1,4 +1,4 @@
-// The CompanyLocation entity: its constructor and navigation over EntityRelations.
+// The CompanyLocation entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public CompanyLocation(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Addresses Addresses
-    {
-      get { return GetParent<Addresses>(EntityRelations.Addresses_CompanyLocation); }
-    }
-
-    public CompanyInfo CompanyInfo
-    {
-      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_CompanyLocation); }
-    }
-
-    public InvGroup InvGroup
-    {
-      get { return GetParent<InvGroup>(EntityRelations.InvGroup_CompanyLocation); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The Customer entity: its constructor and navigation over EntityRelations.
+// The Customer entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,36 +11,6 @@ namespace Model
     public Customer(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Addresses Addresses
-    {
-      get { return GetParent<Addresses>(EntityRelations.Addresses_Customer); }
-    }
-
-    public RelatedEntityList<CustomerAddress> CustomerAddresses
-    {
-      get { return GetChildren<CustomerAddress>(EntityRelations.Customer_CustomerAddress); }
-    }
-
-    public Loyalty Loyalty
-    {
-      get { return GetParent<Loyalty>(EntityRelations.Loyalty_Customer); }
-    }
-
-    public RelatedEntityList<ReceiptHeader> ReceiptHeaders
-    {
-      get { return GetChildren<ReceiptHeader>(EntityRelations.Customer_ReceiptHeader); }
-    }
-
-    public ReferalType ReferalType
-    {
-      get { return GetParent<ReferalType>(EntityRelations.ReferalType_Customer); }
-    }
-
-    public RelatedEntityList<SOHeader> SOHeaders
-    {
-      get { return GetChildren<SOHeader>(EntityRelations.Customer_SOHeader); }
     }
   }
 }

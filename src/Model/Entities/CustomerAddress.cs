@@ -1,4 +1,4 @@
-// The CustomerAddress entity: its constructor and navigation over EntityRelations.
+// The CustomerAddress entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public CustomerAddress(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Addresses Addresses
-    {
-      get { return GetParent<Addresses>(EntityRelations.Addresses_CustomerAddress); }
-    }
-
-    public Customer Customer
-    {
-      get { return GetParent<Customer>(EntityRelations.Customer_CustomerAddress); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The EmployeeCommissionHistory entity: its constructor and navigation over EntityRelations.
+// The EmployeeCommissionHistory entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public EmployeeCommissionHistory(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_EmployeeCommissionHistory); }
     }
   }
 }

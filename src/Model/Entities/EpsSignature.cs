@@ -1,4 +1,4 @@
-// The EpsSignature entity: its constructor and navigation over EntityRelations.
+// The EpsSignature entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public EpsSignature(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyInfo CompanyInfo
-    {
-      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_EpsSignature); }
-    }
-
-    public InvGroup InvGroup
-    {
-      get { return GetParent<InvGroup>(EntityRelations.InvGroup_EpsSignature); }
-    }
-
-    public ReceiptCharge ReceiptCharge
-    {
-      get { return GetParent<ReceiptCharge>(EntityRelations.ReceiptCharge_EpsSignature); }
     }
   }
 }

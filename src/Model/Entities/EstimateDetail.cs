@@ -1,4 +1,4 @@
-// The EstimateDetail entity: its constructor and navigation over EntityRelations.
+// The EstimateDetail entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public EstimateDetail(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public EstimateHeader EstimateHeader
-    {
-      get { return GetParent<EstimateHeader>(EntityRelations.EstimateHeader_EstimateDetail); }
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_EstimateDetail); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The EstimateWork entity: its constructor and navigation over EntityRelations.
+// The EstimateWork entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public EstimateWork(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public EstimateHeader EstimateHeader
-    {
-      get { return GetParent<EstimateHeader>(EntityRelations.EstimateHeader_EstimateWork); }
-    }
-
-    public ServiceItem ServiceItem
-    {
-      get { return GetParent<ServiceItem>(EntityRelations.ServiceItem_EstimateWork); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The ExportFieldOrder entity: its constructor and navigation over EntityRelations.
+// The ExportFieldOrder entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

@@ -1,4 +1,4 @@
-// The ExportSet entity: its constructor and navigation over EntityRelations.
+// The ExportSet entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public ExportSet(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<COAExport> COAExports
-    {
-      get { return GetChildren<COAExport>(EntityRelations.ExportSet_COAExport); }
-    }
-
-    public RelatedEntityList<COAImport> COAImports
-    {
-      get { return GetChildren<COAImport>(EntityRelations.ExportSet_COAImport); }
-    }
-
-    public RelatedEntityList<ExportStores> ExportStoreses
-    {
-      get { return GetChildren<ExportStores>(EntityRelations.ExportSet_ExportStores); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The GiftCardHeader entity: its constructor and navigation over EntityRelations.
+// The GiftCardHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public GiftCardHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public InvGroup InvGroup
-    {
-      get { return GetParent<InvGroup>(EntityRelations.InvGroup_GiftCardHeader); }
     }
   }
 }

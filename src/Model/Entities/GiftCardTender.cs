@@ -1,4 +1,4 @@
-// The GiftCardTender entity: its constructor and navigation over EntityRelations.
+// The GiftCardTender entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public GiftCardTender(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public GiftCardHeader GiftCardHeader
-    {
-      get { return GetParent<GiftCardHeader>(EntityRelations.GiftCardHeader_GiftCardTender); }
-    }
-
-    public RelatedEntityList<ReceiptCharge> ReceiptCharges
-    {
-      get { return GetChildren<ReceiptCharge>(EntityRelations.GiftCardTender_ReceiptCharge); }
-    }
-
-    public TenderType TenderType
-    {
-      get { return GetParent<TenderType>(EntityRelations.TenderType_GiftCardTender); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The InvAvgCost entity: its constructor and navigation over EntityRelations.
+// The InvAvgCost entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public InvAvgCost(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public InvStoreQuantity InvStoreQuantity
-    {
-      get { return GetParent<InvStoreQuantity>(EntityRelations.InvStoreQuantity_InvAvgCost); }
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_InvAvgCost); }
-    }
-
-    public ReceivingDetail ReceivingDetail
-    {
-      get { return GetParent<ReceivingDetail>(EntityRelations.ReceivingDetail_InvAvgCost); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The InvChangeHistory entity: its constructor and navigation over EntityRelations.
+// The InvChangeHistory entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public InvChangeHistory(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_InvChangeHistory); }
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_InvChangeHistory); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The InvGroup entity: its constructor and navigation over EntityRelations.
+// The InvGroup entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public InvGroup(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Addresses Addresses
-    {
-      get { return GetParent<Addresses>(EntityRelations.Addresses_InvGroup); }
-    }
-
-    public RelatedEntityList<CompanyLocation> CompanyLocations
-    {
-      get { return GetChildren<CompanyLocation>(EntityRelations.InvGroup_CompanyLocation); }
-    }
-
-    public RelatedEntityList<InvStoreQuantity> InvStoreQuantities
-    {
-      get { return GetChildren<InvStoreQuantity>(EntityRelations.InvGroup_InvStoreQuantity); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The InvKitItems entity: its constructor and navigation over EntityRelations.
+// The InvKitItems entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public InvKitItems(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_InvKitItems); }
-    }
-
-    public Inventory Inventory_1
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_InvKitItems_1); }
     }
   }
 }

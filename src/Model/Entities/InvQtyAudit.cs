@@ -1,4 +1,4 @@
-// The InvQtyAudit entity: its constructor and navigation over EntityRelations.
+// The InvQtyAudit entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public InvQtyAudit(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_InvQtyAudit); }
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_InvQtyAudit); }
-    }
-
-    public InvStoreQuantity InvStoreQuantity
-    {
-      get { return GetParent<InvStoreQuantity>(EntityRelations.InvStoreQuantity_InvQtyAudit); }
     }
   }
 }

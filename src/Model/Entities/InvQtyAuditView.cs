@@ -1,4 +1,4 @@
-// The InvQtyAuditView entity: its constructor and navigation over EntityRelations.
+// The InvQtyAuditView entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public InvQtyAuditView(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Vendor Vendor
-    {
-      get { return GetParent<Vendor>(EntityRelations.Vendor_InvQtyAuditView); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The InvStateCustom entity: its constructor and navigation over EntityRelations.
+// The InvStateCustom entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

@@ -1,4 +1,4 @@
-// The InvStoreQuantity entity: its constructor and navigation over EntityRelations.
+// The InvStoreQuantity entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,26 +11,6 @@ namespace Model
     public InvStoreQuantity(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_InvStoreQuantity); }
-    }
-
-    public InvGroup InvGroup
-    {
-      get { return GetParent<InvGroup>(EntityRelations.InvGroup_InvStoreQuantity); }
-    }
-
-    public RelatedEntityList<InvQtyAudit> InvQtyAudits
-    {
-      get { return GetChildren<InvQtyAudit>(EntityRelations.InvStoreQuantity_InvQtyAudit); }
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_InvStoreQuantity); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The InvVend entity: its constructor and navigation over EntityRelations.
+// The InvVend entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public InvVend(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_InvVend); }
-    }
-
-    public Vendor Vendor
-    {
-      get { return GetParent<Vendor>(EntityRelations.Vendor_InvVend); }
     }
   }
 }

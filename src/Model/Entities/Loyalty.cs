@@ -1,4 +1,4 @@
-// The Loyalty entity: its constructor and navigation over EntityRelations.
+// The Loyalty entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public Loyalty(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<LoyaltyAudit> LoyaltyAudits
-    {
-      get { return GetChildren<LoyaltyAudit>(EntityRelations.Loyalty_LoyaltyAudit); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The LoyaltyAudit entity: its constructor and navigation over EntityRelations.
+// The LoyaltyAudit entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public LoyaltyAudit(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Loyalty Loyalty
-    {
-      get { return GetParent<Loyalty>(EntityRelations.Loyalty_LoyaltyAudit); }
     }
   }
 }

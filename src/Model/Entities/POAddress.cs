@@ -1,4 +1,4 @@
-// The POAddress entity: its constructor and navigation over EntityRelations.
+// The POAddress entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

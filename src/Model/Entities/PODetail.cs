@@ -1,4 +1,4 @@
-// The PODetail entity: its constructor and navigation over EntityRelations.
+// The PODetail entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public PODetail(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_PODetail); }
-    }
-
-    public POHeader POHeader
-    {
-      get { return GetParent<POHeader>(EntityRelations.POHeader_PODetail); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The POView entity: its constructor and navigation over EntityRelations.
+// The POView entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

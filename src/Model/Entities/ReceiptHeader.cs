@@ -1,4 +1,4 @@
-// The ReceiptHeader entity: its constructor and navigation over EntityRelations.
+// The ReceiptHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,36 +11,6 @@ namespace Model
     public ReceiptHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_ReceiptHeader); }
-    }
-
-    public Customer Customer
-    {
-      get { return GetParent<Customer>(EntityRelations.Customer_ReceiptHeader); }
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_ReceiptHeader); }
-    }
-
-    public RelatedEntityList<ReceiptDetail> ReceiptDetails
-    {
-      get { return GetChildren<ReceiptDetail>(EntityRelations.ReceiptHeader_ReceiptDetail); }
-    }
-
-    public RelatedEntityList<ReceiptTender> ReceiptTenders
-    {
-      get { return GetChildren<ReceiptTender>(EntityRelations.ReceiptHeader_ReceiptTender); }
-    }
-
-    public SaleCouponHeader SaleCouponHeader
-    {
-      get { return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_ReceiptHeader); }
     }
   }
 }

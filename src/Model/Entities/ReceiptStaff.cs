@@ -1,4 +1,4 @@
-// The ReceiptStaff entity: its constructor and navigation over EntityRelations.
+// The ReceiptStaff entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public ReceiptStaff(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_ReceiptStaff); }
-    }
-
-    public ReceiptHeader ReceiptHeader
-    {
-      get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptStaff); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The ReceivingDetail entity: its constructor and navigation over EntityRelations.
+// The ReceivingDetail entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public ReceivingDetail(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public InvGroup InvGroup
-    {
-      get { return GetParent<InvGroup>(EntityRelations.InvGroup_ReceivingDetail); }
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_ReceivingDetail); }
-    }
-
-    public ReceivingHeader ReceivingHeader
-    {
-      get { return GetParent<ReceivingHeader>(EntityRelations.ReceivingHeader_ReceivingDetail); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The ReceivingHeader entity: its constructor and navigation over EntityRelations.
+// The ReceivingHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,31 +11,6 @@ namespace Model
     public ReceivingHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_ReceivingHeader); }
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_ReceivingHeader); }
-    }
-
-    public POHeader POHeader
-    {
-      get { return GetParent<POHeader>(EntityRelations.POHeader_ReceivingHeader); }
-    }
-
-    public RelatedEntityList<ReceivingDetail> ReceivingDetails
-    {
-      get { return GetChildren<ReceivingDetail>(EntityRelations.ReceivingHeader_ReceivingDetail); }
-    }
-
-    public Vendor Vendor
-    {
-      get { return GetParent<Vendor>(EntityRelations.Vendor_ReceivingHeader); }
     }
   }
 }

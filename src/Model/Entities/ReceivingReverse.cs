@@ -1,4 +1,4 @@
-// The ReceivingReverse entity: its constructor and navigation over EntityRelations.
+// The ReceivingReverse entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

@@ -1,4 +1,4 @@
-// The RequestStockDetail entity: its constructor and navigation over EntityRelations.
+// The RequestStockDetail entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public RequestStockDetail(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_RequestStockDetail); }
-    }
-
-    public RequestStockHeader RequestStockHeader
-    {
-      get { return GetParent<RequestStockHeader>(EntityRelations.RequestStockHeader_RequestStockDetail); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The RequestStockHeader entity: its constructor and navigation over EntityRelations.
+// The RequestStockHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public RequestStockHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_RequestStockHeader); }
-    }
-
-    public RelatedEntityList<RequestStockDetail> RequestStockDetails
-    {
-      get { return GetChildren<RequestStockDetail>(EntityRelations.RequestStockHeader_RequestStockDetail); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The Role entity: its constructor and navigation over EntityRelations.
+// The Role entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public Role(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<RoleRights> RoleRightses
-    {
-      get { return GetChildren<RoleRights>(EntityRelations.Role_RoleRights); }
     }
   }
 }

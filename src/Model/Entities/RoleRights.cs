@@ -1,4 +1,4 @@
-// The RoleRights entity: its constructor and navigation over EntityRelations.
+// The RoleRights entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public RoleRights(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public SecurityRights SecurityRights
-    {
-      get { return GetParent<SecurityRights>(EntityRelations.SecurityRights_RoleRights); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The SODetail entity: its constructor and navigation over EntityRelations.
+// The SODetail entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,26 +11,6 @@ namespace Model
     public SODetail(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Employee Employee
-    {
-      get { return GetParent<Employee>(EntityRelations.Employee_SODetail); }
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_SODetail); }
-    }
-
-    public SOHeader SOHeader
-    {
-      get { return GetParent<SOHeader>(EntityRelations.SOHeader_SODetail); }
-    }
-
-    public SaleCouponHeader SaleCouponHeader
-    {
-      get { return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_SODetail); }
     }
   }
 }

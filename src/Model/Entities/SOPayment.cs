@@ -1,4 +1,4 @@
-// The SOPayment entity: its constructor and navigation over EntityRelations.
+// The SOPayment entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public SOPayment(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<ReceiptCharge> ReceiptCharges
-    {
-      get { return GetChildren<ReceiptCharge>(EntityRelations.SOPayment_ReceiptCharge); }
-    }
-
-    public SOHeader SOHeader
-    {
-      get { return GetParent<SOHeader>(EntityRelations.SOHeader_SOPayment); }
-    }
-
-    public TenderType TenderType
-    {
-      get { return GetParent<TenderType>(EntityRelations.TenderType_SOPayment); }
     }
   }
 }

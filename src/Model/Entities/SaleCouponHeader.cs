@@ -1,4 +1,4 @@
-// The SaleCouponHeader entity: its constructor and navigation over EntityRelations.
+// The SaleCouponHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public SaleCouponHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public InvGroup InvGroup
-    {
-      get { return GetParent<InvGroup>(EntityRelations.InvGroup_SaleCouponHeader); }
-    }
-
-    public RelatedEntityList<SaleCouponFilter> SaleCouponFilters
-    {
-      get { return GetChildren<SaleCouponFilter>(EntityRelations.SaleCouponHeader_SaleCouponFilter); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The Sales entity: its constructor and navigation over EntityRelations.
+// The Sales entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public Sales(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public TenderType TenderType
-    {
-      get { return GetParent<TenderType>(EntityRelations.TenderType_Sales); }
     }
   }
 }

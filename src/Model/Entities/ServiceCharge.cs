@@ -1,4 +1,4 @@
-// The ServiceCharge entity: its constructor and navigation over EntityRelations.
+// The ServiceCharge entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public ServiceCharge(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyInfo CompanyInfo
-    {
-      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceCharge); }
-    }
-
-    public ServiceTender ServiceTender
-    {
-      get { return GetParent<ServiceTender>(EntityRelations.ServiceTender_ServiceCharge); }
     }
   }
 }

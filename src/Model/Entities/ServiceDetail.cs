@@ -1,4 +1,4 @@
-// The ServiceDetail entity: its constructor and navigation over EntityRelations.
+// The ServiceDetail entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,21 +11,6 @@ namespace Model
     public ServiceDetail(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyInfo CompanyInfo
-    {
-      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceDetail); }
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_ServiceDetail); }
-    }
-
-    public ServiceHeader ServiceHeader
-    {
-      get { return GetParent<ServiceHeader>(EntityRelations.ServiceHeader_ServiceDetail); }
     }
   }
 }

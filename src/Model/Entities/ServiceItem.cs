@@ -1,4 +1,4 @@
-// The ServiceItem entity: its constructor and navigation over EntityRelations.
+// The ServiceItem entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public ServiceItem(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyInfo CompanyInfo
-    {
-      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceItem); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The ServiceObject entity: its constructor and navigation over EntityRelations.
+// The ServiceObject entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public ServiceObject(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyInfo CompanyInfo
-    {
-      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceObject); }
-    }
-
-    public Customer Customer
-    {
-      get { return GetParent<Customer>(EntityRelations.Customer_ServiceObject); }
     }
   }
 }

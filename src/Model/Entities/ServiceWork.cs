@@ -1,4 +1,4 @@
-// The ServiceWork entity: its constructor and navigation over EntityRelations.
+// The ServiceWork entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public ServiceWork(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public ServiceHeader ServiceHeader
-    {
-      get { return GetParent<ServiceHeader>(EntityRelations.ServiceHeader_ServiceWork); }
-    }
-
-    public ServiceItem ServiceItem
-    {
-      get { return GetParent<ServiceItem>(EntityRelations.ServiceItem_ServiceWork); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The SpeedPage entity: its constructor and navigation over EntityRelations.
+// The SpeedPage entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public SpeedPage(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<SpeedPageItem> SpeedPageItems
-    {
-      get { return GetChildren<SpeedPageItem>(EntityRelations.SpeedPage_SpeedPageItem); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The StyleSize entity: its constructor and navigation over EntityRelations.
+// The StyleSize entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

@@ -1,4 +1,4 @@
-// The StyleTemplate entity: its constructor and navigation over EntityRelations.
+// The StyleTemplate entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public StyleTemplate(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<StyleTemplateItem> StyleTemplateItems
-    {
-      get { return GetChildren<StyleTemplateItem>(EntityRelations.StyleTemplate_StyleTemplateItem); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The TransferDefectHeader entity: its constructor and navigation over EntityRelations.
+// The TransferDefectHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public TransferDefectHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<TransferDefectDetail> TransferDefectDetails
-    {
-      get { return GetChildren<TransferDefectDetail>(EntityRelations.TransferDefectHeader_TransferDefectDetail); }
     }
   }
 }

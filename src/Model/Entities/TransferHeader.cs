@@ -1,4 +1,4 @@
-// The TransferHeader entity: its constructor and navigation over EntityRelations.
+// The TransferHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,26 +11,6 @@ namespace Model
     public TransferHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_TransferHeader); }
-    }
-
-    public POHeader POHeader
-    {
-      get { return GetParent<POHeader>(EntityRelations.POHeader_TransferHeader); }
-    }
-
-    public SOHeader SOHeader
-    {
-      get { return GetParent<SOHeader>(EntityRelations.SOHeader_TransferHeader); }
-    }
-
-    public RelatedEntityList<TransferDetail> TransferDetails
-    {
-      get { return GetChildren<TransferDetail>(EntityRelations.TransferHeader_TransferDetail); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The Vendor entity: its constructor and navigation over EntityRelations.
+// The Vendor entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public Vendor(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Addresses Addresses
-    {
-      get { return GetParent<Addresses>(EntityRelations.Addresses_Vendor); }
     }
   }
 }

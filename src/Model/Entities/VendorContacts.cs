@@ -1,4 +1,4 @@
-// The VendorContacts entity: its constructor and navigation over EntityRelations.
+// The VendorContacts entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

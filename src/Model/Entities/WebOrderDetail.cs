@@ -1,4 +1,4 @@
-// The WebOrderDetail entity: its constructor and navigation over EntityRelations.
+// The WebOrderDetail entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public WebOrderDetail(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Inventory Inventory
-    {
-      get { return GetParent<Inventory>(EntityRelations.Inventory_WebOrderDetail); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The WebOrderHeader entity: its constructor and navigation over EntityRelations.
+// The WebOrderHeader entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,36 +11,6 @@ namespace Model
     public WebOrderHeader(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public Addresses Addresses
-    {
-      get { return GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader); }
-    }
-
-    public Addresses Addresses_1
-    {
-      get { return GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader_1); }
-    }
-
-    public InvGroup InvGroup
-    {
-      get { return GetParent<InvGroup>(EntityRelations.InvGroup_WebOrderHeader); }
-    }
-
-    public RelatedEntityList<POHeader> POHeaders
-    {
-      get { return GetChildren<POHeader>(EntityRelations.WebOrderHeader_POHeader); }
-    }
-
-    public RelatedEntityList<TransferHeader> TransferHeaders
-    {
-      get { return GetChildren<TransferHeader>(EntityRelations.WebOrderHeader_TransferHeader); }
-    }
-
-    public RelatedEntityList<WebOrderDetail> WebOrderDetails
-    {
-      get { return GetChildren<WebOrderDetail>(EntityRelations.WebOrderHeader_WebOrderDetail); }
     }
   }
 }

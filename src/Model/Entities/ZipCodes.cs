@@ -1,4 +1,4 @@
-// The ZipCodes entity: its constructor and navigation over EntityRelations.
+// The ZipCodes entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public ZipCodes(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public RelatedEntityList<Addresses> Addresseses
-    {
-      get { return GetChildren<Addresses>(EntityRelations.ZipCodes_Addresses); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The Zout entity: its constructor and navigation over EntityRelations.
+// The Zout entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public Zout(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public CompanyInfo CompanyInfo
-    {
-      get { return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Zout); }
-    }
-
-    public CompanyLocation CompanyLocation
-    {
-      get { return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_Zout); }
     }
   }
 }

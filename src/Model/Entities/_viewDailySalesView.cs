@@ -1,4 +1,4 @@
-// The _viewDailySalesView entity: its constructor and navigation over EntityRelations.
+// The _viewDailySalesView entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,11 +11,6 @@ namespace Model
     public _viewDailySalesView(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public TenderType TenderType
-    {
-      get { return GetParent<TenderType>(EntityRelations.TenderType__viewDailySalesView); }
     }
   }
 }

@@ -1,4 +1,4 @@
-// The _viewInventory entity: its constructor and navigation over EntityRelations.
+// The _viewInventory entity: its constructor; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,16 +11,6 @@ namespace Model
     public _viewInventory(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
-    }
-
-    public SubCategory SubCategory
-    {
-      get { return GetParent<SubCategory>(EntityRelations.SubCategory__viewInventory); }
-    }
-
-    public Vendor Vendor
-    {
-      get { return GetParent<Vendor>(EntityRelations.Vendor__viewInventory); }
     }
   }
 }

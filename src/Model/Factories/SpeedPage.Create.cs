@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class SpeedPage
   {
-    public static SpeedPage Create(PersistenceManager pm, long speedMenuId, object p2, long p3)
+    public static SpeedPage Create(PersistenceManager pm, long speedMenuId, long p2, long p3)
     {
       SpeedPage entity = pm.CreateEntity<SpeedPage>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -1,0 +1,100 @@
+// The model's server methods, called through PersistenceManager.InvokeServerMethod.
+using System;
+using System.Data.SqlClient;
+using IdeaBlade.Persistence;
+using Model.ModelHelpers;
+
+namespace Model
+{
+  public partial class DB_Upgrade
+  {
+    /// <summary>Runs a schema script (batches separated by GO); returns "" when it all ran, else the errors.</summary>
+    public static object UpdateSchema(PersistenceManager pm, params object[] args)
+    {
+      return ServerSql.RunScript(ServerSql.ConnectionString(null), ServerSql.TextArg(args));
+    }
+
+    /// <summary>Runs a schema script against the local store's database ("Local" connection).</summary>
+    public static string UpdateSchemaLocally(string script)
+    {
+      try
+      {
+        return ServerSql.RunScript(ServerSql.ConnectionString("Local"), script);
+      }
+      catch (Exception ex)
+      {
+        return ex.Message;
+      }
+    }
+
+    /// <summary>Creates (or alters) a stored procedure from its script; returns "Created" or the errors.</summary>
+    public static object AddStoredProc(PersistenceManager pm, params object[] args)
+    {
+      string result = ServerSql.RunScript(ServerSql.ConnectionString(null), ServerSql.TextArg(args));
+      return result.Length == 0 ? "Created" : result;
+    }
+  }
+
+  public partial class ReceiptHeader
+  {
+    /// <summary>Sets each receipt's TotalRecQty to the sum of its detail quantities; returns "Completed" or the error.</summary>
+    public static object UpdateTotalRecQty(PersistenceManager pm, params object[] args)
+    {
+      string result = ServerSql.RunScript(ServerSql.ConnectionString(null),
+        "UPDATE ReceiptHeader SET TotalRecQty = (SELECT SUM(d.Quantity) FROM ReceiptDetail d " +
+        "WHERE d.LocationId = ReceiptHeader.LocationId AND d.ReceiptNum = ReceiptHeader.ReceiptNum)");
+      return result.Length == 0 ? "Completed" : result;
+    }
+  }
+
+  public partial class Inventory
+  {
+    static readonly string[] sPriceColumns = { "Price", "PriceLevel1", "PriceLevel2", "PriceLevel3", "PriceLevel4", "PriceLevel5", "MSRP", "MinPrice" };
+
+    /// <summary>Writes a batch of price changes (a cInvPriceUpdate); returns "Success. updated, failed".</summary>
+    public static object UpdatePrice(PersistenceManager pm, params object[] args)
+    {
+      var batch = (cInvPriceUpdate)args[0];
+      int done = 0, failed = 0;
+      using (var con = new SqlConnection(ServerSql.ConnectionString(null)))
+      {
+        con.Open();
+        foreach (cInvPriceUpdateItem item in batch.PriceUpdates)
+        {
+          if (Array.IndexOf(sPriceColumns, item.ColumnName) < 0) { failed++; continue; }
+          int n = ServerSql.Execute(con,
+            "UPDATE Inventory SET " + item.ColumnName + " = @Value, ModifyDate = GETDATE() WHERE CompanyCode = @CompanyCode AND ItemNum = @ItemNum",
+            "@Value", item.NewValue, "@CompanyCode", batch.CompanyCode, "@ItemNum", item.ItemNum);
+          if (n > 0) done++; else failed++;
+        }
+      }
+      return string.Format("Success. {0}, {1}", done, failed);
+    }
+
+    /// <summary>Sets the prices of each item of a cInvPrefMargin from its preferred margins (PMargin0 for Price,
+    /// PMargin1..5 for PriceLevel1..5) over its cost (cType 0: Cost, 1: AvgCost, 2: LastCost); a margin is a
+    /// markup on cost where PMarginAsMarkup is set. Returns "Success. updated, failed".</summary>
+    public static object UpdatePrefMargins(PersistenceManager pm, params object[] args)
+    {
+      var batch = (cInvPrefMargin)args[0];
+      int done = 0, failed = 0;
+      using (var con = new SqlConnection(ServerSql.ConnectionString(null)))
+      {
+        con.Open();
+        foreach (cInvPrefMarginUpdate item in batch.Updates)
+        {
+          string cost = item.cType == 1 ? "AvgCost" : item.cType == 2 ? "LastCost" : "Cost";
+          var sql = new System.Text.StringBuilder("UPDATE Inventory SET ModifyDate = GETDATE()");
+          string[] prices = { "Price", "PriceLevel1", "PriceLevel2", "PriceLevel3", "PriceLevel4", "PriceLevel5" };
+          for (int i = 0; i < prices.Length; i++)
+            sql.AppendFormat(", {0} = CASE WHEN PMargin{1} IS NULL THEN {0} WHEN PMarginAsMarkup = 1 THEN {2} * (1 + PMargin{1} / 100) " +
+              "WHEN PMargin{1} < 100 THEN {2} / (1 - PMargin{1} / 100) ELSE {0} END", prices[i], i, cost);
+          sql.Append(" WHERE ItemNum = @ItemNum");
+          int n = ServerSql.Execute(con, sql.ToString(), "@ItemNum", item.ItemNum);
+          if (n > 0) done++; else failed++;
+        }
+      }
+      return string.Format("Success. {0}, {1}", done, failed);
+    }
+  }
+}
