@@ -329,6 +329,7 @@ namespace DevExpress.XtraReports.UI
         public ReportPrintTool(IReport report) : base(report.PrintingSystem) { Report = report; }
         public IReport Report { get; private set; }
         public bool AutoShowParametersPanel { get; set; }
-        protected override void Prepare() { Report.CreateDocument(); }
+        /// <summary>Lays the report out unless its document already has pages (as after CreateDocument and merged Pages).</summary>
+        protected override void Prepare() { if (Report.PrintingSystem.Pages.Count == 0) Report.CreateDocument(); }
     }
 }
