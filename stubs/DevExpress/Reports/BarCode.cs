@@ -78,8 +78,22 @@ namespace DevExpress.XtraReports.UI
         {
             string data = g.Data(Text ?? "");
             if (string.IsNullOrEmpty(data)) throw new ArgumentException("no barcode text");
-            var writer = new ZXing.BarcodeWriter { Format = g.Format, Options = new ZXing.Common.EncodingOptions { Width = w, Height = h, Margin = 0, PureBarcode = !ShowText } };
-            return writer.Write(data);
+            // the bars come from ZXing; the text under them is drawn in the control's font
+            float textH = ShowText ? Font.SizeInPoints * 300f / 72f * 1.2f : 0;
+            var writer = new ZXing.BarcodeWriter { Format = g.Format, Options = new ZXing.Common.EncodingOptions { Width = w, Height = Math.Max(5, h - (int)textH), Margin = 0, PureBarcode = true } };
+            var bars = writer.Write(data);
+            if (!ShowText) return bars;
+            var bmp = new Bitmap(Math.Max(w, bars.Width), h);
+            using (var gr = Graphics.FromImage(bmp))
+            using (var font = new Font(Font.FontFamily, Font.SizeInPoints * 300f / 72f, Font.Style, GraphicsUnit.Pixel))
+            using (var f = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Far })
+            {
+                gr.Clear(Color.White);
+                gr.DrawImage(bars, (bmp.Width - bars.Width) / 2, 0, bars.Width, bars.Height);
+                gr.DrawString(Text, font, Brushes.Black, new RectangleF(0, bars.Height, bmp.Width, h - bars.Height), f);
+            }
+            bars.Dispose();
+            return bmp;
         }
     }
 }
