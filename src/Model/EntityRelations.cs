@@ -584,7 +584,7 @@ namespace Model
 
     public static readonly EntityRelation Loyalty_Customer = new EntityRelation("Loyalty_Customer",
       new[] { LoyaltyDataRow.IdEntityColumn },
-      new[] { CustomerDataRow.LoyaltyIdEntityColumn });
+      new[] { CustomerDataRow.LoyaltyidEntityColumn });
 
     public static readonly EntityRelation Loyalty_LoyaltyAudit = new EntityRelation("Loyalty_LoyaltyAudit",
       new[] { LoyaltyDataRow.IdEntityColumn },

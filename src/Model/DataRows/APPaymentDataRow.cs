@@ -19,6 +19,7 @@ namespace Model
     public static readonly EntityColumn CheckNumEntityColumn = new EntityColumn(typeof(APPayment), "CheckNum", typeof(string), false);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(APPayment), "Amount", typeof(decimal?), false);
     public static readonly EntityColumn PaymentDateEntityColumn = new EntityColumn(typeof(APPayment), "PaymentDate", typeof(DateTime?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(APPayment), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(APPayment), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(APPayment), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(APPayment), "EmployeeId", typeof(long?), false);
@@ -68,6 +69,12 @@ namespace Model
     {
       get { return GetColumnValue<DateTime?>(PaymentDateEntityColumn); }
       set { SetColumnValue(PaymentDateEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual DateTime CreateDate

@@ -13,11 +13,17 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(AutoActionAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(AutoActionAudit), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ActionIdEntityColumn = new EntityColumn(typeof(AutoActionAudit), "ActionId", typeof(long), false);
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(AutoActionAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(AutoActionAudit), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AutoActionAudit), "Id", typeof(int), true);
+
+    public virtual DateTime TimeStamp
+    {
+      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
+      set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
 
     public virtual long? CompanyCode
     {
@@ -29,12 +35,6 @@ namespace Model
     {
       get { return GetColumnValue<long>(ActionIdEntityColumn); }
       set { SetColumnValue(ActionIdEntityColumn, value); }
-    }
-
-    public virtual DateTime TimeStamp
-    {
-      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
-      set { SetColumnValue(TimeStampEntityColumn, value); }
     }
 
     public virtual DateTime ModifyDate

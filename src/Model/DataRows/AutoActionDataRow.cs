@@ -21,17 +21,17 @@ namespace Model
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(AutoAction), "WkstName", typeof(string), false);
     public static readonly EntityColumn ActionEntityColumn = new EntityColumn(typeof(AutoAction), "Action", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AutoAction), "Id", typeof(long), true);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(AutoAction), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn LastRunTimeEntityColumn = new EntityColumn(typeof(AutoAction), "LastRunTime", typeof(DateTime?), false);
+    public static readonly EntityColumn TimeFrameValEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrameVal", typeof(string), false);
+    public static readonly EntityColumn TimeFrameEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrame", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(AutoAction), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ActionParamsEntityColumn = new EntityColumn(typeof(AutoAction), "ActionParams", typeof(string), false);
     public static readonly EntityColumn PrintActionEntityColumn = new EntityColumn(typeof(AutoAction), "PrintAction", typeof(bool), false);
     public static readonly EntityColumn PrintParamsEntityColumn = new EntityColumn(typeof(AutoAction), "PrintParams", typeof(string), false);
     public static readonly EntityColumn ProgramName_sEntityColumn = new EntityColumn(typeof(AutoAction), "ProgramName_s", typeof(string), false);
     public static readonly EntityColumn Action_sEntityColumn = new EntityColumn(typeof(AutoAction), "Action_s", typeof(string), false);
     public static readonly EntityColumn TimeFrame_sEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrame_s", typeof(string), false);
-    public static readonly EntityColumn TimeFrameValEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrameVal", typeof(string), false);
     public static readonly EntityColumn PrintAction_sEntityColumn = new EntityColumn(typeof(AutoAction), "PrintAction_s", typeof(string), false);
-    public static readonly EntityColumn TimeFrameEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrame", typeof(string), false);
 
     public virtual long? CompanyCode
     {
@@ -81,16 +81,28 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
     public virtual DateTime? LastRunTime
     {
       get { return GetColumnValue<DateTime?>(LastRunTimeEntityColumn); }
       set { SetColumnValue(LastRunTimeEntityColumn, value); }
+    }
+
+    public virtual string TimeFrameVal
+    {
+      get { return GetColumnValue<string>(TimeFrameValEntityColumn); }
+      set { SetColumnValue(TimeFrameValEntityColumn, value); }
+    }
+
+    public virtual string TimeFrame
+    {
+      get { return GetColumnValue<string>(TimeFrameEntityColumn); }
+      set { SetColumnValue(TimeFrameEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual string ActionParams
@@ -129,22 +141,10 @@ namespace Model
       set { SetColumnValue(TimeFrame_sEntityColumn, value); }
     }
 
-    public virtual string TimeFrameVal
-    {
-      get { return GetColumnValue<string>(TimeFrameValEntityColumn); }
-      set { SetColumnValue(TimeFrameValEntityColumn, value); }
-    }
-
     public virtual string PrintAction_s
     {
       get { return GetColumnValue<string>(PrintAction_sEntityColumn); }
       set { SetColumnValue(PrintAction_sEntityColumn, value); }
-    }
-
-    public virtual string TimeFrame
-    {
-      get { return GetColumnValue<string>(TimeFrameEntityColumn); }
-      set { SetColumnValue(TimeFrameEntityColumn, value); }
     }
   }
 }

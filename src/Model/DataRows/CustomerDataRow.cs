@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn LoyaltyIdEntityColumn = new EntityColumn(typeof(Customer), "LoyaltyId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Customer), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long?), false);
@@ -89,12 +88,6 @@ namespace Model
     public static readonly EntityColumn TaxOverrideReceiptEntityColumn = new EntityColumn(typeof(Customer), "TaxOverrideReceipt", typeof(bool), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(Customer), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Customer), "Id", typeof(int), true);
-
-    public virtual int LoyaltyId
-    {
-      get { return GetColumnValue<int>(LoyaltyIdEntityColumn); }
-      set { SetColumnValue(LoyaltyIdEntityColumn, value); }
-    }
 
     public virtual DateTime? ModifyDate
     {

@@ -15,6 +15,7 @@ namespace Model
 
     public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQuantityId", typeof(int), false);
     public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(int), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvAvgCost), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvAvgCost), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(string), false);
@@ -30,6 +31,12 @@ namespace Model
     {
       get { return GetColumnValue<int>(ReceivingDetailIdEntityColumn); }
       set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual decimal CurQty

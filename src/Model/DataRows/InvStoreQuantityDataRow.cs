@@ -25,7 +25,7 @@ namespace Model
     public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Min", typeof(decimal), false);
     public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Max", typeof(decimal), false);
     public static readonly EntityColumn ItemNum_DescriptionEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemNum_Description", typeof(string), false);
-    public static readonly EntityColumn LastRcvdQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LastRcvdQty", typeof(decimal), false);
+    public static readonly EntityColumn LastRcvdQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LastRcvdQty", typeof(long), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Inactive", typeof(bool), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Price", typeof(decimal), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Cost", typeof(decimal), false);
@@ -126,9 +126,9 @@ namespace Model
       set { SetColumnValue(ItemNum_DescriptionEntityColumn, value); }
     }
 
-    public virtual decimal LastRcvdQty
+    public virtual long LastRcvdQty
     {
-      get { return GetColumnValue<decimal>(LastRcvdQtyEntityColumn); }
+      get { return GetColumnValue<long>(LastRcvdQtyEntityColumn); }
       set { SetColumnValue(LastRcvdQtyEntityColumn, value); }
     }
 

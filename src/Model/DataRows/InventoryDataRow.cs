@@ -77,7 +77,6 @@ namespace Model
     public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(Inventory), "VendorItemNum", typeof(string), false);
     public static readonly EntityColumn IsNonInventoryEntityColumn = new EntityColumn(typeof(Inventory), "IsNonInventory", typeof(bool), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Inventory), "DepartmentCode", typeof(long?), false);
-    public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(Inventory), "PrimaryKey", typeof(string), false);
     public static readonly EntityColumn PMargin0EntityColumn = new EntityColumn(typeof(Inventory), "PMargin0", typeof(decimal?), false);
     public static readonly EntityColumn IsWebItemEntityColumn = new EntityColumn(typeof(Inventory), "IsWebItem", typeof(bool?), false);
     public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(Inventory), "LastRcvd", typeof(DateTime), false);
@@ -511,12 +510,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(DepartmentCodeEntityColumn); }
       set { SetColumnValue(DepartmentCodeEntityColumn, value); }
-    }
-
-    public virtual string PrimaryKey
-    {
-      get { return GetColumnValue<string>(PrimaryKeyEntityColumn); }
-      set { SetColumnValue(PrimaryKeyEntityColumn, value); }
     }
 
     public virtual decimal? PMargin0

@@ -15,8 +15,8 @@ namespace Model
 
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Loyalty), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn LookupIdEntityColumn = new EntityColumn(typeof(Loyalty), "LookupId", typeof(string), false);
-    public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(int), false);
-    public static readonly EntityColumn PointsEarnedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsEarned", typeof(int), false);
+    public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(int?), false);
+    public static readonly EntityColumn PointsEarnedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsEarned", typeof(int?), false);
     public static readonly EntityColumn PointsRedeemedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsRedeemed", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Loyalty), "Id", typeof(int), true);
     public static readonly EntityColumn Description01EntityColumn = new EntityColumn(typeof(Loyalty), "Description01", typeof(string), false);
@@ -35,15 +35,15 @@ namespace Model
       set { SetColumnValue(LookupIdEntityColumn, value); }
     }
 
-    public virtual int PointsBalance
+    public virtual int? PointsBalance
     {
-      get { return GetColumnValue<int>(PointsBalanceEntityColumn); }
+      get { return GetColumnValue<int?>(PointsBalanceEntityColumn); }
       set { SetColumnValue(PointsBalanceEntityColumn, value); }
     }
 
-    public virtual int PointsEarned
+    public virtual int? PointsEarned
     {
-      get { return GetColumnValue<int>(PointsEarnedEntityColumn); }
+      get { return GetColumnValue<int?>(PointsEarnedEntityColumn); }
       set { SetColumnValue(PointsEarnedEntityColumn, value); }
     }
 

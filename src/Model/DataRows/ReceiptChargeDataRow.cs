@@ -15,6 +15,7 @@ namespace Model
 
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderId", typeof(int), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStamp", typeof(DateTime), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn DocumentNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "DocumentNum", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Id", typeof(long), true);
     public static readonly EntityColumn CVMEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CVM", typeof(string), false);
@@ -31,7 +32,6 @@ namespace Model
     public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ApprovalCode", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CompanyCode", typeof(string), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "LocationId", typeof(int?), false);
-    public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(ReceiptCharge), "PrimaryKey", typeof(string), false);
     public static readonly EntityColumn AcqRefDataEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AcqRefData", typeof(string), false);
     public static readonly EntityColumn AIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AID", typeof(int), false);
     public static readonly EntityColumn AppLabelEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AppLabel", typeof(string), false);
@@ -61,6 +61,12 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
       set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual string DocumentNum
@@ -157,12 +163,6 @@ namespace Model
     {
       get { return GetColumnValue<int?>(LocationIdEntityColumn); }
       set { SetColumnValue(LocationIdEntityColumn, value); }
-    }
-
-    public virtual string PrimaryKey
-    {
-      get { return GetColumnValue<string>(PrimaryKeyEntityColumn); }
-      set { SetColumnValue(PrimaryKeyEntityColumn, value); }
     }
 
     public virtual string AcqRefData

@@ -63,7 +63,6 @@ namespace Model
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(ReceiptDetail), "IsTaxable", typeof(bool), false);
     public static readonly EntityColumn DiscAmountEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DiscAmount", typeof(decimal), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DepartmentCode", typeof(string), false);
-    public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(ReceiptDetail), "PrimaryKey", typeof(string), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceiptDetail), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn SaleCouponNameEntityColumn = new EntityColumn(typeof(ReceiptDetail), "SaleCouponName", typeof(string), false);
     public static readonly EntityColumn TaxRateItemsEntityColumn = new EntityColumn(typeof(ReceiptDetail), "TaxRateItems", typeof(string), false);
@@ -373,12 +372,6 @@ namespace Model
       set { SetColumnValue(DepartmentCodeEntityColumn, value); }
     }
 
-    public virtual string PrimaryKey
-    {
-      get { return GetColumnValue<string>(PrimaryKeyEntityColumn); }
-      set { SetColumnValue(PrimaryKeyEntityColumn, value); }
-    }
-
     public virtual DateTime CreateDate
     {
       get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
@@ -525,7 +518,6 @@ namespace Model
       public const string IsTaxable = "IsTaxable";
       public const string DiscAmount = "DiscAmount";
       public const string DepartmentCode = "DepartmentCode";
-      public const string PrimaryKey = "PrimaryKey";
       public const string CreateDate = "CreateDate";
       public const string SaleCouponName = "SaleCouponName";
       public const string TaxRateItems = "TaxRateItems";

@@ -53,13 +53,12 @@ namespace Model
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TaxGroupId", typeof(int?), false);
     public static readonly EntityColumn TotalARPaymentsEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TotalARPayments", typeof(decimal?), false);
     public static readonly EntityColumn TotalSalesEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TotalSales", typeof(decimal?), false);
-    public static readonly EntityColumn VoidByEntityColumn = new EntityColumn(typeof(ReceiptHeader), "VoidBy", typeof(string), false);
+    public static readonly EntityColumn VoidByEntityColumn = new EntityColumn(typeof(ReceiptHeader), "VoidBy", typeof(long?), false);
     public static readonly EntityColumn VoidReasonEntityColumn = new EntityColumn(typeof(ReceiptHeader), "VoidReason", typeof(string), false);
     public static readonly EntityColumn VoidTimeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "VoidTime", typeof(DateTime?), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ReceiptHeader), "StoreName", typeof(string), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn ReceiptNumFullEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptNumFull", typeof(string), false);
-    public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(ReceiptHeader), "PrimaryKey", typeof(string), false);
     public static readonly EntityColumn TotalRecQtyEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TotalRecQty", typeof(decimal?), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(ReceiptHeader), "WkstName", typeof(string), false);
     public static readonly EntityColumn CashierUserNameEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CashierUserName", typeof(string), false);
@@ -310,9 +309,9 @@ namespace Model
       set { SetColumnValue(TotalSalesEntityColumn, value); }
     }
 
-    public virtual string VoidBy
+    public virtual long? VoidBy
     {
-      get { return GetColumnValue<string>(VoidByEntityColumn); }
+      get { return GetColumnValue<long?>(VoidByEntityColumn); }
       set { SetColumnValue(VoidByEntityColumn, value); }
     }
 
@@ -344,12 +343,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(ReceiptNumFullEntityColumn); }
       set { SetColumnValue(ReceiptNumFullEntityColumn, value); }
-    }
-
-    public virtual string PrimaryKey
-    {
-      get { return GetColumnValue<string>(PrimaryKeyEntityColumn); }
-      set { SetColumnValue(PrimaryKeyEntityColumn, value); }
     }
 
     public virtual decimal? TotalRecQty
@@ -490,7 +483,6 @@ namespace Model
       public const string StoreName = "StoreName";
       public const string CreateDate = "CreateDate";
       public const string ReceiptNumFull = "ReceiptNumFull";
-      public const string PrimaryKey = "PrimaryKey";
       public const string TotalRecQty = "TotalRecQty";
       public const string WkstName = "WkstName";
       public const string CashierUserName = "CashierUserName";

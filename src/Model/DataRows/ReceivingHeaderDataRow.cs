@@ -18,7 +18,7 @@ namespace Model
     public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "ReceivingNum", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "Id", typeof(long), true);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(ReceivingHeader), "VendorCode", typeof(string), false);
-    public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(ReceivingHeader), "TotalFreight", typeof(decimal), false);
+    public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(ReceivingHeader), "TotalFreight", typeof(decimal?), false);
     public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "InvoiceNum", typeof(string), false);
     public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(ReceivingHeader), "TotalCost", typeof(decimal?), false);
     public static readonly EntityColumn IsReversedEntityColumn = new EntityColumn(typeof(ReceivingHeader), "IsReversed", typeof(bool), false);
@@ -65,9 +65,9 @@ namespace Model
       set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
-    public virtual decimal TotalFreight
+    public virtual decimal? TotalFreight
     {
-      get { return GetColumnValue<decimal>(TotalFreightEntityColumn); }
+      get { return GetColumnValue<decimal?>(TotalFreightEntityColumn); }
       set { SetColumnValue(TotalFreightEntityColumn, value); }
     }
 

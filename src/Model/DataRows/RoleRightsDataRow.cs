@@ -14,16 +14,22 @@ namespace Model
     }
 
     public static readonly EntityColumn RoleIdEntityColumn = new EntityColumn(typeof(RoleRights), "RoleId", typeof(int), false);
+    public static readonly EntityColumn AuthorizedEntityColumn = new EntityColumn(typeof(RoleRights), "Authorized", typeof(bool), false);
     public static readonly EntityColumn SecurityRightsIdEntityColumn = new EntityColumn(typeof(RoleRights), "SecurityRightsId", typeof(int), false);
     public static readonly EntityColumn AssignIdEntityColumn = new EntityColumn(typeof(RoleRights), "AssignId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(RoleRights), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn AuthorizedEntityColumn = new EntityColumn(typeof(RoleRights), "Authorized", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RoleRights), "Id", typeof(int), true);
 
     public virtual int RoleId
     {
       get { return GetColumnValue<int>(RoleIdEntityColumn); }
       set { SetColumnValue(RoleIdEntityColumn, value); }
+    }
+
+    public virtual bool Authorized
+    {
+      get { return GetColumnValue<bool>(AuthorizedEntityColumn); }
+      set { SetColumnValue(AuthorizedEntityColumn, value); }
     }
 
     public virtual int SecurityRightsId
@@ -42,12 +48,6 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual bool Authorized
-    {
-      get { return GetColumnValue<bool>(AuthorizedEntityColumn); }
-      set { SetColumnValue(AuthorizedEntityColumn, value); }
     }
 
     public virtual int Id

@@ -26,7 +26,6 @@ namespace Model
     public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(SOHeader), "Total", typeof(decimal?), false);
     public static readonly EntityColumn OrderCompleteEntityColumn = new EntityColumn(typeof(SOHeader), "OrderComplete", typeof(bool), false);
     public static readonly EntityColumn OrderCompleteDateEntityColumn = new EntityColumn(typeof(SOHeader), "OrderCompleteDate", typeof(DateTime?), false);
-    public static readonly EntityColumn PrimaryKeyEntityColumn = new EntityColumn(typeof(SOHeader), "PrimaryKey", typeof(string), false);
     public static readonly EntityColumn DropShipEntityColumn = new EntityColumn(typeof(SOHeader), "DropShip", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SOHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(SOHeader), "CustomerCode", typeof(long?), false);
@@ -131,12 +130,6 @@ namespace Model
     {
       get { return GetColumnValue<DateTime?>(OrderCompleteDateEntityColumn); }
       set { SetColumnValue(OrderCompleteDateEntityColumn, value); }
-    }
-
-    public virtual string PrimaryKey
-    {
-      get { return GetColumnValue<string>(PrimaryKeyEntityColumn); }
-      set { SetColumnValue(PrimaryKeyEntityColumn, value); }
     }
 
     public virtual string DropShip
@@ -357,7 +350,6 @@ namespace Model
       public const string Total = "Total";
       public const string OrderComplete = "OrderComplete";
       public const string OrderCompleteDate = "OrderCompleteDate";
-      public const string PrimaryKey = "PrimaryKey";
       public const string DropShip = "DropShip";
       public const string InvGroupId = "InvGroupId";
       public const string CustomerCode = "CustomerCode";

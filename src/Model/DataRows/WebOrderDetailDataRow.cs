@@ -28,7 +28,7 @@ namespace Model
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Price", typeof(decimal?), false);
     public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ProductId", typeof(string), false);
     public static readonly EntityColumn ProductSkuEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ProductSku", typeof(string), false);
-    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Quantity", typeof(int?), false);
+    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn ShippedQtyEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ShippedQty", typeof(decimal), false);
     public static readonly EntityColumn ShoppingCartRecIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ShoppingCartRecId", typeof(string), false);
     public static readonly EntityColumn WebNameEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebName", typeof(string), false);
@@ -126,9 +126,9 @@ namespace Model
       set { SetColumnValue(ProductSkuEntityColumn, value); }
     }
 
-    public virtual int? Quantity
+    public virtual decimal? Quantity
     {
-      get { return GetColumnValue<int?>(QuantityEntityColumn); }
+      get { return GetColumnValue<decimal?>(QuantityEntityColumn); }
       set { SetColumnValue(QuantityEntityColumn, value); }
     }
 

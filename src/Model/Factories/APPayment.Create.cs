@@ -14,6 +14,7 @@ namespace Model
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       if (p4 != null) entity.SetColumnValue(CompanyCodeEntityColumn, p4.CompanyCode);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
@@ -24,6 +25,7 @@ namespace Model
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }

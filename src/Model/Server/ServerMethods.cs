@@ -98,3 +98,40 @@ namespace Model
     }
   }
 }
+
+namespace Model
+{
+  public partial class CompanyInfo
+  {
+    /// <summary>Fetches the model update (Model.dll) from an FTP folder (args: folder, user name, password) into the
+    /// ModelUpdate folder beside the program; returns what it did, or the error.</summary>
+    public static object UpdateModel2(PersistenceManager pm, params object[] args)
+    {
+      string folder = args.Length > 0 ? Convert.ToString(args[0]) : "";
+      string user = args.Length > 1 ? Convert.ToString(args[1]) : "";
+      string password = args.Length > 2 ? Convert.ToString(args[2]) : "";
+      try
+      {
+        var request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(folder.TrimEnd('/') + "/Model.dll");
+        request.Method = System.Net.WebRequestMethods.Ftp.DownloadFile;
+        request.Credentials = new System.Net.NetworkCredential(user, password);
+        string target = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ModelUpdate");
+        System.IO.Directory.CreateDirectory(target);
+        target = System.IO.Path.Combine(target, "Model.dll");
+        long bytes;
+        using (var response = request.GetResponse())
+        using (var from = response.GetResponseStream())
+        using (var to = System.IO.File.Create(target))
+        {
+          from.CopyTo(to);
+          bytes = to.Length;
+        }
+        return string.Format("Model.dll ({0} bytes) saved to {1}", bytes, target);
+      }
+      catch (Exception ex)
+      {
+        return ex.Message;
+      }
+    }
+  }
+}

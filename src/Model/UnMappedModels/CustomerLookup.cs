@@ -1,0 +1,13 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnMappedModels
+{
+  [Serializable]
+  public partial class CustomerLookup
+  {
+    public long? CustomerCode { get; set; }
+    public bool Inactive { get; set; }
+    public DateTime ModifyDate { get; set; }
+  }
+}

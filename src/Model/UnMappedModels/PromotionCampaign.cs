@@ -1,0 +1,36 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnMappedModels
+{
+  [Serializable]
+  public partial class PromotionCampaign
+  {
+    public string CampaignName { get; set; }
+    public string Category { get; set; }
+    public string CompanyCode { get; set; }
+    public string Department { get; set; }
+    public string Description { get; set; }
+    public DateTime EndDate { get; set; }
+    public bool Friday { get; set; }
+    public int GUID { get; set; }
+    public string InvStatusName { get; set; }
+    public bool IsCategoryPromo { get; set; }
+    public bool IsDepartmentPromo { get; set; }
+    public bool IsDescriptionPromo { get; set; }
+    public bool IsInvStatusPromo { get; set; }
+    public bool IsSkuPromo { get; set; }
+    public bool IsVendorPromo { get; set; }
+    public string ItemNum { get; set; }
+    public bool Monday { get; set; }
+    public int PromotionType_GUID { get; set; }
+    public bool Saturday { get; set; }
+    public string Sku { get; set; }
+    public DateTime StartDate { get; set; }
+    public bool Sunday { get; set; }
+    public bool Thursday { get; set; }
+    public bool Tuesday { get; set; }
+    public string Vendor { get; set; }
+    public bool Wednesday { get; set; }
+  }
+}

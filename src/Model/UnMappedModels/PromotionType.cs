@@ -1,0 +1,22 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnMappedModels
+{
+  [Serializable]
+  public partial class PromotionType
+  {
+    public bool AllowMultipleUse { get; set; }
+    public string CompanyCode { get; set; }
+    public int GUID { get; set; }
+    public decimal GetQuantity { get; set; }
+    public bool LoyaltyPromo { get; set; }
+    public string MaxAllowed { get; set; }
+    public decimal PercentOffPrice { get; set; }
+    public string Promotion_Code { get; set; }
+    public string Promotion_Name { get; set; }
+    public decimal RequiredBuyQuantity { get; set; }
+    public string TotalItemsInPromo { get; set; }
+    public bool WholeReceipt { get; set; }
+  }
+}

@@ -1,0 +1,16 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnMappedModels
+{
+  [Serializable]
+  public partial class SimpleInventoryItem
+  {
+    public string Category { get; set; }
+    public string CategoryCode { get; set; }
+    public string Department { get; set; }
+    public string DepartmentCode { get; set; }
+    public string Vendor { get; set; }
+    public string VendorCode { get; set; }
+  }
+}

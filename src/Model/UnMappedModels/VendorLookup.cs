@@ -1,0 +1,12 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnMappedModels
+{
+  [Serializable]
+  public partial class VendorLookup
+  {
+    public string Name { get; set; }
+    public string VendorCode { get; set; }
+  }
+}

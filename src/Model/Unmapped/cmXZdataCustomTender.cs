@@ -1,0 +1,14 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model
+{
+  [Serializable]
+  public partial class cmXZdataCustomTender
+  {
+    public decimal Amount { get; set; }
+    public int Count { get; set; }
+    public long TenderId { get; set; }
+    public string TenderType { get; set; }
+  }
+}

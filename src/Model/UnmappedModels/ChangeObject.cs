@@ -1,0 +1,14 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels
+{
+  [Serializable]
+  public partial class ChangeObject
+  {
+    public string FieldName { get; set; }
+    public string FieldValue_New { get; set; }
+    public string FieldValue_Old { get; set; }
+    public string ItemNum { get; set; }
+  }
+}

@@ -1,0 +1,15 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Layaways
+{
+  [Serializable]
+  public partial class LayawayContract
+  {
+    public Guid Guid { get; set; }
+    public DateTime? LastUpdate { get; set; }
+    public string Location_Id { get; set; }
+    public string Notes { get; set; }
+    public int? SequenceNumber { get; set; }
+  }
+}

@@ -1,0 +1,13 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Layaways
+{
+  [Serializable]
+  public partial class LayawayInventory
+  {
+    public DateTime CreateDate { get; set; }
+    public Guid Guid { get; set; }
+    public DateTime? LastUpdate { get; set; }
+  }
+}

@@ -1,0 +1,14 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Layaways
+{
+  [Serializable]
+  public partial class LayawaySettings
+  {
+    public int BaseSequenceNumber { get; set; }
+    public Guid Guid { get; set; }
+    public long? InvGroupId { get; set; }
+    public string SELECT_ALL { get; set; }
+  }
+}

@@ -1,0 +1,12 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Lookups
+{
+  [Serializable]
+  public partial class DepartmentLookup
+  {
+    public string DepartmentCode { get; set; }
+    public string Name { get; set; }
+  }
+}

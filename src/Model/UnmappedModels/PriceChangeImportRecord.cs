@@ -1,0 +1,21 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels
+{
+  [Serializable]
+  public partial class PriceChangeImportRecord
+  {
+    public string Barcode { get; set; }
+    public decimal? Cost { get; set; }
+    public string ItemNumber { get; set; }
+    public decimal? MSRP { get; set; }
+    public decimal MinPrice { get; set; }
+    public decimal? Price { get; set; }
+    public decimal? PriceLevel1 { get; set; }
+    public decimal? PriceLevel2 { get; set; }
+    public decimal? PriceLevel3 { get; set; }
+    public decimal? PriceLevel4 { get; set; }
+    public decimal? PriceLevel5 { get; set; }
+  }
+}

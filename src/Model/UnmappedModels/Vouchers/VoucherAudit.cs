@@ -1,0 +1,12 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Vouchers
+{
+  [Serializable]
+  public partial class VoucherAudit
+  {
+    public long? CompanyCode { get; set; }
+    public Guid Guid { get; set; }
+  }
+}

@@ -1,0 +1,23 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Vouchers
+{
+  [Serializable]
+  public partial class VoucherDoc
+  {
+    public long? CompanyCode { get; set; }
+    public DateTime CreateDate { get; set; }
+    public int EmployeeId { get; set; }
+    public Guid Guid { get; set; }
+    public DateTime ModifyDate { get; set; }
+    public string ValueMax { get; set; }
+    public string VoucherBarcode { get; set; }
+    public string VoucherDescription { get; set; }
+    public string VoucherNumber { get; set; }
+    public string VoucherProvider { get; set; }
+    public string VoucherState_Guid { get; set; }
+    public string VoucherSubscriber { get; set; }
+    public string VoucherType_Guid { get; set; }
+  }
+}

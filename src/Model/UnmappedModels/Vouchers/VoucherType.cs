@@ -1,0 +1,20 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Vouchers
+{
+  [Serializable]
+  public partial class VoucherType
+  {
+    public long? CompanyCode { get; set; }
+    public string DisplayName { get; set; }
+    public string Filters { get; set; }
+    public Guid Guid { get; set; }
+    public int LocationId { get; set; }
+    public string ManagerReqOnModify { get; set; }
+    public string ManagerReqOnRedeem { get; set; }
+    public string ManagerReqOnVoid { get; set; }
+    public DateTime ModifyDate { get; set; }
+    public string Provider_Guid { get; set; }
+  }
+}

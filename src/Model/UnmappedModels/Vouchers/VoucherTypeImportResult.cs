@@ -1,0 +1,14 @@
+// Generated from the model; do not edit by hand.
+using System;
+
+namespace Model.UnmappedModels.Vouchers
+{
+  [Serializable]
+  public partial class VoucherTypeImportResult
+  {
+    public string DisplayName { get; set; }
+    public string Error { get; set; }
+    public string Guid { get; set; }
+    public bool ImportSucceeded { get; set; }
+  }
+}
