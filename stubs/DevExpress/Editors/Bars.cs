@@ -60,7 +60,7 @@ namespace DevExpress.XtraBars
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public string ImageUri { get; set; }
-        public bool AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
     }
 
     // An item of bars and menus; each bar link shows it as a ToolStrip item.
@@ -508,7 +508,7 @@ namespace DevExpress.XtraBars
     }
 
     // Builds each bar as a strip in its dock control when the form is set up; raises ItemClick for any item.
-    public class BarManager : Component, ISupportInitialize
+    public class BarManager : Component, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
     {
         int init;
         bool built;
@@ -692,7 +692,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonQuickAccessToolbar { public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection(null); public bool ShowCustomizeItem { get; set; } }
 
     // Page tabs above a strip that shows the selected page's groups of items.
-    public class RibbonControl : Control, ISupportInitialize
+    public class RibbonControl : Control, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
     {
         readonly ToolStrip tabs = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
         readonly ToolStrip body = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill, ImageScalingSize = new Size(32, 32) };
@@ -870,6 +870,7 @@ namespace DevExpress.XtraBars.Navigation
         TileBarItemSize size;
         public new TileBarItemSize ItemSize { get => size; set { size = value; base.ItemSize = value == TileBarItemSize.Wide ? DevExpress.XtraEditors.TileItemSize.Wide : value == TileBarItemSize.Small ? DevExpress.XtraEditors.TileItemSize.Small : DevExpress.XtraEditors.TileItemSize.Medium; } }
         public TileBarDropDownContainer DropDownControl { get; set; }
+        public DevExpress.XtraEditors.TileControlDropDownOptions DropDownOptions { get; } = new DevExpress.XtraEditors.TileControlDropDownOptions();
         public DevExpress.Utils.DefaultBoolean ShowDropDownButton { get; set; }
         public DevExpress.XtraEditors.TileItemAppearances AppearanceDropDown { get; } = new DevExpress.XtraEditors.TileItemAppearances();
     }

@@ -40,7 +40,8 @@ namespace DevExpress.XtraEditors.Controls
         public int ImageIndex { get; set; } = -1;
         public object Images { get; set; }
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
-        public bool AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        public bool EnableTransparency { get; set; } = true;
         public string ImageUri { get; set; }
     }
 
@@ -50,12 +51,12 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
-        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image)
-        { Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; Image = image; }
-        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut, SerializableAppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
-            : this(kind, caption, width, enabled, visible, isLeft, imageAlignment, image) { Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip; if (appearance != null) Appearance.Assign(appearance); }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image)
+        { Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; Image = image; ImageOptions.Location = imageLocation; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, KeyShortcut shortcut, SerializableAppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image) { Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip; if (appearance != null) Appearance.Assign(appearance); }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions, KeyShortcut shortcut, SerializableAppearanceObject appearance, SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed, SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
-            : this(kind, caption, width, enabled, visible, isLeft, HorzAlignment.Default, imageOptions?.Image) { ImageOptions = imageOptions ?? new EditorButtonImageOptions(); Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip; if (appearance != null) Appearance.Assign(appearance); }
+            : this(kind, caption, width, enabled, visible, isLeft, imageOptions?.Location ?? DevExpress.XtraEditors.ImageLocation.Default, imageOptions?.Image) { ImageOptions = imageOptions ?? new EditorButtonImageOptions(); Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip; if (appearance != null) Appearance.Assign(appearance); }
         public EditorButton(object tag, ButtonPredefines kind) : this(kind) { Tag = tag; }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";

@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors
         public ImageLocation Location { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; } = -1;
-        public bool AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
         public string ImageUri { get; set; }
     }
     public class SimpleButtonImageOptions : ImageOptions { }
@@ -184,7 +184,7 @@ namespace DevExpress.XtraEditors
         public DefaultBoolean ShowFocusRectangle { get; set; }
         public bool AllowHtmlDraw { get; set; }
         public bool AutoWidthInLayoutControl { get; set; }
-        public bool AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
@@ -490,6 +490,7 @@ namespace DevExpress.XtraEditors
         public object OldEditValue { get; private set; }
         public bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public bool InplaceType { get; set; }
         public bool IsLoading => properties.IsLoading;
         public bool IsEditorActive => ContainsFocus;
@@ -612,7 +613,6 @@ namespace DevExpress.XtraEditors
         MouseEventArgs Translate(Control inner, MouseEventArgs e) => new DXMouseEventArgs(e.Button, e.Clicks, e.X + inner.Left, e.Y + inner.Top, e.Delta);
         public static void SetEditValue(BaseEdit edit, object value) => edit.EditValue = value;
     }
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
 
     // A one-line text box: EditValue follows the typed text (parsed by the mask), the text shows the formatted value.
     public class TextEdit : BaseEdit
@@ -800,10 +800,13 @@ namespace DevExpress.XtraEditors
     }
 
     // A button edit with a drop-down window under it (content from CreatePopupControl).
-    public class PopupBaseEdit : ButtonEdit
+    public class PopupBaseEdit : ButtonEdit, DevExpress.Utils.Win.IPopupControl
     {
         ToolStripDropDown dropDown;
         Control popupContent;
+        Panel popupWindow;
+        public Control PopupWindow => popupWindow;
+        bool DevExpress.Utils.Win.IPopupControl.SuppressCloseOnOuterMouseClick => false;
         PopupCloseMode closeMode;
         public PopupBaseEdit() { }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
@@ -835,7 +838,10 @@ namespace DevExpress.XtraEditors
             popupContent = CreatePopupControl();
             if (popupContent == null) return;
             closeMode = PopupCloseMode.Normal;
-            var host = new ToolStripControlHost(popupContent) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupContent.Size };
+            popupWindow = new Panel { Size = popupContent.Size, Padding = Padding.Empty };
+            popupContent.Dock = DockStyle.Fill;
+            popupWindow.Controls.Add(popupContent);
+            var host = new ToolStripControlHost(popupWindow) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupWindow.Size };
             dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) => OnPopupClosed();
@@ -855,6 +861,7 @@ namespace DevExpress.XtraEditors
         void OnPopupClosed()
         {
             var dd = dropDown; dropDown = null;
+            if (popupContent is PopupContainerControl pc) { popupWindow.Controls.Remove(pc); pc.Dock = DockStyle.None; pc.Visible = false; }
             bool accept = closeMode != PopupCloseMode.Cancel && AcceptPopupValue;
             var a = new CloseUpEventArgs(accept ? GetPopupValue() : EditValue, accept, closeMode);
             Properties.RaiseCloseUp(this, a);
@@ -1081,6 +1088,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public string[] Lines { get => box.Lines; set => box.Lines = value; }
+        public bool UseOptimizedRendering { get; set; }
         protected override void ApplyAppearance()
         {
             base.ApplyAppearance();
@@ -1150,7 +1158,7 @@ namespace DevExpress.XtraEditors
             Forward(b);
             ShowState();
         }
-        void Toggle()
+        public void Toggle()
         {
             if (Properties.ReadOnly || !Enabled) return;
             var s = CheckState;

@@ -146,6 +146,7 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; }
         public HorzAlignment TextAlignment { get; set; }
         public System.Windows.Forms.AutoCompleteMode AutoCompleteMode { get; set; }
+        public ContextItemImageOptions ContextImageOptions { get; } = new ContextItemImageOptions();
         public override BaseEdit CreateEditor() => new TextEdit();
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
@@ -160,6 +161,8 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
+    public class ContextItemImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } public DefaultBoolean AllowGlyphSkinning { get; set; } public ContentAlignment Alignment { get; set; } }
+
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); Buttons.Add(new EditorButton()); }
@@ -169,6 +172,7 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
         public BorderStyles ButtonsBorderStyle { get; set; }
         public ButtonStyles ButtonsStyle { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);

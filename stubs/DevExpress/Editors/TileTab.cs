@@ -306,6 +306,7 @@ namespace DevExpress.XtraTab
         public string Tooltip { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public DefaultBoolean ShowCloseButton { get; set; }
+        public bool AllowTouchScroll { get; set; }
         public string TooltipTitle { get; set; }
     }
     public class XtraTabPageImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } public int ImageIndex { get; set; } = -1; }
@@ -378,7 +379,7 @@ namespace DevExpress.XtraTab
         public TabOrientation HeaderOrientation { get; set; }
         public TabButtonShowMode HeaderButtonsShowMode { get; set; }
         public TabButtons HeaderButtons { get; set; }
-        public HorzAlignment HeaderAutoFill { get; set; }
+        public DefaultBoolean HeaderAutoFill { get; set; }
         public TabPageImagePosition PageImagePosition { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public object Images { get; set; }

@@ -109,6 +109,7 @@ namespace DevExpress.Utils
         public FontStyle FontStyleDelta { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
+        public ContentAlignment ImageAlign { get; set; }
         public object Tag { get; set; }
         public virtual void Assign(AppearanceObject a)
         {

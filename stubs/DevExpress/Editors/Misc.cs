@@ -1,0 +1,639 @@
+// Stand-in for DevExpress.XtraWizard, DevExpress.XtraSplashScreen, DevExpress.XtraWaitForm,
+// DevExpress.XtraEditors.DXErrorProvider, DevExpress.XtraVerticalGrid, DevExpress.XtraLayout,
+// DevExpress.XtraRichEdit, DevExpress.XtraDataLayout and smaller namespaces of the DevExpress WinForms suite.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraWizard
+{
+    public enum Direction { Forward, Backward }
+    public enum WizardStyle { Wizard97, WizardAero }
+
+    public class BaseWizardPage : Panel
+    {
+        public BaseWizardPage() { Dock = DockStyle.Fill; Visible = false; }
+        string text = "";
+        public override string Text { get => text; set { text = value ?? ""; Owner?.ShowHeader(); } }
+        public string DescriptionText { get; set; } = "";
+        public bool AllowNext { get; set; } = true;
+        public bool AllowBack { get; set; } = true;
+        public bool AllowCancel { get; set; } = true;
+        public bool AllowFinish { get; set; } = true;
+        public WizardControl Owner { get; internal set; }
+        public event WizardPageValidatingEventHandler PageValidating;
+        public event EventHandler PageInit;
+        public event WizardPageCommitEventHandler PageCommit;
+        public event WizardPageRollbackEventHandler PageRollback;
+        internal bool ValidatePage(Direction d)
+        {
+            var a = new WizardPageValidatingEventArgs(d);
+            PageValidating?.Invoke(this, a);
+            if (!a.Valid && !string.IsNullOrEmpty(a.ErrorText)) MessageBox.Show(a.ErrorText);
+            return a.Valid;
+        }
+        internal void RaiseInit() => PageInit?.Invoke(this, EventArgs.Empty);
+        internal void RaiseCommit(Direction d) { if (d == Direction.Forward) PageCommit?.Invoke(this, EventArgs.Empty); else PageRollback?.Invoke(this, EventArgs.Empty); }
+    }
+    public class WizardPage : BaseWizardPage { }
+    public class WelcomeWizardPage : BaseWizardPage
+    {
+        public string IntroductionText { get; set; } = "";
+        public string ProceedText { get; set; } = "To continue, click Next.";
+    }
+    public class CompletionWizardPage : BaseWizardPage
+    {
+        public string FinishText { get; set; } = "";
+        public string ProceedText { get; set; } = "To close this wizard, click Finish.";
+    }
+
+    public class WizardPageValidatingEventArgs : EventArgs
+    {
+        public WizardPageValidatingEventArgs(Direction direction) { Direction = direction; }
+        public Direction Direction { get; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+        public ErrorIconType ErrorIconType { get; set; }
+    }
+    public enum ErrorIconType { Error, Warning, Information, Question }
+    public delegate void WizardPageValidatingEventHandler(object sender, WizardPageValidatingEventArgs e);
+    public delegate void WizardPageCommitEventHandler(object sender, EventArgs e);
+    public delegate void WizardPageRollbackEventHandler(object sender, EventArgs e);
+
+    public class WizardPageChangedEventArgs : EventArgs
+    {
+        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) { PrevPage = prevPage; Page = page; Direction = direction; }
+        public BaseWizardPage Page { get; }
+        public BaseWizardPage PrevPage { get; }
+        public Direction Direction { get; }
+    }
+    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
+    public class WizardPageChangingEventArgs : EventArgs
+    {
+        public WizardPageChangingEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) { PrevPage = prevPage; Page = page; Direction = direction; }
+        public BaseWizardPage Page { get; set; }
+        public BaseWizardPage PrevPage { get; }
+        public Direction Direction { get; }
+        public bool Cancel { get; set; }
+    }
+    public delegate void WizardPageChangingEventHandler(object sender, WizardPageChangingEventArgs e);
+    public class WizardCommandButtonClickEventArgs : EventArgs
+    {
+        public WizardCommandButtonClickEventArgs(BaseWizardPage page) { Page = page; }
+        public BaseWizardPage Page { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void WizardCommandButtonClickEventHandler(object sender, WizardCommandButtonClickEventArgs e);
+
+    public class WizardPageCollection : CollectionBase
+    {
+        readonly WizardControl owner;
+        internal WizardPageCollection(WizardControl owner) { this.owner = owner; }
+        public BaseWizardPage this[int index] => (BaseWizardPage)List[index];
+        public int Add(BaseWizardPage page) { if (List.Contains(page)) return List.IndexOf(page); page.Owner = owner; int i = List.Add(page); owner.PageAdded(page); return i; }
+        public void AddRange(BaseWizardPage[] pages) { foreach (var p in pages) Add(p); }
+        public void Insert(int index, BaseWizardPage page) { page.Owner = owner; List.Insert(index, page); owner.PageAdded(page); }
+        public void Remove(BaseWizardPage page) => List.Remove(page);
+        public bool Contains(BaseWizardPage page) => List.Contains(page);
+        public int IndexOf(BaseWizardPage page) => List.IndexOf(page);
+    }
+
+    // Shows one page at a time with a title and Back/Next/Cancel/Finish buttons; SelectedPageChanging may stop or redirect a move.
+    public class WizardControl : Control, ISupportInitialize
+    {
+        readonly Panel header = new Panel { Dock = DockStyle.Top, Height = 56, BackColor = SystemColors.Window };
+        readonly Label title = new Label { Dock = DockStyle.Top, Height = 24, Font = new Font(Control.DefaultFont.FontFamily, 10f, FontStyle.Bold), Padding = new Padding(8, 4, 0, 0) };
+        readonly Label description = new Label { Dock = DockStyle.Fill, Padding = new Padding(16, 2, 0, 0) };
+        readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 44 };
+        readonly Panel body = new Panel { Dock = DockStyle.Fill };
+        readonly Button back = new Button { Text = "< Back", Size = new Size(75, 24) }, next = new Button { Text = "Next >", Size = new Size(75, 24) },
+            cancel = new Button { Text = "Cancel", Size = new Size(75, 24) }, finish = new Button { Text = "Finish", Size = new Size(75, 24) }, help = new Button { Text = "Help", Size = new Size(75, 24), Visible = false };
+        BaseWizardPage selected;
+        public WizardControl()
+        {
+            Pages = new WizardPageCollection(this);
+            header.Controls.Add(description); header.Controls.Add(title);
+            footer.Controls.AddRange(new Control[] { back, next, finish, cancel, help });
+            Controls.Add(body); Controls.Add(footer); Controls.Add(header);
+            back.Click += (s, e) => { var a = new WizardCommandButtonClickEventArgs(selected); PrevClick?.Invoke(this, a); if (!a.Handled) Step(-1); };
+            next.Click += (s, e) => { var a = new WizardCommandButtonClickEventArgs(selected); NextClick?.Invoke(this, a); if (!a.Handled) Step(+1); };
+            cancel.Click += (s, e) => { var a = new CancelEventArgs(); CancelClick?.Invoke(this, a); if (!a.Cancel) CloseForm(DialogResult.Cancel); };
+            finish.Click += (s, e) => { var a = new CancelEventArgs(); FinishClick?.Invoke(this, a); if (!a.Cancel) CloseForm(DialogResult.OK); };
+            help.Click += (s, e) => HelpClick?.Invoke(this, new WizardButtonClickEventArgs(selected));
+            footer.Resize += (s, e) => LayoutButtons();
+            Size = new Size(400, 300);
+        }
+        public WizardPageCollection Pages { get; }
+        public string CancelText { get => cancel.Text; set => cancel.Text = value; }
+        public string NextText { get => next.Text; set => next.Text = value; }
+        public string PreviousText { get => back.Text; set => back.Text = value; }
+        public string FinishText { get => finish.Text; set => finish.Text = value; }
+        public string HelpText { get => help.Text; set => help.Text = value; }
+        public bool HelpVisible { get => help.Visible; set => help.Visible = value; }
+        public WizardStyle WizardStyle { get; set; }
+        public Image Image { get; set; }
+        public Image HeaderImage { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public object ImageOptions { get; set; }
+        public object ImageLayout { get; set; }
+        public string Title { get; set; }
+        public bool UseCancelButton { get; set; } = true;
+        public bool UseAcceptButton { get; set; } = true;
+        public event WizardPageChangedEventHandler SelectedPageChanged;
+        public event WizardPageChangingEventHandler SelectedPageChanging;
+        public event CancelEventHandler FinishClick;
+        public event CancelEventHandler CancelClick;
+        public event WizardCommandButtonClickEventHandler NextClick;
+        public event WizardCommandButtonClickEventHandler PrevClick;
+        public event WizardButtonClickEventHandler HelpClick;
+        public event EventHandler CustomizeCommandButtons;
+        public BaseWizardPage SelectedPage { get => selected; set => MoveTo(value, Pages.IndexOf(value) >= Pages.IndexOf(selected) ? Direction.Forward : Direction.Backward); }
+        public int SelectedPageIndex { get => Pages.IndexOf(selected); set { if (value >= 0 && value < Pages.Count) SelectedPage = Pages[value]; } }
+        void Step(int step)
+        {
+            int i = Pages.IndexOf(selected) + step;
+            if (i < 0 || i >= Pages.Count) return;
+            MoveTo(Pages[i], step > 0 ? Direction.Forward : Direction.Backward);
+        }
+        void MoveTo(BaseWizardPage page, Direction d)
+        {
+            if (page == null || page == selected) return;
+            if (selected != null && !selected.ValidatePage(d)) return;
+            var a = new WizardPageChangingEventArgs(selected, page, d);
+            SelectedPageChanging?.Invoke(this, a);
+            if (a.Cancel || a.Page == null) return;
+            var prev = selected;
+            prev?.RaiseCommit(d);
+            Show(a.Page);
+            SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, selected, d));
+        }
+        void Show(BaseWizardPage page)
+        {
+            selected = page;
+            foreach (BaseWizardPage p in Pages) if (p != page) p.Visible = false;
+            if (page.Parent != body) body.Controls.Add(page);
+            page.Dock = DockStyle.Fill; page.Visible = true; page.BringToFront();
+            page.RaiseInit();
+            ShowHeader();
+            UpdateButtons();
+        }
+        internal void ShowHeader()
+        {
+            if (selected == null) return;
+            title.Text = selected.Text;
+            description.Text = selected is WelcomeWizardPage w ? w.IntroductionText : selected is CompletionWizardPage c ? c.FinishText : selected.DescriptionText;
+            header.Visible = true;
+        }
+        public void UpdateButtons()
+        {
+            int i = Pages.IndexOf(selected);
+            back.Enabled = i > 0 && selected.AllowBack;
+            next.Visible = !(selected is CompletionWizardPage) && i < Pages.Count - 1;
+            next.Enabled = selected?.AllowNext ?? false;
+            finish.Visible = !next.Visible;
+            finish.Enabled = selected?.AllowFinish ?? true;
+            cancel.Enabled = selected?.AllowCancel ?? true;
+            LayoutButtons();
+        }
+        void LayoutButtons()
+        {
+            int x = footer.Width - 8;
+            foreach (var b in new[] { cancel, finish, next, back, help })
+                if (b.Visible) { x -= b.Width; b.Location = new Point(x, 10); x -= 6; }
+        }
+        void CloseForm(DialogResult r) { var f = FindForm(); if (f != null) { f.DialogResult = r; if (!f.Modal) f.Close(); } }
+        internal void PageAdded(BaseWizardPage page)
+        {
+            if (page.Parent != body) { page.Parent?.Controls.Remove(page); body.Controls.Add(page); }
+            page.Visible = false;
+            if (selected == null) Show(page);
+        }
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is BaseWizardPage p) { Controls.Remove(p); Pages.Add(p); }
+        }
+        public void BeginInit() { }
+        public void EndInit() { if (selected == null && Pages.Count > 0) Show(Pages[0]); else UpdateButtons(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); if (selected == null && Pages.Count > 0) Show(Pages[0]); }
+    }
+    public class WizardButtonClickEventArgs : EventArgs { public WizardButtonClickEventArgs(BaseWizardPage page) { Page = page; } public BaseWizardPage Page { get; } }
+    public delegate void WizardButtonClickEventHandler(object sender, WizardButtonClickEventArgs e);
+}
+
+namespace DevExpress.XtraWaitForm
+{
+    // A busy indicator with a caption and a description.
+    public class ProgressPanel : BaseStyleControl
+    {
+        readonly Label caption = new Label { Dock = DockStyle.Top, Height = 20, Font = new Font(Control.DefaultFont, FontStyle.Bold) };
+        readonly Label description = new Label { Dock = DockStyle.Top, Height = 18 };
+        readonly ProgressBar bar = new ProgressBar { Dock = DockStyle.Top, Height = 10, Style = ProgressBarStyle.Marquee };
+        public ProgressPanel()
+        {
+            Controls.Add(bar); Controls.Add(description); Controls.Add(caption);
+            Caption = "Please Wait"; Description = "Loading ...";
+            AppearanceCaption.Changed += (s, e) => { if (AppearanceCaption.Options.UseFont) caption.Font = AppearanceCaption.Font; if (!AppearanceCaption.ForeColor.IsEmpty) caption.ForeColor = AppearanceCaption.ForeColor; };
+            AppearanceDescription.Changed += (s, e) => { if (AppearanceDescription.Options.UseFont) description.Font = AppearanceDescription.Font; if (!AppearanceDescription.ForeColor.IsEmpty) description.ForeColor = AppearanceDescription.ForeColor; };
+            Size = new Size(246, 66);
+        }
+        public string Caption { get => caption.Text; set => caption.Text = value; }
+        public string Description { get => description.Text; set => description.Text = value; }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
+        public bool ShowCaption { get => caption.Visible; set => caption.Visible = value; }
+        public bool ShowDescription { get => description.Visible; set => description.Visible = value; }
+        public int AnimationSpeed { get; set; }
+        public int AnimationToTextDistance { get; set; }
+        public int FrameCount { get; set; }
+        public int FrameInterval { get; set; }
+        public bool AutoHeight { get; set; }
+        public ContentAlignment ContentAlignment { get; set; }
+        public int ImageHorzOffset { get; set; }
+        public WaitAnimationType WaitAnimationType { get; set; }
+        public LineAnimationElementType LineAnimationElementType { get; set; }
+        public int BarAnimationElementThickness { get; set; }
+    }
+    public enum WaitAnimationType { Default, Image, Ring, Line, Bar }
+    public enum LineAnimationElementType { Default, Circle, Rectangle, Triangle }
+
+    public class WaitForm : DevExpress.XtraEditors.XtraForm
+    {
+        public WaitForm() { FormBorderStyle = FormBorderStyle.FixedToolWindow; StartPosition = FormStartPosition.CenterParent; ShowInTaskbar = false; Size = new Size(246, 73); }
+        public virtual void SetCaption(string caption) { }
+        public virtual void SetDescription(string description) { }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+}
+
+namespace DevExpress.XtraSplashScreen
+{
+    public enum ParentFormState { Locked, Unlocked }
+    public enum SplashFormStartPosition { Default, Manual }
+
+    public class SplashScreen : DevExpress.XtraEditors.XtraForm
+    {
+        public SplashScreen() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+
+    // Shows a wait form (or splash screen) of the given type on the UI thread and closes it again.
+    public class SplashScreenManager : Component
+    {
+        static SplashScreenManager defaultManager;
+        readonly Form parent;
+        readonly Type formType;
+        Form shown;
+        public SplashScreenManager() { }
+        public SplashScreenManager(IContainer container) { container?.Add(this); }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { parent = parentForm; formType = splashFormType; }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool allowGlowEffect) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, int closingDelay) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { ClosingDelay = closingDelay; }
+        public static SplashScreenManager Default => defaultManager;
+        public int ClosingDelay { get; set; }
+        public string ActiveSplashFormTypeInfo => formType?.FullName;
+        public bool IsSplashFormVisible => shown != null && shown.Visible;
+        public void ShowWaitForm()
+        {
+            if (IsSplashFormVisible) return;
+            shown = formType != null && typeof(Form).IsAssignableFrom(formType) ? (Form)Activator.CreateInstance(formType) : new DevExpress.XtraWaitForm.WaitForm();
+            shown.ShowInTaskbar = false;
+            if (parent != null) { shown.StartPosition = FormStartPosition.CenterParent; shown.Owner = parent; }
+            shown.Show();
+            shown.Refresh();
+            defaultManager = this;
+        }
+        public void CloseWaitForm()
+        {
+            var f = shown; shown = null;
+            if (f == null) return;
+            if (ClosingDelay > 0) Thread.Sleep(Math.Min(ClosingDelay, 1000));
+            f.Close(); f.Dispose();
+            if (defaultManager == this) defaultManager = null;
+        }
+        public void SetWaitFormCaption(string caption) { if (shown is DevExpress.XtraWaitForm.WaitForm w) w.SetCaption(caption); else if (shown != null) shown.Text = caption; }
+        public void SetWaitFormDescription(string description) { (shown as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); }
+        public void SendCommand(Enum cmd, object arg) { (shown as DevExpress.XtraWaitForm.WaitForm)?.ProcessCommand(cmd, arg); (shown as SplashScreen)?.ProcessCommand(cmd, arg); }
+        public static void ShowForm(Type type) => ShowForm(null, type, true, true, false);
+        public static void ShowForm(Form parent, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
+        {
+            var m = new SplashScreenManager(parent, type, useFadeIn, useFadeOut);
+            m.ShowWaitForm();
+        }
+        public static void ShowForm(Form parent, Type type, bool useFadeIn, bool useFadeOut) => ShowForm(parent, type, useFadeIn, useFadeOut, false);
+        public static void CloseForm() => defaultManager?.CloseWaitForm();
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed) => CloseForm();
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Form parent) => CloseForm();
+        public static void ShowDefaultWaitForm() => ShowForm(typeof(DevExpress.XtraWaitForm.WaitForm));
+        public static void ShowDefaultWaitForm(string caption, string description) { ShowDefaultWaitForm(); defaultManager?.SetWaitFormCaption(caption); defaultManager?.SetWaitFormDescription(description); }
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ValidationMode { Manual, Auto, Default }
+    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
+    public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
+    public enum CompareControlOperator { None, Equals, NotEquals, Less, Greater, GreaterOrEqual, LessOrEqual }
+
+    public abstract class ValidationRuleBase
+    {
+        public string ErrorText { get; set; } = "Invalid value";
+        public ErrorType ErrorType { get; set; } = ErrorType.Default;
+        public bool CaseSensitive { get; set; }
+        public abstract bool Validate(Control control, object value);
+    }
+    public class ValidationRule : ValidationRuleBase
+    {
+        public override bool Validate(Control control, object value) => true;
+    }
+    // Checks a value against Value1/Value2 by an operator (blank, equal, between, greater, contains ...).
+    public class ConditionValidationRule : ValidationRule
+    {
+        public ConditionValidationRule() { }
+        public ConditionValidationRule(string name, ConditionOperator op) { Name = name; ConditionOperator = op; }
+        public ConditionValidationRule(string name, ConditionOperator op, object value1) : this(name, op) { Value1 = value1; }
+        public ConditionValidationRule(string name, ConditionOperator op, object value1, object value2) : this(name, op, value1) { Value2 = value2; }
+        public string Name { get; set; }
+        public ConditionOperator ConditionOperator { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        static bool Blank(object v) => v == null || v is DBNull || v.ToString().Trim().Length == 0;
+        static int Compare(object a, object b)
+        {
+            if (a is IComparable ca && b != null) { try { return ca.CompareTo(Convert.ChangeType(b, a.GetType())); } catch (Exception) { } }
+            return string.Compare(a?.ToString(), b?.ToString(), StringComparison.CurrentCulture);
+        }
+        public override bool Validate(Control control, object value)
+        {
+            var cmp = CaseSensitive ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase;
+            string s = value?.ToString() ?? "", s1 = Value1?.ToString() ?? "";
+            switch (ConditionOperator)
+            {
+                case ConditionOperator.IsBlank: return Blank(value);
+                case ConditionOperator.IsNotBlank: return !Blank(value);
+                case ConditionOperator.Equals: return Blank(value) ? Blank(Value1) : Compare(value, Value1) == 0;
+                case ConditionOperator.NotEquals: return Blank(value) ? !Blank(Value1) : Compare(value, Value1) != 0;
+                case ConditionOperator.Less: return !Blank(value) && Compare(value, Value1) < 0;
+                case ConditionOperator.Greater: return !Blank(value) && Compare(value, Value1) > 0;
+                case ConditionOperator.LessOrEqual: return !Blank(value) && Compare(value, Value1) <= 0;
+                case ConditionOperator.GreaterOrEqual: return !Blank(value) && Compare(value, Value1) >= 0;
+                case ConditionOperator.Between: return !Blank(value) && Compare(value, Value1) >= 0 && Compare(value, Value2) <= 0;
+                case ConditionOperator.NotBetween: return Blank(value) || Compare(value, Value1) < 0 || Compare(value, Value2) > 0;
+                case ConditionOperator.BeginsWith: return s.StartsWith(s1, cmp);
+                case ConditionOperator.EndsWith: return s.EndsWith(s1, cmp);
+                case ConditionOperator.Contains: return s.IndexOf(s1, cmp) >= 0;
+                case ConditionOperator.NotContains: return s.IndexOf(s1, cmp) < 0;
+                default: return true;
+            }
+        }
+    }
+    public class CompareAgainstControlValidationRule : ValidationRule
+    {
+        public Control Control { get; set; }
+        public CompareControlOperator CompareControlOperator { get; set; }
+        public override bool Validate(Control control, object value)
+        {
+            object other = Control is BaseEdit be ? be.EditValue : Control?.Text;
+            int c = string.Compare(value?.ToString(), other?.ToString(), !CaseSensitive);
+            switch (CompareControlOperator)
+            {
+                case CompareControlOperator.Equals: return c == 0;
+                case CompareControlOperator.NotEquals: return c != 0;
+                case CompareControlOperator.Less: return c < 0;
+                case CompareControlOperator.Greater: return c > 0;
+                case CompareControlOperator.LessOrEqual: return c <= 0;
+                case CompareControlOperator.GreaterOrEqual: return c >= 0;
+                default: return true;
+            }
+        }
+    }
+
+    public class ValidationFailedEventArgs : EventArgs
+    {
+        public ValidationFailedEventArgs(Control control, string errorText) { InvalidControl = control; ErrorText = errorText; }
+        public Control InvalidControl { get; }
+        public string ErrorText { get; set; }
+        public ErrorType ErrorType { get; set; }
+    }
+    public delegate void ValidationFailedEventHandler(object sender, ValidationFailedEventArgs e);
+    public class ValidationSucceededEventArgs : EventArgs
+    {
+        public ValidationSucceededEventArgs(Control control) { ValidControl = control; }
+        public Control ValidControl { get; }
+    }
+    public delegate void ValidationSucceededEventHandler(object sender, ValidationSucceededEventArgs e);
+
+    // Holds a rule per control; Validate checks each and marks the failing controls with their error text.
+    public class DXValidationProvider : Component, ISupportInitialize
+    {
+        readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
+        readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+        readonly List<Control> invalid = new List<Control>();
+        public DXValidationProvider() { }
+        public DXValidationProvider(IContainer container) { container?.Add(this); }
+        public ValidationMode ValidationMode { get; set; } = ValidationMode.Default;
+        public ContainerControl ContainerControl { get; set; }
+        public event ValidationFailedEventHandler ValidationFailed;
+        public event ValidationSucceededEventHandler ValidationSucceeded;
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void SetValidationRule(Control control, ValidationRuleBase rule)
+        {
+            if (control == null) return;
+            if (rule == null) { rules.Remove(control); return; }
+            bool added = !rules.ContainsKey(control);
+            rules[control] = rule;
+            if (added && ValidationMode == ValidationMode.Auto) control.Validating += (s, e) => { if (rules.ContainsKey(control)) Validate(control); };
+        }
+        public ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
+        public bool Validate()
+        {
+            bool ok = true;
+            foreach (var c in new List<Control>(rules.Keys)) ok &= Validate(c);
+            return ok;
+        }
+        public bool Validate(Control control)
+        {
+            if (!rules.TryGetValue(control, out var rule)) return true;
+            object value = control is BaseEdit be ? be.EditValue : control.Text;
+            bool ok = rule.Validate(control, value);
+            if (ok) { RemoveControlError(control); ValidationSucceeded?.Invoke(this, new ValidationSucceededEventArgs(control)); }
+            else
+            {
+                if (!invalid.Contains(control)) invalid.Add(control);
+                errors.SetError(control, rule.ErrorText);
+                ValidationFailed?.Invoke(this, new ValidationFailedEventArgs(control, rule.ErrorText) { ErrorType = rule.ErrorType });
+            }
+            return ok;
+        }
+        public void RemoveControlError(Control control) { invalid.Remove(control); errors.SetError(control, ""); }
+        public IList<Control> GetInvalidControls() => invalid.AsReadOnly();
+        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => errors.SetIconAlignment(control, alignment);
+    }
+
+    public class DXErrorProvider : Component, ISupportInitialize
+    {
+        readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+        readonly Dictionary<Control, string> texts = new Dictionary<Control, string>();
+        public DXErrorProvider() { }
+        public DXErrorProvider(IContainer container) { container?.Add(this); }
+        public ContainerControl ContainerControl { get => errors.ContainerControl; set => errors.ContainerControl = value; }
+        public object DataSource { get => errors.DataSource; set => errors.DataSource = value; }
+        public string DataMember { get => errors.DataMember; set => errors.DataMember = value; }
+        public bool HasErrors { get { foreach (var t in texts.Values) if (!string.IsNullOrEmpty(t)) return true; return false; } }
+        public void SetError(Control control, string errorText) { texts[control] = errorText ?? ""; errors.SetError(control, errorText ?? ""); }
+        public void SetError(Control control, string errorText, ErrorType errorType) => SetError(control, errorText);
+        public string GetError(Control control) => errors.GetError(control);
+        public void ClearErrors() { foreach (var c in new List<Control>(texts.Keys)) SetError(c, ""); }
+        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => errors.SetIconAlignment(control, alignment);
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void UpdateBinding() => errors.UpdateBinding();
+    }
+}
+
+namespace DevExpress.XtraVerticalGrid.Rows
+{
+    public class DefaultEditor
+    {
+        public DefaultEditor() { }
+        public DefaultEditor(Type editingType, RepositoryItem edit) { EditingType = editingType; Edit = edit; }
+        public Type EditingType { get; set; }
+        public RepositoryItem Edit { get; set; }
+    }
+    public class DefaultEditors : List<DefaultEditor> { }
+    public class BaseRow { public string Name { get; set; } public bool Visible { get; set; } = true; public RowProperties Properties { get; } = new RowProperties(); }
+    public class EditorRow : BaseRow { }
+    public class CategoryRow : BaseRow { }
+    public class RowProperties { public string Caption { get; set; } public string FieldName { get; set; } public RepositoryItem RowEdit { get; set; } public bool ReadOnly { get; set; } public object Value { get; set; } }
+}
+
+namespace DevExpress.XtraVerticalGrid
+{
+    // A property grid over an object (the WinForms PropertyGrid).
+    public class PropertyGridControl : PropertyGrid, ISupportInitialize
+    {
+        public DevExpress.XtraVerticalGrid.Rows.DefaultEditors DefaultEditors { get; } = new DevExpress.XtraVerticalGrid.Rows.DefaultEditors();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public bool AutoGenerateRows { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void RetrieveFields() => Refresh();
+        public void UpdateRows() => Refresh();
+    }
+    public class VGridControl : PropertyGridControl { public object DataSource { get => SelectedObject; set => SelectedObject = value; } }
+}
+namespace DevExpress.XtraVerticalGrid.Events
+{
+    public class CellValueChangedEventArgs : EventArgs { public object Value { get; set; } public DevExpress.XtraVerticalGrid.Rows.BaseRow Row { get; set; } public int RecordIndex { get; set; } }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+}
+
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControl : Panel, ISupportInitialize
+    {
+        public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+    }
+    public class BaseLayoutItem : Component { public string Text { get; set; } public string Name { get; set; } public Size Size { get; set; } public Point Location { get; set; } public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; } public bool TextVisible { get; set; } = true; }
+    public class LayoutControlItem : BaseLayoutItem { public Control Control { get; set; } }
+    public class EmptySpaceItem : BaseLayoutItem { }
+    public class LayoutControlGroup : BaseLayoutItem
+    {
+        public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
+        public bool EnableIndentsWithoutBorders { get; set; }
+        public bool GroupBordersVisible { get; set; } = true;
+        public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
+    }
+}
+namespace DevExpress.XtraLayout.Utils
+{
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public struct Padding
+    {
+        public Padding(int all) { Left = Top = Right = Bottom = all; }
+        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public int Bottom { get; set; }
+    }
+}
+
+namespace DevExpress.XtraDataLayout
+{
+    public class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
+    {
+        public object DataSource { get; set; }
+        public void RetrieveFields() { }
+    }
+}
+
+namespace DevExpress.XtraRichEdit
+{
+    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Doc, Mht, WordML, OpenDocument, ePub }
+    // A rich text box: Text, RtfText and HtmlText read and write the document.
+    public class RichEditControl : RichTextBox
+    {
+        public string RtfText { get => Rtf; set => Rtf = value; }
+        public string HtmlText { get => Text; set => Text = value; }
+        public DevExpress.XtraRichEdit.API.Native.Document Document => new DevExpress.XtraRichEdit.API.Native.Document(this);
+        public void LoadDocument(string fileName) { if (fileName.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase)) LoadFile(fileName); else Text = System.IO.File.ReadAllText(fileName); }
+        public void LoadDocument(System.IO.Stream stream, DocumentFormat format) { if (format == DocumentFormat.Rtf) LoadFile(stream, RichTextBoxStreamType.RichText); else using (var r = new System.IO.StreamReader(stream)) Text = r.ReadToEnd(); }
+        public void SaveDocument(string fileName, DocumentFormat format) { if (format == DocumentFormat.Rtf) SaveFile(fileName); else System.IO.File.WriteAllText(fileName, Text); }
+        public void CreateNewDocument() => Clear();
+    }
+    public class RichEditDocumentServer : IDisposable
+    {
+        public string Text { get; set; } = "";
+        public string RtfText { get; set; } = "";
+        public string HtmlText { get; set; } = "";
+        public void Dispose() { }
+    }
+}
+namespace DevExpress.XtraRichEdit.API.Native
+{
+    public class Document
+    {
+        readonly RichTextBox box;
+        internal Document(RichTextBox box) { this.box = box; }
+        public string Text { get => box.Text; set => box.Text = value; }
+        public string RtfText { get => box.Rtf; set => box.Rtf = value; }
+        public void AppendText(string text) => box.AppendText(text);
+    }
+}
+namespace DevExpress.XtraRichEdit.Model { public class DocumentModel { } }
+namespace DevExpress.XtraRichEdit.Import.OpenXml { public class OpenXmlDocumentImporterOptions { } }
+
+namespace DevExpress.Utils.Win
+{
+    public interface IPopupControl
+    {
+        Control PopupWindow { get; }
+        bool SuppressCloseOnOuterMouseClick { get; }
+        void ClosePopup();
+    }
+}
+namespace DevExpress.Utils.About { public static class AboutHelper { } }
+namespace DevExpress.LookAndFeel.Design { public class UserLookAndFeelDefault { } }
+namespace DevExpress.LookAndFeel.Registrator { public class LookAndFeelPainterHelper { } }
+namespace DevExpress.XtraEditors.SearchControlProviders { public interface ISearchControlClient { } }
+namespace DevExpress.XtraEditors.Popup { public class PopupBaseForm : Form { } }
+namespace DevExpress.XtraEditors.Registrator { public class EditorClassInfo { } }
+namespace DevExpress.XtraEditors.ViewInfo { public class BaseEditViewInfo { } }
+namespace DevExpress.XtraEditors.Filtering { public class FilterControl : Control { } }
+namespace DevExpress.XtraEditors.Filtering.Templates { public class FilterEditorTemplate { } }
