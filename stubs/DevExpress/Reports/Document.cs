@@ -51,6 +51,7 @@ namespace DevExpress.XtraPrinting.Native
         public float BorderWidth = 1;
         public TextAlignment Alignment;
         public bool WordWrap = true;
+        public float Angle; // degrees, counterclockwise
         public Image Image;
         public ImageSizeMode Sizing;
         public bool IsLine; public PointF P1, P2; public float LineWidth = 1; public DashStyle LineStyle;
@@ -75,13 +76,13 @@ namespace DevExpress.XtraPrinting.Native
         }
     }
 
-    /// <summary>Draws pages on a Graphics in hundredths of an inch.</summary>
+    /// <summary>Draws pages (laid out in hundredths of an inch) on a Graphics in device pixels.</summary>
     internal static class Render
     {
         static readonly Graphics measure = CreateMeasure();
-        static Graphics CreateMeasure() { var g = Graphics.FromImage(new Bitmap(1, 1)); Prepare(g); return g; }
-        public static void Prepare(Graphics g) { g.PageUnit = GraphicsUnit.Inch; g.PageScale = 0.01f; g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias; }
+        static Graphics CreateMeasure() { var b = new Bitmap(1, 1); b.SetResolution(100, 100); var g = Graphics.FromImage(b); g.PageUnit = GraphicsUnit.Pixel; return g; }
 
+        /// <summary>Size of text in hundredths of an inch, wrapped at a width (0: no wrap).</summary>
         public static SizeF Measure(string text, Font font, float width)
         {
             lock (measure) return measure.MeasureString(text ?? "", font, width > 0 ? (int)Math.Ceiling(width) : int.MaxValue);
@@ -99,23 +100,34 @@ namespace DevExpress.XtraPrinting.Native
             return f;
         }
 
-        public static void Page(Graphics g, Page page)
+        /// <summary>Draws a page with its top left corner at (dx, dy) hundredths of an inch.</summary>
+        public static void Page(Graphics g, Page page, float dx = 0, float dy = 0)
         {
+            g.PageUnit = GraphicsUnit.Pixel;
+            g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            float k = g.DpiX / 100f, ky = g.DpiY / 100f;
+            Func<RectangleF, RectangleF> px = r => new RectangleF((r.X + dx) * k, (r.Y + dy) * ky, r.Width * k, r.Height * ky);
+            Func<PointF, PointF> pt = p => new PointF((p.X + dx) * k, (p.Y + dy) * ky);
             foreach (var b in page.Bricks)
             {
                 if (b.IsLine)
                 {
-                    using (var pen = new Pen(b.ForeColor, Math.Max(1, b.LineWidth)) { DashStyle = b.LineStyle }) g.DrawLine(pen, b.P1, b.P2);
+                    using (var pen = new Pen(b.ForeColor, Math.Max(1, b.LineWidth * k)) { DashStyle = b.LineStyle }) g.DrawLine(pen, pt(b.P1), pt(b.P2));
                     continue;
                 }
-                var r = b.Rect;
+                var r = px(b.Rect);
                 if (b.BackColor.A > 0) using (var br = new SolidBrush(b.BackColor)) g.FillRectangle(br, r);
-                if (b.Image != null) DrawImage(g, b.Image, r, b.Sizing);
+                if (b.Image != null) { var state = g.Save(); g.SetClip(r); g.DrawImage(b.Image, px(ImageRect(b.Image, b.Rect, b.Sizing))); g.Restore(state); }
                 if (!string.IsNullOrEmpty(b.Text))
                     using (var br = new SolidBrush(b.ForeColor)) using (var f = Format(b.Alignment, b.WordWrap))
-                        g.DrawString(b.Text, b.Font ?? Control.DefaultFont, br, r, f);
+                    {
+                        var state = g.Save();
+                        if (b.Angle != 0) { g.TranslateTransform(r.X + r.Width / 2, r.Y + r.Height / 2); g.RotateTransform(-b.Angle); }
+                        g.DrawString(b.Text, b.Font ?? Control.DefaultFont, br, Turn(r, b.Angle), f);
+                        g.Restore(state);
+                    }
                 if (b.Borders != BorderSide.None)
-                    using (var pen = new Pen(b.BorderColor, Math.Max(1, b.BorderWidth)))
+                    using (var pen = new Pen(b.BorderColor, Math.Max(1, b.BorderWidth * k)))
                     {
                         if ((b.Borders & BorderSide.Left) != 0) g.DrawLine(pen, r.Left, r.Top, r.Left, r.Bottom);
                         if ((b.Borders & BorderSide.Top) != 0) g.DrawLine(pen, r.Left, r.Top, r.Right, r.Top);
@@ -123,6 +135,15 @@ namespace DevExpress.XtraPrinting.Native
                         if ((b.Borders & BorderSide.Bottom) != 0) g.DrawLine(pen, r.Left, r.Bottom, r.Right, r.Bottom);
                     }
             }
+        }
+
+        /// <summary>The text box of a turned brick, centred on the origin (which the caller moves to the brick's centre).</summary>
+        public static RectangleF Turn(RectangleF r, float angle)
+        {
+            if (angle == 0) return r;
+            bool swap = Math.Abs(Math.Sin(angle * Math.PI / 180)) > 0.7;
+            float w = swap ? r.Height : r.Width, h = swap ? r.Width : r.Height;
+            return new RectangleF(-w / 2, -h / 2, w, h);
         }
 
         public static RectangleF ImageRect(Image img, RectangleF r, ImageSizeMode mode)
@@ -139,16 +160,12 @@ namespace DevExpress.XtraPrinting.Native
                 default: return new RectangleF(r.X, r.Y, w, h);
             }
         }
-        static void DrawImage(Graphics g, Image img, RectangleF r, ImageSizeMode mode)
-        {
-            var state = g.Save(); g.SetClip(r); g.DrawImage(img, ImageRect(img, r, mode)); g.Restore(state);
-        }
 
         public static Bitmap ToBitmap(Page page, int dpi)
         {
             var bmp = new Bitmap(Math.Max(1, (int)(page.Size.Width * dpi / 100)), Math.Max(1, (int)(page.Size.Height * dpi / 100)));
             bmp.SetResolution(dpi, dpi);
-            using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); Prepare(g); Page(g, page); }
+            using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); Page(g, page); }
             return bmp;
         }
     }
@@ -352,7 +369,13 @@ namespace DevExpress.XtraPrinting.Native
                                 using (var xi = PdfSharp.Drawing.XImage.FromStream(ms)) g.DrawImage(xi, ir.X, ir.Y, ir.Width, ir.Height);
                             }
                         }
-                        if (!string.IsNullOrEmpty(b.Text)) PdfText(g, b, xfont(b.Font));
+                        if (!string.IsNullOrEmpty(b.Text))
+                        {
+                            g.Save();
+                            if (b.Angle != 0) { g.TranslateTransform(r.X + r.Width / 2, r.Y + r.Height / 2); g.RotateTransform(-b.Angle); }
+                            PdfText(g, b, Render.Turn(r, b.Angle), xfont(b.Font));
+                            g.Restore();
+                        }
                         if (b.Borders != BorderSide.None)
                         {
                             var pen = new PdfSharp.Drawing.XPen(XC(b.BorderColor), Math.Max(1, b.BorderWidth));
@@ -368,9 +391,8 @@ namespace DevExpress.XtraPrinting.Native
         }
         static PdfSharp.Drawing.XColor XC(Color c) { return PdfSharp.Drawing.XColor.FromArgb(c.A, c.R, c.G, c.B); }
 
-        static void PdfText(PdfSharp.Drawing.XGraphics g, Brick b, PdfSharp.Drawing.XFont f)
+        static void PdfText(PdfSharp.Drawing.XGraphics g, Brick b, RectangleF r, PdfSharp.Drawing.XFont f)
         {
-            var r = b.Rect;
             var lines = new List<string>();
             foreach (var para in b.Text.Replace("\r\n", "\n").Split('\n'))
             {
@@ -464,8 +486,7 @@ namespace DevExpress.XtraPrinting.Native
                 {
                     if (i <= last && i < pages.Count)
                     {
-                        e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
-                        Render.Page(e.Graphics, pages[i]);
+                        Render.Page(e.Graphics, pages[i], -e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
                     }
                     i++; e.HasMorePages = i <= last;
                 };

@@ -73,7 +73,7 @@ namespace DevExpress.XtraReports.UI
         {
             page = new Page(size); pages.Add(page); y = top; pageRows.Clear(); col = 0; colTop = -1; rowHeight = 0;
             if (flat) return;
-            if (topMargin != null) Put(topMargin, Prepare(topMargin, rootContext), left, 0);
+            if (topMargin != null) { var items = Prepare(topMargin, rootContext); if (items != null) Put(topMargin, items, left, 0); }
             if (withPageHeader) WritePageHeader(false);
         }
         void WritePageHeader(bool afterReportHeader)
@@ -309,7 +309,7 @@ namespace DevExpress.XtraReports.UI
                 subreports[s] = sub;
                 return Math.Max(0, sub.Item2 - it.Rect.Height);
             }
-            if (!(c is XRLabel) || c is XRPageInfo || c is XRTableCell) return 0;
+            if (!(c is XRLabel l) || c is XRPageInfo || c is XRTableCell || l.Angle != 0) return 0;
             if (string.IsNullOrEmpty(c.Text)) return c.CanShrink ? -it.Rect.Height : 0;
             if (!c.CanGrow) return 0;
             var pad = Pad(c);
@@ -367,7 +367,7 @@ namespace DevExpress.XtraReports.UI
             else if (c is XRBarCode bar) { brick.Image = bar.Draw(r.Size); brick.Sizing = ImageSizeMode.StretchImage; }
             else if (c is XRPageInfo pi) { brick.Late = (p, n) => PageInfoText(pi, p, n); brick.Text = PageInfoText(pi, pages.Count - 1, pages.Count); }
             else if (c is XRCheckBox cb) brick.Text = (cb.Checked ? "[X] " : "[ ] ") + cb.Text;
-            else if (c is XRLabel) brick.Text = c.Text;
+            else if (c is XRLabel l) { brick.Text = c.Text; brick.Angle = l.Angle; }
             if (brick.Text != null && (pad.Left + pad.Right + pad.Top + pad.Bottom) > 0)
             {
                 // the box (background, borders) keeps the full rectangle; the text sits inside the padding
