@@ -197,7 +197,7 @@ namespace DevExpress.XtraPrinting.Native
                 var widths = new float[n];
                 foreach (var row in table.Take(500)) for (int i = 0; i < row.Length; i++) widths[i] = Math.Max(widths[i], Render.Measure(row[i], i == 0 ? bold : font, 0).Width + 8);
                 float total = widths.Sum(); if (total > width) for (int i = 0; i < n; i++) widths[i] *= width / total;
-                float rowH = font.GetHeight() * 100 / 72 * 1.05f + 4;
+                float rowH = font.GetHeight(100) + 6;
                 Action<string[], Font, bool> put = (row, f, head) =>
                 {
                     float x = left;
