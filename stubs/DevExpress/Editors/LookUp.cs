@@ -208,7 +208,7 @@ namespace DevExpress.XtraEditors
                 }
             if (selected >= 0 && selected < view.Items.Count) { view.Items[selected].Selected = true; view.Items[selected].Focused = true; view.EnsureVisible(selected); }
             int rows = Math.Max(1, Math.Min(list?.Count ?? 0, Properties.DropDownRows));
-            view.Size = new Size(width, rows * 18 + (Properties.ShowHeader ? 26 : 6));
+            view.Size = new Size(width, rows * (view.Font.Height + 6) + (Properties.ShowHeader ? view.Font.Height + 12 : 6));
             view.ItemActivate += (s, e) => AcceptAndClose();
             view.MouseClick += (s, e) => { if (view.SelectedItems.Count > 0) AcceptAndClose(); };
             view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) AcceptAndClose(); else if (e.KeyCode == Keys.Escape) CancelPopup(); };

@@ -30,6 +30,8 @@ namespace DevExpress.Utils
         public float X { get; set; }
         public float Y { get; set; }
         public bool IsEmpty => X == 0 && Y == 0;
+        public Point ToPoint() => new Point((int)Math.Round(X), (int)Math.Round(Y));
+        public PointF ToPointF() => new PointF(X, Y);
         public static implicit operator PointF(PointFloat p) => new PointF(p.X, p.Y);
         public static implicit operator PointFloat(PointF p) => new PointFloat(p.X, p.Y);
         public override string ToString() => "{X=" + X + ", Y=" + Y + "}";
@@ -85,7 +87,8 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
-        public void Assign(AppearanceOptions o) { if (o == null) return; UseBackColor = o.UseBackColor; UseForeColor = o.UseForeColor; UseBorderColor = o.UseBorderColor; UseFont = o.UseFont; UseTextOptions = o.UseTextOptions; UseImage = o.UseImage; }
+        public bool HighPriority { get; set; }
+        public void Assign(AppearanceOptions o) { if (o == null) return; HighPriority = o.HighPriority; UseBackColor = o.UseBackColor; UseForeColor = o.UseForeColor; UseBorderColor = o.UseBorderColor; UseFont = o.UseFont; UseTextOptions = o.UseTextOptions; UseImage = o.UseImage; }
         public void Reset() { UseBackColor = UseForeColor = UseBorderColor = UseFont = UseTextOptions = UseImage = false; }
     }
 
