@@ -1,0 +1,128 @@
+// Stand-in for DevExpress.XtraGrid.GridControl: a control that holds a DataGridView for its main view
+// (and a second one for the detail level of the focused master row, where levels are defined) and a
+// footer strip for the columns' totals.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : UserControl, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
+    {
+        public const int InvalidRowHandle = -2147483648;
+        public const int NewItemRowHandle = -2147483647;
+        public const int AutoFilterRowHandle = -2147483646;
+
+        object dataSource; string dataMember = "";
+        BaseView mainView;
+        internal readonly DataGridView grid = new GridDgv(), detailGrid = new GridDgv();
+        internal readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 20, Visible = false };
+        internal readonly Label detailCaption = new Label { Dock = DockStyle.Top, Height = 18, Visible = false };
+        internal readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
+        internal readonly Panel detailPanel = new Panel { Dock = DockStyle.Bottom, Height = 150, Visible = false };
+
+        public GridControl()
+        {
+            ViewCollection = new ViewRepositoryCollection { grid = this };
+            grid.Dock = DockStyle.Fill; detailGrid.Dock = DockStyle.Fill;
+            detailPanel.Controls.Add(detailGrid); detailPanel.Controls.Add(detailCaption);
+            Controls.Add(grid); Controls.Add(splitter); Controls.Add(detailPanel); Controls.Add(footer);
+            footer.Paint += (s, e) => (mainView as ColumnView)?.PaintFooter(e.Graphics);
+            grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
+            grid.Scroll += (s, e) => footer.Invalidate();
+        }
+
+        class GridDgv : DataGridView
+        {
+            public GridDgv()
+            {
+                VirtualMode = true; AllowUserToAddRows = false; AllowUserToDeleteRows = false; AllowUserToResizeRows = false;
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect; RowHeadersWidth = 24; ReadOnly = false;
+                BackgroundColor = SystemColors.Window; EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                ShowCellToolTips = true;
+            }
+        }
+
+        [DefaultValue(null), AttributeProvider(typeof(IListSource))]
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; RefreshDataSource(); }
+        }
+        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; RefreshDataSource(); } }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (mainView == value) return;
+                (mainView as ColumnView)?.Detach();
+                mainView = value;
+                if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); (value as ColumnView)?.Attach(grid, true); }
+            }
+        }
+        public BaseView DefaultView { get { return mainView; } }
+        public BaseView FocusedView { get { return focusedDetail ?? mainView; } set { } }
+        internal BaseView focusedDetail;
+        public ViewRepositoryCollection ViewCollection { get; }
+        public ViewRepositoryCollection Views { get { return ViewCollection; } }
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public RepositoryItemCollection ExternalRepository { get; set; }
+        public System.Collections.Generic.List<object> DefaultEditors { get; } = new System.Collections.Generic.List<object>();
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public bool UseEmbeddedNavigator { get; set; }
+        public bool AllowRestoreSelectionAndFocusedRow { get; set; }
+        public DefaultBoolean UseDisabledStatePainter { get; set; }
+        public object MenuManager { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public AttributeCollection BrowsableAttributes { get; set; }
+        public object SelectedObject { get; set; }
+        public bool IsPrintingAvailable { get { return true; } }
+
+        internal void RaiseMouse(int kind, MouseEventArgs e) { if (kind == 0) OnMouseDown(e); else if (kind == 1) OnMouseUp(e); else OnMouseMove(e); }
+        internal void RaiseClick(EventArgs e) { OnClick(e); }
+        internal void RaiseDoubleClick(EventArgs e) { OnDoubleClick(e); }
+        internal void RaiseKey(bool down, KeyEventArgs e) { if (down) OnKeyDown(e); else OnKeyUp(e); }
+        internal void RaiseKeyPress(KeyPressEventArgs e) { OnKeyPress(e); }
+        protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); grid.ContextMenuStrip = ContextMenuStrip; }
+        public void RefreshDataSource() { (mainView as ColumnView)?.DataSourceChanged(); }
+        public void BeginUpdate() { (mainView as ColumnView)?.BeginUpdate(); }
+        public void EndUpdate() { (mainView as ColumnView)?.EndUpdate(); }
+        public void BeginInit() { }
+        public void EndInit() { RefreshDataSource(); }
+        public void ForceInitialize() { RefreshDataSource(); }
+        public BaseView GetViewAt(Point pt)
+        {
+            if (detailPanel.Visible && detailPanel.Bounds.Contains(pt)) return focusedDetail;
+            return mainView;
+        }
+        /// <summary>For printing links: the captions of the visible columns, then each shown row's texts, then the totals.</summary>
+        public System.Collections.Generic.IEnumerable<string[]> GetPrintRows()
+        {
+            var v = mainView as ColumnView;
+            if (v == null) return new string[0][];
+            string[] header; var rows = v.ExportRows(out header); var footer = v.FooterRow();
+            return new[] { header }.Concat(rows).Concat(footer == null ? new string[0][] : new[] { footer });
+        }
+        public void ShowPrintPreview() { (mainView as ColumnView)?.ShowPrintPreview(); }
+        public void Print() { (mainView as ColumnView)?.Print(); }
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+        public void ExportToXlsx(string path) { mainView?.ExportToXlsx(path); }
+        public void ExportToXlsx(string path, object options) { mainView?.ExportToXlsx(path); }
+        public void ExportToXls(string path) { mainView?.ExportToXls(path); }
+        public void ExportToXls(string path, object options) { mainView?.ExportToXls(path); }
+        public void ExportToCsv(string path) { mainView?.ExportToCsv(path); }
+        public void ExportToCsv(string path, object options) { mainView?.ExportToCsv(path); }
+        public void ExportToText(string path) { mainView?.ExportToText(path); }
+        public void ExportToHtml(string path) { mainView?.ExportToHtml(path); }
+        public void ExportToPdf(string path) { mainView?.ExportToPdf(path); }
+        public void ExportToRtf(string path) { mainView?.ExportToHtml(path); }
+    }
+}

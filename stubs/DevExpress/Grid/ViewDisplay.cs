@@ -1,0 +1,433 @@
+// Stand-in for the drawing part of DevExpress.XtraGrid views: a ColumnView shows its rows in a
+// virtual-mode DataGridView (auto-filter row first, group rows, styles, editing, menus, details).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public partial class ColumnView
+    {
+        int Offset { get { return OptionsView.ShowAutoFilterRow ? 1 : 0; } }
+        int GridRow(int handle) { if (handle == GridControl.AutoFilterRowHandle) return Offset - 1; int i = GetVisibleIndex(handle); return i < 0 ? -1 : i + Offset; }
+        int HandleOf(int gridRow) { if (gridRow < Offset) return GridControl.AutoFilterRowHandle; int i = gridRow - Offset; return i < display.Count ? display[i].Handle : GridControl.InvalidRowHandle; }
+
+        internal void Attach(DataGridView grid, bool main)
+        {
+            Detach();
+            dgv = grid; isMain = main;
+            dgv.CellValueNeeded += OnCellValueNeeded;
+            dgv.CellValuePushed += OnCellValuePushed;
+            dgv.CellFormatting += OnCellFormatting;
+            dgv.CellBeginEdit += OnCellBeginEdit;
+            dgv.CellEndEdit += OnCellEndEdit;
+            dgv.CellValidating += OnCellValidating;
+            dgv.RowValidating += OnRowValidating;
+            dgv.CurrentCellChanged += OnCurrentCellChanged;
+            dgv.SelectionChanged += OnSelectionChanged;
+            dgv.ColumnHeaderMouseClick += OnHeaderClick;
+            dgv.CellPainting += OnCellPainting;
+            dgv.CellMouseClick += OnCellMouseClick;
+            dgv.ColumnWidthChanged += OnColumnWidthChanged;
+            dgv.ColumnDisplayIndexChanged += OnColumnMoved;
+            dgv.DataError += OnDataError;
+            dgv.MouseDown += OnMouseDown; dgv.MouseUp += OnMouseUp; dgv.MouseMove += OnMouseMove;
+            dgv.MouseClick += OnClick; dgv.MouseDoubleClick += OnDoubleClick;
+            dgv.KeyDown += OnKeyDown; dgv.KeyUp += OnKeyUp; dgv.KeyPress += OnKeyPress;
+            dgv.GotFocus += OnGotFocus; dgv.LostFocus += OnLostFocus;
+            DataSourceChanged();
+        }
+        internal void Detach()
+        {
+            if (dgv == null) return;
+            dgv.CellValueNeeded -= OnCellValueNeeded;
+            dgv.CellValuePushed -= OnCellValuePushed;
+            dgv.CellFormatting -= OnCellFormatting;
+            dgv.CellBeginEdit -= OnCellBeginEdit;
+            dgv.CellEndEdit -= OnCellEndEdit;
+            dgv.CellValidating -= OnCellValidating;
+            dgv.RowValidating -= OnRowValidating;
+            dgv.CurrentCellChanged -= OnCurrentCellChanged;
+            dgv.SelectionChanged -= OnSelectionChanged;
+            dgv.ColumnHeaderMouseClick -= OnHeaderClick;
+            dgv.CellPainting -= OnCellPainting;
+            dgv.CellMouseClick -= OnCellMouseClick;
+            dgv.ColumnWidthChanged -= OnColumnWidthChanged;
+            dgv.ColumnDisplayIndexChanged -= OnColumnMoved;
+            dgv.DataError -= OnDataError;
+            dgv.MouseDown -= OnMouseDown; dgv.MouseUp -= OnMouseUp; dgv.MouseMove -= OnMouseMove;
+            dgv.MouseClick -= OnClick; dgv.MouseDoubleClick -= OnDoubleClick;
+            dgv.KeyDown -= OnKeyDown; dgv.KeyUp -= OnKeyUp; dgv.KeyPress -= OnKeyPress;
+            dgv.GotFocus -= OnGotFocus; dgv.LostFocus -= OnLostFocus;
+            dgv.RowCount = 0; dgv.Columns.Clear();
+            dgv = null;
+        }
+
+        void BuildGridColumns()
+        {
+            if (dgv == null) { shown = VisibleOrder().ToArray(); return; }
+            syncing = true;
+            try
+            {
+                var cols = VisibleOrder();
+                for (int i = 0; i < cols.Count; i++) cols[i].VisibleIndexRaw(i);
+                shown = cols.ToArray();
+                dgv.RowCount = 0;
+                dgv.Columns.Clear();
+                foreach (var c in shown)
+                {
+                    var t = PropertyType(c);
+                    bool check = t == typeof(bool) || (c.ColumnEdit?.GetType().Name.Contains("CheckEdit") ?? false);
+                    DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = false } : new DataGridViewTextBoxColumn();
+                    dc.HeaderText = c.GetTextCaption(); dc.Name = c.Name; dc.Tag = c;
+                    dc.Width = Math.Max(c.Width, Math.Max(c.MinWidth, 20)); dc.MinimumWidth = Math.Max(2, c.MinWidth);
+                    dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    dc.ValueType = check ? typeof(bool) : typeof(object);
+                    dc.Resizable = c.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
+                    dc.Frozen = false;
+                    if (c.AppearanceHeader.Font != null) dc.HeaderCell.Style.Font = c.AppearanceHeader.Font;
+                    dgv.Columns.Add(dc);
+                }
+                dgv.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+                dgv.RowHeadersVisible = OptionsView.ShowIndicator;
+                dgv.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
+                dgv.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth && shown.Length > 0 && shown.Length <= 12 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                if (RowHeight > 0) dgv.RowTemplate.Height = RowHeight;
+            }
+            finally { syncing = false; }
+        }
+
+        void SyncGrid()
+        {
+            if (GridControl != null && isMain)
+            {
+                GridControl.footer.Visible = OptionsView.ShowFooter && Columns.Any(c => c.Summary.Any(s => s.SummaryType != DevExpress.Data.SummaryItemType.None));
+                GridControl.footer.Invalidate();
+            }
+            if (dgv == null) return;
+            syncing = true;
+            try
+            {
+                dgv.MultiSelect = OptionsSelection.MultiSelect;
+                dgv.ReadOnly = !OptionsBehavior.Editable && !OptionsView.ShowAutoFilterRow;
+                int n = display.Count + Offset;
+                if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
+                if (dgv.RowCount != n) { dgv.RowCount = 0; dgv.RowCount = n; }
+                if (Offset == 1 && n > 0) dgv.Rows[0].Frozen = true;
+                for (int r = Offset; r < n && OptionsSelection.MultiSelect; r++) if (selected.Contains(display[r - Offset].Handle)) dgv.Rows[r].Selected = true;
+                dgv.Invalidate();
+            }
+            finally { syncing = false; }
+        }
+
+        GridColumn ColAt(int ci) { return ci >= 0 && ci < shown.Length ? shown[ci] : null; }
+
+        void OnCellValueNeeded(object s, DataGridViewCellValueEventArgs e)
+        {
+            var c = ColAt(e.ColumnIndex); if (c == null) return;
+            int h = HandleOf(e.RowIndex);
+            if (h == GridControl.AutoFilterRowHandle) { e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(c.FilterInfo.Value is bool b && b) : Convert.ToString(c.FilterInfo.Value); return; }
+            if (h < 0) { e.Value = e.ColumnIndex == 0 ? GetGroupRowDisplayText(h) : null; return; }
+            var v = Norm(GetRowCellValue(h, c));
+            e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)CriteriaParserTrue(v) : v;
+        }
+        static bool CriteriaParserTrue(object v) { try { return CriteriaParser.True(v); } catch { return false; } }
+
+        void OnCellFormatting(object s, DataGridViewCellFormattingEventArgs e)
+        {
+            var c = ColAt(e.ColumnIndex); if (c == null) return;
+            int h = HandleOf(e.RowIndex);
+            if (h == GridControl.AutoFilterRowHandle) { e.CellStyle.BackColor = Color.FromArgb(240, 240, 255); return; }
+            if (h < 0) { e.CellStyle.BackColor = Color.FromArgb(230, 230, 230); e.CellStyle.Font = new Font(dgv.Font, FontStyle.Bold); e.CellStyle.WrapMode = DataGridViewTriState.False; return; }
+            if (!(dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(dgv.IsCurrentCellInEditMode && dgv.CurrentCell.RowIndex == e.RowIndex && dgv.CurrentCell.ColumnIndex == e.ColumnIndex))
+            { e.Value = CellText(h, c, e.Value, GetDataSourceRowIndex(h)); e.FormattingApplied = true; }
+            var t = PropertyType(c);
+            if (t != typeof(string) && t != typeof(object) && t != typeof(DateTime) && t != typeof(bool) && t.IsValueType) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            var ap = new AppearanceObject();
+            Func<string, object> getter = n => Norm(GetRowCellValue(h, n));
+            int vis = GetVisibleIndex(h);
+            if (OptionsView.EnableAppearanceEvenRow && vis % 2 == 1) Apply(Appearance.EvenRow, ap);
+            if (OptionsView.EnableAppearanceOddRow && vis % 2 == 0) Apply(Appearance.OddRow, ap);
+            Apply(c.AppearanceCell, ap);
+            foreach (var fc in FormatConditions)
+                if (fc.Enabled && (fc.ApplyToRow || fc.Column == null || fc.Column == c) && fc.Fits(fc.Column == null ? null : getter(fc.Column.FieldName), getter)) Apply(fc.Appearance, ap);
+            var state = (IsRowSelected(h) ? GridRowCellState.Selected : 0) | (h == focusedHandle ? GridRowCellState.Focused : 0) | (vis % 2 == 0 ? GridRowCellState.Even : GridRowCellState.Odd);
+            RowStyle?.Invoke(this, new RowStyleEventArgs(h, state, ap));
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, state, ap) { CellValue = Convert.ToString(e.Value) });
+            if (!ap.BackColor.IsEmpty) { e.CellStyle.BackColor = ap.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(ap.BackColor, 0.1f); }
+            if (!ap.ForeColor.IsEmpty) { e.CellStyle.ForeColor = ap.ForeColor; e.CellStyle.SelectionForeColor = ap.ForeColor; }
+            if (ap.Font != null) e.CellStyle.Font = ap.Font;
+        }
+        static void Apply(AppearanceObject from, AppearanceObject to)
+        {
+            if (from == null) return;
+            if (!from.BackColor.IsEmpty && (from.Options.UseBackColor || true)) to.BackColor = from.BackColor;
+            if (!from.ForeColor.IsEmpty) to.ForeColor = from.ForeColor;
+            if (from.Font != null && from.Options.UseFont) to.Font = from.Font;
+        }
+
+        void OnCellBeginEdit(object s, DataGridViewCellCancelEventArgs e)
+        {
+            var c = ColAt(e.ColumnIndex); int h = HandleOf(e.RowIndex);
+            if (c == null || !CanEdit(h, c)) { e.Cancel = true; return; }
+            if (h == GridControl.AutoFilterRowHandle) return;
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            if (ce.Cancel) { e.Cancel = true; return; }
+            var ed = new CustomRowCellEditEventArgs(h, c, c.ColumnEdit);
+            CustomRowCellEditForEditing?.Invoke(this, ed);
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+        void OnCellEndEdit(object s, DataGridViewCellEventArgs e) { HiddenEditor?.Invoke(this, EventArgs.Empty); }
+        void OnCellValidating(object s, DataGridViewCellValidatingEventArgs e)
+        {
+            if (syncing || !dgv.IsCurrentCellInEditMode) return;
+            var c = ColAt(e.ColumnIndex); int h = HandleOf(e.RowIndex);
+            if (c == null || h < 0 || ValidatingEditor == null) return;
+            var ve = new BaseContainerValidateEditorEventArgs(ParseEdit(c, e.FormattedValue));
+            ValidatingEditor(this, ve);
+            if (!ve.Valid) { e.Cancel = true; if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(ve.ErrorText); }
+        }
+        object ParseEdit(GridColumn c, object v)
+        {
+            var t = PropertyType(c);
+            if (v is string str && t != typeof(string) && t != typeof(object)) { if (str.Trim() == "") return null; try { return ConvertTo(str.Trim().TrimStart('$'), t); } catch (Exception) { return str; } }
+            return v;
+        }
+        void OnCellValuePushed(object s, DataGridViewCellValueEventArgs e)
+        {
+            var c = ColAt(e.ColumnIndex); if (c == null) return;
+            int h = HandleOf(e.RowIndex);
+            if (h == GridControl.AutoFilterRowHandle) { SetAutoFilter(c, e.Value); return; }
+            if (h < 0) return;
+            var v = ParseEdit(c, e.Value);
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(h, c, v));
+            rowModified = true;
+            SetRowCellValue(h, c, v);
+        }
+        bool rowModified;
+        void OnRowValidating(object s, DataGridViewCellCancelEventArgs e)
+        {
+            if (syncing || !rowModified) return;
+            int h = HandleOf(e.RowIndex); if (h < 0) return;
+            rowModified = false;
+            var ve = new ValidateRowEventArgs(h, GetRow(h));
+            ValidateRow?.Invoke(this, ve);
+            if (!ve.Valid)
+            {
+                var ie = new InvalidRowExceptionEventArgs(ve.ErrorText, null, h, ve.Row);
+                InvalidRowException?.Invoke(this, ie);
+                if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
+                if (ie.ExceptionMode != ExceptionMode.Ignore) { e.Cancel = true; rowModified = true; return; }
+            }
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h)));
+        }
+        void OnDataError(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+
+        /// <summary>Text typed in the auto-filter row filters its column (starts-with for text, equals otherwise).</summary>
+        void SetAutoFilter(GridColumn c, object value)
+        {
+            var text = Convert.ToString(value) ?? "";
+            if (text == "") { c.FilterInfo = ColumnFilterInfo.Empty; return; }
+            var t = PropertyType(c);
+            CriteriaOperator crit;
+            var cond = c.OptionsFilter.AutoFilterCondition;
+            if (t == typeof(string) || t == typeof(object) || c.IsUnbound && t == typeof(object))
+                crit = cond == AutoFilterCondition.Contains ? new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty(c.FieldName), new OperandValue(text))
+                     : cond == AutoFilterCondition.Equals ? new BinaryOperator(c.FieldName, text)
+                     : (CriteriaOperator)new BinaryOperator(c.FieldName, text.Replace("*", "%") + (text.EndsWith("%") ? "" : "%"), BinaryOperatorType.Like);
+            else
+            {
+                object v = ParseEdit(c, text);
+                var type = cond == AutoFilterCondition.Greater ? BinaryOperatorType.Greater : cond == AutoFilterCondition.Less ? BinaryOperatorType.Less : cond == AutoFilterCondition.GreaterOrEqual ? BinaryOperatorType.GreaterOrEqual : cond == AutoFilterCondition.LessOrEqual ? BinaryOperatorType.LessOrEqual : BinaryOperatorType.Equal;
+                crit = t == typeof(DateTime) && v is DateTime d && type == BinaryOperatorType.Equal ? (CriteriaOperator)new BetweenOperator(c.FieldName, d.Date, d.Date.AddDays(1).AddTicks(-1)) : new BinaryOperator(c.FieldName, v, type);
+            }
+            c.FilterInfo = new ColumnFilterInfo(ColumnFilterType.AutoFilter, text, crit, text);
+        }
+
+        void OnCurrentCellChanged(object s, EventArgs e)
+        {
+            if (syncing || dgv.CurrentCell == null) return;
+            FocusedColumn = ColAt(dgv.CurrentCell.ColumnIndex);
+            int h = HandleOf(dgv.CurrentCell.RowIndex);
+            if (h == GridControl.AutoFilterRowHandle && !dgv.Focused && focusedHandle != GridControl.InvalidRowHandle)
+            {   // the grid put its current cell on the first (auto-filter) row by itself: keep the focused data row
+                int r = GridRow(focusedHandle);
+                if (r >= 0) dgv.BeginInvoke((Action)(() => { if (dgv != null && r < dgv.RowCount && dgv.CurrentCell != null) { syncing = true; try { dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, r]; } catch (InvalidOperationException) { } finally { syncing = false; } } }));
+                return;
+            }
+            if (h != focusedHandle) { syncing = true; try { SetFocus(h); } finally { syncing = false; } }
+        }
+        void OnSelectionChanged(object s, EventArgs e)
+        {
+            if (syncing || !OptionsSelection.MultiSelect) return;
+            selected.Clear();
+            foreach (DataGridViewRow r in dgv.SelectedRows) { int h = HandleOf(r.Index); if (h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle) selected.Add(h); }
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, focusedHandle));
+        }
+        void OnHeaderClick(object s, DataGridViewCellMouseEventArgs e)
+        {
+            var c = ColAt(e.ColumnIndex);
+            if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || !c.OptionsColumn.AllowSort) return;
+            var next = c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? DevExpress.Data.ColumnSortOrder.Descending : DevExpress.Data.ColumnSortOrder.Ascending;
+            BeginUpdate();
+            if ((Control.ModifierKeys & Keys.Shift) == 0) foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = DevExpress.Data.ColumnSortOrder.None;
+            c.SortOrder = next;
+            EndUpdate();
+            RefreshData();
+            for (int i = 0; i < shown.Length; i++)
+                dgv.Columns[i].HeaderCell.SortGlyphDirection = shown[i].SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? SortOrder.Ascending : shown[i].SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+        }
+        void OnColumnWidthChanged(object s, DataGridViewColumnEventArgs e) { var c = e.Column.Tag as GridColumn; if (c != null && !syncing) c.Width = e.Column.Width; }
+        void OnColumnMoved(object s, DataGridViewColumnEventArgs e) { if (syncing) return; foreach (DataGridViewColumn dc in dgv.Columns) (dc.Tag as GridColumn)?.VisibleIndexRaw(dc.DisplayIndex); }
+
+        void OnCellPainting(object s, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            int h = HandleOf(e.RowIndex);
+            if (e.ColumnIndex < 0)
+            {
+                if (CustomDrawRowIndicator == null || h == GridControl.AutoFilterRowHandle) return;
+                var ie = new RowIndicatorCustomDrawEventArgs(e.Graphics, e.CellBounds, h);
+                CustomDrawRowIndicator(this, ie);
+                if (!string.IsNullOrEmpty(ie.Info.DisplayText)) { e.PaintBackground(e.CellBounds, true); TextRenderer.DrawText(e.Graphics, ie.Info.DisplayText, dgv.Font, e.CellBounds, Color.Black); e.Handled = true; }
+                return;
+            }
+            if (h < 0 && h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle)
+            {   // a group row: its text spans the row
+                e.PaintBackground(e.CellBounds, false);
+                if (e.ColumnIndex == FirstShownColumn())
+                {
+                    var row = dgv.GetRowDisplayRectangle(e.RowIndex, false);
+                    var r = new Rectangle(e.CellBounds.X + 4 + 12 * GetRowLevel(h), e.CellBounds.Y, row.Right - e.CellBounds.X, e.CellBounds.Height);
+                    using (var f = new Font(dgv.Font, FontStyle.Bold)) TextRenderer.DrawText(e.Graphics, GetGroupRowDisplayText(h), f, r, Color.Black, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                }
+                e.Handled = true; return;
+            }
+            if (CustomDrawCell == null || h < 0) return;
+            var c = ColAt(e.ColumnIndex);
+            var ap = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
+            var ce = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, ap, h, c, GetRowCellValue(h, c), Convert.ToString(e.FormattedValue));
+            CustomDrawCell(this, ce);
+            if (ce.Handled) { e.Handled = true; return; }
+            if (ce.DisplayText != Convert.ToString(e.FormattedValue) || ap.BackColor != e.CellStyle.BackColor || ap.ForeColor != e.CellStyle.ForeColor)
+            {
+                using (var b = new SolidBrush(ap.BackColor)) e.Graphics.FillRectangle(b, e.CellBounds);
+                e.Paint(e.CellBounds, DataGridViewPaintParts.Border);
+                TextRenderer.DrawText(e.Graphics, ce.DisplayText, ap.Font ?? dgv.Font, e.CellBounds, ap.ForeColor, TextFormatFlags.VerticalCenter | (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : TextFormatFlags.Left));
+                e.Handled = true;
+            }
+        }
+
+        // mouse and keys, passed on to the view and the grid control with the grid control's coordinates
+        MouseEventArgs ToGrid(MouseEventArgs e)
+        {
+            var p = GridControl == null ? e.Location : GridControl.PointToClient(dgv.PointToScreen(e.Location));
+            return new DXMouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
+        }
+        void OnMouseDown(object s, MouseEventArgs e) { var m = ToGrid(e); RaiseMouse(0, m); GridControl?.RaiseMouse(0, m); }
+        void OnMouseUp(object s, MouseEventArgs e)
+        {
+            var m = ToGrid(e); RaiseMouse(1, m); GridControl?.RaiseMouse(1, m);
+            if (e.Button == MouseButtons.Right && PopupMenuShowing != null && this is GridView gv) ShowMenu(gv, m);
+        }
+        void OnMouseMove(object s, MouseEventArgs e) { var m = ToGrid(e); RaiseMouse(2, m); }
+        void OnClick(object s, MouseEventArgs e) { var m = ToGrid(e); RaiseClick(m); GridControl?.RaiseClick(m); }
+        void OnDoubleClick(object s, MouseEventArgs e) { var m = ToGrid(e); RaiseDoubleClick(m); GridControl?.RaiseDoubleClick(m); }
+        void OnCellMouseClick(object s, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            int h = HandleOf(e.RowIndex);
+            var cell = dgv.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            var m = (DXMouseEventArgs)ToGrid(new MouseEventArgs(e.Button, e.Clicks, cell.X + e.X, cell.Y + e.Y, e.Delta));
+            var hi = CalcHitInfo(m.Location);
+            RowClick?.Invoke(this, new RowClickEventArgs(m, h, hi));
+            if (e.ColumnIndex >= 0) RowCellClick?.Invoke(this, new RowCellClickEventArgs(m, h, ColAt(e.ColumnIndex), GetRowCellValue(h, ColAt(e.ColumnIndex)), hi));
+        }
+        void OnKeyDown(object s, KeyEventArgs e) { RaiseKey(true, e); GridControl?.RaiseKey(true, e); }
+        void OnKeyUp(object s, KeyEventArgs e) { RaiseKey(false, e); GridControl?.RaiseKey(false, e); }
+        void OnKeyPress(object s, KeyPressEventArgs e) { RaiseKeyPress(e); GridControl?.RaiseKeyPress(e); }
+        void OnGotFocus(object s, EventArgs e) { RaiseFocus(true); }
+        void OnLostFocus(object s, EventArgs e) { RaiseFocus(false); }
+
+        void ShowMenu(GridView gv, MouseEventArgs m)
+        {
+            var hi = CalcHitInfo(m.Location);
+            var type = hi.InColumnPanel ? GridMenuType.Column : hi.InFooter ? GridMenuType.Summary : hi.InGroupRow ? GridMenuType.Group : hi.RowHandle == GridControl.AutoFilterRowHandle ? GridMenuType.AutoFilter : hi.InRow ? GridMenuType.Row : GridMenuType.User;
+            var e = new PopupMenuShowingEventArgs(type, new GridViewMenu(gv), hi, m.Location);
+            PopupMenuShowing(this, e);
+            if (!e.Allow || e.Menu == null || e.Menu.Items.Count == 0) return;
+            var strip = new ContextMenuStrip();
+            foreach (var item in e.Menu.Items.Cast<DevExpress.Utils.Menu.DXMenuItem>().ToList())
+            {
+                var it = item;
+                strip.Items.Add(new ToolStripMenuItem(it.Caption, null, (o, a) => it.GenerateClickEvent()) { Enabled = it.Enabled, Visible = it.Visible });
+            }
+            strip.Show(GridControl, m.Location);
+        }
+
+        // footer: the columns' totals under their columns
+        internal void PaintFooter(Graphics g)
+        {
+            if (dgv == null) return;
+            for (int i = 0; i < shown.Length && i < dgv.ColumnCount; i++)
+            {
+                var text = string.Join(" ", shown[i].Summary.Where(x => x.SummaryType != DevExpress.Data.SummaryItemType.None).Select(x => x.GetDisplayText(x.SummaryValue)));
+                if (text == "") continue;
+                var r = dgv.GetColumnDisplayRectangle(i, false);
+                if (r.Width == 0) continue;
+                r = new Rectangle(r.X + dgv.Left, 2, r.Width - 4, GridControl.footer.Height - 4);
+                TextRenderer.DrawText(g, text, dgv.Font, r, Color.Black, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        // detail level: the rows of the first level's relation under the focused master row
+        void ShowDetail()
+        {
+            var gc = GridControl;
+            if (gc == null || !isMain || gc.LevelTree.Nodes.Count == 0) return;
+            var node = gc.LevelTree.Nodes[0];
+            var view = node.LevelTemplate as ColumnView;
+            object row = GetFocusedRow(), child = null;
+            if (row is System.Data.DataRowView drv) { try { child = drv.CreateChildView(node.RelationName); } catch (ArgumentException) { } }
+            else if (row != null) child = TypeDescriptor.GetProperties(row).Find(node.RelationName, true)?.GetValue(row);
+            bool show = view != null && child != null && OptionsDetail.EnableMasterViewMode;
+            gc.detailPanel.Visible = gc.splitter.Visible = show;
+            if (!show) return;
+            gc.detailPanel.Height = Math.Max(100, Math.Min(DetailHeight, gc.Height / 2));
+            gc.detailCaption.Text = string.IsNullOrEmpty(view.ViewCaption) ? node.RelationName : view.ViewCaption;
+            gc.detailCaption.Visible = OptionsDetail.ShowDetailTabs;
+            view.GridControl = gc; view.ParentView = this; view.SourceRowHandle = focusedHandle;
+            gc.focusedDetail = view;
+            if (view.dgv != gc.detailGrid) { view.detailSource = child; view.Attach(gc.detailGrid, false); }
+            else view.SetDetailSource(child);
+        }
+    }
+
+    /// <summary>A small window where the user edits the view's filter as a criteria string.</summary>
+    static class FilterEditorForm
+    {
+        public static void Show(ColumnView view)
+        {
+            using (var f = new Form { Text = "Filter Editor", Width = 520, Height = 160, StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false })
+            {
+                var box = new TextBox { Text = view.ActiveFilterString, Left = 10, Top = 10, Width = 480 };
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 330, Top = 80 };
+                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Left = 415, Top = 80 };
+                f.Controls.AddRange(new Control[] { box, ok, cancel }); f.AcceptButton = ok; f.CancelButton = cancel;
+                if (f.ShowDialog() != DialogResult.OK) return;
+                try { CriteriaOperator.Parse(box.Text); view.ActiveFilterString = box.Text; }
+                catch (CriteriaParserException ex) { MessageBox.Show(ex.Message, "Filter Editor"); }
+            }
+        }
+    }
+}
