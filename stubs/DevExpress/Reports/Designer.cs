@@ -99,7 +99,8 @@ namespace DevExpress.XtraReports.UserDesigner
         {
             ReportState = ReportState.Closing;
             Report = null; tree.Nodes.Clear(); grid.SelectedObject = null;
-            FindForm()?.Close();
+            // a window of the panel's own closes with its report; a host form of the code's stays open
+            if (FindForm() is XRDesignForm own) own.Close();
         }
     }
 

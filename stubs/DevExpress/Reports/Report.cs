@@ -89,6 +89,7 @@ namespace DevExpress.XtraReports.UI
         internal BandCollection(XtraReportBase owner) { this.owner = owner; }
         public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
         protected override void InsertItem(int index, Band item) { if (owner != null) item.parent = owner; base.InsertItem(index, item); }
+        public new Band this[int index] { get { return base[index]; } }
         public Band this[BandKind kind] { get { return this.FirstOrDefault(b => b.BandKind == kind); } }
         public Band this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
         public Band GetBandByType(Type type) { return this.FirstOrDefault(b => type.IsInstanceOfType(b)); }

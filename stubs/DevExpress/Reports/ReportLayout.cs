@@ -44,14 +44,23 @@ namespace DevExpress.XtraReports.UI
 
         public static void Save(XtraReport report, Stream stream)
         {
-            new XDocument(Element(report)).Save(stream);
+            new XDocument(Element(report, "XtraReportsLayoutSerializer")).Save(stream);
         }
 
-        static XElement Element(XRControl c)
+        /// <summary>Collections are written as a named element holding Item1, Item2... (as report layout XML does).</summary>
+        static XElement Items(string name, IEnumerable<XElement> items)
+        {
+            var list = items.ToList();
+            if (list.Count == 0) return null;
+            for (int i = 0; i < list.Count; i++) list[i].Name = "Item" + (i + 1);
+            return new XElement(name, list);
+        }
+
+        static XElement Element(XRControl c, string tag)
         {
             var type = c.GetType();
             while (type.Namespace != typeof(XRControl).Namespace) type = type.BaseType;
-            var e = new XElement(type.Name);
+            var e = new XElement(tag, new XAttribute("ControlType", type.Name));
             var fresh = Activator.CreateInstance(type);
             foreach (var name in Props)
             {
@@ -60,23 +69,23 @@ namespace DevExpress.XtraReports.UI
                 var text = ToText(p.GetValue(c, null));
                 if (text != null && text != ToText(p.GetValue(fresh, null))) e.SetAttributeValue(name, text);
             }
-            foreach (var b in c.DataBindings) e.Add(new XElement("Binding", new XAttribute("PropertyName", b.PropertyName), new XAttribute("DataMember", b.DataMember ?? ""), b.FormatString == null ? null : new XAttribute("FormatString", b.FormatString)));
+            e.Add(Items("DataBindings", c.DataBindings.Select(b => new XElement("Item", new XAttribute("PropertyName", b.PropertyName), new XAttribute("DataMember", b.DataMember ?? ""), b.FormatString == null ? null : new XAttribute("FormatString", b.FormatString)))));
             var s = c.SummaryInfo;
             if (s != null && s.Running != SummaryRunning.None) e.Add(new XElement("Summary", new XAttribute("Running", s.Running), new XAttribute("Func", s.Func), s.FormatString == null ? null : new XAttribute("FormatString", s.FormatString), new XAttribute("IgnoreNullValues", s.IgnoreNullValues)));
-            if (c is GroupHeaderBand g) foreach (var f in g.GroupFields) e.Add(Field("GroupField", f));
+            if (c is GroupHeaderBand g) e.Add(Items("GroupFields", g.GroupFields.Select(Field)));
             if (c is DetailBand d)
             {
-                foreach (var f in d.SortFields) e.Add(Field("SortField", f));
+                e.Add(Items("SortFields", d.SortFields.Select(Field)));
                 var m = d.MultiColumn;
                 if (m.Mode != MultiColumnMode.None) e.Add(new XElement("MultiColumn", new XAttribute("Mode", m.Mode), new XAttribute("ColumnCount", m.ColumnCount), new XAttribute("ColumnWidth", ToText(m.ColumnWidth)), new XAttribute("ColumnSpacing", ToText(m.ColumnSpacing)), new XAttribute("Layout", m.Layout)));
             }
-            if (c is XRBarCode bc && bc.Symbology != null) e.Add(new XElement("Symbology", new XAttribute("Type", bc.Symbology.GetType().Name), new XAttribute("CalcCheckSum", bc.Symbology.CalcCheckSum)));
-            if (c is XtraReport r) foreach (var p in r.Parameters) e.Add(new XElement("Parameter", new XAttribute("Name", p.Name ?? ""), new XAttribute("Type", p.Type?.FullName ?? "System.String"), new XAttribute("Value", ToText(p.Value) ?? ""), new XAttribute("Description", p.Description ?? "")));
-            if (c is XtraReportBase rb) foreach (var band in rb.Bands) e.Add(Element(band));
-            foreach (var child in c.Controls) e.Add(Element(child));
+            if (c is XRBarCode bc && bc.Symbology != null) e.Add(new XElement("Symbology", new XAttribute("Name", bc.Symbology.GetType().Name), new XAttribute("CalcCheckSum", bc.Symbology.CalcCheckSum)));
+            if (c is XtraReport r) e.Add(Items("Parameters", r.Parameters.Select(p => new XElement("Item", new XAttribute("Name", p.Name ?? ""), new XAttribute("Type", p.Type?.FullName ?? "System.String"), new XAttribute("Value", ToText(p.Value) ?? ""), new XAttribute("Description", p.Description ?? "")))));
+            if (c is XtraReportBase rb) e.Add(Items("Bands", rb.Bands.Select(b => Element(b, "Item"))));
+            e.Add(Items("Controls", c.Controls.Select(x => Element(x, "Item"))));
             return e;
         }
-        static XElement Field(string tag, GroupField f) { return new XElement(tag, new XAttribute("FieldName", f.FieldName ?? ""), new XAttribute("SortOrder", f.SortOrder)); }
+        static XElement Field(GroupField f) { return new XElement("Item", new XAttribute("FieldName", f.FieldName ?? ""), new XAttribute("SortOrder", f.SortOrder)); }
 
         static string ToText(object v)
         {
@@ -128,49 +137,59 @@ namespace DevExpress.XtraReports.UI
             }
             foreach (var x in e.Elements())
             {
-                string tag = x.Name.LocalName;
-                switch (tag)
+                var items = x.Elements();
+                switch (x.Name.LocalName)
                 {
-                    case "Binding": c.DataBindings.Add((string)x.Attribute("PropertyName"), null, (string)x.Attribute("DataMember"), (string)x.Attribute("FormatString")); break;
-                    case "Summary":
-                        if (c is XRLabel l) l.Summary = new XRSummary((SummaryRunning)Enum.Parse(typeof(SummaryRunning), (string)x.Attribute("Running")), (SummaryFunc)Enum.Parse(typeof(SummaryFunc), (string)x.Attribute("Func")), (string)x.Attribute("FormatString")) { IgnoreNullValues = (bool?)x.Attribute("IgnoreNullValues") ?? false };
+                    case "DataBindings":
+                        foreach (var b in items) c.DataBindings.Add((string)b.Attribute("PropertyName"), null, (string)b.Attribute("DataMember"), (string)b.Attribute("FormatString"));
                         break;
-                    case "GroupField": case "SortField":
-                        var gf = new GroupField((string)x.Attribute("FieldName"), (XRColumnSortOrder)Enum.Parse(typeof(XRColumnSortOrder), (string)x.Attribute("SortOrder") ?? "Ascending"));
-                        if (c is GroupHeaderBand g && tag == "GroupField") g.GroupFields.Add(gf); else if (c is DetailBand db) db.SortFields.Add(gf);
+                    case "Summary":
+                        if (c is XRLabel l) l.Summary = new XRSummary(Enum<SummaryRunning>(x, "Running"), Enum<SummaryFunc>(x, "Func"), (string)x.Attribute("FormatString")) { IgnoreNullValues = (bool?)x.Attribute("IgnoreNullValues") ?? false };
+                        break;
+                    case "GroupFields": case "SortFields":
+                        foreach (var f in items)
+                        {
+                            var gf = new GroupField((string)f.Attribute("FieldName"), f.Attribute("SortOrder") == null ? XRColumnSortOrder.Ascending : Enum<XRColumnSortOrder>(f, "SortOrder"));
+                            if (c is GroupHeaderBand g && x.Name.LocalName == "GroupFields") g.GroupFields.Add(gf); else if (c is DetailBand db) db.SortFields.Add(gf);
+                        }
                         break;
                     case "MultiColumn":
                         if (c is DetailBand d)
                         {
-                            d.MultiColumn.Mode = (MultiColumnMode)Enum.Parse(typeof(MultiColumnMode), (string)x.Attribute("Mode")); d.MultiColumn.ColumnCount = (int)x.Attribute("ColumnCount");
-                            d.MultiColumn.ColumnWidth = (float)x.Attribute("ColumnWidth"); d.MultiColumn.ColumnSpacing = (float)x.Attribute("ColumnSpacing"); d.MultiColumn.Layout = (ColumnLayout)Enum.Parse(typeof(ColumnLayout), (string)x.Attribute("Layout"));
+                            d.MultiColumn.Mode = Enum<MultiColumnMode>(x, "Mode"); d.MultiColumn.ColumnCount = (int?)x.Attribute("ColumnCount") ?? 1;
+                            d.MultiColumn.ColumnWidth = (float?)x.Attribute("ColumnWidth") ?? 0; d.MultiColumn.ColumnSpacing = (float?)x.Attribute("ColumnSpacing") ?? 0; d.MultiColumn.Layout = Enum<ColumnLayout>(x, "Layout");
                         }
                         break;
                     case "Symbology":
                         if (c is XRBarCode bc)
                         {
-                            var st = typeof(XtraPrinting.BarCode.BarCodeGeneratorBase).Assembly.GetType("DevExpress.XtraPrinting.BarCode." + (string)x.Attribute("Type"));
+                            var st = typeof(XtraPrinting.BarCode.BarCodeGeneratorBase).Assembly.GetType("DevExpress.XtraPrinting.BarCode." + (string)x.Attribute("Name"));
                             if (st != null) { bc.Symbology = (XtraPrinting.BarCode.BarCodeGeneratorBase)Activator.CreateInstance(st); bc.Symbology.CalcCheckSum = (bool?)x.Attribute("CalcCheckSum") ?? true; }
                         }
                         break;
-                    case "Parameter":
+                    case "Parameters":
                         if (c is XtraReport r)
-                        {
-                            var type = Type.GetType((string)x.Attribute("Type")) ?? typeof(string);
-                            object value = (string)x.Attribute("Value");
-                            try { value = FromText((string)value, type); } catch (Exception ex) when (ex is FormatException || ex is NotSupportedException || ex is ArgumentException) { }
-                            r.Parameters.Add(new Parameters.Parameter { Name = (string)x.Attribute("Name"), Type = type, Value = value, Description = (string)x.Attribute("Description") });
-                        }
+                            foreach (var p in items)
+                            {
+                                var type = Type.GetType((string)p.Attribute("Type") ?? "") ?? typeof(string);
+                                object value = (string)p.Attribute("Value");
+                                try { value = FromText((string)value, type); } catch (Exception ex) when (ex is FormatException || ex is NotSupportedException || ex is ArgumentException) { }
+                                r.Parameters.Add(new Parameters.Parameter { Name = (string)p.Attribute("Name"), Type = type, Value = value, Description = (string)p.Attribute("Description") });
+                            }
                         break;
-                    default:
-                        var t = typeof(XRControl).Assembly.GetType("DevExpress.XtraReports.UI." + tag);
-                        if (t == null || !typeof(XRControl).IsAssignableFrom(t) || t.IsAbstract) break;
-                        var child = (XRControl)Activator.CreateInstance(t);
-                        if (child is Band band && c is XtraReportBase rb) rb.Bands.Add(band); else c.Controls.Add(child);
-                        Read(child, x);
+                    case "Bands": case "Controls":
+                        foreach (var item in items)
+                        {
+                            var t = typeof(XRControl).Assembly.GetType("DevExpress.XtraReports.UI." + (string)item.Attribute("ControlType"));
+                            if (t == null || !typeof(XRControl).IsAssignableFrom(t) || t.IsAbstract) continue;
+                            var child = (XRControl)Activator.CreateInstance(t);
+                            if (child is Band band && c is XtraReportBase rb) rb.Bands.Add(band); else c.Controls.Add(child);
+                            Read(child, item);
+                        }
                         break;
                 }
             }
         }
+        static T Enum<T>(XElement e, string name) { var v = (string)e.Attribute(name); return string.IsNullOrEmpty(v) ? default(T) : (T)System.Enum.Parse(typeof(T), v); }
     }
 }
