@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Rdb;
 
 namespace BackOfficeV1_4 {
   public partial class Form1 : DevExpress.XtraEditors.XtraForm

@@ -1,7 +1,6 @@
 #define IS_VSTO
 #undef  DEBUG_PRODUCTION
 
-using ConstantContactPrivateUse;
 using System;
 using System.Deployment.Application;
 using System.Linq;

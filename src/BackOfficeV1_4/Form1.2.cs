@@ -1,6 +1,5 @@
 using BackOfficeV1_4.Common;
 using BackOfficeV1_4.Settings;
-using CustomMessageBox;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -15,7 +14,6 @@ using Model.WebApi.Stores;
 using ModelExtension;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DaldaRix_HeadOffice.Server;
 using RestSharp;
 using System;
 using System.Collections.Generic;

@@ -13,8 +13,6 @@ using RTModels;
 
 using MailChimp.Net;
 using MailChimp.Net.Interfaces;
-using ConstantContactWrapper.Permission;
-using ConstantContactWrapper.Type;
 using MailChimp.Net.Core;
 using MailChimp.Net.Models;
 
@@ -30,7 +28,6 @@ using System.Data.SqlClient;
 using System.Web.Services;
 
 using Microsoft.SqlServer.Management.Smo;
-using Constants = RTModels.Constants;
 
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraEditors.Mask;

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Rdb;
-using IdeaBlade.Util.Log;
 using System.Device.Location;
 using System.Web;
 using System.Windows.Forms;
@@ -13,9 +11,6 @@ using System.Web.Services;
 using MailChimp.Net.Models;
 using System.Security.Cryptography;
 using RTModels;
-using static AppHelper.ModFunction;
-using static AppHelper;
-using static Setting;
 using Model;
 
 namespace BackOfficeV1_4

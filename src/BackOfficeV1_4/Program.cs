@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ServiceProcess;
 using System.Device.Location;
 using System.IO;
-using arTaxBuilder.Core;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

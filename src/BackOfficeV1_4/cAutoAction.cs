@@ -1,7 +1,6 @@
 using System;
 using Model;
 using IdeaBlade.Persistence;
-using IdeaBlade.ExceptionHandling;
 using IdeaBlade.Persistence.Rdb;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Helper_Classes.ArFinance;

@@ -2,7 +2,6 @@ using System;
 using Model;
 using System.ComponentModel;
 using IdeaBlade.Persistence;
-using IdeaBlade.ExceptionHandling;
 using IdeaBlade.Persistence.Rdb;
 using BackOfficeV1_4.Helper_Classes;
 

@@ -16,7 +16,6 @@ namespace BackOfficeV1_4
 
 	using IdeaBlade.Persistence.Rdb;
 	using IdeaBlade.Persistence;
-	using IdeaBlade.Validation;
 	using Model;
 
 	using DevExpress.XtraReports.UI;

@@ -24,7 +24,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Net.Http;
 using RestSharp;
-using ConstantContactWrapper.Lib;
 using RestSharp.Authenticators;
 using Model;
 using Dapper;

@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static BackOfficeV1_4.Helper_Classes.General;
 
 namespace BackOfficeV1_4.EmpForms
 {

@@ -1,6 +1,4 @@
 using System;
-using Common.CommonClasses;
-using POS.Model;
 
 namespace BackOfficeV1_4.Helper_Classes
 {

@@ -1,7 +1,6 @@
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
-using RealTimeHelpers;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -1,11 +1,8 @@
-using DrasaTo_V4_5;
 using AppHelper;
 using DevExpress.XtraSplashScreen;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
-using RealTimePOS_HeadOffice.Controller_Classes;
-using RealTimePOS_HeadOffice.JournalDB;
 using RTModels;
 using System;
 using System.Windows.Forms;

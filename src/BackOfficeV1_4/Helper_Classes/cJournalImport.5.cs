@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 
 using Model;
 using RTModels;
-using RTClasses;
-using RTModules;
 using ExceptionHandlingUtility;
 using BackOfficeV1_4.Helper_Classes;
 

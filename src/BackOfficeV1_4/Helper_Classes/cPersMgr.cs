@@ -7,7 +7,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Model;
-using RTModels.Helper_Classes.DaldaRix;
 using System;
 using System.Collections;
 using System.Collections.Generic;

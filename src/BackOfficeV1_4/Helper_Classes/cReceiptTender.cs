@@ -1,5 +1,4 @@
 using BackOfficeV1_4;
-using HelperClass;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Model;
 using System.Linq;
-using cUtil;
 using System.Data.SqlClient;
 using Dapper;
 

@@ -1,7 +1,6 @@
 using Model;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Rdb;
 using System;
 using System.Data.SqlClient;
 using Dapper;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Model_DaldaRix;
 using BackOfficeV1_4.Helper_Classes;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -9,8 +8,6 @@ using System.Windows.Forms;
 using Model;
 using CsvHelper;
 using CsvHelper.Configuration;
-using DaldaRix;
-using Utility_Library;
 
 namespace BackOfficeV1_4.Helper_Classes
 {

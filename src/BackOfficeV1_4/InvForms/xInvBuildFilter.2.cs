@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ADO.ItemsTableAdapters;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using RTModels.Service.Domain.Model.InventoryNS;
 using BackOfficeV1_4.Helper_Classes;
 
 

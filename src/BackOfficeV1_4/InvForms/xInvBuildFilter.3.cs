@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RTModels.Enums;
 using Model;
 using IdeaBlade.Persistence;
 using AppHelper;

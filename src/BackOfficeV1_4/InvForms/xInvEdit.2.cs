@@ -10,7 +10,6 @@ using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Settings;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using ExceptionHandling;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;

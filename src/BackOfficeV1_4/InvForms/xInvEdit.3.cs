@@ -25,7 +25,6 @@ using Microsoft.AspNet.SignalR.Client;
 using Model;
 using MoreLinq;
 using Newtonsoft.Json;
-using DaldaRix_HeadOffice;
 using RTModels;
 using static System.Net.Mime.MediaTypeNames;
 using Application = System.Windows.Forms.Application;

@@ -11,7 +11,6 @@ namespace BackOfficeV1_4.InvForms
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Registrator;
     using Model;
-    using IdeaBlade.Rdb;
 
 
     public partial class xInvEdit: DevExpress.XtraEditors.XtraForm

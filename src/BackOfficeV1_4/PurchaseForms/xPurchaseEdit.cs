@@ -7,8 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using DaldaRix_HeadOffice;
-using DaldaRix_HeadOffice.Helper_Classes;
 using Model;
 using BackOfficeV1_4.InvForms;
 using BackOfficeV1_4.Prompts;

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Data;
 using BackOfficeV1_4.Filters;
 using BackOfficeV1_4.Helper_Classes;
-using ExceptionHandling;
 using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
 using Model;

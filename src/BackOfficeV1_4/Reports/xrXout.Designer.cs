@@ -41,7 +41,7 @@ namespace BackOfficeV1_4.Reports {
         }
         public void SetDataSourceAndBindings(System.Collections.Generic.List<Helper_Classes.cXZdata> pData, System.DateTime startDate, System.DateTime endDate) {
             this.DataSource = pData;
-            this.xlCompanyName.Text = RTModels.cCompany.CompanyName;
+            this.xlCompanyName.Text = Helper_Classes.cCompany.CompanyName;
             this.xTimeStamp.Text = System.DateTime.Now.ToString();
             this.xStartDate.Text = Helper_Classes.cConvert.ToShortDateString(startDate);
             this.xEndDate.Text = Helper_Classes.cConvert.ToShortDateString(endDate);

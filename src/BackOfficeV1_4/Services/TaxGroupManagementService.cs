@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Model.Interface;
-using Common;
 using Model.UnmappedModels.Taxes;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

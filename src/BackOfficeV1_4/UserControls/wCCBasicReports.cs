@@ -11,7 +11,6 @@ using BackOfficeV1_4.Reports.SalesReports;
 using BackOfficeV1_4.BIForms.Pivot_UCs;
 using BackOfficeV1_4.BIForms;
 using RTModels;
-using IdeaBlade.Rdb;
 
 namespace BackOfficeV1_4.UserControls {
     #region Tab Controls

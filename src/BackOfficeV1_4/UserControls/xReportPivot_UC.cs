@@ -6,7 +6,6 @@ using DevExpress.XtraCharts;
 using IdeaBlade.Persistence;
 using DevExpress.Data;
 using DevExpress.XtraBars;
-using IdeaBlade.Rdb;
 using Model;
 using Microsoft.SqlServer.Management.Smo;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraCharts;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence.Rdb;
-using DaldaRix.Server.ModelProcessor;
 using Model;
 
 using CsvHelper;
@@ -16,7 +15,6 @@ using CsvHelper.Configuration;
 
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Settings;
-using WorkFlowBase;
 
 namespace BackOfficeV1_4.Wizards
 {

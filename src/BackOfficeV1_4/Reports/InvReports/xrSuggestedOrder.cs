@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
-using DaldaRix.Model;
 using RTModels;
 
 namespace BackOfficeV1_4.Reports.InvReports

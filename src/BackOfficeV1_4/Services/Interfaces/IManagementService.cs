@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Generic;
 using RTModels.Interface;
 using System.Collections;
 

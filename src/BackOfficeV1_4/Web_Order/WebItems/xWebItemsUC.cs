@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
 using IdeaBlade.Persistence;
-using IdeaBlade.Rdb;
 using IdeaBlade.Persistence.Rdb;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Prompts;

@@ -9,8 +9,6 @@ using Model;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence.Rdb;
-using ExceptionHandling.Utility;
-using Constants;
 
 namespace BackOfficeV1_4.Web_Order.WebOrders
 {
