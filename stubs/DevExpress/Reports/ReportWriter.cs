@@ -53,9 +53,9 @@ namespace DevExpress.XtraReports.UI
 
         public List<Page> Run()
         {
-            var header = report.Bands.OfType<ReportHeaderBand>().FirstOrDefault();
-            StartPage(header == null);
-            WriteBody(report, null, header);
+            rootContext = Open(report, null);
+            StartPage(!report.Bands.OfType<ReportHeaderBand>().Any());
+            WriteBody(rootContext);
             FinishPage();
             return pages;
         }
@@ -93,21 +93,27 @@ namespace DevExpress.XtraReports.UI
         void NewPage() { FinishPage(); StartPage(true); }
 
         // ---- data ----
-        void WriteBody(XtraReportBase r, object masterRow, ReportHeaderBand header)
+        /// <summary>Reads, sorts and groups a report's rows.</summary>
+        Context Open(XtraReportBase r, object masterRow)
         {
             IList rows = masterRow == null ? XtraReportBase.Rows(r.DataSource, r.DataMember) : ChildRows(r, masterRow);
             var groups = r.Bands.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
-            var detail = r.Bands.OfType<DetailBand>().FirstOrDefault();
-            rows = Sort(r, rows, groups, detail);
-            int saved = r.current;
+            rows = Sort(r, rows, groups, r.Bands.OfType<DetailBand>().FirstOrDefault());
             r.rows = rows; r.current = rows.Count > 0 ? 0 : -1;
             var ctx = new Context { Report = r, Groups = groups, Start = new int[groups.Count], End = new int[groups.Count] };
             for (int i = 0; i < groups.Count; i++) ctx.End[i] = rows.Count - 1;
-            if (r == report) rootContext = ctx;
+            return ctx;
+        }
+
+        void WriteBody(Context ctx)
+        {
+            var r = ctx.Report; var rows = r.rows; var groups = ctx.Groups;
+            var detail = r.Bands.OfType<DetailBand>().FirstOrDefault();
             var footers = r.Bands.OfType<GroupFooterBand>().ToList();
             Func<int, GroupFooterBand> footer = lvl => footers.FirstOrDefault(f => f.Level == groups[lvl].Level);
-            if (header != null) { Write(header, ctx); if (!flat) WritePageHeader(true); }
-            else if (masterRow == null) Write(r.Bands.OfType<ReportHeaderBand>().FirstOrDefault(), ctx);
+            var header = r.Bands.OfType<ReportHeaderBand>().FirstOrDefault();
+            Write(header, ctx);
+            if (r == report && header != null && !flat) WritePageHeader(true);
             var subs = r.Bands.OfType<DetailReportBand>().OrderBy(b => b.Level).ToList();
             if (rows.Count == 0)
             {
@@ -132,7 +138,7 @@ namespace DevExpress.XtraReports.UI
                 }
                 if (r == report) pageRows.Add(i);
                 Write(detail, ctx);
-                foreach (var sub in subs) { WriteBody(sub, rows[i], null); r.current = i; }
+                foreach (var sub in subs) { WriteBody(Open(sub, rows[i])); r.current = i; }
                 int next = i == rows.Count - 1 ? 0 : Changed(r, groups, rows[i], rows[i + 1]);
                 for (int lvl = groups.Count - 1; lvl >= next; lvl--)
                 {
@@ -142,7 +148,6 @@ namespace DevExpress.XtraReports.UI
             }
             if (rows.Count > 0) r.current = rows.Count - 1;
             Write(r.Bands.OfType<ReportFooterBand>().FirstOrDefault(), ctx);
-            if (masterRow != null) { r.current = saved; }
         }
 
         static IList ChildRows(XtraReportBase sub, object master)
