@@ -26,14 +26,15 @@ namespace Model
     public static readonly EntityColumn AllowRtLoyaltyEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowRtLoyalty", typeof(bool), false);
     public static readonly EntityColumn EnableBiEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableBi", typeof(bool), false);
     public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyCode", typeof(long), false);
-    public static readonly EntityColumn PoRemarkEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoRemark", typeof(string), false);
-    public static readonly EntityColumn EnableVouchersEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableVouchers", typeof(bool), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CustEmailReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustEmailReq", typeof(bool), false);
+    public static readonly EntityColumn CustPhoneReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustPhoneReq", typeof(bool), false);
+    public static readonly EntityColumn AttrLabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "AttrLabel", typeof(string), false);
     public static readonly EntityColumn Attr2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "Attr2Label", typeof(string), false);
+    public static readonly EntityColumn ShowAttr2EntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowAttr2", typeof(bool), false);
     public static readonly EntityColumn D2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "D2Label", typeof(string), false);
     public static readonly EntityColumn D3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "D3Label", typeof(string), false);
     public static readonly EntityColumn D4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "D4Label", typeof(string), false);
-    public static readonly EntityColumn AttrLabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "AttrLabel", typeof(string), false);
     public static readonly EntityColumn InvUDF1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF1Label", typeof(string), false);
     public static readonly EntityColumn InvUDF2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF2Label", typeof(string), false);
     public static readonly EntityColumn InvUDF3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF3Label", typeof(string), false);
@@ -46,13 +47,14 @@ namespace Model
     public static readonly EntityColumn ItemLoc5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc5Label", typeof(string), false);
     public static readonly EntityColumn ItemLoc6LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc6Label", typeof(string), false);
     public static readonly EntityColumn ReceiptNotes1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotes1Label", typeof(string), false);
+    public static readonly EntityColumn ReceiptNotes2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotes2Label", typeof(string), false);
     public static readonly EntityColumn ReceitpNotes3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceitpNotes3Label", typeof(string), false);
     public static readonly EntityColumn ReceiptNotes4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotes4Label", typeof(string), false);
     public static readonly EntityColumn ReceiptNotesLongLabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotesLongLabel", typeof(string), false);
+    public static readonly EntityColumn PoRemarkEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoRemark", typeof(string), false);
+    public static readonly EntityColumn EnableVouchersEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableVouchers", typeof(bool), false);
     public static readonly EntityColumn ReturnRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnRequiresCustomer", typeof(bool), false);
     public static readonly EntityColumn SaleRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "SaleRequiresCustomer", typeof(bool), false);
-    public static readonly EntityColumn CustEmailReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustEmailReq", typeof(bool), false);
-    public static readonly EntityColumn CustPhoneReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustPhoneReq", typeof(bool), false);
     public static readonly EntityColumn AllowStoreCreditEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowStoreCredit", typeof(bool), false);
     public static readonly EntityColumn AllowCreditReturnEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowCreditReturn", typeof(bool), false);
     public static readonly EntityColumn AllowCashReturnEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowCashReturn", typeof(bool), false);
@@ -63,8 +65,6 @@ namespace Model
     public static readonly EntityColumn ServiceDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceDisclaimer", typeof(string), false);
     public static readonly EntityColumn EstimateDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "EstimateDisclaimer", typeof(string), false);
     public static readonly EntityColumn ArStatementTrailerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArStatementTrailer", typeof(string), false);
-    public static readonly EntityColumn ReceiptNotes2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotes2Label", typeof(string), false);
-    public static readonly EntityColumn ShowAttr2EntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowAttr2", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "Id", typeof(int), true);
 
     public virtual bool AllowMultiPO
@@ -145,28 +145,40 @@ namespace Model
       set { SetColumnValue(CompanyNameEntityColumn, value); }
     }
 
-    public virtual long CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual string PoRemark
+    public virtual bool CustEmailReq
     {
-      get { return GetColumnValue<string>(PoRemarkEntityColumn); }
-      set { SetColumnValue(PoRemarkEntityColumn, value); }
+      get { return GetColumnValue<bool>(CustEmailReqEntityColumn); }
+      set { SetColumnValue(CustEmailReqEntityColumn, value); }
     }
 
-    public virtual bool EnableVouchers
+    public virtual bool CustPhoneReq
     {
-      get { return GetColumnValue<bool>(EnableVouchersEntityColumn); }
-      set { SetColumnValue(EnableVouchersEntityColumn, value); }
+      get { return GetColumnValue<bool>(CustPhoneReqEntityColumn); }
+      set { SetColumnValue(CustPhoneReqEntityColumn, value); }
+    }
+
+    public virtual string AttrLabel
+    {
+      get { return GetColumnValue<string>(AttrLabelEntityColumn); }
+      set { SetColumnValue(AttrLabelEntityColumn, value); }
     }
 
     public virtual string Attr2Label
     {
       get { return GetColumnValue<string>(Attr2LabelEntityColumn); }
       set { SetColumnValue(Attr2LabelEntityColumn, value); }
+    }
+
+    public virtual bool ShowAttr2
+    {
+      get { return GetColumnValue<bool>(ShowAttr2EntityColumn); }
+      set { SetColumnValue(ShowAttr2EntityColumn, value); }
     }
 
     public virtual string D2Label
@@ -185,12 +197,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(D4LabelEntityColumn); }
       set { SetColumnValue(D4LabelEntityColumn, value); }
-    }
-
-    public virtual string AttrLabel
-    {
-      get { return GetColumnValue<string>(AttrLabelEntityColumn); }
-      set { SetColumnValue(AttrLabelEntityColumn, value); }
     }
 
     public virtual string InvUDF1Label
@@ -265,6 +271,12 @@ namespace Model
       set { SetColumnValue(ReceiptNotes1LabelEntityColumn, value); }
     }
 
+    public virtual string ReceiptNotes2Label
+    {
+      get { return GetColumnValue<string>(ReceiptNotes2LabelEntityColumn); }
+      set { SetColumnValue(ReceiptNotes2LabelEntityColumn, value); }
+    }
+
     public virtual string ReceitpNotes3Label
     {
       get { return GetColumnValue<string>(ReceitpNotes3LabelEntityColumn); }
@@ -283,6 +295,18 @@ namespace Model
       set { SetColumnValue(ReceiptNotesLongLabelEntityColumn, value); }
     }
 
+    public virtual string PoRemark
+    {
+      get { return GetColumnValue<string>(PoRemarkEntityColumn); }
+      set { SetColumnValue(PoRemarkEntityColumn, value); }
+    }
+
+    public virtual bool EnableVouchers
+    {
+      get { return GetColumnValue<bool>(EnableVouchersEntityColumn); }
+      set { SetColumnValue(EnableVouchersEntityColumn, value); }
+    }
+
     public virtual bool ReturnRequiresCustomer
     {
       get { return GetColumnValue<bool>(ReturnRequiresCustomerEntityColumn); }
@@ -293,18 +317,6 @@ namespace Model
     {
       get { return GetColumnValue<bool>(SaleRequiresCustomerEntityColumn); }
       set { SetColumnValue(SaleRequiresCustomerEntityColumn, value); }
-    }
-
-    public virtual bool CustEmailReq
-    {
-      get { return GetColumnValue<bool>(CustEmailReqEntityColumn); }
-      set { SetColumnValue(CustEmailReqEntityColumn, value); }
-    }
-
-    public virtual bool CustPhoneReq
-    {
-      get { return GetColumnValue<bool>(CustPhoneReqEntityColumn); }
-      set { SetColumnValue(CustPhoneReqEntityColumn, value); }
     }
 
     public virtual bool AllowStoreCredit
@@ -365,18 +377,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(ArStatementTrailerEntityColumn); }
       set { SetColumnValue(ArStatementTrailerEntityColumn, value); }
-    }
-
-    public virtual string ReceiptNotes2Label
-    {
-      get { return GetColumnValue<string>(ReceiptNotes2LabelEntityColumn); }
-      set { SetColumnValue(ReceiptNotes2LabelEntityColumn, value); }
-    }
-
-    public virtual bool ShowAttr2
-    {
-      get { return GetColumnValue<bool>(ShowAttr2EntityColumn); }
-      set { SetColumnValue(ShowAttr2EntityColumn, value); }
     }
 
     public virtual int Id

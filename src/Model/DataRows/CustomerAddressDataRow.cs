@@ -19,7 +19,7 @@ namespace Model
     public static readonly EntityColumn NicknameEntityColumn = new EntityColumn(typeof(CustomerAddress), "Nickname", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustomerAddress), "Id", typeof(int), true);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(CustomerAddress), "Address1", typeof(string), false);
-    public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(string), false);
+    public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(long?), false);
 
     public virtual string CustomerCode
     {
@@ -57,9 +57,9 @@ namespace Model
       set { SetColumnValue(Address1EntityColumn, value); }
     }
 
-    public virtual string Companycode
+    public virtual long? Companycode
     {
-      get { return GetColumnValue<string>(CompanycodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanycodeEntityColumn); }
       set { SetColumnValue(CompanycodeEntityColumn, value); }
     }
 

@@ -15,7 +15,7 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateHeader), "Id", typeof(int), true);
     public static readonly EntityColumn EstimateNum_FullEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum_Full", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerLast_FirstName", typeof(string), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(string), false);
     public static readonly EntityColumn EmployeeUserNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeUserName", typeof(string), false);
@@ -43,9 +43,9 @@ namespace Model
       set { SetColumnValue(EstimateNum_FullEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

@@ -18,7 +18,7 @@ namespace Model
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvAvgCost), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvAvgCost), "Id", typeof(int), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(string), false);
 
     public virtual int InvStoreQuantityId
@@ -51,9 +51,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

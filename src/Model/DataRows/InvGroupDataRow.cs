@@ -23,10 +23,10 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvGroup), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(InvGroup), "Address1", typeof(string), false);
     public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(InvGroup), "Address2", typeof(string), false);
-    public static readonly EntityColumn CityStateZipEntityColumn = new EntityColumn(typeof(InvGroup), "CityStateZip", typeof(string), false);
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(InvGroup), "City", typeof(string), false);
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(InvGroup), "State", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(InvGroup), "Zip", typeof(string), false);
+    public static readonly EntityColumn CityStateZipEntityColumn = new EntityColumn(typeof(InvGroup), "CityStateZip", typeof(string), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "TaxGroupId", typeof(long?), false);
     public static readonly EntityColumn Api2CartDataEntityColumn = new EntityColumn(typeof(InvGroup), "Api2CartData", typeof(string), false);
     public static readonly EntityColumn RegionNameEntityColumn = new EntityColumn(typeof(InvGroup), "RegionName", typeof(string), false);
@@ -111,12 +111,6 @@ namespace Model
       set { SetColumnValue(Address2EntityColumn, value); }
     }
 
-    public virtual string CityStateZip
-    {
-      get { return GetColumnValue<string>(CityStateZipEntityColumn); }
-      set { SetColumnValue(CityStateZipEntityColumn, value); }
-    }
-
     public virtual string City
     {
       get { return GetColumnValue<string>(CityEntityColumn); }
@@ -133,6 +127,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(ZipEntityColumn); }
       set { SetColumnValue(ZipEntityColumn, value); }
+    }
+
+    public virtual string CityStateZip
+    {
+      get { return GetColumnValue<string>(CityStateZipEntityColumn); }
+      set { SetColumnValue(CityStateZipEntityColumn, value); }
     }
 
     public virtual long? TaxGroupId

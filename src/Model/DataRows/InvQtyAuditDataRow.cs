@@ -22,7 +22,7 @@ namespace Model
     public static readonly EntityColumn CreationPointIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "CreationPointId", typeof(string), false);
     public static readonly EntityColumn DocumentNumFullEntityColumn = new EntityColumn(typeof(InvQtyAudit), "DocumentNumFull", typeof(string), false);
     public static readonly EntityColumn InvQtyIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "InvQtyId", typeof(long?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvQtyAudit), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvQtyAudit), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvQtyAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn QtyOldEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyOld", typeof(long?), false);
     public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long?), false);
@@ -91,9 +91,9 @@ namespace Model
       set { SetColumnValue(InvQtyIdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

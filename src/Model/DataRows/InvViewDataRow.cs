@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvView), "Id", typeof(int), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvView), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn IsWebOnlyEntityColumn = new EntityColumn(typeof(InvView), "IsWebOnly", typeof(bool?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvView), "Inactive", typeof(bool?), false);
     public static readonly EntityColumn CatgInactiveEntityColumn = new EntityColumn(typeof(InvView), "CatgInactive", typeof(bool?), false);
@@ -28,9 +28,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

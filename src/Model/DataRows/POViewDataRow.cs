@@ -13,15 +13,15 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(POView), "CompanyCode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(POView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CancelDateEntityColumn = new EntityColumn(typeof(POView), "CancelDate", typeof(DateTime), false);
     public static readonly EntityColumn OrderDateTimeEntityColumn = new EntityColumn(typeof(POView), "OrderDateTime", typeof(DateTime), false);
     public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(POView), "Status", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POView), "Id", typeof(int), true);
 
-    public virtual string CompanyCode
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 

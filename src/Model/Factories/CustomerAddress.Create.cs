@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class CustomerAddress
   {
-    public static CustomerAddress Create(PersistenceManager pm, object p1, object p2)
+    public static CustomerAddress Create(PersistenceManager pm, long p1, long p2)
     {
       CustomerAddress entity = pm.CreateEntity<CustomerAddress>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class DocComment
   {
-    public static DocComment Create_Service(PersistenceManager pm, object p1, long id, long employeeId, DateTime p4)
+    public static DocComment Create_Service(PersistenceManager pm, long? p1, long id, long employeeId, DateTime p4)
     {
       DocComment entity = pm.CreateEntity<DocComment>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -16,7 +16,7 @@ namespace Model
       return entity;
     }
 
-    public static DocComment Create_So(PersistenceManager pm, object p1, long id, long employeeId, DateTime p4)
+    public static DocComment Create_So(PersistenceManager pm, long? p1, long id, long employeeId, DateTime p4)
     {
       DocComment entity = pm.CreateEntity<DocComment>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class InvQtyAudit
   {
-    public static InvQtyAudit Create(PersistenceManager pm, long invQtyId, long qtyOld, long qtyDelta, object p4)
+    public static InvQtyAudit Create(PersistenceManager pm, long invQtyId, long qtyOld, long qtyDelta, long p4)
     {
       InvQtyAudit entity = pm.CreateEntity<InvQtyAudit>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -28,7 +28,7 @@ namespace Model
       return entity;
     }
 
-    public static Inventory Create(PersistenceManager pm, object description, object p2, object p3, long p4, bool p5, long p6)
+    public static Inventory Create(PersistenceManager pm, object description, object p2, long p3, long p4, bool p5, long p6)
     {
       Inventory entity = pm.CreateEntity<Inventory>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class ReceiptDetail
   {
-    public static ReceiptDetail Create(PersistenceManager pm, ReceiptHeader p1, Inventory p2, object p3, object p4)
+    public static ReceiptDetail Create(PersistenceManager pm, ReceiptHeader p1, Inventory p2, long p3, decimal p4)
     {
       ReceiptDetail entity = pm.CreateEntity<ReceiptDetail>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -1,5 +1,6 @@
 // Generated from the model; do not edit by hand.
 using System;
+using System.Collections.Generic;
 
 namespace Model.UnMappedModels
 {
@@ -8,12 +9,12 @@ namespace Model.UnMappedModels
   {
     public string CampaignName { get; set; }
     public string Category { get; set; }
-    public string CompanyCode { get; set; }
+    public long? CompanyCode { get; set; }
     public string Department { get; set; }
     public string Description { get; set; }
     public DateTime EndDate { get; set; }
     public bool Friday { get; set; }
-    public int GUID { get; set; }
+    public Guid GUID { get; set; }
     public string InvStatusName { get; set; }
     public bool IsCategoryPromo { get; set; }
     public bool IsDepartmentPromo { get; set; }
@@ -21,9 +22,9 @@ namespace Model.UnMappedModels
     public bool IsInvStatusPromo { get; set; }
     public bool IsSkuPromo { get; set; }
     public bool IsVendorPromo { get; set; }
-    public string ItemNum { get; set; }
+    public long? ItemNum { get; set; }
     public bool Monday { get; set; }
-    public int PromotionType_GUID { get; set; }
+    public Guid PromotionType_GUID { get; set; }
     public bool Saturday { get; set; }
     public string Sku { get; set; }
     public DateTime StartDate { get; set; }

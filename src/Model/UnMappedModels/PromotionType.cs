@@ -1,5 +1,6 @@
 // Generated from the model; do not edit by hand.
 using System;
+using System.Collections.Generic;
 
 namespace Model.UnMappedModels
 {
@@ -7,8 +8,8 @@ namespace Model.UnMappedModels
   public partial class PromotionType
   {
     public bool AllowMultipleUse { get; set; }
-    public string CompanyCode { get; set; }
-    public int GUID { get; set; }
+    public long? CompanyCode { get; set; }
+    public Guid GUID { get; set; }
     public decimal GetQuantity { get; set; }
     public bool LoyaltyPromo { get; set; }
     public string MaxAllowed { get; set; }

@@ -1,5 +1,6 @@
 // Generated from the model; do not edit by hand.
 using System;
+using System.Collections.Generic;
 
 namespace Model
 {
@@ -20,7 +21,7 @@ namespace Model
     public string CompanyName { get; set; }
     public int CreditOtherCount { get; set; }
     public decimal CreditOtherTotal { get; set; }
-    public string CustomTender { get; set; }
+    public List<cmXZdataCustomTender> CustomTender { get; set; }
     public decimal CustomTenderSum { get; set; }
     public int DiscoverCount { get; set; }
     public decimal DiscoverTotal { get; set; }

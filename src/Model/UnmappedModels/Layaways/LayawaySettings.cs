@@ -1,5 +1,6 @@
 // Generated from the model; do not edit by hand.
 using System;
+using System.Collections.Generic;
 
 namespace Model.UnmappedModels.Layaways
 {
@@ -9,6 +10,5 @@ namespace Model.UnmappedModels.Layaways
     public int BaseSequenceNumber { get; set; }
     public Guid Guid { get; set; }
     public long? InvGroupId { get; set; }
-    public string SELECT_ALL { get; set; }
   }
 }

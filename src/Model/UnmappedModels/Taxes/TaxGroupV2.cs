@@ -1,5 +1,6 @@
 // Generated from the model; do not edit by hand.
 using System;
+using System.Collections.Generic;
 
 namespace Model.UnmappedModels.Taxes
 {

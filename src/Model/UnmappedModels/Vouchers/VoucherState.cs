@@ -1,10 +1,11 @@
 // Generated from the model; do not edit by hand.
 using System;
+using System.Collections.Generic;
 
 namespace Model.UnmappedModels.Vouchers
 {
   [Serializable]
-  public partial class ImportReport
+  public partial class VoucherState
   {
   }
 }
