@@ -129,7 +129,7 @@ namespace DevExpress.XtraReports.UI
         readonly XRControl owner;
         internal XRControlCollection(XRControl owner) { this.owner = owner; }
         public void AddRange(XRControl[] controls) { foreach (var c in controls) Add(c); }
-        protected override void InsertItem(int index, XRControl item) { item.parent?.Controls.Remove(item); item.parent = owner; base.InsertItem(index, item); }
+        protected override void InsertItem(int index, XRControl item) { if (item.parent != null && item.parent != owner) item.parent.Controls.Remove(item); item.parent = owner; base.InsertItem(index, item); }
         protected override void RemoveItem(int index) { this[index].parent = null; base.RemoveItem(index); }
         protected override void ClearItems() { foreach (var c in this) c.parent = null; base.ClearItems(); }
         public XRControl this[string name] { get { return this.FirstOrDefault(c => c.Name == name); } }
