@@ -840,6 +840,7 @@ namespace DevExpress.XtraBars.Docking
         public DockManager(IContainer container) { container?.Add(this); }
         public ContainerControl Form { get; set; }
         public BarAndDockingController Controller { get; set; }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public List<string> TopZIndexControls { get; } = new List<string>();
         public IList<DockPanel> Panels => panels;
         public IList<DockPanel> RootPanels => panels;

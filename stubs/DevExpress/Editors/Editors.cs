@@ -1443,8 +1443,10 @@ namespace DevExpress.XtraEditors
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 
-    public class BaseListBoxControl : ListBox
+    public class BaseListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() => BeginUpdate();
+        public void EndInit() => EndUpdate();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool HotTrackItems { get; set; }
