@@ -54,7 +54,7 @@ namespace ConstantContactWrapper
         internal CTClient(string apiKey, string url)
         {
             BaseUrl = url.EndsWith("/") ? url : url + "/";
-            _http = new HttpClient { BaseAddress = new Uri(BaseUrl) };
+            _http = new HttpClient { BaseAddress = new Uri(BaseUrl), Timeout = TimeSpan.FromSeconds(30) };
             _http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", apiKey);
         }
 

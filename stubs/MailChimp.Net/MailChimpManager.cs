@@ -54,7 +54,7 @@ namespace MailChimp.Net.Core
             apiKey = apiKey ?? string.Empty;
             int dash = apiKey.LastIndexOf('-');
             string dc = dash >= 0 ? apiKey.Substring(dash + 1) : "us1";
-            _http = new HttpClient { BaseAddress = new Uri("https://" + dc + ".api.mailchimp.com/3.0/") };
+            _http = new HttpClient { BaseAddress = new Uri("https://" + dc + ".api.mailchimp.com/3.0/"), Timeout = TimeSpan.FromSeconds(30) };
             _http.DefaultRequestHeaders.Authorization =
                 new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes("apikey:" + apiKey)));
         }

@@ -40,7 +40,7 @@ namespace ExceptionHandlingUtility
     /// </summary>
     public static class ClickUpAPIService
     {
-        static readonly HttpClient http = new HttpClient();
+        static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
 
         public static string BaseUrl { get; set; } = "https://api.clickup.com/api/v2/";
         public static string ApiToken { get; set; } = Environment.GetEnvironmentVariable("CLICKUP_API_TOKEN") ?? string.Empty;

@@ -83,7 +83,7 @@ namespace RTModels
     public class GoogleApiService
     {
         static readonly Lazy<GoogleApiService> lazy = new Lazy<GoogleApiService>(() => new GoogleApiService());
-        static readonly HttpClient http = new HttpClient();
+        static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
 
         public static GoogleApiService Service => lazy.Value;
 
