@@ -272,7 +272,7 @@ namespace DevExpress.XtraGrid.Columns
         }
         public void ClearFilter() { FilterInfo = ColumnFilterInfo.Empty; }
         public void BestFit() { View?.BestFit(this); }
-        public string GetTextCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+        public string GetTextCaption() { return !string.IsNullOrEmpty(Caption) ? Caption : System.Text.RegularExpressions.Regex.Replace(FieldName ?? "", "(?<=[a-z])(?=[A-Z])", " "); }
         public override string ToString() { return GetTextCaption(); }
     }
 

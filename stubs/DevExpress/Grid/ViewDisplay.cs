@@ -123,6 +123,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
                 if (dgv.RowCount != n) { dgv.RowCount = 0; dgv.RowCount = n; }
                 if (Offset == 1 && n > 0) dgv.Rows[0].Frozen = true;
+                for (int i = 0; i < shown.Length && i < dgv.ColumnCount; i++)
+                    dgv.Columns[i].HeaderCell.SortGlyphDirection = shown[i].SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? SortOrder.Ascending : shown[i].SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                 for (int r = Offset; r < n && OptionsSelection.MultiSelect; r++) if (selected.Contains(display[r - Offset].Handle)) dgv.Rows[r].Selected = true;
                 dgv.Invalidate();
             }
@@ -193,7 +195,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (syncing || !dgv.IsCurrentCellInEditMode) return;
             var c = ColAt(e.ColumnIndex); int h = HandleOf(e.RowIndex);
             if (c == null || h < 0 || ValidatingEditor == null) return;
-            var ve = new BaseContainerValidateEditorEventArgs(ParseEdit(c, e.FormattedValue));
+            var ve = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(ParseEdit(c, e.FormattedValue));
             ValidatingEditor(this, ve);
             if (!ve.Valid) { e.Cancel = true; if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(ve.ErrorText); }
         }
@@ -284,8 +286,6 @@ namespace DevExpress.XtraGrid.Views.Base
             c.SortOrder = next;
             EndUpdate();
             RefreshData();
-            for (int i = 0; i < shown.Length; i++)
-                dgv.Columns[i].HeaderCell.SortGlyphDirection = shown[i].SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? SortOrder.Ascending : shown[i].SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
         }
         void OnColumnWidthChanged(object s, DataGridViewColumnEventArgs e) { var c = e.Column.Tag as GridColumn; if (c != null && !syncing) c.Width = e.Column.Width; }
         void OnColumnMoved(object s, DataGridViewColumnEventArgs e) { if (syncing) return; foreach (DataGridViewColumn dc in dgv.Columns) (dc.Tag as GridColumn)?.VisibleIndexRaw(dc.DisplayIndex); }

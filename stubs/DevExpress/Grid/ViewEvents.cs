@@ -71,14 +71,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 
-    public class BaseContainerValidateEditorEventArgs : CancelEventArgs
-    {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Valid { get { return !Cancel; } set { Cancel = !value; } }
-        public string ErrorText { get; set; } = "";
-    }
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
     public class RowFilterEventArgs : EventArgs
     {

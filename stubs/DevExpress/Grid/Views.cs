@@ -21,7 +21,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public abstract class BaseView : Component
+    public abstract class BaseView : Component, ISupportInitialize
     {
         GridControl grid;
         public virtual GridControl GridControl { get { return grid; } set { grid = value; } }
@@ -170,7 +170,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
         public event ValidateRowEventHandler ValidateRow;
         public event InvalidRowExceptionEventHandler InvalidRowException;
-        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event RowFilterEventHandler CustomRowFilter;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
@@ -212,6 +212,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (filling) return;
             if (e.ListChangedType == ListChangedType.ItemChanged && dgv != null && lockCount == 0) { dgv.Invalidate(); GridControl?.footer.Invalidate(); return; }
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) { props = ListBindingHelper.GetListItemProperties(list); unbound.Clear(); if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && props.Count > 0) { PopulateColumns(); return; } }
             RefreshData();
         }
 
