@@ -287,7 +287,7 @@ namespace DevExpress.XtraPivotGrid
             Func<object, object, object> ratio = (a, b) => a == null || b == null || PivotSummaryValue.Num(b) == 0 ? null : (object)(PivotSummaryValue.Num(a) / PivotSummaryValue.Num(b));
             switch (df.SummaryDisplayType)
             {
-                case PivotSummaryDisplayType.PercentOfColumn: return ratio(v, CellValue(r.Keys.Take(Math.Max(0, r.Keys.Length - 1)).ToArray(), c.Keys, df) is object p && r.Keys.Length > 0 ? CellValue(new object[0], c.Keys, df) : CellValue(new object[0], c.Keys, df));
+                case PivotSummaryDisplayType.PercentOfColumn: return ratio(v, CellValue(new object[0], c.Keys, df));
                 case PivotSummaryDisplayType.PercentOfRow: return ratio(v, CellValue(r.Keys, new object[0], df));
                 case PivotSummaryDisplayType.PercentOfColumnGrandTotal: return ratio(v, CellValue(new object[0], c.Keys, df));
                 case PivotSummaryDisplayType.PercentOfRowGrandTotal: return ratio(v, CellValue(r.Keys, new object[0], df));

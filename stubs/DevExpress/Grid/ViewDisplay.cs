@@ -162,6 +162,16 @@ namespace DevExpress.XtraGrid.Views.Base
             Apply(c.AppearanceCell, ap);
             foreach (var fc in FormatConditions)
                 if (fc.Enabled && (fc.ApplyToRow || fc.Column == null || fc.Column == c) && fc.Fits(fc.Column == null ? null : getter(fc.Column.FieldName), getter)) Apply(fc.Appearance, ap);
+            foreach (var fr in FormatRules)
+                if (fr.Enabled && fr.Rule != null && (fr.ApplyToRow || fr.Column == null || fr.Column == c || fr.ColumnApplyTo == c))
+                {
+                    var rp = TypeDescriptor.GetProperties(fr.Rule);
+                    var rfc = new DevExpress.XtraGrid.StyleFormatCondition { Value1 = rp["Value1"]?.GetValue(fr.Rule), Value2 = rp["Value2"]?.GetValue(fr.Rule), Expression = rp["Expression"]?.GetValue(fr.Rule) as string };
+                    DevExpress.XtraGrid.FormatConditionEnum ce;
+                    if (!Enum.TryParse(Convert.ToString(rp["Condition"]?.GetValue(fr.Rule)), out ce)) ce = rfc.Expression != null ? DevExpress.XtraGrid.FormatConditionEnum.Expression : DevExpress.XtraGrid.FormatConditionEnum.None;
+                    rfc.Condition = ce;
+                    if (rfc.Fits(fr.Column == null ? null : getter(fr.Column.FieldName), getter)) Apply(rp["Appearance"]?.GetValue(fr.Rule) as AppearanceObject, ap);
+                }
             var state = (IsRowSelected(h) ? GridRowCellState.Selected : 0) | (h == focusedHandle ? GridRowCellState.Focused : 0) | (vis % 2 == 0 ? GridRowCellState.Even : GridRowCellState.Odd);
             RowStyle?.Invoke(this, new RowStyleEventArgs(h, state, ap));
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, state, ap) { CellValue = Convert.ToString(e.Value) });

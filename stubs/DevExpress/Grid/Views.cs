@@ -213,7 +213,20 @@ namespace DevExpress.XtraGrid.Views.Base
             if (filling) return;
             if (e.ListChangedType == ListChangedType.ItemChanged && dgv != null && lockCount == 0) { dgv.Invalidate(); GridControl?.footer.Invalidate(); return; }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) { props = ListBindingHelper.GetListItemProperties(list); unbound.Clear(); if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && props.Count > 0) { PopulateColumns(); return; } }
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == list.Count - 1 && AppendRow(e.NewIndex)) return;
             RefreshData();
+        }
+        /// <summary>A row added at the end of an unsorted, unfiltered, ungrouped list is appended without a full refresh.</summary>
+        bool AppendRow(int listIndex)
+        {
+            if (lockCount > 0 || CustomRowFilter != null || rows.Count != listIndex || display.Count != rows.Count || !ReferenceEquals(ActiveFilterCriteria, null) || Columns.Any(c => c.SortOrder != ColumnSortOrder.None || c.GroupIndex >= 0)) return false;
+            rows.Add(listIndex);
+            display.Add(new DisplayRow { Handle = rows.Count - 1 });
+            CalcSummaries();
+            if (dgv != null) { syncing = true; try { dgv.RowCount = display.Count + Offset; } finally { syncing = false; } GridControl?.footer.Invalidate(); }
+            if (focusedHandle == GridControl.InvalidRowHandle) SetFocus(0);
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
+            return true;
         }
 
         public override void PopulateColumns()
@@ -643,6 +656,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // summaries
         void CalcSummaries()
         {
+            if (!Columns.Any(c => c.Summary.Count > 0)) return;
             var all = Enumerable.Range(0, rows.Count).ToList();
             foreach (var c in Columns) foreach (var s in c.Summary)
                     s.SummaryValue = s.SummaryType == SummaryItemType.None ? null : Summary(s.SummaryType, string.IsNullOrEmpty(s.FieldName) ? c.FieldName : s.FieldName, all, GridControl.InvalidRowHandle, s);
