@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using BackOfficeV1_4.Helper_Classes.General;
 
 namespace BackOfficeV1_4.EmpForms
 {
