@@ -14,8 +14,6 @@ using System.Diagnostics;
 using System.Data;
 using System.Data.Common;
 using WindowsApplication2.Prompts;
-using IdeaSceptre.IdeaBlade.Util;
-using WindowsApplication3;
 
 
 namespace WindowsApplication2

@@ -6,11 +6,9 @@ using System.Data.SqlClient;
 using Model;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Persistence.Rdb.Extensions;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
-using IdeaBlade.UI.WinForms.PlatformControls;
 using IdeaBlade.Util;
 
 

@@ -15,7 +15,6 @@ using IdeaBlade.Persistence.Rdb;
 using Model;
 using Model.Properties;
 using WindowsApplication2.Helper_Classes;
-using XArTerms;
 using System.Text.RegularExpressions;
 using DevExpress.XtraBars;
 using SplashScreen;

@@ -450,7 +450,6 @@ namespace WindowsApplication2
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Editor for one customer record. The PersistenceManager is shared with the caller, so

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using IdeaBlade.Verification;
 using WindowsApplication2.Helper_Classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -499,12 +499,12 @@ namespace WindowsApplication2
 
             this._eventsWiredUp = true;
 
-            this.mPersMgr.PersistenceServerError += new EventHandler<PersistenceServerErrorEventArgs>(this.mPersMgr_PersistenceServerError);
+            mPersMgr.PersistenceServerError += new EventHandler<PersistenceServerErrorEventArgs>(this.mPersMgr_PersistenceServerError);
 
-            this.mPersMgr.Fetching += new EventHandler<EntityFetchingEventArgs>(this.mPersMgr_Fetching);
-            this.mPersMgr.Fetched += new EventHandler<EntityFetchedEventArgs>(this.mPersMgr_Fetched);
+            mPersMgr.Fetching += new EventHandler<EntityFetchingEventArgs>(this.mPersMgr_Fetching);
+            mPersMgr.Fetched += new EventHandler<EntityFetchedEventArgs>(this.mPersMgr_Fetched);
 
-            this.mPersMgr.Saving += new EventHandler<EntitySavingEventArgs>(this.mPersMgr_Saving);
+            mPersMgr.Saving += new EventHandler<EntitySavingEventArgs>(this.mPersMgr_Saving);
         }
 
         private void setTrackFetch(evMainForm e)

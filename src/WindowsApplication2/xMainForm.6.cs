@@ -42,7 +42,7 @@ namespace WindowsApplication2 {
                 // In alternate mode the query goes through the main manager with mQueryStrategy3
                 // instead of the dedicated manager.
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<InvStoreQuantity>(q, this.mQueryStrategy3, this.mAsyncInvQtyToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<InvStoreQuantity>(q, this.mQueryStrategy3, this.mAsyncInvQtyToken, this.mAsyncPeriod1);
                 }
                 else {
                     // The session is re-established only when the manager is connected but logged
@@ -75,7 +75,7 @@ namespace WindowsApplication2 {
                 PagedRdbQuery pq = new PagedRdbQuery(q);
                 pq.PageSize = TestSettings.Default.AsyncUsePagedQueriesPageSize;
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<InvStoreQuantity>(pq, this.mQueryStrategy3, this.mAsyncInvQtyToken2, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<InvStoreQuantity>(pq, this.mQueryStrategy3, this.mAsyncInvQtyToken2, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr10.IsConnected & !asyncPersMgr10.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr10, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -127,7 +127,7 @@ namespace WindowsApplication2 {
                 this.mAsyncCategoryToken = "asyncCatg" + mAsyncCategoryCount.ToString();
                 RdbQuery q = this.BuildCategoryQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<Categories>(q, this.mQueryStrategy2, this.mAsyncCategoryToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<Categories>(q, this.mQueryStrategy2, this.mAsyncCategoryToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr11.IsConnected & !asyncPersMgr11.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr11, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -149,7 +149,7 @@ namespace WindowsApplication2 {
                 this.mAsyncCustDiscLvlToken = "asyncCustDiscLvl" + mAsyncCustDiscLvlCount.ToString();
                 RdbQuery q = this.BuildCustDiscLvlQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<CustomerDiscLvls>(q, this.mQueryStrategy2, this.mAsyncCustDiscLvlToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<CustomerDiscLvls>(q, this.mQueryStrategy2, this.mAsyncCustDiscLvlToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr11.IsConnected & !asyncPersMgr11.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr11, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -199,7 +199,7 @@ namespace WindowsApplication2 {
                 this.mAsyncInvKitItemToken = "asyncInvKitItem" + mAsyncInvKitItemCount.ToString();
                 RdbQuery q = this.BuildInvKitItemQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<InvKitItems>(q, this.mQueryStrategy2, this.mAsyncInvKitItemToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<InvKitItems>(q, this.mQueryStrategy2, this.mAsyncInvKitItemToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr12.IsConnected & !asyncPersMgr12.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr12, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -217,7 +217,7 @@ namespace WindowsApplication2 {
                 this.mAsyncPackageGroupToken = "asyncPackageGroup" + mAsyncPackageGroupCount.ToString();
                 RdbQuery q = this.BuildPackageGroupQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<PackagesGroup>(q, this.mQueryStrategy2, this.mAsyncPackageGroupToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<PackagesGroup>(q, this.mQueryStrategy2, this.mAsyncPackageGroupToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr12.IsConnected & !asyncPersMgr12.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr12, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -235,7 +235,7 @@ namespace WindowsApplication2 {
                 this.mAsyncPackageItemToken = "asyncPackageItem" + mAsyncPackageItemCount.ToString();
                 RdbQuery q = this.BuildPackageItemQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<PackagesItem>(q, this.mQueryStrategy2, this.mAsyncPackageItemToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<PackagesItem>(q, this.mQueryStrategy2, this.mAsyncPackageItemToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr12.IsConnected & !asyncPersMgr12.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr12, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -291,7 +291,7 @@ namespace WindowsApplication2 {
                 this.mAsyncSpeedMenuToken = "asyncSpeedMenu" + mAsyncSpeedMenuCount.ToString();
                 RdbQuery q = this.BuildSpeedMenuQueryAsync();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<SpeedMenu>(q, this.mQueryStrategy2, this.mAsyncSpeedMenuToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<SpeedMenu>(q, this.mQueryStrategy2, this.mAsyncSpeedMenuToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr13.IsConnected & !asyncPersMgr13.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr13, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -309,7 +309,7 @@ namespace WindowsApplication2 {
                 this.mAsyncSpeedPageToken = "asyncSpeedPage" + mAsyncSpeedPageCount.ToString();
                 RdbQuery q = this.BuildSpeedPageQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<SpeedPage>(q, this.mQueryStrategy2, this.mAsyncSpeedPageToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<SpeedPage>(q, this.mQueryStrategy2, this.mAsyncSpeedPageToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr13.IsConnected & !asyncPersMgr13.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr13,cEmployee.Username,cEmployee.Password,cEmployee.Domain);
@@ -336,7 +336,7 @@ namespace WindowsApplication2 {
                 this.mAsyncPurchaseToken = "asyncPurchase" + mAsyncPurchaseCount.ToString();
                 RdbQuery q = this.BuildPurchaseQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<POHeader>(q, this.mQueryStrategy2, this.mAsyncPurchaseToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<POHeader>(q, this.mQueryStrategy2, this.mAsyncPurchaseToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr13.IsConnected & !asyncPersMgr13.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr13, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -362,7 +362,7 @@ namespace WindowsApplication2 {
                 this.asyncPoDetailToken = "asyncPoDetail" + asyncPoDetailCount.ToString();
                 RdbQuery q = this.BuildPoDetailQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<PODetail>(q, this.mQueryStrategy2, this.asyncPoDetailToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<PODetail>(q, this.mQueryStrategy2, this.asyncPoDetailToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr13.IsConnected & !asyncPersMgr13.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr13, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -408,7 +408,7 @@ namespace WindowsApplication2 {
                 this.mAsyncTimeClockToken = "asyncTimeClock" + mAsyncTimeClockCount.ToString();
                 RdbQuery q = this.BuildTimeClockChangesQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<TimeClock>(q, this.mQueryStrategy2, this.mAsyncTimeClockToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<TimeClock>(q, this.mQueryStrategy2, this.mAsyncTimeClockToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr14.IsConnected & !asyncPersMgr14.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr14, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -426,7 +426,7 @@ namespace WindowsApplication2 {
                 this.mAsyncAddressToken = "asyncAddress" + mAsyncAddressCount.ToString();
                 RdbQuery q = this.BuildAddressQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<Addresses>(q, this.mQueryStrategy2, this.mAsyncAddressToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<Addresses>(q, this.mQueryStrategy2, this.mAsyncAddressToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr14.IsConnected & !asyncPersMgr14.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr14, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -474,7 +474,7 @@ namespace WindowsApplication2 {
                     this.mAsyncRMAToken = "asyncRMA" + mAsyncRMACount.ToString();
                     RdbQuery q = BuildRMAQuery();
                     if (_asyncAlt) {
-                        this.mPersMgr.GetEntitiesAsync<RMAHeader>(q, this.mQueryStrategy2, this.mAsyncRMAToken, this.mAsyncPeriod1);
+                        mPersMgr.GetEntitiesAsync<RMAHeader>(q, this.mQueryStrategy2, this.mAsyncRMAToken, this.mAsyncPeriod1);
                     }
                     else {
                         if (asyncPersMgr15.IsConnected & !asyncPersMgr15.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr15, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -498,7 +498,7 @@ namespace WindowsApplication2 {
                     this.mAsyncTransDefectToken = "asyncTransDefect" + mAsyncTransDefectCount.ToString();
                     RdbQuery q = this.BuildTransDefectQuery();
                     if (_asyncAlt) {
-                        this.mPersMgr.GetEntitiesAsync<TransferDefectHeader>(q, this.mQueryStrategy2, this.mAsyncTransDefectToken, this.mAsyncPeriod1);
+                        mPersMgr.GetEntitiesAsync<TransferDefectHeader>(q, this.mQueryStrategy2, this.mAsyncTransDefectToken, this.mAsyncPeriod1);
                     }
                     else {
                         if (asyncPersMgr15.IsConnected & !asyncPersMgr15.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr15, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -548,7 +548,7 @@ namespace WindowsApplication2 {
                 this.mAsyncRequestStockToken = "asyncRequestStock" + mAsyncRequestStockCount.ToString();
                 RdbQuery q = BuildRequestStockQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<RequestStockHeader>(q, this.mQueryStrategy2, this.mAsyncRequestStockToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<RequestStockHeader>(q, this.mQueryStrategy2, this.mAsyncRequestStockToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr16.IsConnected & !asyncPersMgr16.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr16, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -566,7 +566,7 @@ namespace WindowsApplication2 {
                 this.mAsyncSoToken = "asyncSo" + mAsyncSoCount.ToString();
                 RdbQuery q = this.BuildSoQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<SOHeader>(q, this.mQueryStrategy2, this.mAsyncSoToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<SOHeader>(q, this.mQueryStrategy2, this.mAsyncSoToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr16.IsConnected & !asyncPersMgr16.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr16, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -588,7 +588,7 @@ namespace WindowsApplication2 {
                 this.asyncServiceOrderToken = "asyncServiceHeader" + asyncServiceOrderCount.ToString();
                 RdbQuery q = this.BuildServiceOrderQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<ServiceHeader>(q, this.mQueryStrategy2, this.asyncServiceOrderToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<ServiceHeader>(q, this.mQueryStrategy2, this.asyncServiceOrderToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr16.IsConnected & !asyncPersMgr16.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr16, cEmployee.Username, cEmployee.Password, cEmployee.Domain);
@@ -610,7 +610,7 @@ namespace WindowsApplication2 {
                 this.asyncServiceItemToken = "asyncServiceItem" + asyncServiceItemCount.ToString();
                 RdbQuery q = this.BuildServiceItemQuery();
                 if (_asyncAlt) {
-                    this.mPersMgr.GetEntitiesAsync<ServiceItem>(q, this.mQueryStrategy2, this.asyncServiceItemToken, this.mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<ServiceItem>(q, this.mQueryStrategy2, this.asyncServiceItemToken, this.mAsyncPeriod1);
                 }
                 else {
                     if (asyncPersMgr16.IsConnected & !asyncPersMgr16.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr16, cEmployee.Username, cEmployee.Password, cEmployee.Domain);

@@ -168,8 +168,8 @@ namespace WindowsApplication2
         private int mAsyncUseLastTime = 0;
         private ArrayList mLocIds = new ArrayList();
 
-        private DateTime historyCutoffTemp = DateTime.Today.AddYears(-1);
-        private DateTime historyCutoffCurrent = DateTime.Today.AddYears(-1);
+        private DateTime historyCutoffTemp = DateTime.Today.AddDays(-CompanySettings.Default.HistoryCutoffDays);
+        private DateTime historyCutoffCurrent = DateTime.Today.AddDays(-CompanySettings.Default.HistoryCutoffDays);
 
         private PersistenceManager asyncPersMgr01 = new PersistenceManager(false);
         private PersistenceManager asyncPersMgr02 = new PersistenceManager(false);

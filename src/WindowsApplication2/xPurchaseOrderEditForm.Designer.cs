@@ -1,4 +1,3 @@
-using MySkinProject.HQApp;
 using Model;
 namespace WindowsApplication2 {
     partial class xPurchaseOrderEditForm {

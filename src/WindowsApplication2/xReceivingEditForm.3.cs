@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Linq.Expressions;
 
-using IdeaBlade.Application;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 
@@ -13,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 
-using MyLib;
 using Model;
 
 namespace WindowsApplication2
@@ -25,7 +23,6 @@ namespace WindowsApplication2
         /// Static, so one flag is shared by every open instance of this form rather than held per
         /// window.
         /// </summary>
-        static bool isClosed = false;
         #endregion
     }
 

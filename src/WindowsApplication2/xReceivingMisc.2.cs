@@ -5,7 +5,6 @@ using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
-using PerceptiveMCAPI;
 using System.Security.Cryptography;
 
 namespace WindowsApplication2

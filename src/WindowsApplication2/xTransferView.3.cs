@@ -27,7 +27,6 @@ using DevExpress.XtraPivotGrid;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Util.Persistence;
 using IdeaBlade.Util;
 using IdeaBlade.UI.WinForms;
 

@@ -8,7 +8,7 @@ namespace WindowsApplication2 {
 
 	using IdeaBlade.Persistence;
 	using Model;
-	using Helper_Classes;
+	using WindowsApplication2.Helper_Classes;
 
 	/// <summary>
 	/// Modal, read-only view of one Zout close-out, with reprint, detail and admin recalculation

@@ -11,7 +11,6 @@ using WindowsApplication2.Prompts;
 using Model;
 using IdeaBlade.Persistence;
 using DevExpress.XtraEditors;
-using MySkinProject;
 
 namespace WindowsApplication2.ApiClasses
 {

@@ -11,7 +11,6 @@ using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using IdeaBlade.Persistence.Rdb;
-using ServiceReference1;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Prompts;
 using WindowsApplication2.Pivot_UserControls;

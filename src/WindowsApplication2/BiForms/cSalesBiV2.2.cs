@@ -14,7 +14,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 
 using Model;
-using Model_Helper;
 
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Settings;

@@ -54,7 +54,6 @@ namespace WindowsApplication2.BiForms
         DXMenuItem menuRowGrandTotals;
         DXMenuItem menuRowTotals;
 
-        private System.ComponentModel.IContainer components = null;
         private LabelControl mLayoutName;
         private PanelControl panelControl2;
         private CheckEdit ceEnableTop;

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
-using BusinessServices;
 using Ionic.Zip;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.EntityModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPivotGrid;
 using Model;

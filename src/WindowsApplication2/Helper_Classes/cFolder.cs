@@ -26,18 +26,18 @@ namespace WindowsApplication2.Helper_Classes
     {
         static string CommonDataFolder
         {
-            get { return Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData); }
+            get { return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData); }
         }
         public static string CompanyReportsFolder
         {
             // The company name is inserted as is, so a change to the setting points reports at a
             // different folder; the path ends with a backslash so file names can be appended
             // directly.
-            get { return CommonDataFolder + @"\" + CompanySettings.Default.CompanyName + @"\Reports\"; }
+            get { return System.IO.Path.Combine(CommonDataFolder, CompanySettings.Default.CompanyName, "Reports") + System.IO.Path.DirectorySeparatorChar; }
         }
         public static string DataFolder
         {
-            get { return CommonDataFolder + @"\RealTimePOS"; }
+            get { return System.IO.Path.Combine(CommonDataFolder, "RealTimePOS"); }
         }
         /// <summary>
         /// Unlike DataFolder, this ends with a backslash, so callers append file names without a
@@ -45,7 +45,7 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         public static string JournalFolder
         {
-            get{ return DataFolder + @"\Journals\";}
+            get{ return System.IO.Path.Combine(DataFolder, "Journals") + System.IO.Path.DirectorySeparatorChar;}
         }
     }
 }

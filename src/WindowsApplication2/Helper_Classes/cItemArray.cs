@@ -1,5 +1,4 @@
 using System;
-using ZalvoVia;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting;
 using DevExpress.Data;

@@ -4,12 +4,10 @@ using System.Linq;
 
 using DevExpress.XtraEditors;
 
-using CalveLorWin;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
-using IdeaBlade.Rdb;
 using System.Data.SqlClient;
 
 namespace WindowsApplication2.Helper_Classes
@@ -18,7 +16,7 @@ namespace WindowsApplication2.Helper_Classes
     /// Static helper that runs a read-only check for negative keys across the store data tables. It
     /// keeps no state between calls.
     /// </summary>
-    public class cPersistenceHelper
+    public partial class cPersistenceHelper
     {
         /// <summary>
         /// Runs one "key &lt; 0" query per table through mPersMgr and reports each table that has

@@ -8,9 +8,8 @@ using IdeaBlade.Persistence.Rdb;
 using Model;
 using Model.Types;
 using AppHelper;
-using Settings;
+using WindowsApplication2.Settings;
 
-using cfg = Settings.Config;
 
 namespace WindowsApplication2.Helper_Classes
 {

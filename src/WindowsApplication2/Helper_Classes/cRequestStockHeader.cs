@@ -6,7 +6,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using IdeaBlade.Rdb;
 
 using WindowsApplication2.Helper_Classes;
 using Model;

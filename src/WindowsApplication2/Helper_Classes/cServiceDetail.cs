@@ -7,10 +7,7 @@ using IdeaBlade.Persistence.Rdb;
 
 using Model;
 
-using HQCommon.Helper;
-using HQCommon.Constants;
 using System.Collections;
-using HQCommon;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using WindowsApplication2.Helper_Classes;

@@ -7,9 +7,6 @@ using IdeaBlade.Persistence.Rdb;
 
 using Model;
 
-using HQCommon.Helper;
-using HQCommon.Constants;
-using HQCommon;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using WindowsApplication2.Helper_Classes;

@@ -2,7 +2,6 @@ using System;
 using IdeaBlade.Persistence;
 using System.Collections.Generic;
 using System.Linq;
-using DaldaRix.Model;
 
 namespace WindowsApplication2.Helper_Classes
 {

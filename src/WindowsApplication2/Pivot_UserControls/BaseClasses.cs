@@ -9,7 +9,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using Model;
-using MySkinProject;
 using DevExpress.XtraCharts;
 using ChartControl = DevExpress.XtraCharts.ChartControl;
 

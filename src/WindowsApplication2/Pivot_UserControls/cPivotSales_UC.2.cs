@@ -17,8 +17,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 
-using BasicProjectFunctions;
-using ExtendedProjectFunctions;
 using WindowsApplication2;
 
 using WindowsApplication2.Helper_Classes;

@@ -195,7 +195,6 @@ namespace WindowsApplication2.Pivot_UserControls
         private DevExpress.XtraPivotGrid.PivotGridField fieldCustomerCompany;
         private DevExpress.XtraPivotGrid.PivotGridField fieldCustomerCompany_Filter;
         private DevExpress.XtraPivotGrid.PivotGridField fieldBrand;
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         #region Constructor

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using DevExpress.XtraReports.UI;
 
-using LanneVo.RealTimePOS.Library;
 
 namespace WindowsApplication2.Reports
 {

@@ -3,7 +3,7 @@ namespace WindowsApplication2.Reports
     using System.Collections.Generic;
     using System.Drawing;
     using DevExpress.XtraReports.UI;
-    using Helper_Classes;
+    using WindowsApplication2.Helper_Classes;
     using Model.Entity;
 
     public partial class xrItemCustomerSales : DevExpress.XtraReports.UI.XtraReport

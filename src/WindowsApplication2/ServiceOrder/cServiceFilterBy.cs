@@ -2,12 +2,10 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.UI.WinForms;
-using IdeaBlade.UI.WinForms.Validation;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using DevExpress.XtraEditors;
 using WindowsApplication2.User_Controls;
-using IdeaBlade.Persistence.Rdb.Serialization;
 using su = WindowsApplication2.ServiceOrder.ServiceUtility;
 using WindowsApplication2.Common;
 using Model.DTO.ServiceOrder;

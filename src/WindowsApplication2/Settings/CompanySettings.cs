@@ -24,6 +24,27 @@ namespace WindowsApplication2.Settings {
         }
 
         [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string CostCodeKey {
+            get { return ((string)(this["CostCodeKey"])); }
+            set { this["CostCodeKey"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("True")]
+        public bool Franchisee_AllowCreateInv {
+            get { return ((bool)(this["Franchisee_AllowCreateInv"])); }
+            set { this["Franchisee_AllowCreateInv"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("365")]
+        public int HistoryCutoffDays {
+            get { return ((int)(this["HistoryCutoffDays"])); }
+            set { this["HistoryCutoffDays"] = value; }
+        }
+
+        [UserScopedSetting()]
         [DefaultSettingValue("5000")]
         public int BiPageSize_Sales {
             get { return ((int)(this["BiPageSize_Sales"])); }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DaldaRix_HeadOffice;
 
 namespace WindowsApplication2.Technician {
     public partial class xImportTools : DevExpress.XtraEditors.XtraForm {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.UI.WinForms;
-using IdeaBlade.UI.WinForms.Validation;
-using IdeaBlade.UI.WinForms.Binding;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;

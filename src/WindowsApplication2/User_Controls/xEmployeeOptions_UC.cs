@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Data_Tier;
 using Model;
 using WindowsApplication2.Filter_Forms;
 using WindowsApplication2.Helper_Classes;

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Data_Tier;
 using Model;
 using WindowsApplication2.Filter_Forms;
 using WindowsApplication2.Helper_Classes;

@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Data_Tier;
 using Model;
 using WindowsApplication2.Helper_Classes;
 

@@ -18,7 +18,6 @@ using Model.QueryModules;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.ModelHelpers;
 using WindowsApplication2.Settings;
-using IdeaBlade.Verification.Rdb;
 
 namespace WindowsApplication2.Wizards {
     public partial class xCustomerImportWizard : XtraForm {

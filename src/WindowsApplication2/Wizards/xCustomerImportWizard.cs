@@ -299,7 +299,6 @@ namespace WindowsApplication2.Wizards {
         private DevExpress.XtraGrid.Columns.GridColumn colCol28;
         private DevExpress.XtraGrid.Columns.GridColumn colCol29;
         private DevExpress.XtraGrid.Columns.GridColumn colCol30;
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Takes the caller's persistence manager and import rows as given. Nothing is read from

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using ZENTEFEN.Helper.Classes;
 using IdeaBlade.Persistence;
 using Model;
 

@@ -1,4 +1,3 @@
-using HOPS_CommonAPI.Classes;
 using IdeaBlade.Persistence;
 using Model;
 using Model.ModelHelpers;
