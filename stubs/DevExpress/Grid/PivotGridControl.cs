@@ -396,7 +396,7 @@ namespace DevExpress.XtraPivotGrid
                 var line = rowLines[r]; var cells = new string[head.Count];
                 if (line.Type == PivotGridValueType.GrandTotal) cells[0] = rowFields.Count == 0 ? (nd > 0 && colFields.Count == 0 ? "" : "Grand Total") : "Grand Total";
                 else for (int i = 0; i < line.Keys.Length; i++)
-                        cells[i] = (i == line.Keys.Length - 1 || r == 0 || !rowLines[r - 1].Keys.Take(i + 1).SequenceEqual(line.Keys.Take(i + 1)) || OptionsPrint.MergeRowFieldValues == DefaultBoolean.False ? ValueText(rowFields[i], line.Keys[i]) : "") + (line.Type == PivotGridValueType.Total && i == line.Keys.Length - 1 ? " Total" : "");
+                        cells[i] = (i == line.Keys.Length - 1 || r == 0 || !rowLines[r - 1].Keys.Take(i + 1).SequenceEqual(line.Keys.Take(i + 1)) || !OptionsPrint.MergeRowFieldValues ? ValueText(rowFields[i], line.Keys[i]) : "") + (line.Type == PivotGridValueType.Total && i == line.Keys.Length - 1 ? " Total" : "");
                 for (int ci = 0; ci < colLines.Count * nd; ci++) { var c = DataCell(ci, r); cells[nRowCols + ci] = c == null ? "" : CellText(c); }
                 shownRows.Add(cells);
             }

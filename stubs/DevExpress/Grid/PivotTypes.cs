@@ -28,12 +28,12 @@ namespace DevExpress.XtraPivotGrid
     public class PivotGridFieldOptions
     {
         public bool AllowEdit { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowDrag { get; set; } = true;
+        public DefaultBoolean AllowFilter { get; set; }
+        public DefaultBoolean AllowDrag { get; set; }
         public bool AllowDragInCustomizationForm { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowSortBySummary { get; set; } = true;
-        public bool AllowFilterBySummary { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
+        public DefaultBoolean AllowSortBySummary { get; set; }
+        public DefaultBoolean AllowFilterBySummary { get; set; }
         public bool AllowHide { get; set; } = true;
         public bool AllowRunTimeSummaryChange { get; set; }
         public bool AllowExpand { get; set; } = true;
@@ -250,14 +250,14 @@ namespace DevExpress.XtraPivotGrid
     public enum PivotDataHeadersDisplayMode { Default, Popup }
     public class PivotGridOptionsPrint
     {
-        public DefaultBoolean MergeRowFieldValues { get; set; }
+        public bool MergeRowFieldValues { get; set; } = true;
         public DefaultBoolean MergeColumnFieldValues { get; set; }
         public DefaultBoolean PrintColumnHeaders { get; set; }
         public DefaultBoolean PrintDataHeaders { get; set; }
         public DefaultBoolean PrintFilterHeaders { get; set; }
         public DefaultBoolean PrintRowHeaders { get; set; }
-        public DefaultBoolean PrintHeadersOnEveryPage { get; set; }
-        public DefaultBoolean PrintUnusedFilterFields { get; set; }
+        public bool PrintHeadersOnEveryPage { get; set; }
+        public bool PrintUnusedFilterFields { get; set; } = true;
         public DefaultBoolean PrintHorzLines { get; set; }
         public DefaultBoolean PrintVertLines { get; set; }
         public bool UsePrintAppearance { get; set; }

@@ -289,7 +289,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnHeaderClick(object s, DataGridViewCellMouseEventArgs e)
         {
             var c = ColAt(e.ColumnIndex);
-            if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || !c.OptionsColumn.AllowSort) return;
+            if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
             var next = c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? DevExpress.Data.ColumnSortOrder.Descending : DevExpress.Data.ColumnSortOrder.Ascending;
             BeginUpdate();
             if ((Control.ModifierKeys & Keys.Shift) == 0) foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = DevExpress.Data.ColumnSortOrder.None;
