@@ -612,13 +612,12 @@ namespace DevExpress.XtraBars
             var a = new CancelEventArgs();
             BeforePopup?.Invoke(this, a);
             if (a.Cancel) return;
-            strip?.Dispose();
-            strip = new ContextMenuStrip();
+            if (strip == null) { strip = new ContextMenuStrip(); strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty); }
+            strip.Items.Clear();
             if (ShowCaption && !string.IsNullOrEmpty(MenuCaption)) { strip.Items.Add(new ToolStripLabel(MenuCaption) { Font = new Font(strip.Font, FontStyle.Bold) }); strip.Items.Add(new ToolStripSeparator()); }
             var items = new ToolStripMenuItem();
             ItemLinks.Fill(items.DropDownItems);
             while (items.DropDownItems.Count > 0) strip.Items.Add(items.DropDownItems[0]);
-            strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
             Popup?.Invoke(this, EventArgs.Empty);
             strip.Show(screenPoint);
         }

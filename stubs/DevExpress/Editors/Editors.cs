@@ -816,7 +816,8 @@ namespace DevExpress.XtraEditors
         public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
         public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
         public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
-        public bool IsPopupOpen => dropDown != null && dropDown.Visible;
+        bool popupOpen;
+        public bool IsPopupOpen => popupOpen;
         protected Control PopupContent => popupContent;
         protected virtual Control CreatePopupControl() => null;
         protected virtual object GetPopupValue() => EditValue;
@@ -838,13 +839,17 @@ namespace DevExpress.XtraEditors
             popupContent = CreatePopupControl();
             if (popupContent == null) return;
             closeMode = PopupCloseMode.Normal;
-            popupWindow = new Panel { Size = popupContent.Size, Padding = Padding.Empty };
+            popupWindow = new Panel { Size = popupContent.Size, Padding = Padding.Empty, Font = Font };
             popupContent.Dock = DockStyle.Fill;
             popupWindow.Controls.Add(popupContent);
             var host = new ToolStripControlHost(popupWindow) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupWindow.Size };
-            dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
+            if (dropDown == null)
+            {
+                dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
+                dropDown.Closed += (s, e) => OnPopupClosed();
+            }
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => OnPopupClosed();
+            popupOpen = true;
             Properties.RaisePopup(this);
             dropDown.Show(this, new Point(0, Height));
             popupContent.Focus();
@@ -860,7 +865,8 @@ namespace DevExpress.XtraEditors
         public void CancelPopup() => ClosePopup(PopupCloseMode.Cancel);
         void OnPopupClosed()
         {
-            var dd = dropDown; dropDown = null;
+            if (!popupOpen) return;
+            popupOpen = false;
             if (popupContent is PopupContainerControl pc) { popupWindow.Controls.Remove(pc); pc.Dock = DockStyle.None; pc.Visible = false; }
             bool accept = closeMode != PopupCloseMode.Cancel && AcceptPopupValue;
             var a = new CloseUpEventArgs(accept ? GetPopupValue() : EditValue, accept, closeMode);
@@ -868,13 +874,20 @@ namespace DevExpress.XtraEditors
             if (a.AcceptValue) SetEditValue(a.Value, true);
             Properties.RaiseClosed(this, new ClosedEventArgs(closeMode));
             AcceptPopupValue = false;
-            BeginInvokeSafe(() => { dd?.Dispose(); if (!box.IsDisposed && Visible) box.Focus(); });
+            var oldWindow = popupWindow;
+            BeginInvokeSafe(() =>
+            {
+                if (dropDown != null && !popupOpen) { dropDown.Items.Clear(); oldWindow?.Dispose(); }
+                if (!box.IsDisposed && Visible) box.Focus();
+            });
         }
         protected bool AcceptPopupValue { get; set; }
         // Marks the popup's value as chosen and closes it.
         protected void AcceptAndClose() { AcceptPopupValue = true; ClosePopup(PopupCloseMode.Normal); }
         void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
         public Size PopupFormSize => popupContent?.Size ?? Size.Empty;
+        // The drop-down is closed but never disposed: under Mono a disposed drop-down breaks later modal loops.
+        protected override void Dispose(bool disposing) { if (disposing && dropDown != null && popupOpen) dropDown.Close(); base.Dispose(disposing); }
         public bool PopupFormVisible => IsPopupOpen;
     }
 
@@ -985,18 +998,81 @@ namespace DevExpress.XtraEditors
         protected override string GetEditText() => EditValue is DateTime d ? Properties.EditFormat.GetDisplayText(d) : GetDisplayTextCore();
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
-            if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) { cal.SelectionStart = d; cal.SelectionEnd = d; }
-            if (Properties.MinValue > cal.MinDate && Properties.MinValue < cal.MaxDate) cal.MinDate = Properties.MinValue;
-            if (Properties.MaxValue > cal.MinDate && Properties.MaxValue > Properties.MinValue && Properties.MaxValue < cal.MaxDate) cal.MaxDate = Properties.MaxValue;
+            var cal = new CalendarPanel(EditValue is DateTime d ? d.Date : DateTime.Today, Properties.MinValue, Properties.MaxValue) { Font = Font };
             cal.DateSelected += (s, e) => AcceptAndClose();
+            cal.Cleared += (s, e) => { cleared = true; AcceptAndClose(); };
             cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) AcceptAndClose(); else if (e.KeyCode == Keys.Escape) CancelPopup(); };
+            cleared = false;
             return cal;
         }
+        bool cleared;
         protected override object GetPopupValue()
         {
-            var date = ((MonthCalendar)PopupContent).SelectionStart.Date;
+            if (cleared) return null;
+            var date = ((CalendarPanel)PopupContent).Selected;
             return EditValue is DateTime old ? date + old.TimeOfDay : date;
+        }
+    }
+
+    // The date edit's drop-down: a month of day buttons with previous/next month, Today and Clear.
+    internal class CalendarPanel : Panel
+    {
+        readonly Label title = new Label { TextAlign = ContentAlignment.MiddleCenter };
+        readonly Button[] days = new Button[42];
+        readonly DateTime min, max;
+        DateTime month;
+        public DateTime Selected { get; private set; }
+        public event EventHandler DateSelected;
+        public event EventHandler Cleared;
+        public CalendarPanel(DateTime selected, DateTime min, DateTime max)
+        {
+            this.min = min; this.max = max == DateTime.MinValue ? DateTime.MaxValue : max;
+            Selected = selected; month = new DateTime(selected.Year, selected.Month, 1);
+            const int cw = 30, ch = 22;
+            Size = new Size(cw * 7 + 4, ch * 9 + 8);
+            var prev = new Button { Text = "<", Bounds = new Rectangle(2, 2, cw, ch), FlatStyle = FlatStyle.Flat, TabStop = false };
+            var next = new Button { Text = ">", Bounds = new Rectangle(2 + cw * 6, 2, cw, ch), FlatStyle = FlatStyle.Flat, TabStop = false };
+            title.Bounds = new Rectangle(2 + cw, 2, cw * 5, ch);
+            prev.Click += (s, e) => { month = month.AddMonths(-1); ShowMonth(); };
+            next.Click += (s, e) => { month = month.AddMonths(1); ShowMonth(); };
+            Controls.AddRange(new Control[] { prev, title, next });
+            var names = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedDayNames;
+            for (int i = 0; i < 7; i++) Controls.Add(new Label { Text = names[i].Substring(0, Math.Min(2, names[i].Length)), Bounds = new Rectangle(2 + i * cw, 2 + ch, cw, ch), TextAlign = ContentAlignment.MiddleCenter });
+            for (int i = 0; i < 42; i++)
+            {
+                var b = new Button { Bounds = new Rectangle(2 + i % 7 * cw, 2 + ch * (2 + i / 7), cw, ch), FlatStyle = FlatStyle.Flat, Margin = Padding.Empty };
+                b.FlatAppearance.BorderSize = 0;
+                b.Click += (s, e) => { Selected = (DateTime)((Button)s).Tag; DateSelected?.Invoke(this, EventArgs.Empty); };
+                days[i] = b; Controls.Add(b);
+            }
+            var today = new Button { Text = "Today", Bounds = new Rectangle(2, 2 + ch * 8, cw * 3, ch), FlatStyle = FlatStyle.Flat };
+            var clear = new Button { Text = "Clear", Bounds = new Rectangle(2 + cw * 4, 2 + ch * 8, cw * 3, ch), FlatStyle = FlatStyle.Flat };
+            today.Click += (s, e) => { Selected = DateTime.Today; DateSelected?.Invoke(this, EventArgs.Empty); };
+            clear.Click += (s, e) => Cleared?.Invoke(this, EventArgs.Empty);
+            Controls.Add(today); Controls.Add(clear);
+            ShowMonth();
+        }
+        void ShowMonth()
+        {
+            title.Text = month.ToString("MMMM yyyy");
+            var first = month.AddDays(-(int)month.DayOfWeek);
+            for (int i = 0; i < 42; i++)
+            {
+                var d = first.AddDays(i);
+                var b = days[i];
+                b.Tag = d; b.Text = d.Day.ToString();
+                b.Enabled = d >= min.Date && d <= max.Date;
+                b.ForeColor = d.Month == month.Month ? SystemColors.ControlText : SystemColors.GrayText;
+                b.BackColor = d == Selected ? SystemColors.Highlight : d == DateTime.Today ? SystemColors.ControlLight : SystemColors.Window;
+                if (d == Selected) b.ForeColor = SystemColors.HighlightText;
+            }
+        }
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            int step = keyData == Keys.Left ? -1 : keyData == Keys.Right ? 1 : keyData == Keys.Up ? -7 : keyData == Keys.Down ? 7 : 0;
+            if (step != 0) { Selected = Selected.AddDays(step); month = new DateTime(Selected.Year, Selected.Month, 1); ShowMonth(); return true; }
+            if (keyData == Keys.Enter) { DateSelected?.Invoke(this, EventArgs.Empty); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 
