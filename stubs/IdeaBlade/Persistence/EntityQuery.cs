@@ -135,40 +135,41 @@ namespace IdeaBlade.Persistence
       get { return mItems.Count; }
     }
 
-    public EntityQueryClause AddClause(EntityColumn column, EntityQueryOp op)
+    public EntityQuery AddClause(EntityColumn column, EntityQueryOp op)
     {
       return AddClause(new EntityQueryClause(column, op));
     }
 
-    public EntityQueryClause AddClause(EntityColumn column, EntityQueryOp op, object value)
+    public EntityQuery AddClause(EntityColumn column, EntityQueryOp op, object value)
     {
       return AddClause(new EntityQueryClause(column, op, value));
     }
 
-    public EntityQueryClause AddClause(EntityColumn column, EntityQueryOp op, object value1, object value2)
+    public EntityQuery AddClause(EntityColumn column, EntityQueryOp op, object value1, object value2)
     {
       return AddClause(new EntityQueryClause(column, op, value1, value2));
     }
 
-    public EntityQueryClause AddClause(string columnName, EntityQueryOp op)
+    public EntityQuery AddClause(string columnName, EntityQueryOp op)
     {
       return AddClause(new EntityQueryClause(columnName, op));
     }
 
-    public EntityQueryClause AddClause(string columnName, EntityQueryOp op, object value)
+    public EntityQuery AddClause(string columnName, EntityQueryOp op, object value)
     {
       return AddClause(new EntityQueryClause(columnName, op, value));
     }
 
-    public EntityQueryClause AddClause(string columnName, EntityQueryOp op, object value1, object value2)
+    public EntityQuery AddClause(string columnName, EntityQueryOp op, object value1, object value2)
     {
       return AddClause(new EntityQueryClause(columnName, op, value1, value2));
     }
 
-    public EntityQueryClause AddClause(EntityQueryClause clause)
+    /// <summary>Adds the clause; answers the query, so that calls chain.</summary>
+    public EntityQuery AddClause(EntityQueryClause clause)
     {
       mItems.Add(clause);
-      return clause;
+      return this;
     }
 
     public void AddOperator(EntityBooleanOp op)
@@ -197,9 +198,10 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>Related entities to fetch along with the answer.</summary>
-    public void AddSpan(EntityRelation relation)
+    public EntityQuery AddSpan(EntityRelation relation)
     {
       mSpans.Add(relation);
+      return this;
     }
 
     public void AddSpan(params EntityRelation[] relations)

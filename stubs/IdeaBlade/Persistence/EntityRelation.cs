@@ -1,5 +1,6 @@
 // Stand-in for IdeaBlade DevForce: EntityRelation, a parent/child link between two entity types.
 using System;
+using System.Linq;
 
 namespace IdeaBlade.Persistence
 {
@@ -21,6 +22,13 @@ namespace IdeaBlade.Persistence
     public EntityColumn[] ChildColumns { get; private set; }
     public Type ParentType { get { return ParentColumns[0].EntityType; } }
     public Type ChildType { get { return ChildColumns[0].EntityType; } }
+
+    /// <summary>The relations in which any of the types is the parent or the child.</summary>
+    public static EntityRelation[] GetEntityRelations(Type[] entityTypes)
+    {
+      foreach (Type t in entityTypes) EntityRelationRegistry.LoadFrom(t.Assembly);
+      return EntityRelationRegistry.All.Where(r => entityTypes.Contains(r.ParentType) || entityTypes.Contains(r.ChildType)).ToArray();
+    }
 
     public override string ToString()
     {

@@ -73,6 +73,28 @@ namespace IdeaBlade.Persistence
       return new EntityList<Entity>(Answer(new EntityQuery(entityType), strategy));
     }
 
+    public EntityList<Entity> GetEntities(Type entityType)
+    {
+      return GetEntities(entityType, DefaultQueryStrategy);
+    }
+
+    /// <summary>The entities with the given keys.</summary>
+    public Entity[] GetEntities(IEnumerable<PrimaryKey> keys, QueryStrategy strategy)
+    {
+      var found = new List<Entity>();
+      foreach (PrimaryKey key in keys)
+      {
+        Entity e = GetEntity(key, strategy);
+        if (!e.IsNullEntity) found.Add(e);
+      }
+      return found.ToArray();
+    }
+
+    public Entity[] GetEntities(IEnumerable<PrimaryKey> keys)
+    {
+      return GetEntities(keys, DefaultQueryStrategy);
+    }
+
     public EntityList<Entity> GetEntities(IEntityQuery query, QueryStrategy strategy)
     {
       return new EntityList<Entity>(Answer(query, strategy));
@@ -196,8 +218,21 @@ namespace IdeaBlade.Persistence
     /// and reports through GetEntitiesCompleted with the user state.</summary>
     public void GetEntitiesAsync<T>(IEntityQuery query, QueryStrategy strategy, object userState) where T : Entity
     {
+      RunAsync(query, strategy, userState, 0);
+    }
+
+    /// <summary>As above; the query runs again every period until a handler sets the completed
+    /// arguments' TimerInterval to 0.</summary>
+    public void GetEntitiesAsync<T>(IEntityQuery query, QueryStrategy strategy, object userState, TimeSpan period) where T : Entity
+    {
+      RunAsync(query, strategy, userState, (int)period.TotalMilliseconds);
+    }
+
+    void RunAsync(IEntityQuery query, QueryStrategy strategy, object userState, int interval)
+    {
       SynchronizationContext ctx = SynchronizationContext.Current;
-      SendOrPostCallback run = _ =>
+      SendOrPostCallback run = null;
+      run = _ =>
       {
         GetEntitiesCompletedEventArgs args;
         try
@@ -210,16 +245,36 @@ namespace IdeaBlade.Persistence
         {
           args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(), ex, false, userState);
         }
+        args.TimerInterval = interval;
         EventHandler<GetEntitiesCompletedEventArgs> h = GetEntitiesCompleted;
         if (h != null) h(this, args);
+        if (args.TimerInterval > 0)
+        {
+          Timer timer = null;
+          timer = new Timer(__ =>
+          {
+            timer.Dispose();
+            if (ctx != null) ctx.Post(run, null);
+            else run(null);
+          }, null, args.TimerInterval, Timeout.Infinite);
+        }
       };
       if (ctx != null) ctx.Post(run, null);
       else ThreadPool.QueueUserWorkItem(s => run(s));
     }
 
-    public void GetEntitiesAsync<T>(IEntityQuery query, QueryStrategy strategy, object userState, object period) where T : Entity
+    /// <summary>Calls the server method later (as InvokeServerMethod does); a failure is reported
+    /// through PersistenceServerError.</summary>
+    public void InvokeServerMethodAsync(ServerRpcPersistenceDelegate serverMethod, params object[] args)
     {
-      GetEntitiesAsync<T>(query, strategy, userState);
+      SynchronizationContext ctx = SynchronizationContext.Current;
+      SendOrPostCallback run = _ =>
+      {
+        try { InvokeServerMethod(serverMethod, args); }
+        catch (PersistenceServerException) { }
+      };
+      if (ctx != null) ctx.Post(run, null);
+      else ThreadPool.QueueUserWorkItem(s => run(s));
     }
 
     /// <summary>Calls the server method in this process.</summary>
@@ -350,7 +405,10 @@ namespace IdeaBlade.Persistence
       Entities = entities;
     }
 
-    public EntityList<Entity> Entities { get; private set; }
+    public IList<Entity> Entities { get; private set; }
+
+    /// <summary>Milliseconds until the query runs again (0: it does not).</summary>
+    public int TimerInterval { get; set; }
 
     public Exception Exception
     {

@@ -91,7 +91,7 @@ namespace IdeaBlade.Persistence
         }
       }
       IEnumerable<Entity> rows;
-      if (strategy.FetchStrategy == FetchStrategy.DataSourceOnly && fetched != null)
+      if ((strategy.FetchStrategy == FetchStrategy.DataSourceOnly || strategy.FetchStrategy == FetchStrategy.FullRefresh) && fetched != null)
         rows = fetched.Where(e => e.RowState != DataRowState.Deleted);
       else
       {

@@ -48,6 +48,7 @@ namespace IdeaBlade.Persistence
     public void ForceIdFixup()
     {
       EntityStore store = Store;
+      foreach (KeyValuePair<Entity, EntityColumn> pair in mTempIdEntities.ToList()) EntityRelationRegistry.LoadFrom(pair.Key.GetType().Assembly);
       List<EntityRelation> relations = EntityRelationRegistry.All;
       foreach (KeyValuePair<Entity, EntityColumn> pair in mTempIdEntities.ToList())
       {
@@ -112,10 +113,10 @@ namespace IdeaBlade.Persistence
       var saving = new EntitySavingEventArgs(list);
       OnSaving(saving);
       if (saving.Cancel)
-        return new SaveResult(SaveOperation.Cancelled, null, null, null);
+        return SaveResult.Cancelled;
       if (list.Count == 0)
       {
-        var none = new SaveResult(SaveOperation.NoOperation, null, null, null);
+        SaveResult none = SaveResult.NoOperation;
         OnSaved(new EntitySavedEventArgs(none));
         return none;
       }

@@ -8,6 +8,8 @@ namespace IdeaBlade.Persistence
     CacheOnly,
     DataSourceOnly,
     DataSourceAndCache,
+    /// <summary>From the data source, every time.</summary>
+    FullRefresh,
   }
 
   /// <summary>How fetched rows meet rows already in the cache.</summary>

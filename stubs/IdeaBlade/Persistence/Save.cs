@@ -37,9 +37,13 @@ namespace IdeaBlade.Persistence
     }
   }
 
-  /// <summary>What a save did.</summary>
+  /// <summary>What a save did. A save that was cancelled, or had nothing to save, answers the shared
+  /// SaveResult.Cancelled or SaveResult.NoOperation.</summary>
   public class SaveResult
   {
+    public static readonly SaveResult Cancelled = new SaveResult(SaveOperation.Cancelled, null, null, null);
+    public static readonly SaveResult NoOperation = new SaveResult(SaveOperation.NoOperation, null, null, null);
+
     internal SaveResult(SaveOperation operation, IList<Entity> saved, IList<Entity> withErrors, Exception exception)
     {
       Operation = operation;
@@ -56,7 +60,13 @@ namespace IdeaBlade.Persistence
 
     public override string ToString()
     {
-      return Operation + ": " + SavedEntities.Count + " saved, " + EntitiesWithErrors.Count + " with errors";
+      switch (Operation)
+      {
+        case SaveOperation.Failed: return "Save failed: " + (Exception == null ? "" : Exception.Message);
+        case SaveOperation.Cancelled: return "Save cancelled";
+        case SaveOperation.NoOperation: return "Nothing to save";
+        default: return "Saved " + SavedEntities.Count + " entities";
+      }
     }
   }
 

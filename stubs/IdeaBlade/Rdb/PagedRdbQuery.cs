@@ -10,32 +10,38 @@ namespace IdeaBlade.Persistence.Rdb
   [Serializable]
   public class PagedRdbQuery : IEntityQuery
   {
-    public PagedRdbQuery(RdbQuery query)
+    public PagedRdbQuery(EntityQuery query)
     {
       Query = query;
       PageSize = 100;
     }
 
-    public RdbQuery Query { get; private set; }
+    public EntityQuery Query { get; private set; }
     public Type EntityType { get { return Query.EntityType; } }
     public int PageSize { get; set; }
     public bool PagesShouldOverlap { get; set; }
-    public int PageIndex { get; set; }
+    /// <summary>The page to answer next, from 0.</summary>
+    public int CurrentPage { get; set; }
     public bool IsLastPage { get; private set; }
+
+    public bool IsFirstPage
+    {
+      get { return CurrentPage == 0; }
+    }
 
     public void NextPage()
     {
-      PageIndex++;
+      CurrentPage++;
     }
 
     public void PreviousPage()
     {
-      if (PageIndex > 0) PageIndex--;
+      if (CurrentPage > 0) CurrentPage--;
     }
 
     public void FirstPage()
     {
-      PageIndex = 0;
+      CurrentPage = 0;
     }
 
     /// <summary>The current page out of the whole ordered answer.</summary>
@@ -43,7 +49,7 @@ namespace IdeaBlade.Persistence.Rdb
     {
       int size = Math.Max(1, PageSize);
       int step = PagesShouldOverlap && size > 1 ? size - 1 : size;
-      int start = PageIndex * step;
+      int start = CurrentPage * step;
       List<T> page = all.Skip(start).Take(size).ToList();
       IsLastPage = start + size >= all.Count;
       return page;

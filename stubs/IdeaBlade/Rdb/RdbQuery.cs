@@ -26,6 +26,58 @@ namespace IdeaBlade.Persistence.Rdb
     {
     }
 
+    public new RdbQuery AddClause(EntityColumn column, EntityQueryOp op)
+    {
+      base.AddClause(column, op);
+      return this;
+    }
+
+    public new RdbQuery AddClause(EntityColumn column, EntityQueryOp op, object value)
+    {
+      base.AddClause(column, op, value);
+      return this;
+    }
+
+    public new RdbQuery AddClause(EntityColumn column, EntityQueryOp op, object value1, object value2)
+    {
+      base.AddClause(column, op, value1, value2);
+      return this;
+    }
+
+    public new RdbQuery AddClause(string columnName, EntityQueryOp op)
+    {
+      base.AddClause(columnName, op);
+      return this;
+    }
+
+    public new RdbQuery AddClause(string columnName, EntityQueryOp op, object value)
+    {
+      base.AddClause(columnName, op, value);
+      return this;
+    }
+
+    public new RdbQuery AddClause(string columnName, EntityQueryOp op, object value1, object value2)
+    {
+      base.AddClause(columnName, op, value1, value2);
+      return this;
+    }
+
+    public new RdbQuery AddClause(EntityQueryClause clause)
+    {
+      base.AddClause(clause);
+      return this;
+    }
+
+    public new RdbQuery AddSpan(EntityRelation relation)
+    {
+      base.AddSpan(relation);
+      return this;
+    }
+
+    /// <summary>True: the query is not kept for answering later queries from the cache (each
+    /// answer here runs the query itself, so this changes nothing).</summary>
+    public bool SuppressQueryInversion { get; set; }
+
     /// <summary>Adds, as one item in postfix order, the test "some related entity over the relation
     /// passes the subquery"; the subquery's own clauses are added to the returned object.</summary>
     public RdbSubquery AddSubquery(EntityRelation relation)
