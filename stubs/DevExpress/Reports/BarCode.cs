@@ -23,12 +23,6 @@ namespace DevExpress.XtraPrinting.BarCode
         public Code128Charset CharacterSet { get; set; } = Code128Charset.CharsetAuto;
         internal override ZXing.BarcodeFormat Format { get { return ZXing.BarcodeFormat.CODE_128; } }
     }
-    public class Code39Generator : BarCodeGeneratorBase { internal override ZXing.BarcodeFormat Format { get { return ZXing.BarcodeFormat.CODE_39; } } }
-    public class EAN13Generator : BarCodeGeneratorBase
-    {
-        internal override ZXing.BarcodeFormat Format { get { return ZXing.BarcodeFormat.EAN_13; } }
-        internal override string Data(string text) { var d = new string((text ?? "").Where(char.IsDigit).ToArray()); return CalcCheckSum ? (d.Length > 12 ? d.Substring(0, 12) : d.PadLeft(12, '0')) : d; }
-    }
     /// <summary>UPC-A: 11 data digits and a check digit; shorter numbers are padded with leading zeros.</summary>
     public class UPCAGenerator : BarCodeGeneratorBase
     {
@@ -39,7 +33,6 @@ namespace DevExpress.XtraPrinting.BarCode
             return CalcCheckSum || d.Length < 12 ? (d.Length > 11 ? d.Substring(0, 11) : d.PadLeft(11, '0')) : d;
         }
     }
-    public class QRCodeGenerator : BarCodeGeneratorBase { internal override ZXing.BarcodeFormat Format { get { return ZXing.BarcodeFormat.QR_CODE; } } }
 }
 
 namespace DevExpress.XtraReports.UI
@@ -48,7 +41,6 @@ namespace DevExpress.XtraReports.UI
     public class XRBarCode : XRControl
     {
         public BarCodeGeneratorBase Symbology { get; set; } = new Code128Generator();
-        public bool ShowText { get; set; } = true;
         public float Module { get; set; } = 2;
         public bool AutoModule { get; set; }
         public BarCodeOrientation BarCodeOrientation { get; set; }
@@ -79,10 +71,9 @@ namespace DevExpress.XtraReports.UI
             string data = g.Data(Text ?? "");
             if (string.IsNullOrEmpty(data)) throw new ArgumentException("no barcode text");
             // the bars come from ZXing; the text under them is drawn in the control's font
-            float textH = ShowText ? Font.SizeInPoints * 300f / 72f * 1.2f : 0;
+            float textH = Font.SizeInPoints * 300f / 72f * 1.2f;
             var writer = new ZXing.BarcodeWriter { Format = g.Format, Options = new ZXing.Common.EncodingOptions { Width = w, Height = Math.Max(5, h - (int)textH), Margin = 0, PureBarcode = true } };
             var bars = writer.Write(data);
-            if (!ShowText) return bars;
             var bmp = new Bitmap(Math.Max(w, bars.Width), h);
             using (var gr = Graphics.FromImage(bmp))
             using (var font = new Font(Font.FontFamily, Font.SizeInPoints * 300f / 72f, Font.Style, GraphicsUnit.Pixel))

@@ -35,7 +35,6 @@ namespace DevExpress.XtraReports.UserDesigner
         readonly List<ICommandHandler> handlers = new List<ICommandHandler>();
         readonly TreeView tree = new TreeView { Dock = DockStyle.Left, Width = 260, HideSelection = false };
         readonly PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill };
-        ReportState state;
         public XRDesignPanel()
         {
             var bar = new ToolStrip { Dock = DockStyle.Top };
@@ -49,10 +48,8 @@ namespace DevExpress.XtraReports.UserDesigner
         }
         public XtraReport Report { get; private set; }
         public string FileName { get; set; }
-        public ReportState ReportState { get { return state; } set { state = value; ReportStateChanged?.Invoke(this, EventArgs.Empty); } }
-        public event EventHandler ReportStateChanged;
+        public ReportState ReportState { get; set; }
         public void AddCommandHandler(ICommandHandler handler) { handlers.Insert(0, handler); }
-        public void RemoveCommandHandler(ICommandHandler handler) { handlers.Remove(handler); }
 
         public void OpenReport(XtraReport report)
         {
@@ -64,18 +61,16 @@ namespace DevExpress.XtraReports.UserDesigner
             root.ExpandAll(); tree.SelectedNode = root;
             ReportState = ReportState.Opened;
         }
-        public void OpenReport(string fileName) { var r = new XtraReport(); r.LoadLayout(fileName); FileName = fileName; OpenReport(r); }
         static void Add(TreeNodeCollection nodes, XRControl c)
         {
             var n = nodes.Add((c.Name ?? "") + " (" + c.GetType().Name + ")"); n.Tag = c;
             foreach (var child in c.Controls) Add(n.Nodes, child);
-            if (c is XtraReportBase r) foreach (var b in r.Bands) Add(n.Nodes, b);
         }
 
         /// <summary>Runs a command: the handlers that the code added first, then the panel's own work.</summary>
-        public void ExecCommand(ReportCommand command) { ExecCommand(command, new object[0]); }
-        public void ExecCommand(ReportCommand command, object[] args)
+        public void ExecCommand(ReportCommand command)
         {
+            var args = new object[0];
             foreach (var h in handlers.ToList())
             {
                 bool next = false;
@@ -89,8 +84,8 @@ namespace DevExpress.XtraReports.UserDesigner
                 case ReportCommand.Close: CloseReport(); break;
             }
         }
-        public void SaveReport(string fileName) { Report?.SaveLayout(fileName); FileName = fileName; ReportState = ReportState.Saved; }
-        public void SaveReportAs()
+        void SaveReport(string fileName) { Report?.SaveLayout(fileName); FileName = fileName; ReportState = ReportState.Saved; }
+        void SaveReportAs()
         {
             using (var dlg = new SaveFileDialog { Filter = "Report layout (*.repx)|*.repx|All files|*.*", FileName = FileName ?? Report?.Name })
                 if (dlg.ShowDialog(this) == DialogResult.OK) SaveReport(dlg.FileName);
@@ -109,9 +104,8 @@ namespace DevExpress.XtraReports.UserDesigner
     {
         public XRDesignForm() { Text = "Report Designer"; Size = new Size(1000, 700); StartPosition = FormStartPosition.CenterScreen; DesignPanel = new XRDesignPanel { Dock = DockStyle.Fill }; Controls.Add(DesignPanel); }
         public XRDesignPanel DesignPanel { get; private set; }
-        public void OpenReport(XtraReport report) { DesignPanel.OpenReport(report); }
+        public string FileName { get { return DesignPanel.FileName; } set { DesignPanel.FileName = value; } }
     }
-    public class XRDesignRibbonForm : XRDesignForm { }
 
     /// <summary>Opens reports in design panels (in the form it is given, or in a window of their own) and tells the code when each has loaded.</summary>
     public class XRDesignMdiController : Component, IServiceProvider
@@ -122,9 +116,7 @@ namespace DevExpress.XtraReports.UserDesigner
         public Form Form { get; set; }
         public XRDesignPanel ActiveDesignPanel { get; private set; }
         public event DesignerLoadedEventHandler DesignPanelLoaded;
-        public event EventHandler AnyDocumentActivated;
         public void AddService(Type type, object service) { services.AddService(type, service); }
-        public void RemoveService(Type type) { services.RemoveService(type); }
         public object GetService(Type type) { return services.GetService(type); }
 
         public XRDesignPanel OpenReport(XtraReport report)
@@ -137,28 +129,11 @@ namespace DevExpress.XtraReports.UserDesigner
             ActiveDesignPanel = panel;
             panel.OpenReport(report);
             DesignPanelLoaded?.Invoke(panel, new DesignerLoadedEventArgs(null));
-            AnyDocumentActivated?.Invoke(this, EventArgs.Empty);
             if (Form == null) host.Show();
             return panel;
         }
-        public void OpenReport(string fileName) { var r = new XtraReport(); r.LoadLayout(fileName); OpenReport(r).FileName = fileName; }
         /// <summary>Starts a new, empty report (the wizard is not rebuilt).</summary>
-        public void CreateNewReportWizard() { CreateNewReport(); }
-        public void CreateNewReport() { var r = new XtraReport { Name = "XtraReport1" }; r.Bands.AddRange(new Band[] { new TopMarginBand { Name = "TopMargin" }, new DetailBand { Name = "Detail" }, new BottomMarginBand { Name = "BottomMargin" } }); OpenReport(r); }
-    }
-
-    /// <summary>Shows a report in a designer window.</summary>
-    public class XRDesignTool : IDisposable
-    {
-        public XRDesignTool(XtraReport report) { Report = report; DesignForm = new XRDesignForm(); DesignRibbonForm = new XRDesignRibbonForm(); }
-        public XtraReport Report { get; private set; }
-        public XRDesignForm DesignForm { get; private set; }
-        public XRDesignRibbonForm DesignRibbonForm { get; private set; }
-        public void ShowDesigner() { DesignForm.OpenReport(Report); DesignForm.Show(); }
-        public void ShowDesignerDialog() { DesignForm.OpenReport(Report); DesignForm.ShowDialog(); }
-        public void ShowRibbonDesigner() { DesignRibbonForm.OpenReport(Report); DesignRibbonForm.Show(); }
-        public void ShowRibbonDesignerDialog() { DesignRibbonForm.OpenReport(Report); DesignRibbonForm.ShowDialog(); }
-        public void Dispose() { DesignForm.Dispose(); DesignRibbonForm.Dispose(); }
+        public void CreateNewReportWizard() { var r = new XtraReport { Name = "XtraReport1" }; r.Bands.AddRange(new Band[] { new TopMarginBand { Name = "TopMargin" }, new DetailBand { Name = "Detail" }, new BottomMarginBand { Name = "BottomMargin" } }); OpenReport(r); }
     }
 }
 

@@ -173,12 +173,13 @@ namespace DevExpress.XtraPrinting.Native
     /// <summary>Lays out a table (a printed grid) with page header/footer areas onto pages.</summary>
     internal class TableLayout
     {
-        readonly SizeF size; readonly Margins margins; readonly PageHeaderFooter hf; readonly List<string> header, footer;
+        readonly SizeF size; readonly Margins margins; readonly PageHeaderFooter hf;
         readonly Font font = new Font("Arial", 8.25F), bold = new Font("Arial", 8.25F, FontStyle.Bold);
-        public TableLayout(bool landscape, PaperKind kind, Margins margins, PageHeaderFooter hf, List<string> header, List<string> footer)
-        { size = Paper.Size(kind, landscape); this.margins = margins ?? new Margins(100, 100, 100, 100); this.hf = hf; this.header = header; this.footer = footer; }
+        public TableLayout(bool landscape, Margins margins, PageHeaderFooter hf)
+        { size = Paper.Size(PaperKind.Letter, landscape); this.margins = margins ?? new Margins(100, 100, 100, 100); this.hf = hf; }
 
-        public List<Page> Build(List<string> top, List<string[]> table, Control control, List<string> bottom)
+        /// <summary>Pages of a table (captions repeated on each page), or of a control's picture.</summary>
+        public List<Page> Build(List<string[]> table, Control control)
         {
             var pages = new List<Page>();
             float left = margins.Left, width = size.Width - margins.Left - margins.Right, bottomY = size.Height - margins.Bottom;
@@ -186,11 +187,10 @@ namespace DevExpress.XtraPrinting.Native
             Action newPage = () =>
             {
                 page = new Page(size); pages.Add(page); y = margins.Top;
-                Areas(page, hf?.Header, header, 0, margins.Top);
-                Areas(page, hf?.Footer, footer, bottomY, margins.Bottom);
+                Areas(page, hf?.Header, 0, margins.Top);
+                Areas(page, hf?.Footer, bottomY, margins.Bottom);
             };
             newPage();
-            foreach (var line in top) { y += Text(page, line, left, y, width, bold); }
             if (table.Count > 0)
             {
                 int n = table.Max(r => r.Length);
@@ -221,18 +221,10 @@ namespace DevExpress.XtraPrinting.Native
             {
                 using (var bmp = new Bitmap(control.Width, control.Height)) { control.DrawToBitmap(bmp, new Rectangle(Point.Empty, control.Size)); var img = new Bitmap(bmp); page.Bricks.Add(new Brick { Rect = new RectangleF(left, y, width, bottomY - y), Image = img, Sizing = ImageSizeMode.Squeeze }); y = bottomY; }
             }
-            foreach (var line in bottom) { if (y + 20 > bottomY) newPage(); y += Text(page, line, left, y, width, font); }
             return pages;
         }
 
-        static float Text(Page page, string text, float x, float y, float width, Font f)
-        {
-            float h = Render.Measure(text, f, width).Height + 4;
-            page.Bricks.Add(new Brick { Rect = new RectangleF(x, y, width, h), Text = text, Font = f });
-            return h;
-        }
-
-        void Areas(Page page, PageArea area, List<string> extra, float top, float height)
+        void Areas(Page page, PageArea area, float top, float height)
         {
             var content = area?.Content.ToList() ?? new List<string>();
             var f = area?.Font ?? font;
@@ -245,8 +237,6 @@ namespace DevExpress.XtraPrinting.Native
                 var a = (TextAlignment)Enum.Parse(typeof(TextAlignment), vert + align[i].ToString().Substring(3));
                 page.Bricks.Add(new Brick { Rect = new RectangleF(margins.Left + i * w, top, w, height), Font = f, Alignment = a, Late = (p, c) => Tokens(t, p, c) });
             }
-            float y = top + 4;
-            foreach (var line in extra) { page.Bricks.Add(new Brick { Rect = new RectangleF(margins.Left, y, size.Width - margins.Left - margins.Right, 20), Font = font, Late = (p, c) => Tokens(line, p, c) }); y += 20; }
         }
 
         public static string Tokens(string t, int page, int count)
@@ -284,21 +274,14 @@ namespace DevExpress.XtraPrinting.Native
             return rows;
         }
 
-        public static void Text(IList<Page> pages, Stream stream, TextExportOptionsBase o)
+        public static void Csv(IList<Page> pages, Stream stream, string sep)
         {
-            string sep = o.Separator ?? ",";
-            var w = new StreamWriter(stream, o.Encoding ?? Encoding.UTF8);
+            sep = sep ?? ",";
+            string mark = sep.Trim().Length > 0 ? sep.Trim() : sep;
+            var w = new StreamWriter(stream, new UTF8Encoding(false));
             foreach (var r in Rows(pages))
-                w.WriteLine(string.Join(sep, r.Select(c => o.QuoteStringsWithSeparators && c != null && (c.Contains(sep.Trim().Length > 0 ? sep.Trim() : sep) || c.Contains("\"") || c.Contains("\n")) ? "\"" + c.Replace("\"", "\"\"") + "\"" : c)));
+                w.WriteLine(string.Join(sep, r.Select(c => c != null && (c.Contains(mark) || c.Contains("\"") || c.Contains("\n")) ? "\"" + c.Replace("\"", "\"\"") + "\"" : c)));
             w.Flush();
-        }
-
-        public static void Html(IList<Page> pages, Stream stream, string title)
-        {
-            var w = new StreamWriter(stream, Encoding.UTF8);
-            w.WriteLine("<html><head><meta charset=\"utf-8\"><title>" + System.Net.WebUtility.HtmlEncode(title ?? "") + "</title></head><body><table>");
-            foreach (var r in Rows(pages)) w.WriteLine("<tr>" + string.Concat(r.Select(c => "<td>" + System.Net.WebUtility.HtmlEncode(c ?? "") + "</td>")) + "</tr>");
-            w.WriteLine("</table></body></html>"); w.Flush();
         }
 
         public static void Excel(IList<Page> pages, string path, bool xlsx, string sheet) { using (var s = File.Create(path)) Excel(pages, s, xlsx, sheet); }
@@ -317,19 +300,6 @@ namespace DevExpress.XtraPrinting.Native
                 }
             }
             var ms = new MemoryStream(); wb.Write(ms); var bytes = ms.ToArray(); stream.Write(bytes, 0, bytes.Length);
-        }
-
-        public static void Image(IList<Page> pages, string path, ImageExportOptions o) { using (var s = File.Create(path)) Image(pages, s, o); }
-        public static void Image(IList<Page> pages, Stream stream, ImageExportOptions o)
-        {
-            var bmps = pages.Select(p => Render.ToBitmap(p, o.Resolution > 0 ? o.Resolution : 96)).ToList();
-            if (bmps.Count == 0) bmps.Add(new Bitmap(1, 1));
-            using (var all = new Bitmap(bmps.Max(b => b.Width), bmps.Sum(b => b.Height)))
-            {
-                using (var g = Graphics.FromImage(all)) { g.Clear(Color.White); int y = 0; foreach (var b in bmps) { g.DrawImageUnscaled(b, 0, y); y += b.Height; } }
-                all.Save(stream, o.Format ?? ImageFormat.Png);
-            }
-            bmps.ForEach(b => b.Dispose());
         }
 
         public static void Pdf(IList<Page> pages, string path, string title) { using (var s = File.Create(path)) Pdf(pages, s, title); }

@@ -9,10 +9,10 @@ using DevExpress.XtraPrinting.Native;
 namespace DevExpress.XtraPrinting.Preview
 {
     /// <summary>Shows the pages of a document, one at a time, fitted to the window's width.</summary>
-    public class PrintControl : Panel
+    internal class PageView : Panel
     {
         PrintingSystemBase ps; int page;
-        public PrintControl() { DoubleBuffered = true; AutoScroll = true; BackColor = Color.DimGray; }
+        public PageView() { DoubleBuffered = true; AutoScroll = true; BackColor = Color.DimGray; }
         public PrintingSystemBase PrintingSystem { get { return ps; } set { ps = value; page = 0; UpdateSize(); Invalidate(); } }
         public int SelectedPageIndex { get { return page; } set { if (ps == null) return; page = Math.Max(0, Math.Min(value, ps.Pages.Count - 1)); UpdateSize(); Invalidate(); PageChanged?.Invoke(this, EventArgs.Empty); } }
         public event EventHandler PageChanged;
@@ -33,12 +33,12 @@ namespace DevExpress.XtraPrinting.Preview
     }
 
     /// <summary>The preview window: a toolbar (print, export, page buttons) over the pages.</summary>
-    public class PrintPreviewFormEx : Form
+    public class PrintPreviewRibbonFormEx : Form
     {
-        readonly PrintControl view = new PrintControl { Dock = DockStyle.Fill };
+        readonly PageView view = new PageView { Dock = DockStyle.Fill };
         readonly ToolStripLabel pageLabel = new ToolStripLabel();
         PrintingSystemBase ps;
-        public PrintPreviewFormEx()
+        public PrintPreviewRibbonFormEx()
         {
             Text = "Print Preview"; Size = new Size(900, 900); StartPosition = FormStartPosition.CenterScreen;
             var bar = new ToolStrip { Dock = DockStyle.Top };
@@ -49,7 +49,6 @@ namespace DevExpress.XtraPrinting.Preview
             export.DropDownItems.Add("XLSX file", null, (s, e) => Export("Excel file|*.xlsx", f => ps.ExportToXlsx(f)));
             export.DropDownItems.Add("XLS file", null, (s, e) => Export("Excel 97 file|*.xls", f => ps.ExportToXls(f)));
             export.DropDownItems.Add("CSV file", null, (s, e) => Export("CSV file|*.csv", f => ps.ExportToCsv(f)));
-            export.DropDownItems.Add("Image file", null, (s, e) => Export("PNG image|*.png", f => ps.ExportToImage(f)));
             bar.Items.Add(export);
             bar.Items.Add(new ToolStripSeparator());
             bar.Items.Add(new ToolStripButton("<", null, (s, e) => view.SelectedPageIndex--) { Name = "PreviousPage" });
@@ -67,7 +66,6 @@ namespace DevExpress.XtraPrinting.Preview
             get { return ps; }
             set { if (ps != null) ps.AfterChange -= Changed; ps = value; if (ps != null) { ps.AfterChange += Changed; if (!string.IsNullOrEmpty(ps.DocumentName)) Text = ps.DocumentName; } view.PrintingSystem = ps; ShowPage(); }
         }
-        public PrintControl PrintControl { get { return view; } }
         void Changed(object sender, EventArgs e) { if (!IsDisposed) { view.PrintingSystem = ps; ShowPage(); } }
         void ShowPage() { pageLabel.Text = ps == null ? "" : string.Format("Page {0} of {1}", Math.Min(view.SelectedPageIndex + 1, ps.Pages.Count), ps.Pages.Count); }
         void Run(Action a) { try { a(); } catch (Exception ex) { MessageBox.Show(this, ex.Message, Text); } }
@@ -76,8 +74,5 @@ namespace DevExpress.XtraPrinting.Preview
             using (var dlg = new SaveFileDialog { Filter = filter, FileName = ps.DocumentName ?? "Document" })
                 if (dlg.ShowDialog(this) == DialogResult.OK) Run(() => write(dlg.FileName));
         }
-        public void Show(IWin32Window owner, object lookAndFeel) { Show(owner); }
     }
-
-    public class PrintPreviewRibbonFormEx : PrintPreviewFormEx { }
 }

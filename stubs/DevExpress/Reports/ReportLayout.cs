@@ -11,23 +11,7 @@ using System.Reflection;
 using System.Xml.Linq;
 using DevExpress.XtraPrinting;
 
-namespace DevExpress.XtraReports.Parameters
-{
-    public class Parameter : Component
-    {
-        public string Name { get; set; }
-        public string Description { get; set; }
-        public Type Type { get; set; } = typeof(string);
-        public object Value { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool MultiValue { get; set; }
-    }
-    public class ParameterCollection : System.Collections.ObjectModel.Collection<Parameter>
-    {
-        public void AddRange(Parameter[] parameters) { foreach (var p in parameters) Add(p); }
-        public Parameter this[string name] { get { return this.FirstOrDefault(p => p.Name == name); } }
-    }
-}
+namespace DevExpress.XtraReports.Parameters { internal static class NamespaceMarker { } }
 
 namespace DevExpress.XtraReports.UI
 {
@@ -37,9 +21,9 @@ namespace DevExpress.XtraReports.UI
         static readonly string[] Props =
         {
             "Name", "DisplayName", "Text", "Visible", "LocationF", "SizeF", "Font", "ForeColor", "BackColor", "BorderColor", "Borders", "BorderWidth",
-            "TextAlignment", "Padding", "WordWrap", "Multiline", "CanGrow", "CanShrink", "KeepTogether", "PageBreak", "Level", "RepeatEveryPage", "GroupUnion",
-            "PrintOn", "PageInfo", "Format", "TextFormatString", "StartPageNumber", "LineDirection", "LineWidth", "LineStyle", "Sizing", "ImageUrl", "Angle", "ShowText",
-            "Weight", "Checked", "NavigateUrl", "ReportUnit", "Dpi", "PaperKind", "Landscape", "PageWidth", "PageHeight", "Margins", "DataMember", "FilterString", "Version"
+            "TextAlignment", "Padding", "WordWrap", "Multiline", "CanGrow", "CanShrink", "KeepTogether", "Level", "RepeatEveryPage", "GroupUnion", "PrintOn",
+            "PageInfo", "Format", "LineDirection", "LineWidth", "LineStyle", "Sizing", "ImageUrl", "Angle", "Module", "AutoModule", "BarCodeOrientation",
+            "PaperKind", "Landscape", "PageWidth", "PageHeight", "Margins", "DataMember", "Version"
         };
 
         public static void Save(XtraReport report, Stream stream)
@@ -80,7 +64,6 @@ namespace DevExpress.XtraReports.UI
                 if (m.Mode != MultiColumnMode.None) e.Add(new XElement("MultiColumn", new XAttribute("Mode", m.Mode), new XAttribute("ColumnCount", m.ColumnCount), new XAttribute("ColumnWidth", ToText(m.ColumnWidth)), new XAttribute("ColumnSpacing", ToText(m.ColumnSpacing)), new XAttribute("Layout", m.Layout)));
             }
             if (c is XRBarCode bc && bc.Symbology != null) e.Add(new XElement("Symbology", new XAttribute("Name", bc.Symbology.GetType().Name), new XAttribute("CalcCheckSum", bc.Symbology.CalcCheckSum)));
-            if (c is XtraReport r) e.Add(Items("Parameters", r.Parameters.Select(p => new XElement("Item", new XAttribute("Name", p.Name ?? ""), new XAttribute("Type", p.Type?.FullName ?? "System.String"), new XAttribute("Value", ToText(p.Value) ?? ""), new XAttribute("Description", p.Description ?? "")))));
             if (c is XtraReportBase rb) e.Add(Items("Bands", rb.Bands.Select(b => Element(b, "Item"))));
             e.Add(Items("Controls", c.Controls.Select(x => Element(x, "Item"))));
             return e;
@@ -98,7 +81,6 @@ namespace DevExpress.XtraReports.UI
                 case PaddingInfo pi: return string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4}", pi.Left, pi.Right, pi.Top, pi.Bottom, pi.Dpi);
                 case System.Drawing.Printing.Margins m: return string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3}", m.Left, m.Right, m.Top, m.Bottom);
                 case Color c: return c.IsNamedColor ? c.Name : c.ToArgb().ToString(CultureInfo.InvariantCulture);
-                case Type t: return t.FullName;
             }
             var conv = TypeDescriptor.GetConverter(v);
             return conv.CanConvertTo(typeof(string)) ? conv.ConvertToInvariantString(v) : null;
@@ -113,8 +95,6 @@ namespace DevExpress.XtraReports.UI
             if (t == typeof(PaddingInfo)) { var a = f(); return new PaddingInfo((int)a[0], (int)a[1], (int)a[2], (int)a[3], a.Length > 4 ? a[4] : 100F); }
             if (t == typeof(System.Drawing.Printing.Margins)) { var a = f(); return new System.Drawing.Printing.Margins((int)a[0], (int)a[1], (int)a[2], (int)a[3]); }
             if (t == typeof(Color)) return int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out int argb) ? Color.FromArgb(argb) : Color.FromName(s);
-            if (t == typeof(Type)) return Type.GetType(s) ?? typeof(string);
-            if (t == typeof(object)) return s;
             return TypeDescriptor.GetConverter(t).ConvertFromInvariantString(s);
         }
 
@@ -122,7 +102,7 @@ namespace DevExpress.XtraReports.UI
         public static void Load(XtraReport report, Stream stream)
         {
             var root = XDocument.Load(stream).Root;
-            report.Bands.Clear(); report.Parameters.Clear();
+            report.Bands.Clear();
             Read(report, root);
         }
 
@@ -166,16 +146,6 @@ namespace DevExpress.XtraReports.UI
                             var st = typeof(XtraPrinting.BarCode.BarCodeGeneratorBase).Assembly.GetType("DevExpress.XtraPrinting.BarCode." + (string)x.Attribute("Name"));
                             if (st != null) { bc.Symbology = (XtraPrinting.BarCode.BarCodeGeneratorBase)Activator.CreateInstance(st); bc.Symbology.CalcCheckSum = (bool?)x.Attribute("CalcCheckSum") ?? true; }
                         }
-                        break;
-                    case "Parameters":
-                        if (c is XtraReport r)
-                            foreach (var p in items)
-                            {
-                                var type = Type.GetType((string)p.Attribute("Type") ?? "") ?? typeof(string);
-                                object value = (string)p.Attribute("Value");
-                                try { value = FromText((string)value, type); } catch (Exception ex) when (ex is FormatException || ex is NotSupportedException || ex is ArgumentException) { }
-                                r.Parameters.Add(new Parameters.Parameter { Name = (string)p.Attribute("Name"), Type = type, Value = value, Description = (string)p.Attribute("Description") });
-                            }
                         break;
                     case "Bands": case "Controls":
                         foreach (var item in items)

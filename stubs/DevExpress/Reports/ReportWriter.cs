@@ -24,7 +24,6 @@ namespace DevExpress.XtraReports.UI
         }
 
         readonly XtraReport report; readonly bool flat;
-        readonly float k; // report units to hundredths of an inch
         readonly SizeF size; readonly float left, top, width, pageBottom, contentBottom;
         readonly PageHeaderBand pageHeader; readonly PageFooterBand pageFooter; readonly TopMarginBand topMargin; readonly BottomMarginBand bottomMargin;
         readonly List<Page> pages = new List<Page>();
@@ -37,23 +36,22 @@ namespace DevExpress.XtraReports.UI
         public ReportWriter(XtraReport report, bool flat = false)
         {
             this.report = report; this.flat = flat;
-            k = 100f / (report.Dpi > 0 ? report.Dpi : 100f);
             var m = report.Margins ?? new Margins(0, 0, 0, 0);
-            left = flat ? 0 : m.Left * k; top = flat ? 0 : m.Top * k;
-            width = report.PageWidth * k - (flat ? 0 : (m.Left + m.Right) * k);
-            size = flat ? new SizeF(width, 100000) : new SizeF(report.PageWidth * k, report.PageHeight * k);
-            pageBottom = flat ? size.Height : size.Height - m.Bottom * k;
+            left = flat ? 0 : m.Left; top = flat ? 0 : m.Top;
+            width = report.PageWidth - (flat ? 0 : (m.Left + m.Right));
+            size = flat ? new SizeF(width, 100000) : new SizeF(report.PageWidth, report.PageHeight);
+            pageBottom = flat ? size.Height : size.Height - m.Bottom;
             if (!flat)
             {
                 pageHeader = report.Bands.OfType<PageHeaderBand>().FirstOrDefault(); pageFooter = report.Bands.OfType<PageFooterBand>().FirstOrDefault();
                 topMargin = report.Bands.OfType<TopMarginBand>().FirstOrDefault(); bottomMargin = report.Bands.OfType<BottomMarginBand>().FirstOrDefault();
             }
-            contentBottom = pageBottom - (pageFooter != null && pageFooter.Visible ? pageFooter.HeightF * k : 0);
+            contentBottom = pageBottom - (pageFooter != null && pageFooter.Visible ? pageFooter.HeightF : 0);
         }
 
         public List<Page> Run()
         {
-            rootContext = Open(report, null);
+            rootContext = Open(report);
             StartPage(!report.Bands.OfType<ReportHeaderBand>().Any());
             WriteBody(rootContext);
             FinishPage();
@@ -94,9 +92,9 @@ namespace DevExpress.XtraReports.UI
 
         // ---- data ----
         /// <summary>Reads, sorts and groups a report's rows.</summary>
-        Context Open(XtraReportBase r, object masterRow)
+        Context Open(XtraReportBase r)
         {
-            IList rows = masterRow == null ? XtraReportBase.Rows(r.DataSource, r.DataMember) : ChildRows(r, masterRow);
+            IList rows = XtraReportBase.Rows(r.DataSource, r.DataMember);
             var groups = r.Bands.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
             rows = Sort(r, rows, groups, r.Bands.OfType<DetailBand>().FirstOrDefault());
             r.rows = rows; r.current = rows.Count > 0 ? 0 : -1;
@@ -114,11 +112,10 @@ namespace DevExpress.XtraReports.UI
             var header = r.Bands.OfType<ReportHeaderBand>().FirstOrDefault();
             Write(header, ctx);
             if (r == report && header != null && !flat) WritePageHeader(true);
-            var subs = r.Bands.OfType<DetailReportBand>().OrderBy(b => b.Level).ToList();
             if (rows.Count == 0)
             {
-                if (r.DataSource == null || r.ReportPrintOptions.PrintOnEmptyDataSource)
-                    for (int n = 0; n < (r.DataSource == null ? Math.Max(1, r.ReportPrintOptions.DetailCountOnEmptyDataSource) : 0); n++) Write(detail, ctx);
+                // an empty data source still prints the detail band, as often as the report says
+                for (int n = 0; n < r.ReportPrintOptions.DetailCountOnEmptyDataSource; n++) Write(detail, ctx);
             }
             for (int i = 0; i < rows.Count; i++)
             {
@@ -130,7 +127,7 @@ namespace DevExpress.XtraReports.UI
                     var g = groups[lvl];
                     if (g.GroupUnion == GroupUnion.WholePage && !flat && y > top + 1)
                     {
-                        float need = (g.HeightF + (detail?.HeightF ?? 0) * (ctx.End[lvl] - i + 1) + (footer(lvl)?.HeightF ?? 0)) * k;
+                        float need = (g.HeightF + (detail?.HeightF ?? 0) * (ctx.End[lvl] - i + 1) + (footer(lvl)?.HeightF ?? 0));
                         if (y + need > contentBottom && need < contentBottom - top) NewPage();
                     }
                     Write(g, ctx);
@@ -138,7 +135,6 @@ namespace DevExpress.XtraReports.UI
                 }
                 if (r == report) pageRows.Add(i);
                 Write(detail, ctx);
-                foreach (var sub in subs) { WriteBody(Open(sub, rows[i])); r.current = i; }
                 int next = i == rows.Count - 1 ? 0 : Changed(r, groups, rows[i], rows[i + 1]);
                 for (int lvl = groups.Count - 1; lvl >= next; lvl--)
                 {
@@ -148,16 +144,6 @@ namespace DevExpress.XtraReports.UI
             }
             if (rows.Count > 0) r.current = rows.Count - 1;
             Write(r.Bands.OfType<ReportFooterBand>().FirstOrDefault(), ctx);
-        }
-
-        static IList ChildRows(XtraReportBase sub, object master)
-        {
-            var parent = sub.Report == sub ? null : (sub.Parent as XtraReportBase ?? sub.Report);
-            if (sub.DataSource != null && (parent == null || !ReferenceEquals(sub.DataSource, parent.DataSource))) return XtraReportBase.Rows(sub.DataSource, sub.DataMember);
-            string rel = sub.DataMember?.Split('.').Last();
-            if (string.IsNullOrEmpty(rel)) return new object[0];
-            if (master is System.Data.DataRowView drv && drv.Row.Table.ChildRelations.Contains(rel)) return drv.CreateChildView(rel).Cast<object>().ToList();
-            return XtraReportBase.Rows((parent ?? sub).GetColumnValue(master, rel), null);
         }
 
         static IList Sort(XtraReportBase r, IList rows, List<GroupHeaderBand> groups, DetailBand detail)
@@ -199,7 +185,6 @@ namespace DevExpress.XtraReports.UI
         void Write(Band band, Context ctx, bool noBreak = false)
         {
             if (band == null) return;
-            if (band.PageBreak == PageBreak.BeforeBand && !flat && y > top + 1) NewPage();
             var items = Prepare(band, ctx);
             if (items == null) return;
             float h = Height(band, items);
@@ -209,15 +194,14 @@ namespace DevExpress.XtraReports.UI
             if (!flat && !noBreak && y + h > contentBottom && y > top + 1) NewPage();
             Put(band, items, left, y);
             y += h;
-            if (band.PageBreak == PageBreak.AfterBand && !flat) NewPage();
         }
 
         void Columns(DetailBand d, List<Item> items, float h)
         {
             var mc = d.MultiColumn;
-            float sp = mc.ColumnSpacing * k, cw;
+            float sp = mc.ColumnSpacing, cw;
             int count;
-            if (mc.Mode == MultiColumnMode.UseColumnWidth) { cw = mc.ColumnWidth > 0 ? mc.ColumnWidth * k : d.WidthF * k; count = Math.Max(1, (int)((width + sp) / (cw + sp))); }
+            if (mc.Mode == MultiColumnMode.UseColumnWidth) { cw = mc.ColumnWidth > 0 ? mc.ColumnWidth : d.WidthF; count = Math.Max(1, (int)((width + sp) / (cw + sp))); }
             else { count = Math.Max(1, mc.ColumnCount); cw = (width - sp * (count - 1)) / count; }
             if (mc.Layout == ColumnLayout.AcrossThenDown)
             {
@@ -258,34 +242,21 @@ namespace DevExpress.XtraReports.UI
 
         void Collect(XRControl parent, Band band, Context ctx, PointF origin, List<Item> items)
         {
-            if (parent is XRTable t) Arrange(t);
             foreach (var c in parent.Controls.ToList())
             {
                 if (ctx != null) Bind(c, band, ctx);
                 var e = new PrintEventArgs();
                 c.OnBeforePrint(e);
                 if (e.Cancel || !c.Visible) continue;
-                var r = new RectangleF(origin.X + c.LeftF * k, origin.Y + c.TopF * k, c.WidthF * k, c.HeightF * k);
+                var r = new RectangleF(origin.X + c.LocationF.X, origin.Y + c.LocationF.Y, c.WidthF, c.HeightF);
                 items.Add(new Item { Control = c, Rect = r });
                 if (c.Controls.Count > 0) Collect(c, band, ctx, r.Location, items);
             }
         }
-        static void Arrange(XRTable t)
-        {
-            double total = t.Rows.Sum(r => r.Weight); float yy = 0;
-            foreach (var r in t.Rows)
-            {
-                if (r.HeightF <= 0 || t.Rows.Count > 1 && Math.Abs(t.Rows.Sum(x => x.HeightF) - t.HeightF) > 1) r.BoundsF = new RectangleF(0, yy, t.WidthF, (float)(t.HeightF * r.Weight / Math.Max(0.0001, total)));
-                else r.BoundsF = new RectangleF(0, yy, t.WidthF, r.HeightF);
-                yy += r.HeightF;
-                new XRTableCellCollection(r).Arrange();
-            }
-        }
-
         /// <summary>Band height, grown where labels' text needs more room (CanGrow) or shrunk where empty labels may shrink.</summary>
         float Height(Band band, List<Item> items)
         {
-            float h = band.HeightF * k, origBottom = 0, newBottom = 0;
+            float h = band.HeightF, origBottom = 0, newBottom = 0;
             var shift = new List<Tuple<RectangleF, float>>();
             foreach (var it in items.Where(i => i.Control.Parent == band).OrderBy(i => i.Rect.Top))
             {
@@ -314,7 +285,7 @@ namespace DevExpress.XtraReports.UI
                 subreports[s] = sub;
                 return Math.Max(0, sub.Item2 - it.Rect.Height);
             }
-            if (!(c is XRLabel l) || c is XRPageInfo || c is XRTableCell || l.Angle != 0) return 0;
+            if (!(c is XRLabel l) || c is XRPageInfo || l.Angle != 0) return 0;
             if (string.IsNullOrEmpty(c.Text)) return c.CanShrink ? -it.Rect.Height : 0;
             if (!c.CanGrow) return 0;
             var pad = Pad(c);
@@ -371,7 +342,6 @@ namespace DevExpress.XtraReports.UI
             if (c is XRPictureBox pic) { brick.Image = pic.Image ?? LoadImage(pic.ImageUrl); brick.Sizing = pic.Sizing; }
             else if (c is XRBarCode bar) { brick.Image = bar.Draw(r.Size); brick.Sizing = ImageSizeMode.StretchImage; }
             else if (c is XRPageInfo pi) { brick.Late = (p, n) => PageInfoText(pi, p, n); brick.Text = PageInfoText(pi, pages.Count - 1, pages.Count); }
-            else if (c is XRCheckBox cb) brick.Text = (cb.Checked ? "[X] " : "[ ] ") + cb.Text;
             else if (c is XRLabel l) { brick.Text = c.Text; brick.Angle = l.Angle; }
             if (brick.Text != null && (pad.Left + pad.Right + pad.Top + pad.Bottom) > 0)
             {
@@ -386,12 +356,12 @@ namespace DevExpress.XtraReports.UI
 
         static string PageInfoText(XRPageInfo pi, int page, int count)
         {
-            string f = string.IsNullOrEmpty(pi.Format) ? pi.TextFormatString : pi.Format;
-            int n = page + pi.StartPageNumber;
+            string f = pi.Format;
+            int n = page + 1;
             switch (pi.PageInfo)
             {
                 case PageInfo.Number: return string.Format(string.IsNullOrEmpty(f) ? "{0}" : f, n);
-                case PageInfo.NumberOfTotal: return string.Format(string.IsNullOrEmpty(f) ? "{0} / {1}" : f, n, count + pi.StartPageNumber - 1);
+                case PageInfo.NumberOfTotal: return string.Format(string.IsNullOrEmpty(f) ? "{0} / {1}" : f, n, count);
                 case PageInfo.Total: return string.Format(string.IsNullOrEmpty(f) ? "{0}" : f, count);
                 case PageInfo.RomNumber: return Roman(n);
                 case PageInfo.DateTime: return string.Format(string.IsNullOrEmpty(f) ? "{0}" : f, DateTime.Now);
@@ -415,8 +385,8 @@ namespace DevExpress.XtraReports.UI
                 if (b.PropertyName.Equals("Text", StringComparison.OrdinalIgnoreCase) && Running(c)) continue;
                 object row = r.GetCurrentRow();
                 if (row == null && b.DataSource != null && !ReferenceEquals(b.DataSource, r.DataSource)) row = XtraReportBase.Rows(b.DataSource, null).Cast<object>().FirstOrDefault();
-                var value = c.OnEvaluateBinding(r.GetColumnValue(row, b.DataMember));
-                if (b.PropertyName.Equals("Text", StringComparison.OrdinalIgnoreCase)) c.Text = Format(value, b.FormatString ?? c.TextFormatString, c.NullValueText);
+                var value = r.GetColumnValue(row, b.DataMember);
+                if (b.PropertyName.Equals("Text", StringComparison.OrdinalIgnoreCase)) c.Text = Format(value, b.FormatString);
                 else Set(c, b.PropertyName, value);
             }
             if (Running(c)) c.Text = Summary(c, band, ctx);
@@ -436,9 +406,9 @@ namespace DevExpress.XtraReports.UI
             catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is ArgumentException) { }
         }
 
-        internal static string Format(object value, string format, string nullText = null)
+        internal static string Format(object value, string format)
         {
-            if (value == null) return nullText ?? "";
+            if (value == null) return "";
             if (string.IsNullOrEmpty(format)) return Convert.ToString(value, CultureInfo.CurrentCulture);
             try { return string.Format(CultureInfo.CurrentCulture, format.Contains("{0") ? format : "{0:" + format + "}", value); }
             catch (FormatException) { return Convert.ToString(value, CultureInfo.CurrentCulture); }
@@ -476,14 +446,13 @@ namespace DevExpress.XtraReports.UI
             r.current = saved;
             var e = new SummaryGetResultEventArgs(values);
             object result = c.FireSummaryGetResult(e) || s.Func == SummaryFunc.Custom ? e.Result : Compute(s, values, cur - range.DefaultIfEmpty(0).First() + 1);
-            c.LastSummary = result;
             return Format(result, !string.IsNullOrEmpty(s.FormatString) ? s.FormatString : binding?.FormatString);
         }
 
         static object Compute(XRSummary s, IList values, int recordNumber)
         {
             var all = values.Cast<object>().ToList();
-            var nums = all.Select(v => Number(v, s.TreatStringsAsNumerics)).Where(v => v.HasValue).Select(v => v.Value).ToList();
+            var nums = all.Select(Number).Where(v => v.HasValue).Select(v => v.Value).ToList();
             switch (s.Func)
             {
                 case SummaryFunc.Count: return all.Count(v => v != null);
@@ -509,10 +478,10 @@ namespace DevExpress.XtraReports.UI
                 default: return nums.Sum();
             }
         }
-        static decimal? Number(object v, bool strings)
+        static decimal? Number(object v)
         {
             if (v == null) return null;
-            if (v is string str) return strings && decimal.TryParse(str, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d) ? d : (decimal?)null;
+            if (v is string str) return decimal.TryParse(str, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d) ? d : (decimal?)null;
             if (v is TimeSpan ts) return (decimal)ts.TotalHours;
             try { return v is IConvertible && !(v is DateTime) && !(v is bool) ? Convert.ToDecimal(v, CultureInfo.CurrentCulture) : (decimal?)null; }
             catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { return null; }
