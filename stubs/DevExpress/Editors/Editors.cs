@@ -309,6 +309,9 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+        // Fonts under Mono run wider than the designer's, so an auto-sized label can grow over the edit beside it:
+        // it goes behind its siblings so that it never covers an input.
+        protected override void OnCreateControl() { base.OnCreateControl(); if (AutoSize && Dock == DockStyle.None && Parent != null) SendToBack(); }
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);

@@ -271,6 +271,30 @@ namespace DevExpress.XtraEditors
     }
 }
 
+namespace DevExpress.XtraEditors
+{
+    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    // Conditional formatting rules that grid format rules hold: the grid reads Condition, Value1, Value2, Expression and Appearance.
+    public abstract class FormatConditionRuleBase { public object Tag { get; set; } }
+    public abstract class FormatConditionRuleAppearanceBase : FormatConditionRuleBase
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public string PredefinedName { get; set; }
+        public bool AllowAnimation { get; set; }
+    }
+    public class FormatConditionRuleValue : FormatConditionRuleAppearanceBase
+    {
+        public FormatCondition Condition { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public string Expression { get; set; }
+    }
+    public class FormatConditionRuleExpression : FormatConditionRuleAppearanceBase
+    {
+        public string Expression { get; set; }
+    }
+}
+
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
