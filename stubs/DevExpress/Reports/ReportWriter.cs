@@ -146,18 +146,29 @@ namespace DevExpress.XtraReports.UI
             Write(r.Bands.OfType<ReportFooterBand>().FirstOrDefault(), ctx);
         }
 
+        /// <summary>Orders the detail rows by the detail band's sort fields within each run of rows that share
+        /// their group values; groups themselves keep the order the rows came in (a group starts where a value changes).</summary>
         static IList Sort(XtraReportBase r, IList rows, List<GroupHeaderBand> groups, DetailBand detail)
         {
-            var keys = groups.SelectMany(g => g.GroupFields).Concat(detail?.SortFields ?? new GroupFieldCollection()).Where(f => f.SortOrder != XRColumnSortOrder.None && !string.IsNullOrEmpty(f.FieldName)).ToList();
+            var keys = (detail?.SortFields ?? new GroupFieldCollection()).Where(f => f.SortOrder != XRColumnSortOrder.None && !string.IsNullOrEmpty(f.FieldName)).ToList();
             if (keys.Count == 0 || rows.Count < 2) return rows;
-            IOrderedEnumerable<object> q = null;
-            foreach (var f in keys)
+            var result = new List<object>();
+            for (int start = 0; start < rows.Count;)
             {
-                Func<object, object> key = o => r.GetColumnValue(o, f.FieldName);
-                bool desc = f.SortOrder == XRColumnSortOrder.Descending;
-                q = q == null ? (desc ? rows.Cast<object>().OrderByDescending(key, Cmp) : rows.Cast<object>().OrderBy(key, Cmp)) : (desc ? q.ThenByDescending(key, Cmp) : q.ThenBy(key, Cmp));
+                int end = start;
+                while (end + 1 < rows.Count && Changed(r, groups, rows[end], rows[end + 1]) == groups.Count) end++;
+                IOrderedEnumerable<object> q = null;
+                var run = Enumerable.Range(start, end - start + 1).Select(i => rows[i]);
+                foreach (var f in keys)
+                {
+                    Func<object, object> key = o => r.GetColumnValue(o, f.FieldName);
+                    bool desc = f.SortOrder == XRColumnSortOrder.Descending;
+                    q = q == null ? (desc ? run.OrderByDescending(key, Cmp) : run.OrderBy(key, Cmp)) : (desc ? q.ThenByDescending(key, Cmp) : q.ThenBy(key, Cmp));
+                }
+                result.AddRange(q);
+                start = end + 1;
             }
-            return q.ToList();
+            return result;
         }
         static readonly IComparer<object> Cmp = Comparer<object>.Create((a, b) =>
         {
