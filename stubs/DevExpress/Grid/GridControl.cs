@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid
             grid.Scroll += (s, e) => footer.Invalidate();
         }
 
-        class GridDgv : DataGridView
+        internal class GridDgv : DataGridView
         {
             public GridDgv()
             {
@@ -46,6 +46,9 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window; EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
                 ShowCellToolTips = true;
             }
+            /// <summary>Mouse-down goes to the view first; a handler that sets Handled keeps the grid from selecting.</summary>
+            internal Func<MouseEventArgs, bool> MouseDownFirst;
+            protected override void OnMouseDown(MouseEventArgs e) { if (MouseDownFirst != null && MouseDownFirst(e)) return; base.OnMouseDown(e); }
         }
 
         [DefaultValue(null), AttributeProvider(typeof(IListSource))]

@@ -40,7 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.ColumnWidthChanged += OnColumnWidthChanged;
             dgv.ColumnDisplayIndexChanged += OnColumnMoved;
             dgv.DataError += OnDataError;
-            dgv.MouseDown += OnMouseDown; dgv.MouseUp += OnMouseUp; dgv.MouseMove += OnMouseMove;
+            if (dgv is GridControl.GridDgv gd) gd.MouseDownFirst = OnMouseDown; dgv.MouseUp += OnMouseUp; dgv.MouseMove += OnMouseMove;
             dgv.MouseClick += OnClick; dgv.MouseDoubleClick += OnDoubleClick;
             dgv.KeyDown += OnKeyDown; dgv.KeyUp += OnKeyUp; dgv.KeyPress += OnKeyPress;
             dgv.GotFocus += OnGotFocus; dgv.LostFocus += OnLostFocus;
@@ -64,7 +64,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.ColumnWidthChanged -= OnColumnWidthChanged;
             dgv.ColumnDisplayIndexChanged -= OnColumnMoved;
             dgv.DataError -= OnDataError;
-            dgv.MouseDown -= OnMouseDown; dgv.MouseUp -= OnMouseUp; dgv.MouseMove -= OnMouseMove;
+            if (dgv is GridControl.GridDgv gd) gd.MouseDownFirst = null; dgv.MouseUp -= OnMouseUp; dgv.MouseMove -= OnMouseMove;
             dgv.MouseClick -= OnClick; dgv.MouseDoubleClick -= OnDoubleClick;
             dgv.KeyDown -= OnKeyDown; dgv.KeyUp -= OnKeyUp; dgv.KeyPress -= OnKeyPress;
             dgv.GotFocus -= OnGotFocus; dgv.LostFocus -= OnLostFocus;
@@ -176,6 +176,10 @@ namespace DevExpress.XtraGrid.Views.Base
             RowStyle?.Invoke(this, new RowStyleEventArgs(h, state, ap));
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, state, ap) { CellValue = Convert.ToString(e.Value) });
             if (!ap.BackColor.IsEmpty) { e.CellStyle.BackColor = ap.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(ap.BackColor, 0.1f); }
+            var sel = dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == e.RowIndex ? (dgv.CurrentCell.ColumnIndex == e.ColumnIndex && !Appearance.FocusedCell.BackColor.IsEmpty ? Appearance.FocusedCell : Appearance.FocusedRow) : Appearance.SelectedRow;
+            if (sel.BackColor.IsEmpty) sel = Appearance.SelectedRow;
+            if (!sel.BackColor.IsEmpty) e.CellStyle.SelectionBackColor = sel.BackColor;
+            if (!sel.ForeColor.IsEmpty) e.CellStyle.SelectionForeColor = sel.ForeColor;
             if (!ap.ForeColor.IsEmpty) { e.CellStyle.ForeColor = ap.ForeColor; e.CellStyle.SelectionForeColor = ap.ForeColor; }
             if (ap.Font != null) e.CellStyle.Font = ap.Font;
         }
@@ -271,10 +275,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (syncing || dgv.CurrentCell == null) return;
             FocusedColumn = ColAt(dgv.CurrentCell.ColumnIndex);
             int h = HandleOf(dgv.CurrentCell.RowIndex);
-            if (h == GridControl.AutoFilterRowHandle && !dgv.Focused && focusedHandle != GridControl.InvalidRowHandle)
+            if (h == GridControl.AutoFilterRowHandle && !dgv.Focused && Control.MouseButtons == MouseButtons.None && focusedHandle != GridControl.InvalidRowHandle)
             {   // the grid put its current cell on the first (auto-filter) row by itself: keep the focused data row
-                int r = GridRow(focusedHandle);
-                if (r >= 0) dgv.BeginInvoke((Action)(() => { if (dgv != null && r < dgv.RowCount && dgv.CurrentCell != null) { syncing = true; try { dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, r]; } catch (InvalidOperationException) { } finally { syncing = false; } } }));
+                dgv.BeginInvoke((Action)(() =>
+                {
+                    int r = GridRow(focusedHandle);
+                    if (dgv == null || r < 0 || r >= dgv.RowCount || dgv.CurrentCell == null || HandleOf(dgv.CurrentCell.RowIndex) != GridControl.AutoFilterRowHandle) return;
+                    syncing = true;
+                    try { dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, r]; if (OptionsSelection.MultiSelect) { dgv.ClearSelection(); foreach (var x in selected) { int gr = GridRow(x); if (gr >= 0) dgv.Rows[gr].Selected = true; } } }
+                    catch (InvalidOperationException) { } finally { syncing = false; }
+                }));
                 return;
             }
             if (h != focusedHandle) { syncing = true; try { SetFocus(h); } finally { syncing = false; } }
@@ -344,7 +354,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var p = GridControl == null ? e.Location : GridControl.PointToClient(dgv.PointToScreen(e.Location));
             return new DXMouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
         }
-        void OnMouseDown(object s, MouseEventArgs e) { var m = ToGrid(e); RaiseMouse(0, m); GridControl?.RaiseMouse(0, m); }
+        bool OnMouseDown(MouseEventArgs e) { var m = (DXMouseEventArgs)ToGrid(e); RaiseMouse(0, m); GridControl?.RaiseMouse(0, m); return m.Handled; }
         void OnMouseUp(object s, MouseEventArgs e)
         {
             var m = ToGrid(e); RaiseMouse(1, m); GridControl?.RaiseMouse(1, m);

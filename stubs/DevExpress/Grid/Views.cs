@@ -528,6 +528,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         int col = dgv.CurrentCell != null ? dgv.CurrentCell.ColumnIndex : FirstShownColumn();
                         if (col >= 0 && (dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != r)) dgv.CurrentCell = dgv[col, r];
                         if (!OptionsSelection.MultiSelect) { dgv.ClearSelection(); dgv.Rows[r].Selected = true; selected.Clear(); }
+                        else for (int i = Offset; i < dgv.RowCount; i++) { bool want = selected.Contains(display[i - Offset].Handle); if (((dgv.Rows.GetRowState(i) & DataGridViewElementStates.Selected) != 0) != want) dgv.Rows[i].Selected = want; }
                     }
                 }
                 catch (InvalidOperationException) { }
@@ -573,7 +574,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (dgv != null && !syncing)
             {
                 syncing = true;
-                try { for (int r = Offset; r < dgv.RowCount; r++) { bool want = selected.Contains(display[r - Offset].Handle); if (dgv.Rows.SharedRow(r).Selected != want) dgv.Rows[r].Selected = want; } }
+                try { for (int r = Offset; r < dgv.RowCount; r++) { bool want = selected.Contains(display[r - Offset].Handle); if (((dgv.Rows.GetRowState(r) & DataGridViewElementStates.Selected) != 0) != want) dgv.Rows[r].Selected = want; } }
                 finally { syncing = false; }
             }
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(action, handle));
