@@ -114,8 +114,10 @@ namespace DevExpress.XtraReports.UI
             if (r == report && header != null && !flat) WritePageHeader(true);
             if (rows.Count == 0)
             {
-                // an empty data source still prints the detail band, as often as the report says
+                // an empty data source still prints its group bands once and the detail band as often as the report says
+                foreach (var g in groups) Write(g, ctx);
                 for (int n = 0; n < r.ReportPrintOptions.DetailCountOnEmptyDataSource; n++) Write(detail, ctx);
+                for (int lvl = groups.Count - 1; lvl >= 0; lvl--) Write(footer(lvl), ctx);
             }
             for (int i = 0; i < rows.Count; i++)
             {
