@@ -20,7 +20,6 @@ namespace DevExpress.XtraBars
     [Flags] public enum BarCanDockStyle { None = 0, Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
     [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, Glyph = 2, PaintStyle = 4, Width = 8, KeyTip = 16 }
     public enum BarStaticItemSize { None, Content, Spring }
-    public enum BarItemBorderStyle { Default, None, Single }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -218,7 +217,7 @@ namespace DevExpress.XtraBars
         public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
         public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
-        public BarItemBorderStyle Border { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
         public bool ShowImageInToolbar { get; set; }
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
