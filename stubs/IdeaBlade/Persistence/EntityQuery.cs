@@ -290,6 +290,20 @@ namespace IdeaBlade.Persistence
     }
   }
 
+  /// <summary>A subquery over a relation, as the caller sees it (RdbQuery.AddSubquery makes one).</summary>
+  public interface EntitySubquery
+  {
+    EntityRelation Relation { get; }
+    EntityQuery AddClause(EntityColumn column, EntityQueryOp op);
+    EntityQuery AddClause(EntityColumn column, EntityQueryOp op, object value);
+    EntityQuery AddClause(EntityColumn column, EntityQueryOp op, object value1, object value2);
+    EntityQuery AddClause(string columnName, EntityQueryOp op);
+    EntityQuery AddClause(string columnName, EntityQueryOp op, object value);
+    EntityQuery AddClause(string columnName, EntityQueryOp op, object value1, object value2);
+    EntityQuery AddClause(EntityQueryClause clause);
+    void AddOperator(EntityBooleanOp op);
+  }
+
   /// <summary>A query item that tests rows through related rows.</summary>
   internal interface ISubquery
   {

@@ -148,17 +148,59 @@ namespace IdeaBlade.Persistence
           existing = t.Rows.Find(t.PrimaryKey.Select(c => e[c.ColumnName]).ToArray());
         if (existing != null)
         {
-          if (strategy == MergeStrategy.PreserveChanges && existing.RowState != DataRowState.Unchanged) continue;
-          t.Rows.Remove(existing);
+          bool preserve = strategy == MergeStrategy.PreserveChanges || strategy == MergeStrategy.PreserveChangesAndMarkAsUnchanged;
+          if (preserve && existing.RowState != DataRowState.Unchanged) continue;
+          if (existing.RowState == DataRowState.Deleted) existing.RejectChanges();
+          CopyInto(existing, e);
+          if (strategy == MergeStrategy.PreserveChangesAndMarkAsUnchanged && existing.RowState != DataRowState.Deleted)
+            existing.AcceptChanges();
+          continue;
         }
+        DataRow imported;
         if (e.RowState == DataRowState.Detached)
         {
           // A detached entity joins as a new one.
-          DataRow added = t.NewRow();
-          added.ItemArray = e.ItemArray;
-          t.Rows.Add(added);
+          imported = t.NewRow();
+          imported.ItemArray = e.ItemArray;
+          t.Rows.Add(imported);
         }
-        else t.ImportRow(e);
+        else
+        {
+          t.ImportRow(e);
+          imported = t.Rows[t.Rows.Count - 1];
+        }
+        if (strategy == MergeStrategy.PreserveChangesAndMarkAsUnchanged && imported.RowState != DataRowState.Deleted)
+          imported.AcceptChanges();
+      }
+    }
+
+    /// <summary>Gives the cached entity the other's values and state, keeping its identity.</summary>
+    static void CopyInto(DataRow target, DataRow source)
+    {
+      DataColumn[] cols = target.Table.Columns.Cast<DataColumn>().Where(c => source.Table.Columns.Contains(c.ColumnName)).ToArray();
+      Action<DataRowVersion> copy = v =>
+      {
+        foreach (DataColumn c in cols) target[c] = source[c.ColumnName, v];
+      };
+      switch (source.RowState)
+      {
+        case DataRowState.Unchanged:
+          copy(DataRowVersion.Current);
+          target.AcceptChanges();
+          break;
+        case DataRowState.Modified:
+          copy(DataRowVersion.Original);
+          target.AcceptChanges();
+          copy(DataRowVersion.Current);
+          break;
+        case DataRowState.Deleted:
+          copy(DataRowVersion.Original);
+          target.AcceptChanges();
+          target.Delete();
+          break;
+        default:
+          foreach (DataColumn c in cols) target[c] = source[c.ColumnName];
+          break;
       }
     }
 

@@ -308,13 +308,15 @@ namespace IdeaBlade.Persistence
       RefetchEntities(GetTable(entityType).Rows.Cast<Entity>().ToList(), strategy);
     }
 
-    /// <summary>Remembers every entity's state so RollbackCheckpoint can return to it.</summary>
-    public void BeginCheckpoint()
+    /// <summary>Remembers every entity's state so RollbackCheckpoint can return to it; answers how
+    /// many checkpoints are now open.</summary>
+    public int BeginCheckpoint()
     {
       var snap = new Dictionary<DataRow, RowSnapshot>();
       foreach (EntityTable t in DataSet.Tables.OfType<EntityTable>())
         foreach (DataRow r in t.Rows) snap[r] = new RowSnapshot(r);
       mCheckpoints.Push(snap);
+      return mCheckpoints.Count;
     }
 
     public bool IsCheckpointing

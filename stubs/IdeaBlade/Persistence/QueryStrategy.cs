@@ -8,6 +8,7 @@ namespace IdeaBlade.Persistence
     CacheOnly,
     DataSourceOnly,
     DataSourceAndCache,
+    DataSourceThenCache,
     /// <summary>From the data source, every time.</summary>
     FullRefresh,
   }
@@ -18,6 +19,8 @@ namespace IdeaBlade.Persistence
     PreserveChanges,
     PreserveChangesUpdateOriginal,
     OverwriteChanges,
+    /// <summary>As PreserveChanges; what comes in is marked unchanged.</summary>
+    PreserveChangesAndMarkAsUnchanged,
     NotApplicable,
   }
 

@@ -90,7 +90,7 @@ namespace IdeaBlade.Persistence.Rdb
 
   /// <summary>The related side of a subquery: its clauses are tested on the entities at the other end of the relation.</summary>
   [Serializable]
-  public class RdbSubquery : RdbQuery, ISubquery
+  public class RdbSubquery : RdbQuery, ISubquery, EntitySubquery
   {
     internal RdbSubquery(EntityRelation relation, Type outerType)
       : base(outerType == relation.ParentType ? relation.ChildType : relation.ParentType)
