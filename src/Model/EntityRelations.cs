@@ -838,10 +838,6 @@ namespace Model
       new[] { TaxGroupsDataRow.IdEntityColumn },
       new[] { TaxGroupItemsDataRow.TaxGroupIdEntityColumn });
 
-    public static readonly EntityRelation TenderType_GiftCardTender = new EntityRelation("TenderType_GiftCardTender",
-      new[] { TenderTypeDataRow.IdEntityColumn },
-      new[] { GiftCardTenderDataRow.TenderTypeIdEntityColumn });
-
     public static readonly EntityRelation TransferDefectHeader_TransferDefectDetail = new EntityRelation("TransferDefectHeader_TransferDefectDetail",
       new[] { TransferDefectHeaderDataRow.IdEntityColumn },
       new[] { TransferDefectDetailDataRow.TransferDefectHeaderIdEntityColumn });

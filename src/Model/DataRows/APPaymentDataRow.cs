@@ -22,7 +22,7 @@ namespace Model
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(APPayment), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(APPayment), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(APPayment), "Id", typeof(int), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(APPayment), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(APPayment), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(APPayment), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(APPayment), "VendorCode", typeof(string), false);
     public static readonly EntityColumn VendorApBalanceEntityColumn = new EntityColumn(typeof(APPayment), "VendorApBalance", typeof(decimal), false);
@@ -89,9 +89,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 

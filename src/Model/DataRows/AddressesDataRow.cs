@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Addresses), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Addresses), "AddressId", typeof(long?), false);
+    public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Addresses), "AddressId", typeof(long), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(Addresses), "Address1", typeof(string), false);
     public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(Addresses), "Address2", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(Addresses), "Zip", typeof(string), false);
@@ -32,9 +32,9 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual long? AddressId
+    public virtual long AddressId
     {
-      get { return GetColumnValue<long?>(AddressIdEntityColumn); }
+      get { return GetColumnValue<long>(AddressIdEntityColumn); }
       set { SetColumnValue(AddressIdEntityColumn, value); }
     }
 

@@ -19,14 +19,14 @@ namespace Model
     public static readonly EntityColumn ProgramNameEntityColumn = new EntityColumn(typeof(AutoAction), "ProgramName", typeof(int), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(AutoAction), "StoreName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(AutoAction), "WkstName", typeof(string), false);
-    public static readonly EntityColumn ActionEntityColumn = new EntityColumn(typeof(AutoAction), "Action", typeof(string), false);
+    public static readonly EntityColumn ActionEntityColumn = new EntityColumn(typeof(AutoAction), "Action", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AutoAction), "Id", typeof(long), true);
     public static readonly EntityColumn LastRunTimeEntityColumn = new EntityColumn(typeof(AutoAction), "LastRunTime", typeof(DateTime?), false);
     public static readonly EntityColumn TimeFrameValEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrameVal", typeof(string), false);
-    public static readonly EntityColumn TimeFrameEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrame", typeof(string), false);
+    public static readonly EntityColumn TimeFrameEntityColumn = new EntityColumn(typeof(AutoAction), "TimeFrame", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(AutoAction), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ActionParamsEntityColumn = new EntityColumn(typeof(AutoAction), "ActionParams", typeof(string), false);
-    public static readonly EntityColumn PrintActionEntityColumn = new EntityColumn(typeof(AutoAction), "PrintAction", typeof(bool), false);
+    public static readonly EntityColumn PrintActionEntityColumn = new EntityColumn(typeof(AutoAction), "PrintAction", typeof(int), false);
     public static readonly EntityColumn PrintParamsEntityColumn = new EntityColumn(typeof(AutoAction), "PrintParams", typeof(string), false);
     public static readonly EntityColumn ProgramName_sEntityColumn = new EntityColumn(typeof(AutoAction), "ProgramName_s", typeof(string), false);
     public static readonly EntityColumn Action_sEntityColumn = new EntityColumn(typeof(AutoAction), "Action_s", typeof(string), false);
@@ -69,9 +69,9 @@ namespace Model
       set { SetColumnValue(WkstNameEntityColumn, value); }
     }
 
-    public virtual string Action
+    public virtual int Action
     {
-      get { return GetColumnValue<string>(ActionEntityColumn); }
+      get { return GetColumnValue<int>(ActionEntityColumn); }
       set { SetColumnValue(ActionEntityColumn, value); }
     }
 
@@ -93,9 +93,9 @@ namespace Model
       set { SetColumnValue(TimeFrameValEntityColumn, value); }
     }
 
-    public virtual string TimeFrame
+    public virtual int TimeFrame
     {
-      get { return GetColumnValue<string>(TimeFrameEntityColumn); }
+      get { return GetColumnValue<int>(TimeFrameEntityColumn); }
       set { SetColumnValue(TimeFrameEntityColumn, value); }
     }
 
@@ -111,9 +111,9 @@ namespace Model
       set { SetColumnValue(ActionParamsEntityColumn, value); }
     }
 
-    public virtual bool PrintAction
+    public virtual int PrintAction
     {
-      get { return GetColumnValue<bool>(PrintActionEntityColumn); }
+      get { return GetColumnValue<int>(PrintActionEntityColumn); }
       set { SetColumnValue(PrintActionEntityColumn, value); }
     }
 

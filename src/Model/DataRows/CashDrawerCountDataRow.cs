@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CashDrawerCount), "Id", typeof(int), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(CashDrawerCount), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(CashDrawerCount), "EmployeeId", typeof(long), false);
 
     public virtual int Id
     {
@@ -22,9 +22,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
   }

@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string), false);
     public static readonly EntityColumn AllowMultiPOEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiPO", typeof(bool), false);
     public static readonly EntityColumn AllowMultiVendorEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiVendor", typeof(bool), false);
     public static readonly EntityColumn MaintenanceThroughEntityColumn = new EntityColumn(typeof(CompanyInfo), "MaintenanceThrough", typeof(string), false);
@@ -25,7 +26,6 @@ namespace Model
     public static readonly EntityColumn PingIpAddressEntityColumn = new EntityColumn(typeof(CompanyInfo), "PingIpAddress", typeof(string), false);
     public static readonly EntityColumn AllowRtLoyaltyEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowRtLoyalty", typeof(bool), false);
     public static readonly EntityColumn EnableBiEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableBi", typeof(bool), false);
-    public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustEmailReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustEmailReq", typeof(bool), false);
     public static readonly EntityColumn CustPhoneReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustPhoneReq", typeof(bool), false);
@@ -66,6 +66,12 @@ namespace Model
     public static readonly EntityColumn EstimateDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "EstimateDisclaimer", typeof(string), false);
     public static readonly EntityColumn ArStatementTrailerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArStatementTrailer", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyInfo), "Id", typeof(int), true);
+
+    public virtual string CompanyName
+    {
+      get { return GetColumnValue<string>(CompanyNameEntityColumn); }
+      set { SetColumnValue(CompanyNameEntityColumn, value); }
+    }
 
     public virtual bool AllowMultiPO
     {
@@ -137,12 +143,6 @@ namespace Model
     {
       get { return GetColumnValue<bool>(EnableBiEntityColumn); }
       set { SetColumnValue(EnableBiEntityColumn, value); }
-    }
-
-    public virtual string CompanyName
-    {
-      get { return GetColumnValue<string>(CompanyNameEntityColumn); }
-      set { SetColumnValue(CompanyNameEntityColumn, value); }
     }
 
     public virtual long? CompanyCode

@@ -13,19 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerCode", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "AddressId", typeof(long?), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "TaxGroupId", typeof(int), false);
     public static readonly EntityColumn NicknameEntityColumn = new EntityColumn(typeof(CustomerAddress), "Nickname", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustomerAddress), "Id", typeof(int), true);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(CustomerAddress), "Address1", typeof(string), false);
     public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(long?), false);
-
-    public virtual string CustomerCode
-    {
-      get { return GetColumnValue<string>(CustomerCodeEntityColumn); }
-      set { SetColumnValue(CustomerCodeEntityColumn, value); }
-    }
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerCode", typeof(string), false);
 
     public virtual long? AddressId
     {
@@ -61,6 +55,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CompanycodeEntityColumn); }
       set { SetColumnValue(CompanycodeEntityColumn, value); }
+    }
+
+    public virtual string CustomerCode
+    {
+      get { return GetColumnValue<string>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
     public Addresses Addresses

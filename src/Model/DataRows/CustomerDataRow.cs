@@ -15,7 +15,7 @@ namespace Model
 
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Customer), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string), false);
-    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long?), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long), false);
     public static readonly EntityColumn ReferalTypeIdEntityColumn = new EntityColumn(typeof(Customer), "ReferalTypeId", typeof(long?), false);
     public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(Customer), "ReferalName", typeof(string), false);
     public static readonly EntityColumn LoyaltyidEntityColumn = new EntityColumn(typeof(Customer), "Loyaltyid", typeof(int?), false);
@@ -49,7 +49,7 @@ namespace Model
     public static readonly EntityColumn OnAccountBalanceEntityColumn = new EntityColumn(typeof(Customer), "OnAccountBalance", typeof(decimal?), false);
     public static readonly EntityColumn OnAccountLimitEntityColumn = new EntityColumn(typeof(Customer), "OnAccountLimit", typeof(decimal?), false);
     public static readonly EntityColumn LastARPaymentEntityColumn = new EntityColumn(typeof(Customer), "LastARPayment", typeof(DateTime?), false);
-    public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Customer), "CreatedBy", typeof(long?), false);
+    public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Customer), "CreatedBy", typeof(long), false);
     public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(Customer), "StoreCredit", typeof(decimal?), false);
     public static readonly EntityColumn CountryEntityColumn = new EntityColumn(typeof(Customer), "Country", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Customer), "Inactive", typeof(bool?), false);
@@ -101,9 +101,9 @@ namespace Model
       set { SetColumnValue(FullNameEntityColumn, value); }
     }
 
-    public virtual long? CustomerCode
+    public virtual long CustomerCode
     {
-      get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
+      get { return GetColumnValue<long>(CustomerCodeEntityColumn); }
       set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
@@ -305,9 +305,9 @@ namespace Model
       set { SetColumnValue(LastARPaymentEntityColumn, value); }
     }
 
-    public virtual long? CreatedBy
+    public virtual long CreatedBy
     {
-      get { return GetColumnValue<long?>(CreatedByEntityColumn); }
+      get { return GetColumnValue<long>(CreatedByEntityColumn); }
       set { SetColumnValue(CreatedByEntityColumn, value); }
     }
 

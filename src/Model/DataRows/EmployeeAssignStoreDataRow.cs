@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "InvGroupId", typeof(int), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "Id", typeof(int), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "ModifyDate", typeof(DateTime), false);
 
@@ -38,9 +38,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 

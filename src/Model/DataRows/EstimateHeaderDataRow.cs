@@ -19,7 +19,7 @@ namespace Model
     public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerLast_FirstName", typeof(string), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(string), false);
     public static readonly EntityColumn EmployeeUserNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeUserName", typeof(string), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "ServiceObjectId", typeof(int?), false);
     public static readonly EntityColumn EstimateDateEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateDate", typeof(DateTime), false);
     public static readonly EntityColumn EstimateNumEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum", typeof(string), false);
@@ -67,9 +67,9 @@ namespace Model
       set { SetColumnValue(EmployeeUserNameEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 

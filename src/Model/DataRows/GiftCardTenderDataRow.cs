@@ -14,25 +14,19 @@ namespace Model
     }
 
     public static readonly EntityColumn GiftCardHeaderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "GiftCardHeaderId", typeof(int), false);
-    public static readonly EntityColumn TenderTypeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderTypeId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(GiftCardTender), "Id", typeof(int), true);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(GiftCardTender), "Amount", typeof(decimal?), false);
     public static readonly EntityColumn GCHeaderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "GCHeaderId", typeof(int?), false);
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderId", typeof(int?), false);
+    public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderType", typeof(string), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(GiftCardTender), "TimeStamp", typeof(DateTime), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(GiftCardTender), "CompanyCode", typeof(long?), false);
 
     public virtual int GiftCardHeaderId
     {
       get { return GetColumnValue<int>(GiftCardHeaderIdEntityColumn); }
       set { SetColumnValue(GiftCardHeaderIdEntityColumn, value); }
-    }
-
-    public virtual int TenderTypeId
-    {
-      get { return GetColumnValue<int>(TenderTypeIdEntityColumn); }
-      set { SetColumnValue(TenderTypeIdEntityColumn, value); }
     }
 
     public virtual int Id
@@ -59,15 +53,21 @@ namespace Model
       set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 
+    public virtual string TenderType
+    {
+      get { return GetColumnValue<string>(TenderTypeEntityColumn); }
+      set { SetColumnValue(TenderTypeEntityColumn, value); }
+    }
+
     public virtual DateTime TimeStamp
     {
       get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
       set { SetColumnValue(TimeStampEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
@@ -85,11 +85,6 @@ namespace Model
     public RelatedEntityList<ReceiptCharge> ReceiptCharges
     {
       get { return GetChildren<ReceiptCharge>(EntityRelations.GiftCardTender_ReceiptCharge); }
-    }
-
-    public TenderType TenderType
-    {
-      get { return GetParent<TenderType>(EntityRelations.TenderType_GiftCardTender); }
     }
   }
 }

@@ -25,13 +25,13 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvQtyAudit), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvQtyAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn QtyOldEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyOld", typeof(long?), false);
-    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long?), false);
+    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Id", typeof(long), true);
     public static readonly EntityColumn IsReviewedEntityColumn = new EntityColumn(typeof(InvQtyAudit), "IsReviewed", typeof(bool?), false);
     public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifiedBy", typeof(string), false);
     public static readonly EntityColumn ProgramNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ProgramName", typeof(string), false);
     public static readonly EntityColumn QtyDeltaEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyDelta", typeof(long?), false);
-    public static readonly EntityColumn ReverseEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Reverse", typeof(string), false);
+    public static readonly EntityColumn ReverseEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Reverse", typeof(bool?), false);
     public static readonly EntityColumn ItemDescriptionEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ItemDescription", typeof(string), false);
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "StoreName", typeof(string), false);
@@ -109,9 +109,9 @@ namespace Model
       set { SetColumnValue(QtyOldEntityColumn, value); }
     }
 
-    public virtual long? QtyNew
+    public virtual long QtyNew
     {
-      get { return GetColumnValue<long?>(QtyNewEntityColumn); }
+      get { return GetColumnValue<long>(QtyNewEntityColumn); }
       set { SetColumnValue(QtyNewEntityColumn, value); }
     }
 
@@ -145,9 +145,9 @@ namespace Model
       set { SetColumnValue(QtyDeltaEntityColumn, value); }
     }
 
-    public virtual string Reverse
+    public virtual bool? Reverse
     {
-      get { return GetColumnValue<string>(ReverseEntityColumn); }
+      get { return GetColumnValue<bool?>(ReverseEntityColumn); }
       set { SetColumnValue(ReverseEntityColumn, value); }
     }
 

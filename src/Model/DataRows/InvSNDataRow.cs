@@ -190,6 +190,7 @@ namespace Model
     public InvStoreQuantity InvStoreQuantity
     {
       get { return GetParent<InvStoreQuantity>(EntityRelations.InvStoreQuantity_InvSN); }
+      set { EntityParents.CopyKeys(EntityRelations.InvStoreQuantity_InvSN, value, SetColumnValue); }
     }
 
     public Inventory Inventory
@@ -225,6 +226,7 @@ namespace Model
     public TransferDetail TransferDetail
     {
       get { return GetParent<TransferDetail>(EntityRelations.TransferDetail_InvSN); }
+      set { EntityParents.CopyKeys(EntityRelations.TransferDetail_InvSN, value, SetColumnValue); }
     }
 
     /// <summary>The entity columns, by name.</summary>

@@ -13,11 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemNum", typeof(long?), false);
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LocationId", typeof(int), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemNum", typeof(long), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LocationId", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "InvGroupId", typeof(long?), false);
-    public static readonly EntityColumn LocationOHQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LocationOHQty", typeof(decimal?), false);
-    public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "OnOrderQty", typeof(decimal?), false);
+    public static readonly EntityColumn LocationOHQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LocationOHQty", typeof(long?), false);
+    public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "OnOrderQty", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Barcode", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Id", typeof(long), true);
@@ -54,15 +54,15 @@ namespace Model
     public static readonly EntityColumn VendorAbvNameEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "VendorAbvName", typeof(string), false);
     public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "VendorName", typeof(string), false);
 
-    public virtual long? ItemNum
+    public virtual long ItemNum
     {
-      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
-    public virtual int LocationId
+    public virtual string LocationId
     {
-      get { return GetColumnValue<int>(LocationIdEntityColumn); }
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
@@ -72,15 +72,15 @@ namespace Model
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
-    public virtual decimal? LocationOHQty
+    public virtual long? LocationOHQty
     {
-      get { return GetColumnValue<decimal?>(LocationOHQtyEntityColumn); }
+      get { return GetColumnValue<long?>(LocationOHQtyEntityColumn); }
       set { SetColumnValue(LocationOHQtyEntityColumn, value); }
     }
 
-    public virtual decimal? OnOrderQty
+    public virtual long? OnOrderQty
     {
-      get { return GetColumnValue<decimal?>(OnOrderQtyEntityColumn); }
+      get { return GetColumnValue<long?>(OnOrderQtyEntityColumn); }
       set { SetColumnValue(OnOrderQtyEntityColumn, value); }
     }
 
@@ -302,6 +302,7 @@ namespace Model
     public InvGroup InvGroup
     {
       get { return GetParent<InvGroup>(EntityRelations.InvGroup_InvStoreQuantity); }
+      set { EntityParents.CopyKeys(EntityRelations.InvGroup_InvStoreQuantity, value, SetColumnValue); }
     }
 
     public RelatedEntityList<InvQtyAudit> InvQtyAudits
@@ -312,6 +313,7 @@ namespace Model
     public Inventory Inventory
     {
       get { return GetParent<Inventory>(EntityRelations.Inventory_InvStoreQuantity); }
+      set { EntityParents.CopyKeys(EntityRelations.Inventory_InvStoreQuantity, value, SetColumnValue); }
     }
   }
 }

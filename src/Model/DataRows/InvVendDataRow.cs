@@ -13,22 +13,22 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvVend), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvVend), "ItemNum", typeof(long), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(InvVend), "VendorCode", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvVend), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvVend), "CompanyCode", typeof(int), false);
     public static readonly EntityColumn ByCaseOnlyEntityColumn = new EntityColumn(typeof(InvVend), "ByCaseOnly", typeof(bool), false);
     public static readonly EntityColumn CaseQtyEntityColumn = new EntityColumn(typeof(InvVend), "CaseQty", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvVend), "Id", typeof(int), true);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvVend), "CreateDate", typeof(DateTime?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvVend), "Inactive", typeof(bool?), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvVend), "CreateDate", typeof(DateTime?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvVend), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn VendBarcodeEntityColumn = new EntityColumn(typeof(InvVend), "VendBarcode", typeof(string), false);
     public static readonly EntityColumn VendorCostEntityColumn = new EntityColumn(typeof(InvVend), "VendorCost", typeof(decimal?), false);
     public static readonly EntityColumn VendorItemNameEntityColumn = new EntityColumn(typeof(InvVend), "VendorItemName", typeof(string), false);
 
-    public virtual long? ItemNum
+    public virtual long ItemNum
     {
-      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
@@ -38,9 +38,9 @@ namespace Model
       set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
-    public virtual long? CompanyCode
+    public virtual int CompanyCode
     {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<int>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -62,16 +62,16 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual DateTime? CreateDate
-    {
-      get { return GetColumnValue<DateTime?>(CreateDateEntityColumn); }
-      set { SetColumnValue(CreateDateEntityColumn, value); }
-    }
-
     public virtual bool? Inactive
     {
       get { return GetColumnValue<bool?>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual DateTime? CreateDate
+    {
+      get { return GetColumnValue<DateTime?>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
     public virtual DateTime? ModifyDate

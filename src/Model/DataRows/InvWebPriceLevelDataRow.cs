@@ -18,7 +18,7 @@ namespace Model
     public static readonly EntityColumn DeletedEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "Deleted", typeof(bool), false);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "Name", typeof(string), false);
     public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "WebId", typeof(int?), false);
-    public static readonly EntityColumn WebGUIDEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "WebGUID", typeof(int?), false);
+    public static readonly EntityColumn WebGUIDEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "WebGUID", typeof(string), false);
     public static readonly EntityColumn NameChangedEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "NameChanged", typeof(bool), false);
     public static readonly EntityColumn PriceChangedEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "PriceChanged", typeof(bool), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvWebPriceLevel), "Price", typeof(decimal?), false);
@@ -55,9 +55,9 @@ namespace Model
       set { SetColumnValue(WebIdEntityColumn, value); }
     }
 
-    public virtual int? WebGUID
+    public virtual string WebGUID
     {
-      get { return GetColumnValue<int?>(WebGUIDEntityColumn); }
+      get { return GetColumnValue<string>(WebGUIDEntityColumn); }
       set { SetColumnValue(WebGUIDEntityColumn, value); }
     }
 

@@ -20,7 +20,7 @@ namespace Model
     public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(Inventory), "Description4", typeof(string), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Inventory), "VendorCode", typeof(string), false);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Inventory), "CategoryCode", typeof(string), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Inventory), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Inventory), "ItemNum", typeof(long), false);
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(Inventory), "Size", typeof(string), false);
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(Inventory), "Attribute", typeof(string), false);
     public static readonly EntityColumn VendorInfoEntityColumn = new EntityColumn(typeof(Inventory), "VendorInfo", typeof(string), false);
@@ -61,7 +61,7 @@ namespace Model
     public static readonly EntityColumn Dep_Cat_SubEntityColumn = new EntityColumn(typeof(Inventory), "Dep_Cat_Sub", typeof(string), false);
     public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(Inventory), "VendorName", typeof(string), false);
     public static readonly EntityColumn CompanyQtyEntityColumn = new EntityColumn(typeof(Inventory), "CompanyQty", typeof(decimal), false);
-    public static readonly EntityColumn StyleParentItemNumEntityColumn = new EntityColumn(typeof(Inventory), "StyleParentItemNum", typeof(long?), false);
+    public static readonly EntityColumn StyleParentItemNumEntityColumn = new EntityColumn(typeof(Inventory), "StyleParentItemNum", typeof(long), false);
     public static readonly EntityColumn InitialMarkupEntityColumn = new EntityColumn(typeof(Inventory), "InitialMarkup", typeof(decimal), false);
     public static readonly EntityColumn InitialMarkupAmtEntityColumn = new EntityColumn(typeof(Inventory), "InitialMarkupAmt", typeof(decimal), false);
     public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(Inventory), "SubCategory", typeof(string), false);
@@ -81,13 +81,13 @@ namespace Model
     public static readonly EntityColumn IsWebItemEntityColumn = new EntityColumn(typeof(Inventory), "IsWebItem", typeof(bool?), false);
     public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(Inventory), "LastRcvd", typeof(DateTime), false);
     public static readonly EntityColumn MarkupCostPercEntityColumn = new EntityColumn(typeof(Inventory), "MarkupCostPerc", typeof(decimal?), false);
+    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryId", typeof(long?), false);
+    public static readonly EntityColumn NotesInternalEntityColumn = new EntityColumn(typeof(Inventory), "NotesInternal", typeof(string), false);
     public static readonly EntityColumn IsWebOnlyEntityColumn = new EntityColumn(typeof(Inventory), "IsWebOnly", typeof(bool), false);
     public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(Inventory), "IsFlashItem", typeof(bool?), false);
-    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryId", typeof(long?), false);
     public static readonly EntityColumn MinPriceEntityColumn = new EntityColumn(typeof(Inventory), "MinPrice", typeof(decimal?), false);
     public static readonly EntityColumn LastSoldEntityColumn = new EntityColumn(typeof(Inventory), "LastSold", typeof(DateTime?), false);
     public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(Inventory), "Notes", typeof(string), false);
-    public static readonly EntityColumn NotesInternalEntityColumn = new EntityColumn(typeof(Inventory), "NotesInternal", typeof(string), false);
     public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(Inventory), "DepartmentName", typeof(string), false);
     public static readonly EntityColumn MsrpEntityColumn = new EntityColumn(typeof(Inventory), "Msrp", typeof(decimal?), false);
     public static readonly EntityColumn AllowNormPoEntityColumn = new EntityColumn(typeof(Inventory), "AllowNormPo", typeof(bool?), false);
@@ -170,9 +170,9 @@ namespace Model
       set { SetColumnValue(CategoryCodeEntityColumn, value); }
     }
 
-    public virtual long? ItemNum
+    public virtual long ItemNum
     {
-      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
@@ -416,9 +416,9 @@ namespace Model
       set { SetColumnValue(CompanyQtyEntityColumn, value); }
     }
 
-    public virtual long? StyleParentItemNum
+    public virtual long StyleParentItemNum
     {
-      get { return GetColumnValue<long?>(StyleParentItemNumEntityColumn); }
+      get { return GetColumnValue<long>(StyleParentItemNumEntityColumn); }
       set { SetColumnValue(StyleParentItemNumEntityColumn, value); }
     }
 
@@ -536,6 +536,18 @@ namespace Model
       set { SetColumnValue(MarkupCostPercEntityColumn, value); }
     }
 
+    public virtual long? SubCategoryId
+    {
+      get { return GetColumnValue<long?>(SubCategoryIdEntityColumn); }
+      set { SetColumnValue(SubCategoryIdEntityColumn, value); }
+    }
+
+    public virtual string NotesInternal
+    {
+      get { return GetColumnValue<string>(NotesInternalEntityColumn); }
+      set { SetColumnValue(NotesInternalEntityColumn, value); }
+    }
+
     public virtual bool IsWebOnly
     {
       get { return GetColumnValue<bool>(IsWebOnlyEntityColumn); }
@@ -546,12 +558,6 @@ namespace Model
     {
       get { return GetColumnValue<bool?>(IsFlashItemEntityColumn); }
       set { SetColumnValue(IsFlashItemEntityColumn, value); }
-    }
-
-    public virtual long? SubCategoryId
-    {
-      get { return GetColumnValue<long?>(SubCategoryIdEntityColumn); }
-      set { SetColumnValue(SubCategoryIdEntityColumn, value); }
     }
 
     public virtual decimal? MinPrice
@@ -570,12 +576,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(NotesEntityColumn); }
       set { SetColumnValue(NotesEntityColumn, value); }
-    }
-
-    public virtual string NotesInternal
-    {
-      get { return GetColumnValue<string>(NotesInternalEntityColumn); }
-      set { SetColumnValue(NotesInternalEntityColumn, value); }
     }
 
     public virtual string DepartmentName
@@ -845,6 +845,7 @@ namespace Model
     public InvWebField InvWebField
     {
       get { return GetParent<InvWebField>(EntityRelations.InvWebField_Inventory); }
+      set { EntityParents.CopyKeys(EntityRelations.InvWebField_Inventory, value, SetColumnValue); }
     }
 
     public RelatedEntityList<Inventory> Inventories_2

@@ -262,6 +262,7 @@ namespace Model
     public Inventory Inventory
     {
       get { return GetParent<Inventory>(EntityRelations.Inventory_PODetail); }
+      set { EntityParents.CopyKeys(EntityRelations.Inventory_PODetail, value, SetColumnValue); }
     }
 
     public POHeader POHeader

@@ -34,7 +34,7 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(POHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CancelDateEntityColumn = new EntityColumn(typeof(POHeader), "CancelDate", typeof(DateTime?), false);
     public static readonly EntityColumn SONumEntityColumn = new EntityColumn(typeof(POHeader), "SONum", typeof(string), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(POHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(POHeader), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn WebOrderIdEntityColumn = new EntityColumn(typeof(POHeader), "WebOrderId", typeof(long), false);
     public static readonly EntityColumn OrderDateTimeEntityColumn = new EntityColumn(typeof(POHeader), "OrderDateTime", typeof(DateTime?), false);
     public static readonly EntityColumn PoNumFullEntityColumn = new EntityColumn(typeof(POHeader), "PoNumFull", typeof(string), false);
@@ -45,7 +45,7 @@ namespace Model
     public static readonly EntityColumn StationNameEntityColumn = new EntityColumn(typeof(POHeader), "StationName", typeof(string), false);
     public static readonly EntityColumn SOFromTextEntityColumn = new EntityColumn(typeof(POHeader), "SOFromText", typeof(string), false);
     public static readonly EntityColumn QtyDueEntityColumn = new EntityColumn(typeof(POHeader), "QtyDue", typeof(decimal), false);
-    public static readonly EntityColumn QtyDuePercEntityColumn = new EntityColumn(typeof(POHeader), "QtyDuePerc", typeof(string), false);
+    public static readonly EntityColumn QtyDuePercEntityColumn = new EntityColumn(typeof(POHeader), "QtyDuePerc", typeof(decimal?), false);
     public static readonly EntityColumn PoMessageEntityColumn = new EntityColumn(typeof(POHeader), "PoMessage", typeof(string), false);
     public static readonly EntityColumn FobEntityColumn = new EntityColumn(typeof(POHeader), "Fob", typeof(string), false);
     public static readonly EntityColumn ConfirmationNumEntityColumn = new EntityColumn(typeof(POHeader), "ConfirmationNum", typeof(string), false);
@@ -182,9 +182,9 @@ namespace Model
       set { SetColumnValue(SONumEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
@@ -248,9 +248,9 @@ namespace Model
       set { SetColumnValue(QtyDueEntityColumn, value); }
     }
 
-    public virtual string QtyDuePerc
+    public virtual decimal? QtyDuePerc
     {
-      get { return GetColumnValue<string>(QtyDuePercEntityColumn); }
+      get { return GetColumnValue<decimal?>(QtyDuePercEntityColumn); }
       set { SetColumnValue(QtyDuePercEntityColumn, value); }
     }
 

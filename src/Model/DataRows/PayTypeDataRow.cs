@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn PayTypeEntityColumn = new EntityColumn(typeof(PayType), "PayType", typeof(int), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(PayType), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(PayType), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PayType), "Id", typeof(int), true);
 
     public virtual int PayType
@@ -23,9 +23,9 @@ namespace Model
       set { SetColumnValue(PayTypeEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 

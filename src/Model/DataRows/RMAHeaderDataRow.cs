@@ -19,7 +19,7 @@ namespace Model
     public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(RMAHeader), "Comment", typeof(string), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(RMAHeader), "VendorCode", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMAHeader), "Id", typeof(int), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(RMAHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(RMAHeader), "EmployeeId", typeof(long), false);
 
     public virtual int LocationId
     {
@@ -57,9 +57,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 

@@ -38,9 +38,9 @@ namespace Model
     public static readonly EntityColumn ItemSkuEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ItemSku", typeof(string), false);
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "Attribute", typeof(string), false);
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "Size", typeof(string), false);
-    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptType", typeof(string), false);
+    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptType", typeof(int), false);
     public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DepartmentName", typeof(string), false);
-    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DiscPerc", typeof(string), false);
+    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DiscPerc", typeof(decimal?), false);
     public static readonly EntityColumn DiscReasonEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DiscReason", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceiptDetail), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(ReceiptDetail), "InvSNId", typeof(int?), false);
@@ -222,9 +222,9 @@ namespace Model
       set { SetColumnValue(SizeEntityColumn, value); }
     }
 
-    public virtual string ReceiptType
+    public virtual int ReceiptType
     {
-      get { return GetColumnValue<string>(ReceiptTypeEntityColumn); }
+      get { return GetColumnValue<int>(ReceiptTypeEntityColumn); }
       set { SetColumnValue(ReceiptTypeEntityColumn, value); }
     }
 
@@ -234,9 +234,9 @@ namespace Model
       set { SetColumnValue(DepartmentNameEntityColumn, value); }
     }
 
-    public virtual string DiscPerc
+    public virtual decimal? DiscPerc
     {
-      get { return GetColumnValue<string>(DiscPercEntityColumn); }
+      get { return GetColumnValue<decimal?>(DiscPercEntityColumn); }
       set { SetColumnValue(DiscPercEntityColumn, value); }
     }
 

@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn ReceiptHeaderIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptHeaderId", typeof(int), false);
-    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptType", typeof(string), false);
+    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptType", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptDateTime", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptNum", typeof(long), false);
@@ -75,9 +75,9 @@ namespace Model
       set { SetColumnValue(ReceiptHeaderIdEntityColumn, value); }
     }
 
-    public virtual string ReceiptType
+    public virtual int ReceiptType
     {
-      get { return GetColumnValue<string>(ReceiptTypeEntityColumn); }
+      get { return GetColumnValue<int>(ReceiptTypeEntityColumn); }
       set { SetColumnValue(ReceiptTypeEntityColumn, value); }
     }
 

@@ -34,7 +34,7 @@ namespace Model
     public static readonly EntityColumn printPickTicketEntityColumn = new EntityColumn(typeof(ReceivingDetail), "printPickTicket", typeof(bool), false);
     public static readonly EntityColumn printLabelEntityColumn = new EntityColumn(typeof(ReceivingDetail), "printLabel", typeof(bool), false);
     public static readonly EntityColumn OldLastCostEntityColumn = new EntityColumn(typeof(ReceivingDetail), "OldLastCost", typeof(decimal), false);
-    public static readonly EntityColumn ExtCost_calcEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ExtCost_calc", typeof(string), false);
+    public static readonly EntityColumn ExtCost_calcEntityColumn = new EntityColumn(typeof(ReceivingDetail), "ExtCost_calc", typeof(decimal), false);
 
     public virtual long? ItemNum
     {
@@ -162,9 +162,9 @@ namespace Model
       set { SetColumnValue(OldLastCostEntityColumn, value); }
     }
 
-    public virtual string ExtCost_calc
+    public virtual decimal ExtCost_calc
     {
-      get { return GetColumnValue<string>(ExtCost_calcEntityColumn); }
+      get { return GetColumnValue<decimal>(ExtCost_calcEntityColumn); }
       set { SetColumnValue(ExtCost_calcEntityColumn, value); }
     }
 

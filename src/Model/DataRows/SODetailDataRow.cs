@@ -20,6 +20,9 @@ namespace Model
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SODetail), "Description", typeof(string), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SODetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SODetail), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SODetail), "InvGroupId", typeof(long?), false);
+    public static readonly EntityColumn OrderCompleteDateEntityColumn = new EntityColumn(typeof(SODetail), "OrderCompleteDate", typeof(DateTime?), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SODetail), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SODetail), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn DiscAmtEntityColumn = new EntityColumn(typeof(SODetail), "DiscAmt", typeof(decimal), false);
     public static readonly EntityColumn OrigExtPriceEntityColumn = new EntityColumn(typeof(SODetail), "OrigExtPrice", typeof(decimal), false);
@@ -27,7 +30,6 @@ namespace Model
     public static readonly EntityColumn CurrentOnHandEntityColumn = new EntityColumn(typeof(SODetail), "CurrentOnHand", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SODetail), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SODetail), "SaleCouponId", typeof(int), false);
-    public static readonly EntityColumn OrderCompleteDateEntityColumn = new EntityColumn(typeof(SODetail), "OrderCompleteDate", typeof(DateTime?), false);
     public static readonly EntityColumn FlashDescriptionEntityColumn = new EntityColumn(typeof(SODetail), "FlashDescription", typeof(string), false);
     public static readonly EntityColumn FlashItemNumEntityColumn = new EntityColumn(typeof(SODetail), "FlashItemNum", typeof(string), false);
     public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SODetail), "Notes", typeof(string), false);
@@ -36,8 +38,6 @@ namespace Model
     public static readonly EntityColumn QtyReceivedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReceived", typeof(long?), false);
     public static readonly EntityColumn QtyReturnedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReturned", typeof(long?), false);
     public static readonly EntityColumn ReturnQtyEntityColumn = new EntityColumn(typeof(SODetail), "ReturnQty", typeof(long?), false);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SODetail), "CreateDate", typeof(DateTime), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SODetail), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(SODetail), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn OrigPriceEntityColumn = new EntityColumn(typeof(SODetail), "OrigPrice", typeof(decimal), false);
     public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(SODetail), "DiscPerc", typeof(decimal), false);
@@ -84,6 +84,24 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
+    public virtual long? InvGroupId
+    {
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual DateTime? OrderCompleteDate
+    {
+      get { return GetColumnValue<DateTime?>(OrderCompleteDateEntityColumn); }
+      set { SetColumnValue(OrderCompleteDateEntityColumn, value); }
+    }
+
+    public virtual DateTime CreateDate
+    {
+      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
     public virtual long? EmployeeId
     {
       get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
@@ -124,12 +142,6 @@ namespace Model
     {
       get { return GetColumnValue<int>(SaleCouponIdEntityColumn); }
       set { SetColumnValue(SaleCouponIdEntityColumn, value); }
-    }
-
-    public virtual DateTime? OrderCompleteDate
-    {
-      get { return GetColumnValue<DateTime?>(OrderCompleteDateEntityColumn); }
-      set { SetColumnValue(OrderCompleteDateEntityColumn, value); }
     }
 
     public virtual string FlashDescription
@@ -178,18 +190,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(ReturnQtyEntityColumn); }
       set { SetColumnValue(ReturnQtyEntityColumn, value); }
-    }
-
-    public virtual DateTime CreateDate
-    {
-      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
-      set { SetColumnValue(CreateDateEntityColumn, value); }
-    }
-
-    public virtual long? InvGroupId
-    {
-      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
-      set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
     public virtual decimal? Cost

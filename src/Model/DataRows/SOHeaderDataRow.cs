@@ -37,7 +37,7 @@ namespace Model
     public static readonly EntityColumn SubTotalAdjEntityColumn = new EntityColumn(typeof(SOHeader), "SubTotalAdj", typeof(decimal), false);
     public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(SOHeader), "TotalDiscounts", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SOHeader), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(SOHeader), "CashierId", typeof(long?), false);
+    public static readonly EntityColumn CashierIdEntityColumn = new EntityColumn(typeof(SOHeader), "CashierId", typeof(long), false);
     public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(SOHeader), "EstimateHeaderId", typeof(int?), false);
     public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(SOHeader), "CustomerName", typeof(string), false);
     public static readonly EntityColumn TotalDepositsEntityColumn = new EntityColumn(typeof(SOHeader), "TotalDeposits", typeof(decimal), false);
@@ -198,9 +198,9 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual long? CashierId
+    public virtual long CashierId
     {
-      get { return GetColumnValue<long?>(CashierIdEntityColumn); }
+      get { return GetColumnValue<long>(CashierIdEntityColumn); }
       set { SetColumnValue(CashierIdEntityColumn, value); }
     }
 

@@ -32,7 +32,7 @@ namespace Model
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(ServiceDetail), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(ServiceDetail), "ExtCost", typeof(decimal), false);
     public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(ServiceDetail), "Margin", typeof(decimal), false);
-    public static readonly EntityColumn InvGroupId_ServiceHeaderEntityColumn = new EntityColumn(typeof(ServiceDetail), "InvGroupId_ServiceHeader", typeof(string), false);
+    public static readonly EntityColumn InvGroupId_ServiceHeaderEntityColumn = new EntityColumn(typeof(ServiceDetail), "InvGroupId_ServiceHeader", typeof(long), false);
 
     public virtual int Id
     {
@@ -148,9 +148,9 @@ namespace Model
       set { SetColumnValue(MarginEntityColumn, value); }
     }
 
-    public virtual string InvGroupId_ServiceHeader
+    public virtual long InvGroupId_ServiceHeader
     {
-      get { return GetColumnValue<string>(InvGroupId_ServiceHeaderEntityColumn); }
+      get { return GetColumnValue<long>(InvGroupId_ServiceHeaderEntityColumn); }
       set { SetColumnValue(InvGroupId_ServiceHeaderEntityColumn, value); }
     }
 

@@ -24,16 +24,16 @@ namespace Model
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn ServiceNum_WkstEntityColumn = new EntityColumn(typeof(ServiceHeader), "ServiceNum_Wkst", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "EstimateHeaderId", typeof(int?), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ServiceHeader), "StoreName", typeof(string), false);
     public static readonly EntityColumn SubTotalActualEntityColumn = new EntityColumn(typeof(ServiceHeader), "SubTotalActual", typeof(string), false);
     public static readonly EntityColumn TaxActualEntityColumn = new EntityColumn(typeof(ServiceHeader), "TaxActual", typeof(decimal?), false);
-    public static readonly EntityColumn TotalActualEntityColumn = new EntityColumn(typeof(ServiceHeader), "TotalActual", typeof(int), false);
+    public static readonly EntityColumn TotalActualEntityColumn = new EntityColumn(typeof(ServiceHeader), "TotalActual", typeof(int?), false);
     public static readonly EntityColumn ServiceNumEntityColumn = new EntityColumn(typeof(ServiceHeader), "ServiceNum", typeof(string), false);
     public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(ServiceHeader), "StartDate", typeof(DateTime?), false);
     public static readonly EntityColumn EstCompleteDateEntityColumn = new EntityColumn(typeof(ServiceHeader), "EstCompleteDate", typeof(DateTime), false);
-    public static readonly EntityColumn TechnicianCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "TechnicianCode", typeof(long?), false);
+    public static readonly EntityColumn TechnicianCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "TechnicianCode", typeof(long), false);
     public static readonly EntityColumn TotalPaymentsEntityColumn = new EntityColumn(typeof(ServiceHeader), "TotalPayments", typeof(decimal), false);
     public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(ServiceHeader), "CustomerLast_FirstName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(ServiceHeader), "WkstName", typeof(string), false);
@@ -112,9 +112,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
@@ -142,9 +142,9 @@ namespace Model
       set { SetColumnValue(TaxActualEntityColumn, value); }
     }
 
-    public virtual int TotalActual
+    public virtual int? TotalActual
     {
-      get { return GetColumnValue<int>(TotalActualEntityColumn); }
+      get { return GetColumnValue<int?>(TotalActualEntityColumn); }
       set { SetColumnValue(TotalActualEntityColumn, value); }
     }
 
@@ -166,9 +166,9 @@ namespace Model
       set { SetColumnValue(EstCompleteDateEntityColumn, value); }
     }
 
-    public virtual long? TechnicianCode
+    public virtual long TechnicianCode
     {
-      get { return GetColumnValue<long?>(TechnicianCodeEntityColumn); }
+      get { return GetColumnValue<long>(TechnicianCodeEntityColumn); }
       set { SetColumnValue(TechnicianCodeEntityColumn, value); }
     }
 

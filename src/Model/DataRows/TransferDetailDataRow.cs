@@ -13,9 +13,9 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "Quantity", typeof(decimal?), false);
+    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "Quantity", typeof(long?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(TransferDetail), "ItemNum", typeof(long?), false);
-    public static readonly EntityColumn OrigQuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "OrigQuantity", typeof(decimal?), false);
+    public static readonly EntityColumn OrigQuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "OrigQuantity", typeof(long?), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(TransferDetail), "Price", typeof(decimal), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(TransferDetail), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferId", typeof(long?), false);
@@ -32,16 +32,16 @@ namespace Model
     public static readonly EntityColumn CurrentOnHandEntityColumn = new EntityColumn(typeof(TransferDetail), "CurrentOnHand", typeof(string), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(TransferDetail), "CreateDate", typeof(DateTime?), false);
     public static readonly EntityColumn RsvdQtyEntityColumn = new EntityColumn(typeof(TransferDetail), "RsvdQty", typeof(decimal?), false);
-    public static readonly EntityColumn VerifyQtyEntityColumn = new EntityColumn(typeof(TransferDetail), "VerifyQty", typeof(decimal), false);
+    public static readonly EntityColumn VerifyQtyEntityColumn = new EntityColumn(typeof(TransferDetail), "VerifyQty", typeof(long?), false);
     public static readonly EntityColumn VerifyDiffEntityColumn = new EntityColumn(typeof(TransferDetail), "VerifyDiff", typeof(int), false);
     public static readonly EntityColumn TransferDateTimeEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferDateTime", typeof(DateTime), false);
     public static readonly EntityColumn StoreNameSourceEntityColumn = new EntityColumn(typeof(TransferDetail), "StoreNameSource", typeof(string), false);
     public static readonly EntityColumn StoreNameDestinationEntityColumn = new EntityColumn(typeof(TransferDetail), "StoreNameDestination", typeof(string), false);
     public static readonly EntityColumn TransferNumEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferNum", typeof(string), false);
 
-    public virtual decimal? Quantity
+    public virtual long? Quantity
     {
-      get { return GetColumnValue<decimal?>(QuantityEntityColumn); }
+      get { return GetColumnValue<long?>(QuantityEntityColumn); }
       set { SetColumnValue(QuantityEntityColumn, value); }
     }
 
@@ -51,9 +51,9 @@ namespace Model
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
-    public virtual decimal? OrigQuantity
+    public virtual long? OrigQuantity
     {
-      get { return GetColumnValue<decimal?>(OrigQuantityEntityColumn); }
+      get { return GetColumnValue<long?>(OrigQuantityEntityColumn); }
       set { SetColumnValue(OrigQuantityEntityColumn, value); }
     }
 
@@ -153,9 +153,9 @@ namespace Model
       set { SetColumnValue(RsvdQtyEntityColumn, value); }
     }
 
-    public virtual decimal VerifyQty
+    public virtual long? VerifyQty
     {
-      get { return GetColumnValue<decimal>(VerifyQtyEntityColumn); }
+      get { return GetColumnValue<long?>(VerifyQtyEntityColumn); }
       set { SetColumnValue(VerifyQtyEntityColumn, value); }
     }
 

@@ -26,7 +26,7 @@ namespace Model
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(Vendor), "City", typeof(string), false);
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(Vendor), "State", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(Vendor), "Zip", typeof(string), false);
-    public static readonly EntityColumn FreeShipMinEntityColumn = new EntityColumn(typeof(Vendor), "FreeShipMin", typeof(string), false);
+    public static readonly EntityColumn FreeShipMinEntityColumn = new EntityColumn(typeof(Vendor), "FreeShipMin", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Vendor), "Id", typeof(int), true);
 
     public virtual int AddressId
@@ -107,9 +107,9 @@ namespace Model
       set { SetColumnValue(ZipEntityColumn, value); }
     }
 
-    public virtual string FreeShipMin
+    public virtual decimal? FreeShipMin
     {
-      get { return GetColumnValue<string>(FreeShipMinEntityColumn); }
+      get { return GetColumnValue<decimal?>(FreeShipMinEntityColumn); }
       set { SetColumnValue(FreeShipMinEntityColumn, value); }
     }
 

@@ -171,6 +171,7 @@ namespace Model
     public InvWebField InvWebField
     {
       get { return GetParent<InvWebField>(EntityRelations.InvWebField_WebOrderDetail); }
+      set { EntityParents.CopyKeys(EntityRelations.InvWebField_WebOrderDetail, value, SetColumnValue); }
     }
 
     public Inventory Inventory
@@ -181,6 +182,7 @@ namespace Model
     public WebOrderHeader WebOrderHeader
     {
       get { return GetParent<WebOrderHeader>(EntityRelations.WebOrderHeader_WebOrderDetail); }
+      set { EntityParents.CopyKeys(EntityRelations.WebOrderHeader_WebOrderDetail, value, SetColumnValue); }
     }
   }
 }

@@ -346,16 +346,19 @@ namespace Model
     public Addresses Addresses
     {
       get { return GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader); }
+      set { EntityParents.CopyKeys(EntityRelations.Addresses_WebOrderHeader, value, SetColumnValue); }
     }
 
     public Addresses Addresses_1
     {
       get { return GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader_1); }
+      set { EntityParents.CopyKeys(EntityRelations.Addresses_WebOrderHeader_1, value, SetColumnValue); }
     }
 
     public InvGroup InvGroup
     {
       get { return GetParent<InvGroup>(EntityRelations.InvGroup_WebOrderHeader); }
+      set { EntityParents.CopyKeys(EntityRelations.InvGroup_WebOrderHeader, value, SetColumnValue); }
     }
 
     public RelatedEntityList<POHeader> POHeaders

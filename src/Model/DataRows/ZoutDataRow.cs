@@ -73,8 +73,8 @@ namespace Model
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(Zout), "LocationId", typeof(string), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(Zout), "StoreName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(Zout), "WkstName", typeof(string), false);
-    public static readonly EntityColumn AvgUnitsSoldEntityColumn = new EntityColumn(typeof(Zout), "AvgUnitsSold", typeof(string), false);
-    public static readonly EntityColumn AvgPricePerUnitEntityColumn = new EntityColumn(typeof(Zout), "AvgPricePerUnit", typeof(string), false);
+    public static readonly EntityColumn AvgUnitsSoldEntityColumn = new EntityColumn(typeof(Zout), "AvgUnitsSold", typeof(decimal), false);
+    public static readonly EntityColumn AvgPricePerUnitEntityColumn = new EntityColumn(typeof(Zout), "AvgPricePerUnit", typeof(decimal), false);
 
     public virtual DateTime ModifyDate
     {
@@ -436,15 +436,15 @@ namespace Model
       set { SetColumnValue(WkstNameEntityColumn, value); }
     }
 
-    public virtual string AvgUnitsSold
+    public virtual decimal AvgUnitsSold
     {
-      get { return GetColumnValue<string>(AvgUnitsSoldEntityColumn); }
+      get { return GetColumnValue<decimal>(AvgUnitsSoldEntityColumn); }
       set { SetColumnValue(AvgUnitsSoldEntityColumn, value); }
     }
 
-    public virtual string AvgPricePerUnit
+    public virtual decimal AvgPricePerUnit
     {
-      get { return GetColumnValue<string>(AvgPricePerUnitEntityColumn); }
+      get { return GetColumnValue<decimal>(AvgPricePerUnitEntityColumn); }
       set { SetColumnValue(AvgPricePerUnitEntityColumn, value); }
     }
 

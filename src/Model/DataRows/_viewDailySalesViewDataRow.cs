@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "LocationId", typeof(string), false);
-    public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptNum", typeof(string), false);
+    public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptNum", typeof(long), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptDateTime", typeof(DateTime?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "InvGroupId", typeof(long), false);
     public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "DisplayName", typeof(string), false);
@@ -35,9 +35,9 @@ namespace Model
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
-    public virtual string ReceiptNum
+    public virtual long ReceiptNum
     {
-      get { return GetColumnValue<string>(ReceiptNumEntityColumn); }
+      get { return GetColumnValue<long>(ReceiptNumEntityColumn); }
       set { SetColumnValue(ReceiptNumEntityColumn, value); }
     }
 

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class AccountAudit
   {
-    public static AccountAudit Create(PersistenceManager pm, long p1, long? customerCode, string p3, long invGroupId, string p5, string p6, string p7, long employeeId, string username, string p10)
+    public static AccountAudit Create(PersistenceManager pm, long p1, long customerCode, string p3, long invGroupId, string p5, string p6, string p7, long employeeId, string username, string p10)
     {
       AccountAudit entity = pm.CreateEntity<AccountAudit>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class Barcodes
   {
-    public static Barcodes Create(PersistenceManager pm, string barcode, long companyCode, long? itemNum)
+    public static Barcodes Create(PersistenceManager pm, string barcode, long companyCode, long itemNum)
     {
       Barcodes entity = pm.CreateEntity<Barcodes>();
       pm.GenerateId(entity, IdEntityColumn);

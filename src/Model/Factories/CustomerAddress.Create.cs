@@ -14,7 +14,7 @@ namespace Model
       return entity;
     }
 
-    public static CustomerAddress Create(PersistenceManager pm, long? companycode, long? customerCode, long? addressId, string p4)
+    public static CustomerAddress Create(PersistenceManager pm, long? companycode, long customerCode, long addressId, string p4)
     {
       CustomerAddress entity = pm.CreateEntity<CustomerAddress>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class InvStoreQuantity
   {
-    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? itemNum, long invGroupId, long p4, long p5)
+    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long itemNum, long invGroupId, long p4, long p5)
     {
       InvStoreQuantity entity = pm.CreateEntity<InvStoreQuantity>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -18,7 +18,7 @@ namespace Model
       return entity;
     }
 
-    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long? itemNum, long p4, long p5, long p6, long p7, bool p8)
+    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long itemNum, long p4, long p5, long p6, long p7, bool p8)
     {
       InvStoreQuantity entity = pm.CreateEntity<InvStoreQuantity>();
       pm.GenerateId(entity, IdEntityColumn);

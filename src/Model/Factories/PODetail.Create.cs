@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class PODetail
   {
-    public static PODetail Create(PersistenceManager pm, string locationId, long pONum, long? itemNum, string description, decimal p5, decimal p6, decimal p7, decimal quantity, long id)
+    public static PODetail Create(PersistenceManager pm, string locationId, long pONum, long itemNum, string description, decimal p5, decimal p6, decimal p7, decimal quantity, long id)
     {
       PODetail entity = pm.CreateEntity<PODetail>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class SaleCouponFilter
   {
-    public static SaleCouponFilter Create(PersistenceManager pm, long id, object filterDescription, object filterField)
+    public static SaleCouponFilter Create(PersistenceManager pm, long id, string filterDescription, string filterField)
     {
       SaleCouponFilter entity = pm.CreateEntity<SaleCouponFilter>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -17,7 +17,7 @@ namespace Model
       return entity;
     }
 
-    public static SaleCouponFilter CreateCombo(PersistenceManager pm, long id, object filterDescription, object filterField)
+    public static SaleCouponFilter CreateCombo(PersistenceManager pm, long id, string filterDescription, string filterField)
     {
       SaleCouponFilter entity = pm.CreateEntity<SaleCouponFilter>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -7,7 +7,7 @@ namespace Model.UnMappedModels
   [Serializable]
   public partial class CustomerLookup
   {
-    public long? CustomerCode { get; set; }
+    public long CustomerCode { get; set; }
     public bool Inactive { get; set; }
     public DateTime ModifyDate { get; set; }
   }

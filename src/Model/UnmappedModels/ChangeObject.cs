@@ -10,6 +10,6 @@ namespace Model.UnmappedModels
     public string FieldName { get; set; }
     public string FieldValue_New { get; set; }
     public string FieldValue_Old { get; set; }
-    public string ItemNum { get; set; }
+    public long ItemNum { get; set; }
   }
 }

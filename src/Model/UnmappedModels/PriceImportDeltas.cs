@@ -11,7 +11,7 @@ namespace Model.UnmappedModels
     public bool ConfirmChange { get; set; }
     public decimal Cost { get; set; }
     public bool Cost_HasChanged { get; set; }
-    public long? Id { get; set; }
+    public long Id { get; set; }
     public bool ImportHasChanges { get; set; }
     public string ItemNumber { get; set; }
     public decimal MSRP { get; set; }

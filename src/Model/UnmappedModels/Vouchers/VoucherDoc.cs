@@ -9,7 +9,7 @@ namespace Model.UnmappedModels.Vouchers
   {
     public long? CompanyCode { get; set; }
     public DateTime CreateDate { get; set; }
-    public int EmployeeId { get; set; }
+    public long EmployeeId { get; set; }
     public Guid Guid { get; set; }
     public DateTime ModifyDate { get; set; }
     public string ValueMax { get; set; }

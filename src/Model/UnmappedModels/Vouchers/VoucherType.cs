@@ -11,7 +11,7 @@ namespace Model.UnmappedModels.Vouchers
     public string DisplayName { get; set; }
     public string Filters { get; set; }
     public Guid Guid { get; set; }
-    public int LocationId { get; set; }
+    public string LocationId { get; set; }
     public string ManagerReqOnModify { get; set; }
     public string ManagerReqOnRedeem { get; set; }
     public string ManagerReqOnVoid { get; set; }
