@@ -26,6 +26,12 @@ namespace DevExpress.XtraEditors
     public enum GroupElementLocation { Default, BeforeText, AfterText }
     public enum ScrollBarVisibility { Auto, Visible, Hidden }
 
+    internal static class ControlColors
+    {
+        // Sets a back colour; a control that can't be transparent keeps its own.
+        internal static void SetBack(Control c, Color color) { try { c.BackColor = color; } catch (ArgumentException) { } }
+    }
+
     public class ImageOptions
     {
         public Image Image { get; set; }
@@ -46,7 +52,7 @@ namespace DevExpress.XtraEditors
     // Common base of the suite's controls: appearance, look and feel, tool tips and DXMouseEventArgs mouse events.
     public class BaseControl : Control, ISupportLookAndFeel
     {
-        public BaseControl() { Appearance.Changed += (s, e) => OnAppearanceChanged(); }
+        public BaseControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); Appearance.Changed += (s, e) => OnAppearanceChanged(); }
         public virtual AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         bool ISupportLookAndFeel.IgnoreChildren => false;
@@ -191,7 +197,7 @@ namespace DevExpress.XtraEditors
         public Size CalcBestSize() => GetPreferredSize(Size.Empty);
         void ApplyAppearance()
         {
-            if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty) { UseVisualStyleBackColor = false; BackColor = Appearance.BackColor; }
+            if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty) { UseVisualStyleBackColor = false; ControlColors.SetBack(this, Appearance.BackColor); }
             if (Appearance.Options.UseForeColor && !Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseFont) Font = Appearance.Font;
         }
@@ -292,7 +298,7 @@ namespace DevExpress.XtraEditors
         public event HyperlinkClickEventHandler HyperlinkClick;
         void ApplyAppearance()
         {
-            if (Appearance.Options.UseBackColor || !Appearance.BackColor.IsEmpty) { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; }
+            if (Appearance.Options.UseBackColor || !Appearance.BackColor.IsEmpty) { if (!Appearance.BackColor.IsEmpty) ControlColors.SetBack(this, Appearance.BackColor); }
             if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseFont) Font = Appearance.Font;
             if (Appearance.Image != null) Image = Appearance.Image;
@@ -727,7 +733,8 @@ namespace DevExpress.XtraEditors
             box.UseSystemPasswordChar = p.UseSystemPasswordChar;
             box.CharacterCasing = p.CharacterCasing;
             var a = ActiveAppearance;
-            box.BackColor = a.Options.UseBackColor && !a.BackColor.IsEmpty ? a.BackColor : p.Appearance.Options.UseBackColor && !p.Appearance.BackColor.IsEmpty ? p.Appearance.BackColor : SystemColors.Window;
+            var back = a.Options.UseBackColor && !a.BackColor.IsEmpty ? a.BackColor : p.Appearance.Options.UseBackColor && !p.Appearance.BackColor.IsEmpty ? p.Appearance.BackColor : SystemColors.Window;
+            box.BackColor = back.A == 255 ? back : SystemColors.Window;
             box.ForeColor = a.Options.UseForeColor && !a.ForeColor.IsEmpty ? a.ForeColor : p.Appearance.Options.UseForeColor && !p.Appearance.ForeColor.IsEmpty ? p.Appearance.ForeColor : SystemColors.WindowText;
             if (p.Appearance.Options.UseFont) box.Font = p.Appearance.Font;
             var h = p.Appearance.TextOptions.HAlignment;
@@ -1280,7 +1287,7 @@ namespace DevExpress.XtraEditors
             if (check != null) check.CheckAlign = align; else radio.CheckAlign = align;
             var a = ActiveAppearance;
             if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) b.ForeColor = a.ForeColor;
-            if (Properties.Appearance.Options.UseBackColor && !Properties.Appearance.BackColor.IsEmpty) b.BackColor = Properties.Appearance.BackColor;
+            if (Properties.Appearance.Options.UseBackColor && !Properties.Appearance.BackColor.IsEmpty) ControlColors.SetBack(b, Properties.Appearance.BackColor);
             if (Properties.Appearance.Options.UseFont) b.Font = Properties.Appearance.Font;
             ShowState();
         }
@@ -1351,7 +1358,7 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             var a = Properties.Appearance;
             foreach (var r in radios) { if (a.Options.UseFont) r.Font = a.Font; if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) r.ForeColor = a.ForeColor; }
-            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) BackColor = a.BackColor;
+            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) ControlColors.SetBack(this, a.BackColor);
         }
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -1388,7 +1395,7 @@ namespace DevExpress.XtraEditors
                 case PictureSizeMode.Zoom: case PictureSizeMode.Squeeze: picture.SizeMode = PictureBoxSizeMode.Zoom; break;
                 default: picture.SizeMode = PictureBoxSizeMode.CenterImage; break;
             }
-            if (Properties.Appearance.Options.UseBackColor && !Properties.Appearance.BackColor.IsEmpty) picture.BackColor = Properties.Appearance.BackColor;
+            if (Properties.Appearance.Options.UseBackColor && !Properties.Appearance.BackColor.IsEmpty) ControlColors.SetBack(picture, Properties.Appearance.BackColor);
         }
         public void LoadImage() { using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|All files|*.*" }) if (d.ShowDialog() == DialogResult.OK) EditValue = Image.FromFile(d.FileName); }
         public void SaveImage() { if (picture.Image == null) return; using (var d = new SaveFileDialog { Filter = "PNG|*.png" }) if (d.ShowDialog() == DialogResult.OK) picture.Image.Save(d.FileName); }

@@ -136,7 +136,7 @@ namespace DevExpress.Utils
         public void ApplyTo(Control c)
         {
             if (c == null) return;
-            if (Options.UseBackColor && !backColor.IsEmpty) c.BackColor = backColor;
+            if (Options.UseBackColor && !backColor.IsEmpty) { try { c.BackColor = backColor; } catch (ArgumentException) { } }
             if (Options.UseForeColor && !foreColor.IsEmpty) c.ForeColor = foreColor;
             if (Options.UseFont && font != null) c.Font = font;
         }
