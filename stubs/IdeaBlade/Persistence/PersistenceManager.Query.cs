@@ -95,8 +95,17 @@ namespace IdeaBlade.Persistence
         rows = fetched.Where(e => e.RowState != DataRowState.Deleted);
       else
       {
+        // The fetched entities, and those of the cache that pass the query there (new or changed
+        // ones the data source does not know yet).
         Func<DataRow, bool> test = eq.BuildPredicate(t => GetTable(t));
-        rows = cache.Rows.Cast<Entity>().Where(e => test(e));
+        var seen = new HashSet<Entity>();
+        var list = new List<Entity>();
+        if (fetched != null)
+          foreach (Entity e in fetched)
+            if (e.RowState != DataRowState.Deleted && seen.Add(e)) list.Add(e);
+        foreach (Entity e in cache.Rows.Cast<Entity>())
+          if (!seen.Contains(e) && test(e)) list.Add(e);
+        rows = list;
       }
       return eq.OrderAndTop(rows).ToList();
     }

@@ -60,6 +60,7 @@ namespace IdeaBlade.Persistence
         EntityTable t = GetTable(e.GetType());
         long cacheMax = t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
           .Select(r => r[col.ColumnName]).Where(x => !QueryEval.IsNull(x)).Select(x => Convert.ToInt64(x)).DefaultIfEmpty(0).Max();
+        cacheMax = Math.Max(0, cacheMax);
         long real = store.NextId(t, col.ColumnName, cacheMax);
         object newValue = Convert.ChangeType(real, col.StorageType);
         e[col.ColumnName] = newValue;
