@@ -18,7 +18,7 @@ namespace BackOfficeV1_4.Services
     /// Singleton that keeps an in-memory cache of transfer line items keyed by DocKey. It also
     /// builds the SQL text for the local store and the central database.
     /// </summary>
-    public sealed class TransferItemDetailManagementService : IManagementService<TransferItemDetail>
+    public sealed partial class TransferItemDetailManagementService : IManagementService<TransferItemDetail>
     {
         Dictionary<string, TransferItemDetail> _transferItemDetails;
 
