@@ -32,13 +32,27 @@ namespace IdeaBlade.Persistence
   /// <summary>A server method: the manager that calls it and the caller's arguments.</summary>
   public delegate object ServerRpcPersistenceDelegate(PersistenceManager persistenceManager, params object[] args);
 
+  /// <summary>What CheckDataSourceKey found. The in-process store is either there or not, so the
+  /// names the code uses for "there" (Exists, Valid, Available) are one state.</summary>
   public enum DataSourceKeyStatus
   {
+    Unknown = 0,
+    Exists = 1,
+    Valid = Exists,
+    Available = Exists,
+    Unavailable = 2,
+  }
+
+  /// <summary>Where a persistence server failure happened.</summary>
+  public enum PersistenceFailure
+  {
     Unknown,
-    Valid,
-    Available,
-    Unavailable,
-    Invalid,
+    /// <summary>The data source (SQL Server) could not be reached.</summary>
+    Connection,
+    /// <summary>The channel to a remote persistence server failed (none here: the store is in process).</summary>
+    Channel,
+    /// <summary>The data source answered with an error.</summary>
+    Server,
   }
 
   public enum PersistenceServiceOption

@@ -21,6 +21,12 @@ namespace IdeaBlade.Persistence
     public PersistenceServerException() { }
     public PersistenceServerException(string message) : base(message) { }
     public PersistenceServerException(string message, Exception inner) : base(message, inner) { }
+    public PersistenceServerException(string message, Exception inner, PersistenceFailure failureType) : base(message, inner)
+    {
+      FailureType = failureType;
+    }
     protected PersistenceServerException(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+    public PersistenceFailure FailureType { get; private set; }
   }
 }

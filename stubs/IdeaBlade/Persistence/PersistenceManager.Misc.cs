@@ -65,7 +65,7 @@ namespace IdeaBlade.Persistence
     /// <summary>Whether the named data source can be reached (the in-process store always can).</summary>
     public DataSourceKeyStatus CheckDataSourceKey(string dataSourceKeyName)
     {
-      return Store != null ? DataSourceKeyStatus.Valid : DataSourceKeyStatus.Unavailable;
+      return Store != null ? DataSourceKeyStatus.Exists : DataSourceKeyStatus.Unavailable;
     }
 
     public EntityList<Entity> GetEntities(Type entityType, QueryStrategy strategy)
@@ -162,6 +162,7 @@ namespace IdeaBlade.Persistence
     internal List<Entity> AnswerPassthru(PassthruRdbQuery query)
     {
       var result = new DataTable();
+      bool opened = false;
       try
       {
         string cs = ConnectionString(query.DataSourceKeyName);
@@ -170,12 +171,14 @@ namespace IdeaBlade.Persistence
         {
           if (query.CommandTimeout > 0) cmd.CommandTimeout = query.CommandTimeout;
           con.Open();
+          opened = true;
           using (var da = new SqlDataAdapter(cmd)) da.Fill(result);
         }
       }
       catch (Exception ex)
       {
-        var err = ex as PersistenceServerException ?? new PersistenceServerException(ex.Message, ex);
+        var err = ex as PersistenceServerException
+          ?? new PersistenceServerException(ex.Message, ex, opened ? PersistenceFailure.Server : PersistenceFailure.Connection);
         var args = new PersistenceServerErrorEventArgs(err);
         OnPersistenceServerError(args);
         throw err;
@@ -208,7 +211,7 @@ namespace IdeaBlade.Persistence
         cs = s != null ? s.ConnectionString : ConfigurationManager.AppSettings[name];
       }
       if (string.IsNullOrEmpty(cs))
-        throw new PersistenceServerException("No SQL Server connection is set for data source key '" + (keyName ?? "Default") + "'.");
+        throw new PersistenceServerException("No SQL Server connection is set for data source key '" + (keyName ?? "Default") + "'.", null, PersistenceFailure.Connection);
       return cs;
     }
 
@@ -291,7 +294,7 @@ namespace IdeaBlade.Persistence
       }
       catch (Exception ex)
       {
-        var err = new PersistenceServerException(ex.Message, ex);
+        var err = new PersistenceServerException(ex.Message, ex, PersistenceFailure.Server);
         OnPersistenceServerError(new PersistenceServerErrorEventArgs(err));
         throw err;
       }

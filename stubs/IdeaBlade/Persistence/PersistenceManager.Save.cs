@@ -146,12 +146,12 @@ namespace IdeaBlade.Persistence
             if (error == null) continue;
             e.RowError = error;
             errors.Add(e);
-            if (failure == null) failure = new PersistenceServerException(error);
+            if (failure == null) failure = new PersistenceServerException(error, null, PersistenceFailure.Server);
           }
         }
         catch (Exception ex)
         {
-          failure = new PersistenceServerException(ex.Message, ex);
+          failure = new PersistenceServerException(ex.Message, ex, PersistenceFailure.Server);
         }
         if (failure != null)
           store.Data.RejectChanges();
