@@ -56,13 +56,24 @@ namespace DevExpress.XtraEditors
         public virtual AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         bool ISupportLookAndFeel.IgnoreChildren => false;
-        public SuperToolTip SuperTip { get; set; }
+        SuperToolTip superTip;
+        public SuperToolTip SuperTip { get => superTip; set { superTip = value; ShowTip(); } }
         string toolTip;
-        public string ToolTip { get => toolTip; set { toolTip = value; } }
+        public string ToolTip { get => toolTip; set { toolTip = value; ShowTip(); } }
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTipController;
+        public ToolTipController ToolTipController { get => toolTipController; set { toolTipController = value; value?.AddClientControl(this); ShowTip(); } }
+        // Puts the tip text on this control and the controls inside it.
+        void ShowTip()
+        {
+            var text = superTip?.ToString() ?? toolTip;
+            if (string.IsNullOrEmpty(text)) return;
+            var c = toolTipController ?? ToolTipController.DefaultController;
+            c.SetToolTip(this, text);
+            foreach (Control child in Controls) c.SetToolTip(child, text);
+        }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public BorderStyles BorderStyle { get; set; }
         protected virtual void OnAppearanceChanged() { Appearance.ApplyTo(this); Invalidate(); }

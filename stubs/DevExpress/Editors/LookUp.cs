@@ -161,11 +161,6 @@ namespace DevExpress.XtraEditors
             if (Properties.RaiseProcessNewValue(this, a)) { Properties.ForceInitialize(); return Properties.GetKeyValueByDisplayText(Convert.ToString(a.DisplayValue)) ?? a.DisplayValue; }
             return EditValue;
         }
-        protected internal override void CommitText()
-        {
-            if (box.Focused) return;
-            base.CommitText();
-        }
         protected override string GetDisplayTextCore() => Properties.GetDisplayText(EditValue);
         protected override string GetEditText() => GetDisplayTextCore();
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);

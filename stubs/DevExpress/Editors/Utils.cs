@@ -327,17 +327,25 @@ namespace DevExpress.Utils
         public void HideHint() { var f = Form.ActiveForm; if (f != null) tip.Hide(f); }
         public ToolTipControllerShowEventArgs CreateShowArgs() => new ToolTipControllerShowEventArgs();
         // Hooks a control so that hovering it asks GetActiveObjectInfo for the tip.
+        // Hooks a control (and the controls inside it) so that hovering asks GetActiveObjectInfo, in the client's coordinates.
         public void AddClientControl(Control c)
         {
             if (c == null || !controls.Add(c)) return;
-            c.MouseMove += (s, e) =>
+            Hook(c, c);
+        }
+        void Hook(Control client, Control part)
+        {
+            part.MouseMove += (s, e) =>
             {
                 if (GetActiveObjectInfo == null) return;
-                var args = new ToolTipControllerGetActiveObjectInfoEventArgs(c, null, null, e.Location);
+                var at = part == client ? e.Location : client.PointToClient(part.PointToScreen(e.Location));
+                var args = new ToolTipControllerGetActiveObjectInfoEventArgs(client, null, null, at);
                 GetActiveObjectInfo(this, args);
                 var text = args.Info?.SuperTip?.ToString() ?? args.Info?.Text;
-                if (tip.GetToolTip(c) != (text ?? "")) tip.SetToolTip(c, text);
+                if (tip.GetToolTip(part) != (text ?? "")) tip.SetToolTip(part, text);
             };
+            foreach (Control child in part.Controls) Hook(client, child);
+            part.ControlAdded += (s, e) => Hook(client, e.Control);
         }
         public void RemoveClientControl(Control c) { controls.Remove(c); }
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
