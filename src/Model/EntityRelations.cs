@@ -70,6 +70,10 @@ namespace Model
       new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
       new[] { EpsSignatureDataRow.CompanyCodeEntityColumn });
 
+    public static readonly EntityRelation CompanyInfo_InvGroup = new EntityRelation("CompanyInfo_InvGroup",
+      new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+      new[] { InvGroupDataRow.CompanyCodeEntityColumn });
+
     public static readonly EntityRelation CompanyInfo_Inventory = new EntityRelation("CompanyInfo_Inventory",
       new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
       new[] { InventoryDataRow.CompanyCodeEntityColumn });

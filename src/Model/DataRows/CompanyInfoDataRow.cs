@@ -14,6 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string), false);
+    public static readonly EntityColumn MottoEntityColumn = new EntityColumn(typeof(CompanyInfo), "Motto", typeof(string), false);
     public static readonly EntityColumn AllowMultiPOEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiPO", typeof(bool), false);
     public static readonly EntityColumn AllowMultiVendorEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiVendor", typeof(bool), false);
     public static readonly EntityColumn MaintenanceThroughEntityColumn = new EntityColumn(typeof(CompanyInfo), "MaintenanceThrough", typeof(string), false);
@@ -60,7 +61,6 @@ namespace Model
     public static readonly EntityColumn AllowCashReturnEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowCashReturn", typeof(bool), false);
     public static readonly EntityColumn ShipStationApiKeyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShipStationApiKey", typeof(string), false);
     public static readonly EntityColumn ShipStationApiSecretEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShipStationApiSecret", typeof(string), false);
-    public static readonly EntityColumn MottoEntityColumn = new EntityColumn(typeof(CompanyInfo), "Motto", typeof(string), false);
     public static readonly EntityColumn SalesOrderTrailerEntityColumn = new EntityColumn(typeof(CompanyInfo), "SalesOrderTrailer", typeof(string), false);
     public static readonly EntityColumn ServiceDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceDisclaimer", typeof(string), false);
     public static readonly EntityColumn EstimateDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "EstimateDisclaimer", typeof(string), false);
@@ -71,6 +71,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(CompanyNameEntityColumn); }
       set { SetColumnValue(CompanyNameEntityColumn, value); }
+    }
+
+    public virtual string Motto
+    {
+      get { return GetColumnValue<string>(MottoEntityColumn); }
+      set { SetColumnValue(MottoEntityColumn, value); }
     }
 
     public virtual bool AllowMultiPO
@@ -349,12 +355,6 @@ namespace Model
       set { SetColumnValue(ShipStationApiSecretEntityColumn, value); }
     }
 
-    public virtual string Motto
-    {
-      get { return GetColumnValue<string>(MottoEntityColumn); }
-      set { SetColumnValue(MottoEntityColumn, value); }
-    }
-
     public virtual string SalesOrderTrailer
     {
       get { return GetColumnValue<string>(SalesOrderTrailerEntityColumn); }
@@ -388,6 +388,11 @@ namespace Model
     public RelatedEntityList<CompanyLocation> CompanyLocations
     {
       get { return GetChildren<CompanyLocation>(EntityRelations.CompanyInfo_CompanyLocation); }
+    }
+
+    public RelatedEntityList<InvGroup> InvGroups
+    {
+      get { return GetChildren<InvGroup>(EntityRelations.CompanyInfo_InvGroup); }
     }
   }
 }

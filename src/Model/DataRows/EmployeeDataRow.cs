@@ -13,14 +13,16 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Employee), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn SecurityPriorityLevelEntityColumn = new EntityColumn(typeof(Employee), "SecurityPriorityLevel", typeof(string), false);
     public static readonly EntityColumn IsClockedInEntityColumn = new EntityColumn(typeof(Employee), "IsClockedIn", typeof(bool?), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Employee), "Inactive", typeof(bool?), false);
+    public static readonly EntityColumn IsSysadminEntityColumn = new EntityColumn(typeof(Employee), "IsSysadmin", typeof(bool?), false);
+    public static readonly EntityColumn PrincipalEntityColumn = new EntityColumn(typeof(Employee), "Principal", typeof(string), false);
     public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(Employee), "UserName", typeof(string), false);
     public static readonly EntityColumn PasswordEntityColumn = new EntityColumn(typeof(Employee), "Password", typeof(string), false);
-    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Employee), "Inactive", typeof(bool?), false);
     public static readonly EntityColumn ScanCardDataEntityColumn = new EntityColumn(typeof(Employee), "ScanCardData", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Employee), "AddressId", typeof(long?), false);
     public static readonly EntityColumn AllowChangeItemWizardEntityColumn = new EntityColumn(typeof(Employee), "AllowChangeItemWizard", typeof(bool?), false);
@@ -37,7 +39,6 @@ namespace Model
     public static readonly EntityColumn IsFlatCommissionEntityColumn = new EntityColumn(typeof(Employee), "IsFlatCommission", typeof(bool?), false);
     public static readonly EntityColumn IsHourlyEntityColumn = new EntityColumn(typeof(Employee), "IsHourly", typeof(bool?), false);
     public static readonly EntityColumn IsLockedEntityColumn = new EntityColumn(typeof(Employee), "IsLocked", typeof(bool?), false);
-    public static readonly EntityColumn IsSysadminEntityColumn = new EntityColumn(typeof(Employee), "IsSysadmin", typeof(bool?), false);
     public static readonly EntityColumn IsTechnicianEntityColumn = new EntityColumn(typeof(Employee), "IsTechnician", typeof(bool?), false);
     public static readonly EntityColumn LastCheckOutEntityColumn = new EntityColumn(typeof(Employee), "LastCheckOut", typeof(DateTime?), false);
     public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Employee), "LastName", typeof(string), false);
@@ -51,16 +52,16 @@ namespace Model
     public static readonly EntityColumn W4ClaimEntityColumn = new EntityColumn(typeof(Employee), "W4Claim", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Employee), "Id", typeof(int), true);
 
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
     public virtual long? CompanyCode
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual long EmployeeId
@@ -81,6 +82,24 @@ namespace Model
       set { SetColumnValue(IsClockedInEntityColumn, value); }
     }
 
+    public virtual bool? Inactive
+    {
+      get { return GetColumnValue<bool?>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual bool? IsSysadmin
+    {
+      get { return GetColumnValue<bool?>(IsSysadminEntityColumn); }
+      set { SetColumnValue(IsSysadminEntityColumn, value); }
+    }
+
+    public virtual string Principal
+    {
+      get { return GetColumnValue<string>(PrincipalEntityColumn); }
+      set { SetColumnValue(PrincipalEntityColumn, value); }
+    }
+
     public virtual string UserName
     {
       get { return GetColumnValue<string>(UserNameEntityColumn); }
@@ -91,12 +110,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(PasswordEntityColumn); }
       set { SetColumnValue(PasswordEntityColumn, value); }
-    }
-
-    public virtual bool? Inactive
-    {
-      get { return GetColumnValue<bool?>(InactiveEntityColumn); }
-      set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
     public virtual string ScanCardData
@@ -193,12 +206,6 @@ namespace Model
     {
       get { return GetColumnValue<bool?>(IsLockedEntityColumn); }
       set { SetColumnValue(IsLockedEntityColumn, value); }
-    }
-
-    public virtual bool? IsSysadmin
-    {
-      get { return GetColumnValue<bool?>(IsSysadminEntityColumn); }
-      set { SetColumnValue(IsSysadminEntityColumn, value); }
     }
 
     public virtual bool? IsTechnician

@@ -28,7 +28,7 @@ namespace Model
     public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Id", typeof(long), true);
     public static readonly EntityColumn IsReviewedEntityColumn = new EntityColumn(typeof(InvQtyAudit), "IsReviewed", typeof(bool?), false);
-    public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifiedBy", typeof(string), false);
+    public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifiedBy", typeof(long), false);
     public static readonly EntityColumn ProgramNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ProgramName", typeof(string), false);
     public static readonly EntityColumn QtyDeltaEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyDelta", typeof(long?), false);
     public static readonly EntityColumn ReverseEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Reverse", typeof(bool?), false);
@@ -127,9 +127,9 @@ namespace Model
       set { SetColumnValue(IsReviewedEntityColumn, value); }
     }
 
-    public virtual string ModifiedBy
+    public virtual long ModifiedBy
     {
-      get { return GetColumnValue<string>(ModifiedByEntityColumn); }
+      get { return GetColumnValue<long>(ModifiedByEntityColumn); }
       set { SetColumnValue(ModifiedByEntityColumn, value); }
     }
 

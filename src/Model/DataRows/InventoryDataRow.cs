@@ -53,8 +53,8 @@ namespace Model
     public static readonly EntityColumn Udf4EntityColumn = new EntityColumn(typeof(Inventory), "Udf4", typeof(string), false);
     public static readonly EntityColumn Udf5EntityColumn = new EntityColumn(typeof(Inventory), "Udf5", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Inventory), "Inactive", typeof(bool?), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(int), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(int), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(decimal), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(decimal), false);
     public static readonly EntityColumn AvgCostEntityColumn = new EntityColumn(typeof(Inventory), "AvgCost", typeof(decimal?), false);
     public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(Inventory), "Brand", typeof(string), false);
     public static readonly EntityColumn SubCategoryNameEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryName", typeof(string), false);
@@ -368,15 +368,15 @@ namespace Model
       set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
-    public virtual int Min
+    public virtual decimal Min
     {
-      get { return GetColumnValue<int>(MinEntityColumn); }
+      get { return GetColumnValue<decimal>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 
-    public virtual int Max
+    public virtual decimal Max
     {
-      get { return GetColumnValue<int>(MaxEntityColumn); }
+      get { return GetColumnValue<decimal>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 

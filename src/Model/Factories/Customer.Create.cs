@@ -16,7 +16,7 @@ namespace Model
       return entity;
     }
 
-    public static Customer Create(PersistenceManager pm, long companyCode, string p2)
+    public static Customer Create(PersistenceManager pm, long companyCode, long p2)
     {
       Customer entity = pm.CreateEntity<Customer>();
       pm.GenerateId(entity, IdEntityColumn);

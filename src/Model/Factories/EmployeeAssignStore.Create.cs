@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class EmployeeAssignStore
   {
-    public static EmployeeAssignStore Create(PersistenceManager pm, long p1, string employeeId, long? invGroupId)
+    public static EmployeeAssignStore Create(PersistenceManager pm, long p1, long employeeId, long? invGroupId)
     {
       EmployeeAssignStore entity = pm.CreateEntity<EmployeeAssignStore>();
       pm.GenerateId(entity, IdEntityColumn);

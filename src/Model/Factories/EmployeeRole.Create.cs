@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class EmployeeRole
   {
-    public static EmployeeRole Create(PersistenceManager pm, string employeeId, long id)
+    public static EmployeeRole Create(PersistenceManager pm, long employeeId, long id)
     {
       EmployeeRole entity = pm.CreateEntity<EmployeeRole>();
       pm.GenerateId(entity, IdEntityColumn);

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class InvChangeHistory
   {
-    public static InvChangeHistory Create(PersistenceManager pm, long? companyCode, string employeeId, long itemNum, string fieldName, string p5, string p6, DateTime p7)
+    public static InvChangeHistory Create(PersistenceManager pm, long? companyCode, long employeeId, long itemNum, string fieldName, string p5, string p6, DateTime p7)
     {
       InvChangeHistory entity = pm.CreateEntity<InvChangeHistory>();
       pm.GenerateId(entity, IdEntityColumn);
