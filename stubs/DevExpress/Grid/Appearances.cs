@@ -30,23 +30,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject TopNewRow { get; } = new AppearanceObject();
         public AppearanceObject VertLine { get; } = new AppearanceObject();
-        public AppearanceObject DetailTip { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject CustomizationFormHint { get; } = new AppearanceObject();
         public AppearanceObject BandPanel { get; } = new AppearanceObject();
-        public AppearanceObject BandPanelBackground { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanelBackground { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCardCaption { get; } = new AppearanceObject();
-        public AppearanceObject CardCaption { get; } = new AppearanceObject();
         public AppearanceObject Card { get; } = new AppearanceObject();
-        public AppearanceObject FieldCaption { get; } = new AppearanceObject();
         public AppearanceObject FieldValue { get; } = new AppearanceObject();
-        public AppearanceObject FieldEditingValue { get; } = new AppearanceObject();
-        public AppearanceObject SeparatorLine { get; } = new AppearanceObject();
-        public AppearanceObject EmptySpace { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionCardCaption { get; } = new AppearanceObject();
-        public AppearanceObject SelectedCardCaption { get; } = new AppearanceObject();
-        public AppearanceObject CardButton { get; } = new AppearanceObject();
-        public AppearanceObject FilterPanelBackground { get; } = new AppearanceObject();
     }
 }

@@ -30,7 +30,6 @@ namespace DevExpress.XtraGrid
         public object SummaryValue { get; internal set; }
         public string GetDisplayText(object value) { return value == null ? "" : string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : value is IFormattable f ? f.ToString(DisplayFormat, null) : value.ToString(); }
         public string GetDisplayText(object value, bool group) { return GetDisplayText(value); }
-        public void SetSummary(SummaryItemType type, string displayFormat) { SummaryType = type; DisplayFormat = displayFormat; }
     }
     public class GridColumnSummaryItem : GridSummaryItem
     {
@@ -39,22 +38,11 @@ namespace DevExpress.XtraGrid
         public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat) : base(type, fieldName, displayFormat) { }
         public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat, object tag) : base(type, fieldName, displayFormat) { Tag = tag; }
     }
-    public class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType type, string fieldName, Columns.GridColumn showInColumn, string displayFormat) : base(type, fieldName, displayFormat) { ShowInGroupColumnFooter = showInColumn; }
-        public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
-    }
     public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
     {
         public GridColumnSummaryItem Add(SummaryItemType type, string fieldName, string displayFormat) { var s = new GridColumnSummaryItem(type, fieldName, displayFormat); Add(s); return s; }
         public GridColumnSummaryItem Add(SummaryItemType type) { var s = new GridColumnSummaryItem(type); Add(s); return s; }
         public void AddRange(GridSummaryItem[] items) { AddRange(items.Select(i => i as GridColumnSummaryItem ?? new GridColumnSummaryItem(i.SummaryType, i.FieldName, i.DisplayFormat))); }
-    }
-    public class GridGroupSummaryItemCollection : List<GridSummaryItem>
-    {
-        public GridSummaryItem Add(SummaryItemType type, string fieldName, Columns.GridColumn showIn, string displayFormat) { var s = new GridGroupSummaryItem(type, fieldName, showIn, displayFormat); Add(s); return s; }
-        public GridSummaryItem Add(SummaryItemType type, string fieldName, Columns.GridColumn showIn) { return Add(type, fieldName, showIn, null); }
     }
 
     /// <summary>A style a view gives the cells (or rows) whose value meets the condition.</summary>
@@ -113,8 +101,6 @@ namespace DevExpress.XtraGrid
         public BaseView LevelTemplate { get; set; }
         public GridLevelNodeCollection Nodes { get; }
         public GridLevelNode Parent { get; internal set; }
-        public bool IsRootLevel { get { return Parent == null; } }
-        public bool HasChildren { get { return Nodes.Count > 0; } }
     }
     public class GridLevelNodeCollection : List<GridLevelNode>
     {
@@ -139,7 +125,6 @@ namespace DevExpress.XtraGrid.Columns
 {
     public enum ColumnFilterType { None, Value, Custom, AutoFilter }
     public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith, DoesNotContain, DoesNotEqual, Greater, GreaterOrEqual, Less, LessOrEqual }
-    public enum FixedStyle { None, Left, Right }
 
     /// <summary>One column's filter: its criteria, the value typed in the auto-filter row and its text.</summary>
     public class ColumnFilterInfo
@@ -181,11 +166,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool ShowInExpressionEditor { get; set; } = true;
-        public bool FixedWidth { get; set; }
         public bool TabStop { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; } = true;
-        public bool Printable { get; set; } = true;
-        public DefaultBoolean AllowCellMerge { get; set; }
         public bool ImmediateUpdateRowPosition { get; set; }
     }
     public class OptionsColumnFilter
@@ -194,9 +175,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFilter { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public bool ShowEmptyDateFilter { get; set; }
-        public DefaultBoolean AllowFilterModeChanging { get; set; }
-        public bool ShowBlanksFilterItems { get; set; }
     }
 
     /// <summary>A grid column: the field it shows, its caption, format, visibility, order, sort, group and filter.</summary>
@@ -212,16 +190,12 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; } = "";
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
-        public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public FixedStyle Fixed { get; set; }
         public Type ColumnType { get { return View?.PropertyType(this) ?? typeof(object); } }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo GroupFormat { get; } = new FormatInfo();
@@ -230,14 +204,9 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit { get { return ColumnEdit; } }
-        public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; } = "";
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public GridColumnSummaryItemCollection Summary { get; }
-        public GridColumnSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0]; } }
-        public bool IsUnbound { get { return UnboundType != UnboundColumnType.Bound; } }
 
         public bool Visible
         {

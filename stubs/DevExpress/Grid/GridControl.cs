@@ -70,24 +70,19 @@ namespace DevExpress.XtraGrid
                 if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); (value as ColumnView)?.Attach(grid, true); }
             }
         }
-        public BaseView DefaultView { get { return mainView; } }
         public BaseView FocusedView { get { return focusedDetail ?? mainView; } set { } }
         internal BaseView focusedDetail;
         public ViewRepositoryCollection ViewCollection { get; }
         public ViewRepositoryCollection Views { get { return ViewCollection; } }
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public RepositoryItemCollection ExternalRepository { get; set; }
         public System.Collections.Generic.List<object> DefaultEditors { get; } = new System.Collections.Generic.List<object>();
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool AllowRestoreSelectionAndFocusedRow { get; set; }
-        public DefaultBoolean UseDisabledStatePainter { get; set; }
+        public DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public object MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public AttributeCollection BrowsableAttributes { get; set; }
         public object SelectedObject { get; set; }
-        public bool IsPrintingAvailable { get { return true; } }
 
         internal void RaiseMouse(int kind, MouseEventArgs e) { if (kind == 0) OnMouseDown(e); else if (kind == 1) OnMouseUp(e); else OnMouseMove(e); }
         internal void RaiseClick(EventArgs e) { OnClick(e); }
@@ -107,25 +102,6 @@ namespace DevExpress.XtraGrid
             return mainView;
         }
         /// <summary>For printing links: the captions of the visible columns, then each shown row's texts, then the totals.</summary>
-        public System.Collections.Generic.IEnumerable<string[]> GetPrintRows()
-        {
-            var v = mainView as ColumnView;
-            if (v == null) return new string[0][];
-            string[] header; var rows = v.ExportRows(out header); var footer = v.FooterRow();
-            return new[] { header }.Concat(rows).Concat(footer == null ? new string[0][] : new[] { footer });
-        }
-        public void ShowPrintPreview() { (mainView as ColumnView)?.ShowPrintPreview(); }
-        public void Print() { (mainView as ColumnView)?.Print(); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
-        public void ExportToXlsx(string path) { mainView?.ExportToXlsx(path); }
-        public void ExportToXlsx(string path, object options) { mainView?.ExportToXlsx(path); }
-        public void ExportToXls(string path) { mainView?.ExportToXls(path); }
-        public void ExportToXls(string path, object options) { mainView?.ExportToXls(path); }
-        public void ExportToCsv(string path) { mainView?.ExportToCsv(path); }
-        public void ExportToCsv(string path, object options) { mainView?.ExportToCsv(path); }
-        public void ExportToText(string path) { mainView?.ExportToText(path); }
-        public void ExportToHtml(string path) { mainView?.ExportToHtml(path); }
-        public void ExportToPdf(string path) { mainView?.ExportToPdf(path); }
-        public void ExportToRtf(string path) { mainView?.ExportToHtml(path); }
+        public System.Collections.Generic.IEnumerable<string[]> GetPrintRows() { return mainView?.GetPrintRows() ?? new string[0][]; }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for namespaces of the suite that the programs name in using directives without using a
-// type from them (DevExpress.Xpo, DevExpress.PivotGrid, helper namespaces of DevExpress.Data and
-// DevExpress.XtraGrid): each holds one internal marker so that the namespace exists.
+// type from them (DevExpress.Xpo, DevExpress.PivotGrid, the banded, card and layout grid views, helper
+// namespaces of DevExpress.Data and DevExpress.XtraGrid): each holds one internal marker so that the
+// namespace exists.
 namespace DevExpress.Xpo { internal static class NamespaceMarker { } }
 namespace DevExpress.Xpo.DB { internal static class NamespaceMarker { } }
 namespace DevExpress.PivotGrid { internal static class NamespaceMarker { } }
@@ -22,3 +23,6 @@ namespace DevExpress.XtraPivotGrid.ViewInfo { internal static class NamespaceMar
 namespace DevExpress.XtraPivotGrid.Localization { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraPivotGrid.Printing { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraCharts.Designer { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.BandedGrid { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Card { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }

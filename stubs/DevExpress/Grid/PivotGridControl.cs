@@ -41,7 +41,6 @@ namespace DevExpress.XtraPivotGrid
             Prefilter = new Prefilter(this);
             Controls.Add(grid);
             grid.CellDoubleClick += (s, e) => OnCellDoubleClick(e);
-            grid.CellClick += (s, e) => { var c = CellAt(e.ColumnIndex, e.RowIndex); if (c != null) CellClick?.Invoke(this, new PivotCellEventArgs(c)); };
             grid.MouseUp += OnGridMouseUp;
             grid.MouseClick += (s, e) => OnMouseClick(new MouseEventArgs(e.Button, e.Clicks, e.X + grid.Left, e.Y + grid.Top, e.Delta));
             grid.CellFormatting += OnCellFormatting;
@@ -62,8 +61,6 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridOptionsChartDataSource OptionsChartDataSource { get; } = new PivotGridOptionsChartDataSource();
         public PivotGridOptionsBehavior OptionsBehavior { get; } = new PivotGridOptionsBehavior();
         public PivotGridOptionsSelection OptionsSelection { get; } = new PivotGridOptionsSelection();
-        public PivotGridOptionsMenu OptionsMenu { get; } = new PivotGridOptionsMenu();
-        public PivotGridOptionsFilterPopup OptionsFilterPopup { get; } = new PivotGridOptionsFilterPopup();
         public PivotGridAppearances Appearance { get; } = new PivotGridAppearances();
         public PivotGridAppearances AppearancePrint { get; } = new PivotGridAppearances();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
@@ -76,14 +73,11 @@ namespace DevExpress.XtraPivotGrid
 
         public event PivotGridCustomSummaryEventHandler CustomSummary;
         public event PivotCellDisplayTextEventHandler CustomCellDisplayText;
-        public event PivotFieldEventHandler FieldAreaChanged, FieldFilterChanged, FieldVisibleChanged, FieldAreaIndexChanged;
+        public event PivotFieldEventHandler FieldAreaChanged, FieldFilterChanged;
         public event PivotAreaChangingEventHandler FieldAreaChanging;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event EditValueChangedEventHandler EditValueChanged;
         public event CustomEditValueEventHandler CustomEditValue;
-        public event PivotCellEventHandler CellDoubleClick, CellClick;
-        public event PivotFieldDisplayTextEventHandler FieldValueDisplayText;
-        public event EventHandler DataSourceChanged, GridLayout;
 
         public void BeginInit() { BeginUpdate(); }
         public void EndInit() { EndUpdate(); }
@@ -94,31 +88,21 @@ namespace DevExpress.XtraPivotGrid
         {
             list = dataSource == null ? new object[0] : (ListBindingHelper.GetList(dataSource, dataMember) as IList) ?? new object[0];
             props = dataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(list);
-            DataSourceChanged?.Invoke(this, EventArgs.Empty);
             LayoutChanged();
         }
         public override void Refresh() { LayoutChanged(); base.Refresh(); }
         public void ForceInitialize() { RefreshData(); }
         public void CollapseAll() { }
-        public void ExpandAll() { }
-        public void CollapseAllRows() { }
-        public void CollapseAllColumns() { }
-        public void ExpandAllRows() { }
-        public void ExpandAllColumns() { }
-        public void BestFit() { grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
         public void ClearFieldFilters() { foreach (var f in Fields) f.FilterValues.Clear(); }
 
         public PivotGridField GetFieldByArea(PivotArea area, int areaIndex) { var l = GetFieldsByArea(area); return areaIndex >= 0 && areaIndex < l.Count ? l[areaIndex] : null; }
         public List<PivotGridField> GetFieldsByArea(PivotArea area) { return Fields.Where(f => f.Visible && f.Area == area).OrderBy(f => f.AreaIndex < 0 ? int.MaxValue : f.AreaIndex).ThenBy(f => Fields.IndexOf(f)).ToList(); }
-        public PivotGridField GetFieldAt(Point pt) { return null; }
 
         // ---------- source values ----------
         internal object SourceRow(int i) { return i >= 0 && i < list.Count ? list[i] : null; }
         internal object SourceValue(int i, string fieldName)
         {
             if (i < 0 || i >= list.Count || string.IsNullOrEmpty(fieldName)) return null;
-            var f = Fields.FirstOrDefault(x => x.FieldName == fieldName && !string.IsNullOrEmpty(x.UnboundExpression) && x.UnboundType != DevExpress.Data.UnboundColumnType.Bound);
-            if (f != null) try { return CriteriaOperator.Parse(f.UnboundExpression).Evaluate(n => n == fieldName ? null : SourceValue(i, n)); } catch { return null; }
             var p = props.Find(fieldName, true);
             var v = p?.GetValue(list[i]);
             return v is DBNull ? null : v;
@@ -167,7 +151,6 @@ namespace DevExpress.XtraPivotGrid
             else if (f.GroupInterval == PivotGroupInterval.DateMonthYear && v is DateTime my) text = my.ToString("MMMM yyyy");
             else if (f.GroupInterval == PivotGroupInterval.DateQuarter) text = "Qtr " + v;
             else text = DevExpress.XtraGrid.Views.Base.ColumnView.Format(v, f.ValueFormat.FormatString, f.ValueFormat.FormatType);
-            if (FieldValueDisplayText != null) { var e = new PivotFieldDisplayTextEventArgs(f, v, text); FieldValueDisplayText(this, e); text = e.DisplayText; }
             return text;
         }
 
@@ -209,7 +192,6 @@ namespace DevExpress.XtraPivotGrid
             rowLines = Lines(rowFields, rowKeys.Values.ToList(), true);
             colLines = Lines(colFields, colKeys.Values.ToList(), false);
             Show();
-            GridLayout?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>The header lines of one axis in order: values sorted per field (or by a summary), top values, totals.</summary>
@@ -350,18 +332,6 @@ namespace DevExpress.XtraPivotGrid
             return c;
         }
         CellInfo CellAt(int gridCol, int gridRow) { return DataCell(gridCol - Math.Max(1, rowFields.Count), gridRow); }
-        public object GetCellValue(int columnIndex, int rowIndex) { return DataCell(columnIndex, rowIndex)?.Value; }
-        public object GetCellValue(object[] columnValues, object[] rowValues, PivotGridField dataField) { return CellValue(rowValues ?? new object[0], columnValues ?? new object[0], dataField); }
-        public object GetCellValue(object[] columnValues, object[] rowValues) { return dataFields.Count == 0 ? null : GetCellValue(columnValues, rowValues, dataFields[0]); }
-        public object GetFieldValue(PivotGridField field, int lastLevelIndex)
-        {
-            var lines = field.Area == PivotArea.RowArea ? rowLines : colLines; var fields = field.Area == PivotArea.RowArea ? rowFields : colFields;
-            int i = fields.IndexOf(field);
-            return i < 0 || lastLevelIndex < 0 || lastLevelIndex >= lines.Count || i >= lines[lastLevelIndex].Keys.Length ? null : lines[lastLevelIndex].Keys[i];
-        }
-        public PivotDrillDownDataSource CreateDrillDownDataSource() { return new PivotDrillDownDataSource(this, RowsOf(new object[0], new object[0])); }
-        public PivotDrillDownDataSource CreateDrillDownDataSource(int columnIndex, int rowIndex) { return DataCell(columnIndex, rowIndex)?.DrillDown() ?? new PivotDrillDownDataSource(this, new List<int>()); }
-        public PivotDrillDownDataSource CreateSummaryDataSource() { return CreateDrillDownDataSource(); }
 
         string CellText(CellInfo c)
         {
@@ -431,7 +401,6 @@ namespace DevExpress.XtraPivotGrid
         {
             var c = CellAt(e.ColumnIndex, e.RowIndex);
             if (c == null) return;
-            CellDoubleClick?.Invoke(this, new PivotCellEventArgs(c));
             if (!grid.ReadOnly && !grid.Columns[e.ColumnIndex].ReadOnly)
             {
                 if (!editHooked) { editHooked = true; grid.CellEndEdit += OnCellEndEdit; }
@@ -476,7 +445,6 @@ namespace DevExpress.XtraPivotGrid
         public void FieldsCustomization() { PivotFieldList.Show(this, null); }
         public void FieldsCustomization(Control parent) { PivotFieldList.Show(this, parent); }
         public void FieldsCustomization(Point location) { PivotFieldList.Show(this, null); }
-        public void DestroyCustomization() { }
         internal void ShowPrefilterEditor()
         {
             using (var f = new Form { Text = "Prefilter", Width = 520, Height = 160, StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false })
@@ -537,17 +505,7 @@ namespace DevExpress.XtraPivotGrid
 
         /// <summary>For printing links: the headers, then the rows as shown (row values, cells, totals).</summary>
         public IEnumerable<string[]> GetPrintRows() { return new[] { headers }.Concat(shownRows); }
-        public void ExportToXlsx(string path) { DevExpress.XtraGrid.GridExport.Xlsx(path, headers, shownRows, null); }
-        public void ExportToXlsx(string path, object options) { ExportToXlsx(path); }
-        public void ExportToXls(string path) { DevExpress.XtraGrid.GridExport.Xls(path, headers, shownRows, null); }
-        public void ExportToXls(string path, object options) { ExportToXls(path); }
-        public void ExportToCsv(string path) { DevExpress.XtraGrid.GridExport.Csv(path, headers, shownRows, null, ","); }
-        public void ExportToCsv(string path, object options) { ExportToCsv(path); }
-        public void ExportToHtml(string path) { DevExpress.XtraGrid.GridExport.Html(path, Name, headers, shownRows, null); }
-        public void ExportToPdf(string path) { DevExpress.XtraGrid.GridExport.Pdf(path, Name, headers, shownRows, null); }
-        public void ShowPrintPreview() { DevExpress.XtraGrid.GridExport.Print(Name, headers, shownRows, null, true); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
-        public void Print() { DevExpress.XtraGrid.GridExport.Print(Name, headers, shownRows, null, false); }
+        public void Print() { var link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem()) { Component = this }; link.CreateDocument(); link.PrintingSystem.Print(); }
     }
 
     /// <summary>The field list: each field with its area and visibility, changed in place.</summary>

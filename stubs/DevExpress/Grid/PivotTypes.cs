@@ -30,21 +30,15 @@ namespace DevExpress.XtraPivotGrid
         public bool AllowEdit { get; set; } = true;
         public DefaultBoolean AllowFilter { get; set; }
         public DefaultBoolean AllowDrag { get; set; }
-        public bool AllowDragInCustomizationForm { get; set; } = true;
+        public DefaultBoolean AllowDragInCustomizationForm { get; set; }
         public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowSortBySummary { get; set; }
         public DefaultBoolean AllowFilterBySummary { get; set; }
-        public bool AllowHide { get; set; } = true;
+        public DefaultBoolean AllowHide { get; set; }
         public bool AllowRunTimeSummaryChange { get; set; }
-        public bool AllowExpand { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool ShowInPrefilter { get; set; } = true;
-        public bool ShowGrandTotal { get; set; } = true;
-        public bool ShowTotals { get; set; } = true;
-        public bool ShowValues { get; set; } = true;
-        public bool ShowSummaryTypeName { get; set; }
         public bool ReadOnly { get; set; }
-        public bool ShowButtonMode { get; set; }
     }
     public class PivotGridFieldSortBySummaryInfo
     {
@@ -59,12 +53,10 @@ namespace DevExpress.XtraPivotGrid
         public PivotFilterType FilterType { get; set; } = PivotFilterType.Excluded;
         public int Count { get { return values.Count; } }
         public object[] Values { get { return values.ToArray(); } set { values.Clear(); if (value != null) values.AddRange(value); owner?.grid?.FilterChanged(owner); } }
-        public bool HasFilter { get { return values.Count > 0 || FilterType == PivotFilterType.Included && values.Count == 0 && false; } }
         public void Clear() { values.Clear(); FilterType = PivotFilterType.Excluded; owner?.grid?.FilterChanged(owner); }
         public void Add(object value) { values.Add(value); owner?.grid?.FilterChanged(owner); }
         public void Remove(object value) { values.Remove(value); owner?.grid?.FilterChanged(owner); }
         public bool Contains(object value) { return values.Any(v => Equals(v, value)); }
-        public void SetValues(object[] values, PivotFilterType filterType, bool showBlanks) { FilterType = filterType; Values = values; }
         public bool Fits(object value) { return values.Count == 0 ? FilterType == PivotFilterType.Excluded : Contains(value) == (FilterType == PivotFilterType.Included); }
     }
     public class PivotGridCustomTotal
@@ -94,13 +86,8 @@ namespace DevExpress.XtraPivotGrid
         public string Name { get; set; } = "";
         public string FieldName { get; set; } = "";
         public string UnboundFieldName { get; set; } = "";
-        public string UnboundExpression { get; set; } = "";
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public string Caption { get; set; } = "";
-        public string DisplayFolder { get; set; } = "";
-        public string EmptyCellText { get; set; } = "";
         public string EmptyValueText { get; set; } = "";
-        public string GrandTotalText { get; set; } = "";
         public object Tag { get; set; }
         public int Index { get { return grid == null ? -1 : grid.Fields.IndexOf(this); } }
         public PivotArea Area { get { return area; } set { if (area == value) return; area = value; areaIndex = -1; Changed(); } }
@@ -110,7 +97,6 @@ namespace DevExpress.XtraPivotGrid
         public PivotSummaryType SummaryType { get { return summaryType; } set { summaryType = value; Changed(); } }
         public PivotSummaryDisplayType SummaryDisplayType { get; set; }
         public PivotGroupInterval GroupInterval { get; set; }
-        public int GroupIntervalNumericRange { get; set; } = 10;
         public PivotSortOrder SortOrder { get; set; }
         public PivotSortMode SortMode { get; set; }
         public PivotGridFieldSortBySummaryInfo SortBySummaryInfo { get; } = new PivotGridFieldSortBySummaryInfo();
@@ -129,17 +115,10 @@ namespace DevExpress.XtraPivotGrid
         public RepositoryItem FieldEdit { get; set; }
         public int Width { get; set; } = 100;
         public int MinWidth { get; set; } = 20;
-        public bool ExpandedInFieldsGroup { get; set; } = true;
-        public string ToolTips { get; set; }
-        public bool IsDataField { get { return area == PivotArea.DataArea; } }
-        public string HeaderDisplayText { get { return ToString(); } }
         internal void Changed() { grid?.LayoutChanged(); }
         public void CollapseAll() { }
         public void ExpandAll() { }
-        public void CollapseValue(object value) { }
-        public void ExpandValue(object value) { }
         public object[] GetUniqueValues() { return grid == null ? new object[0] : grid.UniqueValues(this); }
-        public void SetAreaPosition(PivotArea area, int areaIndex) { this.area = area; AreaIndex = areaIndex; }
         public void BestFit() { }
         public override string ToString() { return !string.IsNullOrEmpty(Caption) ? Caption : FieldName; }
     }
@@ -148,10 +127,6 @@ namespace DevExpress.XtraPivotGrid
         public AppearanceObject Cell { get; } = new AppearanceObject();
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject Value { get; } = new AppearanceObject();
-        public AppearanceObject ValueTotal { get; } = new AppearanceObject();
-        public AppearanceObject ValueGrandTotal { get; } = new AppearanceObject();
-        public AppearanceObject CellTotal { get; } = new AppearanceObject();
-        public AppearanceObject CellGrandTotal { get; } = new AppearanceObject();
     }
 
     public class PivotGridFieldCollection : CollectionBase, IEnumerable<PivotGridField>
@@ -167,7 +142,6 @@ namespace DevExpress.XtraPivotGrid
         public void Remove(PivotGridField f) { List.Remove(f); }
         public bool Contains(PivotGridField f) { return List.Contains(f); }
         public int IndexOf(PivotGridField f) { return List.IndexOf(f); }
-        public PivotGridField GetFieldByName(string name) { return this.FirstOrDefault(f => f.Name == name); }
         protected override void OnInsertComplete(int index, object value) { ((PivotGridField)value).grid = grid; grid?.LayoutChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((PivotGridField)value).grid = null; grid?.LayoutChanged(); }
         protected override void OnClearComplete() { grid?.LayoutChanged(); }
@@ -185,10 +159,6 @@ namespace DevExpress.XtraPivotGrid
         public object Value2 { get; set; }
         public string Expression { get; set; }
         public bool Enabled { get; set; } = true;
-        public bool ApplyToCell { get; set; } = true;
-        public bool ApplyToTotalCell { get; set; } = true;
-        public bool ApplyToGrandTotalCell { get; set; } = true;
-        public bool ApplyToCustomTotalCell { get; set; } = true;
         public object Tag { get; set; }
         internal bool Fits(object value)
         {
@@ -210,17 +180,9 @@ namespace DevExpress.XtraPivotGrid
         public AppearanceObject HeaderGroupLine { get; } = new AppearanceObject();
         public AppearanceObject TotalCell { get; } = new AppearanceObject();
         public AppearanceObject Lines { get; } = new AppearanceObject();
-        public AppearanceObject FilterSeparator { get; } = new AppearanceObject();
         public AppearanceObject HeaderArea { get; } = new AppearanceObject();
-        public AppearanceObject ColumnHeaderArea { get; } = new AppearanceObject();
-        public AppearanceObject RowHeaderArea { get; } = new AppearanceObject();
-        public AppearanceObject DataHeaderArea { get; } = new AppearanceObject();
-        public AppearanceObject FilterHeaderArea { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject SelectedCell { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject ExpandButton { get; } = new AppearanceObject();
-        public AppearanceObject HeaderFilterButton { get; } = new AppearanceObject();
     }
 
     public class PivotGridOptionsView
@@ -230,51 +192,31 @@ namespace DevExpress.XtraPivotGrid
         public bool ShowRowGrandTotals { get; set; } = true;
         public bool ShowRowTotals { get; set; } = true;
         public bool ShowRowGrandTotalHeader { get; set; } = true;
-        public bool ShowColumnGrandTotalHeader { get; set; } = true;
         public bool ShowFilterHeaders { get; set; } = true;
-        public bool ShowDataHeaders { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowRowHeaders { get; set; } = true;
-        public bool ShowFilterSeparatorBar { get; set; } = true;
-        public bool ShowGrandTotalsForSingleValues { get; set; }
         public bool ShowTotalsForSingleValues { get; set; }
-        public bool ShowCustomTotalsForSingleValues { get; set; }
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowColumnTotalsOnlyForExpanded { get; set; }
         public PivotRowTotalsLocation RowTotalsLocation { get; set; } = PivotRowTotalsLocation.Far;
         public PivotTotalsLocation ColumnTotalsLocation { get; set; } = PivotTotalsLocation.Far;
-        public PivotDataHeadersDisplayMode DataHeadersDisplayMode { get; set; }
-        public int GroupFieldsInCustomizationWindow { get; set; }
     }
-    public enum PivotDataHeadersDisplayMode { Default, Popup }
     public class PivotGridOptionsPrint
     {
         public bool MergeRowFieldValues { get; set; } = true;
-        public DefaultBoolean MergeColumnFieldValues { get; set; }
         public DefaultBoolean PrintColumnHeaders { get; set; }
         public DefaultBoolean PrintDataHeaders { get; set; }
         public DefaultBoolean PrintFilterHeaders { get; set; }
         public DefaultBoolean PrintRowHeaders { get; set; }
         public bool PrintHeadersOnEveryPage { get; set; }
         public bool PrintUnusedFilterFields { get; set; } = true;
-        public DefaultBoolean PrintHorzLines { get; set; }
-        public DefaultBoolean PrintVertLines { get; set; }
         public bool UsePrintAppearance { get; set; }
-        public bool PrintTotalsForSingleValues { get; set; }
-        public object PageSettings { get; set; }
-        public DefaultBoolean VerticalContentSplitting { get; set; }
     }
-    public class PivotGridOptionsData { public bool CaseSensitive { get; set; } = true; public DefaultBoolean DataProcessingEngine { get; set; } public bool AllowCrossGroupVariation { get; set; } = true; }
-    public class PivotGridOptionsDataField { public bool EnableFilteringByData { get; set; } public PivotDataArea Area { get; set; } public int AreaIndex { get; set; } = -1; public string Caption { get; set; } = ""; public int RowHeaderWidth { get; set; } = 100; }
+    public class PivotGridOptionsData { public bool CaseSensitive { get; set; } = true; }
+    public class PivotGridOptionsDataField { public bool EnableFilteringByData { get; set; } public PivotDataArea Area { get; set; } public int AreaIndex { get; set; } = -1; public string Caption { get; set; } = ""; }
     public enum PivotDataArea { None, ColumnArea, RowArea }
-    public class PivotGridOptionsCustomization { public bool AllowFilter { get; set; } = true; public bool AllowDrag { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowExpand { get; set; } = true; public bool AllowPrefilter { get; set; } = true; public bool AllowSortBySummary { get; set; } = true; public bool AllowFilterBySummary { get; set; } = true; public bool AllowCustomizationForm { get; set; } = true; public bool AllowEdit { get; set; } = true; public bool AllowHideFields { get; set; } = true; public int CustomizationFormStyle { get; set; } }
-    public class PivotGridOptionsLayout { public bool StoreAppearance { get; set; } public bool StoreAllOptions { get; set; } public bool StoreDataSettings { get; set; } = true; public bool StoreVisualOptions { get; set; } = true; public bool StoreLayoutOptions { get; set; } = true; public bool AddNewGroups { get; set; } public DevExpress.Utils.DefaultBoolean ResetOptions { get; set; } }
-    public class PivotGridOptionsChartDataSource { public PivotChartFieldValuesProvideMode FieldValuesProvideMode { get; set; } public bool ProvideDataByColumns { get; set; } = true; public bool ProvideColumnGrandTotals { get; set; } public bool ProvideRowGrandTotals { get; set; } public bool ProvideColumnTotals { get; set; } public bool ProvideRowTotals { get; set; } }
-    public class PivotGridOptionsBehavior { public bool CopyToClipboardWithFieldValues { get; set; } public bool BestFitConsiderCustomAppearance { get; set; } public int HorizontalScrolling { get; set; } }
-    public class PivotGridOptionsSelection { public bool MultiSelect { get; set; } = true; public bool CellSelection { get; set; } = true; }
-    public class PivotGridOptionsMenu { public bool EnableFieldValueMenu { get; set; } = true; public bool EnableHeaderAreaMenu { get; set; } = true; public bool EnableHeaderMenu { get; set; } = true; }
-    public class PivotGridOptionsFilterPopup { public bool ShowOnlyAvailableItems { get; set; } public bool IsRadioMode { get; set; } public int FieldFilterPopupMode { get; set; } }
+    public class PivotGridOptionsCustomization { public bool AllowFilter { get; set; } = true; public bool AllowDrag { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowSortBySummary { get; set; } = true; public bool AllowFilterBySummary { get; set; } = true; public bool AllowEdit { get; set; } = true; }
+    public class PivotGridOptionsLayout { public bool StoreAppearance { get; set; } public bool StoreDataSettings { get; set; } = true; }
+    public class PivotGridOptionsChartDataSource { public PivotChartFieldValuesProvideMode FieldValuesProvideMode { get; set; } }
+    public class PivotGridOptionsBehavior { }
+    public class PivotGridOptionsSelection { public bool MultiSelect { get; set; } = true; }
 
     // ---------- events ----------
     public class PivotFieldEventArgs : EventArgs
@@ -304,8 +246,6 @@ namespace DevExpress.XtraPivotGrid
         public object Value { get { return cell.Value; } }
         public int ColumnIndex { get { return cell.ColumnIndex; } }
         public int RowIndex { get { return cell.RowIndex; } }
-        public PivotGridValueType ColumnValueType { get { return cell.ColumnType; } }
-        public PivotGridValueType RowValueType { get { return cell.RowType; } }
         public object GetFieldValue(PivotGridField field) { return cell.FieldValue(field); }
         public object GetFieldValue(PivotGridField field, int cellIndex) { return cell.FieldValue(field); }
         public PivotDrillDownDataSource CreateDrillDownDataSource() { return cell.DrillDown(); }
@@ -318,12 +258,6 @@ namespace DevExpress.XtraPivotGrid
         public string DisplayText { get; set; }
     }
     public delegate void PivotCellDisplayTextEventHandler(object sender, PivotCellDisplayTextEventArgs e);
-    public class PivotCellEventArgs : PivotCellEventArgsBase
-    {
-        internal PivotCellEventArgs(PivotGridControl.CellInfo cell) : base(cell) { }
-        public string DisplayText { get; internal set; }
-    }
-    public delegate void PivotCellEventHandler(object sender, PivotCellEventArgs e);
 
     public class PivotSummaryValue
     {
@@ -343,8 +277,6 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridField DataField { get { return cell.DataField; } }
         public PivotGridField ColumnField { get { return cell.ColumnField; } }
         public PivotGridField RowField { get { return cell.RowField; } }
-        public object ColumnFieldValue { get { return cell.ColumnField == null ? null : cell.FieldValue(cell.ColumnField); } }
-        public object RowFieldValue { get { return cell.RowField == null ? null : cell.FieldValue(cell.RowField); } }
         public string FieldName { get { return cell.DataField?.FieldName; } }
         public PivotSummaryValue SummaryValue { get; }
         public object CustomValue { get; set; }
@@ -378,16 +310,6 @@ namespace DevExpress.XtraPivotGrid
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-    public class PivotFieldDisplayTextEventArgs : EventArgs
-    {
-        public PivotFieldDisplayTextEventArgs(PivotGridField field, object value, string text) { Field = field; Value = value; DisplayText = text; }
-        public PivotGridField Field { get; }
-        public object Value { get; }
-        public string DisplayText { get; set; }
-        public bool IsColumn { get { return Field?.Area == PivotArea.ColumnArea; } }
-        public PivotGridValueType ValueType { get; internal set; }
-    }
-    public delegate void PivotFieldDisplayTextEventHandler(object sender, PivotFieldDisplayTextEventArgs e);
 
     /// <summary>The source rows behind a pivot cell.</summary>
     public class PivotDrillDownDataSource : IList

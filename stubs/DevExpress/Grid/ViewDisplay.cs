@@ -29,7 +29,6 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellValuePushed += OnCellValuePushed;
             dgv.CellFormatting += OnCellFormatting;
             dgv.CellBeginEdit += OnCellBeginEdit;
-            dgv.CellEndEdit += OnCellEndEdit;
             dgv.CellValidating += OnCellValidating;
             dgv.RowValidating += OnRowValidating;
             dgv.CurrentCellChanged += OnCurrentCellChanged;
@@ -53,7 +52,6 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellValuePushed -= OnCellValuePushed;
             dgv.CellFormatting -= OnCellFormatting;
             dgv.CellBeginEdit -= OnCellBeginEdit;
-            dgv.CellEndEdit -= OnCellEndEdit;
             dgv.CellValidating -= OnCellValidating;
             dgv.RowValidating -= OnRowValidating;
             dgv.CurrentCellChanged -= OnCurrentCellChanged;
@@ -110,7 +108,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (GridControl != null && isMain)
             {
-                GridControl.footer.Visible = OptionsView.ShowFooter && Columns.Any(c => c.Summary.Any(s => s.SummaryType != DevExpress.Data.SummaryItemType.None));
+                GridControl.footer.Visible = Columns.Any(c => c.Summary.Any(s => s.SummaryType != DevExpress.Data.SummaryItemType.None));
                 GridControl.footer.Invalidate();
             }
             if (dgv == null) return;
@@ -173,7 +171,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (rfc.Fits(fr.Column == null ? null : getter(fr.Column.FieldName), getter)) Apply(rp["Appearance"]?.GetValue(fr.Rule) as AppearanceObject, ap);
                 }
             var state = (IsRowSelected(h) ? GridRowCellState.Selected : 0) | (h == focusedHandle ? GridRowCellState.Focused : 0) | (vis % 2 == 0 ? GridRowCellState.Even : GridRowCellState.Odd);
-            RowStyle?.Invoke(this, new RowStyleEventArgs(h, state, ap));
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, state, ap) { CellValue = Convert.ToString(e.Value) });
             if (!ap.BackColor.IsEmpty) { e.CellStyle.BackColor = ap.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(ap.BackColor, 0.1f); }
             var sel = dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == e.RowIndex ? (dgv.CurrentCell.ColumnIndex == e.ColumnIndex && !Appearance.FocusedCell.BackColor.IsEmpty ? Appearance.FocusedCell : Appearance.FocusedRow) : Appearance.SelectedRow;
@@ -201,9 +198,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ce.Cancel) { e.Cancel = true; return; }
             var ed = new CustomRowCellEditEventArgs(h, c, c.ColumnEdit);
             CustomRowCellEditForEditing?.Invoke(this, ed);
-            ShownEditor?.Invoke(this, EventArgs.Empty);
         }
-        void OnCellEndEdit(object s, DataGridViewCellEventArgs e) { HiddenEditor?.Invoke(this, EventArgs.Empty); }
         void OnCellValidating(object s, DataGridViewCellValidatingEventArgs e)
         {
             if (syncing || !dgv.IsCurrentCellInEditMode) return;
@@ -238,14 +233,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rowModified = false;
             var ve = new ValidateRowEventArgs(h, GetRow(h));
             ValidateRow?.Invoke(this, ve);
-            if (!ve.Valid)
-            {
-                var ie = new InvalidRowExceptionEventArgs(ve.ErrorText, null, h, ve.Row);
-                InvalidRowException?.Invoke(this, ie);
-                if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption);
-                if (ie.ExceptionMode != ExceptionMode.Ignore) { e.Cancel = true; rowModified = true; return; }
-            }
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h)));
+            if (!ve.Valid) { MessageBox.Show(ve.ErrorText, "Error"); e.Cancel = true; rowModified = true; }
         }
         void OnDataError(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
 
@@ -257,7 +245,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var t = PropertyType(c);
             CriteriaOperator crit;
             var cond = c.OptionsFilter.AutoFilterCondition;
-            if (t == typeof(string) || t == typeof(object) || c.IsUnbound && t == typeof(object))
+            if (t == typeof(string) || t == typeof(object))
                 crit = cond == AutoFilterCondition.Contains ? new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty(c.FieldName), new OperandValue(text))
                      : cond == AutoFilterCondition.Equals ? new BinaryOperator(c.FieldName, text)
                      : (CriteriaOperator)new BinaryOperator(c.FieldName, text.Replace("*", "%") + (text.EndsWith("%") ? "" : "%"), BinaryOperatorType.Like);
@@ -294,7 +282,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (syncing || !OptionsSelection.MultiSelect) return;
             selected.Clear();
             foreach (DataGridViewRow r in dgv.SelectedRows) { int h = HandleOf(r.Index); if (h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle) selected.Add(h); }
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, focusedHandle));
         }
         void OnHeaderClick(object s, DataGridViewCellMouseEventArgs e)
         {
@@ -314,14 +301,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.RowIndex < 0) return;
             int h = HandleOf(e.RowIndex);
-            if (e.ColumnIndex < 0)
-            {
-                if (CustomDrawRowIndicator == null || h == GridControl.AutoFilterRowHandle) return;
-                var ie = new RowIndicatorCustomDrawEventArgs(e.Graphics, e.CellBounds, h);
-                CustomDrawRowIndicator(this, ie);
-                if (!string.IsNullOrEmpty(ie.Info.DisplayText)) { e.PaintBackground(e.CellBounds, true); TextRenderer.DrawText(e.Graphics, ie.Info.DisplayText, dgv.Font, e.CellBounds, Color.Black); e.Handled = true; }
-                return;
-            }
+            if (e.ColumnIndex < 0) return;
             if (h < 0 && h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle)
             {   // a group row: its text spans the row
                 e.PaintBackground(e.CellBounds, false);
@@ -371,7 +351,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var m = (DXMouseEventArgs)ToGrid(new MouseEventArgs(e.Button, e.Clicks, cell.X + e.X, cell.Y + e.Y, e.Delta));
             var hi = CalcHitInfo(m.Location);
             RowClick?.Invoke(this, new RowClickEventArgs(m, h, hi));
-            if (e.ColumnIndex >= 0) RowCellClick?.Invoke(this, new RowCellClickEventArgs(m, h, ColAt(e.ColumnIndex), GetRowCellValue(h, ColAt(e.ColumnIndex)), hi));
         }
         void OnKeyDown(object s, KeyEventArgs e) { RaiseKey(true, e); GridControl?.RaiseKey(true, e); }
         void OnKeyUp(object s, KeyEventArgs e) { RaiseKey(false, e); GridControl?.RaiseKey(false, e); }
