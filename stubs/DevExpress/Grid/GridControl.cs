@@ -80,7 +80,8 @@ namespace DevExpress.XtraGrid
         public bool ShowOnlyPredefinedDetails { get; set; }
         public DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public object MenuManager { get; set; }
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTips;
+        public ToolTipController ToolTipController { get { return toolTips; } set { toolTips = value; value?.AddClientControl(this); } }
         public AttributeCollection BrowsableAttributes { get; set; }
         public object SelectedObject { get; set; }
 

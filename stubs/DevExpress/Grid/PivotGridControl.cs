@@ -67,7 +67,8 @@ namespace DevExpress.XtraPivotGrid
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public Rectangle CustomizationFormBounds { get; set; }
         public object MenuManager { get; set; }
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTips;
+        public ToolTipController ToolTipController { get { return toolTips; } set { toolTips = value; value?.AddClientControl(this); } }
         public int RowCount { get { return rowLines.Count; } }
         public int ColumnCount { get { return colLines.Count * Math.Max(1, dataFields.Count); } }
 

@@ -117,7 +117,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 dgv.MultiSelect = OptionsSelection.MultiSelect;
                 dgv.ReadOnly = !OptionsBehavior.Editable && !OptionsView.ShowAutoFilterRow;
-                int n = display.Count + Offset;
+                int n = dgv.ColumnCount == 0 ? 0 : display.Count + Offset;
                 if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
                 if (dgv.RowCount != n) { dgv.RowCount = 0; dgv.RowCount = n; }
                 if (Offset == 1 && n > 0) dgv.Rows[0].Frozen = true;

@@ -168,7 +168,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.Add(listIndex);
             display.Add(new DisplayRow { Handle = rows.Count - 1 });
             CalcSummaries();
-            if (dgv != null) { syncing = true; try { dgv.RowCount = display.Count + Offset; } finally { syncing = false; } GridControl?.footer.Invalidate(); }
+            if (dgv != null && dgv.ColumnCount > 0) { syncing = true; try { dgv.RowCount = display.Count + Offset; } finally { syncing = false; } GridControl?.footer.Invalidate(); }
             if (focusedHandle == GridControl.InvalidRowHandle) SetFocus(0);
             RowCountChanged?.Invoke(this, EventArgs.Empty);
             return true;
@@ -176,6 +176,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void PopulateColumns()
         {
+            BeginUpdate();
             Columns.Clear();
             int i = 0;
             foreach (PropertyDescriptor p in props)
@@ -183,6 +184,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!p.IsBrowsable || typeof(IList).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(string) && p.PropertyType != typeof(byte[])) continue;
                 Columns.Add(new GridColumn { FieldName = p.Name, Name = "col" + p.Name, Caption = SplitCaption(p.DisplayName), VisibleIndex = i++ });
             }
+            EndUpdate();
         }
         static string SplitCaption(string s) { return System.Text.RegularExpressions.Regex.Replace(s ?? "", "(?<=[a-z])(?=[A-Z])", " "); }
 
