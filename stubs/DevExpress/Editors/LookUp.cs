@@ -158,7 +158,7 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < l.Count; i++) if (Convert.ToString(Properties.GetDisplayValue(i)).StartsWith(t, StringComparison.CurrentCultureIgnoreCase)) return Properties.GetKeyValue(i);
             }
             var a = new ProcessNewValueEventArgs(t);
-            if (Properties.RaiseProcessNewValue(this, a)) { Properties.ForceInitialize(); return Properties.GetKeyValueByDisplayText(Convert.ToString(a.DisplayValue)) ?? a.DisplayValue; }
+            if (!box.Focused && Properties.RaiseProcessNewValue(this, a)) { Properties.ForceInitialize(); return Properties.GetKeyValueByDisplayText(Convert.ToString(a.DisplayValue)) ?? a.DisplayValue; }
             return EditValue;
         }
         protected override string GetDisplayTextCore() => Properties.GetDisplayText(EditValue);
