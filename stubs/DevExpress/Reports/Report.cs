@@ -77,7 +77,7 @@ namespace DevExpress.XtraReports.UI
         protected override void InsertItem(int index, Band item) { if (owner != null) item.parent = owner; base.InsertItem(index, item); }
     }
 
-    /// <summary>A report or a detail report: bands over one data source, one detail band per row.</summary>
+    /// <summary>A report's bands over one data source, one detail band per row.</summary>
     public class XtraReportBase : Band
     {
         internal IList rows = new object[0];
@@ -92,7 +92,7 @@ namespace DevExpress.XtraReports.UI
         public object GetCurrentColumnValue(string columnName) { return GetColumnValue(GetCurrentRow(), columnName); }
 
         /// <summary>The value of a field path ("Qty", "Inventory.Sku", "Table.Column") for a row of this report.</summary>
-        public object GetColumnValue(object row, string path)
+        internal object GetColumnValue(object row, string path)
         {
             if (row == null || string.IsNullOrEmpty(path)) return null;
             path = path.Trim().Trim('[', ']');
@@ -144,7 +144,7 @@ namespace DevExpress.XtraReports.UI
     }
     public class ReportPrintOptions { public int DetailCountOnEmptyDataSource { get; set; } = 1; }
 
-    /// <summary>A report: page settings, parameters, a printing system, preview, print and export.</summary>
+    /// <summary>A report: page settings, a printing system, preview, print, export and its layout file.</summary>
     public class XtraReport : XtraReportBase, IReport
     {
         PrintingSystemBase ps;
