@@ -216,7 +216,7 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex
         {
             get { return visibleIndex; }
-            set { visibleIndex = value < -1 ? -1 : value; visibleStamp = ++stamp; View?.ColumnsChanged(); }
+            set { visibleIndex = value < -1 ? -1 : value; visibleStamp = ++stamp; View?.VisibleColumnsChanged(); }
         }
         public int GroupIndex
         {

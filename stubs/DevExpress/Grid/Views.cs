@@ -301,6 +301,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         List<GridColumn> GroupedColumns { get { return Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList(); } }
 
+        /// <summary>Only which columns show, and in what order, changed: the rows stay as they are.</summary>
+        internal void VisibleColumnsChanged() { if (lockCount > 0) { dirty = true; return; } BuildGridColumns(); SyncGrid(); SetFocus(focusedHandle); }
         internal void ColumnsChanged() { if (lockCount > 0) { dirty = true; return; } BuildGridColumns(); RefreshData(); }
         internal void DataChanged() { RefreshData(); }
         public override void BeginUpdate() { lockCount++; }
