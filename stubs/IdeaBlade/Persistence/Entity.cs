@@ -6,8 +6,10 @@ using System.Linq;
 
 namespace IdeaBlade.Persistence
 {
-  /// <summary>An entity: a row of its type's table in a PersistenceManager.</summary>
+  /// <summary>An entity: a row of its type's table in a PersistenceManager. Binding sees the entity
+  /// class's own properties, not those of DataRow.</summary>
   [Serializable]
+  [TypeDescriptionProvider(typeof(EntityTypeDescriptionProvider))]
   public abstract class Entity : DataRow, INotifyPropertyChanged
   {
     internal bool mIsNullEntity;
@@ -20,6 +22,7 @@ namespace IdeaBlade.Persistence
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <summary>The manager whose table made this entity.</summary>
+    [Browsable(false)]
     public PersistenceManager PersistenceManager
     {
       get
@@ -30,6 +33,7 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>True for the stand-in entity a manager hands out where no real one is found.</summary>
+    [Browsable(false)]
     public bool IsNullEntity
     {
       get { return mIsNullEntity; }
@@ -92,6 +96,7 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>The entity's type and key values (original ones for a deleted entity).</summary>
+    [Browsable(false)]
     public PrimaryKey PrimaryKey
     {
       get
@@ -117,6 +122,7 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>The row's state, as the entity's state.</summary>
+    [Browsable(false)]
     public DataRowState EntityState
     {
       get { return RowState; }
@@ -147,6 +153,44 @@ namespace IdeaBlade.Persistence
       Type target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
       if (target.IsEnum) return (T)Enum.ToObject(target, v);
       return (T)Convert.ChangeType(v, target, System.Globalization.CultureInfo.InvariantCulture);
+    }
+  }
+
+  /// <summary>Leaves DataRow's own properties (Table, ItemArray, RowState, ...) out of an entity's bindable properties.</summary>
+  internal sealed class EntityTypeDescriptionProvider : TypeDescriptionProvider
+  {
+    public EntityTypeDescriptionProvider()
+      : base(TypeDescriptor.GetProvider(typeof(DataRow)))
+    {
+    }
+
+    public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)
+    {
+      return new Descriptor(base.GetTypeDescriptor(objectType, instance));
+    }
+
+    sealed class Descriptor : CustomTypeDescriptor
+    {
+      public Descriptor(ICustomTypeDescriptor parent)
+        : base(parent)
+      {
+      }
+
+      public override PropertyDescriptorCollection GetProperties()
+      {
+        return Filter(base.GetProperties());
+      }
+
+      public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+      {
+        return Filter(base.GetProperties(attributes));
+      }
+
+      static PropertyDescriptorCollection Filter(PropertyDescriptorCollection all)
+      {
+        return new PropertyDescriptorCollection(all.Cast<PropertyDescriptor>()
+          .Where(p => p.ComponentType != typeof(DataRow)).ToArray(), true);
+      }
     }
   }
 }

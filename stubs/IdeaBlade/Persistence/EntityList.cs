@@ -6,12 +6,10 @@ using System.Linq;
 
 namespace IdeaBlade.Persistence
 {
-  /// <summary>A bindable list of entities (IBindingList), sortable and filterable.</summary>
+  /// <summary>A bindable list of entities (IBindingList), sortable by property.</summary>
   [Serializable]
   public class EntityList<T> : BindingList<T> where T : Entity
   {
-    List<T> mUnfiltered;
-    Predicate<T> mFilter;
     bool mSorted;
     PropertyDescriptor mSortProperty;
     ListSortDirection mSortDirection;
@@ -35,11 +33,8 @@ namespace IdeaBlade.Persistence
       RaiseListChangedEvents = false;
       try
       {
-        foreach (T item in items.ToList())
-        {
-          if (mUnfiltered != null) mUnfiltered.Add(item);
-          if (mFilter == null || mFilter(item)) base.Items.Add(item);
-        }
+        foreach (T item in items.ToList()) QuietAdd(item);
+        if (mSorted) SortItems();
       }
       finally
       {
@@ -48,7 +43,7 @@ namespace IdeaBlade.Persistence
       ResetBindings();
     }
 
-    /// <summary>Replaces the whole content with the given items.</summary>
+    /// <summary>Replaces the whole content with the given items, raising one Reset.</summary>
     public void ReplaceRange(IEnumerable<T> items)
     {
       List<T> list = items == null ? new List<T>() : items.ToList();
@@ -56,10 +51,8 @@ namespace IdeaBlade.Persistence
       RaiseListChangedEvents = false;
       try
       {
-        base.Items.Clear();
-        if (mUnfiltered != null) mUnfiltered = new List<T>(list);
-        foreach (T item in list)
-          if (mFilter == null || mFilter(item)) base.Items.Add(item);
+        ClearItems();
+        foreach (T item in list) QuietAdd(item);
         if (mSorted) SortItems();
       }
       finally
@@ -78,8 +71,8 @@ namespace IdeaBlade.Persistence
       {
         foreach (T item in items.ToList())
         {
-          base.Items.Remove(item);
-          if (mUnfiltered != null) mUnfiltered.Remove(item);
+          int i = Items.IndexOf(item);
+          if (i >= 0) RemoveItem(i);
         }
       }
       finally
@@ -89,118 +82,26 @@ namespace IdeaBlade.Persistence
       ResetBindings();
     }
 
-    /// <summary>Shows only the items the predicate accepts (null shows all).</summary>
-    public Predicate<T> Filter
-    {
-      get { return mFilter; }
-      set
-      {
-        List<T> all = mUnfiltered ?? new List<T>(base.Items);
-        mFilter = value;
-        mUnfiltered = value == null ? null : all;
-        bool raise = RaiseListChangedEvents;
-        RaiseListChangedEvents = false;
-        try
-        {
-          base.Items.Clear();
-          foreach (T item in all)
-            if (value == null || value(item)) base.Items.Add(item);
-          if (mSorted) SortItems();
-        }
-        finally
-        {
-          RaiseListChangedEvents = raise;
-        }
-        ResetBindings();
-      }
-    }
-
-    public void ApplyFilter(Predicate<T> filter)
-    {
-      Filter = filter;
-    }
-
-    public void RemoveFilter()
-    {
-      Filter = null;
-    }
-
-    /// <summary>Sorts by the named property.</summary>
+    /// <summary>Sorts by the named property; a sticky sort also orders what is added or replaced later.</summary>
     public void ApplySort(string propertyName, ListSortDirection direction, bool isSticky)
     {
       PropertyDescriptor pd = TypeDescriptor.GetProperties(typeof(T)).Find(propertyName, true);
       if (pd == null) throw new ArgumentException("No property " + propertyName + " on " + typeof(T).Name, "propertyName");
       ApplySortCore(pd, direction);
+      if (!isSticky) mSorted = false;
     }
 
-    public void ApplySort(string propertyName, ListSortDirection direction)
-    {
-      ApplySort(propertyName, direction, true);
-    }
-
-    public void ApplySort(Comparison<T> comparison)
-    {
-      List<T> items = base.Items.ToList();
-      items.Sort(comparison);
-      SetAll(items);
-    }
-
-    public void Sort(Comparison<T> comparison)
-    {
-      ApplySort(comparison);
-    }
-
-    public void Sort(IComparer<T> comparer)
-    {
-      List<T> items = base.Items.ToList();
-      items.Sort(comparer);
-      SetAll(items);
-    }
-
+    /// <summary>The first entity that matches, or null.</summary>
     public T Find(Predicate<T> match)
     {
-      foreach (T item in base.Items)
+      foreach (T item in Items)
         if (match(item)) return item;
       return null;
     }
 
     public List<T> FindAll(Predicate<T> match)
     {
-      return base.Items.Where(x => match(x)).ToList();
-    }
-
-    public int FindIndex(Predicate<T> match)
-    {
-      for (int i = 0; i < base.Items.Count; i++)
-        if (match(base.Items[i])) return i;
-      return -1;
-    }
-
-    public bool Exists(Predicate<T> match)
-    {
-      return FindIndex(match) >= 0;
-    }
-
-    public void ForEach(Action<T> action)
-    {
-      foreach (T item in base.Items.ToList()) action(item);
-    }
-
-    public int RemoveAll(Predicate<T> match)
-    {
-      List<T> gone = base.Items.Where(x => match(x)).ToList();
-      RemoveRange(gone);
-      return gone.Count;
-    }
-
-    public T[] ToArray()
-    {
-      return base.Items.ToArray();
-    }
-
-    public List<TOut> ConvertAll<TOut>(Converter<T, TOut> converter)
-    {
-      return base.Items.Select(x => converter(x)).ToList();
+      return Items.Where(x => match(x)).ToList();
     }
 
     protected override bool SupportsSortingCore
@@ -230,8 +131,8 @@ namespace IdeaBlade.Persistence
 
     protected override int FindCore(PropertyDescriptor prop, object key)
     {
-      for (int i = 0; i < base.Items.Count; i++)
-        if (Equals(prop.GetValue(base.Items[i]), key)) return i;
+      for (int i = 0; i < Items.Count; i++)
+        if (Equals(prop.GetValue(Items[i]), key)) return i;
       return -1;
     }
 
@@ -253,72 +154,30 @@ namespace IdeaBlade.Persistence
       mSortProperty = null;
     }
 
-    protected override void InsertItem(int index, T item)
+    /// <summary>Adds at the end through BindingList (which follows the item's property changes).</summary>
+    void QuietAdd(T item)
     {
-      if (mUnfiltered != null) mUnfiltered.Add(item);
-      base.InsertItem(index, item);
+      base.InsertItem(Items.Count, item);
     }
 
-    /// <summary>Raised with the entity about to leave the list, and after it left.</summary>
-    public event Action<T> BeforeRemove;
-    public event Action<T> AfterRemove;
-
-    protected override void RemoveItem(int index)
-    {
-      T item = base.Items[index];
-      Action<T> before = BeforeRemove;
-      if (before != null) before(item);
-      if (mUnfiltered != null) mUnfiltered.Remove(item);
-      base.RemoveItem(index);
-      Action<T> after = AfterRemove;
-      if (after != null) after(item);
-    }
-
-    protected override void ClearItems()
-    {
-      if (mUnfiltered != null) mUnfiltered.Clear();
-      base.ClearItems();
-    }
-
+    /// <summary>Orders the items by the sort property (nulls first), keeping the order of equal ones.</summary>
     void SortItems()
     {
       if (mSortProperty == null) return;
       PropertyDescriptor prop = mSortProperty;
       int sign = mSortDirection == ListSortDirection.Descending ? -1 : 1;
-      List<T> items = base.Items.ToList();
-      var keyed = items.Select((x, i) => new { Item = x, Index = i, Key = prop.GetValue(x) }).ToList();
+      var keyed = Items.Select((x, i) => new { Item = x, Index = i, Key = prop.GetValue(x) }).ToList();
       keyed.Sort((a, b) =>
       {
-        int c = Comparer.Default.Compare(a.Key is DBNull ? null : a.Key, b.Key is DBNull ? null : b.Key);
+        int c = QueryEval.CompareForSort(a.Key, b.Key);
         return c != 0 ? sign * c : a.Index.CompareTo(b.Index);
       });
-      base.Items.Clear();
-      foreach (var k in keyed) base.Items.Add(k.Item);
-    }
-
-    void SetAll(List<T> items)
-    {
-      bool raise = RaiseListChangedEvents;
-      RaiseListChangedEvents = false;
-      try
-      {
-        base.Items.Clear();
-        foreach (T item in items) base.Items.Add(item);
-      }
-      finally
-      {
-        RaiseListChangedEvents = raise;
-      }
-      ResetBindings();
-    }
-
-    static class Comparer
-    {
-      public static readonly System.Collections.Comparer Default = System.Collections.Comparer.Default;
+      Items.Clear();
+      foreach (var k in keyed) Items.Add(k.Item);
     }
   }
 
-  /// <summary>A list of entities that the caller reads (binding may not add or remove).</summary>
+  /// <summary>A list of entities that the caller reads (binding may not remove from it).</summary>
   [Serializable]
   public class ReadOnlyEntityList<T> : EntityList<T> where T : Entity
   {

@@ -26,11 +26,6 @@ namespace IdeaBlade.Persistence
       return DataSet.Tables.OfType<EntityTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Unchanged));
     }
 
-    public bool HasChanges(Type entityType)
-    {
-      return GetTable(entityType).Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Unchanged);
-    }
-
     /// <summary>Gives the column a temporary (negative) id; the save (or ForceIdFixup) swaps it for the next free real id.</summary>
     public void GenerateId(Entity entity, EntityColumn column)
     {
@@ -256,11 +251,6 @@ namespace IdeaBlade.Persistence
       entity.Table.Rows.Remove(entity);
     }
 
-    public void RemoveEntities(Type entityType, DataRowState rowState)
-    {
-      RemoveEntities(GetTable(entityType).Rows.Cast<Entity>().Where(e => (e.RowState & rowState) != 0).ToList());
-    }
-
     public void RemoveUnchangedEntities()
     {
       foreach (EntityTable t in DataSet.Tables.OfType<EntityTable>())
@@ -304,11 +294,6 @@ namespace IdeaBlade.Persistence
       RefetchEntities((System.Collections.IEnumerable)entities, strategy);
     }
 
-    public void RefetchEntities(Type entityType, MergeStrategy strategy)
-    {
-      RefetchEntities(GetTable(entityType).Rows.Cast<Entity>().ToList(), strategy);
-    }
-
     /// <summary>Remembers every entity's state so RollbackCheckpoint can return to it; answers how
     /// many checkpoints are now open.</summary>
     public int BeginCheckpoint()
@@ -343,12 +328,6 @@ namespace IdeaBlade.Persistence
     public void RollbackCheckpoints()
     {
       while (mCheckpoints.Count > 0) RollbackCheckpoint();
-    }
-
-    public void CommitCheckpoint()
-    {
-      if (mCheckpoints.Count == 0) throw new InvalidOperationException("No checkpoint to commit.");
-      mCheckpoints.Pop();
     }
 
     sealed class RowSnapshot

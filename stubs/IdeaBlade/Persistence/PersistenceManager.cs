@@ -83,11 +83,6 @@ namespace IdeaBlade.Persistence
       t.Rows.Add(entity);
     }
 
-    public void AddEntities(IEnumerable<Entity> entities)
-    {
-      foreach (Entity e in entities.ToList()) AddEntity(e);
-    }
-
     /// <summary>The entity that stands for "none" of the type: every column empty, IsNullEntity true.</summary>
     public T GetNullEntity<T>() where T : Entity
     {

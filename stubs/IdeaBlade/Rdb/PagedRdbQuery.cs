@@ -34,11 +34,6 @@ namespace IdeaBlade.Persistence.Rdb
       CurrentPage++;
     }
 
-    public void PreviousPage()
-    {
-      if (CurrentPage > 0) CurrentPage--;
-    }
-
     public void FirstPage()
     {
       CurrentPage = 0;

@@ -14,11 +14,6 @@ namespace IdeaBlade.Util
     {
       if (condition) Trace.WriteLine(message);
     }
-
-    public static void WriteLine(string message)
-    {
-      Trace.WriteLine(message);
-    }
   }
 
   /// <summary>The persistence configuration of the process.</summary>
