@@ -68,7 +68,11 @@ namespace DevExpress.XtraEditors
     public class TileItem : Component
     {
         bool enabled = true, visible = true, isChecked;
-        public TileItem() { Elements = new TileItemElementCollection(this); }
+        public TileItem()
+        {
+            Elements = new TileItemElementCollection(this);
+            AppearanceItem.Normal.Changed += (s, e) => Changed();
+        }
         public TileItemElementCollection Elements { get; }
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public int Id { get; set; }
