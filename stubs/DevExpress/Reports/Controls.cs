@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraReports report controls (DevExpress.XtraReports.UI): labels, lines, pictures,
-// barcodes, page info, tables, panels, subreports, with data bindings, summaries and print events.
+// page info, panels, subreports (barcodes in BarCode.cs), with data bindings, summaries and print events.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -53,34 +53,18 @@ namespace DevExpress.XtraReports.UI
     {
         public bool UseFont { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
-        public bool UseBackColor { get; set; } = true;
-        public bool UseForeColor { get; set; } = true;
         public bool UseBorders { get; set; } = true;
-        public bool UseBorderColor { get; set; } = true;
         public bool UseBorderWidth { get; set; } = true;
         public bool UsePadding { get; set; } = true;
     }
 
-    /// <summary>A named set of appearance settings that controls can share.</summary>
-    public class XRControlStyle : Component
-    {
-        public XRControlStyle() { }
-        public XRControlStyle(string name) { Name = name; }
-        public string Name { get; set; }
-        public Font Font { get; set; }
-        public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
-        public Color BorderColor { get; set; }
-        public BorderSide Borders { get; set; }
-        public float BorderWidth { get; set; }
-        public PaddingInfo Padding { get; set; }
-        public TextAlignment TextAlignment { get; set; }
-    }
+    /// <summary>A named set of appearance settings (kept by name only: no control takes a style here).</summary>
+    public class XRControlStyle : Component { public string Name { get; set; } }
     public class XRControlStyleSheet : Collection<XRControlStyle>
     {
         public void AddRange(XRControlStyle[] styles) { foreach (var s in styles) Add(s); }
-        public XRControlStyle this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
     }
+
     /// <summary>Binds a property of a control (Text, Tag, Image...) to a data field, with an optional format.</summary>
     public class XRBinding
     {
