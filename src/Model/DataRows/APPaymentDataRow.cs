@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(APPayment), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn IsDiscountEntityColumn = new EntityColumn(typeof(APPayment), "IsDiscount", typeof(bool), false);
     public static readonly EntityColumn CommentsEntityColumn = new EntityColumn(typeof(APPayment), "Comments", typeof(string), false);
     public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(APPayment), "InvoiceNum", typeof(string), false);
@@ -34,6 +35,12 @@ namespace Model
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(APPayment), "StoreName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(APPayment), "WkstName", typeof(string), false);
     public static readonly EntityColumn IsReversedEntityColumn = new EntityColumn(typeof(APPayment), "IsReversed", typeof(bool), false);
+
+    public virtual long? InvGroupId
+    {
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
 
     public virtual bool IsDiscount
     {

@@ -13,11 +13,18 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Api2CartCred), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Api2CartCred), "Name", typeof(string), false);
     public static readonly EntityColumn CartTypeEntityColumn = new EntityColumn(typeof(Api2CartCred), "CartType", typeof(string), false);
     public static readonly EntityColumn ApiKeyEntityColumn = new EntityColumn(typeof(Api2CartCred), "ApiKey", typeof(string), false);
     public static readonly EntityColumn StoreKeyEntityColumn = new EntityColumn(typeof(Api2CartCred), "StoreKey", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Api2CartCred), "Id", typeof(int), true);
+
+    public virtual long CompanyCode
+    {
+      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
 
     public virtual string Name
     {

@@ -13,11 +13,25 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(AutoActionAudit), "Description", typeof(string), false);
+    public static readonly EntityColumn ResultEntityColumn = new EntityColumn(typeof(AutoActionAudit), "Result", typeof(string), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(AutoActionAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(AutoActionAudit), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ActionIdEntityColumn = new EntityColumn(typeof(AutoActionAudit), "ActionId", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(AutoActionAudit), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(AutoActionAudit), "Id", typeof(int), true);
+
+    public virtual string Description
+    {
+      get { return GetColumnValue<string>(DescriptionEntityColumn); }
+      set { SetColumnValue(DescriptionEntityColumn, value); }
+    }
+
+    public virtual string Result
+    {
+      get { return GetColumnValue<string>(ResultEntityColumn); }
+      set { SetColumnValue(ResultEntityColumn, value); }
+    }
 
     public virtual DateTime TimeStamp
     {

@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn PositionEntityColumn = new EntityColumn(typeof(Categories), "Position", typeof(int), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Categories), "Description", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Categories), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Categories), "Inactive", typeof(bool), false);
@@ -21,6 +22,12 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Categories), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Categories), "DepartmentCode", typeof(long?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Categories), "Id", typeof(int), true);
+
+    public virtual int Position
+    {
+      get { return GetColumnValue<int>(PositionEntityColumn); }
+      set { SetColumnValue(PositionEntityColumn, value); }
+    }
 
     public virtual string Description
     {

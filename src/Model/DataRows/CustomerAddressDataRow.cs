@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn AddressTypeEntityColumn = new EntityColumn(typeof(CustomerAddress), "AddressType", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "AddressId", typeof(long?), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "TaxGroupId", typeof(int), false);
     public static readonly EntityColumn NicknameEntityColumn = new EntityColumn(typeof(CustomerAddress), "Nickname", typeof(string), false);
@@ -20,6 +21,12 @@ namespace Model
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(CustomerAddress), "Address1", typeof(string), false);
     public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerCode", typeof(string), false);
+
+    public virtual string AddressType
+    {
+      get { return GetColumnValue<string>(AddressTypeEntityColumn); }
+      set { SetColumnValue(AddressTypeEntityColumn, value); }
+    }
 
     public virtual long? AddressId
     {

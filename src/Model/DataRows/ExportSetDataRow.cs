@@ -13,12 +13,19 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ExportSet), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportSet), "Id", typeof(long), true);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ExportSet), "Name", typeof(string), false);
     public static readonly EntityColumn FieldDelimiterEntityColumn = new EntityColumn(typeof(ExportSet), "FieldDelimiter", typeof(string), false);
     public static readonly EntityColumn IsInternalAREntityColumn = new EntityColumn(typeof(ExportSet), "IsInternalAR", typeof(bool), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportSet), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ExportSet), "ModifyDate", typeof(DateTime), false);
+
+    public virtual long EmployeeId
+    {
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
 
     public virtual long Id
     {

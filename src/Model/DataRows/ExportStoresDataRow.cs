@@ -13,10 +13,17 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportStores), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportStores), "ExportSetId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportStores), "Id", typeof(int), true);
     public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportStores), "Include", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ExportStores), "InvGroupId", typeof(int), false);
+
+    public virtual long CompanyCode
+    {
+      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
 
     public virtual int ExportSetId
     {

@@ -13,10 +13,17 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMADetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn RMAHeaderIdEntityColumn = new EntityColumn(typeof(RMADetail), "RMAHeaderId", typeof(int), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(RMADetail), "ItemNum", typeof(string), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(RMADetail), "Quantity", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMADetail), "Id", typeof(int), true);
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
 
     public virtual int RMAHeaderId
     {

@@ -13,6 +13,9 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(RMAHeader), "InvGroupId", typeof(long), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(RMAHeader), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMAHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(RMAHeader), "LocationId", typeof(int), false);
     public static readonly EntityColumn RMANumEntityColumn = new EntityColumn(typeof(RMAHeader), "RMANum", typeof(long), false);
     public static readonly EntityColumn VendorRMANumEntityColumn = new EntityColumn(typeof(RMAHeader), "VendorRMANum", typeof(string), false);
@@ -20,6 +23,24 @@ namespace Model
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(RMAHeader), "VendorCode", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMAHeader), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(RMAHeader), "EmployeeId", typeof(long), false);
+
+    public virtual long InvGroupId
+    {
+      get { return GetColumnValue<long>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual DateTime CreateDate
+    {
+      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
 
     public virtual int LocationId
     {

@@ -13,12 +13,19 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceivingReverse), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceivingReverse), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceivingReverse), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceivingReverse), "LocationId", typeof(string), false);
     public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(ReceivingReverse), "ReceivingNum", typeof(long), false);
     public static readonly EntityColumn ReasonEntityColumn = new EntityColumn(typeof(ReceivingReverse), "Reason", typeof(string), false);
     public static readonly EntityColumn WkstIdEntityColumn = new EntityColumn(typeof(ReceivingReverse), "WkstId", typeof(string), false);
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
 
     public virtual int Id
     {

@@ -13,6 +13,16 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn IsSaleEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsSale", typeof(bool), false);
+    public static readonly EntityColumn DiscAmtEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DiscAmt", typeof(decimal), false);
+    public static readonly EntityColumn DiscIsPercEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DiscIsPerc", typeof(bool), false);
+    public static readonly EntityColumn MaxItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MaxItems", typeof(long), false);
+    public static readonly EntityColumn ApplyLowestEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ApplyLowest", typeof(bool), false);
+    public static readonly EntityColumn MinItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MinItems", typeof(long), false);
+    public static readonly EntityColumn IsComboEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsCombo", typeof(bool), false);
+    public static readonly EntityColumn QtyApplyReqEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "QtyApplyReq", typeof(bool), false);
+    public static readonly EntityColumn ComboMaxItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ComboMaxItems", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "Id", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "CompanyCode", typeof(long?), false);
@@ -38,6 +48,66 @@ namespace Model
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "Barcode", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "InvGroupId", typeof(int?), false);
     public static readonly EntityColumn IsAutoApplyEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsAutoApply", typeof(bool), false);
+
+    public virtual long? EmployeeId
+    {
+      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual bool IsSale
+    {
+      get { return GetColumnValue<bool>(IsSaleEntityColumn); }
+      set { SetColumnValue(IsSaleEntityColumn, value); }
+    }
+
+    public virtual decimal DiscAmt
+    {
+      get { return GetColumnValue<decimal>(DiscAmtEntityColumn); }
+      set { SetColumnValue(DiscAmtEntityColumn, value); }
+    }
+
+    public virtual bool DiscIsPerc
+    {
+      get { return GetColumnValue<bool>(DiscIsPercEntityColumn); }
+      set { SetColumnValue(DiscIsPercEntityColumn, value); }
+    }
+
+    public virtual long MaxItems
+    {
+      get { return GetColumnValue<long>(MaxItemsEntityColumn); }
+      set { SetColumnValue(MaxItemsEntityColumn, value); }
+    }
+
+    public virtual bool ApplyLowest
+    {
+      get { return GetColumnValue<bool>(ApplyLowestEntityColumn); }
+      set { SetColumnValue(ApplyLowestEntityColumn, value); }
+    }
+
+    public virtual long MinItems
+    {
+      get { return GetColumnValue<long>(MinItemsEntityColumn); }
+      set { SetColumnValue(MinItemsEntityColumn, value); }
+    }
+
+    public virtual bool IsCombo
+    {
+      get { return GetColumnValue<bool>(IsComboEntityColumn); }
+      set { SetColumnValue(IsComboEntityColumn, value); }
+    }
+
+    public virtual bool QtyApplyReq
+    {
+      get { return GetColumnValue<bool>(QtyApplyReqEntityColumn); }
+      set { SetColumnValue(QtyApplyReqEntityColumn, value); }
+    }
+
+    public virtual long ComboMaxItems
+    {
+      get { return GetColumnValue<long>(ComboMaxItemsEntityColumn); }
+      set { SetColumnValue(ComboMaxItemsEntityColumn, value); }
+    }
 
     public virtual DateTime ModifyDate
     {

@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn SpeedPageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "SpeedPageId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Id", typeof(int), true);
     public static readonly EntityColumn ColEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Col", typeof(int), false);
@@ -20,6 +21,12 @@ namespace Model
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ItemNum", typeof(string), false);
     public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "PageId", typeof(int?), false);
     public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(string), false);
+
+    public virtual long CompanyCode
+    {
+      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
 
     public virtual int SpeedPageId
     {

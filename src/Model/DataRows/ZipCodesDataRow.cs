@@ -13,10 +13,17 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(ZipCodes), "Zip", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ZipCodes), "Id", typeof(long), true);
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(ZipCodes), "City", typeof(string), false);
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(ZipCodes), "State", typeof(string), false);
     public static readonly EntityColumn CountryEntityColumn = new EntityColumn(typeof(ZipCodes), "Country", typeof(string), false);
+
+    public virtual string Zip
+    {
+      get { return GetColumnValue<string>(ZipEntityColumn); }
+      set { SetColumnValue(ZipEntityColumn, value); }
+    }
 
     public virtual long Id
     {

@@ -6,23 +6,30 @@ namespace Model
 {
   public partial class APPayment
   {
-    public static APPayment Create(PersistenceManager pm, object p1, string vendorCode, object employeeId, CompanyLocation p4)
+    public static APPayment Create(PersistenceManager pm, long companyCode, string vendorCode, long? employeeId, CompanyLocation wkst)
     {
       APPayment entity = pm.CreateEntity<APPayment>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
-      if (p4 != null) entity.SetColumnValue(CompanyCodeEntityColumn, p4.CompanyCode);
+      if (wkst != null) entity.SetColumnValue(InvGroupIdEntityColumn, wkst.InvGroupId);
+      if (wkst != null) entity.SetColumnValue(CompanyCodeEntityColumn, wkst.CompanyCode);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
 
-    public static APPayment Create(PersistenceManager pm, long p1, long p2, long? p3, string p4, DateTime p5, string vendorCode)
+    public static APPayment Create(PersistenceManager pm, long companyCode, long employeeId, long? invGroupId, string wkstName, DateTime paymentDate, string vendorCode)
     {
       APPayment entity = pm.CreateEntity<APPayment>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(WkstNameEntityColumn, wkstName);
+      entity.SetColumnValue(PaymentDateEntityColumn, paymentDate);
       entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);

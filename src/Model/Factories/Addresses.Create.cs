@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class Addresses
   {
-    public static Addresses Create(PersistenceManager pm, object address1, string address2, object zipId)
+    public static Addresses Create(PersistenceManager pm, string address1, string address2, long? zipId)
     {
       Addresses entity = pm.CreateEntity<Addresses>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -18,13 +18,14 @@ namespace Model
       return entity;
     }
 
-    public static Addresses Create(PersistenceManager pm, long? companyCode, string address1, string address2, long p4)
+    public static Addresses Create(PersistenceManager pm, long? companyCode, string address1, string address2, long? zipId)
     {
       Addresses entity = pm.CreateEntity<Addresses>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(Address1EntityColumn, address1);
       entity.SetColumnValue(Address2EntityColumn, address2);
+      entity.SetColumnValue(ZipIdEntityColumn, zipId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,10 +6,11 @@ namespace Model
 {
   public partial class Api2CartCred
   {
-    public static Api2CartCred Create(PersistenceManager pm, long p1)
+    public static Api2CartCred Create(PersistenceManager pm, long companyCode)
     {
       Api2CartCred entity = pm.CreateEntity<Api2CartCred>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.AddToManager();
       return entity;
     }

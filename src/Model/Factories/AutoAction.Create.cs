@@ -6,12 +6,13 @@ namespace Model
 {
   public partial class AutoAction
   {
-    public static AutoAction Create(PersistenceManager pm, long companyCode, string locationId, long p3)
+    public static AutoAction Create(PersistenceManager pm, long companyCode, string locationId, int programName)
     {
       AutoAction entity = pm.CreateEntity<AutoAction>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
+      entity.SetColumnValue(ProgramNameEntityColumn, programName);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,11 +6,15 @@ namespace Model
 {
   public partial class Categories
   {
-    public static Categories Create(PersistenceManager pm, string p1, long p2, long p3, long companyCode)
+    public static Categories Create(PersistenceManager pm, string description, int position, long? departmentCode, long? companyCode)
     {
       Categories entity = pm.CreateEntity<Categories>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(DescriptionEntityColumn, description);
+      entity.SetColumnValue(PositionEntityColumn, position);
+      entity.SetColumnValue(DepartmentCodeEntityColumn, departmentCode);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      pm.GenerateId(entity, CategoryCodeEntityColumn);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

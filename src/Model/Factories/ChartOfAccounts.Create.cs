@@ -6,10 +6,11 @@ namespace Model
 {
   public partial class ChartOfAccounts
   {
-    public static ChartOfAccounts Create(PersistenceManager pm, string p1)
+    public static ChartOfAccounts Create(PersistenceManager pm, string name)
     {
       ChartOfAccounts entity = pm.CreateEntity<ChartOfAccounts>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(NameEntityColumn, name);
       entity.AddToManager();
       return entity;
     }

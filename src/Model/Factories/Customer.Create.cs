@@ -6,21 +6,25 @@ namespace Model
 {
   public partial class Customer
   {
-    public static Customer Create(PersistenceManager pm, long p1)
+    public static Customer Create(PersistenceManager pm, long companyCode)
     {
       Customer entity = pm.CreateEntity<Customer>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      pm.GenerateId(entity, CustomerCodeEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
 
-    public static Customer Create(PersistenceManager pm, long companyCode, long p2)
+    public static Customer Create(PersistenceManager pm, long companyCode, long? createdBy)
     {
       Customer entity = pm.CreateEntity<Customer>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(CreatedByEntityColumn, createdBy);
+      pm.GenerateId(entity, CustomerCodeEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();

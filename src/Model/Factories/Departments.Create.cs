@@ -6,10 +6,13 @@ namespace Model
 {
   public partial class Departments
   {
-    public static Departments Create(PersistenceManager pm, string p1, long p2)
+    public static Departments Create(PersistenceManager pm, string description, long companyCode)
     {
       Departments entity = pm.CreateEntity<Departments>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(DescriptionEntityColumn, description);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      pm.GenerateId(entity, DepartmentCodeEntityColumn);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,22 +6,26 @@ namespace Model
 {
   public partial class DocComment
   {
-    public static DocComment Create_Service(PersistenceManager pm, long? p1, long id, long employeeId, DateTime p4)
+    public static DocComment Create_Service(PersistenceManager pm, long? companyCode, long serviceHeaderId, long? employeeId, DateTime timeStamp)
     {
       DocComment entity = pm.CreateEntity<DocComment>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(ServiceHeaderIdEntityColumn, serviceHeaderId);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(TimeStampEntityColumn, timeStamp);
       entity.AddToManager();
       return entity;
     }
 
-    public static DocComment Create_So(PersistenceManager pm, long? p1, long id, long employeeId, DateTime p4)
+    public static DocComment Create_So(PersistenceManager pm, long? companyCode, long soHeaderId, long? employeeId, DateTime timeStamp)
     {
       DocComment entity = pm.CreateEntity<DocComment>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(SOHeaderIdEntityColumn, soHeaderId);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(TimeStampEntityColumn, timeStamp);
       entity.AddToManager();
       return entity;
     }

@@ -6,11 +6,18 @@ namespace Model
 {
   public partial class Employee
   {
-    public static Employee Create(PersistenceManager pm, string p1, string p2, string p3, long p4, long? employeeId, bool p6, bool p7)
+    public static Employee Create(PersistenceManager pm, string firstName, string lastName, string userName, long companyCode, long? createdBy, bool isSysadmin, bool inactive)
     {
       Employee entity = pm.CreateEntity<Employee>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(FirstNameEntityColumn, firstName);
+      entity.SetColumnValue(LastNameEntityColumn, lastName);
+      entity.SetColumnValue(UserNameEntityColumn, userName);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(CreatedByEntityColumn, createdBy);
+      entity.SetColumnValue(IsSysadminEntityColumn, isSysadmin);
+      entity.SetColumnValue(InactiveEntityColumn, inactive);
+      pm.GenerateId(entity, EmployeeIdEntityColumn);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,10 +6,11 @@ namespace Model
 {
   public partial class EmployeeAssignStore
   {
-    public static EmployeeAssignStore Create(PersistenceManager pm, long p1, long employeeId, long? invGroupId)
+    public static EmployeeAssignStore Create(PersistenceManager pm, long companyCode, long? employeeId, long? invGroupId)
     {
       EmployeeAssignStore entity = pm.CreateEntity<EmployeeAssignStore>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);

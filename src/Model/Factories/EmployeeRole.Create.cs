@@ -6,12 +6,12 @@ namespace Model
 {
   public partial class EmployeeRole
   {
-    public static EmployeeRole Create(PersistenceManager pm, long employeeId, long id)
+    public static EmployeeRole Create(PersistenceManager pm, long? employeeId, long roleId)
     {
       EmployeeRole entity = pm.CreateEntity<EmployeeRole>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(RoleIdEntityColumn, roleId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -15,10 +15,12 @@ namespace Model
       return entity;
     }
 
-    public static ExportSet Create(PersistenceManager pm, long p1, long p2)
+    public static ExportSet Create(PersistenceManager pm, long companyCode, long employeeId)
     {
       ExportSet entity = pm.CreateEntity<ExportSet>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

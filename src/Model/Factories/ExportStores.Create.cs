@@ -6,22 +6,25 @@ namespace Model
 {
   public partial class ExportStores
   {
-    public static ExportStores Create(PersistenceManager pm, long id, object invGroupId, bool p3)
+    public static ExportStores Create(PersistenceManager pm, long exportSetId, long? invGroupId, bool include)
     {
       ExportStores entity = pm.CreateEntity<ExportStores>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(ExportSetIdEntityColumn, exportSetId);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(IncludeEntityColumn, include);
       entity.AddToManager();
       return entity;
     }
 
-    public static ExportStores Create(PersistenceManager pm, long p1, long id, object invGroupId, bool p4)
+    public static ExportStores Create(PersistenceManager pm, long companyCode, long exportSetId, long? invGroupId, bool include)
     {
       ExportStores entity = pm.CreateEntity<ExportStores>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(ExportSetIdEntityColumn, exportSetId);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(IncludeEntityColumn, include);
       entity.AddToManager();
       return entity;
     }

@@ -6,12 +6,15 @@ namespace Model
 {
   public partial class ExportVendor
   {
-    public static ExportVendor Create(PersistenceManager pm, long p1, long p2, string listId, string name, bool? p5)
+    public static ExportVendor Create(PersistenceManager pm, long companyCode, long exportSetId, string listId, string name, bool? isActive)
     {
       ExportVendor entity = pm.CreateEntity<ExportVendor>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(ExportSetIdEntityColumn, exportSetId);
       entity.SetColumnValue(ListIdEntityColumn, listId);
       entity.SetColumnValue(NameEntityColumn, name);
+      entity.SetColumnValue(IsActiveEntityColumn, isActive);
       entity.AddToManager();
       return entity;
     }

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class InvChangeHistory
   {
-    public static InvChangeHistory Create(PersistenceManager pm, long? companyCode, long employeeId, long itemNum, string fieldName, string p5, string p6, DateTime p7)
+    public static InvChangeHistory Create(PersistenceManager pm, long? companyCode, long? employeeId, long? itemNum, string fieldName, string oldValue, string newValue, DateTime timeStamp)
     {
       InvChangeHistory entity = pm.CreateEntity<InvChangeHistory>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -14,6 +14,9 @@ namespace Model
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(FieldNameEntityColumn, fieldName);
+      entity.SetColumnValue(OldValueEntityColumn, oldValue);
+      entity.SetColumnValue(NewValueEntityColumn, newValue);
+      entity.SetColumnValue(TimeStampEntityColumn, timeStamp);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

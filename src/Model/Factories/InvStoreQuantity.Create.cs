@@ -6,25 +6,32 @@ namespace Model
 {
   public partial class InvStoreQuantity
   {
-    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long itemNum, long invGroupId, long p4, long p5)
+    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? itemNum, long invGroupId, long min, long? companyCode)
     {
       InvStoreQuantity entity = pm.CreateEntity<InvStoreQuantity>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(MinEntityColumn, min);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
 
-    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long itemNum, long p4, long p5, long p6, long p7, bool p8)
+    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long? itemNum, decimal onHandQty, long? companyCode, int min, int max, bool inactive)
     {
       InvStoreQuantity entity = pm.CreateEntity<InvStoreQuantity>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
+      entity.SetColumnValue(LocationOHQtyEntityColumn, onHandQty);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(MinEntityColumn, min);
+      entity.SetColumnValue(MaxEntityColumn, max);
+      entity.SetColumnValue(InactiveEntityColumn, inactive);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

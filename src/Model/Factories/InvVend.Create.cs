@@ -6,10 +6,12 @@ namespace Model
 {
   public partial class InvVend
   {
-    public static InvVend Create(PersistenceManager pm, long p1, long p2, string vendorCode)
+    public static InvVend Create(PersistenceManager pm, long companyCode, long? itemNum, string vendorCode)
     {
       InvVend entity = pm.CreateEntity<InvVend>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);

@@ -11,28 +11,40 @@ namespace Model
       Inventory entity = pm.CreateEntity<Inventory>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      pm.GenerateId(entity, ItemNumEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
 
-    public static Inventory Create(PersistenceManager pm, string description, string p2, long p3, bool p4, long? p5)
+    public static Inventory Create(PersistenceManager pm, string description, string sku, long companyCode, bool isNonInventory, long? createdBy)
     {
       Inventory entity = pm.CreateEntity<Inventory>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(DescriptionEntityColumn, description);
+      entity.SetColumnValue(SkuEntityColumn, sku);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(IsNonInventoryEntityColumn, isNonInventory);
+      entity.SetColumnValue(CreatedByEntityColumn, createdBy);
+      pm.GenerateId(entity, ItemNumEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
 
-    public static Inventory Create(PersistenceManager pm, object description, object p2, long p3, long p4, bool p5, long p6)
+    public static Inventory Create(PersistenceManager pm, string description, string sku, long companyCode, int departmentCode, bool isNonInventory, long? createdBy)
     {
       Inventory entity = pm.CreateEntity<Inventory>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(DescriptionEntityColumn, description);
+      entity.SetColumnValue(SkuEntityColumn, sku);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(DepartmentCodeEntityColumn, departmentCode);
+      entity.SetColumnValue(IsNonInventoryEntityColumn, isNonInventory);
+      entity.SetColumnValue(CreatedByEntityColumn, createdBy);
+      pm.GenerateId(entity, ItemNumEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();

@@ -6,10 +6,12 @@ namespace Model
 {
   public partial class Loyalty
   {
-    public static Loyalty Create(PersistenceManager pm, long p1, string p2)
+    public static Loyalty Create(PersistenceManager pm, long companyCode, string lookupId)
     {
       Loyalty entity = pm.CreateEntity<Loyalty>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(LookupIdEntityColumn, lookupId);
       entity.AddToManager();
       return entity;
     }

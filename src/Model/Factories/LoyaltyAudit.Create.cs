@@ -6,14 +6,15 @@ namespace Model
 {
   public partial class LoyaltyAudit
   {
-    public static LoyaltyAudit Create(PersistenceManager pm, long p1, Loyalty p2, CompanyLocation p3)
+    public static LoyaltyAudit Create(PersistenceManager pm, long companyCode, Loyalty loyalty, CompanyLocation wkst)
     {
       LoyaltyAudit entity = pm.CreateEntity<LoyaltyAudit>();
       pm.GenerateId(entity, IdEntityColumn);
-      if (p2 != null) entity.SetColumnValue(CompanyCodeEntityColumn, p2.CompanyCode);
-      if (p3 != null) entity.SetColumnValue(LocationIdEntityColumn, p3.LocationId);
-      if (p3 != null) entity.SetColumnValue(InvGroupIdEntityColumn, p3.InvGroupId);
-      if (p3 != null) entity.SetColumnValue(CompanyCodeEntityColumn, p3.CompanyCode);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      if (loyalty != null) entity.SetColumnValue(CompanyCodeEntityColumn, loyalty.CompanyCode);
+      if (wkst != null) entity.SetColumnValue(LocationIdEntityColumn, wkst.LocationId);
+      if (wkst != null) entity.SetColumnValue(InvGroupIdEntityColumn, wkst.InvGroupId);
+      if (wkst != null) entity.SetColumnValue(CompanyCodeEntityColumn, wkst.CompanyCode);
       entity.AddToManager();
       return entity;
     }

@@ -6,10 +6,11 @@ namespace Model
 {
   public partial class LoyaltyRule
   {
-    public static LoyaltyRule Create(PersistenceManager pm, long p1)
+    public static LoyaltyRule Create(PersistenceManager pm, long companyCode)
     {
       LoyaltyRule entity = pm.CreateEntity<LoyaltyRule>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.AddToManager();
       return entity;
     }

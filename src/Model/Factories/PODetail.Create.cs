@@ -6,16 +6,17 @@ namespace Model
 {
   public partial class PODetail
   {
-    public static PODetail Create(PersistenceManager pm, string locationId, long pONum, long itemNum, string description, decimal p5, decimal p6, decimal p7, decimal quantity, long id)
+    public static PODetail Create(PersistenceManager pm, string locationId, long? poNum, long? itemNum, string description, decimal cost, decimal lastCost, decimal avgCost, decimal quantity, long poId)
     {
       PODetail entity = pm.CreateEntity<PODetail>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
-      entity.SetColumnValue(PONumEntityColumn, pONum);
+      entity.SetColumnValue(PONumEntityColumn, poNum);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(DescriptionEntityColumn, description);
+      entity.SetColumnValue(CostEntityColumn, cost);
       entity.SetColumnValue(QuantityEntityColumn, quantity);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(POIdEntityColumn, poId);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();

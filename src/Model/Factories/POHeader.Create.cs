@@ -6,12 +6,15 @@ namespace Model
 {
   public partial class POHeader
   {
-    public static POHeader Create(PersistenceManager pm, string locationId, long pONum, long p3, long p4, long p5, string vendorCode)
+    public static POHeader Create(PersistenceManager pm, string locationId, long poNum, long? addressId, long? employeeId, long? companyCode, string vendorCode)
     {
       POHeader entity = pm.CreateEntity<POHeader>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
-      entity.SetColumnValue(PONumEntityColumn, pONum);
+      entity.SetColumnValue(PONumEntityColumn, poNum);
+      entity.SetColumnValue(AddressIdEntityColumn, addressId);
+      entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);

@@ -6,24 +6,25 @@ namespace Model
 {
   public partial class RMADetail
   {
-    public static RMADetail Create(PersistenceManager pm, long id, object itemNum, object quantity)
+    public static RMADetail Create(PersistenceManager pm, long rmaHeaderId, long? itemNum, decimal quantity)
     {
       RMADetail entity = pm.CreateEntity<RMADetail>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(RMAHeaderIdEntityColumn, rmaHeaderId);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(QuantityEntityColumn, quantity);
       entity.AddToManager();
       return entity;
     }
 
-    public static RMADetail Create(PersistenceManager pm, long? p1, object itemNum, object quantity, long id)
+    public static RMADetail Create(PersistenceManager pm, long? companyCode, long? itemNum, decimal quantity, long rmaHeaderId)
     {
       RMADetail entity = pm.CreateEntity<RMADetail>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(QuantityEntityColumn, quantity);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(RMAHeaderIdEntityColumn, rmaHeaderId);
       entity.AddToManager();
       return entity;
     }

@@ -6,21 +6,32 @@ namespace Model
 {
   public partial class RMAHeader
   {
-    public static RMAHeader Create(PersistenceManager pm, string p1, long p2, long p3, DateTime p4)
+    public static RMAHeader Create(PersistenceManager pm, string locationId, long rmaNum, long invGroupId, DateTime createDate)
     {
       RMAHeader entity = pm.CreateEntity<RMAHeader>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(LocationIdEntityColumn, locationId);
+      entity.SetColumnValue(RMANumEntityColumn, rmaNum);
+      entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(CreateDateEntityColumn, createDate);
+      entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
 
-    public static RMAHeader Create(PersistenceManager pm, long? p1, long? employeeId, long? p3, string locationId, long p5, DateTime p6, string vendorCode, string p8)
+    public static RMAHeader Create(PersistenceManager pm, long? companyCode, long? employeeId, long? invGroupId, string locationId, long rmaNum, DateTime createDate, string vendorCode, string vendorRMANum)
     {
       RMAHeader entity = pm.CreateEntity<RMAHeader>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
+      entity.SetColumnValue(RMANumEntityColumn, rmaNum);
+      entity.SetColumnValue(CreateDateEntityColumn, createDate);
       entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
+      entity.SetColumnValue(VendorRMANumEntityColumn, vendorRMANum);
+      entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }

@@ -6,18 +6,20 @@ namespace Model
 {
   public partial class ReceiptDetail
   {
-    public static ReceiptDetail Create(PersistenceManager pm, ReceiptHeader p1, Inventory p2, long p3, decimal p4)
+    public static ReceiptDetail Create(PersistenceManager pm, ReceiptHeader header, Inventory item, long invGroupId, decimal quantity)
     {
       ReceiptDetail entity = pm.CreateEntity<ReceiptDetail>();
       pm.GenerateId(entity, IdEntityColumn);
-      if (p1 != null) entity.SetColumnValue(ReceiptNumEntityColumn, p1.ReceiptNum);
-      if (p1 != null) entity.SetColumnValue(LocationIdEntityColumn, p1.LocationId);
-      if (p1 != null) entity.SetColumnValue(CompanyCodeEntityColumn, p1.CompanyCode);
-      if (p1 != null) entity.SetColumnValue(InvGroupIdEntityColumn, p1.InvGroupId);
-      if (p2 != null) entity.SetColumnValue(CategoryCodeEntityColumn, p2.CategoryCode);
-      if (p2 != null) entity.SetColumnValue(ItemNumEntityColumn, p2.ItemNum);
-      if (p2 != null) entity.SetColumnValue(CompanyCodeEntityColumn, p2.CompanyCode);
-      if (p2 != null) entity.SetColumnValue(DepartmentCodeEntityColumn, p2.DepartmentCode);
+      if (header != null) entity.SetColumnValue(ReceiptNumEntityColumn, header.ReceiptNum);
+      if (header != null) entity.SetColumnValue(LocationIdEntityColumn, header.LocationId);
+      if (header != null) entity.SetColumnValue(CompanyCodeEntityColumn, header.CompanyCode);
+      if (header != null) entity.SetColumnValue(InvGroupIdEntityColumn, header.InvGroupId);
+      if (item != null) entity.SetColumnValue(CategoryCodeEntityColumn, item.CategoryCode);
+      if (item != null) entity.SetColumnValue(ItemNumEntityColumn, item.ItemNum);
+      if (item != null) entity.SetColumnValue(CompanyCodeEntityColumn, item.CompanyCode);
+      if (item != null) entity.SetColumnValue(DepartmentCodeEntityColumn, item.DepartmentCode);
+      entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(QuantityEntityColumn, quantity);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();

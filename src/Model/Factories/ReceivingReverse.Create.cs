@@ -6,10 +6,11 @@ namespace Model
 {
   public partial class ReceivingReverse
   {
-    public static ReceivingReverse Create(PersistenceManager pm, long? p1)
+    public static ReceivingReverse Create(PersistenceManager pm, long? companyCode)
     {
       ReceivingReverse entity = pm.CreateEntity<ReceivingReverse>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.AddToManager();
       return entity;
     }

@@ -6,10 +6,12 @@ namespace Model
 {
   public partial class Role
   {
-    public static Role Create(PersistenceManager pm, long p1, long p2)
+    public static Role Create(PersistenceManager pm, int priorityLevel, long companyCode)
     {
       Role entity = pm.CreateEntity<Role>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(PriorityLevelEntityColumn, priorityLevel);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,22 +6,22 @@ namespace Model
 {
   public partial class SaleCouponFilter
   {
-    public static SaleCouponFilter Create(PersistenceManager pm, long id, string filterDescription, string filterField)
+    public static SaleCouponFilter Create(PersistenceManager pm, long couponId, string filterDescription, string filterField)
     {
       SaleCouponFilter entity = pm.CreateEntity<SaleCouponFilter>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(CouponIdEntityColumn, couponId);
       entity.SetColumnValue(FilterDescriptionEntityColumn, filterDescription);
       entity.SetColumnValue(FilterFieldEntityColumn, filterField);
       entity.AddToManager();
       return entity;
     }
 
-    public static SaleCouponFilter CreateCombo(PersistenceManager pm, long id, string filterDescription, string filterField)
+    public static SaleCouponFilter CreateCombo(PersistenceManager pm, long couponComboId, string filterDescription, string filterField)
     {
       SaleCouponFilter entity = pm.CreateEntity<SaleCouponFilter>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(CouponComboIdEntityColumn, couponComboId);
       entity.SetColumnValue(FilterDescriptionEntityColumn, filterDescription);
       entity.SetColumnValue(FilterFieldEntityColumn, filterField);
       entity.AddToManager();

@@ -6,13 +6,13 @@ namespace Model
 {
   public partial class SaleCouponStore
   {
-    public static SaleCouponStore Create(PersistenceManager pm, long? companyCode, long? invGroupId, long id)
+    public static SaleCouponStore Create(PersistenceManager pm, long? companyCode, long? invGroupId, long saleCouponId)
     {
       SaleCouponStore entity = pm.CreateEntity<SaleCouponStore>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(SaleCouponIdEntityColumn, saleCouponId);
       entity.AddToManager();
       return entity;
     }

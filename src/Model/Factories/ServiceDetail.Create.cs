@@ -6,12 +6,12 @@ namespace Model
 {
   public partial class ServiceDetail
   {
-    public static ServiceDetail Create(PersistenceManager pm, long? companyCode, object id, object itemNum, object barcode)
+    public static ServiceDetail Create(PersistenceManager pm, long? companyCode, long serviceHeaderId, long? itemNum, string barcode)
     {
       ServiceDetail entity = pm.CreateEntity<ServiceDetail>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(ServiceHeaderIdEntityColumn, serviceHeaderId);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(BarcodeEntityColumn, barcode);
       entity.AddToManager();

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class ServiceHeader
   {
-    public static ServiceHeader Create(PersistenceManager pm, long? companyCode, long? employeeId, object serviceNum, object locationId, object invGroupId)
+    public static ServiceHeader Create(PersistenceManager pm, long? companyCode, long? employeeId, string serviceNum, string locationId, long? invGroupId)
     {
       ServiceHeader entity = pm.CreateEntity<ServiceHeader>();
       pm.GenerateId(entity, IdEntityColumn);

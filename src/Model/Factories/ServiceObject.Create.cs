@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class ServiceObject
   {
-    public static ServiceObject Create(PersistenceManager pm, object customerCode)
+    public static ServiceObject Create(PersistenceManager pm, long? customerCode)
     {
       ServiceObject entity = pm.CreateEntity<ServiceObject>();
       pm.GenerateId(entity, IdEntityColumn);

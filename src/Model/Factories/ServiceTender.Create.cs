@@ -6,11 +6,14 @@ namespace Model
 {
   public partial class ServiceTender
   {
-    public static ServiceTender Create(PersistenceManager pm, long? companyCode, object p2)
+    public static ServiceTender Create(PersistenceManager pm, long? companyCode, ServiceHeader header)
     {
       ServiceTender entity = pm.CreateEntity<ServiceTender>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      if (header != null) entity.SetColumnValue(LocationIdEntityColumn, header.LocationId);
+      if (header != null) entity.SetColumnValue(CompanyCodeEntityColumn, header.CompanyCode);
+      if (header != null) entity.SetColumnValue(EmployeeIdEntityColumn, header.EmployeeId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,11 +6,15 @@ namespace Model
 {
   public partial class ServiceWork
   {
-    public static ServiceWork Create(PersistenceManager pm, long? companyCode, object p2, object p3, object serviceNum)
+    public static ServiceWork Create(PersistenceManager pm, long? companyCode, ServiceItem item, ServiceHeader header, string serviceNum)
     {
       ServiceWork entity = pm.CreateEntity<ServiceWork>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      if (item != null) entity.SetColumnValue(ServiceNumEntityColumn, item.ServiceNum);
+      if (item != null) entity.SetColumnValue(CompanyCodeEntityColumn, item.CompanyCode);
+      if (header != null) entity.SetColumnValue(CompanyCodeEntityColumn, header.CompanyCode);
+      if (header != null) entity.SetColumnValue(ServiceNumEntityColumn, header.ServiceNum);
       entity.SetColumnValue(ServiceNumEntityColumn, serviceNum);
       entity.AddToManager();
       return entity;

@@ -6,11 +6,13 @@ namespace Model
 {
   public partial class SpeedPage
   {
-    public static SpeedPage Create(PersistenceManager pm, long speedMenuId, long p2, long p3)
+    public static SpeedPage Create(PersistenceManager pm, int speedMenuId, int position, long companyCode)
     {
       SpeedPage entity = pm.CreateEntity<SpeedPage>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(SpeedMenuIdEntityColumn, speedMenuId);
+      entity.SetColumnValue(PositionEntityColumn, position);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,13 +6,14 @@ namespace Model
 {
   public partial class SpeedPageItem
   {
-    public static SpeedPageItem Create(PersistenceManager pm, long pageId, long col, long row, long p4)
+    public static SpeedPageItem Create(PersistenceManager pm, int pageId, int col, int row, long companyCode)
     {
       SpeedPageItem entity = pm.CreateEntity<SpeedPageItem>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(PageIdEntityColumn, pageId);
       entity.SetColumnValue(ColEntityColumn, col);
       entity.SetColumnValue(RowEntityColumn, row);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.AddToManager();
       return entity;
     }

@@ -6,10 +6,12 @@ namespace Model
 {
   public partial class SubCategory
   {
-    public static SubCategory Create(PersistenceManager pm, long? p1)
+    public static SubCategory Create(PersistenceManager pm, string description)
     {
       SubCategory entity = pm.CreateEntity<SubCategory>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(DescriptionEntityColumn, description);
+      pm.GenerateId(entity, SubCategoryIdEntityColumn);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

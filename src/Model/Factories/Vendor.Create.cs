@@ -6,10 +6,14 @@ namespace Model
 {
   public partial class Vendor
   {
-    public static Vendor Create(PersistenceManager pm, string p1, string p2, long p3)
+    public static Vendor Create(PersistenceManager pm, string company, string vendorAbvName, long companyCode)
     {
       Vendor entity = pm.CreateEntity<Vendor>();
       pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(CompanyEntityColumn, company);
+      entity.SetColumnValue(VendorAbvNameEntityColumn, vendorAbvName);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      pm.GenerateId(entity, VendorCodeEntityColumn);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,11 +6,12 @@ namespace Model
 {
   public partial class WebOrderDetail
   {
-    public static WebOrderDetail Create(PersistenceManager pm, long p1, long id, long? itemNum)
+    public static WebOrderDetail Create(PersistenceManager pm, long companyCode, long webOrderHeaderId, long? itemNum)
     {
       WebOrderDetail entity = pm.CreateEntity<WebOrderDetail>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(WebOrderHeaderIdEntityColumn, webOrderHeaderId);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.AddToManager();
       return entity;

@@ -6,11 +6,12 @@ namespace Model
 {
   public partial class WebOrderHeader
   {
-    public static WebOrderHeader Create(PersistenceManager pm, long companyCode, long p2)
+    public static WebOrderHeader Create(PersistenceManager pm, long companyCode, long employeeId)
     {
       WebOrderHeader entity = pm.CreateEntity<WebOrderHeader>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -6,13 +6,14 @@ namespace Model
 {
   public partial class WkstMothlyTotal
   {
-    public static WkstMothlyTotal Create(PersistenceManager pm, long? companyCode, string locationId, object invGroupId, DateTime p4)
+    public static WkstMothlyTotal Create(PersistenceManager pm, long? companyCode, string locationId, long? invGroupId, DateTime monthStart)
     {
       WkstMothlyTotal entity = pm.CreateEntity<WkstMothlyTotal>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
+      entity.SetColumnValue(MonthStartEntityColumn, monthStart);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

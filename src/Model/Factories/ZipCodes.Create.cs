@@ -6,12 +6,13 @@ namespace Model
 {
   public partial class ZipCodes
   {
-    public static ZipCodes Create(PersistenceManager pm, string city, string state, string p3)
+    public static ZipCodes Create(PersistenceManager pm, string city, string state, string zip)
     {
       ZipCodes entity = pm.CreateEntity<ZipCodes>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CityEntityColumn, city);
       entity.SetColumnValue(StateEntityColumn, state);
+      entity.SetColumnValue(ZipEntityColumn, zip);
       entity.AddToManager();
       return entity;
     }

@@ -6,7 +6,7 @@ namespace Model
 {
   public partial class Zout
   {
-    public static Zout Create(PersistenceManager pm, long? companyCode, object invGroupId, object locationId, object employeeId, DateTime p5, DateTime p6)
+    public static Zout Create(PersistenceManager pm, long? companyCode, long? invGroupId, string locationId, long? employeeId, DateTime startTime, DateTime timeStamp)
     {
       Zout entity = pm.CreateEntity<Zout>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -14,6 +14,8 @@ namespace Model
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
+      entity.SetColumnValue(StartTimeEntityColumn, startTime);
+      entity.SetColumnValue(TimeStampEntityColumn, timeStamp);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

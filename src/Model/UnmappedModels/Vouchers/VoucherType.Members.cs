@@ -19,6 +19,11 @@ namespace Model.UnmappedModels.Vouchers
       get { return SqlScript.Select(typeof(VoucherType), "VoucherType", null); }
     }
 
+    public static string SELECT_ALL_BY_COMPANYCODE(long companyCode)
+    {
+      return SqlScript.Select(typeof(VoucherType), "VoucherType", SqlScript.Where("CompanyCode", companyCode));
+    }
+
     public static string BuildGUIDQuery(Guid guid)
     {
       return SqlScript.Select(typeof(VoucherType), "VoucherType", SqlScript.Where("Guid", guid));
