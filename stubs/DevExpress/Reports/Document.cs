@@ -296,10 +296,18 @@ namespace DevExpress.XtraPrinting.Native
                 for (int j = 0; j < r.Length; j++)
                 {
                     var cell = row.CreateCell(j);
-                    if (decimal.TryParse(r[j], NumberStyles.Number, CultureInfo.CurrentCulture, out decimal d)) cell.SetCellValue((double)d); else cell.SetCellValue(r[j] ?? "");
+                    if (Numeric(r[j], out decimal d)) cell.SetCellValue((double)d); else cell.SetCellValue(r[j] ?? "");
                 }
             }
             var ms = new MemoryStream(); wb.Write(ms); var bytes = ms.ToArray(); stream.Write(bytes, 0, bytes.Length);
+        }
+
+        /// <summary>A cell is written as a number unless it reads as a code (leading zero, more than 15 digits).</summary>
+        static bool Numeric(string t, out decimal d)
+        {
+            d = 0;
+            if (string.IsNullOrEmpty(t) || t.Length > 1 && t[0] == '0' && char.IsDigit(t[1]) || t.Count(char.IsDigit) > 15) return false;
+            return decimal.TryParse(t, NumberStyles.Number, CultureInfo.CurrentCulture, out d);
         }
 
         public static void Pdf(IList<Page> pages, string path, string title) { using (var s = File.Create(path)) Pdf(pages, s, title); }
