@@ -30,6 +30,8 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellFormatting += OnCellFormatting;
             dgv.CellBeginEdit += OnCellBeginEdit;
             dgv.CellValidating += OnCellValidating;
+            dgv.CurrentCellDirtyStateChanged += OnDirtyStateChanged;
+            dgv.Scroll += OnScroll;
             dgv.RowValidating += OnRowValidating;
             dgv.CurrentCellChanged += OnCurrentCellChanged;
             dgv.SelectionChanged += OnSelectionChanged;
@@ -53,6 +55,8 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellFormatting -= OnCellFormatting;
             dgv.CellBeginEdit -= OnCellBeginEdit;
             dgv.CellValidating -= OnCellValidating;
+            dgv.CurrentCellDirtyStateChanged -= OnDirtyStateChanged;
+            dgv.Scroll -= OnScroll;
             dgv.RowValidating -= OnRowValidating;
             dgv.CurrentCellChanged -= OnCurrentCellChanged;
             dgv.SelectionChanged -= OnSelectionChanged;
@@ -151,7 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!(dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(dgv.IsCurrentCellInEditMode && dgv.CurrentCell.RowIndex == e.RowIndex && dgv.CurrentCell.ColumnIndex == e.ColumnIndex))
             { e.Value = CellText(h, c, e.Value, GetDataSourceRowIndex(h)); e.FormattingApplied = true; }
             var t = PropertyType(c);
-            if (t != typeof(string) && t != typeof(object) && t != typeof(DateTime) && t != typeof(bool) && t.IsValueType) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            if (c.ColumnEdit == null && t != typeof(string) && t != typeof(object) && t != typeof(DateTime) && t != typeof(bool) && t.IsValueType) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             var ap = new AppearanceObject();
             Func<string, object> getter = n => Norm(GetRowCellValue(h, n));
             int vis = GetVisibleIndex(h);
@@ -196,9 +200,61 @@ namespace DevExpress.XtraGrid.Views.Base
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) { e.Cancel = true; return; }
-            var ed = new CustomRowCellEditEventArgs(h, c, c.ColumnEdit);
+            var ed = new CustomRowCellEditEventArgs(h, c, GetRowCellRepositoryItem(h, c));
             CustomRowCellEditForEditing?.Invoke(this, ed);
+            if (ed.RepositoryItem == null || dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+            e.Cancel = true;   // the column's repository item edits the cell, in its own editor laid over the cell
+            BeginInvoke(() => ShowInplaceEditor(ed.RepositoryItem, h, c, e.RowIndex, e.ColumnIndex));
         }
+        void BeginInvoke(Action a) { if (dgv.IsHandleCreated) dgv.BeginInvoke(a); else a(); }
+
+        DevExpress.XtraEditors.BaseEdit activeEditor; int editHandle; GridColumn editColumn;
+        void ShowInplaceEditor(DevExpress.XtraEditors.Repository.RepositoryItem item, int h, GridColumn c, int row, int col)
+        {
+            CloseInplaceEditor(true);
+            if (dgv == null || row >= dgv.RowCount || col >= dgv.ColumnCount) return;
+            var ed = item.CreateEditor();
+            ed.Properties.Assign(item); ed.InplaceType = true;
+            ed.EditValue = GetRowCellValue(h, c);
+            ed.Bounds = dgv.GetCellDisplayRectangle(col, row, false);
+            activeEditor = ed; editHandle = h; editColumn = c;
+            dgv.Controls.Add(ed);
+            ed.Focus();
+            ed.Leave += (s, a) => CloseInplaceEditor(true);
+            ed.KeyDown += (s, a) =>
+            {
+                if (a.KeyCode == Keys.Enter || a.KeyCode == Keys.Tab) { a.Handled = true; CloseInplaceEditor(true); }
+                else if (a.KeyCode == Keys.Escape) { a.Handled = true; CloseInplaceEditor(false); }
+            };
+        }
+        /// <summary>Ends the in-place editor, writing its value to the cell when post is set and the value validates.</summary>
+        internal void CloseInplaceEditor(bool post)
+        {
+            var ed = activeEditor;
+            if (ed == null) return;
+            activeEditor = null;
+            if (post)
+            {
+                object v = ed.EditValue;
+                var ve = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(v);
+                ValidatingEditor?.Invoke(this, ve);
+                if (!ve.Valid) { if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(ve.ErrorText); }
+                else if (!Equals(Norm(ve.Value), Norm(GetRowCellValue(editHandle, editColumn))))
+                {
+                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(editHandle, editColumn, ve.Value));
+                    rowModified = true;
+                    SetRowCellValue(editHandle, editColumn, ve.Value);
+                }
+            }
+            dgv?.Controls.Remove(ed);
+            ed.Dispose();
+            if (dgv != null && dgv.Visible) dgv.Focus();
+        }
+        void OnDirtyStateChanged(object s, EventArgs e)
+        {   // a check box writes its value at once
+            if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+        void OnScroll(object s, ScrollEventArgs e) { CloseInplaceEditor(true); }
         void OnCellValidating(object s, DataGridViewCellValidatingEventArgs e)
         {
             if (syncing || !dgv.IsCurrentCellInEditMode) return;
@@ -347,6 +403,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.RowIndex < 0) return;
             int h = HandleOf(e.RowIndex);
+            // a click on the focused cell opens its editor, as a click does in the suite's grid
+            if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0 && dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == e.RowIndex && dgv.CurrentCell.ColumnIndex == e.ColumnIndex
+                && !dgv.IsCurrentCellInEditMode && !(dgv.CurrentCell is DataGridViewCheckBoxCell) && ColAt(e.ColumnIndex) != null && CanEdit(h, ColAt(e.ColumnIndex)))
+                dgv.BeginEdit(true);
             var cell = dgv.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             var m = (DXMouseEventArgs)ToGrid(new MouseEventArgs(e.Button, e.Clicks, cell.X + e.X, cell.Y + e.Y, e.Delta));
             var hi = CalcHitInfo(m.Location);

@@ -447,14 +447,14 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ---------- editing ----------
-        public override bool IsEditing { get { return dgv != null && dgv.IsCurrentCellInEditMode; } }
+        public override bool IsEditing { get { return activeEditor != null || dgv != null && dgv.IsCurrentCellInEditMode; } }
         public object EditingValue
         {
-            get { return dgv != null && dgv.IsCurrentCellInEditMode ? (dgv.EditingControl as IDataGridViewEditingControl)?.EditingControlFormattedValue ?? dgv.CurrentCell.EditedFormattedValue : GetFocusedValue(); }
-            set { if (dgv?.EditingControl != null) dgv.EditingControl.Text = Convert.ToString(value); }
+            get { return activeEditor != null ? activeEditor.EditValue : dgv != null && dgv.IsCurrentCellInEditMode ? (dgv.EditingControl as IDataGridViewEditingControl)?.EditingControlFormattedValue ?? dgv.CurrentCell.EditedFormattedValue : GetFocusedValue(); }
+            set { if (activeEditor != null) activeEditor.EditValue = value; else if (dgv?.EditingControl != null) dgv.EditingControl.Text = Convert.ToString(value); }
         }
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
-        public void CloseEditor() { if (dgv != null && dgv.IsCurrentCellInEditMode) dgv.EndEdit(); }
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return activeEditor; } }
+        public void CloseEditor() { CloseInplaceEditor(true); if (dgv != null && dgv.IsCurrentCellInEditMode) dgv.EndEdit(); }
         public bool UpdateCurrentRow() { CloseEditor(); return true; }
         public void AddNewRow()
         {
@@ -481,7 +481,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal string CellText(int rowHandle, GridColumn c, object value, int listIndex)
         {
             value = Norm(value);
-            string text = Format(value, c.DisplayFormat.FormatString, c.DisplayFormat.FormatType);
+            var item = rowHandle >= 0 ? GetRowCellRepositoryItem(rowHandle, c) : c.ColumnEdit;
+            string text = item != null && string.IsNullOrEmpty(c.DisplayFormat.FormatString) && !(value is bool) ? item.GetDisplayText(value) : Format(value, c.DisplayFormat.FormatString, c.DisplayFormat.FormatType);
             return text ?? "";
         }
         internal static string Format(object value, string fs, FormatType type)
