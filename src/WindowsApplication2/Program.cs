@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace WindowsApplication2
@@ -6,14 +7,38 @@ namespace WindowsApplication2
     static class Program
     {
         /// <summary>
-        /// The program's start: Windows styles, then the main form.
+        /// The program's start: Windows styles, then the main form. On a first start the data
+        /// file shipped beside the program (one company, one store, one employee) becomes the
+        /// data file of the persistence manager.
         /// </summary>
         [STAThread]
         static void Main()
         {
+            string dataFile = Path.Combine(DataFolder(), "Store.xml");
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.GetFileName(dataFile));
+            if (!File.Exists(dataFile) && File.Exists(shipped))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(dataFile));
+                File.Copy(shipped, dataFile);
+            }
+
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new xMainForm());
+        }
+
+        /// <summary>
+        /// The folder the persistence manager keeps its data file in: the RETAILSUITE_DATA
+        /// environment variable, else the DataFolder app setting, else the user's application
+        /// data (RetailSuite/Data).
+        /// </summary>
+        static string DataFolder()
+        {
+            string folder = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
+            if (String.IsNullOrEmpty(folder)) folder = System.Configuration.ConfigurationManager.AppSettings["DataFolder"];
+            if (String.IsNullOrEmpty(folder))
+                folder = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RetailSuite"), "Data");
+            return folder;
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
-using Model.Entities;
 using IdeaBlade.Persistence;
 using System.Drawing;
 using DevExpress.XtraPivotGrid;

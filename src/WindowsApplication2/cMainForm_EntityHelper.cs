@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Diagnostics;
-using Model.POCOs;
 using WindowsApplication2.Helper_Classes;
 using System.Collections.Generic;
 using System.Linq;

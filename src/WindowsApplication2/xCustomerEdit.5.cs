@@ -13,7 +13,6 @@ using DevExpress.XtraGrid;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
-using Model.Properties;
 using WindowsApplication2.Helper_Classes;
 using System.Text.RegularExpressions;
 using DevExpress.XtraBars;

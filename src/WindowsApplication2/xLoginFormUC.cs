@@ -16,7 +16,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 
 
-using Model.Mgr;
 using WindowsApplication2.Properties;
 using IdeaBlade.Util;
 using IdeaBlade.UI.WinForms;

@@ -8,7 +8,6 @@ namespace WindowsApplication2 {
     using IdeaBlade.Persistence.Rdb;
     using IdeaBlade.UI.WinForms;
     using Model;
-    using Model.Metadata;
     using System;
     using System.Drawing.Printing;
     using System.Net.Mail;

@@ -3,7 +3,6 @@
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using Model;
-using Model.DTO;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;

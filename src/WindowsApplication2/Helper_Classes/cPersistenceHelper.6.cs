@@ -6,7 +6,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
 using Model;
-using Model.Types;
 using AppHelper;
 using WindowsApplication2.Settings;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
-using Model.Join;
 using WindowsApplication2.Helper_Classes;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;

@@ -251,19 +251,19 @@ namespace WindowsApplication2.LoyaltyForms
         /// <summary>
         /// Each print and preview method makes a new print tool around this report.
         /// </summary>
-        public void Print() { cReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.Print(); }
+        public void Print() { ReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.Print(); }
 
         public void Print(string printerName)
         {
-            cReportPrintTool printTool = cReportPrintTool.CreateNew(this);
+            ReportPrintTool printTool = cReportPrintTool.CreateNew(this);
             printTool.Print(printerName);
         }
 
-        public void PrintDialog() { cReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.PrintDialog(); }
+        public void PrintDialog() { ReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.PrintDialog(); }
 
-        public void ShowPreview() { cReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.ShowRibbonPreview(); }
+        public void ShowPreview() { ReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.ShowRibbonPreview(); }
 
-        public void ShowPreviewDialog() { cReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.ShowRibbonPreviewDialog(); }
+        public void ShowPreviewDialog() { ReportPrintTool printTool = cReportPrintTool.CreateNew(this); printTool.ShowRibbonPreviewDialog(); }
 
         protected override void Dispose(bool disposing)
         {

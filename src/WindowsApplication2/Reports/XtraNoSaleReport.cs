@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using WindowsApplication2.Helper_Classes;
 using Model;
 using IdeaBlade.Persistence;
-using Model.BLLMethods;
 
 namespace WindowsApplication2.Reports {
     public class XtraNoSaleReport : DevExpress.XtraReports.UI.XtraReport {

@@ -4,7 +4,6 @@ namespace WindowsApplication2.Reports
     using System.Drawing;
     using DevExpress.XtraReports.UI;
     using WindowsApplication2.Helper_Classes;
-    using Model.Entity;
 
     public partial class xrItemCustomerSales : DevExpress.XtraReports.UI.XtraReport
     {

@@ -14,7 +14,6 @@ using IdeaBlade.Util;
 
 using DevExpress.XtraEditors.Repository;
 using Model;
-using Model.QueryModules;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.ModelHelpers;
 using WindowsApplication2.Settings;
