@@ -23,12 +23,6 @@ namespace IdeaBlade.Persistence
     public QueryDirection QueryDirection { get; private set; }
   }
 
-  /// <summary>Marks a static method that InvokeServerMethod may call.</summary>
-  [AttributeUsage(AttributeTargets.Method)]
-  public class AllowRpcAttribute : Attribute
-  {
-  }
-
   /// <summary>A server method: the manager that calls it and the caller's arguments.</summary>
   public delegate object ServerRpcPersistenceDelegate(PersistenceManager persistenceManager, params object[] args);
 

@@ -114,20 +114,6 @@ namespace IdeaBlade.Persistence
       base.Delete();
     }
 
-    /// <summary>Undoes the changes made since the last fetch or save.</summary>
-    public void Undo()
-    {
-      if (mIsNullEntity) return;
-      RejectChanges();
-    }
-
-    /// <summary>The row's state, as the entity's state.</summary>
-    [Browsable(false)]
-    public DataRowState EntityState
-    {
-      get { return RowState; }
-    }
-
     public override string ToString()
     {
       return GetType().Name + (mIsNullEntity ? " (null)" : "");

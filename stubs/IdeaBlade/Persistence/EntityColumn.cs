@@ -31,7 +31,7 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>The type the DataColumn stores (DataTables hold no Nullable&lt;T&gt;).</summary>
-    public Type StorageType
+    internal Type StorageType
     {
       get { return Nullable.GetUnderlyingType(DataType) ?? DataType; }
     }

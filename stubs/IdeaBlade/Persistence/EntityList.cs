@@ -203,8 +203,8 @@ namespace IdeaBlade.Persistence
       Relation = relation;
     }
 
-    public Entity Parent { get; private set; }
-    public EntityRelation Relation { get; private set; }
+    internal Entity Parent { get; private set; }
+    internal EntityRelation Relation { get; private set; }
 
     protected override void InsertItem(int index, T item)
     {

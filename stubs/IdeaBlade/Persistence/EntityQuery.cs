@@ -55,15 +55,10 @@ namespace IdeaBlade.Persistence
       Values = values ?? new object[] { null };
     }
 
-    public EntityColumn Column { get; private set; }
-    public string ColumnName { get; private set; }
-    public EntityQueryOp Operator { get; private set; }
-    public object[] Values { get; private set; }
-
-    public object Value
-    {
-      get { return Values.Length > 0 ? Values[0] : null; }
-    }
+    internal EntityColumn Column { get; private set; }
+    internal string ColumnName { get; private set; }
+    internal EntityQueryOp Operator { get; private set; }
+    internal object[] Values { get; private set; }
 
     public override string ToString()
     {
@@ -73,7 +68,7 @@ namespace IdeaBlade.Persistence
 
   /// <summary>One order-by column.</summary>
   [Serializable]
-  public class EntityOrderBy
+  internal class EntityOrderBy
   {
     public EntityOrderBy(string columnName, ListSortDirection direction)
     {
@@ -119,21 +114,6 @@ namespace IdeaBlade.Persistence
 
     /// <summary>The most rows to answer (0: all).</summary>
     public int Top { get; set; }
-
-    public IList<EntityOrderBy> OrderBys
-    {
-      get { return mOrderBys; }
-    }
-
-    public IList<EntityRelation> Spans
-    {
-      get { return mSpans; }
-    }
-
-    public int Count
-    {
-      get { return mItems.Count; }
-    }
 
     public EntityQuery AddClause(EntityColumn column, EntityQueryOp op)
     {

@@ -34,8 +34,8 @@ namespace IdeaBlade.Persistence
       ServiceOption = serviceOption;
     }
 
-    public string DataSourceExtension { get; private set; }
-    public PersistenceServiceOption ServiceOption { get; private set; }
+    internal string DataSourceExtension { get; private set; }
+    internal PersistenceServiceOption ServiceOption { get; private set; }
 
     /// <summary>The store is in this process: no remote service.</summary>
     public bool UsesRemotePersistenceService

@@ -121,7 +121,7 @@ namespace IdeaBlade.Persistence
         Func<DataRow, bool> test = eq.BuildPredicate(t => store.TableFor(GetTable(t)));
         List<DataRow> hits = eq.OrderAndTop(st.Rows.Cast<DataRow>().Where(test)).ToList();
         List<Entity> merged = Merge(cache, hits, merge);
-        foreach (EntityRelation span in eq.Spans) FetchSpan(store, span, eq.EntityType, hits, merge);
+        foreach (EntityRelation span in eq.mSpans) FetchSpan(store, span, eq.EntityType, hits, merge);
         return merged;
       }
     }

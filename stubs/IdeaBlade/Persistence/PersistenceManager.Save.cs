@@ -18,7 +18,6 @@ namespace IdeaBlade.Persistence
     public bool EnforceConstraints { get; set; } = true;
 
     public event EventHandler<EntitySavingEventArgs> Saving;
-    public event EventHandler<EntitySavedEventArgs> Saved;
     public event EventHandler<PersistenceServerErrorEventArgs> PersistenceServerError;
 
     public bool HasChanges()
@@ -113,7 +112,6 @@ namespace IdeaBlade.Persistence
       if (list.Count == 0)
       {
         SaveResult none = SaveResult.NoOperation;
-        OnSaved(new EntitySavedEventArgs(none));
         return none;
       }
 
@@ -162,7 +160,6 @@ namespace IdeaBlade.Persistence
         var failed = new SaveResult(SaveOperation.Failed, null, errors, failure);
         var args = new PersistenceServerErrorEventArgs(failure);
         OnPersistenceServerError(args);
-        OnSaved(new EntitySavedEventArgs(failed));
         if (options.ThrowExceptionOnSaveFailure && !args.Handled)
           throw new PersistenceManagerSaveException(failed, "The save failed: " + failure.Message, failure);
         return failed;
@@ -174,7 +171,6 @@ namespace IdeaBlade.Persistence
         e.AcceptChanges();
       }
       var ok = new SaveResult(SaveOperation.Normal, list, null, null);
-      OnSaved(new EntitySavedEventArgs(ok));
       return ok;
     }
 
@@ -221,12 +217,6 @@ namespace IdeaBlade.Persistence
     protected virtual void OnSaving(EntitySavingEventArgs e)
     {
       EventHandler<EntitySavingEventArgs> h = Saving;
-      if (h != null) h(this, e);
-    }
-
-    protected virtual void OnSaved(EntitySavedEventArgs e)
-    {
-      EventHandler<EntitySavedEventArgs> h = Saved;
       if (h != null) h(this, e);
     }
 

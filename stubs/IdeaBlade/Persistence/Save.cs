@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 
 namespace IdeaBlade.Persistence
 {
-  public enum SaveOperation
+  internal enum SaveOperation
   {
     Normal,
     NoOperation,
@@ -52,9 +52,9 @@ namespace IdeaBlade.Persistence
       Exception = exception;
     }
 
-    public SaveOperation Operation { get; private set; }
+    internal SaveOperation Operation { get; private set; }
     public bool Ok { get { return Operation == SaveOperation.Normal || Operation == SaveOperation.NoOperation; } }
-    public IList<Entity> SavedEntities { get; private set; }
+    internal IList<Entity> SavedEntities { get; private set; }
     public IList<Entity> EntitiesWithErrors { get; private set; }
     public Exception Exception { get; private set; }
 
@@ -105,17 +105,6 @@ namespace IdeaBlade.Persistence
 
     public IList<Entity> Entities { get; private set; }
     public bool Cancel { get; set; }
-  }
-
-  public class EntitySavedEventArgs : EventArgs
-  {
-    public EntitySavedEventArgs(SaveResult saveResult)
-    {
-      SaveResult = saveResult;
-    }
-
-    public SaveResult SaveResult { get; private set; }
-    public IList<Entity> Entities { get { return SaveResult.SavedEntities; } }
   }
 
   public class PersistenceServerErrorEventArgs : EventArgs
