@@ -837,7 +837,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
         public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
         public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
-        bool popupOpen;
+        bool popupOpen, hadFocus;
         public bool IsPopupOpen => popupOpen;
         protected Control PopupContent => popupContent;
         protected virtual Control CreatePopupControl() => null;
@@ -848,11 +848,36 @@ namespace DevExpress.XtraEditors
             else base.OnButtonClick(e);
         }
         protected override void OnTextAreaClick() { if (Properties.ShowDropDown != ShowDropDown.Never) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); } }
+        // While the popup is open the focus stays in the edit (as with the suite): its keys steer the popup.
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            if (IsPopupOpen && HandlePopupKey(e.KeyData)) { e.Handled = e.SuppressKeyPress = true; return; }
             base.OnKeyDown(e);
             if (e.Handled || Properties.ReadOnly) return;
             if (e.Alt && e.KeyCode == Keys.Down || e.KeyCode == Keys.F4) { ShowPopup(); e.Handled = true; }
+        }
+        // A key pressed while the popup is open (the drop-down passes on the keys it gets): true when used.
+        internal bool HandlePopupKey(Keys keyData)
+        {
+            var key = keyData & Keys.KeyCode;
+            if (key == Keys.Escape) { CancelPopup(); return true; }
+            if (key == Keys.Enter || key == Keys.F4 || (keyData & Keys.Alt) != 0 && key == Keys.Up) { AcceptAndClose(); return true; }
+            return MovePopupSelection(key);
+        }
+        // Moves the popup's current item for a navigation key; true when the key was used.
+        protected virtual bool MovePopupSelection(Keys key)
+        {
+            int step = key == Keys.Down ? 1 : key == Keys.Up ? -1 : key == Keys.PageDown ? 7 : key == Keys.PageUp ? -7 : 0;
+            if (step == 0) return false;
+            if (PopupContent is ListBox list && list.Items.Count > 0) { list.SelectedIndex = Math.Max(0, Math.Min(list.Items.Count - 1, list.SelectedIndex + step)); return true; }
+            if (PopupContent is ListView view && view.Items.Count > 0)
+            {
+                int i = view.SelectedIndices.Count > 0 ? view.SelectedIndices[0] : -1;
+                i = Math.Max(0, Math.Min(view.Items.Count - 1, i + step));
+                view.SelectedIndices.Clear(); view.Items[i].Selected = true; view.Items[i].Focused = true; view.EnsureVisible(i);
+                return true;
+            }
+            return false;
         }
         public override void ShowPopup()
         {
@@ -866,14 +891,14 @@ namespace DevExpress.XtraEditors
             var host = new ToolStripControlHost(popupWindow) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupWindow.Size };
             if (dropDown == null)
             {
-                dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
+                dropDown = new PopupDropDown(this) { AutoSize = true, Padding = Padding.Empty };
                 dropDown.Closed += (s, e) => OnPopupClosed();
             }
             dropDown.Items.Add(host);
             popupOpen = true;
+            hadFocus = ContainsFocus;
             Properties.RaisePopup(this);
             dropDown.Show(this, new Point(0, Height));
-            popupContent.Focus();
         }
         // Closes the popup taking its value.
         public override void ClosePopup() => ClosePopup(PopupCloseMode.Normal);
@@ -899,7 +924,7 @@ namespace DevExpress.XtraEditors
             BeginInvokeSafe(() =>
             {
                 if (dropDown != null && !popupOpen) { dropDown.Items.Clear(); oldWindow?.Dispose(); }
-                if (!box.IsDisposed && Visible) box.Focus();
+                if (hadFocus && !box.IsDisposed && Visible && !box.Focused) box.Focus();
             });
         }
         protected bool AcceptPopupValue { get; set; }
@@ -943,7 +968,7 @@ namespace DevExpress.XtraEditors
         protected override string GetDisplayTextCore() => EditValue == null ? Properties.NullText : Properties.GetDisplayText(EditValue);
         protected override Control CreatePopupControl()
         {
-            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+            var list = new PopupListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
             foreach (var i in Properties.Items) list.Items.Add(i ?? "");
             list.SelectedIndex = SelectedIndex;
             list.Width = Math.Max(Width, 60);
@@ -1027,6 +1052,7 @@ namespace DevExpress.XtraEditors
             return cal;
         }
         bool cleared;
+        protected override bool MovePopupSelection(Keys key) => PopupContent is CalendarPanel cal && cal.Move(key);
         protected override object GetPopupValue()
         {
             if (cleared) return null;
@@ -1034,6 +1060,21 @@ namespace DevExpress.XtraEditors
             return EditValue is DateTime old ? date + old.TimeOfDay : date;
         }
     }
+
+    // The drop-down window of a popup edit: the keys it receives go to the edit.
+    internal class PopupDropDown : ToolStripDropDown
+    {
+        readonly PopupBaseEdit owner;
+        public PopupDropDown(PopupBaseEdit owner) { this.owner = owner; }
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) => owner.HandlePopupKey(keyData) || base.ProcessCmdKey(ref msg, keyData);
+        protected override bool ProcessDialogKey(Keys keyData) => owner.HandlePopupKey(keyData) || base.ProcessDialogKey(keyData);
+        protected override void OnKeyDown(KeyEventArgs e) { if (owner.HandlePopupKey(e.KeyData)) { e.Handled = true; return; } base.OnKeyDown(e); }
+    }
+
+    // Controls of a drop-down: they never take the focus, which stays in the edit.
+    internal class PopupButton : Button { public PopupButton() { SetStyle(ControlStyles.Selectable, false); TabStop = false; } }
+    internal class PopupListBox : ListBox { public PopupListBox() { SetStyle(ControlStyles.Selectable, false); } }
+    internal class PopupListView : ListView { public PopupListView() { SetStyle(ControlStyles.Selectable, false); } }
 
     // The date edit's drop-down: a month of day buttons with previous/next month, Today and Clear.
     internal class CalendarPanel : Panel
@@ -1051,8 +1092,8 @@ namespace DevExpress.XtraEditors
             Selected = selected; month = new DateTime(selected.Year, selected.Month, 1);
             const int cw = 30, ch = 22;
             Size = new Size(cw * 7 + 4, ch * 9 + 8);
-            var prev = new Button { Text = "<", Bounds = new Rectangle(2, 2, cw, ch), FlatStyle = FlatStyle.Flat, TabStop = false };
-            var next = new Button { Text = ">", Bounds = new Rectangle(2 + cw * 6, 2, cw, ch), FlatStyle = FlatStyle.Flat, TabStop = false };
+            var prev = new PopupButton { Text = "<", Bounds = new Rectangle(2, 2, cw, ch), FlatStyle = FlatStyle.Flat, TabStop = false };
+            var next = new PopupButton { Text = ">", Bounds = new Rectangle(2 + cw * 6, 2, cw, ch), FlatStyle = FlatStyle.Flat, TabStop = false };
             title.Bounds = new Rectangle(2 + cw, 2, cw * 5, ch);
             prev.Click += (s, e) => { month = month.AddMonths(-1); ShowMonth(); };
             next.Click += (s, e) => { month = month.AddMonths(1); ShowMonth(); };
@@ -1061,13 +1102,13 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < 7; i++) Controls.Add(new Label { Text = names[i].Substring(0, Math.Min(2, names[i].Length)), Bounds = new Rectangle(2 + i * cw, 2 + ch, cw, ch), TextAlign = ContentAlignment.MiddleCenter });
             for (int i = 0; i < 42; i++)
             {
-                var b = new Button { Bounds = new Rectangle(2 + i % 7 * cw, 2 + ch * (2 + i / 7), cw, ch), FlatStyle = FlatStyle.Flat, Margin = Padding.Empty };
+                var b = new PopupButton { Bounds = new Rectangle(2 + i % 7 * cw, 2 + ch * (2 + i / 7), cw, ch), FlatStyle = FlatStyle.Flat, Margin = Padding.Empty };
                 b.FlatAppearance.BorderSize = 0;
                 b.Click += (s, e) => { Selected = (DateTime)((Button)s).Tag; DateSelected?.Invoke(this, EventArgs.Empty); };
                 days[i] = b; Controls.Add(b);
             }
-            var today = new Button { Text = "Today", Bounds = new Rectangle(2, 2 + ch * 8, cw * 3, ch), FlatStyle = FlatStyle.Flat };
-            var clear = new Button { Text = "Clear", Bounds = new Rectangle(2 + cw * 4, 2 + ch * 8, cw * 3, ch), FlatStyle = FlatStyle.Flat };
+            var today = new PopupButton { Text = "Today", Bounds = new Rectangle(2, 2 + ch * 8, cw * 3, ch), FlatStyle = FlatStyle.Flat };
+            var clear = new PopupButton { Text = "Clear", Bounds = new Rectangle(2 + cw * 4, 2 + ch * 8, cw * 3, ch), FlatStyle = FlatStyle.Flat };
             today.Click += (s, e) => { Selected = DateTime.Today; DateSelected?.Invoke(this, EventArgs.Empty); };
             clear.Click += (s, e) => Cleared?.Invoke(this, EventArgs.Empty);
             Controls.Add(today); Controls.Add(clear);
@@ -1088,12 +1129,12 @@ namespace DevExpress.XtraEditors
                 if (d == Selected) b.ForeColor = SystemColors.HighlightText;
             }
         }
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        public bool Move(Keys key)
         {
-            int step = keyData == Keys.Left ? -1 : keyData == Keys.Right ? 1 : keyData == Keys.Up ? -7 : keyData == Keys.Down ? 7 : 0;
-            if (step != 0) { Selected = Selected.AddDays(step); month = new DateTime(Selected.Year, Selected.Month, 1); ShowMonth(); return true; }
-            if (keyData == Keys.Enter) { DateSelected?.Invoke(this, EventArgs.Empty); return true; }
-            return base.ProcessCmdKey(ref msg, keyData);
+            int step = key == Keys.Left ? -1 : key == Keys.Right ? 1 : key == Keys.Up ? -7 : key == Keys.Down ? 7 : 0;
+            if (step == 0) return false;
+            Selected = Selected.AddDays(step); month = new DateTime(Selected.Year, Selected.Month, 1); ShowMonth();
+            return true;
         }
     }
 

@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors
             var cols = new List<LookUpColumnInfo>();
             foreach (LookUpColumnInfo c in Properties.Columns) if (c.Visible) cols.Add(c);
             if (cols.Count == 0) cols.Add(new LookUpColumnInfo(Properties.DisplayMember, Properties.DisplayMember));
-            var view = new ListView { Font = Font, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false, HeaderStyle = Properties.ShowHeader ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None, GridLines = Properties.ShowLines };
+            var view = new PopupListView { Font = Font, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false, HeaderStyle = Properties.ShowHeader ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None, GridLines = Properties.ShowLines };
             int total = 0;
             foreach (var c in cols) total += Math.Max(20, c.Width);
             int width = Math.Max(Properties.PopupWidth > 0 ? Properties.PopupWidth : Width, 120);
