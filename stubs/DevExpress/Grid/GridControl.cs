@@ -70,7 +70,7 @@ namespace DevExpress.XtraGrid
                 if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); (value as ColumnView)?.Attach(grid, true); }
             }
         }
-        public BaseView FocusedView { get { return focusedDetail ?? mainView; } set { } }
+        public BaseView FocusedView { get { return focusedDetail != null && detailGrid.ContainsFocus ? focusedDetail : mainView; } }
         internal BaseView focusedDetail;
         public ViewRepositoryCollection ViewCollection { get; }
         public ViewRepositoryCollection Views { get { return ViewCollection; } }

@@ -31,6 +31,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellBeginEdit += OnCellBeginEdit;
             dgv.CellValidating += OnCellValidating;
             dgv.CurrentCellDirtyStateChanged += OnDirtyStateChanged;
+            dgv.EditingControlShowing += OnEditingControlShowing;
             dgv.Scroll += OnScroll;
             dgv.RowValidating += OnRowValidating;
             dgv.CurrentCellChanged += OnCurrentCellChanged;
@@ -56,6 +57,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellBeginEdit -= OnCellBeginEdit;
             dgv.CellValidating -= OnCellValidating;
             dgv.CurrentCellDirtyStateChanged -= OnDirtyStateChanged;
+            dgv.EditingControlShowing -= OnEditingControlShowing;
             dgv.Scroll -= OnScroll;
             dgv.RowValidating -= OnRowValidating;
             dgv.CurrentCellChanged -= OnCurrentCellChanged;
@@ -220,6 +222,7 @@ namespace DevExpress.XtraGrid.Views.Base
             activeEditor = ed; editHandle = h; editColumn = c;
             dgv.Controls.Add(ed);
             ed.Focus();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
             ed.Leave += (s, a) => CloseInplaceEditor(true);
             ed.KeyDown += (s, a) =>
             {
@@ -255,6 +258,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
         void OnScroll(object s, ScrollEventArgs e) { CloseInplaceEditor(true); }
+        void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs e) { if (HandleOf(dgv.CurrentCell.RowIndex) >= 0) ShownEditor?.Invoke(this, EventArgs.Empty); }
         void OnCellValidating(object s, DataGridViewCellValidatingEventArgs e)
         {
             if (syncing || !dgv.IsCurrentCellInEditMode) return;

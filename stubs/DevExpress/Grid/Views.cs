@@ -130,7 +130,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowFilterEventHandler CustomRowFilter;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event CancelEventHandler ShowingEditor;
-        public event EventHandler ColumnFilterChanged, RowCountChanged;
+        public event EventHandler ColumnFilterChanged, RowCountChanged, ShownEditor, ShowCustomizationForm, HideCustomizationForm;
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowClickEventHandler RowClick;
         public event InitNewRowEventHandler InitNewRow;
@@ -226,6 +226,24 @@ namespace DevExpress.XtraGrid.Views.Base
         static CriteriaOperator Parse(string s) { try { return CriteriaOperator.Parse(s); } catch (CriteriaParserException) { return null; } }
         public void ClearSorting() { BeginUpdate(); foreach (var c in Columns) { c.SortOrder = ColumnSortOrder.None; } EndUpdate(); }
         public void ShowFilterEditor(GridColumn column) { FilterEditorForm.Show(this); }
+        /// <summary>The column chooser: the columns that may be shown or hidden, each with a check box.</summary>
+        public Form CustomizationForm { get; private set; }
+        public void ShowCustomization()
+        {
+            if (CustomizationForm != null) { CustomizationForm.Activate(); return; }
+            var f = new Form { Text = "Customization", Width = 220, Height = 320, FormBorderStyle = FormBorderStyle.SizableToolWindow, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
+            f.Location = CustomizationFormBounds.IsEmpty ? (GridControl != null ? GridControl.PointToScreen(new Point(GridControl.Width - 220, 0)) : Point.Empty) : CustomizationFormBounds.Location;
+            var box = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+            var cols = Columns.Where(c => c.OptionsColumn.ShowInCustomizationForm && c.OptionsColumn.AllowShowHide).OrderBy(c => c.GetTextCaption()).ToList();
+            foreach (var c in cols) box.Items.Add(c.GetTextCaption(), c.Visible);
+            box.ItemCheck += (s, e) => cols[e.Index].Visible = e.NewValue == CheckState.Checked;
+            f.Controls.Add(box);
+            f.FormClosed += (s, e) => { CustomizationFormBounds = f.Bounds; CustomizationForm = null; HideCustomizationForm?.Invoke(this, EventArgs.Empty); };
+            CustomizationForm = f;
+            f.Show(GridControl?.FindForm());
+            ShowCustomizationForm?.Invoke(this, EventArgs.Empty);
+        }
+        public void HideCustomization() { CustomizationForm?.Close(); }
         internal void FilterChanged() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); RefreshData(); }
 
         object GroupKey(GridColumn c, object v)
