@@ -83,11 +83,6 @@ namespace IdeaBlade.Persistence
       return SaveChanges(AllChanged(), DefaultSaveOptions);
     }
 
-    public SaveResult SaveChanges(SaveOptions options)
-    {
-      return SaveChanges(AllChanged(), options);
-    }
-
     public SaveResult SaveChanges(System.Collections.IEnumerable entities)
     {
       return SaveChanges(entities, DefaultSaveOptions);
@@ -103,7 +98,7 @@ namespace IdeaBlade.Persistence
     {
       options = options ?? DefaultSaveOptions;
       List<Entity> list = entities == null ? new List<Entity>() : entities.OfType<Entity>()
-        .Where(e => !e.IsNullEntity && e.Table != null && e.RowState != DataRowState.Detached && e.RowState != DataRowState.Unchanged)
+        .Where(e => !e.IsNullEntity && e.PersistenceManager == this && e.RowState != DataRowState.Detached && e.RowState != DataRowState.Unchanged)
         .Distinct().ToList();
       var saving = new EntitySavingEventArgs(list);
       OnSaving(saving);
