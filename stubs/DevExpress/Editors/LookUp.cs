@@ -48,7 +48,11 @@ namespace DevExpress.XtraEditors.Repository
             if (row == null) return null;
             if (string.IsNullOrEmpty(member)) return row;
             if (row is System.Data.DataRowView drv) return drv.Row.Table.Columns.Contains(member) ? ValueOrNull(drv[member]) : null;
-            if (row is System.Data.DataRow dr) return dr.Table.Columns.Contains(member) ? ValueOrNull(dr[member]) : null;
+            if (row is System.Data.DataRow dr)
+            {
+                if (dr.RowState == System.Data.DataRowState.Deleted) return null;
+                if (dr.Table != null && dr.Table.Columns.Contains(member)) { try { return ValueOrNull(dr[member]); } catch (System.Data.DataException) { return null; } }
+            }
             var p = TypeDescriptor.GetProperties(row).Find(member, true);
             if (p != null) return ValueOrNull(p.GetValue(row));
             var f = row.GetType().GetField(member);
