@@ -30,3 +30,30 @@ namespace IdeaBlade.Persistence
     public PersistenceFailure FailureType { get; private set; }
   }
 }
+
+namespace IdeaBlade.Persistence
+{
+  /// <summary>Why a login failed.</summary>
+  public enum LoginExceptionType
+  {
+    Other,
+    UnknownUserName,
+    UnknownPassword,
+    UnauthorizedAccess,
+  }
+
+  /// <summary>A login that failed, with the reason.</summary>
+  [Serializable]
+  public class LoginException : Exception
+  {
+    public LoginException(string message, LoginExceptionType exceptionType)
+      : base(message)
+    {
+      ExceptionType = exceptionType;
+    }
+
+    protected LoginException(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+    public LoginExceptionType ExceptionType { get; private set; }
+  }
+}
