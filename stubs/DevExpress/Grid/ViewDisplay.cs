@@ -18,8 +18,10 @@ namespace DevExpress.XtraGrid.Views.Base
     public partial class ColumnView
     {
         int Offset { get { return OptionsView.ShowAutoFilterRow ? 1 : 0; } }
-        int GridRow(int handle) { if (handle == GridControl.AutoFilterRowHandle) return Offset - 1; int i = GetVisibleIndex(handle); return i < 0 ? -1 : i + Offset; }
-        int HandleOf(int gridRow) { if (gridRow < Offset) return GridControl.AutoFilterRowHandle; int i = gridRow - Offset; return i < display.Count ? display[i].Handle : GridControl.InvalidRowHandle; }
+        /// <summary>The empty row at the bottom where the user types a new row, when NewItemRowPosition asks for one.</summary>
+        bool HasNewItemRow { get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && !list.IsFixedSize && (!(list is IBindingList bl) || bl.AllowNew || list.GetType().IsGenericType); } }
+        int GridRow(int handle) { if (handle == GridControl.AutoFilterRowHandle) return Offset - 1; if (handle == GridControl.NewItemRowHandle) return HasNewItemRow ? display.Count + Offset : -1; int i = GetVisibleIndex(handle); return i < 0 ? -1 : i + Offset; }
+        int HandleOf(int gridRow) { if (gridRow < Offset) return GridControl.AutoFilterRowHandle; int i = gridRow - Offset; return i < display.Count ? display[i].Handle : i == display.Count && HasNewItemRow ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle; }
 
         internal void Attach(DataGridView grid, bool main)
         {
@@ -123,7 +125,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 dgv.MultiSelect = OptionsSelection.MultiSelect;
                 dgv.ReadOnly = !OptionsBehavior.Editable && !OptionsView.ShowAutoFilterRow;
-                int n = dgv.ColumnCount == 0 ? 0 : display.Count + Offset;
+                int n = dgv.ColumnCount == 0 ? 0 : display.Count + Offset + (HasNewItemRow ? 1 : 0);
                 if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
                 if (dgv.RowCount != n) { dgv.RowCount = 0; dgv.RowCount = n; }
                 if (Offset == 1 && n > 0) dgv.Rows[0].Frozen = true;
@@ -142,6 +144,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = ColAt(e.ColumnIndex); if (c == null) return;
             int h = HandleOf(e.RowIndex);
             if (h == GridControl.AutoFilterRowHandle) { e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(c.FilterInfo.Value is bool b && b) : Convert.ToString(c.FilterInfo.Value); return; }
+            if (h == GridControl.NewItemRowHandle) { e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)false : null; return; }
             if (h < 0) { e.Value = e.ColumnIndex == 0 ? GetGroupRowDisplayText(h) : null; return; }
             var v = Norm(GetRowCellValue(h, c));
             e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)CriteriaParserTrue(v) : v;
@@ -152,7 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColAt(e.ColumnIndex); if (c == null) return;
             int h = HandleOf(e.RowIndex);
-            if (h == GridControl.AutoFilterRowHandle) { e.CellStyle.BackColor = Color.FromArgb(240, 240, 255); return; }
+            if (h == GridControl.AutoFilterRowHandle || h == GridControl.NewItemRowHandle) { e.CellStyle.BackColor = Color.FromArgb(240, 240, 255); return; }
             if (h < 0) { e.CellStyle.BackColor = Color.FromArgb(230, 230, 230); e.CellStyle.Font = new Font(dgv.Font, FontStyle.Bold); e.CellStyle.WrapMode = DataGridViewTriState.False; return; }
             if (!(dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(dgv.IsCurrentCellInEditMode && dgv.CurrentCell.RowIndex == e.RowIndex && dgv.CurrentCell.ColumnIndex == e.ColumnIndex))
             { e.Value = CellText(h, c, e.Value, GetDataSourceRowIndex(h)); e.FormattingApplied = true; }
@@ -279,7 +282,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = ColAt(e.ColumnIndex); if (c == null) return;
             int h = HandleOf(e.RowIndex);
             if (h == GridControl.AutoFilterRowHandle) { SetAutoFilter(c, e.Value); return; }
-            if (h < 0) return;
+            if (h < 0 && h != GridControl.NewItemRowHandle) return;
             var v = ParseEdit(c, e.Value);
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(h, c, v));
             rowModified = true;
@@ -362,7 +365,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.RowIndex < 0) return;
             int h = HandleOf(e.RowIndex);
             if (e.ColumnIndex < 0) return;
-            if (h < 0 && h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle)
+            if (h < 0 && h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle && h != GridControl.NewItemRowHandle)
             {   // a group row: its text spans the row
                 e.PaintBackground(e.CellBounds, false);
                 if (e.ColumnIndex == FirstShownColumn())

@@ -337,7 +337,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GroupCount { get { return GroupedColumns.Count; } set { groupCountSetting = value; ApplyGroupCount(); } }
         internal void ApplyGroupCount() { BeginUpdate(); for (int i = 0; i < SortInfo.Count && i < groupCountSetting; i++) SortInfo[i].Column.GroupIndex = i; EndUpdate(); }
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
-        public bool IsValidRowHandle(int h) { return h >= 0 ? h < rows.Count : display.Any(d => d.Handle == h); }
+        public bool IsValidRowHandle(int h) { return h >= 0 ? h < rows.Count : h == GridControl.NewItemRowHandle ? HasNewItemRow : display.Any(d => d.Handle == h); }
         public bool IsNewItemRow(int h) { return h == GridControl.NewItemRowHandle; }
         public int GetDataSourceRowIndex(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count ? rows[rowHandle] : GridControl.InvalidRowHandle; }
         public int GetRowHandle(int dataSourceIndex) { int i = rows.IndexOf(dataSourceIndex); return i < 0 ? GridControl.InvalidRowHandle : i; }
@@ -378,6 +378,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedHandle, fieldName, value); }
         void SetValue(int rowHandle, GridColumn column, string fieldName, object value)
         {
+            if (rowHandle == GridControl.NewItemRowHandle) rowHandle = AddNewRow();
             int li = GetDataSourceRowIndex(rowHandle);
             if (li < 0) return;
             object row = list[li];
@@ -465,6 +466,18 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ---------- editing ----------
+        /// <summary>A value typed in the new-item row adds a row to the list (InitNewRow lets the code fill it) and focuses it.</summary>
+        int AddNewRow()
+        {
+            object item = list is IBindingList bl && bl.AllowNew ? bl.AddNew() : null;
+            if (item == null && list.GetType().IsGenericType) { item = Activator.CreateInstance(list.GetType().GetGenericArguments()[0]); list.Add(item); }
+            if (item == null) return GridControl.InvalidRowHandle;
+            RefreshData();
+            int h = GetRowHandle(list.IndexOf(item));
+            FocusedRowHandle = h;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+            return h;
+        }
         public override bool IsEditing { get { return activeEditor != null || dgv != null && dgv.IsCurrentCellInEditMode; } }
         public object EditingValue
         {
@@ -474,15 +487,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return activeEditor; } }
         public void CloseEditor() { CloseInplaceEditor(true); if (dgv != null && dgv.IsCurrentCellInEditMode) dgv.EndEdit(); }
         public bool UpdateCurrentRow() { CloseEditor(); return true; }
-        public void AddNewRow()
-        {
-            var bl = list as IBindingList;
-            if (bl != null && bl.AllowNew) bl.AddNew(); else if (!list.IsFixedSize && list.GetType().IsGenericType) list.Add(Activator.CreateInstance(list.GetType().GetGenericArguments()[0]));
-            RefreshData();
-            int h = rows.Count - 1;
-            FocusedRowHandle = h;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
-        }
         public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
         {
             var e = new CustomRowCellEditEventArgs(rowHandle, column, column?.ColumnEdit);
@@ -492,7 +496,7 @@ namespace DevExpress.XtraGrid.Views.Base
         bool CanEdit(int rowHandle, GridColumn c)
         {
             if (rowHandle == GridControl.AutoFilterRowHandle) return c.OptionsFilter.AllowAutoFilter && c.OptionsFilter.AllowFilter && PropertyType(c) != typeof(bool);
-            return rowHandle >= 0 && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && Prop(c.FieldName) != null && !Prop(c.FieldName).IsReadOnly;
+            return (rowHandle >= 0 || rowHandle == GridControl.NewItemRowHandle) && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && Prop(c.FieldName) != null && !Prop(c.FieldName).IsReadOnly;
         }
 
         // ---------- display ----------
