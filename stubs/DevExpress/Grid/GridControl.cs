@@ -91,11 +91,13 @@ namespace DevExpress.XtraGrid
         internal void RaiseKey(bool down, KeyEventArgs e) { if (down) OnKeyDown(e); else OnKeyUp(e); }
         internal void RaiseKeyPress(KeyPressEventArgs e) { OnKeyPress(e); }
         protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); grid.ContextMenuStrip = ContextMenuStrip; }
-        public void RefreshDataSource() { (mainView as ColumnView)?.DataSourceChanged(); }
+        public void RefreshDataSource() { if (!initializing) (mainView as ColumnView)?.DataSourceChanged(); }
         public void BeginUpdate() { (mainView as ColumnView)?.BeginUpdate(); }
         public void EndUpdate() { (mainView as ColumnView)?.EndUpdate(); }
-        public void BeginInit() { }
-        public void EndInit() { RefreshDataSource(); }
+        /// <summary>While a designer sets the grid up, the data is read once, at EndInit, after the columns are known.</summary>
+        internal bool initializing;
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; RefreshDataSource(); }
         public void ForceInitialize() { RefreshDataSource(); }
         public BaseView GetViewAt(Point pt)
         {

@@ -48,7 +48,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.MouseClick += OnClick; dgv.MouseDoubleClick += OnDoubleClick;
             dgv.KeyDown += OnKeyDown; dgv.KeyUp += OnKeyUp; dgv.KeyPress += OnKeyPress;
             dgv.GotFocus += OnGotFocus; dgv.LostFocus += OnLostFocus;
-            DataSourceChanged();
+            if (GridControl == null || !GridControl.initializing) DataSourceChanged();
         }
         internal void Detach()
         {

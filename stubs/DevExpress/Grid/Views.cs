@@ -56,8 +56,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void Invalidate() { }
         public virtual void BeginUpdate() { }
         public virtual void EndUpdate() { }
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+        public virtual void BeginInit() { BeginUpdate(); }
+        public virtual void EndInit() { EndUpdate(); }
         public virtual void PopulateColumns() { }
         public bool Focus() { return GridControl != null && GridControl.Focus(); }
 
