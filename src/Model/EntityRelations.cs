@@ -818,18 +818,6 @@ namespace Model
       new[] { StyleTemplateDataRow.IdEntityColumn },
       new[] { StyleTemplateItemDataRow.StyleTemplateIdEntityColumn });
 
-    public static readonly EntityRelation SubCategory__viewOTBPurchasing = new EntityRelation("SubCategory__viewOTBPurchasing",
-      new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
-      new[] { _viewOTBPurchasingDataRow.SubCategoryIdEntityColumn });
-
-    public static readonly EntityRelation SubCategory__viewOTBReceipts = new EntityRelation("SubCategory__viewOTBReceipts",
-      new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
-      new[] { _viewOTBReceiptsDataRow.SubCategoryIdEntityColumn });
-
-    public static readonly EntityRelation SubCategory__viewOTBReceiving = new EntityRelation("SubCategory__viewOTBReceiving",
-      new[] { SubCategoryDataRow.SubCategoryIdEntityColumn },
-      new[] { _viewOTBReceivingDataRow.SubCategoryIdEntityColumn });
-
     public static readonly EntityRelation TaxGroups_TaxCategory = new EntityRelation("TaxGroups_TaxCategory",
       new[] { TaxGroupsDataRow.IdEntityColumn },
       new[] { TaxCategoryDataRow.TaxGroupsIdEntityColumn });

@@ -14,10 +14,10 @@ namespace Model
     }
 
     public static readonly EntityColumn PositionEntityColumn = new EntityColumn(typeof(Categories), "Position", typeof(int), false);
+    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Categories), "CategoryCode", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Categories), "Description", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Categories), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Categories), "Inactive", typeof(bool), false);
-    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Categories), "CategoryCode", typeof(string), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(Categories), "IsTaxable", typeof(bool), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Categories), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Categories), "DepartmentCode", typeof(long?), false);
@@ -27,6 +27,12 @@ namespace Model
     {
       get { return GetColumnValue<int>(PositionEntityColumn); }
       set { SetColumnValue(PositionEntityColumn, value); }
+    }
+
+    public virtual string CategoryCode
+    {
+      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
+      set { SetColumnValue(CategoryCodeEntityColumn, value); }
     }
 
     public virtual string Description
@@ -45,12 +51,6 @@ namespace Model
     {
       get { return GetColumnValue<bool>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
-    }
-
-    public virtual string CategoryCode
-    {
-      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
-      set { SetColumnValue(CategoryCodeEntityColumn, value); }
     }
 
     public virtual bool IsTaxable

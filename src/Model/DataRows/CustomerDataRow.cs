@@ -13,9 +13,9 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Customer), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string), false);
-    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long), false);
     public static readonly EntityColumn ReferalTypeIdEntityColumn = new EntityColumn(typeof(Customer), "ReferalTypeId", typeof(long?), false);
     public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(Customer), "ReferalName", typeof(string), false);
     public static readonly EntityColumn LoyaltyidEntityColumn = new EntityColumn(typeof(Customer), "Loyaltyid", typeof(int?), false);
@@ -89,6 +89,12 @@ namespace Model
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(Customer), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Customer), "Id", typeof(int), true);
 
+    public virtual long CustomerCode
+    {
+      get { return GetColumnValue<long>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
+    }
+
     public virtual DateTime? ModifyDate
     {
       get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
@@ -99,12 +105,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(FullNameEntityColumn); }
       set { SetColumnValue(FullNameEntityColumn, value); }
-    }
-
-    public virtual long CustomerCode
-    {
-      get { return GetColumnValue<long>(CustomerCodeEntityColumn); }
-      set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
     public virtual long? ReferalTypeId

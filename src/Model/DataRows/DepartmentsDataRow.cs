@@ -13,12 +13,18 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Departments), "DepartmentCode", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Departments), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Departments), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Departments), "DepartmentCode", typeof(long), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Departments), "Description", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Departments), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Departments), "Id", typeof(int), true);
+
+    public virtual long DepartmentCode
+    {
+      get { return GetColumnValue<long>(DepartmentCodeEntityColumn); }
+      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
+    }
 
     public virtual DateTime? ModifyDate
     {
@@ -30,12 +36,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual long DepartmentCode
-    {
-      get { return GetColumnValue<long>(DepartmentCodeEntityColumn); }
-      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
     }
 
     public virtual string Description

@@ -13,10 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Employee), "EmployeeId", typeof(long), false);
-    public static readonly EntityColumn SecurityPriorityLevelEntityColumn = new EntityColumn(typeof(Employee), "SecurityPriorityLevel", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn SecurityPriorityLevelEntityColumn = new EntityColumn(typeof(Employee), "SecurityPriorityLevel", typeof(int), false);
     public static readonly EntityColumn IsClockedInEntityColumn = new EntityColumn(typeof(Employee), "IsClockedIn", typeof(bool?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Employee), "Inactive", typeof(bool?), false);
     public static readonly EntityColumn IsSysadminEntityColumn = new EntityColumn(typeof(Employee), "IsSysadmin", typeof(bool?), false);
@@ -52,9 +52,15 @@ namespace Model
     public static readonly EntityColumn W4ClaimEntityColumn = new EntityColumn(typeof(Employee), "W4Claim", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Employee), "Id", typeof(int), true);
 
-    public virtual long? CompanyCode
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual long CompanyCode
+    {
+      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
@@ -64,15 +70,9 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual long EmployeeId
+    public virtual int SecurityPriorityLevel
     {
-      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual string SecurityPriorityLevel
-    {
-      get { return GetColumnValue<string>(SecurityPriorityLevelEntityColumn); }
+      get { return GetColumnValue<int>(SecurityPriorityLevelEntityColumn); }
       set { SetColumnValue(SecurityPriorityLevelEntityColumn, value); }
     }
 

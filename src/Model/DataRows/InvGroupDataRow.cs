@@ -47,7 +47,7 @@ namespace Model
     public static readonly EntityColumn SmtpUsernameEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpUsername", typeof(string), false);
     public static readonly EntityColumn SmtpPasswordEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPassword", typeof(string), false);
     public static readonly EntityColumn SmtpServerEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpServer", typeof(string), false);
-    public static readonly EntityColumn SmtpPortEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPort", typeof(int), false);
+    public static readonly EntityColumn SmtpPortEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPort", typeof(int?), false);
     public static readonly EntityColumn SmtpSslEnabledEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpSslEnabled", typeof(bool?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvGroup), "Id", typeof(int), true);
 
@@ -255,9 +255,9 @@ namespace Model
       set { SetColumnValue(SmtpServerEntityColumn, value); }
     }
 
-    public virtual int SmtpPort
+    public virtual int? SmtpPort
     {
-      get { return GetColumnValue<int>(SmtpPortEntityColumn); }
+      get { return GetColumnValue<int?>(SmtpPortEntityColumn); }
       set { SetColumnValue(SmtpPortEntityColumn, value); }
     }
 

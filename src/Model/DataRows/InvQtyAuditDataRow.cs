@@ -13,6 +13,8 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long), false);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvQtyAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "EmployeeId", typeof(int), false);
     public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "InvStoreQuantityId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifyDate", typeof(DateTime?), false);
@@ -23,9 +25,7 @@ namespace Model
     public static readonly EntityColumn DocumentNumFullEntityColumn = new EntityColumn(typeof(InvQtyAudit), "DocumentNumFull", typeof(string), false);
     public static readonly EntityColumn InvQtyIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "InvQtyId", typeof(long?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvQtyAudit), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvQtyAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn QtyOldEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyOld", typeof(long?), false);
-    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Id", typeof(long), true);
     public static readonly EntityColumn IsReviewedEntityColumn = new EntityColumn(typeof(InvQtyAudit), "IsReviewed", typeof(bool?), false);
     public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifiedBy", typeof(long), false);
@@ -36,6 +36,18 @@ namespace Model
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "StoreName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "WkstName", typeof(string), false);
+
+    public virtual long QtyNew
+    {
+      get { return GetColumnValue<long>(QtyNewEntityColumn); }
+      set { SetColumnValue(QtyNewEntityColumn, value); }
+    }
+
+    public virtual DateTime TimeStamp
+    {
+      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
+      set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
 
     public virtual int EmployeeId
     {
@@ -97,22 +109,10 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual DateTime TimeStamp
-    {
-      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
-      set { SetColumnValue(TimeStampEntityColumn, value); }
-    }
-
     public virtual long? QtyOld
     {
       get { return GetColumnValue<long?>(QtyOldEntityColumn); }
       set { SetColumnValue(QtyOldEntityColumn, value); }
-    }
-
-    public virtual long QtyNew
-    {
-      get { return GetColumnValue<long>(QtyNewEntityColumn); }
-      set { SetColumnValue(QtyNewEntityColumn, value); }
     }
 
     public virtual long Id

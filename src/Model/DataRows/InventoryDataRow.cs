@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Inventory), "ItemNum", typeof(long), false);
     public static readonly EntityColumn TempQtyEntityColumn = new EntityColumn(typeof(Inventory), "TempQty", typeof(decimal?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Inventory), "Description", typeof(string), false);
     public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(Inventory), "Description2", typeof(string), false);
@@ -20,7 +21,6 @@ namespace Model
     public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(Inventory), "Description4", typeof(string), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Inventory), "VendorCode", typeof(string), false);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Inventory), "CategoryCode", typeof(string), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Inventory), "ItemNum", typeof(long), false);
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(Inventory), "Size", typeof(string), false);
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(Inventory), "Attribute", typeof(string), false);
     public static readonly EntityColumn VendorInfoEntityColumn = new EntityColumn(typeof(Inventory), "VendorInfo", typeof(string), false);
@@ -128,6 +128,12 @@ namespace Model
     public static readonly EntityColumn SellByWeightEntityColumn = new EntityColumn(typeof(Inventory), "SellByWeight", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Inventory), "Id", typeof(int), true);
 
+    public virtual long ItemNum
+    {
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
     public virtual decimal? TempQty
     {
       get { return GetColumnValue<decimal?>(TempQtyEntityColumn); }
@@ -168,12 +174,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
       set { SetColumnValue(CategoryCodeEntityColumn, value); }
-    }
-
-    public virtual long ItemNum
-    {
-      get { return GetColumnValue<long>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
     public virtual string Size

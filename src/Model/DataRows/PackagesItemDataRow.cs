@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PackagesItem), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PackagesItem), "Id", typeof(int), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PackagesItem), "Id", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PackagesItem), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn PackagesGroupIdEntityColumn = new EntityColumn(typeof(PackagesItem), "PackagesGroupId", typeof(long?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(PackagesItem), "Inactive", typeof(bool), false);
@@ -25,9 +25,9 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual long Id
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
+      get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
 

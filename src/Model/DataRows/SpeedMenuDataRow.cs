@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedMenu), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedMenu), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedMenu), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(SpeedMenu), "SpeedMenuId", typeof(long), false);
+    public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(SpeedMenu), "SpeedMenuId", typeof(int), false);
     public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(SpeedMenu), "DisplayName", typeof(string), false);
 
     public virtual int Id
@@ -37,9 +37,9 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual long SpeedMenuId
+    public virtual int SpeedMenuId
     {
-      get { return GetColumnValue<long>(SpeedMenuIdEntityColumn); }
+      get { return GetColumnValue<int>(SpeedMenuIdEntityColumn); }
       set { SetColumnValue(SpeedMenuIdEntityColumn, value); }
     }
 

@@ -13,9 +13,9 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Vendor), "VendorCode", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Vendor), "AddressId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Vendor), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Vendor), "VendorCode", typeof(string), false);
     public static readonly EntityColumn APBalanceEntityColumn = new EntityColumn(typeof(Vendor), "APBalance", typeof(decimal?), false);
     public static readonly EntityColumn CompanyEntityColumn = new EntityColumn(typeof(Vendor), "Company", typeof(string), false);
     public static readonly EntityColumn VendorAbvNameEntityColumn = new EntityColumn(typeof(Vendor), "VendorAbvName", typeof(string), false);
@@ -29,6 +29,12 @@ namespace Model
     public static readonly EntityColumn FreeShipMinEntityColumn = new EntityColumn(typeof(Vendor), "FreeShipMin", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Vendor), "Id", typeof(int), true);
 
+    public virtual string VendorCode
+    {
+      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
+      set { SetColumnValue(VendorCodeEntityColumn, value); }
+    }
+
     public virtual int AddressId
     {
       get { return GetColumnValue<int>(AddressIdEntityColumn); }
@@ -39,12 +45,6 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual string VendorCode
-    {
-      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
-      set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
     public virtual decimal? APBalance

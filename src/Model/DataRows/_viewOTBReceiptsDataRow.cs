@@ -22,6 +22,7 @@ namespace Model
     public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Description4", typeof(string), false);
     public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Department", typeof(string), false);
     public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Category", typeof(string), false);
+    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SubCategory", typeof(string), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "DepartmentCode", typeof(int?), false);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "CategoryCode", typeof(string), false);
     public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SubCategoryId", typeof(int?), false);
@@ -82,6 +83,12 @@ namespace Model
       set { SetColumnValue(CategoryEntityColumn, value); }
     }
 
+    public virtual string SubCategory
+    {
+      get { return GetColumnValue<string>(SubCategoryEntityColumn); }
+      set { SetColumnValue(SubCategoryEntityColumn, value); }
+    }
+
     public virtual int? DepartmentCode
     {
       get { return GetColumnValue<int?>(DepartmentCodeEntityColumn); }
@@ -110,11 +117,6 @@ namespace Model
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public SubCategory SubCategory
-    {
-      get { return GetParent<SubCategory>(EntityRelations.SubCategory__viewOTBReceipts); }
     }
   }
 }

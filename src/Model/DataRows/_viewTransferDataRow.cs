@@ -27,7 +27,7 @@ namespace Model
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(_viewTransfer), "Size", typeof(string), false);
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(_viewTransfer), "Attribute", typeof(string), false);
     public static readonly EntityColumn Attribute2EntityColumn = new EntityColumn(typeof(_viewTransfer), "Attribute2", typeof(string), false);
-    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(_viewTransfer), "Quantity", typeof(decimal?), false);
+    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(_viewTransfer), "Quantity", typeof(long?), false);
     public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(_viewTransfer), "ExtCost", typeof(decimal?), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(_viewTransfer), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewTransfer), "Id", typeof(int), true);
@@ -116,9 +116,9 @@ namespace Model
       set { SetColumnValue(Attribute2EntityColumn, value); }
     }
 
-    public virtual decimal? Quantity
+    public virtual long? Quantity
     {
-      get { return GetColumnValue<decimal?>(QuantityEntityColumn); }
+      get { return GetColumnValue<long?>(QuantityEntityColumn); }
       set { SetColumnValue(QuantityEntityColumn, value); }
     }
 

@@ -14,8 +14,8 @@ namespace Model
       if (header != null) entity.SetColumnValue(LocationIdEntityColumn, header.LocationId);
       if (header != null) entity.SetColumnValue(CompanyCodeEntityColumn, header.CompanyCode);
       if (header != null) entity.SetColumnValue(InvGroupIdEntityColumn, header.InvGroupId);
-      if (item != null) entity.SetColumnValue(CategoryCodeEntityColumn, item.CategoryCode);
       if (item != null) entity.SetColumnValue(ItemNumEntityColumn, item.ItemNum);
+      if (item != null) entity.SetColumnValue(CategoryCodeEntityColumn, item.CategoryCode);
       if (item != null) entity.SetColumnValue(CompanyCodeEntityColumn, item.CompanyCode);
       if (item != null) entity.SetColumnValue(DepartmentCodeEntityColumn, item.DepartmentCode);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);

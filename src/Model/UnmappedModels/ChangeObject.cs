@@ -8,8 +8,8 @@ namespace Model.UnmappedModels
   public partial class ChangeObject
   {
     public string FieldName { get; set; }
-    public string FieldValue_New { get; set; }
-    public string FieldValue_Old { get; set; }
+    public decimal FieldValue_New { get; set; }
+    public decimal FieldValue_Old { get; set; }
     public long ItemNum { get; set; }
   }
 }

@@ -17,8 +17,8 @@ namespace Model.UnmappedModels.Vouchers
     public string VoucherDescription { get; set; }
     public string VoucherNumber { get; set; }
     public string VoucherProvider { get; set; }
-    public string VoucherState_Guid { get; set; }
+    public Guid VoucherState_Guid { get; set; }
     public string VoucherSubscriber { get; set; }
-    public string VoucherType_Guid { get; set; }
+    public Guid VoucherType_Guid { get; set; }
   }
 }
