@@ -333,14 +333,20 @@ namespace DevExpress.XtraBars
         internal void Fill(ToolStripItemCollection target, bool inMenu = true)
         {
             target.Clear();
+            foreach (var v in Views(inMenu)) target.Add(v);
+        }
+        internal List<ToolStripItem> Views(bool inMenu)
+        {
+            var r = new List<ToolStripItem>();
             foreach (BarItemLink l in List)
             {
                 if (!l.Visible) continue;
-                if (l.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
+                if (l.BeginGroup && r.Count > 0) r.Add(new ToolStripSeparator());
                 var v = l.Item.NewView(l, inMenu);
                 l.View = v;
-                target.Add(v);
+                r.Add(v);
             }
+            return r;
         }
     }
 
@@ -614,9 +620,7 @@ namespace DevExpress.XtraBars
             if (strip == null) { strip = new ContextMenuStrip(); strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty); }
             strip.Items.Clear();
             if (ShowCaption && !string.IsNullOrEmpty(MenuCaption)) { strip.Items.Add(new ToolStripLabel(MenuCaption) { Font = new Font(strip.Font, FontStyle.Bold) }); strip.Items.Add(new ToolStripSeparator()); }
-            var items = new ToolStripMenuItem();
-            ItemLinks.Fill(items.DropDownItems);
-            while (items.DropDownItems.Count > 0) strip.Items.Add(items.DropDownItems[0]);
+            foreach (var v in ItemLinks.Views(true)) strip.Items.Add(v);
             Popup?.Invoke(this, EventArgs.Empty);
             strip.Show(screenPoint);
         }
@@ -755,11 +759,8 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 if (!g.Visible) continue;
                 if (body.Items.Count > 0) body.Items.Add(new ToolStripSeparator());
-                var holder = new ToolStripMenuItem();
-                g.ItemLinks.Fill(holder.DropDownItems, false);
-                while (holder.DropDownItems.Count > 0)
+                foreach (var t in g.ItemLinks.Views(false))
                 {
-                    var t = holder.DropDownItems[0];
                     if (t.Image != null) t.TextImageRelation = TextImageRelation.ImageAboveText;
                     body.Items.Add(t);
                 }
