@@ -229,8 +229,10 @@ namespace DevExpress.XtraEditors
         {
             if (init > 0) return;
             SuspendLayout();
-            foreach (Control c in Controls) c.Dispose();
+            var old = new Control[Controls.Count];
+            Controls.CopyTo(old, 0);
             Controls.Clear();
+            foreach (var c in old) c.Dispose();
             buttons.Clear();
             foreach (TileGroup g in Groups)
             {
