@@ -29,5 +29,12 @@ namespace WindowsApplication2.Settings {
             get { return ((string)(this["ArStatementSubject"])); }
             set { this["ArStatementSubject"] = value; }
         }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string SupportAddress {
+            get { return ((string)(this["SupportAddress"])); }
+            set { this["SupportAddress"] = value; }
+        }
     }
 }
