@@ -12,10 +12,26 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraCharts
 {
-    public class Series
+    public class Series : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+        internal ChartControl chart;
+        object dataSource;
         public string Name { get; set; } = "";
-        public object DataSource { get; set; }
+        /// <summary>The rows to chart; the chart redraws when they change.</summary>
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (dataSource is IBindingList old) old.ListChanged -= OnListChanged;
+                dataSource = value;
+                if (value is IBindingList bl) bl.ListChanged += OnListChanged;
+                chart?.Invalidate();
+            }
+        }
+        void OnListChanged(object sender, ListChangedEventArgs e) { chart?.Invalidate(); }
         public string ArgumentDataMember { get; set; } = "";
         public string SummaryFunction { get; set; } = "";
 
@@ -50,7 +66,7 @@ namespace DevExpress.XtraCharts
         public string VisibleInPanesSerializable { get; set; } = "";
         public RangeSettings WholeRange { get; } = new RangeSettings();
     }
-    public class Diagram { }
+    public class Diagram : ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
     public class XYDiagram : Diagram
     {
         public AxisBase AxisX { get; } = new AxisBase();
@@ -62,7 +78,7 @@ namespace DevExpress.XtraCharts
         static readonly Color[] Palette = { Color.SteelBlue, Color.IndianRed, Color.SeaGreen, Color.DarkOrange, Color.MediumPurple, Color.Goldenrod };
         public ChartControl() { DoubleBuffered = true; SetStyle(ControlStyles.ResizeRedraw, true); BackColor = Color.White; }
         public SeriesCollection Series { get; } = new SeriesCollection();
-        public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Clear(); Series.AddRange(value); Invalidate(); } }
+        public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Clear(); Series.AddRange(value); foreach (var s in value) s.chart = this; Invalidate(); } }
         public Diagram Diagram { get; set; } = new XYDiagram();
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
