@@ -14,14 +14,13 @@ namespace Model
     }
 
     public static readonly EntityColumn PositionEntityColumn = new EntityColumn(typeof(Categories), "Position", typeof(int), false);
-    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Categories), "CategoryCode", typeof(string), false);
+    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Categories), "CategoryCode", typeof(string), true);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Categories), "Description", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Categories), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Categories), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(Categories), "IsTaxable", typeof(bool), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Categories), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Categories), "DepartmentCode", typeof(long?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Categories), "Id", typeof(int), true);
 
     public virtual int Position
     {
@@ -69,12 +68,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(DepartmentCodeEntityColumn); }
       set { SetColumnValue(DepartmentCodeEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CompanyLocation), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "LocationId", typeof(string), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "LocationId", typeof(string), true);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn ActiveFromDateEntityColumn = new EntityColumn(typeof(CompanyLocation), "ActiveFromDate", typeof(DateTime), false);
     public static readonly EntityColumn ActiveToDateEntityColumn = new EntityColumn(typeof(CompanyLocation), "ActiveToDate", typeof(DateTime), false);
@@ -40,7 +40,6 @@ namespace Model
     public static readonly EntityColumn DrawerIsOpenEntityColumn = new EntityColumn(typeof(CompanyLocation), "DrawerIsOpen", typeof(bool?), false);
     public static readonly EntityColumn DrawerMustBeOpenEntityColumn = new EntityColumn(typeof(CompanyLocation), "DrawerMustBeOpen", typeof(bool?), false);
     public static readonly EntityColumn DrawerOpenAmountEntityColumn = new EntityColumn(typeof(CompanyLocation), "DrawerOpenAmount", typeof(decimal?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CompanyLocation), "Id", typeof(int), true);
 
     public virtual DateTime ModifyDate
     {
@@ -204,12 +203,6 @@ namespace Model
       set { SetColumnValue(DrawerOpenAmountEntityColumn, value); }
     }
 
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
     public Addresses Addresses
     {
       get { return GetParent<Addresses>(EntityRelations.Addresses_CompanyLocation); }
@@ -255,7 +248,6 @@ namespace Model
       public static readonly EntityColumn DrawerIsOpenEntityColumn = CompanyLocationDataRow.DrawerIsOpenEntityColumn;
       public static readonly EntityColumn DrawerMustBeOpenEntityColumn = CompanyLocationDataRow.DrawerMustBeOpenEntityColumn;
       public static readonly EntityColumn DrawerOpenAmountEntityColumn = CompanyLocationDataRow.DrawerOpenAmountEntityColumn;
-      public static readonly EntityColumn IdEntityColumn = CompanyLocationDataRow.IdEntityColumn;
     }
   }
 }

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Customer), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string), false);
     public static readonly EntityColumn ReferalTypeIdEntityColumn = new EntityColumn(typeof(Customer), "ReferalTypeId", typeof(long?), false);
@@ -87,7 +87,6 @@ namespace Model
     public static readonly EntityColumn AccountNumberEntityColumn = new EntityColumn(typeof(Customer), "AccountNumber", typeof(string), false);
     public static readonly EntityColumn TaxOverrideReceiptEntityColumn = new EntityColumn(typeof(Customer), "TaxOverrideReceipt", typeof(bool), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(Customer), "TaxGroupId", typeof(long), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Customer), "Id", typeof(int), true);
 
     public virtual long CustomerCode
     {
@@ -531,12 +530,6 @@ namespace Model
     {
       get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public Addresses Addresses

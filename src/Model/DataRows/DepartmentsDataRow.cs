@@ -13,12 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Departments), "DepartmentCode", typeof(long), false);
+    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Departments), "DepartmentCode", typeof(long), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Departments), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Departments), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Departments), "Description", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Departments), "Inactive", typeof(bool), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Departments), "Id", typeof(int), true);
 
     public virtual long DepartmentCode
     {
@@ -48,12 +47,6 @@ namespace Model
     {
       get { return GetColumnValue<bool>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

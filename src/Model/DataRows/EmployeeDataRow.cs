@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Employee), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Employee), "EmployeeId", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn SecurityPriorityLevelEntityColumn = new EntityColumn(typeof(Employee), "SecurityPriorityLevel", typeof(int), false);
@@ -50,7 +50,6 @@ namespace Model
     public static readonly EntityColumn SSNEncryptedEntityColumn = new EntityColumn(typeof(Employee), "SSNEncrypted", typeof(string), false);
     public static readonly EntityColumn UsesCommissionLevelsEntityColumn = new EntityColumn(typeof(Employee), "UsesCommissionLevels", typeof(bool?), false);
     public static readonly EntityColumn W4ClaimEntityColumn = new EntityColumn(typeof(Employee), "W4Claim", typeof(string), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Employee), "Id", typeof(int), true);
 
     public virtual long EmployeeId
     {
@@ -272,12 +271,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(W4ClaimEntityColumn); }
       set { SetColumnValue(W4ClaimEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public RelatedEntityList<APPayment> APPayments

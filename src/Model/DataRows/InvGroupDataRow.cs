@@ -15,7 +15,7 @@ namespace Model
 
     public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(InvGroup), "DisplayName", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvGroup), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "InvGroupId", typeof(long?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "InvGroupId", typeof(long?), true);
     public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(InvGroup), "Phone", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(InvGroup), "AddressId", typeof(long?), false);
     public static readonly EntityColumn IsWarehouseEntityColumn = new EntityColumn(typeof(InvGroup), "IsWarehouse", typeof(bool), false);
@@ -26,6 +26,12 @@ namespace Model
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(InvGroup), "City", typeof(string), false);
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(InvGroup), "State", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(InvGroup), "Zip", typeof(string), false);
+    public static readonly EntityColumn SmtpServerEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpServer", typeof(string), false);
+    public static readonly EntityColumn SmtpHostNameEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpHostName", typeof(string), false);
+    public static readonly EntityColumn SmtpPortEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPort", typeof(int?), false);
+    public static readonly EntityColumn SmtpSslEnabledEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpSslEnabled", typeof(bool?), false);
+    public static readonly EntityColumn SmtpUsernameEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpUsername", typeof(string), false);
+    public static readonly EntityColumn SmtpPasswordEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPassword", typeof(string), false);
     public static readonly EntityColumn CityStateZipEntityColumn = new EntityColumn(typeof(InvGroup), "CityStateZip", typeof(string), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(InvGroup), "TaxGroupId", typeof(long?), false);
     public static readonly EntityColumn Api2CartDataEntityColumn = new EntityColumn(typeof(InvGroup), "Api2CartData", typeof(string), false);
@@ -43,13 +49,6 @@ namespace Model
     public static readonly EntityColumn AllowCreditEntityColumn = new EntityColumn(typeof(InvGroup), "AllowCredit", typeof(bool?), false);
     public static readonly EntityColumn AllowCheckEntityColumn = new EntityColumn(typeof(InvGroup), "AllowCheck", typeof(bool?), false);
     public static readonly EntityColumn AllowGiftCardEntityColumn = new EntityColumn(typeof(InvGroup), "AllowGiftCard", typeof(bool?), false);
-    public static readonly EntityColumn SmtpHostNameEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpHostName", typeof(string), false);
-    public static readonly EntityColumn SmtpUsernameEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpUsername", typeof(string), false);
-    public static readonly EntityColumn SmtpPasswordEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPassword", typeof(string), false);
-    public static readonly EntityColumn SmtpServerEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpServer", typeof(string), false);
-    public static readonly EntityColumn SmtpPortEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpPort", typeof(int?), false);
-    public static readonly EntityColumn SmtpSslEnabledEntityColumn = new EntityColumn(typeof(InvGroup), "SmtpSslEnabled", typeof(bool?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvGroup), "Id", typeof(int), true);
 
     public virtual string DisplayName
     {
@@ -127,6 +126,42 @@ namespace Model
     {
       get { return GetColumnValue<string>(ZipEntityColumn); }
       set { SetColumnValue(ZipEntityColumn, value); }
+    }
+
+    public virtual string SmtpServer
+    {
+      get { return GetColumnValue<string>(SmtpServerEntityColumn); }
+      set { SetColumnValue(SmtpServerEntityColumn, value); }
+    }
+
+    public virtual string SmtpHostName
+    {
+      get { return GetColumnValue<string>(SmtpHostNameEntityColumn); }
+      set { SetColumnValue(SmtpHostNameEntityColumn, value); }
+    }
+
+    public virtual int? SmtpPort
+    {
+      get { return GetColumnValue<int?>(SmtpPortEntityColumn); }
+      set { SetColumnValue(SmtpPortEntityColumn, value); }
+    }
+
+    public virtual bool? SmtpSslEnabled
+    {
+      get { return GetColumnValue<bool?>(SmtpSslEnabledEntityColumn); }
+      set { SetColumnValue(SmtpSslEnabledEntityColumn, value); }
+    }
+
+    public virtual string SmtpUsername
+    {
+      get { return GetColumnValue<string>(SmtpUsernameEntityColumn); }
+      set { SetColumnValue(SmtpUsernameEntityColumn, value); }
+    }
+
+    public virtual string SmtpPassword
+    {
+      get { return GetColumnValue<string>(SmtpPasswordEntityColumn); }
+      set { SetColumnValue(SmtpPasswordEntityColumn, value); }
     }
 
     public virtual string CityStateZip
@@ -229,48 +264,6 @@ namespace Model
     {
       get { return GetColumnValue<bool?>(AllowGiftCardEntityColumn); }
       set { SetColumnValue(AllowGiftCardEntityColumn, value); }
-    }
-
-    public virtual string SmtpHostName
-    {
-      get { return GetColumnValue<string>(SmtpHostNameEntityColumn); }
-      set { SetColumnValue(SmtpHostNameEntityColumn, value); }
-    }
-
-    public virtual string SmtpUsername
-    {
-      get { return GetColumnValue<string>(SmtpUsernameEntityColumn); }
-      set { SetColumnValue(SmtpUsernameEntityColumn, value); }
-    }
-
-    public virtual string SmtpPassword
-    {
-      get { return GetColumnValue<string>(SmtpPasswordEntityColumn); }
-      set { SetColumnValue(SmtpPasswordEntityColumn, value); }
-    }
-
-    public virtual string SmtpServer
-    {
-      get { return GetColumnValue<string>(SmtpServerEntityColumn); }
-      set { SetColumnValue(SmtpServerEntityColumn, value); }
-    }
-
-    public virtual int? SmtpPort
-    {
-      get { return GetColumnValue<int?>(SmtpPortEntityColumn); }
-      set { SetColumnValue(SmtpPortEntityColumn, value); }
-    }
-
-    public virtual bool? SmtpSslEnabled
-    {
-      get { return GetColumnValue<bool?>(SmtpSslEnabledEntityColumn); }
-      set { SetColumnValue(SmtpSslEnabledEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public Addresses Addresses

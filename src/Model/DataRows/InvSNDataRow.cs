@@ -23,7 +23,7 @@ namespace Model
     public static readonly EntityColumn InTransitEntityColumn = new EntityColumn(typeof(InvSN), "InTransit", typeof(bool?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvSN), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "TransferDetailId", typeof(int?), false);
-    public static readonly EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(InvSN), "InvSNId", typeof(long), false);
+    public static readonly EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(InvSN), "InvSNId", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSN), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailIdReturn", typeof(long?), false);
     public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(InvSN), "CustomerName", typeof(string), false);
@@ -36,7 +36,6 @@ namespace Model
     public static readonly EntityColumn PIVerifyDateEntityColumn = new EntityColumn(typeof(InvSN), "PIVerifyDate", typeof(DateTime), false);
     public static readonly EntityColumn SODetailIdEntityColumn = new EntityColumn(typeof(InvSN), "SODetailId", typeof(int?), false);
     public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(InvSN), "ServiceObjectId", typeof(int?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvSN), "Id", typeof(int), true);
 
     public virtual int InvStoreQuantityId
     {
@@ -176,12 +175,6 @@ namespace Model
       set { SetColumnValue(ServiceObjectIdEntityColumn, value); }
     }
 
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
     public Customer Customer
     {
       get { return GetParent<Customer>(EntityRelations.Customer_InvSN); }
@@ -255,7 +248,6 @@ namespace Model
       public static readonly EntityColumn PIVerifyDateEntityColumn = InvSNDataRow.PIVerifyDateEntityColumn;
       public static readonly EntityColumn SODetailIdEntityColumn = InvSNDataRow.SODetailIdEntityColumn;
       public static readonly EntityColumn ServiceObjectIdEntityColumn = InvSNDataRow.ServiceObjectIdEntityColumn;
-      public static readonly EntityColumn IdEntityColumn = InvSNDataRow.IdEntityColumn;
     }
   }
 }

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Inventory), "ItemNum", typeof(long), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Inventory), "ItemNum", typeof(long), true);
     public static readonly EntityColumn TempQtyEntityColumn = new EntityColumn(typeof(Inventory), "TempQty", typeof(decimal?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Inventory), "Description", typeof(string), false);
     public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(Inventory), "Description2", typeof(string), false);
@@ -126,7 +126,6 @@ namespace Model
     public static readonly EntityColumn PMargin5EntityColumn = new EntityColumn(typeof(Inventory), "PMargin5", typeof(decimal?), false);
     public static readonly EntityColumn PromoEligibleAfterEntityColumn = new EntityColumn(typeof(Inventory), "PromoEligibleAfter", typeof(DateTime?), false);
     public static readonly EntityColumn SellByWeightEntityColumn = new EntityColumn(typeof(Inventory), "SellByWeight", typeof(decimal), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Inventory), "Id", typeof(int), true);
 
     public virtual long ItemNum
     {
@@ -804,12 +803,6 @@ namespace Model
     {
       get { return GetColumnValue<decimal>(SellByWeightEntityColumn); }
       set { SetColumnValue(SellByWeightEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public RelatedEntityList<Barcodes> Barcodeses

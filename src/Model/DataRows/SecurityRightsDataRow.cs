@@ -13,9 +13,9 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityRights), "Id", typeof(int), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityRights), "Id", typeof(int), false);
     public static readonly EntityColumn RightsDescriptionEntityColumn = new EntityColumn(typeof(SecurityRights), "RightsDescription", typeof(string), false);
-    public static readonly EntityColumn RightsIdEntityColumn = new EntityColumn(typeof(SecurityRights), "RightsId", typeof(int), false);
+    public static readonly EntityColumn RightsIdEntityColumn = new EntityColumn(typeof(SecurityRights), "RightsId", typeof(int), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SecurityRights), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id

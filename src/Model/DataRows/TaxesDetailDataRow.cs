@@ -13,19 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TaxIdEntityColumn = new EntityColumn(typeof(TaxesDetail), "TaxId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxesDetail), "Id", typeof(int), true);
+    public static readonly EntityColumn TaxIdEntityColumn = new EntityColumn(typeof(TaxesDetail), "TaxId", typeof(int), true);
 
     public virtual int TaxId
     {
       get { return GetColumnValue<int>(TaxIdEntityColumn); }
       set { SetColumnValue(TaxIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

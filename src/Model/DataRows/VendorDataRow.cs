@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Vendor), "VendorCode", typeof(string), false);
+    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Vendor), "VendorCode", typeof(string), true);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Vendor), "AddressId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Vendor), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn APBalanceEntityColumn = new EntityColumn(typeof(Vendor), "APBalance", typeof(decimal?), false);
@@ -27,7 +27,6 @@ namespace Model
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(Vendor), "State", typeof(string), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(Vendor), "Zip", typeof(string), false);
     public static readonly EntityColumn FreeShipMinEntityColumn = new EntityColumn(typeof(Vendor), "FreeShipMin", typeof(decimal?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Vendor), "Id", typeof(int), true);
 
     public virtual string VendorCode
     {
@@ -111,12 +110,6 @@ namespace Model
     {
       get { return GetColumnValue<decimal?>(FreeShipMinEntityColumn); }
       set { SetColumnValue(FreeShipMinEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public Addresses Addresses

@@ -9,7 +9,7 @@ namespace Model
     public static Addresses Create(PersistenceManager pm, string address1, string address2, long? zipId)
     {
       Addresses entity = pm.CreateEntity<Addresses>();
-      pm.GenerateId(entity, IdEntityColumn);
+      pm.GenerateId(entity, AddressIdEntityColumn);
       entity.SetColumnValue(Address1EntityColumn, address1);
       entity.SetColumnValue(Address2EntityColumn, address2);
       entity.SetColumnValue(ZipIdEntityColumn, zipId);
@@ -21,7 +21,7 @@ namespace Model
     public static Addresses Create(PersistenceManager pm, long? companyCode, string address1, string address2, long? zipId)
     {
       Addresses entity = pm.CreateEntity<Addresses>();
-      pm.GenerateId(entity, IdEntityColumn);
+      pm.GenerateId(entity, AddressIdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(Address1EntityColumn, address1);
       entity.SetColumnValue(Address2EntityColumn, address2);

@@ -9,7 +9,6 @@ namespace Model
     public static Categories Create(PersistenceManager pm, string description, int position, long? departmentCode, long? companyCode)
     {
       Categories entity = pm.CreateEntity<Categories>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(DescriptionEntityColumn, description);
       entity.SetColumnValue(PositionEntityColumn, position);
       entity.SetColumnValue(DepartmentCodeEntityColumn, departmentCode);

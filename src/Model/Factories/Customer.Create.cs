@@ -9,7 +9,6 @@ namespace Model
     public static Customer Create(PersistenceManager pm, long companyCode)
     {
       Customer entity = pm.CreateEntity<Customer>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       pm.GenerateId(entity, CustomerCodeEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
@@ -21,7 +20,6 @@ namespace Model
     public static Customer Create(PersistenceManager pm, long companyCode, long? createdBy)
     {
       Customer entity = pm.CreateEntity<Customer>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(CreatedByEntityColumn, createdBy);
       pm.GenerateId(entity, CustomerCodeEntityColumn);

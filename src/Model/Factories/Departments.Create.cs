@@ -9,7 +9,6 @@ namespace Model
     public static Departments Create(PersistenceManager pm, string description, long companyCode)
     {
       Departments entity = pm.CreateEntity<Departments>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(DescriptionEntityColumn, description);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       pm.GenerateId(entity, DepartmentCodeEntityColumn);

@@ -9,7 +9,6 @@ namespace Model
     public static Employee Create(PersistenceManager pm, string firstName, string lastName, string userName, long companyCode, long? createdBy, bool isSysadmin, bool inactive)
     {
       Employee entity = pm.CreateEntity<Employee>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(FirstNameEntityColumn, firstName);
       entity.SetColumnValue(LastNameEntityColumn, lastName);
       entity.SetColumnValue(UserNameEntityColumn, userName);

@@ -9,7 +9,6 @@ namespace Model
     public static Inventory Create(PersistenceManager pm, long? companyCode)
     {
       Inventory entity = pm.CreateEntity<Inventory>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       pm.GenerateId(entity, ItemNumEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
@@ -21,7 +20,6 @@ namespace Model
     public static Inventory Create(PersistenceManager pm, string description, string sku, long companyCode, bool isNonInventory, long? createdBy)
     {
       Inventory entity = pm.CreateEntity<Inventory>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(DescriptionEntityColumn, description);
       entity.SetColumnValue(SkuEntityColumn, sku);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
@@ -37,7 +35,6 @@ namespace Model
     public static Inventory Create(PersistenceManager pm, string description, string sku, long companyCode, int departmentCode, bool isNonInventory, long? createdBy)
     {
       Inventory entity = pm.CreateEntity<Inventory>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(DescriptionEntityColumn, description);
       entity.SetColumnValue(SkuEntityColumn, sku);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);

@@ -9,7 +9,7 @@ namespace Model
     public static SpeedPage Create(PersistenceManager pm, int speedMenuId, int position, long companyCode)
     {
       SpeedPage entity = pm.CreateEntity<SpeedPage>();
-      pm.GenerateId(entity, IdEntityColumn);
+      pm.GenerateId(entity, PageIdEntityColumn);
       entity.SetColumnValue(SpeedMenuIdEntityColumn, speedMenuId);
       entity.SetColumnValue(PositionEntityColumn, position);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);

@@ -9,7 +9,6 @@ namespace Model
     public static Vendor Create(PersistenceManager pm, string company, string vendorAbvName, long companyCode)
     {
       Vendor entity = pm.CreateEntity<Vendor>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyEntityColumn, company);
       entity.SetColumnValue(VendorAbvNameEntityColumn, vendorAbvName);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
