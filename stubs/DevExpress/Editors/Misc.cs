@@ -106,7 +106,7 @@ namespace DevExpress.XtraWizard
     }
 
     // Shows one page at a time with a title and Back/Next/Cancel/Finish buttons; SelectedPageChanging may stop or redirect a move.
-    public class WizardControl : Control, ISupportInitialize
+    public class WizardControl : Panel, ISupportInitialize
     {
         readonly Panel header = new Panel { Dock = DockStyle.Top, Height = 56, BackColor = SystemColors.Window };
         readonly Label title = new Label { Dock = DockStyle.Top, Height = 24, Font = new Font(Control.DefaultFont.FontFamily, 10f, FontStyle.Bold), Padding = new Padding(8, 4, 0, 0) };
@@ -193,6 +193,7 @@ namespace DevExpress.XtraWizard
         }
         public void UpdateButtons()
         {
+            if (selected == null) return;
             int i = Pages.IndexOf(selected);
             back.Enabled = i > 0 && selected.AllowBack;
             next.Visible = !(selected is CompletionWizardPage) && i < Pages.Count - 1;
@@ -213,7 +214,7 @@ namespace DevExpress.XtraWizard
         {
             if (page.Parent != body) { page.Parent?.Controls.Remove(page); body.Controls.Add(page); }
             page.Visible = false;
-            if (selected == null) Show(page);
+            if (selected == null) Show(page); else UpdateButtons();
         }
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -222,7 +223,7 @@ namespace DevExpress.XtraWizard
         }
         public void BeginInit() { }
         public void EndInit() { if (selected == null && Pages.Count > 0) Show(Pages[0]); else UpdateButtons(); }
-        protected override void OnCreateControl() { base.OnCreateControl(); if (selected == null && Pages.Count > 0) Show(Pages[0]); }
+        protected override void OnCreateControl() { base.OnCreateControl(); if (selected == null && Pages.Count > 0) Show(Pages[0]); else UpdateButtons(); }
     }
     public class WizardButtonClickEventArgs : EventArgs { public WizardButtonClickEventArgs(BaseWizardPage page) { Page = page; } public BaseWizardPage Page { get; } }
     public delegate void WizardButtonClickEventHandler(object sender, WizardButtonClickEventArgs e);
