@@ -308,6 +308,7 @@ namespace DevExpress.XtraSplashScreen
             shown.ShowInTaskbar = false;
             if (parent != null) { shown.StartPosition = FormStartPosition.CenterParent; shown.Owner = parent; }
             shown.Show();
+            Application.DoEvents();
             shown.Refresh();
             defaultManager = this;
         }
