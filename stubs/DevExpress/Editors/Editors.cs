@@ -639,6 +639,7 @@ namespace DevExpress.XtraEditors
     {
         protected internal readonly TextBox box;
         bool updating, typed;
+        Timer bufferTimer;
         public TextEdit()
         {
             box = CreateTextBox();
@@ -700,6 +701,14 @@ namespace DevExpress.XtraEditors
             if (updating) return;
             typed = true;
             if (Properties.EditValueChangedFiringMode != EditValueChangedFiringMode.Buffered || !box.Focused) CommitText();
+            else
+            {
+                // Buffered: the value follows the text once typing pauses.
+                if (bufferTimer == null) { bufferTimer = new Timer(); bufferTimer.Tick += (s, e) => { bufferTimer.Stop(); CommitText(); }; }
+                bufferTimer.Stop();
+                bufferTimer.Interval = Properties.EditValueChangedDelay > 0 ? Properties.EditValueChangedDelay : 300;
+                bufferTimer.Start();
+            }
             base.OnTextChanged(EventArgs.Empty);
         }
         protected internal override void CommitText()
@@ -755,6 +764,7 @@ namespace DevExpress.XtraEditors
         protected virtual void LayoutInner() => box.Bounds = new Rectangle(0, 0, ClientSize.Width, ClientSize.Height);
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (!Properties.Appearance.Options.UseFont) box.Font = Font; }
         protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); RefreshDisplay(); }
+        protected override void Dispose(bool disposing) { if (disposing && bufferTimer != null) { bufferTimer.Stop(); bufferTimer.Dispose(); bufferTimer = null; } base.Dispose(disposing); }
     }
 
     // A text edit with buttons at its right; pressing one raises ButtonClick/ButtonPressed.
