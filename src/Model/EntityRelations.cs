@@ -544,11 +544,11 @@ namespace Model
 
     public static readonly EntityRelation Inventory_Inventory = new EntityRelation("Inventory_Inventory",
       new[] { InventoryDataRow.ItemNumEntityColumn },
-      new[] { InventoryDataRow.ItemNumEntityColumn });
+      new[] { InventoryDataRow.StyleParentItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_Inventory_2 = new EntityRelation("Inventory_Inventory_2",
       new[] { InventoryDataRow.ItemNumEntityColumn },
-      new[] { InventoryDataRow.DefaultVendorItemNumEntityColumn });
+      new[] { InventoryDataRow.UOMParentItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_PODetail = new EntityRelation("Inventory_PODetail",
       new[] { InventoryDataRow.ItemNumEntityColumn },
@@ -572,7 +572,7 @@ namespace Model
 
     public static readonly EntityRelation Inventory_ServiceDetail = new EntityRelation("Inventory_ServiceDetail",
       new[] { InventoryDataRow.ItemNumEntityColumn },
-      new[] { ServiceDetailDataRow.FlashItemNumEntityColumn });
+      new[] { ServiceDetailDataRow.ItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_SpeedPageItem = new EntityRelation("Inventory_SpeedPageItem",
       new[] { InventoryDataRow.ItemNumEntityColumn },
@@ -652,7 +652,7 @@ namespace Model
 
     public static readonly EntityRelation ReceiptHeader_ReceiptHeader = new EntityRelation("ReceiptHeader_ReceiptHeader",
       new[] { ReceiptHeaderDataRow.IdEntityColumn },
-      new[] { ReceiptHeaderDataRow.ReceiptHeaderIdEntityColumn });
+      new[] { ReceiptHeaderDataRow.OrigRecIdEntityColumn });
 
     public static readonly EntityRelation ReceiptHeader_ReceiptStaff = new EntityRelation("ReceiptHeader_ReceiptStaff",
       new[] { ReceiptHeaderDataRow.LocationIdEntityColumn, ReceiptHeaderDataRow.ReceiptNumEntityColumn },
@@ -763,7 +763,7 @@ namespace Model
       new[] { SaleCouponStoreDataRow.SaleCouponIdEntityColumn });
 
     public static readonly EntityRelation SecurityRights_RoleRights = new EntityRelation("SecurityRights_RoleRights",
-      new[] { SecurityRightsDataRow.IdEntityColumn },
+      new[] { SecurityRightsDataRow.RightsIdEntityColumn },
       new[] { RoleRightsDataRow.SecurityRightsIdEntityColumn });
 
     public static readonly EntityRelation ServiceHeader_ServiceDetail = new EntityRelation("ServiceHeader_ServiceDetail",
@@ -807,27 +807,27 @@ namespace Model
       new[] { ServiceChargeDataRow.TenderIdEntityColumn });
 
     public static readonly EntityRelation SpeedMenu_SpeedPage = new EntityRelation("SpeedMenu_SpeedPage",
-      new[] { SpeedMenuDataRow.IdEntityColumn },
+      new[] { SpeedMenuDataRow.SpeedMenuIdEntityColumn },
       new[] { SpeedPageDataRow.SpeedMenuIdEntityColumn });
 
     public static readonly EntityRelation SpeedPage_SpeedPageItem = new EntityRelation("SpeedPage_SpeedPageItem",
-      new[] { SpeedPageDataRow.IdEntityColumn },
-      new[] { SpeedPageItemDataRow.SpeedPageIdEntityColumn });
+      new[] { SpeedPageDataRow.PageIdEntityColumn },
+      new[] { SpeedPageItemDataRow.PageIdEntityColumn });
 
     public static readonly EntityRelation StyleTemplate_StyleTemplateItem = new EntityRelation("StyleTemplate_StyleTemplateItem",
       new[] { StyleTemplateDataRow.IdEntityColumn },
       new[] { StyleTemplateItemDataRow.StyleTemplateIdEntityColumn });
 
     public static readonly EntityRelation TaxGroups_TaxCategory = new EntityRelation("TaxGroups_TaxCategory",
-      new[] { TaxGroupsDataRow.IdEntityColumn },
-      new[] { TaxCategoryDataRow.TaxGroupsIdEntityColumn });
+      new[] { TaxGroupsDataRow.TaxGroupIdEntityColumn },
+      new[] { TaxCategoryDataRow.TaxGroupIdEntityColumn });
 
     public static readonly EntityRelation TaxGroups_TaxDepartment = new EntityRelation("TaxGroups_TaxDepartment",
-      new[] { TaxGroupsDataRow.IdEntityColumn },
-      new[] { TaxDepartmentDataRow.TaxGroupsIdEntityColumn });
+      new[] { TaxGroupsDataRow.TaxGroupIdEntityColumn },
+      new[] { TaxDepartmentDataRow.TaxGroupIdEntityColumn });
 
     public static readonly EntityRelation TaxGroups_TaxGroupItems = new EntityRelation("TaxGroups_TaxGroupItems",
-      new[] { TaxGroupsDataRow.IdEntityColumn },
+      new[] { TaxGroupsDataRow.TaxGroupIdEntityColumn },
       new[] { TaxGroupItemsDataRow.TaxGroupIdEntityColumn });
 
     public static readonly EntityRelation TransferDefectHeader_TransferDefectDetail = new EntityRelation("TransferDefectHeader_TransferDefectDetail",

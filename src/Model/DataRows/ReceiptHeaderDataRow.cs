@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ReceiptHeaderIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptHeaderId", typeof(int), false);
     public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptType", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptDateTime", typeof(DateTime?), false);
@@ -68,12 +67,6 @@ namespace Model
     public static readonly EntityColumn TaxRateItemsEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TaxRateItems", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(ReceiptHeader), "Address1", typeof(string), false);
-
-    public virtual int ReceiptHeaderId
-    {
-      get { return GetColumnValue<int>(ReceiptHeaderIdEntityColumn); }
-      set { SetColumnValue(ReceiptHeaderIdEntityColumn, value); }
-    }
 
     public virtual int ReceiptType
     {
@@ -437,7 +430,6 @@ namespace Model
     /// <summary>The column names, for sorting and binding by name.</summary>
     public static class ColumnNames
     {
-      public const string ReceiptHeaderId = "ReceiptHeaderId";
       public const string ReceiptType = "ReceiptType";
       public const string ModifyDate = "ModifyDate";
       public const string ReceiptDateTime = "ReceiptDateTime";

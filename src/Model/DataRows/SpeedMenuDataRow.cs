@@ -13,17 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedMenu), "Id", typeof(int), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedMenu), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedMenu), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(SpeedMenu), "SpeedMenuId", typeof(int), true);
     public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(SpeedMenu), "DisplayName", typeof(string), false);
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
 
     public virtual long? CompanyCode
     {

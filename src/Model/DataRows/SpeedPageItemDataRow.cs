@@ -14,7 +14,6 @@ namespace Model
     }
 
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CompanyCode", typeof(long), false);
-    public static readonly EntityColumn SpeedPageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "SpeedPageId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Id", typeof(int), true);
     public static readonly EntityColumn ColEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Col", typeof(int), false);
     public static readonly EntityColumn RowEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Row", typeof(int), false);
@@ -26,12 +25,6 @@ namespace Model
     {
       get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual int SpeedPageId
-    {
-      get { return GetColumnValue<int>(SpeedPageIdEntityColumn); }
-      set { SetColumnValue(SpeedPageIdEntityColumn, value); }
     }
 
     public virtual int Id

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TaxGroupsIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupsId", typeof(int), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupId", typeof(int), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentCode", typeof(long), false);
     public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentName", typeof(string), false);
     public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsLuxury", typeof(bool?), false);
@@ -21,10 +21,10 @@ namespace Model
     public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(TaxDepartment), "UseExemption", typeof(bool?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxDepartment), "Id", typeof(int), true);
 
-    public virtual int TaxGroupsId
+    public virtual int TaxGroupId
     {
-      get { return GetColumnValue<int>(TaxGroupsIdEntityColumn); }
-      set { SetColumnValue(TaxGroupsIdEntityColumn, value); }
+      get { return GetColumnValue<int>(TaxGroupIdEntityColumn); }
+      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
 
     public virtual long DepartmentCode
