@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraGrid.GridControl: a control that holds a DataGridView for its main view
 // (and a second one for the detail level of the focused master row, where levels are defined) and a
-// footer strip for the columns' totals.
+// footer strip for the columns' totals and a filter panel that shows the active filter.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -22,6 +22,8 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         internal readonly DataGridView grid = new GridDgv(), detailGrid = new GridDgv();
         internal readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 20, Visible = false };
+        internal readonly Panel filterPanel = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
+        internal readonly Label filterText = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
         internal readonly Label detailCaption = new Label { Dock = DockStyle.Top, Height = 18, Visible = false };
         internal readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
         internal readonly Panel detailPanel = new Panel { Dock = DockStyle.Bottom, Height = 150, Visible = false };
@@ -31,7 +33,12 @@ namespace DevExpress.XtraGrid
             ViewCollection = new ViewRepositoryCollection { grid = this };
             grid.Dock = DockStyle.Fill; detailGrid.Dock = DockStyle.Fill;
             detailPanel.Controls.Add(detailGrid); detailPanel.Controls.Add(detailCaption);
-            Controls.Add(grid); Controls.Add(splitter); Controls.Add(detailPanel); Controls.Add(footer);
+            Controls.Add(grid); Controls.Add(splitter); Controls.Add(detailPanel); Controls.Add(footer); Controls.Add(filterPanel);
+            var clear = new LinkLabel { Text = "Clear", Dock = DockStyle.Right, AutoSize = true, Padding = new Padding(4) };
+            var editFilter = new LinkLabel { Text = "Edit Filter", Dock = DockStyle.Right, AutoSize = true, Padding = new Padding(4) };
+            clear.LinkClicked += (s, e) => { if (mainView is ColumnView v) v.ActiveFilterString = ""; };
+            editFilter.LinkClicked += (s, e) => (mainView as ColumnView)?.ShowFilterEditor(null);
+            filterPanel.Controls.Add(filterText); filterPanel.Controls.Add(editFilter); filterPanel.Controls.Add(clear);
             footer.Paint += (s, e) => (mainView as ColumnView)?.PaintFooter(e.Graphics);
             grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
             grid.Scroll += (s, e) => footer.Invalidate();

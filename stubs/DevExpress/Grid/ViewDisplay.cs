@@ -118,6 +118,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 GridControl.footer.Visible = Columns.Any(c => c.Summary.Any(s => s.SummaryType != DevExpress.Data.SummaryItemType.None));
                 GridControl.footer.Invalidate();
+                var filter = ActiveFilterString;
+                GridControl.filterPanel.Visible = filter != "" && OptionsView.ShowFilterPanelMode != ShowFilterPanelMode.Never;
+                GridControl.filterText.Text = filter;
             }
             if (dgv == null) return;
             syncing = true;
@@ -346,16 +349,19 @@ namespace DevExpress.XtraGrid.Views.Base
             selected.Clear();
             foreach (DataGridViewRow r in dgv.SelectedRows) { int h = HandleOf(r.Index); if (h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle) selected.Add(h); }
         }
+        void SortBy(GridColumn c, DevExpress.Data.ColumnSortOrder order)
+        {
+            BeginUpdate();
+            if ((Control.ModifierKeys & Keys.Shift) == 0) foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = DevExpress.Data.ColumnSortOrder.None;
+            c.SortOrder = order;
+            EndUpdate();
+            RefreshData();
+        }
         void OnHeaderClick(object s, DataGridViewCellMouseEventArgs e)
         {
             var c = ColAt(e.ColumnIndex);
             if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
-            var next = c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? DevExpress.Data.ColumnSortOrder.Descending : DevExpress.Data.ColumnSortOrder.Ascending;
-            BeginUpdate();
-            if ((Control.ModifierKeys & Keys.Shift) == 0) foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = DevExpress.Data.ColumnSortOrder.None;
-            c.SortOrder = next;
-            EndUpdate();
-            RefreshData();
+            SortBy(c, c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? DevExpress.Data.ColumnSortOrder.Descending : DevExpress.Data.ColumnSortOrder.Ascending);
         }
         void OnColumnWidthChanged(object s, DataGridViewColumnEventArgs e) { var c = e.Column.Tag as GridColumn; if (c != null && !syncing) c.Width = e.Column.Width; }
         void OnColumnMoved(object s, DataGridViewColumnEventArgs e) { if (syncing) return; foreach (DataGridViewColumn dc in dgv.Columns) (dc.Tag as GridColumn)?.VisibleIndexRaw(dc.DisplayIndex); }
@@ -401,7 +407,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnMouseUp(object s, MouseEventArgs e)
         {
             var m = ToGrid(e); RaiseMouse(1, m); GridControl?.RaiseMouse(1, m);
-            if (e.Button == MouseButtons.Right && PopupMenuShowing != null && this is GridView gv) ShowMenu(gv, m);
+            if (e.Button == MouseButtons.Right && this is GridView gv) ShowMenu(gv, m);
         }
         void OnMouseMove(object s, MouseEventArgs e) { var m = ToGrid(e); RaiseMouse(2, m); }
         void OnClick(object s, MouseEventArgs e) { var m = ToGrid(e); RaiseClick(m); GridControl?.RaiseClick(m); }
@@ -430,7 +436,23 @@ namespace DevExpress.XtraGrid.Views.Base
             var hi = CalcHitInfo(m.Location);
             var type = hi.InColumnPanel ? GridMenuType.Column : hi.InFooter ? GridMenuType.Summary : hi.InGroupRow ? GridMenuType.Group : hi.RowHandle == GridControl.AutoFilterRowHandle ? GridMenuType.AutoFilter : hi.InRow ? GridMenuType.Row : GridMenuType.User;
             var e = new PopupMenuShowingEventArgs(type, new GridViewMenu(gv), hi, m.Location);
-            PopupMenuShowing(this, e);
+            var c = hi.Column;
+            if (type == GridMenuType.Column && c != null && dgv.ContextMenuStrip == null)
+            {   // the column header's own menu: sorting, grouping, the column chooser, best fit, the filter editor
+                Action<string, Action> add = (text, act) => e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem(text, (o, a) => act()));
+                if (OptionsCustomization.AllowSort && c.OptionsColumn.AllowSort != DefaultBoolean.False)
+                {
+                    add("Sort Ascending", () => SortBy(c, DevExpress.Data.ColumnSortOrder.Ascending));
+                    add("Sort Descending", () => SortBy(c, DevExpress.Data.ColumnSortOrder.Descending));
+                    add("Clear Sorting", () => SortBy(c, DevExpress.Data.ColumnSortOrder.None));
+                }
+                if (OptionsCustomization.AllowGroup && c.OptionsColumn.AllowGroup != DefaultBoolean.False)
+                    add(c.GroupIndex >= 0 ? "UnGroup" : "Group By This Column", () => c.GroupIndex = c.GroupIndex >= 0 ? -1 : GroupCount);
+                add("Column Chooser", ShowCustomization);
+                add("Best Fit", () => BestFit(c));
+                if (OptionsFilter.AllowFilterEditor) add("Filter Editor...", () => ShowFilterEditor(c));
+            }
+            PopupMenuShowing?.Invoke(this, e);
             if (!e.Allow || e.Menu == null || e.Menu.Items.Count == 0) return;
             var strip = new ContextMenuStrip();
             foreach (var item in e.Menu.Items.Cast<DevExpress.Utils.Menu.DXMenuItem>().ToList())
