@@ -181,6 +181,12 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceGroupText { get; } = new AppearanceObject();
         public AppearanceObject AppearanceText { get; } = new AppearanceObject();
         public TileControlDropDownOptions DropDownOptions { get; } = new TileControlDropDownOptions();
+        DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get => borderStyle;
+            set { borderStyle = value; base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder || value == DevExpress.XtraEditors.Controls.BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
         public int ItemSize { get; set; } = 120;
         public int MaxId { get; set; }
         public int RowCount { get; set; }
