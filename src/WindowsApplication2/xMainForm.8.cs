@@ -7,6 +7,7 @@ using IdeaBlade.UI;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Settings;
 using model = Model;
+using Model;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

@@ -123,8 +123,7 @@ namespace WindowsApplication2
             mLoginStatus = true;
             CompanySettings.Default.UserLoggedIn = true;
             CompanySettings.Default.FirstLogin = false;
-            if (CommonUser.CurrentUser.CompanyCode.HasValue)
-                mCompanyCode = (long)CommonUser.CurrentUser.CompanyCode.Value;
+            mCompanyCode = cConvert.ToInt64(CommonUser.CurrentUser.CompanyCode);
             CompanySettings.Default.Save();
 
             ConnectOrDisconnect();

@@ -27,7 +27,7 @@ namespace WindowsApplication2.Helper_Classes
 
         public static long InvGroupId
         {
-            get { return CompanySettings.Default.InvGroupId; }
+            get { return CompanySettings.Default.InvGroupId ?? 0; }
         }
 
         /// <summary>The workstation's location id (the store number the validation handed over).</summary>

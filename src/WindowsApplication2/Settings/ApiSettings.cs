@@ -17,6 +17,48 @@ namespace WindowsApplication2.Settings {
         }
 
         [UserScopedSetting()]
+        [DefaultSettingValue("False")]
+        public bool WebApiAutoAssignToStore {
+            get { return ((bool)(this["WebApiAutoAssignToStore"])); }
+            set { this["WebApiAutoAssignToStore"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public long? WebApiDefaultInvGroupId {
+            get { return ((long?)(this["WebApiDefaultInvGroupId"])); }
+            set { this["WebApiDefaultInvGroupId"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("False")]
+        public bool WebApiGetNewOrders {
+            get { return ((bool)(this["WebApiGetNewOrders"])); }
+            set { this["WebApiGetNewOrders"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("300")]
+        public int WebApiNewOrderCountdown {
+            get { return ((int)(this["WebApiNewOrderCountdown"])); }
+            set { this["WebApiNewOrderCountdown"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string WebApiProvider {
+            get { return ((string)(this["WebApiProvider"])); }
+            set { this["WebApiProvider"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("False")]
+        public bool WebApiSendStockUpdates {
+            get { return ((bool)(this["WebApiSendStockUpdates"])); }
+            set { this["WebApiSendStockUpdates"] = value; }
+        }
+
+        [UserScopedSetting()]
         [DefaultSettingValue("")]
         public string prestashop_ApiKey {
             get { return ((string)(this["prestashop_ApiKey"])); }

@@ -94,9 +94,9 @@ namespace WindowsApplication2.Settings {
         }
 
         [UserScopedSetting()]
-        [DefaultSettingValue("0")]
-        public long CurrentInvGroup {
-            get { return ((long)(this["CurrentInvGroup"])); }
+        [DefaultSettingValue("")]
+        public long? CurrentInvGroup {
+            get { return ((long?)(this["CurrentInvGroup"])); }
             set { this["CurrentInvGroup"] = value; }
         }
 
@@ -164,16 +164,16 @@ namespace WindowsApplication2.Settings {
         }
 
         [UserScopedSetting()]
-        [DefaultSettingValue("0")]
-        public long InvGroupId {
-            get { return ((long)(this["InvGroupId"])); }
+        [DefaultSettingValue("")]
+        public long? InvGroupId {
+            get { return ((long?)(this["InvGroupId"])); }
             set { this["InvGroupId"] = value; }
         }
 
         [UserScopedSetting()]
-        [DefaultSettingValue("0")]
-        public long InvGroupIdDest {
-            get { return ((long)(this["InvGroupIdDest"])); }
+        [DefaultSettingValue("")]
+        public long? InvGroupIdDest {
+            get { return ((long?)(this["InvGroupIdDest"])); }
             set { this["InvGroupIdDest"] = value; }
         }
 
