@@ -26,7 +26,16 @@ namespace DevExpress.XtraEditors.Repository
         public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public event ProcessNewValueEventHandler ProcessNewValue;
         internal bool RaiseProcessNewValue(object sender, ProcessNewValueEventArgs e) { ProcessNewValue?.Invoke(sender, e); return e.Handled; }
-        void OnDataChanged() { cachedList = null; OnPropertiesChanged(); }
+        void OnDataChanged() { if (cachedList is IBindingList bl) bl.ListChanged -= OnListChanged; cachedList = null; OnPropertiesChanged(); }
+        bool refreshPending;
+        // The shown text follows changes of the list (rows loaded later, the selected row edited): one refresh per burst.
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            var edit = OwnerEdit;
+            if (edit == null || refreshPending || !edit.IsHandleCreated || edit.IsDisposed) return;
+            refreshPending = true;
+            edit.BeginInvoke((Action)(() => { refreshPending = false; if (!edit.IsDisposed) edit.RefreshEditValue(); }));
+        }
         IList cachedList;
         // The data source as a list of rows (DataTable gives its DataView rows).
         public IList DataList
@@ -36,6 +45,7 @@ namespace DevExpress.XtraEditors.Repository
                 if (dataSource == null) return null;
                 if (cachedList != null) return cachedList;
                 try { cachedList = ListBindingHelper.GetList(dataSource) as IList; } catch (Exception) { cachedList = null; }
+                if (cachedList is IBindingList bl) bl.ListChanged += OnListChanged;
                 if (cachedList == null && dataSource is IEnumerable e) { var l = new ArrayList(); foreach (var o in e) l.Add(o); cachedList = l; }
                 return cachedList;
             }
