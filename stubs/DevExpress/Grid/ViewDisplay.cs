@@ -40,6 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.SelectionChanged += OnSelectionChanged;
             dgv.ColumnHeaderMouseClick += OnHeaderClick;
             dgv.CellPainting += OnCellPainting;
+            dgv.RowPostPaint += OnRowPostPaint;
             dgv.CellMouseClick += OnCellMouseClick;
             dgv.ColumnWidthChanged += OnColumnWidthChanged;
             dgv.ColumnDisplayIndexChanged += OnColumnMoved;
@@ -66,6 +67,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.SelectionChanged -= OnSelectionChanged;
             dgv.ColumnHeaderMouseClick -= OnHeaderClick;
             dgv.CellPainting -= OnCellPainting;
+            dgv.RowPostPaint -= OnRowPostPaint;
             dgv.CellMouseClick -= OnCellMouseClick;
             dgv.ColumnWidthChanged -= OnColumnWidthChanged;
             dgv.ColumnDisplayIndexChanged -= OnColumnMoved;
@@ -366,20 +368,22 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnColumnWidthChanged(object s, DataGridViewColumnEventArgs e) { var c = e.Column.Tag as GridColumn; if (c != null && !syncing) c.Width = e.Column.Width; }
         void OnColumnMoved(object s, DataGridViewColumnEventArgs e) { if (syncing) return; foreach (DataGridViewColumn dc in dgv.Columns) (dc.Tag as GridColumn)?.VisibleIndexRaw(dc.DisplayIndex); }
 
+        void OnRowPostPaint(object s, DataGridViewRowPostPaintEventArgs e)
+        {
+            int h = HandleOf(e.RowIndex);
+            if (h >= 0 || h == GridControl.AutoFilterRowHandle || h == GridControl.InvalidRowHandle || h == GridControl.NewItemRowHandle) return;
+            int left = dgv.RowHeadersVisible ? dgv.RowHeadersWidth : 0;
+            var r = new Rectangle(e.RowBounds.X + left + 4 + 12 * GetRowLevel(h), e.RowBounds.Y, e.RowBounds.Width - left - 4, e.RowBounds.Height);
+            using (var f = new Font(dgv.Font, FontStyle.Bold)) TextRenderer.DrawText(e.Graphics, (IsExpanded(h) ? "[-]  " : "[+]  ") + GetGroupRowDisplayText(h), f, r, Color.Black, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+        }
         void OnCellPainting(object s, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex < 0) return;
             int h = HandleOf(e.RowIndex);
             if (e.ColumnIndex < 0) return;
             if (h < 0 && h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle && h != GridControl.NewItemRowHandle)
-            {   // a group row: its text spans the row
+            {   // a group row: its text spans the row (drawn after the row's cells)
                 e.PaintBackground(e.CellBounds, false);
-                if (e.ColumnIndex == FirstShownColumn())
-                {
-                    var row = dgv.GetRowDisplayRectangle(e.RowIndex, false);
-                    var r = new Rectangle(e.CellBounds.X + 4 + 12 * GetRowLevel(h), e.CellBounds.Y, row.Right - e.CellBounds.X, e.CellBounds.Height);
-                    using (var f = new Font(dgv.Font, FontStyle.Bold)) TextRenderer.DrawText(e.Graphics, GetGroupRowDisplayText(h), f, r, Color.Black, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
-                }
                 e.Handled = true; return;
             }
             if (CustomDrawCell == null || h < 0) return;
@@ -416,6 +420,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.RowIndex < 0) return;
             int h = HandleOf(e.RowIndex);
+            if (e.Button == MouseButtons.Left && h < 0 && h != GridControl.AutoFilterRowHandle && h != GridControl.NewItemRowHandle && h != GridControl.InvalidRowHandle) { ToggleGroup(h); return; }
             // a click on the focused cell opens its editor, as a click does in the suite's grid
             if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0 && dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == e.RowIndex && dgv.CurrentCell.ColumnIndex == e.ColumnIndex
                 && !dgv.IsCurrentCellInEditMode && !(dgv.CurrentCell is DataGridViewCheckBoxCell) && ColAt(e.ColumnIndex) != null && CanEdit(h, ColAt(e.ColumnIndex)))

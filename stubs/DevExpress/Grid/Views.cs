@@ -79,7 +79,9 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>A view of columns over the grid's data: all row handling lives here.</summary>
     public partial class ColumnView : BaseView
     {
-        struct DisplayRow { public int Handle, Level; public object Key; public int Count; public List<int> Data; }
+        struct DisplayRow { public int Handle, Level; public object Key; public int Count; public List<int> Data; public string Path; }
+        List<DisplayRow> tree = new List<DisplayRow>();      // all rows, group rows followed by their rows
+        readonly HashSet<string> expanded = new HashSet<string>(); // group rows shown open (groups start closed)
 
         internal DataGridView dgv;
         internal bool isMain;
@@ -293,25 +295,31 @@ namespace DevExpress.XtraGrid.Views.Base
                 });
             }
             rows = fit;
-            display = new List<DisplayRow>();
+            tree = new List<DisplayRow>();
             int groupHandle = -1;
-            Action<List<int>, int, int> build = null;
-            build = (handles, from, level) =>
+            Action<List<int>, int, string> build = null;
+            build = (handles, level, path) =>
             {
-                if (level >= groups.Count) { foreach (var h in handles) display.Add(new DisplayRow { Handle = h, Level = level }); return; }
+                if (level >= groups.Count) { foreach (var h in handles) tree.Add(new DisplayRow { Handle = h, Level = level, Path = path }); return; }
                 var c = groups[level];
                 foreach (var run in handles.GroupBy(h => GroupKey(c, ListValue(rows[h], c.FieldName))))
                 {
-                    var kids = run.ToList();
-                    display.Add(new DisplayRow { Handle = groupHandle--, Level = level, Key = run.Key, Count = kids.Count, Data = kids });
-                    build(kids, 0, level + 1);
+                    var kids = run.ToList(); var p = path + "\u0001" + Convert.ToString(run.Key);
+                    tree.Add(new DisplayRow { Handle = groupHandle--, Level = level, Key = run.Key, Count = kids.Count, Data = kids, Path = p });
+                    build(kids, level + 1, p);
                 }
             };
-            build(Enumerable.Range(0, rows.Count).ToList(), 0, 0);
+            build(Enumerable.Range(0, rows.Count).ToList(), 0, "");
+            BuildDisplay();
             selected.RemoveWhere(h => !IsValidRowHandle(h));
             int newFocus = prevFocusList >= 0 && OptionsBehavior.KeepFocusedRowOnUpdate ? GetRowHandle(prevFocusList) : GridControl.InvalidRowHandle;
             if (newFocus == GridControl.InvalidRowHandle && display.Count > 0) newFocus = focusedHandle >= 0 && focusedHandle < rows.Count ? focusedHandle : display[0].Handle;
             if (display.Count == 0) newFocus = GridControl.InvalidRowHandle;
+            if (newFocus >= 0 && GetVisibleIndex(newFocus) < 0)
+            {   // the focused row lies in a closed group: focus the group row that shows
+                var path = tree.First(d => d.Handle == newFocus).Path + "\u0001";
+                newFocus = display.Where(d => d.Data != null && path.StartsWith(d.Path + "\u0001")).Select(d => d.Handle).DefaultIfEmpty(newFocus).Last();
+            }
             CalcSummaries();
             SyncGrid();
             SetFocus(newFocus);
@@ -346,7 +354,36 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetRowLevel(int rowHandle) { int i = GetVisibleIndex(rowHandle); return i < 0 ? 0 : display[i].Level; }
         public object GetGroupRowValue(int rowHandle) { int i = GetVisibleIndex(rowHandle); return i < 0 ? null : display[i].Key; }
         public object GetGroupRowValue(int rowHandle, GridColumn column) { return GetGroupRowValue(rowHandle); }
-        public void ExpandAllGroups() { }
+        public void ExpandAllGroups() { foreach (var d in tree) if (d.Data != null) expanded.Add(d.Path); BuildDisplay(); SyncGrid(); SetFocus(focusedHandle); }
+        /// <summary>The visible rows: the rows of a closed group stay hidden.</summary>
+        void BuildDisplay()
+        {
+            display = new List<DisplayRow>();
+            int hideBelow = int.MaxValue;
+            foreach (var d in tree)
+            {
+                if (d.Level > hideBelow) continue;
+                hideBelow = d.Data != null && !expanded.Contains(d.Path) ? d.Level : int.MaxValue;
+                display.Add(d);
+            }
+        }
+        internal bool IsExpanded(int groupHandle) { int i = GetVisibleIndex(groupHandle); return i >= 0 && expanded.Contains(display[i].Path); }
+        internal void ToggleGroup(int groupHandle)
+        {
+            var g = tree.FirstOrDefault(d => d.Handle == groupHandle && d.Data != null);
+            if (g.Path == null) return;
+            if (!expanded.Remove(g.Path)) expanded.Add(g.Path);
+            BuildDisplay(); SyncGrid(); SetFocus(groupHandle);
+        }
+        /// <summary>Focusing a row of a closed group opens the groups above it.</summary>
+        void ShowRow(int handle)
+        {
+            if (handle < 0 || GetVisibleIndex(handle) >= 0) return;
+            var row = tree.FirstOrDefault(d => d.Handle == handle);
+            if (row.Path == null) return;
+            foreach (var g in tree) if (g.Data != null && (row.Path + "\u0001").StartsWith(g.Path + "\u0001")) expanded.Add(g.Path);
+            BuildDisplay(); SyncGrid();
+        }
         public void MoveFirst() { FocusedRowHandle = GetVisibleRowHandle(0); }
         public void MoveLast() { FocusedRowHandle = GetVisibleRowHandle(display.Count - 1); }
         public void MoveNext() { FocusedRowHandle = GetVisibleRowHandle(GetVisibleIndex(focusedHandle) + 1); }
@@ -409,6 +446,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void SetFocus(int handle)
         {
             if (handle != GridControl.InvalidRowHandle && handle != GridControl.AutoFilterRowHandle && !IsValidRowHandle(handle)) handle = rows.Count == 0 ? GridControl.InvalidRowHandle : handle >= rows.Count ? rows.Count - 1 : handle;
+            ShowRow(handle);
             int prev = focusedHandle;
             focusedHandle = handle;
             if (dgv != null && !syncing)
