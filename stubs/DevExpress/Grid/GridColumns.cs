@@ -234,6 +234,7 @@ namespace DevExpress.XtraGrid.Columns
             set { sortIndex = value; if (value >= 0 && sortOrder == ColumnSortOrder.None) sortOrder = ColumnSortOrder.Ascending; if (value < 0) sortOrder = ColumnSortOrder.None; View?.DataChanged(); }
         }
         internal void VisibleIndexRaw(int i) { visibleIndex = i; }
+        internal void ClearFilterRaw() { filterInfo = ColumnFilterInfo.Empty; }
         public ColumnFilterInfo FilterInfo
         {
             get { return filterInfo; }

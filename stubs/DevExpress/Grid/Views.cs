@@ -217,7 +217,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string ActiveFilterString
         {
             get { return CriteriaOperator.ToString(ActiveFilterCriteria); }
-            set { activeFilter = value ?? ""; foreach (var c in Columns) c.FilterInfo = ColumnFilterInfo.Empty; FilterChanged(); }
+            set { activeFilter = value ?? ""; foreach (var c in Columns) c.ClearFilterRaw(); FilterChanged(); }
         }
         public CriteriaOperator ActiveFilterCriteria
         {
