@@ -26,6 +26,8 @@ namespace DevExpress.XtraPivotGrid
             Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false,
             RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.CellSelect, BackgroundColor = SystemColors.Window
         };
+        /// <summary>The field headers of the filter, column and data areas: a click opens a field's filter, a right click the field list.</summary>
+        readonly FlowLayoutPanel fieldHeaders = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = true, Padding = new Padding(2) };
         object dataSource; string dataMember = "";
         IList list = new object[0];
         PropertyDescriptorCollection props = new PropertyDescriptorCollection(null);
@@ -39,7 +41,7 @@ namespace DevExpress.XtraPivotGrid
         {
             Fields = new PivotGridFieldCollection(this);
             Prefilter = new Prefilter(this);
-            Controls.Add(grid);
+            Controls.Add(grid); Controls.Add(fieldHeaders);
             grid.CellDoubleClick += (s, e) => OnCellDoubleClick(e);
             grid.MouseUp += OnGridMouseUp;
             grid.MouseClick += (s, e) => OnMouseClick(new MouseEventArgs(e.Button, e.Clicks, e.X + grid.Left, e.Y + grid.Top, e.Delta));
@@ -349,8 +351,27 @@ namespace DevExpress.XtraPivotGrid
 
         string[] headers = new string[0];
         List<string[]> shownRows = new List<string[]>();
+        void ShowHeaders()
+        {
+            fieldHeaders.SuspendLayout();
+            fieldHeaders.Controls.Clear();
+            foreach (var area in new[] { PivotArea.FilterArea, PivotArea.ColumnArea, PivotArea.DataArea, PivotArea.RowArea })
+            {
+                if (area == PivotArea.FilterArea && !OptionsView.ShowFilterHeaders || area == PivotArea.ColumnArea && !OptionsView.ShowColumnHeaders) continue;
+                foreach (var f in GetFieldsByArea(area))
+                {
+                    var field = f;
+                    var b = new Button { Text = f + (f.FilterValues.Count > 0 ? " *" : ""), AutoSize = true, FlatStyle = FlatStyle.System, Tag = area };
+                    b.Click += (s, e) => { if (field.Area != PivotArea.DataArea && field.Options.AllowFilter != DefaultBoolean.False && OptionsCustomization.AllowFilter) PivotFilterPopup.Show(this, field, b); };
+                    b.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) FieldsCustomization(); };
+                    fieldHeaders.Controls.Add(b);
+                }
+            }
+            fieldHeaders.ResumeLayout();
+        }
         void Show()
         {
+            ShowHeaders();
             int nRowCols = Math.Max(1, rowFields.Count), nd = dataFields.Count;
             var head = new List<string>();
             for (int i = 0; i < nRowCols; i++) head.Add(i < rowFields.Count ? rowFields[i].ToString() : "");
@@ -507,6 +528,27 @@ namespace DevExpress.XtraPivotGrid
         /// <summary>For printing links: the headers, then the rows as shown (row values, cells, totals).</summary>
         public IEnumerable<string[]> GetPrintRows() { return new[] { headers }.Concat(shownRows); }
         public void Print() { var link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem()) { Component = this }; link.CreateDocument(); link.PrintingSystem.Print(); }
+    }
+
+    /// <summary>A field's filter: its values, each with a check box; OK keeps the checked ones.</summary>
+    static class PivotFilterPopup
+    {
+        public static void Show(PivotGridControl pivot, PivotGridField field, Control near)
+        {
+            using (var f = new Form { Text = field.ToString(), Width = 260, Height = 340, FormBorderStyle = FormBorderStyle.SizableToolWindow, StartPosition = FormStartPosition.Manual, ShowInTaskbar = false })
+            {
+                f.Location = near.PointToScreen(new Point(0, near.Height));
+                var values = field.GetUniqueValues();
+                var box = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+                foreach (var v in values) box.Items.Add(v == null ? "(Blank)" : Convert.ToString(v), field.FilterValues.Fits(v));
+                var ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                f.Controls.Add(box); f.Controls.Add(ok); f.AcceptButton = ok;
+                if (f.ShowDialog(pivot) != DialogResult.OK) return;
+                var shown = values.Where((v, i) => box.GetItemChecked(i)).ToArray();
+                if (shown.Length == values.Length) field.FilterValues.Clear();
+                else field.FilterValues.SetValues(shown, PivotFilterType.Included);
+            }
+        }
     }
 
     /// <summary>The field list: each field with its area and visibility, changed in place.</summary>

@@ -54,6 +54,7 @@ namespace DevExpress.XtraPivotGrid
         public int Count { get { return values.Count; } }
         public object[] Values { get { return values.ToArray(); } set { values.Clear(); if (value != null) values.AddRange(value); owner?.grid?.FilterChanged(owner); } }
         public void Clear() { values.Clear(); FilterType = PivotFilterType.Excluded; owner?.grid?.FilterChanged(owner); }
+        internal void SetValues(object[] shown, PivotFilterType type) { values.Clear(); values.AddRange(shown); FilterType = type; owner?.grid?.FilterChanged(owner); }
         public void Add(object value) { values.Add(value); owner?.grid?.FilterChanged(owner); }
         public void Remove(object value) { values.Remove(value); owner?.grid?.FilterChanged(owner); }
         public bool Contains(object value) { return values.Any(v => Equals(v, value)); }
