@@ -497,6 +497,9 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, true);
+            // The edit's inner control takes the tab stops: the edit itself is skipped, else Shift+Tab out of the
+            // inner control would land on the edit and come straight back.
+            base.TabStop = false;
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
             properties.Appearance.Changed += (s, e) => OnPropertiesChanged();
@@ -599,6 +602,9 @@ namespace DevExpress.XtraEditors
         public void SetErrorText(string text) => ErrorText = text;
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); var inner = InnerControl; if (inner != null && inner.CanFocus && !inner.Focused) inner.Focus(); }
         protected virtual Control InnerControl => null;
+        bool tabStop = true;
+        public new bool TabStop { get => tabStop; set { tabStop = value; foreach (Control c in Controls) if (!(c is Button)) c.TabStop = value; } }
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (!tabStop && !(e.Control is Button)) e.Control.TabStop = false; }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this); }
@@ -671,7 +677,6 @@ namespace DevExpress.XtraEditors
         public override void SelectAll() => box.SelectAll();
         public override void DeselectAll() => box.DeselectAll();
         public new bool Focus() { return base.Focus() | box.Focus(); }
-        public new bool TabStop { get => box.TabStop; set { box.TabStop = value; base.TabStop = false; } }
         // Turns typed text into an edit value as the mask says.
         protected virtual object ParseText(string text)
         {
