@@ -517,13 +517,9 @@ namespace DevExpress.XtraPivotGrid
             LayoutChanged();
         }
         public void SaveLayoutToXml(string path) { SaveLayout().Save(path); }
-        public void SaveLayoutToXml(string path, object options) { SaveLayoutToXml(path); }
         public void RestoreLayoutFromXml(string path) { if (File.Exists(path)) RestoreLayout(XElement.Load(path)); }
-        public void RestoreLayoutFromXml(string path, object options) { RestoreLayoutFromXml(path); }
         public void SaveLayoutToStream(Stream stream) { SaveLayout().Save(stream); }
-        public void SaveLayoutToStream(Stream stream, object options) { SaveLayoutToStream(stream); }
         public void RestoreLayoutFromStream(Stream stream) { if (stream != null && stream.Length > stream.Position) RestoreLayout(XElement.Load(stream)); }
-        public void RestoreLayoutFromStream(Stream stream, object options) { RestoreLayoutFromStream(stream); }
 
         /// <summary>For printing links: the headers, then the rows as shown (row values, cells, totals).</summary>
         public IEnumerable<string[]> GetPrintRows() { return new[] { headers }.Concat(shownRows); }

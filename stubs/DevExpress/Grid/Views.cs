@@ -64,14 +64,8 @@ namespace DevExpress.XtraGrid.Views.Base
         // layout: the columns' settings, written as XML
         protected internal virtual XElement SaveLayout() { return new XElement("Layout"); }
         protected internal virtual void RestoreLayout(XElement x) { }
-        public void SaveLayoutToXml(string path) { SaveLayout().Save(path); }
-        public void SaveLayoutToXml(string path, object options) { SaveLayoutToXml(path); }
-        public void RestoreLayoutFromXml(string path) { if (File.Exists(path)) RestoreLayout(XElement.Load(path)); }
-        public void RestoreLayoutFromXml(string path, object options) { RestoreLayoutFromXml(path); }
         public void SaveLayoutToStream(Stream stream) { SaveLayout().Save(stream); }
-        public void SaveLayoutToStream(Stream stream, object options) { SaveLayoutToStream(stream); }
         public void RestoreLayoutFromStream(Stream stream) { if (stream != null && stream.Length > stream.Position) RestoreLayout(XElement.Load(stream)); }
-        public void RestoreLayoutFromStream(Stream stream, object options) { RestoreLayoutFromStream(stream); }
     }
 
 
