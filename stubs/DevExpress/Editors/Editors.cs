@@ -1358,7 +1358,6 @@ namespace DevExpress.XtraEditors
             if (Properties.Appearance.Options.UseFont) b.Font = Properties.Appearance.Font;
             ShowState();
         }
-        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); if (!e.Handled && e.KeyChar == ' ') { if (check != null) Toggle(); else if (!Properties.ReadOnly) Checked = true; e.Handled = true; } }
     }
 
     public class ToggleSwitch : CheckEdit
