@@ -75,7 +75,8 @@ namespace DevExpress.XtraEditors
             foreach (Control child in Controls) c.SetToolTip(child, text);
         }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
-        public BorderStyles BorderStyle { get; set; }
+        BorderStyles borderStyle;
+        public BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; OnAppearanceChanged(); } }
         protected virtual void OnAppearanceChanged() { Appearance.ApplyTo(this); Invalidate(); }
         protected override void OnMouseDown(MouseEventArgs e) => base.OnMouseDown(DXMouseEventArgs.GetMouseArgs(e));
         protected override void OnMouseUp(MouseEventArgs e) => base.OnMouseUp(DXMouseEventArgs.GetMouseArgs(e));
@@ -546,6 +547,7 @@ namespace DevExpress.XtraEditors
         protected virtual void RefreshDisplay() => Invalidate();
         protected internal virtual void OnPropertiesChanged() { ApplyAppearance(); RefreshDisplay(); }
         protected virtual void ApplyAppearance() { }
+        protected override void OnAppearanceChanged() { base.OnAppearanceChanged(); if (properties != null) ApplyAppearance(); }
         protected AppearanceObject ActiveAppearance => !Enabled && properties.AppearanceDisabled.Options.UseBackColor | properties.AppearanceDisabled.Options.UseForeColor ? properties.AppearanceDisabled
             : properties.ReadOnly && (properties.AppearanceReadOnly.Options.UseBackColor | properties.AppearanceReadOnly.Options.UseForeColor) ? properties.AppearanceReadOnly : properties.Appearance;
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); ApplyAppearance(); }
@@ -762,6 +764,7 @@ namespace DevExpress.XtraEditors
             box.BackColor = back.A == 255 ? back : SystemColors.Window;
             box.ForeColor = a.Options.UseForeColor && !a.ForeColor.IsEmpty ? a.ForeColor : p.Appearance.Options.UseForeColor && !p.Appearance.ForeColor.IsEmpty ? p.Appearance.ForeColor : SystemColors.WindowText;
             if (p.Appearance.Options.UseFont) box.Font = p.Appearance.Font;
+            box.BorderStyle = p.BorderStyle == BorderStyles.NoBorder || BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
             var h = p.Appearance.TextOptions.HAlignment;
             box.TextAlign = h == HorzAlignment.Far ? HorizontalAlignment.Right : h == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
         }
