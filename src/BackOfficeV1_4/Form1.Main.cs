@@ -126,6 +126,7 @@ namespace BackOfficeV1_4
         /// <summary>What the start does once validation has passed.</summary>
         private void StartAfterValidation()
         {
+            EnsureFirstStartData();
             if (mPersMgr == null)
                 mPersMgr = new PersistenceManager(true);
             if (remotePersMgr == null)
@@ -142,6 +143,33 @@ namespace BackOfficeV1_4
 
             textUsername.Focus();
             timerMain.Start();
+        }
+        /// <summary>
+        /// On a first start the data folder holds no data file yet; the one shipped beside the
+        /// program (Data/Store.xml: one company, store, workstation and employee) is copied there.
+        /// The folder is the one the persistence layer reads: RETAILSUITE_DATA, else the
+        /// DataFolder app setting, else the user's application data.
+        /// </summary>
+        internal static void EnsureFirstStartData()
+        {
+            try
+            {
+                string folder = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
+                if (string.IsNullOrEmpty(folder)) folder = System.Configuration.ConfigurationManager.AppSettings["DataFolder"];
+                if (string.IsNullOrEmpty(folder))
+                    folder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RetailSuite", "Data");
+                string target = System.IO.Path.Combine(folder, "Store.xml");
+                string shipped = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Store.xml");
+                if (!System.IO.File.Exists(target) && System.IO.File.Exists(shipped))
+                {
+                    System.IO.Directory.CreateDirectory(folder);
+                    System.IO.File.Copy(shipped, target);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex, "EnsureFirstStartData");
+            }
         }
         #endregion
 

@@ -7,7 +7,6 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
-using Model.CustomEntities;
 using DevExpress.XtraPrinting;
 using BackOfficeV1_4.Filters;
 namespace BackOfficeV1_4.Reports

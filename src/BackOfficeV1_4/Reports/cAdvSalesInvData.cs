@@ -2,7 +2,6 @@ using BackOfficeV1_4.Helper_Classes;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
-using Model.Repository;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using BackOfficeV1_4.Filters;
 using BackOfficeV1_4.Helper_Classes;
 using Model;
-using Model.Extensions;
 using System;
 
 namespace BackOfficeV1_4.Reports

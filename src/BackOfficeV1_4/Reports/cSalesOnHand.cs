@@ -7,7 +7,6 @@ using BackOfficeV1_4.Helper_Classes;
 using Model;
 using IdeaBlade.Util;
 using Dapper;
-using static RdbDataProvider.cRdbSql;
 
 namespace BackOfficeV1_4.Reports
 {

@@ -9,7 +9,6 @@ using BackOfficeV1_4.Helper_Classes;
 using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
 using Model;
-using Model.DatasetsTableAdapters;
 using System.Text.RegularExpressions;
 
 namespace BackOfficeV1_4.Reports

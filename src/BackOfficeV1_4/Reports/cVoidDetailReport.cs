@@ -2,7 +2,6 @@ using BackOfficeV1_4.Filters;
 using BackOfficeV1_4.Helper_Classes;
 using IdeaBlade.Persistence;
 using Model;
-using Model.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
