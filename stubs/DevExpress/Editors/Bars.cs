@@ -209,7 +209,6 @@ namespace DevExpress.XtraBars
         }
     }
     public enum BarCheckStyles { Standard, Radio }
-    public class BarToggleSwitchItem : BarCheckItem { }
     public class BarStaticItem : BarItem
     {
         public BarStaticItem() { }
@@ -226,7 +225,6 @@ namespace DevExpress.XtraBars
             return l;
         }
     }
-    public class BarHeaderItem : BarStaticItem { }
     // An item whose link opens a sub-menu of its own links.
     public class BarSubItem : BarItem
     {
@@ -248,26 +246,6 @@ namespace DevExpress.XtraBars
         }
     }
     public class BarMenuAppearance { public AppearanceObject Menu { get; } = new AppearanceObject(); public AppearanceObject SideStrip { get; } = new AppearanceObject(); }
-    public class SkinBarSubItem : BarSubItem { }
-    public class BarListItem : BarItem
-    {
-        public System.Collections.Specialized.StringCollection Strings { get; } = new System.Collections.Specialized.StringCollection();
-        public int ItemIndex { get; set; } = -1;
-        public event ListItemClickEventHandler ListItemClick;
-        internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
-        {
-            var t = new ToolStripDropDownButton();
-            t.DropDownOpening += (s, e) =>
-            {
-                t.DropDownItems.Clear();
-                for (int i = 0; i < Strings.Count; i++) { int index = i; t.DropDownItems.Add(Strings[i], null, (s2, e2) => { ItemIndex = index; ListItemClick?.Invoke(this, new ListItemClickEventArgs(index)); }); }
-            };
-            t.DropDownItems.Add(new ToolStripMenuItem(""));
-            return t;
-        }
-    }
-    public class ListItemClickEventArgs : EventArgs { public ListItemClickEventArgs(int index) { Index = index; } public int Index { get; } }
-    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
 
     // An editor on a bar: its value lives here, the edit is a ToolStripControlHost over Edit's editor.
     public class BarEditItem : BarItem
@@ -292,7 +270,6 @@ namespace DevExpress.XtraBars
         }
         protected override void ShowOn(ToolStripItem t) { t.Enabled = Enabled; t.Visible = Visibility != BarItemVisibility.Never; t.ToolTipText = Hint; }
     }
-    public class BarMdiChildrenListItem : BarListItem { }
 
     public class BarItemLink
     {
@@ -492,7 +469,6 @@ namespace DevExpress.XtraBars
             strip.BringToFront();
         }
     }
-    public class StandaloneBarDockControl : BarDockControl { }
 
     public class BarAndDockingController : Component, ISupportInitialize
     {
@@ -626,15 +602,6 @@ namespace DevExpress.XtraBars
         }
         public void ShowPopup(BarManager manager, Point screenPoint) => ShowPopup(screenPoint);
         public void HidePopup() => strip?.Close();
-    }
-    public class PopupControlContainer : Panel
-    {
-        public BarManager Manager { get; set; }
-        public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public bool ShowSizeGrip { get; set; }
-        public void ShowPopup(Point p) { }
-        public void HidePopup() { }
     }
 }
 
@@ -781,83 +748,23 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowDisplayRibbon { get; set; } = true;
         public bool AllowRibbonFormArea { get; set; }
     }
-    public class BackstageViewControl : Control { }
-    public class GalleryDropDown : PopupMenu { }
 }
 
 namespace DevExpress.XtraBars.Docking
 {
-    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
-    public enum DockVisibility { Visible, Hidden, AutoHide }
 
-    public class ControlContainer : Panel { }
-    public class DockPanelOptions
-    {
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; }
-        public bool AllowFloating { get; set; } = true;
-        public bool FloatOnDblClick { get; set; } = true;
-        public bool AllowDockFill { get; set; } = true;
-    }
-    // A side panel with a caption; Visibility hides it.
-    public class DockPanel : DevExpress.XtraEditors.GroupControl
-    {
-        DockVisibility visibility;
-        public DockPanel() { ControlContainer = new ControlContainer { Dock = DockStyle.Fill }; Controls.Add(ControlContainer); }
-        public ControlContainer ControlContainer { get; }
-        public Guid ID { get; set; } = Guid.NewGuid();
-        public DockPanelOptions Options { get; } = new DockPanelOptions();
-        public Size FloatSize { get; set; }
-        public Point FloatLocation { get; set; }
-        public Size OriginalSize { get; set; }
-        public DockingStyle DockedAs { get; internal set; }
-        public DockManager DockManager { get; internal set; }
-        public DockVisibility Visibility { get => visibility; set { visibility = value; Visible = value != DockVisibility.Hidden; } }
-        public event DockPanelCancelEventHandler ClosingPanel;
-        public event DockPanelEventHandler ClosedPanel;
-        public void Close()
-        {
-            var a = new DockPanelCancelEventArgs(this);
-            ClosingPanel?.Invoke(this, a);
-            if (a.Cancel) return;
-            Visibility = DockVisibility.Hidden;
-            ClosedPanel?.Invoke(this, new DockPanelEventArgs(this));
-        }
-        public void Show() => Visibility = DockVisibility.Visible;
-        public new void Hide() => Visibility = DockVisibility.Hidden;
-    }
-    public class DockPanelEventArgs : EventArgs { public DockPanelEventArgs(DockPanel panel) { Panel = panel; } public DockPanel Panel { get; } }
-    public delegate void DockPanelEventHandler(object sender, DockPanelEventArgs e);
-    public class DockPanelCancelEventArgs : DockPanelEventArgs { public DockPanelCancelEventArgs(DockPanel panel) : base(panel) { } public bool Cancel { get; set; } }
-    public delegate void DockPanelCancelEventHandler(object sender, DockPanelCancelEventArgs e);
 
+    // Holds the dock settings that the form's designer sets; no panels are docked by the code.
     public class DockManager : Component, ISupportInitialize
     {
-        readonly List<DockPanel> panels = new List<DockPanel>();
         public DockManager() { }
         public DockManager(IContainer container) { container?.Add(this); }
         public ContainerControl Form { get; set; }
         public BarAndDockingController Controller { get; set; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public List<string> TopZIndexControls { get; } = new List<string>();
-        public IList<DockPanel> Panels => panels;
-        public IList<DockPanel> RootPanels => panels;
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public DockPanel ActivePanel { get; set; }
-        public event DockPanelEventHandler ActivePanelChanged;
         public void BeginInit() { }
         public void EndInit() { }
-        public DockPanel AddPanel(DockingStyle dock)
-        {
-            var p = new DockPanel { DockManager = this, DockedAs = dock };
-            p.Dock = dock == DockingStyle.Left ? DockStyle.Left : dock == DockingStyle.Right ? DockStyle.Right : dock == DockingStyle.Top ? DockStyle.Top : dock == DockingStyle.Bottom ? DockStyle.Bottom : DockStyle.Fill;
-            p.Width = 200; p.Height = 200;
-            panels.Add(p);
-            Form?.Controls.Add(p);
-            return p;
-        }
-        public void RemovePanel(DockPanel p) { panels.Remove(p); p.Parent?.Controls.Remove(p); }
     }
 }
 
@@ -882,14 +789,6 @@ namespace DevExpress.XtraBars.Navigation
         public int DropDownButtonWidth { get; set; }
     }
     public class TileBarDropDownContainer : Panel { public void ShowDropDown() { } public void HideDropDown() { } }
-    public class NavigationFrame : Panel
-    {
-        public List<NavigationPage> Pages { get; } = new List<NavigationPage>();
-        NavigationPage selected;
-        public NavigationPage SelectedPage { get => selected; set { selected = value; foreach (var p in Pages) p.Visible = p == value; value?.BringToFront(); } }
-        public int SelectedPageIndex { get => Pages.IndexOf(selected); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
-    }
-    public class NavigationPage : Panel { public string Caption { get; set; } }
 }
 
 namespace DevExpress.XtraBars.Helpers
@@ -909,6 +808,5 @@ namespace DevExpress.XtraBars.Forms
 
 namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
 {
-    public class WindowsUIView : Component { }
     public class FlyoutAction { public string Caption { get; set; } public string Description { get; set; } }
 }

@@ -26,9 +26,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum HighlightStyle { Default, Standard, Skinned }
     public enum ProgressViewStyle { Broken, Solid }
     public enum PopupFilterMode { Default, StartsWith, Contains }
-    public enum TextEditAutoCompleteMode { Default, None, AutoComplete }
     public enum ButtonStyles { Default, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Skin }
-    public enum ContentVisibility { Auto, Visible, Hidden }
 
     public class EditorButtonImageOptions
     {
@@ -214,7 +212,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void LookUpEditAutoSuggestEventHandler(object sender, LookUpEditAutoSuggestEventArgs e);
 
-    public class ListChangedEventArgsEx : EventArgs { }
 
     // A column of a look-up edit's drop-down list.
     public class LookUpColumnInfo
@@ -295,14 +292,6 @@ namespace DevExpress.XtraEditors.Controls
         public int ImageIndex { get; set; } = -1;
         public override string ToString() => Description ?? base.ToString();
     }
-    public class ImageComboBoxItemCollection : ComboBoxItemCollection
-    {
-        public new ImageComboBoxItem this[int index] => (ImageComboBoxItem)List[index];
-        public void Add(ImageComboBoxItem item) => base.Add(item);
-        public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
-        public ImageComboBoxItem GetItem(object value) { foreach (ImageComboBoxItem i in List) if (Equals(i.Value, value)) return i; return null; }
-        public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) base.Add(new ImageComboBoxItem(v.ToString(), v)); }
-    }
 
     public class RadioGroupItem
     {
@@ -330,41 +319,6 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClearComplete() => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Refresh, null));
     }
 
-    public class CheckedListBoxItem
-    {
-        public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
-        public CheckedListBoxItem(object value, bool isChecked) : this(value) { CheckState = isChecked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
-        public CheckedListBoxItem(object value, string description) : this(value) { Description = description; }
-        public CheckedListBoxItem(object value, string description, System.Windows.Forms.CheckState checkState) : this(value, description) { CheckState = checkState; }
-        public CheckedListBoxItem(object value, string description, System.Windows.Forms.CheckState checkState, bool enabled) : this(value, description, checkState) { Enabled = enabled; }
-        public CheckedListBoxItem(object value, System.Windows.Forms.CheckState checkState) : this(value) { CheckState = checkState; }
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public System.Windows.Forms.CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-        public override string ToString() => Description ?? Value?.ToString() ?? "";
-    }
-    public class CheckedListBoxItemCollection : CollectionBase
-    {
-        public event CollectionChangeEventHandler CollectionChanged;
-        public CheckedListBoxItem this[int index] => (CheckedListBoxItem)List[index];
-        public CheckedListBoxItem this[object value] { get { foreach (CheckedListBoxItem i in List) if (Equals(i.Value, value)) return i; return null; } }
-        public int Add(object value) => List.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
-        public int Add(object value, bool isChecked) => List.Add(new CheckedListBoxItem(value, isChecked));
-        public int Add(object value, string description) => List.Add(new CheckedListBoxItem(value, description));
-        public int Add(object value, string description, System.Windows.Forms.CheckState state, bool enabled) => List.Add(new CheckedListBoxItem(value, description, state, enabled));
-        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) List.Add(i); }
-        public void AddRange(object[] items) { foreach (var i in items) Add(i); }
-        public void Remove(object item) => List.Remove(item);
-        public int IndexOf(object item) => List.IndexOf(item);
-        public void BeginUpdate() { }
-        public void EndUpdate() => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Refresh, null));
-        protected override void OnInsertComplete(int index, object value) => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Add, value));
-        protected override void OnRemoveComplete(int index, object value) => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Remove, value));
-        protected override void OnClearComplete() => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Refresh, null));
-    }
 
     public class ListBoxItem
     {
@@ -374,14 +328,6 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Value?.ToString() ?? "";
     }
 
-    public class GetCheckedComboBoxItemsEventArgs : EventArgs { }
-    public class ImageListBoxItem : ListBoxItem
-    {
-        public ImageListBoxItem() { }
-        public ImageListBoxItem(object value) : base(value) { }
-        public ImageListBoxItem(object value, int imageIndex) : base(value) { ImageIndex = imageIndex; }
-        public int ImageIndex { get; set; } = -1;
-    }
 }
 
 namespace DevExpress.XtraEditors.Mask

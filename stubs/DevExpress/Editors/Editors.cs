@@ -109,7 +109,6 @@ namespace DevExpress.XtraEditors
         public static bool ProgressMode { get; set; }
         public static void SuppressDeactivation() { }
     }
-    public class DirectXForm : XtraForm { }
 
     public class XtraUserControl : UserControl, ISupportLookAndFeel
     {
@@ -121,18 +120,6 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
     }
 
-    public class XtraScrollableControl : ScrollableControl, ISupportLookAndFeel
-    {
-        public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        bool ISupportLookAndFeel.IgnoreChildren => false;
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool FireScrollEventOnMouseWheel { get; set; }
-        public ScrollBarVisibility ScrollBarSmallChange { get; set; }
-        public int HorizontalScrollValue { get => HorizontalScroll.Value; set => HorizontalScroll.Value = value; }
-        public int VerticalScrollValue { get => VerticalScroll.Value; set => VerticalScroll.Value = value; }
-    }
 
     public static class XtraMessageBox
     {
@@ -257,24 +244,6 @@ namespace DevExpress.XtraEditors
             base.OnClick(e);
         }
     }
-    public class CheckButton : SimpleButton
-    {
-        bool isChecked;
-        public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard; CheckedChanged?.Invoke(this, EventArgs.Empty); } }
-        public int GroupIndex { get; set; } = -1;
-        public bool AllowAllUnchecked { get; set; }
-        public event EventHandler CheckedChanged;
-        protected override void OnClick(EventArgs e)
-        {
-            if (GroupIndex < 0) Checked = !Checked;
-            else if (!Checked || AllowAllUnchecked)
-            {
-                Checked = !Checked;
-                if (Checked && Parent != null) foreach (Control c in Parent.Controls) if (c != this && c is CheckButton b && b.GroupIndex == GroupIndex) b.Checked = false;
-            }
-            base.OnClick(e);
-        }
-    }
 
     public class LabelControl : Label, ISupportLookAndFeel
     {
@@ -345,24 +314,6 @@ namespace DevExpress.XtraEditors
     }
     public enum LabelLineLocation { Default, Left, Right, Top, Bottom, Center }
     public enum LabelLineStyle { Default, Solid, Dash, Dot, DashDot }
-    public class HyperlinkLabelControl : LabelControl
-    {
-        public HyperlinkLabelControl() { Cursor = Cursors.Hand; ForeColor = Color.Blue; }
-        public AppearanceObject LinkAppearance { get; } = new AppearanceObject();
-    }
-    public class SeparatorControl : Control
-    {
-        public SeparatorControl() { Height = 20; }
-        public Orientation LineOrientation { get; set; }
-        public Color LineColor { get; set; } = SystemColors.ControlDark;
-        public int LineThickness { get; set; } = 1;
-        public bool AutoSizeMode { get; set; }
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            using (var p = new Pen(LineColor, LineThickness))
-                if (LineOrientation == Orientation.Vertical) e.Graphics.DrawLine(p, Width / 2, 0, Width / 2, Height); else e.Graphics.DrawLine(p, 0, Height / 2, Width, Height / 2);
-        }
-    }
 
     public class PanelControl : Panel, ISupportLookAndFeel, ISupportInitialize
     {
@@ -434,57 +385,6 @@ namespace DevExpress.XtraEditors
         public void AddRange(object[] buttons) { foreach (var b in buttons) List.Add(b); }
     }
 
-    public class SplitGroupPanel : GroupControl
-    {
-        public SplitGroupPanel() { ShowCaption = false; SetFrame(System.Windows.Forms.BorderStyle.None); }
-    }
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
-    // Two panels side by side (or one above the other) with a movable splitter between them.
-    public class SplitContainerControl : BaseControl, ISupportInitialize
-    {
-        readonly Splitter splitter = new Splitter();
-        bool horizontal = true;
-        int position = 100;
-        public SplitContainerControl()
-        {
-            Panel1 = new SplitGroupPanel(); Panel2 = new SplitGroupPanel();
-            Panel2.Dock = DockStyle.Fill;
-            Controls.Add(Panel2); Controls.Add(splitter); Controls.Add(Panel1);
-            splitter.SplitterMoved += (s, e) => { position = horizontal ? Panel1.Width : Panel1.Height; SplitterPositionChanged?.Invoke(this, EventArgs.Empty); SplitterMoved?.Invoke(this, EventArgs.Empty); };
-            Arrange();
-        }
-        public SplitGroupPanel Panel1 { get; }
-        public SplitGroupPanel Panel2 { get; }
-        public bool Horizontal { get => horizontal; set { horizontal = value; Arrange(); } }
-        public int SplitterPosition { get => position; set { position = value; Arrange(); SplitterPositionChanged?.Invoke(this, EventArgs.Empty); } }
-        public SplitFixedPanel FixedPanel { get; set; } = SplitFixedPanel.Panel1;
-        SplitPanelVisibility panelVisibility;
-        public SplitPanelVisibility PanelVisibility { get => panelVisibility; set { panelVisibility = value; Panel1.Visible = value != SplitPanelVisibility.Panel2; Panel2.Visible = value != SplitPanelVisibility.Panel1; splitter.Visible = value == SplitPanelVisibility.Both; } }
-        public bool IsSplitterFixed { get => !splitter.Enabled; set => splitter.Enabled = !value; }
-        public bool ShowCaption { get; set; }
-        public bool AlwaysScrollActiveControlIntoView { get; set; }
-        public bool Collapsed { get; set; }
-        public int SplitterSize => 5;
-        public event EventHandler SplitterPositionChanged;
-        public event EventHandler SplitterMoved;
-        public event SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
-        void Arrange()
-        {
-            Panel1.Dock = horizontal ? DockStyle.Left : DockStyle.Top;
-            splitter.Dock = Panel1.Dock;
-            if (horizontal) Panel1.Width = position; else Panel1.Height = position;
-        }
-        public void BeginInit() { }
-        public void EndInit() => Arrange();
-    }
-    public class SplitGroupPanelCollapsedEventArgs : EventArgs { public bool Collapsed { get; set; } }
-    public delegate void SplitGroupPanelCollapsedEventHandler(object sender, SplitGroupPanelCollapsedEventArgs e);
-    public class SplitterControl : Splitter
-    {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
 
     // ---------------------------------------------------------------- value editors
 
@@ -1004,26 +904,7 @@ namespace DevExpress.XtraEditors
             else if (e.KeyCode == Keys.Up) { SelectedIndex = Math.Max(0, SelectedIndex - 1); e.Handled = true; }
         }
     }
-    public class MRUEdit : ComboBoxEdit { }
 
-    public class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemImageComboBox();
-        public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
-        public new int SelectedIndex
-        {
-            get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1; }
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
-        }
-        public new object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = (value as ImageComboBoxItem)?.Value ?? value; }
-        protected override object GetPopupValue() { var list = (ListBox)PopupContent; return list.SelectedIndex >= 0 ? Properties.Items[list.SelectedIndex].Value : EditValue; }
-        protected override string GetDisplayTextCore() => Properties.GetDisplayText(EditValue);
-        protected override object ParseText(string text)
-        {
-            foreach (ImageComboBoxItem i in Properties.Items) if (i.Description == text) return i.Value;
-            return text;
-        }
-    }
 
     // A date box with a calendar drop-down; EditValue is a DateTime or null.
     public class DateEdit : PopupBaseEdit
@@ -1230,13 +1111,6 @@ namespace DevExpress.XtraEditors
     public class SpinEventArgs : EventArgs { public SpinEventArgs(bool isSpinUp) { IsSpinUp = isSpinUp; } public bool IsSpinUp { get; } public bool Handled { get; set; } }
     public delegate void SpinEventHandler(object sender, SpinEventArgs e);
 
-    public class CalcEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
-        public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
-        public decimal Value { get => EditValue == null ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
-        protected override object ParseText(string text) => decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? d : (object)null;
-    }
 
     public class MemoEdit : TextEdit
     {
@@ -1363,13 +1237,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ToggleSwitch : CheckEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemToggleSwitch();
-        public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)base.Properties;
-        public bool IsOn { get => Checked; set => Checked = value; }
-        public event EventHandler Toggled { add => Properties.CheckedChanged += value; remove => Properties.CheckedChanged -= value; }
-    }
 
     // A set of radio buttons, one for each of Properties.Items; EditValue is the chosen item's Value.
     public class RadioGroup : BaseEdit
@@ -1497,51 +1364,8 @@ namespace DevExpress.XtraEditors
             if (IsHandleCreated) bar.Update();
         }
     }
-    public class MarqueeProgressBarControl : ProgressBarControl
-    {
-        public MarqueeProgressBarControl() { bar.Style = ProgressBarStyle.Marquee; }
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMarqueeProgressBar();
-        public new RepositoryItemMarqueeProgressBar Properties => (RepositoryItemMarqueeProgressBar)base.Properties;
-    }
 
-    public class TrackBarControl : BaseEdit
-    {
-        readonly TrackBar track = new TrackBar { Dock = DockStyle.Fill };
-        public TrackBarControl()
-        {
-            Controls.Add(track); Forward(track); Size = new Size(104, 45); SetEditValue(0, true);
-            track.ValueChanged += (s, e) => { if (!syncing) EditValue = track.Value; };
-        }
-        bool syncing;
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTrackBar();
-        public new RepositoryItemTrackBar Properties => (RepositoryItemTrackBar)base.Properties;
-        public int Value { get => EditValue == null ? 0 : Convert.ToInt32(EditValue); set => EditValue = value; }
-        public event EventHandler ValueChanged { add => Properties.ValueChanged += value; remove => Properties.ValueChanged -= value; }
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseValueChanged(this); }
-        protected override void RefreshDisplay()
-        {
-            syncing = true;
-            track.Minimum = Properties.Minimum; track.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
-            track.SmallChange = Properties.SmallChange; track.LargeChange = Properties.LargeChange; track.TickFrequency = Properties.TickFrequency; track.TickStyle = Properties.TickStyle; track.Orientation = Properties.Orientation;
-            track.Value = Math.Max(track.Minimum, Math.Min(track.Maximum, Value));
-            syncing = false;
-        }
-    }
-    public class ZoomTrackBarControl : TrackBarControl { }
 
-    public class ColorEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
-        public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
-        public Color Color { get => EditValue is Color c ? c : EditValue is int i ? Color.FromArgb(i) : Color.Empty; set => EditValue = Properties.StoreColorAsInteger ? (object)value.ToArgb() : value; }
-        public override void ShowPopup()
-        {
-            using (var d = new ColorDialog { Color = Color })
-                if (d.ShowDialog(FindForm()) == DialogResult.OK) Color = d.Color;
-        }
-        protected override string GetDisplayTextCore() => Color.IsEmpty ? "" : Color.IsNamedColor ? Color.Name : Color.R + ", " + Color.G + ", " + Color.B;
-    }
-    public class ColorPickEdit : ColorEdit { }
 
     // A text edit whose drop-down is a PopupContainerControl that the code fills.
     public class PopupContainerEdit : PopupBaseEdit
@@ -1625,5 +1449,4 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseUp(MouseEventArgs e) => base.OnMouseUp(DXMouseEventArgs.GetMouseArgs(e));
     }
     public class ListBoxControl : BaseListBoxControl { }
-    public class ImageListBoxControl : ListBoxControl { public object ImageList { get; set; } }
 }

@@ -7,7 +7,6 @@ namespace DevExpress.LookAndFeel
 {
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
     public enum ActiveLookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
-    public enum SkinSvgPalette { DefaultPalette }
 
     public class UserLookAndFeel : IDisposable
     {
@@ -75,11 +74,9 @@ namespace DevExpress.Skins
 namespace DevExpress.UserSkins
 {
     public static class BonusSkins { public static void Register() { } }
-    public static class OfficeSkins { public static void Register() { } }
 }
 
 namespace DevExpress.Accessibility
 {
-    public class BaseAccessible { }
     public class DXAccessible { }
 }

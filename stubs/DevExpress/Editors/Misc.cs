@@ -276,8 +276,6 @@ namespace DevExpress.XtraWaitForm
 
 namespace DevExpress.XtraSplashScreen
 {
-    public enum ParentFormState { Locked, Unlocked }
-    public enum SplashFormStartPosition { Default, Manual }
 
     public class SplashScreen : DevExpress.XtraEditors.XtraForm
     {
@@ -343,7 +341,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public enum ValidationMode { Manual, Auto, Default }
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
     public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
-    public enum CompareControlOperator { None, Equals, NotEquals, Less, Greater, GreaterOrEqual, LessOrEqual }
 
     public abstract class ValidationRuleBase
     {
@@ -393,26 +390,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 case ConditionOperator.EndsWith: return s.EndsWith(s1, cmp);
                 case ConditionOperator.Contains: return s.IndexOf(s1, cmp) >= 0;
                 case ConditionOperator.NotContains: return s.IndexOf(s1, cmp) < 0;
-                default: return true;
-            }
-        }
-    }
-    public class CompareAgainstControlValidationRule : ValidationRule
-    {
-        public Control Control { get; set; }
-        public CompareControlOperator CompareControlOperator { get; set; }
-        public override bool Validate(Control control, object value)
-        {
-            object other = Control is BaseEdit be ? be.EditValue : Control?.Text;
-            int c = string.Compare(value?.ToString(), other?.ToString(), !CaseSensitive);
-            switch (CompareControlOperator)
-            {
-                case CompareControlOperator.Equals: return c == 0;
-                case CompareControlOperator.NotEquals: return c != 0;
-                case CompareControlOperator.Less: return c < 0;
-                case CompareControlOperator.Greater: return c > 0;
-                case CompareControlOperator.LessOrEqual: return c <= 0;
-                case CompareControlOperator.GreaterOrEqual: return c >= 0;
                 default: return true;
             }
         }
@@ -513,8 +490,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
     }
     public class DefaultEditors : List<DefaultEditor> { }
     public class BaseRow { public string Name { get; set; } public bool Visible { get; set; } = true; public RowProperties Properties { get; } = new RowProperties(); }
-    public class EditorRow : BaseRow { }
-    public class CategoryRow : BaseRow { }
     public class RowProperties { public string Caption { get; set; } public string FieldName { get; set; } public RepositoryItem RowEdit { get; set; } public bool ReadOnly { get; set; } public object Value { get; set; } }
 }
 
@@ -532,7 +507,6 @@ namespace DevExpress.XtraVerticalGrid
         public void RetrieveFields() => Refresh();
         public void UpdateRows() => Refresh();
     }
-    public class VGridControl : PropertyGridControl { public object DataSource { get => SelectedObject; set => SelectedObject = value; } }
 }
 namespace DevExpress.XtraVerticalGrid.Events
 {
@@ -544,80 +518,20 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutControl : Panel, ISupportInitialize
     {
-        public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
-    }
-    public class BaseLayoutItem : Component { public string Text { get; set; } public string Name { get; set; } public Size Size { get; set; } public Point Location { get; set; } public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; } public bool TextVisible { get; set; } = true; }
-    public class LayoutControlItem : BaseLayoutItem { public Control Control { get; set; } }
-    public class EmptySpaceItem : BaseLayoutItem { }
-    public class LayoutControlGroup : BaseLayoutItem
-    {
-        public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
-        public bool EnableIndentsWithoutBorders { get; set; }
-        public bool GroupBordersVisible { get; set; } = true;
-        public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
     }
 }
 namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-    public struct Padding
-    {
-        public Padding(int all) { Left = Top = Right = Bottom = all; }
-        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
-    }
 }
 
-namespace DevExpress.XtraDataLayout
-{
-    public class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
-    {
-        public object DataSource { get; set; }
-        public void RetrieveFields() { }
-    }
-}
+namespace DevExpress.XtraDataLayout { public class DataLayoutControl : DevExpress.XtraLayout.LayoutControl { } }
 
-namespace DevExpress.XtraRichEdit
-{
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Doc, Mht, WordML, OpenDocument, ePub }
-    // A rich text box: Text, RtfText and HtmlText read and write the document.
-    public class RichEditControl : RichTextBox
-    {
-        public string RtfText { get => Rtf; set => Rtf = value; }
-        public string HtmlText { get => Text; set => Text = value; }
-        public DevExpress.XtraRichEdit.API.Native.Document Document => new DevExpress.XtraRichEdit.API.Native.Document(this);
-        public void LoadDocument(string fileName) { if (fileName.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase)) LoadFile(fileName); else Text = System.IO.File.ReadAllText(fileName); }
-        public void LoadDocument(System.IO.Stream stream, DocumentFormat format) { if (format == DocumentFormat.Rtf) LoadFile(stream, RichTextBoxStreamType.RichText); else using (var r = new System.IO.StreamReader(stream)) Text = r.ReadToEnd(); }
-        public void SaveDocument(string fileName, DocumentFormat format) { if (format == DocumentFormat.Rtf) SaveFile(fileName); else System.IO.File.WriteAllText(fileName, Text); }
-        public void CreateNewDocument() => Clear();
-    }
-    public class RichEditDocumentServer : IDisposable
-    {
-        public string Text { get; set; } = "";
-        public string RtfText { get; set; } = "";
-        public string HtmlText { get; set; } = "";
-        public void Dispose() { }
-    }
-}
-namespace DevExpress.XtraRichEdit.API.Native
-{
-    public class Document
-    {
-        readonly RichTextBox box;
-        internal Document(RichTextBox box) { this.box = box; }
-        public string Text { get => box.Text; set => box.Text = value; }
-        public string RtfText { get => box.Rtf; set => box.Rtf = value; }
-        public void AppendText(string text) => box.AppendText(text);
-    }
-}
+// Namespaces that the code names in using directives only.
+namespace DevExpress.XtraRichEdit { public class RichEditControl : RichTextBox { } }
+namespace DevExpress.XtraRichEdit.API.Native { public class Document { } }
 namespace DevExpress.XtraRichEdit.Model { public class DocumentModel { } }
 namespace DevExpress.XtraRichEdit.Import.OpenXml { public class OpenXmlDocumentImporterOptions { } }
 

@@ -254,23 +254,7 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemComboBox c) { Items.Assign(c.Items); DropDownRows = c.DropDownRows; }
         }
     }
-    public class RepositoryItemMRUEdit : RepositoryItemComboBox { public int MaxItemCount { get; set; } = 10; }
 
-    public class RepositoryItemImageComboBox : RepositoryItemComboBox
-    {
-        public override string EditorTypeName => "ImageComboBoxEdit";
-        public new ImageComboBoxItemCollection Items => (ImageComboBoxItemCollection)base.Items;
-        protected override ComboBoxItemCollection CreateItems() => new ImageComboBoxItemCollection();
-        public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        public override BaseEdit CreateEditor() => new ImageComboBoxEdit();
-        public override string GetDisplayText(FormatInfo format, object editValue)
-        {
-            var i = Items.GetItem(editValue);
-            return i != null ? i.Description : base.GetDisplayText(format, editValue);
-        }
-    }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
@@ -341,12 +325,6 @@ namespace DevExpress.XtraEditors.Repository
     }
     public enum SpinStyles { Vertical, Horizontal }
 
-    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
-    {
-        public override string EditorTypeName => "CalcEdit";
-        public int Precision { get; set; } = 6;
-        public override BaseEdit CreateEditor() => new CalcEdit();
-    }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
@@ -433,14 +411,6 @@ namespace DevExpress.XtraEditors.Repository
     public class QueryValueByCheckStateEventArgs : EventArgs { public CheckState CheckState { get; set; } public object Value { get; set; } public bool Handled { get; set; } }
     public delegate void QueryValueByCheckStateEventHandler(object sender, QueryValueByCheckStateEventArgs e);
 
-    public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
-    {
-        public override string EditorTypeName => "ToggleSwitch";
-        public string OnText { get; set; } = "On";
-        public string OffText { get; set; } = "Off";
-        public bool ShowText { get; set; } = true;
-        public override BaseEdit CreateEditor() => new ToggleSwitch();
-    }
 
     public class RepositoryItemRadioGroup : RepositoryItem
     {
@@ -479,7 +449,6 @@ namespace DevExpress.XtraEditors.Repository
     }
     public enum PictureStoreMode { Default, Image, ByteArray }
 
-    public class RepositoryItemImageEdit : RepositoryItemPopupBase { }
 
     public class RepositoryItemProgressBar : RepositoryItem
     {
@@ -498,52 +467,10 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new ProgressBarControl();
     }
     public enum ProgressKind { Horizontal, Vertical }
-    public class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar
-    {
-        public int MarqueeAnimationSpeed { get; set; } = 100;
-        public bool Stopped { get; set; }
-        public override BaseEdit CreateEditor() => new MarqueeProgressBarControl();
-    }
 
-    public class RepositoryItemTrackBar : RepositoryItem
-    {
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 10;
-        public int SmallChange { get; set; } = 1;
-        public int LargeChange { get; set; } = 5;
-        public int TickFrequency { get; set; } = 1;
-        public TickStyle TickStyle { get; set; } = TickStyle.BottomRight;
-        public Orientation Orientation { get; set; }
-        public event EventHandler ValueChanged;
-        internal void RaiseValueChanged(object sender) => ValueChanged?.Invoke(sender, EventArgs.Empty);
-        public override BaseEdit CreateEditor() => new TrackBarControl();
-    }
-    public class RepositoryItemZoomTrackBar : RepositoryItemTrackBar { }
 
-    public class RepositoryItemColorEdit : RepositoryItemPopupBase
-    {
-        public override string EditorTypeName => "ColorEdit";
-        public bool ShowSystemColors { get; set; } = true;
-        public bool ShowWebColors { get; set; } = true;
-        public bool StoreColorAsInteger { get; set; }
-        public override BaseEdit CreateEditor() => new ColorEdit();
-    }
-    public class RepositoryItemColorPickEdit : RepositoryItemColorEdit { }
-    public class RepositoryItemFontEdit : RepositoryItemComboBox { }
 
-    public class RepositoryItemBlobBaseEdit : RepositoryItemPopupBase { }
 
-    public class RepositoryItemRichTextEdit : RepositoryItem
-    {
-        public override string EditorTypeName => "RichTextEdit";
-        public int MaxLength { get; set; }
-        public override string GetDisplayText(FormatInfo format, object editValue)
-        {
-            var s = editValue?.ToString() ?? "";
-            if (!s.StartsWith("{\\rtf")) return s;
-            using (var r = new RichTextBox()) { try { r.Rtf = s; return r.Text; } catch (ArgumentException) { return s; } }
-        }
-    }
 
     public class RepositoryItemCollection : CollectionBase
     {
@@ -569,10 +496,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PersistentRepository() { }
         public PersistentRepository(IContainer container) { container?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
-    }
-    public class EditorsRepositoryBase : Component
-    {
         public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
     }
 }

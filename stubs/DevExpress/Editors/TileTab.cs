@@ -24,7 +24,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Pressed { get; } = new AppearanceObject();
         public AppearanceObject Selected { get; } = new AppearanceObject();
     }
-    public class TileItemFrame { }
 
     public class TileItemElement
     {
@@ -159,13 +158,6 @@ namespace DevExpress.XtraEditors
     }
 
     public class TileControlDropDownOptions { public Color BeakColor { get; set; } }
-    public class TileControlAppearances
-    {
-        public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Selected { get; } = new AppearanceObject();
-    }
 
     public class TileControl : FlowLayoutPanel, ISupportInitialize
     {
@@ -301,10 +293,6 @@ namespace DevExpress.XtraEditors
         public object Value2 { get; set; }
         public string Expression { get; set; }
     }
-    public class FormatConditionRuleExpression : FormatConditionRuleAppearanceBase
-    {
-        public string Expression { get; set; }
-    }
 }
 
 namespace DevExpress.XtraTab
@@ -383,12 +371,6 @@ namespace DevExpress.XtraTab
         public bool Cancel { get; set; }
     }
     public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
-    public class TabPageCancelEventArgs : CancelEventArgs
-    {
-        public TabPageCancelEventArgs(XtraTabPage page, bool cancel) : base(cancel) { Page = page; }
-        public XtraTabPage Page { get; }
-    }
-    public delegate void TabPageCancelEventHandler(object sender, TabPageCancelEventArgs e);
     public class ClosePageButtonEventArgs : EventArgs
     {
         public ClosePageButtonEventArgs(object prevPage, object page) { PrevPage = prevPage; Page = page; }

@@ -22,7 +22,6 @@ namespace DevExpress.Utils
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
     public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum PopupBorderStyles { Default, NoBorder, Simple, Flat, Style3D }
 
     public struct PointFloat
     {
@@ -148,7 +147,6 @@ namespace DevExpress.Utils
         public SerializableAppearanceObject() { }
         public SerializableAppearanceObject(AppearanceObject a) : base(a) { }
     }
-    public class AppearanceObjectEx : AppearanceObject { }
     public class AppearanceDefault
     {
         public AppearanceDefault() { }
@@ -222,7 +220,6 @@ namespace DevExpress.Utils
     }
     public class ToolTipItemImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } }
     public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : BaseToolTipItem { }
     public class ToolTipItemCollection : List<BaseToolTipItem> { }
     public class SuperToolTip
     {
@@ -239,13 +236,6 @@ namespace DevExpress.Utils
             return string.Join(Environment.NewLine, parts);
         }
     }
-    public class SuperToolTipSetupArgs
-    {
-        public ToolTipTitleItemSetup Title { get; } = new ToolTipTitleItemSetup();
-        public ToolTipTitleItemSetup Contents { get; } = new ToolTipTitleItemSetup();
-        public ToolTipTitleItemSetup Footer { get; } = new ToolTipTitleItemSetup();
-    }
-    public class ToolTipTitleItemSetup { public string Text { get; set; } public Image Image { get; set; } }
 
     public class ToolTipControlInfo
     {
@@ -283,7 +273,6 @@ namespace DevExpress.Utils
         public SuperToolTip SuperTip { get; set; }
         public bool ShowBeak { get; set; }
     }
-    public class ToolTipControllerEventArgsBase : EventArgs { }
 
     // Shows tool tips over the controls that use it, asking GetActiveObjectInfo for the text at the mouse.
     public class ToolTipController : Component
@@ -381,7 +370,6 @@ namespace DevExpress.Utils
         public string[] Keys => keys.ToArray();
         public void SetKeyName(int index, string name) { while (keys.Count <= index) keys.Add(""); keys[index] = name; }
     }
-    public class ImageCollectionStreamer { }
     public class SharedImageCollection : Component
     {
         public SharedImageCollection() { }
@@ -389,17 +377,8 @@ namespace DevExpress.Utils
         public ImageCollection ImageSource { get; } = new ImageCollection();
     }
 
-    public class OptionsHelper { }
 
-    public static class ResourceImageHelper
-    {
-        public static Image CreateImageFromResources(string name, System.Reflection.Assembly asm)
-        {
-            using (var s = asm?.GetManifestResourceStream(name)) return s == null ? null : Image.FromStream(s);
-        }
-    }
 
-    public class ScrollBarBase { }
 
     // A small window that says the program is busy; shown until Close.
     public class WaitDialogForm : Form
@@ -512,7 +491,6 @@ namespace DevExpress.Utils.Menu
         public int IndexOf(DXMenuItem item) => List.IndexOf(item);
         public new IEnumerator<DXMenuItem> GetEnumerator() { foreach (DXMenuItem i in List) yield return i; }
     }
-    public class MenuManagerHelper { }
     public interface IDXMenuManager { }
 }
 
