@@ -484,7 +484,7 @@ namespace Model
 
     public static readonly EntityRelation InvStoreQuantity_InvQtyAudit = new EntityRelation("InvStoreQuantity_InvQtyAudit",
       new[] { InvStoreQuantityDataRow.IdEntityColumn },
-      new[] { InvQtyAuditDataRow.InvStoreQuantityIdEntityColumn });
+      new[] { InvQtyAuditDataRow.InvQtyIdEntityColumn });
 
     public static readonly EntityRelation InvStoreQuantity_InvSN = new EntityRelation("InvStoreQuantity_InvSN",
       new[] { InvStoreQuantityDataRow.IdEntityColumn },
@@ -818,6 +818,10 @@ namespace Model
       new[] { StyleTemplateDataRow.IdEntityColumn },
       new[] { StyleTemplateItemDataRow.StyleTemplateIdEntityColumn });
 
+    public static readonly EntityRelation SubCategory_Inventory = new EntityRelation("SubCategory_Inventory",
+      new[] { SubCategoryDataRow.IdEntityColumn },
+      new[] { InventoryDataRow.SubCategoryIdEntityColumn });
+
     public static readonly EntityRelation TaxGroups_TaxCategory = new EntityRelation("TaxGroups_TaxCategory",
       new[] { TaxGroupsDataRow.TaxGroupIdEntityColumn },
       new[] { TaxCategoryDataRow.TaxGroupIdEntityColumn });
@@ -839,7 +843,7 @@ namespace Model
       new[] { InvSNDataRow.TransferDetailIdEntityColumn });
 
     public static readonly EntityRelation TransferHeader_TransferDetail = new EntityRelation("TransferHeader_TransferDetail",
-      new[] { TransferHeaderDataRow.IdEntityColumn },
+      new[] { TransferHeaderDataRow.TransferIdEntityColumn },
       new[] { TransferDetailDataRow.TransferIdEntityColumn });
 
     public static readonly EntityRelation Vendor_APPayment = new EntityRelation("Vendor_APPayment",

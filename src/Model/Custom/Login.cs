@@ -42,11 +42,11 @@ namespace Model
       Employee employee = pm.GetEntities<Employee>(query)
         .FirstOrDefault(e => string.Equals((e.UserName ?? "").Trim(), name, StringComparison.OrdinalIgnoreCase));
       if (employee == null)
-        throw new InvalidOperationException("Unable to login: unknown user name '" + name + "'.");
+        throw new LoginException("Unable to login: unknown user name '" + name + "'.", LoginExceptionType.UnknownUserName);
       if ((employee.Password ?? "").Trim() != (password ?? "").Trim())
-        throw new InvalidOperationException("Unable to login: wrong password for '" + name + "'.");
+        throw new LoginException("Unable to login: wrong password for '" + name + "'.", LoginExceptionType.UnknownPassword);
       if (employee.Inactive == true)
-        throw new InvalidOperationException("Unable to login: '" + name + "' is inactive.");
+        throw new LoginException("Unable to login: '" + name + "' is inactive.", LoginExceptionType.UnauthorizedAccess);
       pm.Login(new LoginCredential(userName, password, domain));
       employee.Principal = pm.Principal;
       CommonUser.CurrentUser = employee;

@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn ChartOfAccountsIdEntityColumn = new EntityColumn(typeof(COAExport), "ChartOfAccountsId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(COAExport), "Id", typeof(int), true);
     public static readonly EntityColumn COAIdEntityColumn = new EntityColumn(typeof(COAExport), "COAId", typeof(int?), false);
-    public static readonly EntityColumn COAImportIdEntityColumn = new EntityColumn(typeof(COAExport), "COAImportId", typeof(int?), false);
+    public static readonly EntityColumn COAImportIdEntityColumn = new EntityColumn(typeof(COAExport), "COAImportId", typeof(long?), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAExport), "ExportSetId", typeof(long?), false);
     public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAExport), "AccountName", typeof(string), false);
 
@@ -38,9 +38,9 @@ namespace Model
       set { SetColumnValue(COAIdEntityColumn, value); }
     }
 
-    public virtual int? COAImportId
+    public virtual long? COAImportId
     {
-      get { return GetColumnValue<int?>(COAImportIdEntityColumn); }
+      get { return GetColumnValue<long?>(COAImportIdEntityColumn); }
       set { SetColumnValue(COAImportIdEntityColumn, value); }
     }
 

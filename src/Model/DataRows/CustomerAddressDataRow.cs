@@ -20,7 +20,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustomerAddress), "Id", typeof(int), true);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(CustomerAddress), "Address1", typeof(string), false);
     public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(long?), false);
-    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerCode", typeof(string), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerCode", typeof(long), false);
 
     public virtual string AddressType
     {
@@ -64,9 +64,9 @@ namespace Model
       set { SetColumnValue(CompanycodeEntityColumn, value); }
     }
 
-    public virtual string CustomerCode
+    public virtual long CustomerCode
     {
-      get { return GetColumnValue<string>(CustomerCodeEntityColumn); }
+      get { return GetColumnValue<long>(CustomerCodeEntityColumn); }
       set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 

@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(Customer), "CustomerCode", typeof(long), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Customer), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string), false);
-    public static readonly EntityColumn ReferalTypeIdEntityColumn = new EntityColumn(typeof(Customer), "ReferalTypeId", typeof(long?), false);
+    public static readonly EntityColumn ReferalTypeIdEntityColumn = new EntityColumn(typeof(Customer), "ReferalTypeId", typeof(int?), false);
     public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(Customer), "ReferalName", typeof(string), false);
     public static readonly EntityColumn LoyaltyidEntityColumn = new EntityColumn(typeof(Customer), "Loyaltyid", typeof(int?), false);
     public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(Customer), "CustomerId", typeof(string), false);
@@ -106,9 +106,9 @@ namespace Model
       set { SetColumnValue(FullNameEntityColumn, value); }
     }
 
-    public virtual long? ReferalTypeId
+    public virtual int? ReferalTypeId
     {
-      get { return GetColumnValue<long?>(ReferalTypeIdEntityColumn); }
+      get { return GetColumnValue<int?>(ReferalTypeIdEntityColumn); }
       set { SetColumnValue(ReferalTypeIdEntityColumn, value); }
     }
 

@@ -13,16 +13,16 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "InvGroupId", typeof(int), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "InvGroupId", typeof(long), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(EmployeeAssignStore), "ModifyDate", typeof(DateTime), false);
 
-    public virtual int InvGroupId
+    public virtual long InvGroupId
     {
-      get { return GetColumnValue<int>(InvGroupIdEntityColumn); }
+      get { return GetColumnValue<long>(InvGroupIdEntityColumn); }
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 

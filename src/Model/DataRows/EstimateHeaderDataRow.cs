@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn EstimateNum_FullEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum_Full", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerLast_FirstName", typeof(string), false);
-    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(string), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(long), false);
     public static readonly EntityColumn EmployeeUserNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeUserName", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "ServiceObjectId", typeof(int?), false);
@@ -55,9 +55,9 @@ namespace Model
       set { SetColumnValue(CustomerLast_FirstNameEntityColumn, value); }
     }
 
-    public virtual string CustomerCode
+    public virtual long CustomerCode
     {
-      get { return GetColumnValue<string>(CustomerCodeEntityColumn); }
+      get { return GetColumnValue<long>(CustomerCodeEntityColumn); }
       set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 

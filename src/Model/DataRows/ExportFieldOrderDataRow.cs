@@ -13,12 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "ExportSetId", typeof(int), false);
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "ExportSetId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "Id", typeof(int), true);
 
-    public virtual int ExportSetId
+    public virtual long ExportSetId
     {
-      get { return GetColumnValue<int>(ExportSetIdEntityColumn); }
+      get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
     }
 

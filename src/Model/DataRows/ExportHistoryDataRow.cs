@@ -13,13 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportHistory), "ExportSetId", typeof(int), false);
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportHistory), "ExportSetId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportHistory), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ExportHistory), "EmployeeId", typeof(long), false);
 
-    public virtual int ExportSetId
+    public virtual long ExportSetId
     {
-      get { return GetColumnValue<int>(ExportSetIdEntityColumn); }
+      get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
     }
 

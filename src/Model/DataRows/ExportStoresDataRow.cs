@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportStores), "CompanyCode", typeof(long), false);
-    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportStores), "ExportSetId", typeof(int), false);
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportStores), "ExportSetId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportStores), "Id", typeof(int), true);
     public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportStores), "Include", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ExportStores), "InvGroupId", typeof(int), false);
@@ -25,9 +25,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int ExportSetId
+    public virtual long ExportSetId
     {
-      get { return GetColumnValue<int>(ExportSetIdEntityColumn); }
+      get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
     }
 

@@ -13,14 +13,14 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "TenderId", typeof(int), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "TenderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "Id", typeof(int), true);
     public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(GiftCardCharge), "ApprovalCode", typeof(string), false);
     public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(GiftCardCharge), "MaskedCardNumber", typeof(string), false);
 
-    public virtual int TenderId
+    public virtual long TenderId
     {
-      get { return GetColumnValue<int>(TenderIdEntityColumn); }
+      get { return GetColumnValue<long>(TenderIdEntityColumn); }
       set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 

@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(GiftCardHeader), "Id", typeof(int), true);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(GiftCardHeader), "InvGroupId", typeof(int?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(GiftCardHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn SaleDateEntityColumn = new EntityColumn(typeof(GiftCardHeader), "SaleDate", typeof(DateTime?), false);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(GiftCardHeader), "Amount", typeof(decimal), false);
     public static readonly EntityColumn TransTypeEntityColumn = new EntityColumn(typeof(GiftCardHeader), "TransType", typeof(string), false);
@@ -27,9 +27,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual int? InvGroupId
+    public virtual long? InvGroupId
     {
-      get { return GetColumnValue<int?>(InvGroupIdEntityColumn); }
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 

@@ -13,23 +13,23 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQuantityId", typeof(int), false);
-    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(int), false);
+    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQuantityId", typeof(long), false);
+    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvAvgCost), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvAvgCost), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(string), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(long), false);
 
-    public virtual int InvStoreQuantityId
+    public virtual long InvStoreQuantityId
     {
-      get { return GetColumnValue<int>(InvStoreQuantityIdEntityColumn); }
+      get { return GetColumnValue<long>(InvStoreQuantityIdEntityColumn); }
       set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
     }
 
-    public virtual int ReceivingDetailId
+    public virtual long ReceivingDetailId
     {
-      get { return GetColumnValue<int>(ReceivingDetailIdEntityColumn); }
+      get { return GetColumnValue<long>(ReceivingDetailIdEntityColumn); }
       set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
     }
 
@@ -57,9 +57,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual string ItemNum
+    public virtual long ItemNum
     {
-      get { return GetColumnValue<string>(ItemNumEntityColumn); }
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 

@@ -13,10 +13,9 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long), false);
+    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long?), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvQtyAudit), "TimeStamp", typeof(DateTime), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "EmployeeId", typeof(int), false);
-    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "InvStoreQuantityId", typeof(int), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn SourceEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Source", typeof(string), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "LocationId", typeof(string), false);
@@ -37,9 +36,9 @@ namespace Model
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "StoreName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "WkstName", typeof(string), false);
 
-    public virtual long QtyNew
+    public virtual long? QtyNew
     {
-      get { return GetColumnValue<long>(QtyNewEntityColumn); }
+      get { return GetColumnValue<long?>(QtyNewEntityColumn); }
       set { SetColumnValue(QtyNewEntityColumn, value); }
     }
 
@@ -49,16 +48,10 @@ namespace Model
       set { SetColumnValue(TimeStampEntityColumn, value); }
     }
 
-    public virtual int EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<int>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual int InvStoreQuantityId
-    {
-      get { return GetColumnValue<int>(InvStoreQuantityIdEntityColumn); }
-      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
     }
 
     public virtual DateTime? ModifyDate

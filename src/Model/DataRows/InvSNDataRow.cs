@@ -13,8 +13,8 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvSN), "InvStoreQuantityId", typeof(int), false);
-    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceivingDetailId", typeof(int), false);
+    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvSN), "InvStoreQuantityId", typeof(long), false);
+    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceivingDetailId", typeof(long), false);
     public static readonly EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailId", typeof(long?), false);
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(InvSN), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn ReceiveDateEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDate", typeof(DateTime), false);
@@ -22,7 +22,7 @@ namespace Model
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSN), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn InTransitEntityColumn = new EntityColumn(typeof(InvSN), "InTransit", typeof(bool?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvSN), "InvGroupId", typeof(long?), false);
-    public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "TransferDetailId", typeof(int?), false);
+    public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "TransferDetailId", typeof(long?), false);
     public static readonly EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(InvSN), "InvSNId", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSN), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailIdReturn", typeof(long?), false);
@@ -34,18 +34,18 @@ namespace Model
     public static readonly EntityColumn ReceiveDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDetailId", typeof(long?), false);
     public static readonly EntityColumn InvQtyIdEntityColumn = new EntityColumn(typeof(InvSN), "InvQtyId", typeof(int?), false);
     public static readonly EntityColumn PIVerifyDateEntityColumn = new EntityColumn(typeof(InvSN), "PIVerifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn SODetailIdEntityColumn = new EntityColumn(typeof(InvSN), "SODetailId", typeof(int?), false);
+    public static readonly EntityColumn SODetailIdEntityColumn = new EntityColumn(typeof(InvSN), "SODetailId", typeof(long?), false);
     public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(InvSN), "ServiceObjectId", typeof(int?), false);
 
-    public virtual int InvStoreQuantityId
+    public virtual long InvStoreQuantityId
     {
-      get { return GetColumnValue<int>(InvStoreQuantityIdEntityColumn); }
+      get { return GetColumnValue<long>(InvStoreQuantityIdEntityColumn); }
       set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
     }
 
-    public virtual int ReceivingDetailId
+    public virtual long ReceivingDetailId
     {
-      get { return GetColumnValue<int>(ReceivingDetailIdEntityColumn); }
+      get { return GetColumnValue<long>(ReceivingDetailIdEntityColumn); }
       set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
     }
 
@@ -91,9 +91,9 @@ namespace Model
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
-    public virtual int? TransferDetailId
+    public virtual long? TransferDetailId
     {
-      get { return GetColumnValue<int?>(TransferDetailIdEntityColumn); }
+      get { return GetColumnValue<long?>(TransferDetailIdEntityColumn); }
       set { SetColumnValue(TransferDetailIdEntityColumn, value); }
     }
 
@@ -163,9 +163,9 @@ namespace Model
       set { SetColumnValue(PIVerifyDateEntityColumn, value); }
     }
 
-    public virtual int? SODetailId
+    public virtual long? SODetailId
     {
-      get { return GetColumnValue<int?>(SODetailIdEntityColumn); }
+      get { return GetColumnValue<long?>(SODetailIdEntityColumn); }
       set { SetColumnValue(SODetailIdEntityColumn, value); }
     }
 

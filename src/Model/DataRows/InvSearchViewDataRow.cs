@@ -24,8 +24,8 @@ namespace Model
     public static readonly EntityColumn Attribute2EntityColumn = new EntityColumn(typeof(InvSearchView), "Attribute2", typeof(string), false);
     public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(InvSearchView), "Department", typeof(string), false);
     public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(InvSearchView), "Category", typeof(string), false);
-    public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(InvSearchView), "Cost", typeof(decimal), false);
-    public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvSearchView), "Price", typeof(decimal), false);
+    public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(InvSearchView), "Cost", typeof(decimal?), false);
+    public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvSearchView), "Price", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel1EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1", typeof(decimal), false);
     public static readonly EntityColumn PriceLevel2EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2", typeof(decimal), false);
     public static readonly EntityColumn PriceLevel3EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3", typeof(decimal), false);
@@ -49,13 +49,13 @@ namespace Model
     public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(InvSearchView), "VendorItemNum", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSearchView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSearchView), "ModifyDate", typeof(DateTime?), false);
-    public static readonly EntityColumn CostTempEntityColumn = new EntityColumn(typeof(InvSearchView), "CostTemp", typeof(decimal), false);
-    public static readonly EntityColumn PriceTempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceTemp", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel1TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1Temp", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel2TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2Temp", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel3TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3Temp", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel4TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel4Temp", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel5TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel5Temp", typeof(decimal), false);
+    public static readonly EntityColumn CostTempEntityColumn = new EntityColumn(typeof(InvSearchView), "CostTemp", typeof(decimal?), false);
+    public static readonly EntityColumn PriceTempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceTemp", typeof(decimal?), false);
+    public static readonly EntityColumn PriceLevel1TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1Temp", typeof(decimal?), false);
+    public static readonly EntityColumn PriceLevel2TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2Temp", typeof(decimal?), false);
+    public static readonly EntityColumn PriceLevel3TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3Temp", typeof(decimal?), false);
+    public static readonly EntityColumn PriceLevel4TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel4Temp", typeof(decimal?), false);
+    public static readonly EntityColumn PriceLevel5TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel5Temp", typeof(decimal?), false);
     public static readonly EntityColumn ImageUrlEntityColumn = new EntityColumn(typeof(InvSearchView), "ImageUrl", typeof(string), false);
     public static readonly EntityColumn _priceModifiedEntityColumn = new EntityColumn(typeof(InvSearchView), "_priceModified", typeof(bool), false);
     public static readonly EntityColumn PMarginEntityColumn = new EntityColumn(typeof(InvSearchView), "PMargin", typeof(decimal), false);
@@ -127,15 +127,15 @@ namespace Model
       set { SetColumnValue(CategoryEntityColumn, value); }
     }
 
-    public virtual decimal Cost
+    public virtual decimal? Cost
     {
-      get { return GetColumnValue<decimal>(CostEntityColumn); }
+      get { return GetColumnValue<decimal?>(CostEntityColumn); }
       set { SetColumnValue(CostEntityColumn, value); }
     }
 
-    public virtual decimal Price
+    public virtual decimal? Price
     {
-      get { return GetColumnValue<decimal>(PriceEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceEntityColumn); }
       set { SetColumnValue(PriceEntityColumn, value); }
     }
 
@@ -277,45 +277,45 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual decimal CostTemp
+    public virtual decimal? CostTemp
     {
-      get { return GetColumnValue<decimal>(CostTempEntityColumn); }
+      get { return GetColumnValue<decimal?>(CostTempEntityColumn); }
       set { SetColumnValue(CostTempEntityColumn, value); }
     }
 
-    public virtual decimal PriceTemp
+    public virtual decimal? PriceTemp
     {
-      get { return GetColumnValue<decimal>(PriceTempEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceTempEntityColumn); }
       set { SetColumnValue(PriceTempEntityColumn, value); }
     }
 
-    public virtual decimal PriceLevel1Temp
+    public virtual decimal? PriceLevel1Temp
     {
-      get { return GetColumnValue<decimal>(PriceLevel1TempEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceLevel1TempEntityColumn); }
       set { SetColumnValue(PriceLevel1TempEntityColumn, value); }
     }
 
-    public virtual decimal PriceLevel2Temp
+    public virtual decimal? PriceLevel2Temp
     {
-      get { return GetColumnValue<decimal>(PriceLevel2TempEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceLevel2TempEntityColumn); }
       set { SetColumnValue(PriceLevel2TempEntityColumn, value); }
     }
 
-    public virtual decimal PriceLevel3Temp
+    public virtual decimal? PriceLevel3Temp
     {
-      get { return GetColumnValue<decimal>(PriceLevel3TempEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceLevel3TempEntityColumn); }
       set { SetColumnValue(PriceLevel3TempEntityColumn, value); }
     }
 
-    public virtual decimal PriceLevel4Temp
+    public virtual decimal? PriceLevel4Temp
     {
-      get { return GetColumnValue<decimal>(PriceLevel4TempEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceLevel4TempEntityColumn); }
       set { SetColumnValue(PriceLevel4TempEntityColumn, value); }
     }
 
-    public virtual decimal PriceLevel5Temp
+    public virtual decimal? PriceLevel5Temp
     {
-      get { return GetColumnValue<decimal>(PriceLevel5TempEntityColumn); }
+      get { return GetColumnValue<decimal?>(PriceLevel5TempEntityColumn); }
       set { SetColumnValue(PriceLevel5TempEntityColumn, value); }
     }
 

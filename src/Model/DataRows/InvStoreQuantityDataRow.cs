@@ -22,8 +22,8 @@ namespace Model
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Barcode", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Id", typeof(long), true);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Description", typeof(string), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Min", typeof(int), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Max", typeof(int), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Min", typeof(decimal), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Max", typeof(decimal), false);
     public static readonly EntityColumn ItemNum_DescriptionEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemNum_Description", typeof(string), false);
     public static readonly EntityColumn LastRcvdQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LastRcvdQty", typeof(long), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Inactive", typeof(bool), false);
@@ -108,15 +108,15 @@ namespace Model
       set { SetColumnValue(DescriptionEntityColumn, value); }
     }
 
-    public virtual int Min
+    public virtual decimal Min
     {
-      get { return GetColumnValue<int>(MinEntityColumn); }
+      get { return GetColumnValue<decimal>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 
-    public virtual int Max
+    public virtual decimal Max
     {
-      get { return GetColumnValue<int>(MaxEntityColumn); }
+      get { return GetColumnValue<decimal>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 

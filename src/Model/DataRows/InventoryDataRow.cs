@@ -53,8 +53,8 @@ namespace Model
     public static readonly EntityColumn Udf4EntityColumn = new EntityColumn(typeof(Inventory), "Udf4", typeof(string), false);
     public static readonly EntityColumn Udf5EntityColumn = new EntityColumn(typeof(Inventory), "Udf5", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Inventory), "Inactive", typeof(bool?), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(decimal), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(decimal), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(int), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(int), false);
     public static readonly EntityColumn AvgCostEntityColumn = new EntityColumn(typeof(Inventory), "AvgCost", typeof(decimal?), false);
     public static readonly EntityColumn BrandEntityColumn = new EntityColumn(typeof(Inventory), "Brand", typeof(string), false);
     public static readonly EntityColumn SubCategoryNameEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryName", typeof(string), false);
@@ -81,7 +81,7 @@ namespace Model
     public static readonly EntityColumn IsWebItemEntityColumn = new EntityColumn(typeof(Inventory), "IsWebItem", typeof(bool?), false);
     public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(Inventory), "LastRcvd", typeof(DateTime), false);
     public static readonly EntityColumn MarkupCostPercEntityColumn = new EntityColumn(typeof(Inventory), "MarkupCostPerc", typeof(decimal?), false);
-    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryId", typeof(long?), false);
+    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryId", typeof(int?), false);
     public static readonly EntityColumn NotesInternalEntityColumn = new EntityColumn(typeof(Inventory), "NotesInternal", typeof(string), false);
     public static readonly EntityColumn IsWebOnlyEntityColumn = new EntityColumn(typeof(Inventory), "IsWebOnly", typeof(bool), false);
     public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(Inventory), "IsFlashItem", typeof(bool?), false);
@@ -367,15 +367,15 @@ namespace Model
       set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
-    public virtual decimal Min
+    public virtual int Min
     {
-      get { return GetColumnValue<decimal>(MinEntityColumn); }
+      get { return GetColumnValue<int>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 
-    public virtual decimal Max
+    public virtual int Max
     {
-      get { return GetColumnValue<decimal>(MaxEntityColumn); }
+      get { return GetColumnValue<int>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 
@@ -535,9 +535,9 @@ namespace Model
       set { SetColumnValue(MarkupCostPercEntityColumn, value); }
     }
 
-    public virtual long? SubCategoryId
+    public virtual int? SubCategoryId
     {
-      get { return GetColumnValue<long?>(SubCategoryIdEntityColumn); }
+      get { return GetColumnValue<int?>(SubCategoryIdEntityColumn); }
       set { SetColumnValue(SubCategoryIdEntityColumn, value); }
     }
 

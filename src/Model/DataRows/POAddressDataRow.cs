@@ -13,13 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POAddress), "POHeaderId", typeof(int), false);
+    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POAddress), "POHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POAddress), "Id", typeof(int), true);
     public static readonly EntityColumn PONumEntityColumn = new EntityColumn(typeof(POAddress), "PONum", typeof(long), false);
 
-    public virtual int POHeaderId
+    public virtual long POHeaderId
     {
-      get { return GetColumnValue<int>(POHeaderIdEntityColumn); }
+      get { return GetColumnValue<long>(POHeaderIdEntityColumn); }
       set { SetColumnValue(POHeaderIdEntityColumn, value); }
     }
 

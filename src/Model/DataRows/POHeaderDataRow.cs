@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POHeader), "POHeaderId", typeof(int), false);
+    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POHeader), "POHeaderId", typeof(long), false);
     public static readonly EntityColumn PrintPoEntityColumn = new EntityColumn(typeof(POHeader), "PrintPo", typeof(bool), false);
     public static readonly EntityColumn QtyTotalEntityColumn = new EntityColumn(typeof(POHeader), "QtyTotal", typeof(decimal), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(POHeader), "VendorCode", typeof(string), false);
@@ -56,9 +56,9 @@ namespace Model
     public static readonly EntityColumn PaidEntityColumn = new EntityColumn(typeof(POHeader), "Paid", typeof(bool), false);
     public static readonly EntityColumn PrintedEntityColumn = new EntityColumn(typeof(POHeader), "Printed", typeof(bool), false);
 
-    public virtual int POHeaderId
+    public virtual long POHeaderId
     {
-      get { return GetColumnValue<int>(POHeaderIdEntityColumn); }
+      get { return GetColumnValue<long>(POHeaderIdEntityColumn); }
       set { SetColumnValue(POHeaderIdEntityColumn, value); }
     }
 

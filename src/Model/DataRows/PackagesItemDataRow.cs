@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PackagesItem), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PackagesItem), "Id", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PackagesItem), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn PackagesGroupIdEntityColumn = new EntityColumn(typeof(PackagesItem), "PackagesGroupId", typeof(long?), false);
+    public static readonly EntityColumn PackagesGroupIdEntityColumn = new EntityColumn(typeof(PackagesItem), "PackagesGroupId", typeof(int?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(PackagesItem), "Inactive", typeof(bool), false);
 
     public virtual DateTime ModifyDate
@@ -37,9 +37,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual long? PackagesGroupId
+    public virtual int? PackagesGroupId
     {
-      get { return GetColumnValue<long?>(PackagesGroupIdEntityColumn); }
+      get { return GetColumnValue<int?>(PackagesGroupIdEntityColumn); }
       set { SetColumnValue(PackagesGroupIdEntityColumn, value); }
     }
 

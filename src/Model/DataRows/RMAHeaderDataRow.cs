@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(RMAHeader), "InvGroupId", typeof(long), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(RMAHeader), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMAHeader), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(RMAHeader), "LocationId", typeof(int), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(RMAHeader), "LocationId", typeof(string), false);
     public static readonly EntityColumn RMANumEntityColumn = new EntityColumn(typeof(RMAHeader), "RMANum", typeof(long), false);
     public static readonly EntityColumn VendorRMANumEntityColumn = new EntityColumn(typeof(RMAHeader), "VendorRMANum", typeof(string), false);
     public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(RMAHeader), "Comment", typeof(string), false);
@@ -42,9 +42,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int LocationId
+    public virtual string LocationId
     {
-      get { return GetColumnValue<int>(LocationIdEntityColumn); }
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderId", typeof(int), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderId", typeof(long), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn DocumentNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "DocumentNum", typeof(string), false);
@@ -51,9 +51,9 @@ namespace Model
     public static readonly EntityColumn TVREntityColumn = new EntityColumn(typeof(ReceiptCharge), "TVR", typeof(string), false);
     public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "StoreName", typeof(string), false);
 
-    public virtual int TenderId
+    public virtual long TenderId
     {
-      get { return GetColumnValue<int>(TenderIdEntityColumn); }
+      get { return GetColumnValue<long>(TenderIdEntityColumn); }
       set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 

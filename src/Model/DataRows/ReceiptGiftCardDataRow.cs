@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TenderId", typeof(int), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TenderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Id", typeof(int), true);
     public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Balance", typeof(decimal), false);
     public static readonly EntityColumn AuthorizationCodeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "AuthorizationCode", typeof(string), false);
@@ -23,9 +23,9 @@ namespace Model
     public static readonly EntityColumn TransTimeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TransTime", typeof(DateTime), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "LocationId", typeof(string), false);
 
-    public virtual int TenderId
+    public virtual long TenderId
     {
-      get { return GetColumnValue<int>(TenderIdEntityColumn); }
+      get { return GetColumnValue<long>(TenderIdEntityColumn); }
       set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 

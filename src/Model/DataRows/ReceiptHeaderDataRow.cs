@@ -41,13 +41,13 @@ namespace Model
     public static readonly EntityColumn Notes3EntityColumn = new EntityColumn(typeof(ReceiptHeader), "Notes3", typeof(string), false);
     public static readonly EntityColumn Notes4EntityColumn = new EntityColumn(typeof(ReceiptHeader), "Notes4", typeof(string), false);
     public static readonly EntityColumn NotesLongEntityColumn = new EntityColumn(typeof(ReceiptHeader), "NotesLong", typeof(string), false);
-    public static readonly EntityColumn OrigRecIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "OrigRecId", typeof(int?), false);
+    public static readonly EntityColumn OrigRecIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "OrigRecId", typeof(long?), false);
     public static readonly EntityColumn OrigSoIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "OrigSoId", typeof(long?), false);
     public static readonly EntityColumn ReceiptDiscAmtEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptDiscAmt", typeof(decimal?), false);
     public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReferalName", typeof(string), false);
     public static readonly EntityColumn ReferalTypeIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReferalTypeId", typeof(long?), false);
     public static readonly EntityColumn RestockingFeeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "RestockingFee", typeof(decimal?), false);
-    public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "SaleCouponId", typeof(int?), false);
+    public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "SaleCouponId", typeof(long?), false);
     public static readonly EntityColumn SubTotalEntityColumn = new EntityColumn(typeof(ReceiptHeader), "SubTotal", typeof(decimal?), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TaxGroupId", typeof(int?), false);
     public static readonly EntityColumn TotalARPaymentsEntityColumn = new EntityColumn(typeof(ReceiptHeader), "TotalARPayments", typeof(decimal?), false);
@@ -236,9 +236,9 @@ namespace Model
       set { SetColumnValue(NotesLongEntityColumn, value); }
     }
 
-    public virtual int? OrigRecId
+    public virtual long? OrigRecId
     {
-      get { return GetColumnValue<int?>(OrigRecIdEntityColumn); }
+      get { return GetColumnValue<long?>(OrigRecIdEntityColumn); }
       set { SetColumnValue(OrigRecIdEntityColumn, value); }
     }
 
@@ -272,9 +272,9 @@ namespace Model
       set { SetColumnValue(RestockingFeeEntityColumn, value); }
     }
 
-    public virtual int? SaleCouponId
+    public virtual long? SaleCouponId
     {
-      get { return GetColumnValue<int?>(SaleCouponIdEntityColumn); }
+      get { return GetColumnValue<long?>(SaleCouponIdEntityColumn); }
       set { SetColumnValue(SaleCouponIdEntityColumn, value); }
     }
 

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Role), "EmployeeId", typeof(int), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Role), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Role), "Name", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Role), "Id", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Role), "CompanyCode", typeof(long?), false);
@@ -21,9 +21,9 @@ namespace Model
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Role), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn MaxDiscPercEntityColumn = new EntityColumn(typeof(Role), "MaxDiscPerc", typeof(string), false);
 
-    public virtual int EmployeeId
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<int>(EmployeeIdEntityColumn); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 

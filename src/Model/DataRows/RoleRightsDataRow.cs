@@ -13,15 +13,15 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn RoleIdEntityColumn = new EntityColumn(typeof(RoleRights), "RoleId", typeof(int), false);
+    public static readonly EntityColumn RoleIdEntityColumn = new EntityColumn(typeof(RoleRights), "RoleId", typeof(long), false);
     public static readonly EntityColumn AuthorizedEntityColumn = new EntityColumn(typeof(RoleRights), "Authorized", typeof(bool), false);
     public static readonly EntityColumn SecurityRightsIdEntityColumn = new EntityColumn(typeof(RoleRights), "SecurityRightsId", typeof(int), false);
     public static readonly EntityColumn AssignIdEntityColumn = new EntityColumn(typeof(RoleRights), "AssignId", typeof(int), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(RoleRights), "ModifyDate", typeof(DateTime), false);
 
-    public virtual int RoleId
+    public virtual long RoleId
     {
-      get { return GetColumnValue<int>(RoleIdEntityColumn); }
+      get { return GetColumnValue<long>(RoleIdEntityColumn); }
       set { SetColumnValue(RoleIdEntityColumn, value); }
     }
 

@@ -29,7 +29,7 @@ namespace Model
     public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(SODetail), "ExtPrice", typeof(decimal?), false);
     public static readonly EntityColumn CurrentOnHandEntityColumn = new EntityColumn(typeof(SODetail), "CurrentOnHand", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SODetail), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SODetail), "SaleCouponId", typeof(int), false);
+    public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SODetail), "SaleCouponId", typeof(long), false);
     public static readonly EntityColumn FlashDescriptionEntityColumn = new EntityColumn(typeof(SODetail), "FlashDescription", typeof(string), false);
     public static readonly EntityColumn FlashItemNumEntityColumn = new EntityColumn(typeof(SODetail), "FlashItemNum", typeof(string), false);
     public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SODetail), "Notes", typeof(string), false);
@@ -138,9 +138,9 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual int SaleCouponId
+    public virtual long SaleCouponId
     {
-      get { return GetColumnValue<int>(SaleCouponIdEntityColumn); }
+      get { return GetColumnValue<long>(SaleCouponIdEntityColumn); }
       set { SetColumnValue(SaleCouponIdEntityColumn, value); }
     }
 

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SOHeader), "SaleCouponHeaderId", typeof(int), false);
+    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SOHeader), "SaleCouponHeaderId", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SOHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SOHeader), "Id", typeof(long), true);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SOHeader), "CreateDate", typeof(DateTime), false);
@@ -54,9 +54,9 @@ namespace Model
     public static readonly EntityColumn NotesLongEntityColumn = new EntityColumn(typeof(SOHeader), "NotesLong", typeof(string), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(SOHeader), "TaxGroupId", typeof(long), false);
 
-    public virtual int SaleCouponHeaderId
+    public virtual long SaleCouponHeaderId
     {
-      get { return GetColumnValue<int>(SaleCouponHeaderIdEntityColumn); }
+      get { return GetColumnValue<long>(SaleCouponHeaderIdEntityColumn); }
       set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
     }
 

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "SaleCouponHeaderId", typeof(int), false);
+    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "SaleCouponHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "Id", typeof(int), true);
     public static readonly EntityColumn CouponComboIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "CouponComboId", typeof(long?), false);
     public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "CouponId", typeof(long?), false);
@@ -22,9 +22,9 @@ namespace Model
     public static readonly EntityColumn FilterFieldEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "FilterField", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "Inactive", typeof(bool?), false);
 
-    public virtual int SaleCouponHeaderId
+    public virtual long SaleCouponHeaderId
     {
-      get { return GetColumnValue<int>(SaleCouponHeaderIdEntityColumn); }
+      get { return GetColumnValue<long>(SaleCouponHeaderIdEntityColumn); }
       set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
     }
 

@@ -46,7 +46,7 @@ namespace Model
     public static readonly EntityColumn MinAmtEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MinAmt", typeof(decimal), false);
     public static readonly EntityColumn AlwaysValidEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AlwaysValid", typeof(bool), false);
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "Barcode", typeof(string), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "InvGroupId", typeof(int?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn IsAutoApplyEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsAutoApply", typeof(bool), false);
 
     public virtual long? EmployeeId
@@ -247,9 +247,9 @@ namespace Model
       set { SetColumnValue(BarcodeEntityColumn, value); }
     }
 
-    public virtual int? InvGroupId
+    public virtual long? InvGroupId
     {
-      get { return GetColumnValue<int?>(InvGroupIdEntityColumn); }
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 

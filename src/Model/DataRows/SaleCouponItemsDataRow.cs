@@ -13,12 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "SaleCouponHeaderId", typeof(int), false);
+    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "SaleCouponHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "Id", typeof(int), true);
 
-    public virtual int SaleCouponHeaderId
+    public virtual long SaleCouponHeaderId
     {
-      get { return GetColumnValue<int>(SaleCouponHeaderIdEntityColumn); }
+      get { return GetColumnValue<long>(SaleCouponHeaderIdEntityColumn); }
       set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
     }
 

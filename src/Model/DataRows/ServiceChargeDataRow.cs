@@ -13,13 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "TenderId", typeof(int), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "TenderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceCharge), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceCharge), "CompanyCode", typeof(long?), false);
 
-    public virtual int TenderId
+    public virtual long TenderId
     {
-      get { return GetColumnValue<int>(TenderIdEntityColumn); }
+      get { return GetColumnValue<long>(TenderIdEntityColumn); }
       set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 

@@ -13,15 +13,15 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn StyleTemplateIdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "StyleTemplateId", typeof(int), false);
+    public static readonly EntityColumn StyleTemplateIdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "StyleTemplateId", typeof(long), false);
     public static readonly EntityColumn TemplateIdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "TemplateId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "Id", typeof(int), true);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "Description", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "CompanyCode", typeof(long?), false);
 
-    public virtual int StyleTemplateId
+    public virtual long StyleTemplateId
     {
-      get { return GetColumnValue<int>(StyleTemplateIdEntityColumn); }
+      get { return GetColumnValue<long>(StyleTemplateIdEntityColumn); }
       set { SetColumnValue(StyleTemplateIdEntityColumn, value); }
     }
 

@@ -13,18 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(SubCategory), "SubCategoryId", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SubCategory), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SubCategory), "Id", typeof(int), true);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SubCategory), "Description", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CategoryCode", typeof(string), false);
-
-    public virtual int SubCategoryId
-    {
-      get { return GetColumnValue<int>(SubCategoryIdEntityColumn); }
-      set { SetColumnValue(SubCategoryIdEntityColumn, value); }
-    }
 
     public virtual DateTime ModifyDate
     {

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxCategory), "TaxGroupId", typeof(int), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxCategory), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryCode", typeof(string), false);
     public static readonly EntityColumn CategoryNameEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryName", typeof(string), false);
     public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxCategory), "IsLuxury", typeof(bool?), false);
@@ -21,9 +21,9 @@ namespace Model
     public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(TaxCategory), "UseExemption", typeof(bool?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxCategory), "Id", typeof(int), true);
 
-    public virtual int TaxGroupId
+    public virtual long TaxGroupId
     {
-      get { return GetColumnValue<int>(TaxGroupIdEntityColumn); }
+      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
 

@@ -13,7 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupId", typeof(int), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentCode", typeof(long), false);
     public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentName", typeof(string), false);
     public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsLuxury", typeof(bool?), false);
@@ -21,9 +21,9 @@ namespace Model
     public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(TaxDepartment), "UseExemption", typeof(bool?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxDepartment), "Id", typeof(int), true);
 
-    public virtual int TaxGroupId
+    public virtual long TaxGroupId
     {
-      get { return GetColumnValue<int>(TaxGroupIdEntityColumn); }
+      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
 

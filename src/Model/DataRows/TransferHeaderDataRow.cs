@@ -13,14 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(TransferHeader), "LocationId", typeof(int), false);
-    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(TransferHeader), "POHeaderId", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferHeader), "Id", typeof(int), true);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(TransferHeader), "LocationId", typeof(string), false);
+    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(TransferHeader), "POHeaderId", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TransferHeader), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn InvGroupIdSourceEntityColumn = new EntityColumn(typeof(TransferHeader), "InvGroupIdSource", typeof(long), false);
     public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(TransferHeader), "TransferId", typeof(long), false);
     public static readonly EntityColumn IsShippedEntityColumn = new EntityColumn(typeof(TransferHeader), "IsShipped", typeof(bool), false);
-    public static readonly EntityColumn InvGroupIdDestEntityColumn = new EntityColumn(typeof(TransferHeader), "InvGroupIdDest", typeof(long), false);
+    public static readonly EntityColumn InvGroupIdDestEntityColumn = new EntityColumn(typeof(TransferHeader), "InvGroupIdDest", typeof(long?), false);
     public static readonly EntityColumn TransferNumEntityColumn = new EntityColumn(typeof(TransferHeader), "TransferNum", typeof(string), false);
     public static readonly EntityColumn ShipTimeStampEntityColumn = new EntityColumn(typeof(TransferHeader), "ShipTimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn ShipUserEntityColumn = new EntityColumn(typeof(TransferHeader), "ShipUser", typeof(long?), false);
@@ -39,23 +38,18 @@ namespace Model
     public static readonly EntityColumn PoHeaderIdEntityColumn = new EntityColumn(typeof(TransferHeader), "PoHeaderId", typeof(long), false);
     public static readonly EntityColumn TransferDateTimeEntityColumn = new EntityColumn(typeof(TransferHeader), "TransferDateTime", typeof(DateTime), false);
     public static readonly EntityColumn CurrentStatusEntityColumn = new EntityColumn(typeof(TransferHeader), "CurrentStatus", typeof(string), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferHeader), "Id", typeof(int), true);
 
-    public virtual int LocationId
+    public virtual string LocationId
     {
-      get { return GetColumnValue<int>(LocationIdEntityColumn); }
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
-    public virtual int POHeaderId
+    public virtual long POHeaderId
     {
-      get { return GetColumnValue<int>(POHeaderIdEntityColumn); }
+      get { return GetColumnValue<long>(POHeaderIdEntityColumn); }
       set { SetColumnValue(POHeaderIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual DateTime? ModifyDate
@@ -82,9 +76,9 @@ namespace Model
       set { SetColumnValue(IsShippedEntityColumn, value); }
     }
 
-    public virtual long InvGroupIdDest
+    public virtual long? InvGroupIdDest
     {
-      get { return GetColumnValue<long>(InvGroupIdDestEntityColumn); }
+      get { return GetColumnValue<long?>(InvGroupIdDestEntityColumn); }
       set { SetColumnValue(InvGroupIdDestEntityColumn, value); }
     }
 
@@ -194,6 +188,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(CurrentStatusEntityColumn); }
       set { SetColumnValue(CurrentStatusEntityColumn, value); }
+    }
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public CompanyLocation CompanyLocation

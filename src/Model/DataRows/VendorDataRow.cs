@@ -14,7 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Vendor), "VendorCode", typeof(string), true);
-    public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Vendor), "AddressId", typeof(int), false);
+    public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Vendor), "AddressId", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Vendor), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn APBalanceEntityColumn = new EntityColumn(typeof(Vendor), "APBalance", typeof(decimal?), false);
     public static readonly EntityColumn CompanyEntityColumn = new EntityColumn(typeof(Vendor), "Company", typeof(string), false);
@@ -34,9 +34,9 @@ namespace Model
       set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
-    public virtual int AddressId
+    public virtual long AddressId
     {
-      get { return GetColumnValue<int>(AddressIdEntityColumn); }
+      get { return GetColumnValue<long>(AddressIdEntityColumn); }
       set { SetColumnValue(AddressIdEntityColumn, value); }
     }
 

@@ -13,12 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderShipping), "WebOrderHeaderId", typeof(int), false);
+    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderShipping), "WebOrderHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebOrderShipping), "Id", typeof(int), true);
 
-    public virtual int WebOrderHeaderId
+    public virtual long WebOrderHeaderId
     {
-      get { return GetColumnValue<int>(WebOrderHeaderIdEntityColumn); }
+      get { return GetColumnValue<long>(WebOrderHeaderIdEntityColumn); }
       set { SetColumnValue(WebOrderHeaderIdEntityColumn, value); }
     }
 

@@ -9,9 +9,8 @@ namespace Model
     public static SubCategory Create(PersistenceManager pm, string description)
     {
       SubCategory entity = pm.CreateEntity<SubCategory>();
-      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(DescriptionEntityColumn, description);
-      pm.GenerateId(entity, SubCategoryIdEntityColumn);
+      pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
