@@ -237,7 +237,7 @@ namespace WindowsApplication2
             RdbQuery query = new RdbQuery(typeof(Barcodes));
             query.AddClause(BarcodesDataRow.ItemNumEntityColumn, EntityQueryOp.EQ, itemNum);
             query.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false); // false only
-            result.ReplaceRange(xMainForm.mPersMgr.GetEntities(query, queryStrategy));
+            result.ReplaceRange(xMainForm.mPersMgr.GetEntities<Barcodes>(query, queryStrategy));
             return result;
         }
         #endregion
@@ -407,7 +407,7 @@ namespace WindowsApplication2
             query.AddClause(BarcodesDataRow.ItemNumEntityColumn, EntityQueryOp.EQ, itemNum);
             query.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false); // false only
             EntityList<Barcodes> list = new EntityList<Barcodes>();
-            list.AddRange(xMainForm.mPersMgr.GetEntities(query, QueryStrategy.Normal));
+            list.AddRange(xMainForm.mPersMgr.GetEntities<Barcodes>(query, QueryStrategy.Normal));
             list.ApplySort(new barcodeComparer(), false);
             if (list.Count > 0)
             {
@@ -447,7 +447,7 @@ namespace WindowsApplication2
             query.AddClause("Inactive", EntityQueryOp.EQ, false);
             query.AddClause("Inactive", EntityQueryOp.EQ, null);
             query.AddOperator(EntityBooleanOp.Or);
-            return xMainForm.mPersMgr.GetEntities(query, queryStrategy);
+            return xMainForm.mPersMgr.GetEntities<Barcodes>(query, queryStrategy);
         }
         /// <summary>
         /// Same filter as the overload above, but without ordering. The results are paged to
@@ -464,7 +464,7 @@ namespace WindowsApplication2
             PagedRdbQuery pagedQuery = new PagedRdbQuery(query);
             pagedQuery.PageSize = pageSize;
             pagedQuery.PagesShouldOverlap = false;
-            return xMainForm.mPersMgr.GetEntities(pagedQuery, queryStrategy);
+            return xMainForm.mPersMgr.GetEntities<Barcodes>(pagedQuery, queryStrategy);
         }
         #endregion
         #region GetBarcodes
@@ -484,7 +484,7 @@ namespace WindowsApplication2
             query.AddClause("Inactive", EntityQueryOp.EQ, false);
             query.AddClause("Inactive", EntityQueryOp.EQ, null);
             query.AddOperator(EntityBooleanOp.Or);
-            return xMainForm.mPersMgr.GetEntities(query, QueryStrategy.Normal);
+            return xMainForm.mPersMgr.GetEntities<Barcodes>(query, QueryStrategy.Normal);
         }
         /// <summary>
         /// Passing null for pInactive asks for Inactive equal to null. Only rows whose flag is
@@ -500,7 +500,7 @@ namespace WindowsApplication2
             query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("ItemNum", EntityQueryOp.EQ, pItemNum);
             query.AddClause("Inactive", EntityQueryOp.EQ, pInactive);
-            return xMainForm.mPersMgr.GetEntities(query, queryStrategy);
+            return xMainForm.mPersMgr.GetEntities<Barcodes>(query, queryStrategy);
         }
         #endregion
         #region getByItemNum
@@ -521,7 +521,7 @@ namespace WindowsApplication2
             RdbQuery query = new RdbQuery(typeof(Barcodes));
             query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("ItemNum", EntityQueryOp.EQ, pItemNum);
-            return xMainForm.mPersMgr.GetEntities(query, queryStrategy);
+            return xMainForm.mPersMgr.GetEntities<Barcodes>(query, queryStrategy);
         }
         #endregion
         #region getInactive
@@ -538,7 +538,7 @@ namespace WindowsApplication2
             query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("Barcode", EntityQueryOp.EQ, pSearchSku);
             query.AddClause("Inactive", EntityQueryOp.EQ, pInactive);
-            return xMainForm.mPersMgr.GetEntities(query, QueryStrategy.CacheOnly);
+            return xMainForm.mPersMgr.GetEntities<Barcodes>(query, QueryStrategy.CacheOnly);
         }
         #endregion
         #region getInactive
@@ -561,7 +561,7 @@ namespace WindowsApplication2
             subquery.AddClause(InventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
             subquery.AddClause(InventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
             subquery.AddOperator(EntityBooleanOp.Or);
-            return xMainForm.mPersMgr.GetEntities(query, queryStrategy);
+            return xMainForm.mPersMgr.GetEntities<Barcodes>(query, queryStrategy);
         }
         #endregion
         #region getItemNum2
@@ -619,7 +619,7 @@ namespace WindowsApplication2
             // A page size of 1 with descending order reads only the newest cached row.
             pagedQuery.PageSize = 1;
             pagedQuery.PagesShouldOverlap = false;
-            Barcodes po = xMainForm.mPersMgr.GetEntity(pagedQuery, QueryStrategy.CacheOnly);
+            Barcodes po = xMainForm.mPersMgr.GetEntity<Barcodes>(pagedQuery, QueryStrategy.CacheOnly);
 
             // This fixed starting date is used when the cache holds no barcode or the newest one
             // has no ModifyDate, so the first load fetches every row changed since then.
@@ -644,7 +644,7 @@ namespace WindowsApplication2
             query.AddClause(BarcodesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, tempDate);
             // FullRefresh with OverwriteChanges replaces cached rows with server values, so
             // unsaved local edits to these barcodes are lost.
-            list.ReplaceRange(xMainForm.mPersMgr.GetEntities(query, new QueryStrategy(FetchStrategy.FullRefresh, MergeStrategy.OverwriteChanges)));
+            list.ReplaceRange(xMainForm.mPersMgr.GetEntities<Barcodes>(query, new QueryStrategy(FetchStrategy.FullRefresh, MergeStrategy.OverwriteChanges)));
             return list;
         }
         #endregion
@@ -658,7 +658,7 @@ namespace WindowsApplication2
             RdbQuery query = new RdbQuery(typeof(Barcodes));
             query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("Barcode", EntityQueryOp.EQ, pSearchSku);
-            Barcodes item = xMainForm.mPersMgr.GetEntity(query, queryStrategy);
+            Barcodes item = xMainForm.mPersMgr.GetEntity<Barcodes>(query, queryStrategy);
             if (isNullEntity(item))
                 return null;
             else
@@ -674,7 +674,7 @@ namespace WindowsApplication2
             query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("Barcode", EntityQueryOp.EQ, pSearchSku);
             query.SuppressQueryInversion = suppressQueryInversion;
-            Barcodes item = xMainForm.mPersMgr.GetEntity(query, queryStrategy);
+            Barcodes item = xMainForm.mPersMgr.GetEntity<Barcodes>(query, queryStrategy);
             if (isNullEntity(item))
                 return null;
             else
@@ -690,7 +690,7 @@ namespace WindowsApplication2
             query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("Barcode", EntityQueryOp.EQ, pSearchSku);
             query.AddClause(BarcodesDataRow.ItemNumEntityColumn, EntityQueryOp.NE, excludeItemNum);
-            return xMainForm.mPersMgr.GetEntity(query, queryStrategy);
+            return xMainForm.mPersMgr.GetEntity<Barcodes>(query, queryStrategy);
         }
         public static Barcodes getSingle_Existing(PersistenceManager pPersMgr, long? pCompanyCode, long? excludeItemNum, string pSearchSku, QueryStrategy queryStrategy)
         {
@@ -700,7 +700,7 @@ namespace WindowsApplication2
             // When no exclude number is given, any item counts, including the caller's own.
             if (excludeItemNum.HasValue)
                 query.AddClause(BarcodesDataRow.ItemNumEntityColumn, EntityQueryOp.NE, excludeItemNum);
-            Barcodes item = xMainForm.mPersMgr.GetEntity(query, queryStrategy);
+            Barcodes item = xMainForm.mPersMgr.GetEntity<Barcodes>(query, queryStrategy);
             if (isNullEntity(item))
                 return null;
             else
@@ -761,7 +761,7 @@ namespace WindowsApplication2
                     query.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
                     query.AddOperator(EntityBooleanOp.Or);
 
-                    tList.ReplaceRange(pPersMgr.GetEntities(query, QueryStrategy.CacheOnly));
+                    tList.ReplaceRange(pPersMgr.GetEntities<Barcodes>(query, QueryStrategy.CacheOnly));
 
                     // Keeps only barcodes whose trimmed length is greater than barcodeExclude. A
                     // setting of 5 drops "12345" and keeps "123456".
@@ -800,7 +800,7 @@ namespace WindowsApplication2
                     query.AddClause(BarcodesDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                     // DataSourceOnly reads the database, so rows that exist only in the cache are
                     // not counted.
-                    list.ReplaceRange(pPersMgr.GetEntities(query, QueryStrategy.DataSourceOnly));
+                    list.ReplaceRange(pPersMgr.GetEntities<Barcodes>(query, QueryStrategy.DataSourceOnly));
                     string msg = string.Format("Barcodes Negative Id Count: {0}", list.Count);
                     if (list.Count > 0)
                     {
@@ -836,7 +836,7 @@ namespace WindowsApplication2
                 EntityList<Entity> iList = new EntityList<Entity>();
                 RdbQuery query = new RdbQuery(typeof(Barcodes));
                 query.AddClause(BarcodesDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
-                list.ReplaceRange(pPersMgr.GetEntities(query, QueryStrategy.DataSourceOnly));
+                list.ReplaceRange(pPersMgr.GetEntities<Barcodes>(query, QueryStrategy.DataSourceOnly));
                 while (list.Count > 0)
                 {
                     Barcodes bc = list[0];
