@@ -8,7 +8,6 @@ using AppHelper;
 using DevExpress.XtraEditors;
 using BackOfficeV1_4.Helper_Classes;
 using Model;
-using Model.DList;
 using Dapper;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence;

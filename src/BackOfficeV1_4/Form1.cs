@@ -33,7 +33,6 @@ using BackOfficeV1_4.Help;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
-using AssemblyModel = Model.Assembly;
 using SalesOrderModel = Model.SOHeader;
 using CustomerModel = Model.Customer;
 using DevExpress.XtraSplashScreen;

@@ -2,13 +2,13 @@ namespace BackOfficeV1_4
 {
 	using IdeaBlade.Persistence;
 
-	public class cItemArray
+	public static class cItemArray
 	{
 		/// <summary>
 		/// Returns null when the entity or its ItemArray is null, or when the index is past the
 		/// end.
 		/// </summary>
-		public static object getItem(DynamicEntity entity, int index)
+		public static object getItem(this DynamicEntity entity, int index)
 		{
 			object item = null;
 			if (entity != null)

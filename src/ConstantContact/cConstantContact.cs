@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using BackOfficeV1_4;
 using DevExpress.XtraEditors;
-using Model.Services;
 using ConstantContactWrapper.Components;
 using ConstantContactWrapper.Objects;
 using Task = System.Threading.Tasks.Task;

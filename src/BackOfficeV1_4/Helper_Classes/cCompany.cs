@@ -62,13 +62,23 @@ namespace BackOfficeV1_4.Helper_Classes
 
         public static string StorePhone { get { return CompanySettings.Default.StorePhone; } }
 
-        /// <summary>The line printed under the store name; the company has none set here.</summary>
-        public static string Motto { get { return ""; } }
+        /// <summary>The line printed under the store name.</summary>
+        public static string Motto { get { return hasCompany ? (((CompanyInfoDataRow)aCurrentCompany).Motto ?? "") : ""; } }
 
         public static bool canReceiveTransferDefective { get; set; }
 
-        /// <summary>Real-time loyalty rules are a per-company option, off unless switched on.</summary>
-        public static bool AllowRtLoyalty { get; set; }
+        /// <summary>Real-time loyalty rules are a per-company option.</summary>
+        public static bool AllowRtLoyalty { get { return hasCompany && ((CompanyInfoDataRow)aCurrentCompany).AllowRtLoyalty; } }
+
+        private static bool hasCompany { get { return aCurrentCompany != null && !aCurrentCompany.IsNullEntity; } }
+
+        /// <summary>The company's own label when it has one, else the plain name.</summary>
+        private static string label(System.Func<CompanyInfoDataRow, string> pRead, string pDefault)
+        {
+            if (!hasCompany) return pDefault;
+            string value = pRead((CompanyInfoDataRow)aCurrentCompany);
+            return string.IsNullOrWhiteSpace(value) ? pDefault : value;
+        }
 
         public static string LocalDBConnectionString { get { return CompanySettings.Default.LocalDBConnectionString; } }
 
@@ -159,27 +169,19 @@ namespace BackOfficeV1_4.Helper_Classes
         #endregion
 
         #region Field labels
-        public static string AttributeLabel { get { return "Size"; } }
+        public static string AttributeLabel { get { return label(x => x.AttrLabel, "Size"); } }
 
-        public static string Attribute2Label
-        {
-            get
-            {
-                if (aCurrentCompany != null && !aCurrentCompany.IsNullEntity && !string.IsNullOrEmpty(((CompanyInfoDataRow)aCurrentCompany).Attr2Label))
-                    return ((CompanyInfoDataRow)aCurrentCompany).Attr2Label;
-                return "Attribute 2";
-            }
-        }
+        public static string Attribute2Label { get { return label(x => x.Attr2Label, "Attribute 2"); } }
 
-        public static string Description2Label { get { return "Description 2"; } }
-        public static string Description3Label { get { return "Description 3"; } }
-        public static string Description4Label { get { return "Description 4"; } }
+        public static string Description2Label { get { return label(x => x.D2Label, "Description 2"); } }
+        public static string Description3Label { get { return label(x => x.D3Label, "Description 3"); } }
+        public static string Description4Label { get { return label(x => x.D4Label, "Description 4"); } }
 
-        public static string UDF1Label { get { return "UDF 1"; } }
-        public static string UDF2Label { get { return "UDF 2"; } }
-        public static string UDF3Label { get { return "UDF 3"; } }
-        public static string UDF4Label { get { return "UDF 4"; } }
-        public static string UDF5Label { get { return "UDF 5"; } }
+        public static string UDF1Label { get { return label(x => x.InvUDF1Label, "UDF 1"); } }
+        public static string UDF2Label { get { return label(x => x.InvUDF2Label, "UDF 2"); } }
+        public static string UDF3Label { get { return label(x => x.InvUDF3Label, "UDF 3"); } }
+        public static string UDF4Label { get { return label(x => x.InvUDF4Label, "UDF 4"); } }
+        public static string UDF5Label { get { return label(x => x.InvUDF5Label, "UDF 5"); } }
 
         public static string CustUdf1 { get { return "Custom 1"; } }
         public static string CustUdf2 { get { return "Custom 2"; } }
@@ -196,11 +198,11 @@ namespace BackOfficeV1_4.Helper_Classes
         public static string CustTrackDate4 { get { return "Track Date 4"; } }
         public static string CustTrackDate5 { get { return "Track Date 5"; } }
 
-        public static string ReceiptNotesLabel1 { get { return "Notes 1"; } }
-        public static string ReceiptNotesLabel2 { get { return "Notes 2"; } }
-        public static string ReceiptNotesLabel3 { get { return "Notes 3"; } }
-        public static string ReceiptNotesLabel4 { get { return "Notes 4"; } }
-        public static string ReceiptNotesLabelLong { get { return "Notes"; } }
+        public static string ReceiptNotesLabel1 { get { return label(x => x.ReceiptNotes1Label, "Notes 1"); } }
+        public static string ReceiptNotesLabel2 { get { return label(x => x.ReceiptNotes2Label, "Notes 2"); } }
+        public static string ReceiptNotesLabel3 { get { return label(x => x.ReceitpNotes3Label, "Notes 3"); } }
+        public static string ReceiptNotesLabel4 { get { return label(x => x.ReceiptNotes4Label, "Notes 4"); } }
+        public static string ReceiptNotesLabelLong { get { return label(x => x.ReceiptNotesLongLabel, "Notes"); } }
         #endregion
     }
 }

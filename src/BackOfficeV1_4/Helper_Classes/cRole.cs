@@ -5,7 +5,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Model;
-using Model.Procedures;
 using RTModels;
 
 

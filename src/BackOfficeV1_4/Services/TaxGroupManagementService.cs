@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Model.Interface;
 using Model.UnmappedModels.Taxes;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
