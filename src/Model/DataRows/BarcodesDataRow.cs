@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Barcodes), "Inactive", typeof(bool), false);
-    public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(Barcodes), "Barcode", typeof(string), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Barcodes), "ItemNum", typeof(long?), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Barcodes), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Barcodes), "CreateDate", typeof(DateTime), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Barcodes), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Barcodes), "Id", typeof(long), true);
+    public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(Barcodes), "Barcode", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Barcodes), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CorporateIdEntityColumn = new EntityColumn(typeof(Barcodes), "CorporateId", typeof(int), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Barcodes), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Barcodes), "Inactive", typeof(bool), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(Barcodes), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Barcodes), "ModifyDate", typeof(DateTime?), false);
 
-    public virtual bool Inactive
+    public virtual long Id
     {
-      get { return GetColumnValue<bool>(InactiveEntityColumn); }
-      set { SetColumnValue(InactiveEntityColumn, value); }
+      get { return GetColumnValue<long>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual string Barcode
@@ -34,16 +34,16 @@ namespace Model
       set { SetColumnValue(BarcodeEntityColumn, value); }
     }
 
-    public virtual long? ItemNum
-    {
-      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
-    }
-
     public virtual long? CompanyCode
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual int CorporateId
+    {
+      get { return GetColumnValue<int>(CorporateIdEntityColumn); }
+      set { SetColumnValue(CorporateIdEntityColumn, value); }
     }
 
     public virtual DateTime CreateDate
@@ -52,22 +52,22 @@ namespace Model
       set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
+    public virtual bool Inactive
+    {
+      get { return GetColumnValue<bool>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual long? ItemNum
+    {
+      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
     public virtual DateTime? ModifyDate
     {
       get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual long Id
-    {
-      get { return GetColumnValue<long>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual int CorporateId
-    {
-      get { return GetColumnValue<int>(CorporateIdEntityColumn); }
-      set { SetColumnValue(CorporateIdEntityColumn, value); }
     }
 
     public Inventory Inventory

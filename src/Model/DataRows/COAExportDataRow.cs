@@ -13,23 +13,29 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ChartOfAccountsIdEntityColumn = new EntityColumn(typeof(COAExport), "ChartOfAccountsId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(COAExport), "Id", typeof(int), true);
+    public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAExport), "AccountName", typeof(string), false);
+    public static readonly EntityColumn ChartOfAccountsIdEntityColumn = new EntityColumn(typeof(COAExport), "ChartOfAccountsId", typeof(int), false);
     public static readonly EntityColumn COAIdEntityColumn = new EntityColumn(typeof(COAExport), "COAId", typeof(int?), false);
     public static readonly EntityColumn COAImportIdEntityColumn = new EntityColumn(typeof(COAExport), "COAImportId", typeof(long?), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAExport), "ExportSetId", typeof(long?), false);
-    public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAExport), "AccountName", typeof(string), false);
-
-    public virtual int ChartOfAccountsId
-    {
-      get { return GetColumnValue<int>(ChartOfAccountsIdEntityColumn); }
-      set { SetColumnValue(ChartOfAccountsIdEntityColumn, value); }
-    }
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string AccountName
+    {
+      get { return GetColumnValue<string>(AccountNameEntityColumn); }
+      set { SetColumnValue(AccountNameEntityColumn, value); }
+    }
+
+    public virtual int ChartOfAccountsId
+    {
+      get { return GetColumnValue<int>(ChartOfAccountsIdEntityColumn); }
+      set { SetColumnValue(ChartOfAccountsIdEntityColumn, value); }
     }
 
     public virtual int? COAId
@@ -48,12 +54,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(ExportSetIdEntityColumn); }
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
-    }
-
-    public virtual string AccountName
-    {
-      get { return GetColumnValue<string>(AccountNameEntityColumn); }
-      set { SetColumnValue(AccountNameEntityColumn, value); }
     }
 
     public COAImport COAImport

@@ -13,17 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "LocationId", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "LocationId", typeof(string), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "TimeStamp", typeof(DateTime), false);
-
-    public virtual string LocationId
-    {
-      get { return GetColumnValue<string>(LocationIdEntityColumn); }
-      set { SetColumnValue(LocationIdEntityColumn, value); }
-    }
 
     public virtual int Id
     {
@@ -41,6 +35,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual string LocationId
+    {
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
+      set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
     public virtual DateTime TimeStamp

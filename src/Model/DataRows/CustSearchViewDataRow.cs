@@ -13,11 +13,17 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustSearchView), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustSearchView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustSearchView), "CustomerCode", typeof(long?), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CustSearchView), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(CustSearchView), "Inactive", typeof(bool), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustSearchView), "Id", typeof(int), true);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CustSearchView), "ModifyDate", typeof(DateTime?), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
 
     public virtual long? CompanyCode
     {
@@ -31,22 +37,16 @@ namespace Model
       set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
-    public virtual DateTime? ModifyDate
-    {
-      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
     public virtual bool Inactive
     {
       get { return GetColumnValue<bool>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual DateTime? ModifyDate
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn UpgradeScriptEntityColumn = new EntityColumn(typeof(DB_Upgrade), "UpgradeScript", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DB_Upgrade), "Id", typeof(int), true);
-
-    public virtual string UpgradeScript
-    {
-      get { return GetColumnValue<string>(UpgradeScriptEntityColumn); }
-      set { SetColumnValue(UpgradeScriptEntityColumn, value); }
-    }
+    public static readonly EntityColumn UpgradeScriptEntityColumn = new EntityColumn(typeof(DB_Upgrade), "UpgradeScript", typeof(string), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string UpgradeScript
+    {
+      get { return GetColumnValue<string>(UpgradeScriptEntityColumn); }
+      set { SetColumnValue(UpgradeScriptEntityColumn, value); }
     }
   }
 }

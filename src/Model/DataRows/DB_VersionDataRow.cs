@@ -13,14 +13,14 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn VersionEntityColumn = new EntityColumn(typeof(DB_Version), "Version", typeof(long), false);
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(DB_Version), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DB_Version), "Id", typeof(int), true);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(DB_Version), "TimeStamp", typeof(DateTime), false);
+    public static readonly EntityColumn VersionEntityColumn = new EntityColumn(typeof(DB_Version), "Version", typeof(long), false);
 
-    public virtual long Version
+    public virtual int Id
     {
-      get { return GetColumnValue<long>(VersionEntityColumn); }
-      set { SetColumnValue(VersionEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual DateTime TimeStamp
@@ -29,10 +29,10 @@ namespace Model
       set { SetColumnValue(TimeStampEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual long Version
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
+      get { return GetColumnValue<long>(VersionEntityColumn); }
+      set { SetColumnValue(VersionEntityColumn, value); }
     }
   }
 }

@@ -14,21 +14,15 @@ namespace Model
     }
 
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Departments), "DepartmentCode", typeof(long), true);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Departments), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Departments), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Departments), "Description", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Departments), "Inactive", typeof(bool), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Departments), "ModifyDate", typeof(DateTime?), false);
 
     public virtual long DepartmentCode
     {
       get { return GetColumnValue<long>(DepartmentCodeEntityColumn); }
       set { SetColumnValue(DepartmentCodeEntityColumn, value); }
-    }
-
-    public virtual DateTime? ModifyDate
-    {
-      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual long? CompanyCode
@@ -47,6 +41,12 @@ namespace Model
     {
       get { return GetColumnValue<bool>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual DateTime? ModifyDate
+    {
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

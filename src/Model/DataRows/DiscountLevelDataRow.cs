@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(DiscountLevel), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DiscountLevel), "Id", typeof(int), true);
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(DiscountLevel), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

@@ -13,42 +13,30 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(DocComment), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn ServiceHeaderIdEntityColumn = new EntityColumn(typeof(DocComment), "ServiceHeaderId", typeof(long), false);
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(DocComment), "TimeStamp", typeof(DateTime), false);
-    public static readonly EntityColumn SOHeaderIdEntityColumn = new EntityColumn(typeof(DocComment), "SOHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DocComment), "Id", typeof(int), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(DocComment), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(DocComment), "Comment", typeof(string), false);
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual long ServiceHeaderId
-    {
-      get { return GetColumnValue<long>(ServiceHeaderIdEntityColumn); }
-      set { SetColumnValue(ServiceHeaderIdEntityColumn, value); }
-    }
-
-    public virtual DateTime TimeStamp
-    {
-      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
-      set { SetColumnValue(TimeStampEntityColumn, value); }
-    }
-
-    public virtual long SOHeaderId
-    {
-      get { return GetColumnValue<long>(SOHeaderIdEntityColumn); }
-      set { SetColumnValue(SOHeaderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(DocComment), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(DocComment), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn ServiceHeaderIdEntityColumn = new EntityColumn(typeof(DocComment), "ServiceHeaderId", typeof(long), false);
+    public static readonly EntityColumn SOHeaderIdEntityColumn = new EntityColumn(typeof(DocComment), "SOHeaderId", typeof(long), false);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(DocComment), "TimeStamp", typeof(DateTime), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string Comment
+    {
+      get { return GetColumnValue<string>(CommentEntityColumn); }
+      set { SetColumnValue(CommentEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public virtual long EmployeeId
@@ -57,10 +45,22 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual string Comment
+    public virtual long ServiceHeaderId
     {
-      get { return GetColumnValue<string>(CommentEntityColumn); }
-      set { SetColumnValue(CommentEntityColumn, value); }
+      get { return GetColumnValue<long>(ServiceHeaderIdEntityColumn); }
+      set { SetColumnValue(ServiceHeaderIdEntityColumn, value); }
+    }
+
+    public virtual long SOHeaderId
+    {
+      get { return GetColumnValue<long>(SOHeaderIdEntityColumn); }
+      set { SetColumnValue(SOHeaderIdEntityColumn, value); }
+    }
+
+    public virtual DateTime TimeStamp
+    {
+      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
+      set { SetColumnValue(TimeStampEntityColumn, value); }
     }
   }
 }

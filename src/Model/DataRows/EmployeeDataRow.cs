@@ -14,20 +14,11 @@ namespace Model
     }
 
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Employee), "EmployeeId", typeof(long), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn SecurityPriorityLevelEntityColumn = new EntityColumn(typeof(Employee), "SecurityPriorityLevel", typeof(int), false);
-    public static readonly EntityColumn IsClockedInEntityColumn = new EntityColumn(typeof(Employee), "IsClockedIn", typeof(bool?), false);
-    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Employee), "Inactive", typeof(bool?), false);
-    public static readonly EntityColumn IsSysadminEntityColumn = new EntityColumn(typeof(Employee), "IsSysadmin", typeof(bool?), false);
-    public static readonly EntityColumn PrincipalEntityColumn = new EntityColumn(typeof(Employee), "Principal", typeof(string), false);
-    public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(Employee), "UserName", typeof(string), false);
-    public static readonly EntityColumn PasswordEntityColumn = new EntityColumn(typeof(Employee), "Password", typeof(string), false);
-    public static readonly EntityColumn ScanCardDataEntityColumn = new EntityColumn(typeof(Employee), "ScanCardData", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Employee), "AddressId", typeof(long?), false);
     public static readonly EntityColumn AllowChangeItemWizardEntityColumn = new EntityColumn(typeof(Employee), "AllowChangeItemWizard", typeof(bool?), false);
     public static readonly EntityColumn AllowWebDashboardEntityColumn = new EntityColumn(typeof(Employee), "AllowWebDashboard", typeof(bool?), false);
     public static readonly EntityColumn CommLevelEntityColumn = new EntityColumn(typeof(Employee), "CommLevel", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Employee), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(Employee), "CreatedBy", typeof(long?), false);
     public static readonly EntityColumn CurrentLocationIdEntityColumn = new EntityColumn(typeof(Employee), "CurrentLocationId", typeof(string), false);
     public static readonly EntityColumn DateOfBirthEntityColumn = new EntityColumn(typeof(Employee), "DateOfBirth", typeof(DateTime?), false);
@@ -36,18 +27,27 @@ namespace Model
     public static readonly EntityColumn HireDateEntityColumn = new EntityColumn(typeof(Employee), "HireDate", typeof(DateTime?), false);
     public static readonly EntityColumn HomePhoneEntityColumn = new EntityColumn(typeof(Employee), "HomePhone", typeof(string), false);
     public static readonly EntityColumn HourlyPayRateEntityColumn = new EntityColumn(typeof(Employee), "HourlyPayRate", typeof(decimal?), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Employee), "Inactive", typeof(bool?), false);
+    public static readonly EntityColumn IsClockedInEntityColumn = new EntityColumn(typeof(Employee), "IsClockedIn", typeof(bool?), false);
     public static readonly EntityColumn IsFlatCommissionEntityColumn = new EntityColumn(typeof(Employee), "IsFlatCommission", typeof(bool?), false);
     public static readonly EntityColumn IsHourlyEntityColumn = new EntityColumn(typeof(Employee), "IsHourly", typeof(bool?), false);
     public static readonly EntityColumn IsLockedEntityColumn = new EntityColumn(typeof(Employee), "IsLocked", typeof(bool?), false);
+    public static readonly EntityColumn IsSysadminEntityColumn = new EntityColumn(typeof(Employee), "IsSysadmin", typeof(bool?), false);
     public static readonly EntityColumn IsTechnicianEntityColumn = new EntityColumn(typeof(Employee), "IsTechnician", typeof(bool?), false);
     public static readonly EntityColumn LastCheckOutEntityColumn = new EntityColumn(typeof(Employee), "LastCheckOut", typeof(DateTime?), false);
     public static readonly EntityColumn LastNameEntityColumn = new EntityColumn(typeof(Employee), "LastName", typeof(string), false);
     public static readonly EntityColumn MaritalStatusEntityColumn = new EntityColumn(typeof(Employee), "MaritalStatus", typeof(string), false);
     public static readonly EntityColumn MobilePhoneEntityColumn = new EntityColumn(typeof(Employee), "MobilePhone", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Employee), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn MustChangePasswordEntityColumn = new EntityColumn(typeof(Employee), "MustChangePassword", typeof(bool?), false);
+    public static readonly EntityColumn PasswordEntityColumn = new EntityColumn(typeof(Employee), "Password", typeof(string), false);
+    public static readonly EntityColumn PrincipalEntityColumn = new EntityColumn(typeof(Employee), "Principal", typeof(string), false);
     public static readonly EntityColumn ReleaseDateEntityColumn = new EntityColumn(typeof(Employee), "ReleaseDate", typeof(DateTime?), false);
+    public static readonly EntityColumn ScanCardDataEntityColumn = new EntityColumn(typeof(Employee), "ScanCardData", typeof(string), false);
+    public static readonly EntityColumn SecurityPriorityLevelEntityColumn = new EntityColumn(typeof(Employee), "SecurityPriorityLevel", typeof(int), false);
     public static readonly EntityColumn SsnEntityColumn = new EntityColumn(typeof(Employee), "Ssn", typeof(long?), false);
     public static readonly EntityColumn SSNEncryptedEntityColumn = new EntityColumn(typeof(Employee), "SSNEncrypted", typeof(string), false);
+    public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(Employee), "UserName", typeof(string), false);
     public static readonly EntityColumn UsesCommissionLevelsEntityColumn = new EntityColumn(typeof(Employee), "UsesCommissionLevels", typeof(bool?), false);
     public static readonly EntityColumn W4ClaimEntityColumn = new EntityColumn(typeof(Employee), "W4Claim", typeof(string), false);
 
@@ -55,66 +55,6 @@ namespace Model
     {
       get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual int SecurityPriorityLevel
-    {
-      get { return GetColumnValue<int>(SecurityPriorityLevelEntityColumn); }
-      set { SetColumnValue(SecurityPriorityLevelEntityColumn, value); }
-    }
-
-    public virtual bool? IsClockedIn
-    {
-      get { return GetColumnValue<bool?>(IsClockedInEntityColumn); }
-      set { SetColumnValue(IsClockedInEntityColumn, value); }
-    }
-
-    public virtual bool? Inactive
-    {
-      get { return GetColumnValue<bool?>(InactiveEntityColumn); }
-      set { SetColumnValue(InactiveEntityColumn, value); }
-    }
-
-    public virtual bool? IsSysadmin
-    {
-      get { return GetColumnValue<bool?>(IsSysadminEntityColumn); }
-      set { SetColumnValue(IsSysadminEntityColumn, value); }
-    }
-
-    public virtual string Principal
-    {
-      get { return GetColumnValue<string>(PrincipalEntityColumn); }
-      set { SetColumnValue(PrincipalEntityColumn, value); }
-    }
-
-    public virtual string UserName
-    {
-      get { return GetColumnValue<string>(UserNameEntityColumn); }
-      set { SetColumnValue(UserNameEntityColumn, value); }
-    }
-
-    public virtual string Password
-    {
-      get { return GetColumnValue<string>(PasswordEntityColumn); }
-      set { SetColumnValue(PasswordEntityColumn, value); }
-    }
-
-    public virtual string ScanCardData
-    {
-      get { return GetColumnValue<string>(ScanCardDataEntityColumn); }
-      set { SetColumnValue(ScanCardDataEntityColumn, value); }
     }
 
     public virtual long? AddressId
@@ -139,6 +79,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(CommLevelEntityColumn); }
       set { SetColumnValue(CommLevelEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public virtual long? CreatedBy
@@ -189,6 +135,18 @@ namespace Model
       set { SetColumnValue(HourlyPayRateEntityColumn, value); }
     }
 
+    public virtual bool? Inactive
+    {
+      get { return GetColumnValue<bool?>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual bool? IsClockedIn
+    {
+      get { return GetColumnValue<bool?>(IsClockedInEntityColumn); }
+      set { SetColumnValue(IsClockedInEntityColumn, value); }
+    }
+
     public virtual bool? IsFlatCommission
     {
       get { return GetColumnValue<bool?>(IsFlatCommissionEntityColumn); }
@@ -205,6 +163,12 @@ namespace Model
     {
       get { return GetColumnValue<bool?>(IsLockedEntityColumn); }
       set { SetColumnValue(IsLockedEntityColumn, value); }
+    }
+
+    public virtual bool? IsSysadmin
+    {
+      get { return GetColumnValue<bool?>(IsSysadminEntityColumn); }
+      set { SetColumnValue(IsSysadminEntityColumn, value); }
     }
 
     public virtual bool? IsTechnician
@@ -237,16 +201,46 @@ namespace Model
       set { SetColumnValue(MobilePhoneEntityColumn, value); }
     }
 
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
     public virtual bool? MustChangePassword
     {
       get { return GetColumnValue<bool?>(MustChangePasswordEntityColumn); }
       set { SetColumnValue(MustChangePasswordEntityColumn, value); }
     }
 
+    public virtual string Password
+    {
+      get { return GetColumnValue<string>(PasswordEntityColumn); }
+      set { SetColumnValue(PasswordEntityColumn, value); }
+    }
+
+    public virtual string Principal
+    {
+      get { return GetColumnValue<string>(PrincipalEntityColumn); }
+      set { SetColumnValue(PrincipalEntityColumn, value); }
+    }
+
     public virtual DateTime? ReleaseDate
     {
       get { return GetColumnValue<DateTime?>(ReleaseDateEntityColumn); }
       set { SetColumnValue(ReleaseDateEntityColumn, value); }
+    }
+
+    public virtual string ScanCardData
+    {
+      get { return GetColumnValue<string>(ScanCardDataEntityColumn); }
+      set { SetColumnValue(ScanCardDataEntityColumn, value); }
+    }
+
+    public virtual int SecurityPriorityLevel
+    {
+      get { return GetColumnValue<int>(SecurityPriorityLevelEntityColumn); }
+      set { SetColumnValue(SecurityPriorityLevelEntityColumn, value); }
     }
 
     public virtual long? Ssn
@@ -259,6 +253,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(SSNEncryptedEntityColumn); }
       set { SetColumnValue(SSNEncryptedEntityColumn, value); }
+    }
+
+    public virtual string UserName
+    {
+      get { return GetColumnValue<string>(UserNameEntityColumn); }
+      set { SetColumnValue(UserNameEntityColumn, value); }
     }
 
     public virtual bool? UsesCommissionLevels

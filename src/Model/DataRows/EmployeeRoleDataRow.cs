@@ -13,11 +13,17 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EmployeeRole), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EmployeeRole), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(EmployeeRole), "Inactive", typeof(bool?), false);
-    public static readonly EntityColumn RoleIdEntityColumn = new EntityColumn(typeof(EmployeeRole), "RoleId", typeof(long?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EmployeeRole), "Id", typeof(int), true);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(EmployeeRole), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn RoleIdEntityColumn = new EntityColumn(typeof(EmployeeRole), "RoleId", typeof(long?), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
 
     public virtual long EmployeeId
     {
@@ -31,22 +37,16 @@ namespace Model
       set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
-    public virtual long? RoleId
-    {
-      get { return GetColumnValue<long?>(RoleIdEntityColumn); }
-      set { SetColumnValue(RoleIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
     public virtual DateTime ModifyDate
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual long? RoleId
+    {
+      get { return GetColumnValue<long?>(RoleIdEntityColumn); }
+      set { SetColumnValue(RoleIdEntityColumn, value); }
     }
   }
 }

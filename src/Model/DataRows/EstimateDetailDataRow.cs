@@ -13,16 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(EstimateDetail), "ItemNum", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateDetail), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateDetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(EstimateDetail), "EstimateHeaderId", typeof(int?), false);
-
-    public virtual long ItemNum
-    {
-      get { return GetColumnValue<long>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
-    }
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(EstimateDetail), "ItemNum", typeof(long), false);
 
     public virtual int Id
     {
@@ -40,6 +34,12 @@ namespace Model
     {
       get { return GetColumnValue<int?>(EstimateHeaderIdEntityColumn); }
       set { SetColumnValue(EstimateHeaderIdEntityColumn, value); }
+    }
+
+    public virtual long ItemNum
+    {
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
     public EstimateHeader EstimateHeader

@@ -14,19 +14,19 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateHeader), "Id", typeof(int), true);
-    public static readonly EntityColumn EstimateNum_FullEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum_Full", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerLast_FirstName", typeof(string), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(long), false);
-    public static readonly EntityColumn EmployeeUserNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeUserName", typeof(string), false);
+    public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerLast_FirstName", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeId", typeof(long), false);
-    public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "ServiceObjectId", typeof(int?), false);
+    public static readonly EntityColumn EmployeeUserNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeUserName", typeof(string), false);
     public static readonly EntityColumn EstimateDateEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateDate", typeof(DateTime), false);
     public static readonly EntityColumn EstimateNumEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum", typeof(string), false);
+    public static readonly EntityColumn EstimateNum_FullEntityColumn = new EntityColumn(typeof(EstimateHeader), "EstimateNum_Full", typeof(string), false);
     public static readonly EntityColumn ExpireDateEntityColumn = new EntityColumn(typeof(EstimateHeader), "ExpireDate", typeof(DateTime), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "InvGroupId", typeof(int), false);
     public static readonly EntityColumn IsConvertedEntityColumn = new EntityColumn(typeof(EstimateHeader), "IsConverted", typeof(bool), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "LocationId", typeof(int), false);
+    public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "ServiceObjectId", typeof(int?), false);
     public static readonly EntityColumn SubTotalEntityColumn = new EntityColumn(typeof(EstimateHeader), "SubTotal", typeof(decimal), false);
     public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(EstimateHeader), "Tax", typeof(decimal), false);
     public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(EstimateHeader), "Total", typeof(decimal), false);
@@ -37,22 +37,10 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string EstimateNum_Full
-    {
-      get { return GetColumnValue<string>(EstimateNum_FullEntityColumn); }
-      set { SetColumnValue(EstimateNum_FullEntityColumn, value); }
-    }
-
     public virtual long? CompanyCode
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual string CustomerLast_FirstName
-    {
-      get { return GetColumnValue<string>(CustomerLast_FirstNameEntityColumn); }
-      set { SetColumnValue(CustomerLast_FirstNameEntityColumn, value); }
     }
 
     public virtual long CustomerCode
@@ -61,10 +49,10 @@ namespace Model
       set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
-    public virtual string EmployeeUserName
+    public virtual string CustomerLast_FirstName
     {
-      get { return GetColumnValue<string>(EmployeeUserNameEntityColumn); }
-      set { SetColumnValue(EmployeeUserNameEntityColumn, value); }
+      get { return GetColumnValue<string>(CustomerLast_FirstNameEntityColumn); }
+      set { SetColumnValue(CustomerLast_FirstNameEntityColumn, value); }
     }
 
     public virtual long EmployeeId
@@ -73,10 +61,10 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual int? ServiceObjectId
+    public virtual string EmployeeUserName
     {
-      get { return GetColumnValue<int?>(ServiceObjectIdEntityColumn); }
-      set { SetColumnValue(ServiceObjectIdEntityColumn, value); }
+      get { return GetColumnValue<string>(EmployeeUserNameEntityColumn); }
+      set { SetColumnValue(EmployeeUserNameEntityColumn, value); }
     }
 
     public virtual DateTime EstimateDate
@@ -89,6 +77,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(EstimateNumEntityColumn); }
       set { SetColumnValue(EstimateNumEntityColumn, value); }
+    }
+
+    public virtual string EstimateNum_Full
+    {
+      get { return GetColumnValue<string>(EstimateNum_FullEntityColumn); }
+      set { SetColumnValue(EstimateNum_FullEntityColumn, value); }
     }
 
     public virtual DateTime ExpireDate
@@ -113,6 +107,12 @@ namespace Model
     {
       get { return GetColumnValue<int>(LocationIdEntityColumn); }
       set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual int? ServiceObjectId
+    {
+      get { return GetColumnValue<int?>(ServiceObjectIdEntityColumn); }
+      set { SetColumnValue(ServiceObjectIdEntityColumn, value); }
     }
 
     public virtual decimal SubTotal
@@ -177,19 +177,19 @@ namespace Model
     public static class Columns
     {
       public static readonly EntityColumn IdEntityColumn = EstimateHeaderDataRow.IdEntityColumn;
-      public static readonly EntityColumn EstimateNum_FullEntityColumn = EstimateHeaderDataRow.EstimateNum_FullEntityColumn;
       public static readonly EntityColumn CompanyCodeEntityColumn = EstimateHeaderDataRow.CompanyCodeEntityColumn;
-      public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = EstimateHeaderDataRow.CustomerLast_FirstNameEntityColumn;
       public static readonly EntityColumn CustomerCodeEntityColumn = EstimateHeaderDataRow.CustomerCodeEntityColumn;
-      public static readonly EntityColumn EmployeeUserNameEntityColumn = EstimateHeaderDataRow.EmployeeUserNameEntityColumn;
+      public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = EstimateHeaderDataRow.CustomerLast_FirstNameEntityColumn;
       public static readonly EntityColumn EmployeeIdEntityColumn = EstimateHeaderDataRow.EmployeeIdEntityColumn;
-      public static readonly EntityColumn ServiceObjectIdEntityColumn = EstimateHeaderDataRow.ServiceObjectIdEntityColumn;
+      public static readonly EntityColumn EmployeeUserNameEntityColumn = EstimateHeaderDataRow.EmployeeUserNameEntityColumn;
       public static readonly EntityColumn EstimateDateEntityColumn = EstimateHeaderDataRow.EstimateDateEntityColumn;
       public static readonly EntityColumn EstimateNumEntityColumn = EstimateHeaderDataRow.EstimateNumEntityColumn;
+      public static readonly EntityColumn EstimateNum_FullEntityColumn = EstimateHeaderDataRow.EstimateNum_FullEntityColumn;
       public static readonly EntityColumn ExpireDateEntityColumn = EstimateHeaderDataRow.ExpireDateEntityColumn;
       public static readonly EntityColumn InvGroupIdEntityColumn = EstimateHeaderDataRow.InvGroupIdEntityColumn;
       public static readonly EntityColumn IsConvertedEntityColumn = EstimateHeaderDataRow.IsConvertedEntityColumn;
       public static readonly EntityColumn LocationIdEntityColumn = EstimateHeaderDataRow.LocationIdEntityColumn;
+      public static readonly EntityColumn ServiceObjectIdEntityColumn = EstimateHeaderDataRow.ServiceObjectIdEntityColumn;
       public static readonly EntityColumn SubTotalEntityColumn = EstimateHeaderDataRow.SubTotalEntityColumn;
       public static readonly EntityColumn TaxEntityColumn = EstimateHeaderDataRow.TaxEntityColumn;
       public static readonly EntityColumn TotalEntityColumn = EstimateHeaderDataRow.TotalEntityColumn;

@@ -13,16 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ServiceItemIdEntityColumn = new EntityColumn(typeof(EstimateWork), "ServiceItemId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateWork), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateWork), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(EstimateWork), "EstimateHeaderId", typeof(int?), false);
-
-    public virtual int ServiceItemId
-    {
-      get { return GetColumnValue<int>(ServiceItemIdEntityColumn); }
-      set { SetColumnValue(ServiceItemIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn ServiceItemIdEntityColumn = new EntityColumn(typeof(EstimateWork), "ServiceItemId", typeof(int), false);
 
     public virtual int Id
     {
@@ -40,6 +34,12 @@ namespace Model
     {
       get { return GetColumnValue<int?>(EstimateHeaderIdEntityColumn); }
       set { SetColumnValue(EstimateHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int ServiceItemId
+    {
+      get { return GetColumnValue<int>(ServiceItemIdEntityColumn); }
+      set { SetColumnValue(ServiceItemIdEntityColumn, value); }
     }
 
     public EstimateHeader EstimateHeader

@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "ExportSetId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "Id", typeof(int), true);
-
-    public virtual long ExportSetId
-    {
-      get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
-      set { SetColumnValue(ExportSetIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportFieldOrder), "ExportSetId", typeof(long), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long ExportSetId
+    {
+      get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
+      set { SetColumnValue(ExportSetIdEntityColumn, value); }
     }
   }
 }

@@ -13,15 +13,9 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportLog), "ExportSetId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportLog), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ExportLog), "EmployeeId", typeof(long), false);
-
-    public virtual long ExportSetId
-    {
-      get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
-      set { SetColumnValue(ExportSetIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportLog), "ExportSetId", typeof(long), false);
 
     public virtual int Id
     {
@@ -33,6 +27,12 @@ namespace Model
     {
       get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual long ExportSetId
+    {
+      get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
+      set { SetColumnValue(ExportSetIdEntityColumn, value); }
     }
   }
 }

@@ -13,19 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ExportSet), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportSet), "Id", typeof(long), true);
-    public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ExportSet), "Name", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportSet), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ExportSet), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn FieldDelimiterEntityColumn = new EntityColumn(typeof(ExportSet), "FieldDelimiter", typeof(string), false);
     public static readonly EntityColumn IsInternalAREntityColumn = new EntityColumn(typeof(ExportSet), "IsInternalAR", typeof(bool), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportSet), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ExportSet), "ModifyDate", typeof(DateTime), false);
-
-    public virtual long EmployeeId
-    {
-      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(ExportSet), "Name", typeof(string), false);
 
     public virtual long Id
     {
@@ -33,10 +27,16 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string Name
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<string>(NameEntityColumn); }
-      set { SetColumnValue(NameEntityColumn, value); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long EmployeeId
+    {
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
     public virtual string FieldDelimiter
@@ -51,16 +51,16 @@ namespace Model
       set { SetColumnValue(IsInternalAREntityColumn, value); }
     }
 
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
     public virtual DateTime ModifyDate
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual string Name
+    {
+      get { return GetColumnValue<string>(NameEntityColumn); }
+      set { SetColumnValue(NameEntityColumn, value); }
     }
 
     public RelatedEntityList<COAExport> COAExports

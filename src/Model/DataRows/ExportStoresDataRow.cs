@@ -13,11 +13,17 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportStores), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportStores), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportStores), "ExportSetId", typeof(long), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportStores), "Id", typeof(int), true);
     public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportStores), "Include", typeof(string), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ExportStores), "InvGroupId", typeof(int), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
 
     public virtual long CompanyCode
     {
@@ -29,12 +35,6 @@ namespace Model
     {
       get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual string Include

@@ -13,16 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "TenderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "Id", typeof(int), true);
     public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(GiftCardCharge), "ApprovalCode", typeof(string), false);
     public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(GiftCardCharge), "MaskedCardNumber", typeof(string), false);
-
-    public virtual long TenderId
-    {
-      get { return GetColumnValue<long>(TenderIdEntityColumn); }
-      set { SetColumnValue(TenderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardCharge), "TenderId", typeof(long), false);
 
     public virtual int Id
     {
@@ -40,6 +34,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(MaskedCardNumberEntityColumn); }
       set { SetColumnValue(MaskedCardNumberEntityColumn, value); }
+    }
+
+    public virtual long TenderId
+    {
+      get { return GetColumnValue<long>(TenderIdEntityColumn); }
+      set { SetColumnValue(TenderIdEntityColumn, value); }
     }
   }
 }

@@ -13,21 +13,15 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn GiftCardHeaderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "GiftCardHeaderId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(GiftCardTender), "Id", typeof(int), true);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(GiftCardTender), "Amount", typeof(decimal?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(GiftCardTender), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn GCHeaderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "GCHeaderId", typeof(int?), false);
+    public static readonly EntityColumn GiftCardHeaderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "GiftCardHeaderId", typeof(int), false);
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderId", typeof(int?), false);
     public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(GiftCardTender), "TenderType", typeof(string), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(GiftCardTender), "TimeStamp", typeof(DateTime), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(GiftCardTender), "EmployeeId", typeof(long), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(GiftCardTender), "CompanyCode", typeof(long?), false);
-
-    public virtual int GiftCardHeaderId
-    {
-      get { return GetColumnValue<int>(GiftCardHeaderIdEntityColumn); }
-      set { SetColumnValue(GiftCardHeaderIdEntityColumn, value); }
-    }
 
     public virtual int Id
     {
@@ -41,10 +35,28 @@ namespace Model
       set { SetColumnValue(AmountEntityColumn, value); }
     }
 
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long EmployeeId
+    {
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
     public virtual int? GCHeaderId
     {
       get { return GetColumnValue<int?>(GCHeaderIdEntityColumn); }
       set { SetColumnValue(GCHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int GiftCardHeaderId
+    {
+      get { return GetColumnValue<int>(GiftCardHeaderIdEntityColumn); }
+      set { SetColumnValue(GiftCardHeaderIdEntityColumn, value); }
     }
 
     public virtual int? TenderId
@@ -63,18 +75,6 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
       set { SetColumnValue(TimeStampEntityColumn, value); }
-    }
-
-    public virtual long EmployeeId
-    {
-      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public GiftCardHeader GiftCardHeader

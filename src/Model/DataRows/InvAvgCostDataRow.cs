@@ -13,37 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQuantityId", typeof(long), false);
-    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(long), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvAvgCost), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvAvgCost), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
+    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQuantityId", typeof(long), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(long), false);
-
-    public virtual long InvStoreQuantityId
-    {
-      get { return GetColumnValue<long>(InvStoreQuantityIdEntityColumn); }
-      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
-    }
-
-    public virtual long ReceivingDetailId
-    {
-      get { return GetColumnValue<long>(ReceivingDetailIdEntityColumn); }
-      set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
-    }
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual decimal CurQty
-    {
-      get { return GetColumnValue<decimal>(CurQtyEntityColumn); }
-      set { SetColumnValue(CurQtyEntityColumn, value); }
-    }
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvAvgCost), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(long), false);
 
     public virtual int Id
     {
@@ -57,10 +33,34 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
+    public virtual decimal CurQty
+    {
+      get { return GetColumnValue<decimal>(CurQtyEntityColumn); }
+      set { SetColumnValue(CurQtyEntityColumn, value); }
+    }
+
+    public virtual long InvStoreQuantityId
+    {
+      get { return GetColumnValue<long>(InvStoreQuantityIdEntityColumn); }
+      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
+    }
+
     public virtual long ItemNum
     {
       get { return GetColumnValue<long>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual long ReceivingDetailId
+    {
+      get { return GetColumnValue<long>(ReceivingDetailIdEntityColumn); }
+      set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
     }
 
     public InvStoreQuantity InvStoreQuantity

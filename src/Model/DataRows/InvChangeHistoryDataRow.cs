@@ -16,12 +16,12 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvChangeHistory), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvChangeHistory), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(InvChangeHistory), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvChangeHistory), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn FieldNameEntityColumn = new EntityColumn(typeof(InvChangeHistory), "FieldName", typeof(string), false);
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvChangeHistory), "TimeStamp", typeof(DateTime), false);
-    public static readonly EntityColumn OldValueEntityColumn = new EntityColumn(typeof(InvChangeHistory), "OldValue", typeof(string), false);
-    public static readonly EntityColumn NewValueEntityColumn = new EntityColumn(typeof(InvChangeHistory), "NewValue", typeof(string), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvChangeHistory), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvChangeHistory), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn NewValueEntityColumn = new EntityColumn(typeof(InvChangeHistory), "NewValue", typeof(string), false);
+    public static readonly EntityColumn OldValueEntityColumn = new EntityColumn(typeof(InvChangeHistory), "OldValue", typeof(string), false);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvChangeHistory), "TimeStamp", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -41,28 +41,22 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual long? ItemNum
-    {
-      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
-    }
-
     public virtual string FieldName
     {
       get { return GetColumnValue<string>(FieldNameEntityColumn); }
       set { SetColumnValue(FieldNameEntityColumn, value); }
     }
 
-    public virtual DateTime TimeStamp
+    public virtual long? ItemNum
     {
-      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
-      set { SetColumnValue(TimeStampEntityColumn, value); }
+      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
-    public virtual string OldValue
+    public virtual DateTime ModifyDate
     {
-      get { return GetColumnValue<string>(OldValueEntityColumn); }
-      set { SetColumnValue(OldValueEntityColumn, value); }
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual string NewValue
@@ -71,10 +65,16 @@ namespace Model
       set { SetColumnValue(NewValueEntityColumn, value); }
     }
 
-    public virtual DateTime ModifyDate
+    public virtual string OldValue
     {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
+      get { return GetColumnValue<string>(OldValueEntityColumn); }
+      set { SetColumnValue(OldValueEntityColumn, value); }
+    }
+
+    public virtual DateTime TimeStamp
+    {
+      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
+      set { SetColumnValue(TimeStampEntityColumn, value); }
     }
 
     public Employee Employee

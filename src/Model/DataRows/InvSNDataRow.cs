@@ -13,70 +13,52 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvSN), "InvStoreQuantityId", typeof(long), false);
-    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceivingDetailId", typeof(long), false);
-    public static readonly EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailId", typeof(long?), false);
-    public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(InvSN), "ItemNumber", typeof(string), false);
-    public static readonly EntityColumn ReceiveDateEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDate", typeof(DateTime), false);
-    public static readonly EntityColumn SaleDateEntityColumn = new EntityColumn(typeof(InvSN), "SaleDate", typeof(DateTime), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSN), "ModifyDate", typeof(DateTime?), false);
-    public static readonly EntityColumn InTransitEntityColumn = new EntityColumn(typeof(InvSN), "InTransit", typeof(bool?), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvSN), "InvGroupId", typeof(long?), false);
-    public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "TransferDetailId", typeof(long?), false);
     public static readonly EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(InvSN), "InvSNId", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSN), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailIdReturn", typeof(long?), false);
-    public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(InvSN), "CustomerName", typeof(string), false);
-    public static readonly EntityColumn IsSoldEntityColumn = new EntityColumn(typeof(InvSN), "IsSold", typeof(bool?), false);
-    public static readonly EntityColumn SnEntityColumn = new EntityColumn(typeof(InvSN), "Sn", typeof(string), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(InvSN), "CustomerCode", typeof(long?), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvSN), "ItemNum", typeof(long?), false);
-    public static readonly EntityColumn ReceiveDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDetailId", typeof(long?), false);
+    public static readonly EntityColumn CustomerNameEntityColumn = new EntityColumn(typeof(InvSN), "CustomerName", typeof(string), false);
+    public static readonly EntityColumn InTransitEntityColumn = new EntityColumn(typeof(InvSN), "InTransit", typeof(bool?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvSN), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn InvQtyIdEntityColumn = new EntityColumn(typeof(InvSN), "InvQtyId", typeof(int?), false);
+    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvSN), "InvStoreQuantityId", typeof(long), false);
+    public static readonly EntityColumn IsSoldEntityColumn = new EntityColumn(typeof(InvSN), "IsSold", typeof(bool?), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvSN), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(InvSN), "ItemNumber", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSN), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn PIVerifyDateEntityColumn = new EntityColumn(typeof(InvSN), "PIVerifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn SODetailIdEntityColumn = new EntityColumn(typeof(InvSN), "SODetailId", typeof(long?), false);
+    public static readonly EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailId", typeof(long?), false);
+    public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = new EntityColumn(typeof(InvSN), "ReceiptDetailIdReturn", typeof(long?), false);
+    public static readonly EntityColumn ReceiveDateEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDate", typeof(DateTime), false);
+    public static readonly EntityColumn ReceiveDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceiveDetailId", typeof(long?), false);
+    public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "ReceivingDetailId", typeof(long), false);
+    public static readonly EntityColumn SaleDateEntityColumn = new EntityColumn(typeof(InvSN), "SaleDate", typeof(DateTime), false);
     public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(InvSN), "ServiceObjectId", typeof(int?), false);
+    public static readonly EntityColumn SnEntityColumn = new EntityColumn(typeof(InvSN), "Sn", typeof(string), false);
+    public static readonly EntityColumn SODetailIdEntityColumn = new EntityColumn(typeof(InvSN), "SODetailId", typeof(long?), false);
+    public static readonly EntityColumn TransferDetailIdEntityColumn = new EntityColumn(typeof(InvSN), "TransferDetailId", typeof(long?), false);
 
-    public virtual long InvStoreQuantityId
+    public virtual long InvSNId
     {
-      get { return GetColumnValue<long>(InvStoreQuantityIdEntityColumn); }
-      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
+      get { return GetColumnValue<long>(InvSNIdEntityColumn); }
+      set { SetColumnValue(InvSNIdEntityColumn, value); }
     }
 
-    public virtual long ReceivingDetailId
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<long>(ReceivingDetailIdEntityColumn); }
-      set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual long? ReceiptDetailId
+    public virtual long? CustomerCode
     {
-      get { return GetColumnValue<long?>(ReceiptDetailIdEntityColumn); }
-      set { SetColumnValue(ReceiptDetailIdEntityColumn, value); }
+      get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
-    public virtual string ItemNumber
+    public virtual string CustomerName
     {
-      get { return GetColumnValue<string>(ItemNumberEntityColumn); }
-      set { SetColumnValue(ItemNumberEntityColumn, value); }
-    }
-
-    public virtual DateTime ReceiveDate
-    {
-      get { return GetColumnValue<DateTime>(ReceiveDateEntityColumn); }
-      set { SetColumnValue(ReceiveDateEntityColumn, value); }
-    }
-
-    public virtual DateTime SaleDate
-    {
-      get { return GetColumnValue<DateTime>(SaleDateEntityColumn); }
-      set { SetColumnValue(SaleDateEntityColumn, value); }
-    }
-
-    public virtual DateTime? ModifyDate
-    {
-      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
+      get { return GetColumnValue<string>(CustomerNameEntityColumn); }
+      set { SetColumnValue(CustomerNameEntityColumn, value); }
     }
 
     public virtual bool? InTransit
@@ -91,34 +73,16 @@ namespace Model
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
-    public virtual long? TransferDetailId
+    public virtual int? InvQtyId
     {
-      get { return GetColumnValue<long?>(TransferDetailIdEntityColumn); }
-      set { SetColumnValue(TransferDetailIdEntityColumn, value); }
+      get { return GetColumnValue<int?>(InvQtyIdEntityColumn); }
+      set { SetColumnValue(InvQtyIdEntityColumn, value); }
     }
 
-    public virtual long InvSNId
+    public virtual long InvStoreQuantityId
     {
-      get { return GetColumnValue<long>(InvSNIdEntityColumn); }
-      set { SetColumnValue(InvSNIdEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual long? ReceiptDetailIdReturn
-    {
-      get { return GetColumnValue<long?>(ReceiptDetailIdReturnEntityColumn); }
-      set { SetColumnValue(ReceiptDetailIdReturnEntityColumn, value); }
-    }
-
-    public virtual string CustomerName
-    {
-      get { return GetColumnValue<string>(CustomerNameEntityColumn); }
-      set { SetColumnValue(CustomerNameEntityColumn, value); }
+      get { return GetColumnValue<long>(InvStoreQuantityIdEntityColumn); }
+      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
     }
 
     public virtual bool? IsSold
@@ -127,34 +91,22 @@ namespace Model
       set { SetColumnValue(IsSoldEntityColumn, value); }
     }
 
-    public virtual string Sn
-    {
-      get { return GetColumnValue<string>(SnEntityColumn); }
-      set { SetColumnValue(SnEntityColumn, value); }
-    }
-
-    public virtual long? CustomerCode
-    {
-      get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
-      set { SetColumnValue(CustomerCodeEntityColumn, value); }
-    }
-
     public virtual long? ItemNum
     {
       get { return GetColumnValue<long?>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
-    public virtual long? ReceiveDetailId
+    public virtual string ItemNumber
     {
-      get { return GetColumnValue<long?>(ReceiveDetailIdEntityColumn); }
-      set { SetColumnValue(ReceiveDetailIdEntityColumn, value); }
+      get { return GetColumnValue<string>(ItemNumberEntityColumn); }
+      set { SetColumnValue(ItemNumberEntityColumn, value); }
     }
 
-    public virtual int? InvQtyId
+    public virtual DateTime? ModifyDate
     {
-      get { return GetColumnValue<int?>(InvQtyIdEntityColumn); }
-      set { SetColumnValue(InvQtyIdEntityColumn, value); }
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual DateTime PIVerifyDate
@@ -163,16 +115,64 @@ namespace Model
       set { SetColumnValue(PIVerifyDateEntityColumn, value); }
     }
 
-    public virtual long? SODetailId
+    public virtual long? ReceiptDetailId
     {
-      get { return GetColumnValue<long?>(SODetailIdEntityColumn); }
-      set { SetColumnValue(SODetailIdEntityColumn, value); }
+      get { return GetColumnValue<long?>(ReceiptDetailIdEntityColumn); }
+      set { SetColumnValue(ReceiptDetailIdEntityColumn, value); }
+    }
+
+    public virtual long? ReceiptDetailIdReturn
+    {
+      get { return GetColumnValue<long?>(ReceiptDetailIdReturnEntityColumn); }
+      set { SetColumnValue(ReceiptDetailIdReturnEntityColumn, value); }
+    }
+
+    public virtual DateTime ReceiveDate
+    {
+      get { return GetColumnValue<DateTime>(ReceiveDateEntityColumn); }
+      set { SetColumnValue(ReceiveDateEntityColumn, value); }
+    }
+
+    public virtual long? ReceiveDetailId
+    {
+      get { return GetColumnValue<long?>(ReceiveDetailIdEntityColumn); }
+      set { SetColumnValue(ReceiveDetailIdEntityColumn, value); }
+    }
+
+    public virtual long ReceivingDetailId
+    {
+      get { return GetColumnValue<long>(ReceivingDetailIdEntityColumn); }
+      set { SetColumnValue(ReceivingDetailIdEntityColumn, value); }
+    }
+
+    public virtual DateTime SaleDate
+    {
+      get { return GetColumnValue<DateTime>(SaleDateEntityColumn); }
+      set { SetColumnValue(SaleDateEntityColumn, value); }
     }
 
     public virtual int? ServiceObjectId
     {
       get { return GetColumnValue<int?>(ServiceObjectIdEntityColumn); }
       set { SetColumnValue(ServiceObjectIdEntityColumn, value); }
+    }
+
+    public virtual string Sn
+    {
+      get { return GetColumnValue<string>(SnEntityColumn); }
+      set { SetColumnValue(SnEntityColumn, value); }
+    }
+
+    public virtual long? SODetailId
+    {
+      get { return GetColumnValue<long?>(SODetailIdEntityColumn); }
+      set { SetColumnValue(SODetailIdEntityColumn, value); }
+    }
+
+    public virtual long? TransferDetailId
+    {
+      get { return GetColumnValue<long?>(TransferDetailIdEntityColumn); }
+      set { SetColumnValue(TransferDetailIdEntityColumn, value); }
     }
 
     public Customer Customer
@@ -225,29 +225,29 @@ namespace Model
     /// <summary>The entity columns, by name.</summary>
     public static class Columns
     {
-      public static readonly EntityColumn InvStoreQuantityIdEntityColumn = InvSNDataRow.InvStoreQuantityIdEntityColumn;
-      public static readonly EntityColumn ReceivingDetailIdEntityColumn = InvSNDataRow.ReceivingDetailIdEntityColumn;
-      public static readonly EntityColumn ReceiptDetailIdEntityColumn = InvSNDataRow.ReceiptDetailIdEntityColumn;
-      public static readonly EntityColumn ItemNumberEntityColumn = InvSNDataRow.ItemNumberEntityColumn;
-      public static readonly EntityColumn ReceiveDateEntityColumn = InvSNDataRow.ReceiveDateEntityColumn;
-      public static readonly EntityColumn SaleDateEntityColumn = InvSNDataRow.SaleDateEntityColumn;
-      public static readonly EntityColumn ModifyDateEntityColumn = InvSNDataRow.ModifyDateEntityColumn;
-      public static readonly EntityColumn InTransitEntityColumn = InvSNDataRow.InTransitEntityColumn;
-      public static readonly EntityColumn InvGroupIdEntityColumn = InvSNDataRow.InvGroupIdEntityColumn;
-      public static readonly EntityColumn TransferDetailIdEntityColumn = InvSNDataRow.TransferDetailIdEntityColumn;
       public static readonly EntityColumn InvSNIdEntityColumn = InvSNDataRow.InvSNIdEntityColumn;
       public static readonly EntityColumn CompanyCodeEntityColumn = InvSNDataRow.CompanyCodeEntityColumn;
-      public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = InvSNDataRow.ReceiptDetailIdReturnEntityColumn;
-      public static readonly EntityColumn CustomerNameEntityColumn = InvSNDataRow.CustomerNameEntityColumn;
-      public static readonly EntityColumn IsSoldEntityColumn = InvSNDataRow.IsSoldEntityColumn;
-      public static readonly EntityColumn SnEntityColumn = InvSNDataRow.SnEntityColumn;
       public static readonly EntityColumn CustomerCodeEntityColumn = InvSNDataRow.CustomerCodeEntityColumn;
-      public static readonly EntityColumn ItemNumEntityColumn = InvSNDataRow.ItemNumEntityColumn;
-      public static readonly EntityColumn ReceiveDetailIdEntityColumn = InvSNDataRow.ReceiveDetailIdEntityColumn;
+      public static readonly EntityColumn CustomerNameEntityColumn = InvSNDataRow.CustomerNameEntityColumn;
+      public static readonly EntityColumn InTransitEntityColumn = InvSNDataRow.InTransitEntityColumn;
+      public static readonly EntityColumn InvGroupIdEntityColumn = InvSNDataRow.InvGroupIdEntityColumn;
       public static readonly EntityColumn InvQtyIdEntityColumn = InvSNDataRow.InvQtyIdEntityColumn;
+      public static readonly EntityColumn InvStoreQuantityIdEntityColumn = InvSNDataRow.InvStoreQuantityIdEntityColumn;
+      public static readonly EntityColumn IsSoldEntityColumn = InvSNDataRow.IsSoldEntityColumn;
+      public static readonly EntityColumn ItemNumEntityColumn = InvSNDataRow.ItemNumEntityColumn;
+      public static readonly EntityColumn ItemNumberEntityColumn = InvSNDataRow.ItemNumberEntityColumn;
+      public static readonly EntityColumn ModifyDateEntityColumn = InvSNDataRow.ModifyDateEntityColumn;
       public static readonly EntityColumn PIVerifyDateEntityColumn = InvSNDataRow.PIVerifyDateEntityColumn;
-      public static readonly EntityColumn SODetailIdEntityColumn = InvSNDataRow.SODetailIdEntityColumn;
+      public static readonly EntityColumn ReceiptDetailIdEntityColumn = InvSNDataRow.ReceiptDetailIdEntityColumn;
+      public static readonly EntityColumn ReceiptDetailIdReturnEntityColumn = InvSNDataRow.ReceiptDetailIdReturnEntityColumn;
+      public static readonly EntityColumn ReceiveDateEntityColumn = InvSNDataRow.ReceiveDateEntityColumn;
+      public static readonly EntityColumn ReceiveDetailIdEntityColumn = InvSNDataRow.ReceiveDetailIdEntityColumn;
+      public static readonly EntityColumn ReceivingDetailIdEntityColumn = InvSNDataRow.ReceivingDetailIdEntityColumn;
+      public static readonly EntityColumn SaleDateEntityColumn = InvSNDataRow.SaleDateEntityColumn;
       public static readonly EntityColumn ServiceObjectIdEntityColumn = InvSNDataRow.ServiceObjectIdEntityColumn;
+      public static readonly EntityColumn SnEntityColumn = InvSNDataRow.SnEntityColumn;
+      public static readonly EntityColumn SODetailIdEntityColumn = InvSNDataRow.SODetailIdEntityColumn;
+      public static readonly EntityColumn TransferDetailIdEntityColumn = InvSNDataRow.TransferDetailIdEntityColumn;
     }
   }
 }

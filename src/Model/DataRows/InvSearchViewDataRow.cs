@@ -13,64 +13,112 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvSearchView), "ItemNum", typeof(long), false);
-    public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(InvSearchView), "Sku", typeof(string), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvSearchView), "Id", typeof(int), true);
+    public static readonly EntityColumn _priceModifiedEntityColumn = new EntityColumn(typeof(InvSearchView), "_priceModified", typeof(bool), false);
+    public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(InvSearchView), "Attribute", typeof(string), false);
+    public static readonly EntityColumn Attribute2EntityColumn = new EntityColumn(typeof(InvSearchView), "Attribute2", typeof(string), false);
+    public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(InvSearchView), "Category", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSearchView), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(InvSearchView), "Cost", typeof(decimal?), false);
+    public static readonly EntityColumn CostTempEntityColumn = new EntityColumn(typeof(InvSearchView), "CostTemp", typeof(decimal?), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvSearchView), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(InvSearchView), "Department", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(InvSearchView), "Description", typeof(string), false);
     public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(InvSearchView), "Description2", typeof(string), false);
     public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(InvSearchView), "Description3", typeof(string), false);
     public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(InvSearchView), "Description4", typeof(string), false);
-    public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(InvSearchView), "Size", typeof(string), false);
-    public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(InvSearchView), "Attribute", typeof(string), false);
-    public static readonly EntityColumn Attribute2EntityColumn = new EntityColumn(typeof(InvSearchView), "Attribute2", typeof(string), false);
-    public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(InvSearchView), "Department", typeof(string), false);
-    public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(InvSearchView), "Category", typeof(string), false);
-    public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(InvSearchView), "Cost", typeof(decimal?), false);
+    public static readonly EntityColumn ImageUrlEntityColumn = new EntityColumn(typeof(InvSearchView), "ImageUrl", typeof(string), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvSearchView), "Inactive", typeof(bool?), false);
+    public static readonly EntityColumn IsKitEntityColumn = new EntityColumn(typeof(InvSearchView), "IsKit", typeof(bool), false);
+    public static readonly EntityColumn IsPackageEntityColumn = new EntityColumn(typeof(InvSearchView), "IsPackage", typeof(bool), false);
+    public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(InvSearchView), "IsTaxable", typeof(bool), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvSearchView), "ItemNum", typeof(long), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvSearchView), "Max", typeof(int), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvSearchView), "Min", typeof(int), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSearchView), "ModifyDate", typeof(DateTime?), false);
+    public static readonly EntityColumn MsrpEntityColumn = new EntityColumn(typeof(InvSearchView), "Msrp", typeof(decimal), false);
+    public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(InvSearchView), "Nondiscount", typeof(bool), false);
+    public static readonly EntityColumn PMarginEntityColumn = new EntityColumn(typeof(InvSearchView), "PMargin", typeof(decimal), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvSearchView), "Price", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel1EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1", typeof(decimal), false);
+    public static readonly EntityColumn PriceLevel1TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel2EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2", typeof(decimal), false);
+    public static readonly EntityColumn PriceLevel2TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel3EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3", typeof(decimal), false);
+    public static readonly EntityColumn PriceLevel3TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel4EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel4", typeof(decimal), false);
+    public static readonly EntityColumn PriceLevel4TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel4Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel5EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel5", typeof(decimal), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvSearchView), "Min", typeof(int), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvSearchView), "Max", typeof(int), false);
+    public static readonly EntityColumn PriceLevel5TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel5Temp", typeof(decimal?), false);
+    public static readonly EntityColumn PriceTempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceTemp", typeof(decimal?), false);
+    public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(InvSearchView), "Size", typeof(string), false);
+    public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(InvSearchView), "Sku", typeof(string), false);
     public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(InvSearchView), "Udf1", typeof(string), false);
     public static readonly EntityColumn Udf2EntityColumn = new EntityColumn(typeof(InvSearchView), "Udf2", typeof(string), false);
     public static readonly EntityColumn Udf3EntityColumn = new EntityColumn(typeof(InvSearchView), "Udf3", typeof(string), false);
     public static readonly EntityColumn Udf4EntityColumn = new EntityColumn(typeof(InvSearchView), "Udf4", typeof(string), false);
     public static readonly EntityColumn Udf5EntityColumn = new EntityColumn(typeof(InvSearchView), "Udf5", typeof(string), false);
-    public static readonly EntityColumn MsrpEntityColumn = new EntityColumn(typeof(InvSearchView), "Msrp", typeof(decimal), false);
-    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvSearchView), "Inactive", typeof(bool?), false);
-    public static readonly EntityColumn IsKitEntityColumn = new EntityColumn(typeof(InvSearchView), "IsKit", typeof(bool), false);
-    public static readonly EntityColumn IsPackageEntityColumn = new EntityColumn(typeof(InvSearchView), "IsPackage", typeof(bool), false);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvSearchView), "CreateDate", typeof(DateTime), false);
-    public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(InvSearchView), "IsTaxable", typeof(bool), false);
-    public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(InvSearchView), "Nondiscount", typeof(bool), false);
     public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(InvSearchView), "Vendor", typeof(string), false);
     public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(InvSearchView), "VendorItemNum", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSearchView), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSearchView), "ModifyDate", typeof(DateTime?), false);
-    public static readonly EntityColumn CostTempEntityColumn = new EntityColumn(typeof(InvSearchView), "CostTemp", typeof(decimal?), false);
-    public static readonly EntityColumn PriceTempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceTemp", typeof(decimal?), false);
-    public static readonly EntityColumn PriceLevel1TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1Temp", typeof(decimal?), false);
-    public static readonly EntityColumn PriceLevel2TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2Temp", typeof(decimal?), false);
-    public static readonly EntityColumn PriceLevel3TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3Temp", typeof(decimal?), false);
-    public static readonly EntityColumn PriceLevel4TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel4Temp", typeof(decimal?), false);
-    public static readonly EntityColumn PriceLevel5TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel5Temp", typeof(decimal?), false);
-    public static readonly EntityColumn ImageUrlEntityColumn = new EntityColumn(typeof(InvSearchView), "ImageUrl", typeof(string), false);
-    public static readonly EntityColumn _priceModifiedEntityColumn = new EntityColumn(typeof(InvSearchView), "_priceModified", typeof(bool), false);
-    public static readonly EntityColumn PMarginEntityColumn = new EntityColumn(typeof(InvSearchView), "PMargin", typeof(decimal), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvSearchView), "Id", typeof(int), true);
 
-    public virtual long ItemNum
+    public virtual int Id
     {
-      get { return GetColumnValue<long>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string Sku
+    public virtual bool _priceModified
     {
-      get { return GetColumnValue<string>(SkuEntityColumn); }
-      set { SetColumnValue(SkuEntityColumn, value); }
+      get { return GetColumnValue<bool>(_priceModifiedEntityColumn); }
+      set { SetColumnValue(_priceModifiedEntityColumn, value); }
+    }
+
+    public virtual string Attribute
+    {
+      get { return GetColumnValue<string>(AttributeEntityColumn); }
+      set { SetColumnValue(AttributeEntityColumn, value); }
+    }
+
+    public virtual string Attribute2
+    {
+      get { return GetColumnValue<string>(Attribute2EntityColumn); }
+      set { SetColumnValue(Attribute2EntityColumn, value); }
+    }
+
+    public virtual string Category
+    {
+      get { return GetColumnValue<string>(CategoryEntityColumn); }
+      set { SetColumnValue(CategoryEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual decimal? Cost
+    {
+      get { return GetColumnValue<decimal?>(CostEntityColumn); }
+      set { SetColumnValue(CostEntityColumn, value); }
+    }
+
+    public virtual decimal? CostTemp
+    {
+      get { return GetColumnValue<decimal?>(CostTempEntityColumn); }
+      set { SetColumnValue(CostTempEntityColumn, value); }
+    }
+
+    public virtual DateTime CreateDate
+    {
+      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
+    public virtual string Department
+    {
+      get { return GetColumnValue<string>(DepartmentEntityColumn); }
+      set { SetColumnValue(DepartmentEntityColumn, value); }
     }
 
     public virtual string Description
@@ -97,40 +145,76 @@ namespace Model
       set { SetColumnValue(Description4EntityColumn, value); }
     }
 
-    public virtual string Size
+    public virtual string ImageUrl
     {
-      get { return GetColumnValue<string>(SizeEntityColumn); }
-      set { SetColumnValue(SizeEntityColumn, value); }
+      get { return GetColumnValue<string>(ImageUrlEntityColumn); }
+      set { SetColumnValue(ImageUrlEntityColumn, value); }
     }
 
-    public virtual string Attribute
+    public virtual bool? Inactive
     {
-      get { return GetColumnValue<string>(AttributeEntityColumn); }
-      set { SetColumnValue(AttributeEntityColumn, value); }
+      get { return GetColumnValue<bool?>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
-    public virtual string Attribute2
+    public virtual bool IsKit
     {
-      get { return GetColumnValue<string>(Attribute2EntityColumn); }
-      set { SetColumnValue(Attribute2EntityColumn, value); }
+      get { return GetColumnValue<bool>(IsKitEntityColumn); }
+      set { SetColumnValue(IsKitEntityColumn, value); }
     }
 
-    public virtual string Department
+    public virtual bool IsPackage
     {
-      get { return GetColumnValue<string>(DepartmentEntityColumn); }
-      set { SetColumnValue(DepartmentEntityColumn, value); }
+      get { return GetColumnValue<bool>(IsPackageEntityColumn); }
+      set { SetColumnValue(IsPackageEntityColumn, value); }
     }
 
-    public virtual string Category
+    public virtual bool IsTaxable
     {
-      get { return GetColumnValue<string>(CategoryEntityColumn); }
-      set { SetColumnValue(CategoryEntityColumn, value); }
+      get { return GetColumnValue<bool>(IsTaxableEntityColumn); }
+      set { SetColumnValue(IsTaxableEntityColumn, value); }
     }
 
-    public virtual decimal? Cost
+    public virtual long ItemNum
     {
-      get { return GetColumnValue<decimal?>(CostEntityColumn); }
-      set { SetColumnValue(CostEntityColumn, value); }
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual int Max
+    {
+      get { return GetColumnValue<int>(MaxEntityColumn); }
+      set { SetColumnValue(MaxEntityColumn, value); }
+    }
+
+    public virtual int Min
+    {
+      get { return GetColumnValue<int>(MinEntityColumn); }
+      set { SetColumnValue(MinEntityColumn, value); }
+    }
+
+    public virtual DateTime? ModifyDate
+    {
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual decimal Msrp
+    {
+      get { return GetColumnValue<decimal>(MsrpEntityColumn); }
+      set { SetColumnValue(MsrpEntityColumn, value); }
+    }
+
+    public virtual bool Nondiscount
+    {
+      get { return GetColumnValue<bool>(NondiscountEntityColumn); }
+      set { SetColumnValue(NondiscountEntityColumn, value); }
+    }
+
+    public virtual decimal PMargin
+    {
+      get { return GetColumnValue<decimal>(PMarginEntityColumn); }
+      set { SetColumnValue(PMarginEntityColumn, value); }
     }
 
     public virtual decimal? Price
@@ -145,10 +229,22 @@ namespace Model
       set { SetColumnValue(PriceLevel1EntityColumn, value); }
     }
 
+    public virtual decimal? PriceLevel1Temp
+    {
+      get { return GetColumnValue<decimal?>(PriceLevel1TempEntityColumn); }
+      set { SetColumnValue(PriceLevel1TempEntityColumn, value); }
+    }
+
     public virtual decimal PriceLevel2
     {
       get { return GetColumnValue<decimal>(PriceLevel2EntityColumn); }
       set { SetColumnValue(PriceLevel2EntityColumn, value); }
+    }
+
+    public virtual decimal? PriceLevel2Temp
+    {
+      get { return GetColumnValue<decimal?>(PriceLevel2TempEntityColumn); }
+      set { SetColumnValue(PriceLevel2TempEntityColumn, value); }
     }
 
     public virtual decimal PriceLevel3
@@ -157,10 +253,22 @@ namespace Model
       set { SetColumnValue(PriceLevel3EntityColumn, value); }
     }
 
+    public virtual decimal? PriceLevel3Temp
+    {
+      get { return GetColumnValue<decimal?>(PriceLevel3TempEntityColumn); }
+      set { SetColumnValue(PriceLevel3TempEntityColumn, value); }
+    }
+
     public virtual decimal PriceLevel4
     {
       get { return GetColumnValue<decimal>(PriceLevel4EntityColumn); }
       set { SetColumnValue(PriceLevel4EntityColumn, value); }
+    }
+
+    public virtual decimal? PriceLevel4Temp
+    {
+      get { return GetColumnValue<decimal?>(PriceLevel4TempEntityColumn); }
+      set { SetColumnValue(PriceLevel4TempEntityColumn, value); }
     }
 
     public virtual decimal PriceLevel5
@@ -169,16 +277,28 @@ namespace Model
       set { SetColumnValue(PriceLevel5EntityColumn, value); }
     }
 
-    public virtual int Min
+    public virtual decimal? PriceLevel5Temp
     {
-      get { return GetColumnValue<int>(MinEntityColumn); }
-      set { SetColumnValue(MinEntityColumn, value); }
+      get { return GetColumnValue<decimal?>(PriceLevel5TempEntityColumn); }
+      set { SetColumnValue(PriceLevel5TempEntityColumn, value); }
     }
 
-    public virtual int Max
+    public virtual decimal? PriceTemp
     {
-      get { return GetColumnValue<int>(MaxEntityColumn); }
-      set { SetColumnValue(MaxEntityColumn, value); }
+      get { return GetColumnValue<decimal?>(PriceTempEntityColumn); }
+      set { SetColumnValue(PriceTempEntityColumn, value); }
+    }
+
+    public virtual string Size
+    {
+      get { return GetColumnValue<string>(SizeEntityColumn); }
+      set { SetColumnValue(SizeEntityColumn, value); }
+    }
+
+    public virtual string Sku
+    {
+      get { return GetColumnValue<string>(SkuEntityColumn); }
+      set { SetColumnValue(SkuEntityColumn, value); }
     }
 
     public virtual string Udf1
@@ -211,48 +331,6 @@ namespace Model
       set { SetColumnValue(Udf5EntityColumn, value); }
     }
 
-    public virtual decimal Msrp
-    {
-      get { return GetColumnValue<decimal>(MsrpEntityColumn); }
-      set { SetColumnValue(MsrpEntityColumn, value); }
-    }
-
-    public virtual bool? Inactive
-    {
-      get { return GetColumnValue<bool?>(InactiveEntityColumn); }
-      set { SetColumnValue(InactiveEntityColumn, value); }
-    }
-
-    public virtual bool IsKit
-    {
-      get { return GetColumnValue<bool>(IsKitEntityColumn); }
-      set { SetColumnValue(IsKitEntityColumn, value); }
-    }
-
-    public virtual bool IsPackage
-    {
-      get { return GetColumnValue<bool>(IsPackageEntityColumn); }
-      set { SetColumnValue(IsPackageEntityColumn, value); }
-    }
-
-    public virtual DateTime CreateDate
-    {
-      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
-      set { SetColumnValue(CreateDateEntityColumn, value); }
-    }
-
-    public virtual bool IsTaxable
-    {
-      get { return GetColumnValue<bool>(IsTaxableEntityColumn); }
-      set { SetColumnValue(IsTaxableEntityColumn, value); }
-    }
-
-    public virtual bool Nondiscount
-    {
-      get { return GetColumnValue<bool>(NondiscountEntityColumn); }
-      set { SetColumnValue(NondiscountEntityColumn, value); }
-    }
-
     public virtual string Vendor
     {
       get { return GetColumnValue<string>(VendorEntityColumn); }
@@ -263,84 +341,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(VendorItemNumEntityColumn); }
       set { SetColumnValue(VendorItemNumEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual DateTime? ModifyDate
-    {
-      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual decimal? CostTemp
-    {
-      get { return GetColumnValue<decimal?>(CostTempEntityColumn); }
-      set { SetColumnValue(CostTempEntityColumn, value); }
-    }
-
-    public virtual decimal? PriceTemp
-    {
-      get { return GetColumnValue<decimal?>(PriceTempEntityColumn); }
-      set { SetColumnValue(PriceTempEntityColumn, value); }
-    }
-
-    public virtual decimal? PriceLevel1Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel1TempEntityColumn); }
-      set { SetColumnValue(PriceLevel1TempEntityColumn, value); }
-    }
-
-    public virtual decimal? PriceLevel2Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel2TempEntityColumn); }
-      set { SetColumnValue(PriceLevel2TempEntityColumn, value); }
-    }
-
-    public virtual decimal? PriceLevel3Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel3TempEntityColumn); }
-      set { SetColumnValue(PriceLevel3TempEntityColumn, value); }
-    }
-
-    public virtual decimal? PriceLevel4Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel4TempEntityColumn); }
-      set { SetColumnValue(PriceLevel4TempEntityColumn, value); }
-    }
-
-    public virtual decimal? PriceLevel5Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel5TempEntityColumn); }
-      set { SetColumnValue(PriceLevel5TempEntityColumn, value); }
-    }
-
-    public virtual string ImageUrl
-    {
-      get { return GetColumnValue<string>(ImageUrlEntityColumn); }
-      set { SetColumnValue(ImageUrlEntityColumn, value); }
-    }
-
-    public virtual bool _priceModified
-    {
-      get { return GetColumnValue<bool>(_priceModifiedEntityColumn); }
-      set { SetColumnValue(_priceModifiedEntityColumn, value); }
-    }
-
-    public virtual decimal PMargin
-    {
-      get { return GetColumnValue<decimal>(PMarginEntityColumn); }
-      set { SetColumnValue(PMarginEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

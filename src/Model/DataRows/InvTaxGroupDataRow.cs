@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InvTaxIdEntityColumn = new EntityColumn(typeof(InvTaxGroup), "InvTaxId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvTaxGroup), "Id", typeof(int), true);
-
-    public virtual int InvTaxId
-    {
-      get { return GetColumnValue<int>(InvTaxIdEntityColumn); }
-      set { SetColumnValue(InvTaxIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn InvTaxIdEntityColumn = new EntityColumn(typeof(InvTaxGroup), "InvTaxId", typeof(int), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual int InvTaxId
+    {
+      get { return GetColumnValue<int>(InvTaxIdEntityColumn); }
+      set { SetColumnValue(InvTaxIdEntityColumn, value); }
     }
   }
 }

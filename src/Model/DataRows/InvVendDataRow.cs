@@ -13,35 +13,23 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvVend), "ItemNum", typeof(long), false);
-    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(InvVend), "VendorCode", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvVend), "CompanyCode", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvVend), "Id", typeof(int), true);
     public static readonly EntityColumn ByCaseOnlyEntityColumn = new EntityColumn(typeof(InvVend), "ByCaseOnly", typeof(bool), false);
     public static readonly EntityColumn CaseQtyEntityColumn = new EntityColumn(typeof(InvVend), "CaseQty", typeof(decimal?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvVend), "Id", typeof(int), true);
-    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvVend), "Inactive", typeof(bool?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvVend), "CompanyCode", typeof(int), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvVend), "CreateDate", typeof(DateTime?), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvVend), "Inactive", typeof(bool?), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvVend), "ItemNum", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvVend), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn VendBarcodeEntityColumn = new EntityColumn(typeof(InvVend), "VendBarcode", typeof(string), false);
+    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(InvVend), "VendorCode", typeof(string), false);
     public static readonly EntityColumn VendorCostEntityColumn = new EntityColumn(typeof(InvVend), "VendorCost", typeof(decimal?), false);
     public static readonly EntityColumn VendorItemNameEntityColumn = new EntityColumn(typeof(InvVend), "VendorItemName", typeof(string), false);
 
-    public virtual long ItemNum
+    public virtual int Id
     {
-      get { return GetColumnValue<long>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
-    }
-
-    public virtual string VendorCode
-    {
-      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
-      set { SetColumnValue(VendorCodeEntityColumn, value); }
-    }
-
-    public virtual int CompanyCode
-    {
-      get { return GetColumnValue<int>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual bool ByCaseOnly
@@ -56,10 +44,16 @@ namespace Model
       set { SetColumnValue(CaseQtyEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual int CompanyCode
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
+      get { return GetColumnValue<int>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime? CreateDate
+    {
+      get { return GetColumnValue<DateTime?>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
     public virtual bool? Inactive
@@ -68,10 +62,10 @@ namespace Model
       set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
-    public virtual DateTime? CreateDate
+    public virtual long ItemNum
     {
-      get { return GetColumnValue<DateTime?>(CreateDateEntityColumn); }
-      set { SetColumnValue(CreateDateEntityColumn, value); }
+      get { return GetColumnValue<long>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
     public virtual DateTime? ModifyDate
@@ -84,6 +78,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(VendBarcodeEntityColumn); }
       set { SetColumnValue(VendBarcodeEntityColumn, value); }
+    }
+
+    public virtual string VendorCode
+    {
+      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
+      set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
     public virtual decimal? VendorCost

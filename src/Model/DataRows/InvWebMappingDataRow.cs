@@ -13,25 +13,25 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvWebMapping), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn InvWebFieldIdEntityColumn = new EntityColumn(typeof(InvWebMapping), "InvWebFieldId", typeof(long), false);
-    public static readonly EntityColumn DeletedEntityColumn = new EntityColumn(typeof(InvWebMapping), "Deleted", typeof(bool), false);
-    public static readonly EntityColumn MappingTypeEntityColumn = new EntityColumn(typeof(InvWebMapping), "MappingType", typeof(string), false);
-    public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(InvWebMapping), "WebId", typeof(long?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvWebMapping), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvWebMapping), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn DeletedEntityColumn = new EntityColumn(typeof(InvWebMapping), "Deleted", typeof(bool), false);
+    public static readonly EntityColumn InvWebFieldIdEntityColumn = new EntityColumn(typeof(InvWebMapping), "InvWebFieldId", typeof(long), false);
+    public static readonly EntityColumn MappingTypeEntityColumn = new EntityColumn(typeof(InvWebMapping), "MappingType", typeof(string), false);
     public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(InvWebMapping), "Name", typeof(string), false);
     public static readonly EntityColumn WebGUIDEntityColumn = new EntityColumn(typeof(InvWebMapping), "WebGUID", typeof(string), false);
+    public static readonly EntityColumn WebIdEntityColumn = new EntityColumn(typeof(InvWebMapping), "WebId", typeof(long?), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
 
     public virtual long? CompanyCode
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual long InvWebFieldId
-    {
-      get { return GetColumnValue<long>(InvWebFieldIdEntityColumn); }
-      set { SetColumnValue(InvWebFieldIdEntityColumn, value); }
     }
 
     public virtual bool Deleted
@@ -40,22 +40,16 @@ namespace Model
       set { SetColumnValue(DeletedEntityColumn, value); }
     }
 
+    public virtual long InvWebFieldId
+    {
+      get { return GetColumnValue<long>(InvWebFieldIdEntityColumn); }
+      set { SetColumnValue(InvWebFieldIdEntityColumn, value); }
+    }
+
     public virtual string MappingType
     {
       get { return GetColumnValue<string>(MappingTypeEntityColumn); }
       set { SetColumnValue(MappingTypeEntityColumn, value); }
-    }
-
-    public virtual long? WebId
-    {
-      get { return GetColumnValue<long?>(WebIdEntityColumn); }
-      set { SetColumnValue(WebIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual string Name
@@ -68,6 +62,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(WebGUIDEntityColumn); }
       set { SetColumnValue(WebGUIDEntityColumn, value); }
+    }
+
+    public virtual long? WebId
+    {
+      get { return GetColumnValue<long?>(WebIdEntityColumn); }
+      set { SetColumnValue(WebIdEntityColumn, value); }
     }
   }
 }

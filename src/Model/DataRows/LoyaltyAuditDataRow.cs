@@ -13,6 +13,7 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn DocNumFullEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "DocNumFull", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "EmployeeId", typeof(long?), false);
@@ -24,7 +25,12 @@ namespace Model
     public static readonly EntityColumn ValueChangeEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "ValueChange", typeof(long?), false);
     public static readonly EntityColumn ValueNewEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "ValueNew", typeof(long?), false);
     public static readonly EntityColumn ValueOldEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "ValueOld", typeof(long?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(LoyaltyAudit), "Id", typeof(int), true);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
 
     public virtual long CompanyCode
     {
@@ -90,12 +96,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(ValueOldEntityColumn); }
       set { SetColumnValue(ValueOldEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public Loyalty Loyalty

@@ -13,20 +13,44 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Loyalty), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Loyalty), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn Description01EntityColumn = new EntityColumn(typeof(Loyalty), "Description01", typeof(string), false);
+    public static readonly EntityColumn Description02EntityColumn = new EntityColumn(typeof(Loyalty), "Description02", typeof(string), false);
+    public static readonly EntityColumn Description03EntityColumn = new EntityColumn(typeof(Loyalty), "Description03", typeof(string), false);
     public static readonly EntityColumn LookupIdEntityColumn = new EntityColumn(typeof(Loyalty), "LookupId", typeof(string), false);
     public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(int?), false);
     public static readonly EntityColumn PointsEarnedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsEarned", typeof(int?), false);
     public static readonly EntityColumn PointsRedeemedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsRedeemed", typeof(int), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Loyalty), "Id", typeof(int), true);
-    public static readonly EntityColumn Description01EntityColumn = new EntityColumn(typeof(Loyalty), "Description01", typeof(string), false);
-    public static readonly EntityColumn Description02EntityColumn = new EntityColumn(typeof(Loyalty), "Description02", typeof(string), false);
-    public static readonly EntityColumn Description03EntityColumn = new EntityColumn(typeof(Loyalty), "Description03", typeof(string), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
 
     public virtual long? CompanyCode
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual string Description01
+    {
+      get { return GetColumnValue<string>(Description01EntityColumn); }
+      set { SetColumnValue(Description01EntityColumn, value); }
+    }
+
+    public virtual string Description02
+    {
+      get { return GetColumnValue<string>(Description02EntityColumn); }
+      set { SetColumnValue(Description02EntityColumn, value); }
+    }
+
+    public virtual string Description03
+    {
+      get { return GetColumnValue<string>(Description03EntityColumn); }
+      set { SetColumnValue(Description03EntityColumn, value); }
     }
 
     public virtual string LookupId
@@ -51,30 +75,6 @@ namespace Model
     {
       get { return GetColumnValue<int>(PointsRedeemedEntityColumn); }
       set { SetColumnValue(PointsRedeemedEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual string Description01
-    {
-      get { return GetColumnValue<string>(Description01EntityColumn); }
-      set { SetColumnValue(Description01EntityColumn, value); }
-    }
-
-    public virtual string Description02
-    {
-      get { return GetColumnValue<string>(Description02EntityColumn); }
-      set { SetColumnValue(Description02EntityColumn, value); }
-    }
-
-    public virtual string Description03
-    {
-      get { return GetColumnValue<string>(Description03EntityColumn); }
-      set { SetColumnValue(Description03EntityColumn, value); }
     }
 
     public RelatedEntityList<LoyaltyAudit> LoyaltyAudits

@@ -14,20 +14,14 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(LoyaltyRule), "Id", typeof(int), true);
-    public static readonly EntityColumn PointsUsedEntityColumn = new EntityColumn(typeof(LoyaltyRule), "PointsUsed", typeof(int), false);
     public static readonly EntityColumn AmountDiscEntityColumn = new EntityColumn(typeof(LoyaltyRule), "AmountDisc", typeof(decimal), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(LoyaltyRule), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn PointsUsedEntityColumn = new EntityColumn(typeof(LoyaltyRule), "PointsUsed", typeof(int), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual int PointsUsed
-    {
-      get { return GetColumnValue<int>(PointsUsedEntityColumn); }
-      set { SetColumnValue(PointsUsedEntityColumn, value); }
     }
 
     public virtual decimal AmountDisc
@@ -40,6 +34,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual int PointsUsed
+    {
+      get { return GetColumnValue<int>(PointsUsedEntityColumn); }
+      set { SetColumnValue(PointsUsedEntityColumn, value); }
     }
   }
 }

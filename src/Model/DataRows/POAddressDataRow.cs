@@ -13,20 +13,20 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POAddress), "POHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(POAddress), "Id", typeof(int), true);
+    public static readonly EntityColumn POHeaderIdEntityColumn = new EntityColumn(typeof(POAddress), "POHeaderId", typeof(long), false);
     public static readonly EntityColumn PONumEntityColumn = new EntityColumn(typeof(POAddress), "PONum", typeof(long), false);
-
-    public virtual long POHeaderId
-    {
-      get { return GetColumnValue<long>(POHeaderIdEntityColumn); }
-      set { SetColumnValue(POHeaderIdEntityColumn, value); }
-    }
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long POHeaderId
+    {
+      get { return GetColumnValue<long>(POHeaderIdEntityColumn); }
+      set { SetColumnValue(POHeaderIdEntityColumn, value); }
     }
 
     public virtual long PONum

@@ -13,17 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PackagesItem), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PackagesItem), "Id", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PackagesItem), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn PackagesGroupIdEntityColumn = new EntityColumn(typeof(PackagesItem), "PackagesGroupId", typeof(int?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(PackagesItem), "Inactive", typeof(bool), false);
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PackagesItem), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn PackagesGroupIdEntityColumn = new EntityColumn(typeof(PackagesItem), "PackagesGroupId", typeof(int?), false);
 
     public virtual long Id
     {
@@ -37,16 +31,22 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int? PackagesGroupId
-    {
-      get { return GetColumnValue<int?>(PackagesGroupIdEntityColumn); }
-      set { SetColumnValue(PackagesGroupIdEntityColumn, value); }
-    }
-
     public virtual bool Inactive
     {
       get { return GetColumnValue<bool>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual int? PackagesGroupId
+    {
+      get { return GetColumnValue<int?>(PackagesGroupIdEntityColumn); }
+      set { SetColumnValue(PackagesGroupIdEntityColumn, value); }
     }
   }
 }

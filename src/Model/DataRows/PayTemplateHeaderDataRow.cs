@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn PayTemplateIdEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "PayTemplateId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "Id", typeof(int), true);
-
-    public virtual int PayTemplateId
-    {
-      get { return GetColumnValue<int>(PayTemplateIdEntityColumn); }
-      set { SetColumnValue(PayTemplateIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn PayTemplateIdEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "PayTemplateId", typeof(int), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual int PayTemplateId
+    {
+      get { return GetColumnValue<int>(PayTemplateIdEntityColumn); }
+      set { SetColumnValue(PayTemplateIdEntityColumn, value); }
     }
   }
 }

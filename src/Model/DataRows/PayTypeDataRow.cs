@@ -13,14 +13,14 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn PayTypeEntityColumn = new EntityColumn(typeof(PayType), "PayType", typeof(int), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(PayType), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PayType), "Id", typeof(int), true);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(PayType), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn PayTypeEntityColumn = new EntityColumn(typeof(PayType), "PayType", typeof(int), false);
 
-    public virtual int PayType
+    public virtual int Id
     {
-      get { return GetColumnValue<int>(PayTypeEntityColumn); }
-      set { SetColumnValue(PayTypeEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual long EmployeeId
@@ -29,10 +29,10 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual int PayType
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
+      get { return GetColumnValue<int>(PayTypeEntityColumn); }
+      set { SetColumnValue(PayTypeEntityColumn, value); }
     }
   }
 }

@@ -13,22 +13,22 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMADetail), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMADetail), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn RMAHeaderIdEntityColumn = new EntityColumn(typeof(RMADetail), "RMAHeaderId", typeof(int), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(RMADetail), "ItemNum", typeof(string), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(RMADetail), "Quantity", typeof(decimal), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMADetail), "Id", typeof(int), true);
+    public static readonly EntityColumn RMAHeaderIdEntityColumn = new EntityColumn(typeof(RMADetail), "RMAHeaderId", typeof(int), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
 
     public virtual long? CompanyCode
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual int RMAHeaderId
-    {
-      get { return GetColumnValue<int>(RMAHeaderIdEntityColumn); }
-      set { SetColumnValue(RMAHeaderIdEntityColumn, value); }
     }
 
     public virtual string ItemNum
@@ -43,10 +43,10 @@ namespace Model
       set { SetColumnValue(QuantityEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual int RMAHeaderId
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
+      get { return GetColumnValue<int>(RMAHeaderIdEntityColumn); }
+      set { SetColumnValue(RMAHeaderIdEntityColumn, value); }
     }
   }
 }

@@ -13,21 +13,33 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(RMAHeader), "InvGroupId", typeof(long), false);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(RMAHeader), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMAHeader), "Id", typeof(int), true);
+    public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(RMAHeader), "Comment", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMAHeader), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(RMAHeader), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(RMAHeader), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(RMAHeader), "InvGroupId", typeof(long), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(RMAHeader), "LocationId", typeof(string), false);
     public static readonly EntityColumn RMANumEntityColumn = new EntityColumn(typeof(RMAHeader), "RMANum", typeof(long), false);
-    public static readonly EntityColumn VendorRMANumEntityColumn = new EntityColumn(typeof(RMAHeader), "VendorRMANum", typeof(string), false);
-    public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(RMAHeader), "Comment", typeof(string), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(RMAHeader), "VendorCode", typeof(string), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMAHeader), "Id", typeof(int), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(RMAHeader), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn VendorRMANumEntityColumn = new EntityColumn(typeof(RMAHeader), "VendorRMANum", typeof(string), false);
 
-    public virtual long InvGroupId
+    public virtual int Id
     {
-      get { return GetColumnValue<long>(InvGroupIdEntityColumn); }
-      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual string Comment
+    {
+      get { return GetColumnValue<string>(CommentEntityColumn); }
+      set { SetColumnValue(CommentEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public virtual DateTime CreateDate
@@ -36,10 +48,16 @@ namespace Model
       set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
-    public virtual long? CompanyCode
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual long InvGroupId
+    {
+      get { return GetColumnValue<long>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
     public virtual string LocationId
@@ -54,34 +72,16 @@ namespace Model
       set { SetColumnValue(RMANumEntityColumn, value); }
     }
 
-    public virtual string VendorRMANum
-    {
-      get { return GetColumnValue<string>(VendorRMANumEntityColumn); }
-      set { SetColumnValue(VendorRMANumEntityColumn, value); }
-    }
-
-    public virtual string Comment
-    {
-      get { return GetColumnValue<string>(CommentEntityColumn); }
-      set { SetColumnValue(CommentEntityColumn, value); }
-    }
-
     public virtual string VendorCode
     {
       get { return GetColumnValue<string>(VendorCodeEntityColumn); }
       set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual string VendorRMANum
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual long EmployeeId
-    {
-      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+      get { return GetColumnValue<string>(VendorRMANumEntityColumn); }
+      set { SetColumnValue(VendorRMANumEntityColumn, value); }
     }
 
     public CompanyLocation CompanyLocation

@@ -13,156 +13,48 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderId", typeof(long), false);
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStamp", typeof(DateTime), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn DocumentNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "DocumentNum", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Id", typeof(long), true);
-    public static readonly EntityColumn CVMEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CVM", typeof(string), false);
-    public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Amount", typeof(decimal), false);
-    public static readonly EntityColumn TenderIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderID", typeof(long?), false);
-    public static readonly EntityColumn SOPaymentIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "SOPaymentId", typeof(long?), false);
-    public static readonly EntityColumn GCTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "GCTenderId", typeof(int?), false);
-    public static readonly EntityColumn ServiceTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ServiceTenderId", typeof(int?), false);
-    public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(ReceiptCharge), "MaskedCardNumber", typeof(string), false);
-    public static readonly EntityColumn VoidedEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Voided", typeof(bool?), false);
-    public static readonly EntityColumn CardTypeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardType", typeof(string), false);
-    public static readonly EntityColumn TransNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TransNum", typeof(string), false);
-    public static readonly EntityColumn CardHolderNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardHolderName", typeof(string), false);
-    public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ApprovalCode", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "LocationId", typeof(string), false);
     public static readonly EntityColumn AcqRefDataEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AcqRefData", typeof(string), false);
     public static readonly EntityColumn AIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AID", typeof(int), false);
+    public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Amount", typeof(decimal), false);
     public static readonly EntityColumn AppLabelEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AppLabel", typeof(string), false);
+    public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ApprovalCode", typeof(string), false);
     public static readonly EntityColumn ArcEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Arc", typeof(string), false);
+    public static readonly EntityColumn CardHolderNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardHolderName", typeof(string), false);
+    public static readonly EntityColumn CardTypeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardType", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CVMEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CVM", typeof(string), false);
     public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Date", typeof(DateTime), false);
+    public static readonly EntityColumn DocumentNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "DocumentNum", typeof(string), false);
     public static readonly EntityColumn EntryMethodEntityColumn = new EntityColumn(typeof(ReceiptCharge), "EntryMethod", typeof(string), false);
+    public static readonly EntityColumn GCTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "GCTenderId", typeof(int?), false);
     public static readonly EntityColumn IADEntityColumn = new EntityColumn(typeof(ReceiptCharge), "IAD", typeof(string), false);
     public static readonly EntityColumn InvoiceNumberEntityColumn = new EntityColumn(typeof(ReceiptCharge), "InvoiceNumber", typeof(string), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "LocationId", typeof(string), false);
+    public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(ReceiptCharge), "MaskedCardNumber", typeof(string), false);
     public static readonly EntityColumn MerchantIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "MerchantId", typeof(int), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ProcessDataEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ProcessData", typeof(string), false);
+    public static readonly EntityColumn ServiceTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ServiceTenderId", typeof(int?), false);
+    public static readonly EntityColumn SOPaymentIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "SOPaymentId", typeof(long?), false);
+    public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "StoreName", typeof(string), false);
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderId", typeof(long), false);
+    public static readonly EntityColumn TenderIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderID", typeof(long?), false);
     public static readonly EntityColumn TerminalIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TerminalId", typeof(int), false);
     public static readonly EntityColumn TextResponseEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TextResponse", typeof(string), false);
     public static readonly EntityColumn TimeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Time", typeof(DateTime), false);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn TimeStampUTCEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStampUTC", typeof(DateTime), false);
     public static readonly EntityColumn TokenEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Token", typeof(string), false);
+    public static readonly EntityColumn TransNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TransNum", typeof(string), false);
     public static readonly EntityColumn TSIEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TSI", typeof(string), false);
     public static readonly EntityColumn TVREntityColumn = new EntityColumn(typeof(ReceiptCharge), "TVR", typeof(string), false);
-    public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "StoreName", typeof(string), false);
-
-    public virtual long TenderId
-    {
-      get { return GetColumnValue<long>(TenderIdEntityColumn); }
-      set { SetColumnValue(TenderIdEntityColumn, value); }
-    }
-
-    public virtual DateTime TimeStamp
-    {
-      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
-      set { SetColumnValue(TimeStampEntityColumn, value); }
-    }
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual string DocumentNum
-    {
-      get { return GetColumnValue<string>(DocumentNumEntityColumn); }
-      set { SetColumnValue(DocumentNumEntityColumn, value); }
-    }
+    public static readonly EntityColumn VoidedEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Voided", typeof(bool?), false);
 
     public virtual long Id
     {
       get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual string CVM
-    {
-      get { return GetColumnValue<string>(CVMEntityColumn); }
-      set { SetColumnValue(CVMEntityColumn, value); }
-    }
-
-    public virtual decimal Amount
-    {
-      get { return GetColumnValue<decimal>(AmountEntityColumn); }
-      set { SetColumnValue(AmountEntityColumn, value); }
-    }
-
-    public virtual long? TenderID
-    {
-      get { return GetColumnValue<long?>(TenderIDEntityColumn); }
-      set { SetColumnValue(TenderIDEntityColumn, value); }
-    }
-
-    public virtual long? SOPaymentId
-    {
-      get { return GetColumnValue<long?>(SOPaymentIdEntityColumn); }
-      set { SetColumnValue(SOPaymentIdEntityColumn, value); }
-    }
-
-    public virtual int? GCTenderId
-    {
-      get { return GetColumnValue<int?>(GCTenderIdEntityColumn); }
-      set { SetColumnValue(GCTenderIdEntityColumn, value); }
-    }
-
-    public virtual int? ServiceTenderId
-    {
-      get { return GetColumnValue<int?>(ServiceTenderIdEntityColumn); }
-      set { SetColumnValue(ServiceTenderIdEntityColumn, value); }
-    }
-
-    public virtual string MaskedCardNumber
-    {
-      get { return GetColumnValue<string>(MaskedCardNumberEntityColumn); }
-      set { SetColumnValue(MaskedCardNumberEntityColumn, value); }
-    }
-
-    public virtual bool? Voided
-    {
-      get { return GetColumnValue<bool?>(VoidedEntityColumn); }
-      set { SetColumnValue(VoidedEntityColumn, value); }
-    }
-
-    public virtual string CardType
-    {
-      get { return GetColumnValue<string>(CardTypeEntityColumn); }
-      set { SetColumnValue(CardTypeEntityColumn, value); }
-    }
-
-    public virtual string TransNum
-    {
-      get { return GetColumnValue<string>(TransNumEntityColumn); }
-      set { SetColumnValue(TransNumEntityColumn, value); }
-    }
-
-    public virtual string CardHolderName
-    {
-      get { return GetColumnValue<string>(CardHolderNameEntityColumn); }
-      set { SetColumnValue(CardHolderNameEntityColumn, value); }
-    }
-
-    public virtual string ApprovalCode
-    {
-      get { return GetColumnValue<string>(ApprovalCodeEntityColumn); }
-      set { SetColumnValue(ApprovalCodeEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual string LocationId
-    {
-      get { return GetColumnValue<string>(LocationIdEntityColumn); }
-      set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
     public virtual string AcqRefData
@@ -177,10 +69,22 @@ namespace Model
       set { SetColumnValue(AIDEntityColumn, value); }
     }
 
+    public virtual decimal Amount
+    {
+      get { return GetColumnValue<decimal>(AmountEntityColumn); }
+      set { SetColumnValue(AmountEntityColumn, value); }
+    }
+
     public virtual string AppLabel
     {
       get { return GetColumnValue<string>(AppLabelEntityColumn); }
       set { SetColumnValue(AppLabelEntityColumn, value); }
+    }
+
+    public virtual string ApprovalCode
+    {
+      get { return GetColumnValue<string>(ApprovalCodeEntityColumn); }
+      set { SetColumnValue(ApprovalCodeEntityColumn, value); }
     }
 
     public virtual string Arc
@@ -189,16 +93,52 @@ namespace Model
       set { SetColumnValue(ArcEntityColumn, value); }
     }
 
+    public virtual string CardHolderName
+    {
+      get { return GetColumnValue<string>(CardHolderNameEntityColumn); }
+      set { SetColumnValue(CardHolderNameEntityColumn, value); }
+    }
+
+    public virtual string CardType
+    {
+      get { return GetColumnValue<string>(CardTypeEntityColumn); }
+      set { SetColumnValue(CardTypeEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual string CVM
+    {
+      get { return GetColumnValue<string>(CVMEntityColumn); }
+      set { SetColumnValue(CVMEntityColumn, value); }
+    }
+
     public virtual DateTime Date
     {
       get { return GetColumnValue<DateTime>(DateEntityColumn); }
       set { SetColumnValue(DateEntityColumn, value); }
     }
 
+    public virtual string DocumentNum
+    {
+      get { return GetColumnValue<string>(DocumentNumEntityColumn); }
+      set { SetColumnValue(DocumentNumEntityColumn, value); }
+    }
+
     public virtual string EntryMethod
     {
       get { return GetColumnValue<string>(EntryMethodEntityColumn); }
       set { SetColumnValue(EntryMethodEntityColumn, value); }
+    }
+
+    public virtual int? GCTenderId
+    {
+      get { return GetColumnValue<int?>(GCTenderIdEntityColumn); }
+      set { SetColumnValue(GCTenderIdEntityColumn, value); }
     }
 
     public virtual string IAD
@@ -213,16 +153,64 @@ namespace Model
       set { SetColumnValue(InvoiceNumberEntityColumn, value); }
     }
 
+    public virtual string LocationId
+    {
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
+      set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual string MaskedCardNumber
+    {
+      get { return GetColumnValue<string>(MaskedCardNumberEntityColumn); }
+      set { SetColumnValue(MaskedCardNumberEntityColumn, value); }
+    }
+
     public virtual int MerchantId
     {
       get { return GetColumnValue<int>(MerchantIdEntityColumn); }
       set { SetColumnValue(MerchantIdEntityColumn, value); }
     }
 
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
     public virtual string ProcessData
     {
       get { return GetColumnValue<string>(ProcessDataEntityColumn); }
       set { SetColumnValue(ProcessDataEntityColumn, value); }
+    }
+
+    public virtual int? ServiceTenderId
+    {
+      get { return GetColumnValue<int?>(ServiceTenderIdEntityColumn); }
+      set { SetColumnValue(ServiceTenderIdEntityColumn, value); }
+    }
+
+    public virtual long? SOPaymentId
+    {
+      get { return GetColumnValue<long?>(SOPaymentIdEntityColumn); }
+      set { SetColumnValue(SOPaymentIdEntityColumn, value); }
+    }
+
+    public virtual string StoreName
+    {
+      get { return GetColumnValue<string>(StoreNameEntityColumn); }
+      set { SetColumnValue(StoreNameEntityColumn, value); }
+    }
+
+    public virtual long TenderId
+    {
+      get { return GetColumnValue<long>(TenderIdEntityColumn); }
+      set { SetColumnValue(TenderIdEntityColumn, value); }
+    }
+
+    public virtual long? TenderID
+    {
+      get { return GetColumnValue<long?>(TenderIDEntityColumn); }
+      set { SetColumnValue(TenderIDEntityColumn, value); }
     }
 
     public virtual int TerminalId
@@ -243,6 +231,12 @@ namespace Model
       set { SetColumnValue(TimeEntityColumn, value); }
     }
 
+    public virtual DateTime TimeStamp
+    {
+      get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
+      set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
+
     public virtual DateTime TimeStampUTC
     {
       get { return GetColumnValue<DateTime>(TimeStampUTCEntityColumn); }
@@ -253,6 +247,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(TokenEntityColumn); }
       set { SetColumnValue(TokenEntityColumn, value); }
+    }
+
+    public virtual string TransNum
+    {
+      get { return GetColumnValue<string>(TransNumEntityColumn); }
+      set { SetColumnValue(TransNumEntityColumn, value); }
     }
 
     public virtual string TSI
@@ -267,10 +267,10 @@ namespace Model
       set { SetColumnValue(TVREntityColumn, value); }
     }
 
-    public virtual string StoreName
+    public virtual bool? Voided
     {
-      get { return GetColumnValue<string>(StoreNameEntityColumn); }
-      set { SetColumnValue(StoreNameEntityColumn, value); }
+      get { return GetColumnValue<bool?>(VoidedEntityColumn); }
+      set { SetColumnValue(VoidedEntityColumn, value); }
     }
 
     public CompanyLocation CompanyLocation

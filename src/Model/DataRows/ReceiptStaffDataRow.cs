@@ -14,38 +14,20 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "Id", typeof(long), true);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "EmployeeId", typeof(long), false);
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "LocationId", typeof(string), false);
-    public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptStaff), "ReceiptNum", typeof(long?), false);
     public static readonly EntityColumn CommissionEarnedEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CommissionEarned", typeof(decimal?), false);
-    public static readonly EntityColumn EmpSpiffAmtEntityColumn = new EntityColumn(typeof(ReceiptStaff), "EmpSpiffAmt", typeof(decimal?), false);
-    public static readonly EntityColumn CommMultiplyerEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CommMultiplyer", typeof(decimal?), false);
     public static readonly EntityColumn CommLevelEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CommLevel", typeof(string), false);
+    public static readonly EntityColumn CommMultiplyerEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CommMultiplyer", typeof(decimal?), false);
     public static readonly EntityColumn CommWeightEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CommWeight", typeof(decimal), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceiptStaff), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn EmpSpiffAmtEntityColumn = new EntityColumn(typeof(ReceiptStaff), "EmpSpiffAmt", typeof(decimal?), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptStaff), "LocationId", typeof(string), false);
+    public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptStaff), "ReceiptNum", typeof(long?), false);
 
     public virtual long Id
     {
       get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual long EmployeeId
-    {
-      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual string LocationId
-    {
-      get { return GetColumnValue<string>(LocationIdEntityColumn); }
-      set { SetColumnValue(LocationIdEntityColumn, value); }
-    }
-
-    public virtual long? ReceiptNum
-    {
-      get { return GetColumnValue<long?>(ReceiptNumEntityColumn); }
-      set { SetColumnValue(ReceiptNumEntityColumn, value); }
     }
 
     public virtual decimal? CommissionEarned
@@ -54,22 +36,16 @@ namespace Model
       set { SetColumnValue(CommissionEarnedEntityColumn, value); }
     }
 
-    public virtual decimal? EmpSpiffAmt
+    public virtual string CommLevel
     {
-      get { return GetColumnValue<decimal?>(EmpSpiffAmtEntityColumn); }
-      set { SetColumnValue(EmpSpiffAmtEntityColumn, value); }
+      get { return GetColumnValue<string>(CommLevelEntityColumn); }
+      set { SetColumnValue(CommLevelEntityColumn, value); }
     }
 
     public virtual decimal? CommMultiplyer
     {
       get { return GetColumnValue<decimal?>(CommMultiplyerEntityColumn); }
       set { SetColumnValue(CommMultiplyerEntityColumn, value); }
-    }
-
-    public virtual string CommLevel
-    {
-      get { return GetColumnValue<string>(CommLevelEntityColumn); }
-      set { SetColumnValue(CommLevelEntityColumn, value); }
     }
 
     public virtual decimal CommWeight
@@ -82,6 +58,30 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
       set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
+    public virtual long EmployeeId
+    {
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual decimal? EmpSpiffAmt
+    {
+      get { return GetColumnValue<decimal?>(EmpSpiffAmtEntityColumn); }
+      set { SetColumnValue(EmpSpiffAmtEntityColumn, value); }
+    }
+
+    public virtual string LocationId
+    {
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
+      set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual long? ReceiptNum
+    {
+      get { return GetColumnValue<long?>(ReceiptNumEntityColumn); }
+      set { SetColumnValue(ReceiptNumEntityColumn, value); }
     }
 
     public Employee Employee
@@ -98,15 +98,15 @@ namespace Model
     public static class ColumnNames
     {
       public const string Id = "Id";
-      public const string EmployeeId = "EmployeeId";
-      public const string LocationId = "LocationId";
-      public const string ReceiptNum = "ReceiptNum";
       public const string CommissionEarned = "CommissionEarned";
-      public const string EmpSpiffAmt = "EmpSpiffAmt";
-      public const string CommMultiplyer = "CommMultiplyer";
       public const string CommLevel = "CommLevel";
+      public const string CommMultiplyer = "CommMultiplyer";
       public const string CommWeight = "CommWeight";
       public const string CreateDate = "CreateDate";
+      public const string EmployeeId = "EmployeeId";
+      public const string EmpSpiffAmt = "EmpSpiffAmt";
+      public const string LocationId = "LocationId";
+      public const string ReceiptNum = "ReceiptNum";
     }
   }
 }

@@ -13,80 +13,32 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceivingHeader), "ModifyDate", typeof(DateTime?), false);
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "LocationId", typeof(string), false);
-    public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "ReceivingNum", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "Id", typeof(long), true);
-    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(ReceivingHeader), "VendorCode", typeof(string), false);
-    public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(ReceivingHeader), "TotalFreight", typeof(decimal?), false);
-    public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "InvoiceNum", typeof(string), false);
-    public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(ReceivingHeader), "TotalCost", typeof(decimal?), false);
-    public static readonly EntityColumn IsReversedEntityColumn = new EntityColumn(typeof(ReceivingHeader), "IsReversed", typeof(bool), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceivingHeader), "CreateDate", typeof(DateTime), false);
-    public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "POId", typeof(long?), false);
+    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ReceivingHeader), "DiscPerc", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "EmployeeId", typeof(long), false);
-    public static readonly EntityColumn ReceiveDateTimeEntityColumn = new EntityColumn(typeof(ReceivingHeader), "ReceiveDateTime", typeof(DateTime), false);
+    public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "InvoiceNum", typeof(string), false);
+    public static readonly EntityColumn IsReversedEntityColumn = new EntityColumn(typeof(ReceivingHeader), "IsReversed", typeof(bool), false);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "LocationId", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceivingHeader), "ModifyDate", typeof(DateTime?), false);
+    public static readonly EntityColumn POIdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "POId", typeof(long?), false);
     public static readonly EntityColumn POLocationIdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "POLocationId", typeof(string), false);
     public static readonly EntityColumn PONumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "PONum", typeof(long), false);
-    public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ReceivingHeader), "StoreName", typeof(string), false);
     public static readonly EntityColumn PoNumFullEntityColumn = new EntityColumn(typeof(ReceivingHeader), "PoNumFull", typeof(string), false);
+    public static readonly EntityColumn ReceiveDateTimeEntityColumn = new EntityColumn(typeof(ReceivingHeader), "ReceiveDateTime", typeof(DateTime), false);
+    public static readonly EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "ReceivingNum", typeof(long), false);
+    public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(ReceivingHeader), "StoreName", typeof(string), false);
+    public static readonly EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(ReceivingHeader), "TotalCost", typeof(decimal?), false);
+    public static readonly EntityColumn TotalFreightEntityColumn = new EntityColumn(typeof(ReceivingHeader), "TotalFreight", typeof(decimal?), false);
     public static readonly EntityColumn VendorAbvNameEntityColumn = new EntityColumn(typeof(ReceivingHeader), "VendorAbvName", typeof(string), false);
-    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ReceivingHeader), "DiscPerc", typeof(string), false);
+    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(ReceivingHeader), "VendorCode", typeof(string), false);
     public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(ReceivingHeader), "VendorName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(ReceivingHeader), "WkstName", typeof(string), false);
-
-    public virtual DateTime? ModifyDate
-    {
-      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual string LocationId
-    {
-      get { return GetColumnValue<string>(LocationIdEntityColumn); }
-      set { SetColumnValue(LocationIdEntityColumn, value); }
-    }
-
-    public virtual long ReceivingNum
-    {
-      get { return GetColumnValue<long>(ReceivingNumEntityColumn); }
-      set { SetColumnValue(ReceivingNumEntityColumn, value); }
-    }
 
     public virtual long Id
     {
       get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual string VendorCode
-    {
-      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
-      set { SetColumnValue(VendorCodeEntityColumn, value); }
-    }
-
-    public virtual decimal? TotalFreight
-    {
-      get { return GetColumnValue<decimal?>(TotalFreightEntityColumn); }
-      set { SetColumnValue(TotalFreightEntityColumn, value); }
-    }
-
-    public virtual string InvoiceNum
-    {
-      get { return GetColumnValue<string>(InvoiceNumEntityColumn); }
-      set { SetColumnValue(InvoiceNumEntityColumn, value); }
-    }
-
-    public virtual decimal? TotalCost
-    {
-      get { return GetColumnValue<decimal?>(TotalCostEntityColumn); }
-      set { SetColumnValue(TotalCostEntityColumn, value); }
-    }
-
-    public virtual bool IsReversed
-    {
-      get { return GetColumnValue<bool>(IsReversedEntityColumn); }
-      set { SetColumnValue(IsReversedEntityColumn, value); }
     }
 
     public virtual DateTime CreateDate
@@ -95,10 +47,10 @@ namespace Model
       set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
-    public virtual long? POId
+    public virtual string DiscPerc
     {
-      get { return GetColumnValue<long?>(POIdEntityColumn); }
-      set { SetColumnValue(POIdEntityColumn, value); }
+      get { return GetColumnValue<string>(DiscPercEntityColumn); }
+      set { SetColumnValue(DiscPercEntityColumn, value); }
     }
 
     public virtual long EmployeeId
@@ -107,10 +59,34 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
-    public virtual DateTime ReceiveDateTime
+    public virtual string InvoiceNum
     {
-      get { return GetColumnValue<DateTime>(ReceiveDateTimeEntityColumn); }
-      set { SetColumnValue(ReceiveDateTimeEntityColumn, value); }
+      get { return GetColumnValue<string>(InvoiceNumEntityColumn); }
+      set { SetColumnValue(InvoiceNumEntityColumn, value); }
+    }
+
+    public virtual bool IsReversed
+    {
+      get { return GetColumnValue<bool>(IsReversedEntityColumn); }
+      set { SetColumnValue(IsReversedEntityColumn, value); }
+    }
+
+    public virtual string LocationId
+    {
+      get { return GetColumnValue<string>(LocationIdEntityColumn); }
+      set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual DateTime? ModifyDate
+    {
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual long? POId
+    {
+      get { return GetColumnValue<long?>(POIdEntityColumn); }
+      set { SetColumnValue(POIdEntityColumn, value); }
     }
 
     public virtual string POLocationId
@@ -125,16 +101,40 @@ namespace Model
       set { SetColumnValue(PONumEntityColumn, value); }
     }
 
+    public virtual string PoNumFull
+    {
+      get { return GetColumnValue<string>(PoNumFullEntityColumn); }
+      set { SetColumnValue(PoNumFullEntityColumn, value); }
+    }
+
+    public virtual DateTime ReceiveDateTime
+    {
+      get { return GetColumnValue<DateTime>(ReceiveDateTimeEntityColumn); }
+      set { SetColumnValue(ReceiveDateTimeEntityColumn, value); }
+    }
+
+    public virtual long ReceivingNum
+    {
+      get { return GetColumnValue<long>(ReceivingNumEntityColumn); }
+      set { SetColumnValue(ReceivingNumEntityColumn, value); }
+    }
+
     public virtual string StoreName
     {
       get { return GetColumnValue<string>(StoreNameEntityColumn); }
       set { SetColumnValue(StoreNameEntityColumn, value); }
     }
 
-    public virtual string PoNumFull
+    public virtual decimal? TotalCost
     {
-      get { return GetColumnValue<string>(PoNumFullEntityColumn); }
-      set { SetColumnValue(PoNumFullEntityColumn, value); }
+      get { return GetColumnValue<decimal?>(TotalCostEntityColumn); }
+      set { SetColumnValue(TotalCostEntityColumn, value); }
+    }
+
+    public virtual decimal? TotalFreight
+    {
+      get { return GetColumnValue<decimal?>(TotalFreightEntityColumn); }
+      set { SetColumnValue(TotalFreightEntityColumn, value); }
     }
 
     public virtual string VendorAbvName
@@ -143,10 +143,10 @@ namespace Model
       set { SetColumnValue(VendorAbvNameEntityColumn, value); }
     }
 
-    public virtual string DiscPerc
+    public virtual string VendorCode
     {
-      get { return GetColumnValue<string>(DiscPercEntityColumn); }
-      set { SetColumnValue(DiscPercEntityColumn, value); }
+      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
+      set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
     public virtual string VendorName

@@ -15,9 +15,9 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReferalType), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReferalType), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReferalType), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReferalType), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(ReferalType), "ReferalName", typeof(string), false);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReferalType), "CreateDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -31,6 +31,12 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
+    public virtual DateTime CreateDate
+    {
+      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
     public virtual DateTime ModifyDate
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
@@ -41,12 +47,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(ReferalNameEntityColumn); }
       set { SetColumnValue(ReferalNameEntityColumn, value); }
-    }
-
-    public virtual DateTime CreateDate
-    {
-      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
-      set { SetColumnValue(CreateDateEntityColumn, value); }
     }
   }
 }

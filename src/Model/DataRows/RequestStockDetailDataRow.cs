@@ -13,18 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn RequestStockHeaderIdEntityColumn = new EntityColumn(typeof(RequestStockDetail), "RequestStockHeaderId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RequestStockDetail), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RequestStockDetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(RequestStockDetail), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(RequestStockDetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn RequestHeaderIdEntityColumn = new EntityColumn(typeof(RequestStockDetail), "RequestHeaderId", typeof(long?), false);
-
-    public virtual int RequestStockHeaderId
-    {
-      get { return GetColumnValue<int>(RequestStockHeaderIdEntityColumn); }
-      set { SetColumnValue(RequestStockHeaderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn RequestStockHeaderIdEntityColumn = new EntityColumn(typeof(RequestStockDetail), "RequestStockHeaderId", typeof(int), false);
 
     public virtual int Id
     {
@@ -54,6 +48,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(RequestHeaderIdEntityColumn); }
       set { SetColumnValue(RequestHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int RequestStockHeaderId
+    {
+      get { return GetColumnValue<int>(RequestStockHeaderIdEntityColumn); }
+      set { SetColumnValue(RequestStockHeaderIdEntityColumn, value); }
     }
 
     public Inventory Inventory

@@ -13,25 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Role), "EmployeeId", typeof(long), false);
-    public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Role), "Name", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Role), "Id", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Role), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn PriorityLevelEntityColumn = new EntityColumn(typeof(Role), "PriorityLevel", typeof(int), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Role), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Role), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn MaxDiscPercEntityColumn = new EntityColumn(typeof(Role), "MaxDiscPerc", typeof(string), false);
-
-    public virtual long EmployeeId
-    {
-      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual string Name
-    {
-      get { return GetColumnValue<string>(NameEntityColumn); }
-      set { SetColumnValue(NameEntityColumn, value); }
-    }
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Role), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(Role), "Name", typeof(string), false);
+    public static readonly EntityColumn PriorityLevelEntityColumn = new EntityColumn(typeof(Role), "PriorityLevel", typeof(int), false);
 
     public virtual long Id
     {
@@ -45,10 +33,16 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int PriorityLevel
+    public virtual long EmployeeId
     {
-      get { return GetColumnValue<int>(PriorityLevelEntityColumn); }
-      set { SetColumnValue(PriorityLevelEntityColumn, value); }
+      get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual string MaxDiscPerc
+    {
+      get { return GetColumnValue<string>(MaxDiscPercEntityColumn); }
+      set { SetColumnValue(MaxDiscPercEntityColumn, value); }
     }
 
     public virtual DateTime ModifyDate
@@ -57,10 +51,16 @@ namespace Model
       set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
-    public virtual string MaxDiscPerc
+    public virtual string Name
     {
-      get { return GetColumnValue<string>(MaxDiscPercEntityColumn); }
-      set { SetColumnValue(MaxDiscPercEntityColumn, value); }
+      get { return GetColumnValue<string>(NameEntityColumn); }
+      set { SetColumnValue(NameEntityColumn, value); }
+    }
+
+    public virtual int PriorityLevel
+    {
+      get { return GetColumnValue<int>(PriorityLevelEntityColumn); }
+      set { SetColumnValue(PriorityLevelEntityColumn, value); }
     }
 
     public RelatedEntityList<RoleRights> RoleRightses

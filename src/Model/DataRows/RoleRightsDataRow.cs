@@ -13,16 +13,16 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn RoleIdEntityColumn = new EntityColumn(typeof(RoleRights), "RoleId", typeof(long), false);
-    public static readonly EntityColumn AuthorizedEntityColumn = new EntityColumn(typeof(RoleRights), "Authorized", typeof(bool), false);
-    public static readonly EntityColumn SecurityRightsIdEntityColumn = new EntityColumn(typeof(RoleRights), "SecurityRightsId", typeof(int), false);
     public static readonly EntityColumn AssignIdEntityColumn = new EntityColumn(typeof(RoleRights), "AssignId", typeof(int), true);
+    public static readonly EntityColumn AuthorizedEntityColumn = new EntityColumn(typeof(RoleRights), "Authorized", typeof(bool), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(RoleRights), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn RoleIdEntityColumn = new EntityColumn(typeof(RoleRights), "RoleId", typeof(long), false);
+    public static readonly EntityColumn SecurityRightsIdEntityColumn = new EntityColumn(typeof(RoleRights), "SecurityRightsId", typeof(int), false);
 
-    public virtual long RoleId
+    public virtual int AssignId
     {
-      get { return GetColumnValue<long>(RoleIdEntityColumn); }
-      set { SetColumnValue(RoleIdEntityColumn, value); }
+      get { return GetColumnValue<int>(AssignIdEntityColumn); }
+      set { SetColumnValue(AssignIdEntityColumn, value); }
     }
 
     public virtual bool Authorized
@@ -31,22 +31,22 @@ namespace Model
       set { SetColumnValue(AuthorizedEntityColumn, value); }
     }
 
-    public virtual int SecurityRightsId
-    {
-      get { return GetColumnValue<int>(SecurityRightsIdEntityColumn); }
-      set { SetColumnValue(SecurityRightsIdEntityColumn, value); }
-    }
-
-    public virtual int AssignId
-    {
-      get { return GetColumnValue<int>(AssignIdEntityColumn); }
-      set { SetColumnValue(AssignIdEntityColumn, value); }
-    }
-
     public virtual DateTime ModifyDate
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual long RoleId
+    {
+      get { return GetColumnValue<long>(RoleIdEntityColumn); }
+      set { SetColumnValue(RoleIdEntityColumn, value); }
+    }
+
+    public virtual int SecurityRightsId
+    {
+      get { return GetColumnValue<int>(SecurityRightsIdEntityColumn); }
+      set { SetColumnValue(SecurityRightsIdEntityColumn, value); }
     }
 
     public SecurityRights SecurityRights

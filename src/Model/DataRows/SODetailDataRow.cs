@@ -14,68 +14,38 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SODetail), "Id", typeof(long), true);
-    public static readonly EntityColumn SOIdEntityColumn = new EntityColumn(typeof(SODetail), "SOId", typeof(long), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SODetail), "ItemNum", typeof(long?), false);
-    public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(SODetail), "ItemNumber", typeof(string), false);
-    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SODetail), "Description", typeof(string), false);
-    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SODetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SODetail), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SODetail), "InvGroupId", typeof(long?), false);
-    public static readonly EntityColumn OrderCompleteDateEntityColumn = new EntityColumn(typeof(SODetail), "OrderCompleteDate", typeof(DateTime?), false);
+    public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(SODetail), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SODetail), "CreateDate", typeof(DateTime), false);
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SODetail), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn DiscAmtEntityColumn = new EntityColumn(typeof(SODetail), "DiscAmt", typeof(decimal), false);
-    public static readonly EntityColumn OrigExtPriceEntityColumn = new EntityColumn(typeof(SODetail), "OrigExtPrice", typeof(decimal), false);
-    public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(SODetail), "ExtPrice", typeof(decimal?), false);
     public static readonly EntityColumn CurrentOnHandEntityColumn = new EntityColumn(typeof(SODetail), "CurrentOnHand", typeof(string), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SODetail), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SODetail), "SaleCouponId", typeof(long), false);
+    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SODetail), "Description", typeof(string), false);
+    public static readonly EntityColumn DiscAmtEntityColumn = new EntityColumn(typeof(SODetail), "DiscAmt", typeof(decimal), false);
+    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(SODetail), "DiscPerc", typeof(decimal), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SODetail), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(SODetail), "ExtPrice", typeof(decimal?), false);
     public static readonly EntityColumn FlashDescriptionEntityColumn = new EntityColumn(typeof(SODetail), "FlashDescription", typeof(string), false);
     public static readonly EntityColumn FlashItemNumEntityColumn = new EntityColumn(typeof(SODetail), "FlashItemNum", typeof(string), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SODetail), "InvGroupId", typeof(long?), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SODetail), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(SODetail), "ItemNumber", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SODetail), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(SODetail), "Notes", typeof(string), false);
+    public static readonly EntityColumn OrderCompleteDateEntityColumn = new EntityColumn(typeof(SODetail), "OrderCompleteDate", typeof(DateTime?), false);
+    public static readonly EntityColumn OrigExtPriceEntityColumn = new EntityColumn(typeof(SODetail), "OrigExtPrice", typeof(decimal), false);
+    public static readonly EntityColumn OrigPriceEntityColumn = new EntityColumn(typeof(SODetail), "OrigPrice", typeof(decimal), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(SODetail), "Price", typeof(decimal), false);
     public static readonly EntityColumn QtyDueEntityColumn = new EntityColumn(typeof(SODetail), "QtyDue", typeof(long?), false);
     public static readonly EntityColumn QtyReceivedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReceived", typeof(long?), false);
     public static readonly EntityColumn QtyReturnedEntityColumn = new EntityColumn(typeof(SODetail), "QtyReturned", typeof(long?), false);
+    public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(SODetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn ReturnQtyEntityColumn = new EntityColumn(typeof(SODetail), "ReturnQty", typeof(long?), false);
-    public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(SODetail), "Cost", typeof(decimal?), false);
-    public static readonly EntityColumn OrigPriceEntityColumn = new EntityColumn(typeof(SODetail), "OrigPrice", typeof(decimal), false);
-    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(SODetail), "DiscPerc", typeof(decimal), false);
+    public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SODetail), "SaleCouponId", typeof(long), false);
+    public static readonly EntityColumn SOIdEntityColumn = new EntityColumn(typeof(SODetail), "SOId", typeof(long), false);
 
     public virtual long Id
     {
       get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual long SOId
-    {
-      get { return GetColumnValue<long>(SOIdEntityColumn); }
-      set { SetColumnValue(SOIdEntityColumn, value); }
-    }
-
-    public virtual long? ItemNum
-    {
-      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
-    }
-
-    public virtual string ItemNumber
-    {
-      get { return GetColumnValue<string>(ItemNumberEntityColumn); }
-      set { SetColumnValue(ItemNumberEntityColumn, value); }
-    }
-
-    public virtual string Description
-    {
-      get { return GetColumnValue<string>(DescriptionEntityColumn); }
-      set { SetColumnValue(DescriptionEntityColumn, value); }
-    }
-
-    public virtual decimal? Quantity
-    {
-      get { return GetColumnValue<decimal?>(QuantityEntityColumn); }
-      set { SetColumnValue(QuantityEntityColumn, value); }
     }
 
     public virtual long? CompanyCode
@@ -84,16 +54,10 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual long? InvGroupId
+    public virtual decimal? Cost
     {
-      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
-      set { SetColumnValue(InvGroupIdEntityColumn, value); }
-    }
-
-    public virtual DateTime? OrderCompleteDate
-    {
-      get { return GetColumnValue<DateTime?>(OrderCompleteDateEntityColumn); }
-      set { SetColumnValue(OrderCompleteDateEntityColumn, value); }
+      get { return GetColumnValue<decimal?>(CostEntityColumn); }
+      set { SetColumnValue(CostEntityColumn, value); }
     }
 
     public virtual DateTime CreateDate
@@ -102,10 +66,16 @@ namespace Model
       set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
-    public virtual long? EmployeeId
+    public virtual string CurrentOnHand
     {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+      get { return GetColumnValue<string>(CurrentOnHandEntityColumn); }
+      set { SetColumnValue(CurrentOnHandEntityColumn, value); }
+    }
+
+    public virtual string Description
+    {
+      get { return GetColumnValue<string>(DescriptionEntityColumn); }
+      set { SetColumnValue(DescriptionEntityColumn, value); }
     }
 
     public virtual decimal DiscAmt
@@ -114,34 +84,22 @@ namespace Model
       set { SetColumnValue(DiscAmtEntityColumn, value); }
     }
 
-    public virtual decimal OrigExtPrice
+    public virtual decimal DiscPerc
     {
-      get { return GetColumnValue<decimal>(OrigExtPriceEntityColumn); }
-      set { SetColumnValue(OrigExtPriceEntityColumn, value); }
+      get { return GetColumnValue<decimal>(DiscPercEntityColumn); }
+      set { SetColumnValue(DiscPercEntityColumn, value); }
+    }
+
+    public virtual long? EmployeeId
+    {
+      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
     public virtual decimal? ExtPrice
     {
       get { return GetColumnValue<decimal?>(ExtPriceEntityColumn); }
       set { SetColumnValue(ExtPriceEntityColumn, value); }
-    }
-
-    public virtual string CurrentOnHand
-    {
-      get { return GetColumnValue<string>(CurrentOnHandEntityColumn); }
-      set { SetColumnValue(CurrentOnHandEntityColumn, value); }
-    }
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual long SaleCouponId
-    {
-      get { return GetColumnValue<long>(SaleCouponIdEntityColumn); }
-      set { SetColumnValue(SaleCouponIdEntityColumn, value); }
     }
 
     public virtual string FlashDescription
@@ -156,10 +114,52 @@ namespace Model
       set { SetColumnValue(FlashItemNumEntityColumn, value); }
     }
 
+    public virtual long? InvGroupId
+    {
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
+    public virtual long? ItemNum
+    {
+      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual string ItemNumber
+    {
+      get { return GetColumnValue<string>(ItemNumberEntityColumn); }
+      set { SetColumnValue(ItemNumberEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
     public virtual string Notes
     {
       get { return GetColumnValue<string>(NotesEntityColumn); }
       set { SetColumnValue(NotesEntityColumn, value); }
+    }
+
+    public virtual DateTime? OrderCompleteDate
+    {
+      get { return GetColumnValue<DateTime?>(OrderCompleteDateEntityColumn); }
+      set { SetColumnValue(OrderCompleteDateEntityColumn, value); }
+    }
+
+    public virtual decimal OrigExtPrice
+    {
+      get { return GetColumnValue<decimal>(OrigExtPriceEntityColumn); }
+      set { SetColumnValue(OrigExtPriceEntityColumn, value); }
+    }
+
+    public virtual decimal OrigPrice
+    {
+      get { return GetColumnValue<decimal>(OrigPriceEntityColumn); }
+      set { SetColumnValue(OrigPriceEntityColumn, value); }
     }
 
     public virtual decimal Price
@@ -186,28 +186,28 @@ namespace Model
       set { SetColumnValue(QtyReturnedEntityColumn, value); }
     }
 
+    public virtual decimal? Quantity
+    {
+      get { return GetColumnValue<decimal?>(QuantityEntityColumn); }
+      set { SetColumnValue(QuantityEntityColumn, value); }
+    }
+
     public virtual long? ReturnQty
     {
       get { return GetColumnValue<long?>(ReturnQtyEntityColumn); }
       set { SetColumnValue(ReturnQtyEntityColumn, value); }
     }
 
-    public virtual decimal? Cost
+    public virtual long SaleCouponId
     {
-      get { return GetColumnValue<decimal?>(CostEntityColumn); }
-      set { SetColumnValue(CostEntityColumn, value); }
+      get { return GetColumnValue<long>(SaleCouponIdEntityColumn); }
+      set { SetColumnValue(SaleCouponIdEntityColumn, value); }
     }
 
-    public virtual decimal OrigPrice
+    public virtual long SOId
     {
-      get { return GetColumnValue<decimal>(OrigPriceEntityColumn); }
-      set { SetColumnValue(OrigPriceEntityColumn, value); }
-    }
-
-    public virtual decimal DiscPerc
-    {
-      get { return GetColumnValue<decimal>(DiscPercEntityColumn); }
-      set { SetColumnValue(DiscPercEntityColumn, value); }
+      get { return GetColumnValue<long>(SOIdEntityColumn); }
+      set { SetColumnValue(SOIdEntityColumn, value); }
     }
 
     public Employee Employee

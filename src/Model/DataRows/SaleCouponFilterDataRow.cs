@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "SaleCouponHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "Id", typeof(int), true);
     public static readonly EntityColumn CouponComboIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "CouponComboId", typeof(long?), false);
     public static readonly EntityColumn CouponIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "CouponId", typeof(long?), false);
@@ -21,12 +20,7 @@ namespace Model
     public static readonly EntityColumn FilterDescriptionEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "FilterDescription", typeof(string), false);
     public static readonly EntityColumn FilterFieldEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "FilterField", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "Inactive", typeof(bool?), false);
-
-    public virtual long SaleCouponHeaderId
-    {
-      get { return GetColumnValue<long>(SaleCouponHeaderIdEntityColumn); }
-      set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponFilter), "SaleCouponHeaderId", typeof(long), false);
 
     public virtual int Id
     {
@@ -68,6 +62,12 @@ namespace Model
     {
       get { return GetColumnValue<bool?>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual long SaleCouponHeaderId
+    {
+      get { return GetColumnValue<long>(SaleCouponHeaderIdEntityColumn); }
+      set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
     }
   }
 }

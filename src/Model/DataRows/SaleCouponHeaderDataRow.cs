@@ -13,22 +13,7 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "EmployeeId", typeof(long?), false);
-    public static readonly EntityColumn IsSaleEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsSale", typeof(bool), false);
-    public static readonly EntityColumn DiscAmtEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DiscAmt", typeof(decimal), false);
-    public static readonly EntityColumn DiscIsPercEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DiscIsPerc", typeof(bool), false);
-    public static readonly EntityColumn MaxItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MaxItems", typeof(long), false);
-    public static readonly EntityColumn ApplyLowestEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ApplyLowest", typeof(bool), false);
-    public static readonly EntityColumn MinItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MinItems", typeof(long), false);
-    public static readonly EntityColumn IsComboEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsCombo", typeof(bool), false);
-    public static readonly EntityColumn QtyApplyReqEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "QtyApplyReq", typeof(bool), false);
-    public static readonly EntityColumn ComboMaxItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ComboMaxItems", typeof(long), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "Id", typeof(long), true);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DisplayName", typeof(string), false);
-    public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "EndDate", typeof(DateTime?), false);
-    public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "StartDate", typeof(DateTime?), false);
     public static readonly EntityColumn AllowFridayEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AllowFriday", typeof(bool), false);
     public static readonly EntityColumn AllowMondayEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AllowMonday", typeof(bool), false);
     public static readonly EntityColumn AllowPriceEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AllowPrice", typeof(bool), false);
@@ -42,107 +27,32 @@ namespace Model
     public static readonly EntityColumn AllowThursdayEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AllowThursday", typeof(bool), false);
     public static readonly EntityColumn AllowTuesdayEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AllowTuesday", typeof(bool), false);
     public static readonly EntityColumn AllowWednesdayEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AllowWednesday", typeof(bool), false);
-    public static readonly EntityColumn IsWholeReceiptEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsWholeReceipt", typeof(bool), false);
-    public static readonly EntityColumn MinAmtEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MinAmt", typeof(decimal), false);
     public static readonly EntityColumn AlwaysValidEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "AlwaysValid", typeof(bool), false);
+    public static readonly EntityColumn ApplyLowestEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ApplyLowest", typeof(bool), false);
     public static readonly EntityColumn BarcodeEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "Barcode", typeof(string), false);
+    public static readonly EntityColumn ComboMaxItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ComboMaxItems", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn DiscAmtEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DiscAmt", typeof(decimal), false);
+    public static readonly EntityColumn DiscIsPercEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DiscIsPerc", typeof(bool), false);
+    public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "DisplayName", typeof(string), false);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EndDateEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "EndDate", typeof(DateTime?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn IsAutoApplyEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsAutoApply", typeof(bool), false);
-
-    public virtual long? EmployeeId
-    {
-      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
-      set { SetColumnValue(EmployeeIdEntityColumn, value); }
-    }
-
-    public virtual bool IsSale
-    {
-      get { return GetColumnValue<bool>(IsSaleEntityColumn); }
-      set { SetColumnValue(IsSaleEntityColumn, value); }
-    }
-
-    public virtual decimal DiscAmt
-    {
-      get { return GetColumnValue<decimal>(DiscAmtEntityColumn); }
-      set { SetColumnValue(DiscAmtEntityColumn, value); }
-    }
-
-    public virtual bool DiscIsPerc
-    {
-      get { return GetColumnValue<bool>(DiscIsPercEntityColumn); }
-      set { SetColumnValue(DiscIsPercEntityColumn, value); }
-    }
-
-    public virtual long MaxItems
-    {
-      get { return GetColumnValue<long>(MaxItemsEntityColumn); }
-      set { SetColumnValue(MaxItemsEntityColumn, value); }
-    }
-
-    public virtual bool ApplyLowest
-    {
-      get { return GetColumnValue<bool>(ApplyLowestEntityColumn); }
-      set { SetColumnValue(ApplyLowestEntityColumn, value); }
-    }
-
-    public virtual long MinItems
-    {
-      get { return GetColumnValue<long>(MinItemsEntityColumn); }
-      set { SetColumnValue(MinItemsEntityColumn, value); }
-    }
-
-    public virtual bool IsCombo
-    {
-      get { return GetColumnValue<bool>(IsComboEntityColumn); }
-      set { SetColumnValue(IsComboEntityColumn, value); }
-    }
-
-    public virtual bool QtyApplyReq
-    {
-      get { return GetColumnValue<bool>(QtyApplyReqEntityColumn); }
-      set { SetColumnValue(QtyApplyReqEntityColumn, value); }
-    }
-
-    public virtual long ComboMaxItems
-    {
-      get { return GetColumnValue<long>(ComboMaxItemsEntityColumn); }
-      set { SetColumnValue(ComboMaxItemsEntityColumn, value); }
-    }
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
+    public static readonly EntityColumn IsComboEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsCombo", typeof(bool), false);
+    public static readonly EntityColumn IsSaleEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsSale", typeof(bool), false);
+    public static readonly EntityColumn IsWholeReceiptEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "IsWholeReceipt", typeof(bool), false);
+    public static readonly EntityColumn MaxItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MaxItems", typeof(long), false);
+    public static readonly EntityColumn MinAmtEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MinAmt", typeof(decimal), false);
+    public static readonly EntityColumn MinItemsEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "MinItems", typeof(long), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn QtyApplyReqEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "QtyApplyReq", typeof(bool), false);
+    public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(SaleCouponHeader), "StartDate", typeof(DateTime?), false);
 
     public virtual long Id
     {
       get { return GetColumnValue<long>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
-
-    public virtual string DisplayName
-    {
-      get { return GetColumnValue<string>(DisplayNameEntityColumn); }
-      set { SetColumnValue(DisplayNameEntityColumn, value); }
-    }
-
-    public virtual DateTime? EndDate
-    {
-      get { return GetColumnValue<DateTime?>(EndDateEntityColumn); }
-      set { SetColumnValue(EndDateEntityColumn, value); }
-    }
-
-    public virtual DateTime? StartDate
-    {
-      get { return GetColumnValue<DateTime?>(StartDateEntityColumn); }
-      set { SetColumnValue(StartDateEntityColumn, value); }
     }
 
     public virtual bool AllowFriday
@@ -223,28 +133,64 @@ namespace Model
       set { SetColumnValue(AllowWednesdayEntityColumn, value); }
     }
 
-    public virtual bool IsWholeReceipt
-    {
-      get { return GetColumnValue<bool>(IsWholeReceiptEntityColumn); }
-      set { SetColumnValue(IsWholeReceiptEntityColumn, value); }
-    }
-
-    public virtual decimal MinAmt
-    {
-      get { return GetColumnValue<decimal>(MinAmtEntityColumn); }
-      set { SetColumnValue(MinAmtEntityColumn, value); }
-    }
-
     public virtual bool AlwaysValid
     {
       get { return GetColumnValue<bool>(AlwaysValidEntityColumn); }
       set { SetColumnValue(AlwaysValidEntityColumn, value); }
     }
 
+    public virtual bool ApplyLowest
+    {
+      get { return GetColumnValue<bool>(ApplyLowestEntityColumn); }
+      set { SetColumnValue(ApplyLowestEntityColumn, value); }
+    }
+
     public virtual string Barcode
     {
       get { return GetColumnValue<string>(BarcodeEntityColumn); }
       set { SetColumnValue(BarcodeEntityColumn, value); }
+    }
+
+    public virtual long ComboMaxItems
+    {
+      get { return GetColumnValue<long>(ComboMaxItemsEntityColumn); }
+      set { SetColumnValue(ComboMaxItemsEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual decimal DiscAmt
+    {
+      get { return GetColumnValue<decimal>(DiscAmtEntityColumn); }
+      set { SetColumnValue(DiscAmtEntityColumn, value); }
+    }
+
+    public virtual bool DiscIsPerc
+    {
+      get { return GetColumnValue<bool>(DiscIsPercEntityColumn); }
+      set { SetColumnValue(DiscIsPercEntityColumn, value); }
+    }
+
+    public virtual string DisplayName
+    {
+      get { return GetColumnValue<string>(DisplayNameEntityColumn); }
+      set { SetColumnValue(DisplayNameEntityColumn, value); }
+    }
+
+    public virtual long? EmployeeId
+    {
+      get { return GetColumnValue<long?>(EmployeeIdEntityColumn); }
+      set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual DateTime? EndDate
+    {
+      get { return GetColumnValue<DateTime?>(EndDateEntityColumn); }
+      set { SetColumnValue(EndDateEntityColumn, value); }
     }
 
     public virtual long? InvGroupId
@@ -257,6 +203,60 @@ namespace Model
     {
       get { return GetColumnValue<bool>(IsAutoApplyEntityColumn); }
       set { SetColumnValue(IsAutoApplyEntityColumn, value); }
+    }
+
+    public virtual bool IsCombo
+    {
+      get { return GetColumnValue<bool>(IsComboEntityColumn); }
+      set { SetColumnValue(IsComboEntityColumn, value); }
+    }
+
+    public virtual bool IsSale
+    {
+      get { return GetColumnValue<bool>(IsSaleEntityColumn); }
+      set { SetColumnValue(IsSaleEntityColumn, value); }
+    }
+
+    public virtual bool IsWholeReceipt
+    {
+      get { return GetColumnValue<bool>(IsWholeReceiptEntityColumn); }
+      set { SetColumnValue(IsWholeReceiptEntityColumn, value); }
+    }
+
+    public virtual long MaxItems
+    {
+      get { return GetColumnValue<long>(MaxItemsEntityColumn); }
+      set { SetColumnValue(MaxItemsEntityColumn, value); }
+    }
+
+    public virtual decimal MinAmt
+    {
+      get { return GetColumnValue<decimal>(MinAmtEntityColumn); }
+      set { SetColumnValue(MinAmtEntityColumn, value); }
+    }
+
+    public virtual long MinItems
+    {
+      get { return GetColumnValue<long>(MinItemsEntityColumn); }
+      set { SetColumnValue(MinItemsEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual bool QtyApplyReq
+    {
+      get { return GetColumnValue<bool>(QtyApplyReqEntityColumn); }
+      set { SetColumnValue(QtyApplyReqEntityColumn, value); }
+    }
+
+    public virtual DateTime? StartDate
+    {
+      get { return GetColumnValue<DateTime?>(StartDateEntityColumn); }
+      set { SetColumnValue(StartDateEntityColumn, value); }
     }
 
     public InvGroup InvGroup

@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "SaleCouponHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "Id", typeof(int), true);
-
-    public virtual long SaleCouponHeaderId
-    {
-      get { return GetColumnValue<long>(SaleCouponHeaderIdEntityColumn); }
-      set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(SaleCouponItems), "SaleCouponHeaderId", typeof(long), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long SaleCouponHeaderId
+    {
+      get { return GetColumnValue<long>(SaleCouponHeaderIdEntityColumn); }
+      set { SetColumnValue(SaleCouponHeaderIdEntityColumn, value); }
     }
   }
 }

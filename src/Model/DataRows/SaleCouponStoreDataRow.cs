@@ -15,8 +15,8 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "Id", typeof(int), true);
     public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(SaleCouponStore), "Active", typeof(bool), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "InvGroupId", typeof(int?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SaleCouponStore), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "InvGroupId", typeof(int?), false);
     public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "SaleCouponId", typeof(long), false);
 
     public virtual int Id
@@ -31,16 +31,16 @@ namespace Model
       set { SetColumnValue(ActiveEntityColumn, value); }
     }
 
-    public virtual int? InvGroupId
-    {
-      get { return GetColumnValue<int?>(InvGroupIdEntityColumn); }
-      set { SetColumnValue(InvGroupIdEntityColumn, value); }
-    }
-
     public virtual long? CompanyCode
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual int? InvGroupId
+    {
+      get { return GetColumnValue<int?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
     public virtual long SaleCouponId

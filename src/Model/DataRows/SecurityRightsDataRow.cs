@@ -13,22 +13,10 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityRights), "Id", typeof(int), false);
-    public static readonly EntityColumn RightsDescriptionEntityColumn = new EntityColumn(typeof(SecurityRights), "RightsDescription", typeof(string), false);
     public static readonly EntityColumn RightsIdEntityColumn = new EntityColumn(typeof(SecurityRights), "RightsId", typeof(int), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SecurityRights), "Id", typeof(int), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SecurityRights), "ModifyDate", typeof(DateTime), false);
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual string RightsDescription
-    {
-      get { return GetColumnValue<string>(RightsDescriptionEntityColumn); }
-      set { SetColumnValue(RightsDescriptionEntityColumn, value); }
-    }
+    public static readonly EntityColumn RightsDescriptionEntityColumn = new EntityColumn(typeof(SecurityRights), "RightsDescription", typeof(string), false);
 
     public virtual int RightsId
     {
@@ -36,10 +24,22 @@ namespace Model
       set { SetColumnValue(RightsIdEntityColumn, value); }
     }
 
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
     public virtual DateTime ModifyDate
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual string RightsDescription
+    {
+      get { return GetColumnValue<string>(RightsDescriptionEntityColumn); }
+      set { SetColumnValue(RightsDescriptionEntityColumn, value); }
     }
   }
 }

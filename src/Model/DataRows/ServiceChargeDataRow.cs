@@ -13,15 +13,9 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "TenderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceCharge), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceCharge), "CompanyCode", typeof(long?), false);
-
-    public virtual long TenderId
-    {
-      get { return GetColumnValue<long>(TenderIdEntityColumn); }
-      set { SetColumnValue(TenderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(ServiceCharge), "TenderId", typeof(long), false);
 
     public virtual int Id
     {
@@ -33,6 +27,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long TenderId
+    {
+      get { return GetColumnValue<long>(TenderIdEntityColumn); }
+      set { SetColumnValue(TenderIdEntityColumn, value); }
     }
 
     public CompanyInfo CompanyInfo

@@ -20,19 +20,19 @@ namespace Model
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(ServiceDetail), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ServiceDetail), "Description", typeof(string), false);
     public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ServiceDetail), "DiscPerc", typeof(decimal?), false);
+    public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(ServiceDetail), "ExtCost", typeof(decimal), false);
     public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(ServiceDetail), "ExtPrice", typeof(decimal?), false);
     public static readonly EntityColumn FlashItemNumEntityColumn = new EntityColumn(typeof(ServiceDetail), "FlashItemNum", typeof(string), false);
+    public static readonly EntityColumn InvGroupId_ServiceHeaderEntityColumn = new EntityColumn(typeof(ServiceDetail), "InvGroupId_ServiceHeader", typeof(long), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(ServiceDetail), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(ServiceDetail), "ItemNumber", typeof(string), false);
+    public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(ServiceDetail), "Margin", typeof(decimal), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(ServiceDetail), "Price", typeof(decimal?), false);
     public static readonly EntityColumn PriceOriginalEntityColumn = new EntityColumn(typeof(ServiceDetail), "PriceOriginal", typeof(decimal?), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ServiceDetail), "Quantity", typeof(long?), false);
     public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(ServiceDetail), "SaleCouponId", typeof(long?), false);
     public static readonly EntityColumn ServiceHeaderIdEntityColumn = new EntityColumn(typeof(ServiceDetail), "ServiceHeaderId", typeof(long?), false);
     public static readonly EntityColumn ServiceIntakeIdEntityColumn = new EntityColumn(typeof(ServiceDetail), "ServiceIntakeId", typeof(long?), false);
-    public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(ServiceDetail), "ItemNumber", typeof(string), false);
-    public static readonly EntityColumn ExtCostEntityColumn = new EntityColumn(typeof(ServiceDetail), "ExtCost", typeof(decimal), false);
-    public static readonly EntityColumn MarginEntityColumn = new EntityColumn(typeof(ServiceDetail), "Margin", typeof(decimal), false);
-    public static readonly EntityColumn InvGroupId_ServiceHeaderEntityColumn = new EntityColumn(typeof(ServiceDetail), "InvGroupId_ServiceHeader", typeof(long), false);
 
     public virtual int Id
     {
@@ -76,6 +76,12 @@ namespace Model
       set { SetColumnValue(DiscPercEntityColumn, value); }
     }
 
+    public virtual decimal ExtCost
+    {
+      get { return GetColumnValue<decimal>(ExtCostEntityColumn); }
+      set { SetColumnValue(ExtCostEntityColumn, value); }
+    }
+
     public virtual decimal? ExtPrice
     {
       get { return GetColumnValue<decimal?>(ExtPriceEntityColumn); }
@@ -88,10 +94,28 @@ namespace Model
       set { SetColumnValue(FlashItemNumEntityColumn, value); }
     }
 
+    public virtual long InvGroupId_ServiceHeader
+    {
+      get { return GetColumnValue<long>(InvGroupId_ServiceHeaderEntityColumn); }
+      set { SetColumnValue(InvGroupId_ServiceHeaderEntityColumn, value); }
+    }
+
     public virtual long? ItemNum
     {
       get { return GetColumnValue<long?>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual string ItemNumber
+    {
+      get { return GetColumnValue<string>(ItemNumberEntityColumn); }
+      set { SetColumnValue(ItemNumberEntityColumn, value); }
+    }
+
+    public virtual decimal Margin
+    {
+      get { return GetColumnValue<decimal>(MarginEntityColumn); }
+      set { SetColumnValue(MarginEntityColumn, value); }
     }
 
     public virtual decimal? Price
@@ -128,30 +152,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(ServiceIntakeIdEntityColumn); }
       set { SetColumnValue(ServiceIntakeIdEntityColumn, value); }
-    }
-
-    public virtual string ItemNumber
-    {
-      get { return GetColumnValue<string>(ItemNumberEntityColumn); }
-      set { SetColumnValue(ItemNumberEntityColumn, value); }
-    }
-
-    public virtual decimal ExtCost
-    {
-      get { return GetColumnValue<decimal>(ExtCostEntityColumn); }
-      set { SetColumnValue(ExtCostEntityColumn, value); }
-    }
-
-    public virtual decimal Margin
-    {
-      get { return GetColumnValue<decimal>(MarginEntityColumn); }
-      set { SetColumnValue(MarginEntityColumn, value); }
-    }
-
-    public virtual long InvGroupId_ServiceHeader
-    {
-      get { return GetColumnValue<long>(InvGroupId_ServiceHeaderEntityColumn); }
-      set { SetColumnValue(InvGroupId_ServiceHeaderEntityColumn, value); }
     }
 
     public CompanyInfo CompanyInfo

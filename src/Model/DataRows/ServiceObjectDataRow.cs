@@ -16,12 +16,12 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceObject), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceObject), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ServiceObject), "CustomerCode", typeof(long?), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ServiceObject), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ItemDescriptor1EntityColumn = new EntityColumn(typeof(ServiceObject), "ItemDescriptor1", typeof(string), false);
     public static readonly EntityColumn ItemDescriptor2EntityColumn = new EntityColumn(typeof(ServiceObject), "ItemDescriptor2", typeof(string), false);
     public static readonly EntityColumn ItemDescriptor3EntityColumn = new EntityColumn(typeof(ServiceObject), "ItemDescriptor3", typeof(string), false);
     public static readonly EntityColumn ItemDescriptor4EntityColumn = new EntityColumn(typeof(ServiceObject), "ItemDescriptor4", typeof(string), false);
     public static readonly EntityColumn ItemDescriptor5EntityColumn = new EntityColumn(typeof(ServiceObject), "ItemDescriptor5", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ServiceObject), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -39,12 +39,6 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
       set { SetColumnValue(CustomerCodeEntityColumn, value); }
-    }
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual string ItemDescriptor1
@@ -75,6 +69,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(ItemDescriptor5EntityColumn); }
       set { SetColumnValue(ItemDescriptor5EntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public CompanyInfo CompanyInfo

@@ -13,19 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Id", typeof(int), true);
     public static readonly EntityColumn ColEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Col", typeof(int), false);
-    public static readonly EntityColumn RowEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Row", typeof(int), false);
+    public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ItemNum", typeof(long), false);
     public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "PageId", typeof(int?), false);
-    public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(string), false);
-
-    public virtual long CompanyCode
-    {
-      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
-    }
+    public static readonly EntityColumn RowEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Row", typeof(int), false);
 
     public virtual int Id
     {
@@ -39,10 +33,16 @@ namespace Model
       set { SetColumnValue(ColEntityColumn, value); }
     }
 
-    public virtual int Row
+    public virtual string ColorArgb
     {
-      get { return GetColumnValue<int>(RowEntityColumn); }
-      set { SetColumnValue(RowEntityColumn, value); }
+      get { return GetColumnValue<string>(ColorArgbEntityColumn); }
+      set { SetColumnValue(ColorArgbEntityColumn, value); }
+    }
+
+    public virtual long CompanyCode
+    {
+      get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public virtual long ItemNum
@@ -57,10 +57,10 @@ namespace Model
       set { SetColumnValue(PageIdEntityColumn, value); }
     }
 
-    public virtual string ColorArgb
+    public virtual int Row
     {
-      get { return GetColumnValue<string>(ColorArgbEntityColumn); }
-      set { SetColumnValue(ColorArgbEntityColumn, value); }
+      get { return GetColumnValue<int>(RowEntityColumn); }
+      set { SetColumnValue(RowEntityColumn, value); }
     }
 
     public Inventory Inventory

@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn StyleIdEntityColumn = new EntityColumn(typeof(Style), "StyleId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Style), "Id", typeof(int), true);
-
-    public virtual int StyleId
-    {
-      get { return GetColumnValue<int>(StyleIdEntityColumn); }
-      set { SetColumnValue(StyleIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn StyleIdEntityColumn = new EntityColumn(typeof(Style), "StyleId", typeof(int), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual int StyleId
+    {
+      get { return GetColumnValue<int>(StyleIdEntityColumn); }
+      set { SetColumnValue(StyleIdEntityColumn, value); }
     }
   }
 }

@@ -14,11 +14,11 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StyleSize), "Id", typeof(long), true);
-    public static readonly EntityColumn StyleIdEntityColumn = new EntityColumn(typeof(StyleSize), "StyleId", typeof(long), false);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(StyleSize), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(StyleSize), "Description", typeof(string), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(StyleSize), "ItemNum", typeof(long), false);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(StyleSize), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(StyleSize), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn StyleIdEntityColumn = new EntityColumn(typeof(StyleSize), "StyleId", typeof(long), false);
 
     public virtual long Id
     {
@@ -26,10 +26,10 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual long StyleId
+    public virtual DateTime CreateDate
     {
-      get { return GetColumnValue<long>(StyleIdEntityColumn); }
-      set { SetColumnValue(StyleIdEntityColumn, value); }
+      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
+      set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
     public virtual string Description
@@ -44,16 +44,16 @@ namespace Model
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
-    public virtual DateTime CreateDate
-    {
-      get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
-      set { SetColumnValue(CreateDateEntityColumn, value); }
-    }
-
     public virtual DateTime ModifyDate
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual long StyleId
+    {
+      get { return GetColumnValue<long>(StyleIdEntityColumn); }
+      set { SetColumnValue(StyleIdEntityColumn, value); }
     }
   }
 }

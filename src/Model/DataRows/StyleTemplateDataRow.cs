@@ -15,9 +15,9 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StyleTemplate), "Id", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(StyleTemplate), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(StyleTemplate), "Name", typeof(string), false);
     public static readonly EntityColumn IsSizeEntityColumn = new EntityColumn(typeof(StyleTemplate), "IsSize", typeof(bool), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(StyleTemplate), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn NameEntityColumn = new EntityColumn(typeof(StyleTemplate), "Name", typeof(string), false);
 
     public virtual long Id
     {
@@ -31,12 +31,6 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual string Name
-    {
-      get { return GetColumnValue<string>(NameEntityColumn); }
-      set { SetColumnValue(NameEntityColumn, value); }
-    }
-
     public virtual bool IsSize
     {
       get { return GetColumnValue<bool>(IsSizeEntityColumn); }
@@ -47,6 +41,12 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual string Name
+    {
+      get { return GetColumnValue<string>(NameEntityColumn); }
+      set { SetColumnValue(NameEntityColumn, value); }
     }
 
     public RelatedEntityList<StyleTemplateItem> StyleTemplateItems

@@ -13,11 +13,29 @@ namespace Model
     {
     }
 
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "Description", typeof(string), false);
     public static readonly EntityColumn StyleTemplateIdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "StyleTemplateId", typeof(long), false);
     public static readonly EntityColumn TemplateIdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "TemplateId", typeof(long), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "Id", typeof(int), true);
-    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "Description", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(StyleTemplateItem), "CompanyCode", typeof(long?), false);
+
+    public virtual int Id
+    {
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual string Description
+    {
+      get { return GetColumnValue<string>(DescriptionEntityColumn); }
+      set { SetColumnValue(DescriptionEntityColumn, value); }
+    }
 
     public virtual long StyleTemplateId
     {
@@ -29,24 +47,6 @@ namespace Model
     {
       get { return GetColumnValue<long>(TemplateIdEntityColumn); }
       set { SetColumnValue(TemplateIdEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual string Description
-    {
-      get { return GetColumnValue<string>(DescriptionEntityColumn); }
-      set { SetColumnValue(DescriptionEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
   }
 }

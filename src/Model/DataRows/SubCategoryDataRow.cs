@@ -13,17 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SubCategory), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SubCategory), "Id", typeof(int), true);
-    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SubCategory), "Description", typeof(string), false);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CategoryCode", typeof(string), false);
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SubCategory), "Description", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SubCategory), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -31,10 +25,10 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string Description
+    public virtual string CategoryCode
     {
-      get { return GetColumnValue<string>(DescriptionEntityColumn); }
-      set { SetColumnValue(DescriptionEntityColumn, value); }
+      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
+      set { SetColumnValue(CategoryCodeEntityColumn, value); }
     }
 
     public virtual long? CompanyCode
@@ -43,10 +37,16 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual string CategoryCode
+    public virtual string Description
     {
-      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
-      set { SetColumnValue(CategoryCodeEntityColumn, value); }
+      get { return GetColumnValue<string>(DescriptionEntityColumn); }
+      set { SetColumnValue(DescriptionEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

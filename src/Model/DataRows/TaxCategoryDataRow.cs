@@ -13,18 +13,18 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxCategory), "TaxGroupId", typeof(long), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxCategory), "Id", typeof(int), true);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryCode", typeof(string), false);
     public static readonly EntityColumn CategoryNameEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryName", typeof(string), false);
     public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxCategory), "IsLuxury", typeof(bool?), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(TaxCategory), "IsTaxable", typeof(bool?), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxCategory), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(TaxCategory), "UseExemption", typeof(bool?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxCategory), "Id", typeof(int), true);
 
-    public virtual long TaxGroupId
+    public virtual int Id
     {
-      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
-      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual string CategoryCode
@@ -51,16 +51,16 @@ namespace Model
       set { SetColumnValue(IsTaxableEntityColumn, value); }
     }
 
+    public virtual long TaxGroupId
+    {
+      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
+      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
+    }
+
     public virtual bool? UseExemption
     {
       get { return GetColumnValue<bool?>(UseExemptionEntityColumn); }
       set { SetColumnValue(UseExemptionEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

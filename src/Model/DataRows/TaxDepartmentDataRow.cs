@@ -13,18 +13,18 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupId", typeof(long), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxDepartment), "Id", typeof(int), true);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentCode", typeof(long), false);
     public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentName", typeof(string), false);
     public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsLuxury", typeof(bool?), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsTaxable", typeof(bool?), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn UseExemptionEntityColumn = new EntityColumn(typeof(TaxDepartment), "UseExemption", typeof(bool?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxDepartment), "Id", typeof(int), true);
 
-    public virtual long TaxGroupId
+    public virtual int Id
     {
-      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
-      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual long DepartmentCode
@@ -51,16 +51,16 @@ namespace Model
       set { SetColumnValue(IsTaxableEntityColumn, value); }
     }
 
+    public virtual long TaxGroupId
+    {
+      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
+      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
+    }
+
     public virtual bool? UseExemption
     {
       get { return GetColumnValue<bool?>(UseExemptionEntityColumn); }
       set { SetColumnValue(UseExemptionEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

@@ -14,15 +14,15 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxGroupItems), "Id", typeof(long), true);
-    public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxGroupItems), "IsLuxury", typeof(bool), false);
-    public static readonly EntityColumn ExemptBelowEntityColumn = new EntityColumn(typeof(TaxGroupItems), "ExemptBelow", typeof(decimal?), false);
-    public static readonly EntityColumn LabelEntityColumn = new EntityColumn(typeof(TaxGroupItems), "Label", typeof(string), false);
-    public static readonly EntityColumn RateEntityColumn = new EntityColumn(typeof(TaxGroupItems), "Rate", typeof(decimal?), false);
-    public static readonly EntityColumn PrintSeparateEntityColumn = new EntityColumn(typeof(TaxGroupItems), "PrintSeparate", typeof(bool?), false);
-    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxGroupItems), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxGroupItems), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn ExemptBelowEntityColumn = new EntityColumn(typeof(TaxGroupItems), "ExemptBelow", typeof(decimal?), false);
+    public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxGroupItems), "IsLuxury", typeof(bool), false);
+    public static readonly EntityColumn LabelEntityColumn = new EntityColumn(typeof(TaxGroupItems), "Label", typeof(string), false);
+    public static readonly EntityColumn PrintSeparateEntityColumn = new EntityColumn(typeof(TaxGroupItems), "PrintSeparate", typeof(bool?), false);
+    public static readonly EntityColumn RateEntityColumn = new EntityColumn(typeof(TaxGroupItems), "Rate", typeof(decimal?), false);
     public static readonly EntityColumn TaxCatgItemsEntityColumn = new EntityColumn(typeof(TaxGroupItems), "TaxCatgItems", typeof(string), false);
     public static readonly EntityColumn TaxDeptItemsEntityColumn = new EntityColumn(typeof(TaxGroupItems), "TaxDeptItems", typeof(string), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxGroupItems), "TaxGroupId", typeof(long), false);
 
     public virtual long Id
     {
@@ -30,10 +30,10 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual bool IsLuxury
+    public virtual long? CompanyCode
     {
-      get { return GetColumnValue<bool>(IsLuxuryEntityColumn); }
-      set { SetColumnValue(IsLuxuryEntityColumn, value); }
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public virtual decimal? ExemptBelow
@@ -42,16 +42,16 @@ namespace Model
       set { SetColumnValue(ExemptBelowEntityColumn, value); }
     }
 
+    public virtual bool IsLuxury
+    {
+      get { return GetColumnValue<bool>(IsLuxuryEntityColumn); }
+      set { SetColumnValue(IsLuxuryEntityColumn, value); }
+    }
+
     public virtual string Label
     {
       get { return GetColumnValue<string>(LabelEntityColumn); }
       set { SetColumnValue(LabelEntityColumn, value); }
-    }
-
-    public virtual decimal? Rate
-    {
-      get { return GetColumnValue<decimal?>(RateEntityColumn); }
-      set { SetColumnValue(RateEntityColumn, value); }
     }
 
     public virtual bool? PrintSeparate
@@ -60,16 +60,10 @@ namespace Model
       set { SetColumnValue(PrintSeparateEntityColumn, value); }
     }
 
-    public virtual long TaxGroupId
+    public virtual decimal? Rate
     {
-      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
-      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
-    }
-
-    public virtual long? CompanyCode
-    {
-      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
-      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+      get { return GetColumnValue<decimal?>(RateEntityColumn); }
+      set { SetColumnValue(RateEntityColumn, value); }
     }
 
     public virtual string TaxCatgItems
@@ -82,6 +76,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(TaxDeptItemsEntityColumn); }
       set { SetColumnValue(TaxDeptItemsEntityColumn, value); }
+    }
+
+    public virtual long TaxGroupId
+    {
+      get { return GetColumnValue<long>(TaxGroupIdEntityColumn); }
+      set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
   }
 }

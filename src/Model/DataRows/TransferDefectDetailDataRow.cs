@@ -13,19 +13,13 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn TransferDefectHeaderIdEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "TransferDefectHeaderId", typeof(int), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "Notes", typeof(string), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn TDHeaderIdEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "TDHeaderId", typeof(long?), false);
-
-    public virtual int TransferDefectHeaderId
-    {
-      get { return GetColumnValue<int>(TransferDefectHeaderIdEntityColumn); }
-      set { SetColumnValue(TransferDefectHeaderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn TransferDefectHeaderIdEntityColumn = new EntityColumn(typeof(TransferDefectDetail), "TransferDefectHeaderId", typeof(int), false);
 
     public virtual int Id
     {
@@ -61,6 +55,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(TDHeaderIdEntityColumn); }
       set { SetColumnValue(TDHeaderIdEntityColumn, value); }
+    }
+
+    public virtual int TransferDefectHeaderId
+    {
+      get { return GetColumnValue<int>(TransferDefectHeaderIdEntityColumn); }
+      set { SetColumnValue(TransferDefectHeaderIdEntityColumn, value); }
     }
   }
 }

@@ -13,7 +13,6 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "EmployeeId", typeof(long?), false);
@@ -21,14 +20,9 @@ namespace Model
     public static readonly EntityColumn InvGroupIdSourceEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "InvGroupIdSource", typeof(long?), false);
     public static readonly EntityColumn IsReceivedEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "IsReceived", typeof(bool?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "LocationId", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "TimeStamp", typeof(DateTime?), false);
     public static readonly EntityColumn TransNumEntityColumn = new EntityColumn(typeof(TransferDefectHeader), "TransNum", typeof(long?), false);
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
 
     public virtual int Id
     {
@@ -70,6 +64,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(LocationIdEntityColumn); }
       set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual DateTime? TimeStamp

@@ -14,12 +14,12 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(VendorContacts), "Id", typeof(int), true);
+    public static readonly EntityColumn CellEntityColumn = new EntityColumn(typeof(VendorContacts), "Cell", typeof(string), false);
     public static readonly EntityColumn ContactEntityColumn = new EntityColumn(typeof(VendorContacts), "Contact", typeof(string), false);
+    public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(VendorContacts), "Email", typeof(string), false);
+    public static readonly EntityColumn FaxEntityColumn = new EntityColumn(typeof(VendorContacts), "Fax", typeof(string), false);
     public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(VendorContacts), "Phone", typeof(string), false);
     public static readonly EntityColumn PhoneExtEntityColumn = new EntityColumn(typeof(VendorContacts), "PhoneExt", typeof(string), false);
-    public static readonly EntityColumn CellEntityColumn = new EntityColumn(typeof(VendorContacts), "Cell", typeof(string), false);
-    public static readonly EntityColumn FaxEntityColumn = new EntityColumn(typeof(VendorContacts), "Fax", typeof(string), false);
-    public static readonly EntityColumn EmailEntityColumn = new EntityColumn(typeof(VendorContacts), "Email", typeof(string), false);
 
     public virtual int Id
     {
@@ -27,10 +27,28 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
+    public virtual string Cell
+    {
+      get { return GetColumnValue<string>(CellEntityColumn); }
+      set { SetColumnValue(CellEntityColumn, value); }
+    }
+
     public virtual string Contact
     {
       get { return GetColumnValue<string>(ContactEntityColumn); }
       set { SetColumnValue(ContactEntityColumn, value); }
+    }
+
+    public virtual string Email
+    {
+      get { return GetColumnValue<string>(EmailEntityColumn); }
+      set { SetColumnValue(EmailEntityColumn, value); }
+    }
+
+    public virtual string Fax
+    {
+      get { return GetColumnValue<string>(FaxEntityColumn); }
+      set { SetColumnValue(FaxEntityColumn, value); }
     }
 
     public virtual string Phone
@@ -43,24 +61,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(PhoneExtEntityColumn); }
       set { SetColumnValue(PhoneExtEntityColumn, value); }
-    }
-
-    public virtual string Cell
-    {
-      get { return GetColumnValue<string>(CellEntityColumn); }
-      set { SetColumnValue(CellEntityColumn, value); }
-    }
-
-    public virtual string Fax
-    {
-      get { return GetColumnValue<string>(FaxEntityColumn); }
-      set { SetColumnValue(FaxEntityColumn, value); }
-    }
-
-    public virtual string Email
-    {
-      get { return GetColumnValue<string>(EmailEntityColumn); }
-      set { SetColumnValue(EmailEntityColumn, value); }
     }
   }
 }

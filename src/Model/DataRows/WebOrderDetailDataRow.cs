@@ -14,7 +14,6 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Id", typeof(int), true);
-    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebOrderHeaderId", typeof(long?), false);
     public static readonly EntityColumn ChosenColorEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ChosenColor", typeof(string), false);
     public static readonly EntityColumn ChosenSizeEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ChosenSize", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WebOrderDetail), "CompanyCode", typeof(long?), false);
@@ -22,30 +21,25 @@ namespace Model
     public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ExtPrice", typeof(decimal), false);
     public static readonly EntityColumn InvWebFieldIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "InvWebFieldId", typeof(long?), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(WebOrderDetail), "IsTaxable", typeof(bool?), false);
+    public static readonly EntityColumn ItemDescriptionEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ItemDescription", typeof(string), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn ItemSkuEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ItemSku", typeof(string), false);
     public static readonly EntityColumn KitGroupNameEntityColumn = new EntityColumn(typeof(WebOrderDetail), "KitGroupName", typeof(string), false);
     public static readonly EntityColumn KitProductNameEntityColumn = new EntityColumn(typeof(WebOrderDetail), "KitProductName", typeof(string), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Price", typeof(decimal?), false);
     public static readonly EntityColumn ProductIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ProductId", typeof(string), false);
     public static readonly EntityColumn ProductSkuEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ProductSku", typeof(string), false);
+    public static readonly EntityColumn QtyOnHandEntityColumn = new EntityColumn(typeof(WebOrderDetail), "QtyOnHand", typeof(long), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(WebOrderDetail), "Quantity", typeof(decimal?), false);
     public static readonly EntityColumn ShippedQtyEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ShippedQty", typeof(decimal), false);
     public static readonly EntityColumn ShoppingCartRecIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ShoppingCartRecId", typeof(string), false);
     public static readonly EntityColumn WebNameEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebName", typeof(string), false);
-    public static readonly EntityColumn ItemDescriptionEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ItemDescription", typeof(string), false);
-    public static readonly EntityColumn QtyOnHandEntityColumn = new EntityColumn(typeof(WebOrderDetail), "QtyOnHand", typeof(long), false);
-    public static readonly EntityColumn ItemSkuEntityColumn = new EntityColumn(typeof(WebOrderDetail), "ItemSku", typeof(string), false);
+    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderDetail), "WebOrderHeaderId", typeof(long?), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
-    }
-
-    public virtual long? WebOrderHeaderId
-    {
-      get { return GetColumnValue<long?>(WebOrderHeaderIdEntityColumn); }
-      set { SetColumnValue(WebOrderHeaderIdEntityColumn, value); }
     }
 
     public virtual string ChosenColor
@@ -90,10 +84,22 @@ namespace Model
       set { SetColumnValue(IsTaxableEntityColumn, value); }
     }
 
+    public virtual string ItemDescription
+    {
+      get { return GetColumnValue<string>(ItemDescriptionEntityColumn); }
+      set { SetColumnValue(ItemDescriptionEntityColumn, value); }
+    }
+
     public virtual long? ItemNum
     {
       get { return GetColumnValue<long?>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual string ItemSku
+    {
+      get { return GetColumnValue<string>(ItemSkuEntityColumn); }
+      set { SetColumnValue(ItemSkuEntityColumn, value); }
     }
 
     public virtual string KitGroupName
@@ -126,6 +132,12 @@ namespace Model
       set { SetColumnValue(ProductSkuEntityColumn, value); }
     }
 
+    public virtual long QtyOnHand
+    {
+      get { return GetColumnValue<long>(QtyOnHandEntityColumn); }
+      set { SetColumnValue(QtyOnHandEntityColumn, value); }
+    }
+
     public virtual decimal? Quantity
     {
       get { return GetColumnValue<decimal?>(QuantityEntityColumn); }
@@ -150,22 +162,10 @@ namespace Model
       set { SetColumnValue(WebNameEntityColumn, value); }
     }
 
-    public virtual string ItemDescription
+    public virtual long? WebOrderHeaderId
     {
-      get { return GetColumnValue<string>(ItemDescriptionEntityColumn); }
-      set { SetColumnValue(ItemDescriptionEntityColumn, value); }
-    }
-
-    public virtual long QtyOnHand
-    {
-      get { return GetColumnValue<long>(QtyOnHandEntityColumn); }
-      set { SetColumnValue(QtyOnHandEntityColumn, value); }
-    }
-
-    public virtual string ItemSku
-    {
-      get { return GetColumnValue<string>(ItemSkuEntityColumn); }
-      set { SetColumnValue(ItemSkuEntityColumn, value); }
+      get { return GetColumnValue<long?>(WebOrderHeaderIdEntityColumn); }
+      set { SetColumnValue(WebOrderHeaderIdEntityColumn, value); }
     }
 
     public InvWebField InvWebField

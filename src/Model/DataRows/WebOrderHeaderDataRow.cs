@@ -33,11 +33,13 @@ namespace Model
     public static readonly EntityColumn CustomerWebIDEntityColumn = new EntityColumn(typeof(WebOrderHeader), "CustomerWebID", typeof(string), false);
     public static readonly EntityColumn CustomerZipEntityColumn = new EntityColumn(typeof(WebOrderHeader), "CustomerZip", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "EmployeeId", typeof(long?), false);
+    public static readonly EntityColumn EnoughStockEntityColumn = new EntityColumn(typeof(WebOrderHeader), "EnoughStock", typeof(bool), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn IsAssignedEntityColumn = new EntityColumn(typeof(WebOrderHeader), "IsAssigned", typeof(bool?), false);
     public static readonly EntityColumn IsShipDirectEntityColumn = new EntityColumn(typeof(WebOrderHeader), "IsShipDirect", typeof(bool?), false);
     public static readonly EntityColumn IsShippedEntityColumn = new EntityColumn(typeof(WebOrderHeader), "IsShipped", typeof(bool?), false);
     public static readonly EntityColumn LocaleEntityColumn = new EntityColumn(typeof(WebOrderHeader), "Locale", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WebOrderHeader), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn NameOnCardEntityColumn = new EntityColumn(typeof(WebOrderHeader), "NameOnCard", typeof(string), false);
     public static readonly EntityColumn OrderDateEntityColumn = new EntityColumn(typeof(WebOrderHeader), "OrderDate", typeof(DateTime?), false);
     public static readonly EntityColumn OrderGUIDEntityColumn = new EntityColumn(typeof(WebOrderHeader), "OrderGUID", typeof(string), false);
@@ -58,8 +60,6 @@ namespace Model
     public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(WebOrderHeader), "Tax", typeof(decimal?), false);
     public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WebOrderHeader), "Total", typeof(decimal?), false);
     public static readonly EntityColumn WebCustomerIdEntityColumn = new EntityColumn(typeof(WebOrderHeader), "WebCustomerId", typeof(string), false);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WebOrderHeader), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn EnoughStockEntityColumn = new EntityColumn(typeof(WebOrderHeader), "EnoughStock", typeof(bool), false);
 
     public virtual long Id
     {
@@ -181,6 +181,12 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
+    public virtual bool EnoughStock
+    {
+      get { return GetColumnValue<bool>(EnoughStockEntityColumn); }
+      set { SetColumnValue(EnoughStockEntityColumn, value); }
+    }
+
     public virtual long? InvGroupId
     {
       get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
@@ -209,6 +215,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(LocaleEntityColumn); }
       set { SetColumnValue(LocaleEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual string NameOnCard
@@ -329,18 +341,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(WebCustomerIdEntityColumn); }
       set { SetColumnValue(WebCustomerIdEntityColumn, value); }
-    }
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual bool EnoughStock
-    {
-      get { return GetColumnValue<bool>(EnoughStockEntityColumn); }
-      set { SetColumnValue(EnoughStockEntityColumn, value); }
     }
 
     public Addresses Addresses

@@ -13,19 +13,19 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderShipping), "WebOrderHeaderId", typeof(long), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WebOrderShipping), "Id", typeof(int), true);
-
-    public virtual long WebOrderHeaderId
-    {
-      get { return GetColumnValue<long>(WebOrderHeaderIdEntityColumn); }
-      set { SetColumnValue(WebOrderHeaderIdEntityColumn, value); }
-    }
+    public static readonly EntityColumn WebOrderHeaderIdEntityColumn = new EntityColumn(typeof(WebOrderShipping), "WebOrderHeaderId", typeof(long), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long WebOrderHeaderId
+    {
+      get { return GetColumnValue<long>(WebOrderHeaderIdEntityColumn); }
+      set { SetColumnValue(WebOrderHeaderIdEntityColumn, value); }
     }
   }
 }

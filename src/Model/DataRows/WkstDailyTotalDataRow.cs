@@ -13,13 +13,12 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "Total", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn DayStartEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "DayStart", typeof(DateTime?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "LocationId", typeof(string), false);
-    public static readonly EntityColumn DayStartEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "DayStart", typeof(DateTime?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "Profit", typeof(decimal?), false);
     public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "QtyCount", typeof(decimal?), false);
     public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "ReceiptCount", typeof(long?), false);
@@ -27,18 +26,7 @@ namespace Model
     public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "ServiceDepositTotal", typeof(decimal?), false);
     public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "SoDepositCount", typeof(long?), false);
     public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "SoDepositTotal", typeof(decimal?), false);
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual decimal? Total
-    {
-      get { return GetColumnValue<decimal?>(TotalEntityColumn); }
-      set { SetColumnValue(TotalEntityColumn, value); }
-    }
+    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstDailyTotal), "Total", typeof(decimal?), false);
 
     public virtual int Id
     {
@@ -50,6 +38,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime? DayStart
+    {
+      get { return GetColumnValue<DateTime?>(DayStartEntityColumn); }
+      set { SetColumnValue(DayStartEntityColumn, value); }
     }
 
     public virtual long? InvGroupId
@@ -64,10 +58,10 @@ namespace Model
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
-    public virtual DateTime? DayStart
+    public virtual DateTime ModifyDate
     {
-      get { return GetColumnValue<DateTime?>(DayStartEntityColumn); }
-      set { SetColumnValue(DayStartEntityColumn, value); }
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual decimal? Profit
@@ -110,6 +104,12 @@ namespace Model
     {
       get { return GetColumnValue<decimal?>(SoDepositTotalEntityColumn); }
       set { SetColumnValue(SoDepositTotalEntityColumn, value); }
+    }
+
+    public virtual decimal? Total
+    {
+      get { return GetColumnValue<decimal?>(TotalEntityColumn); }
+      set { SetColumnValue(TotalEntityColumn, value); }
     }
   }
 }

@@ -13,12 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Total", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "LocationId", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn MonthStartEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "MonthStart", typeof(DateTime?), false);
     public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Profit", typeof(decimal?), false);
     public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "QtyCount", typeof(decimal?), false);
@@ -27,18 +26,7 @@ namespace Model
     public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ServiceDepositTotal", typeof(decimal?), false);
     public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "SoDepositCount", typeof(long?), false);
     public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "SoDepositTotal", typeof(decimal?), false);
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual decimal? Total
-    {
-      get { return GetColumnValue<decimal?>(TotalEntityColumn); }
-      set { SetColumnValue(TotalEntityColumn, value); }
-    }
+    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Total", typeof(decimal?), false);
 
     public virtual int Id
     {
@@ -62,6 +50,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(LocationIdEntityColumn); }
       set { SetColumnValue(LocationIdEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual DateTime? MonthStart
@@ -110,6 +104,12 @@ namespace Model
     {
       get { return GetColumnValue<decimal?>(SoDepositTotalEntityColumn); }
       set { SetColumnValue(SoDepositTotalEntityColumn, value); }
+    }
+
+    public virtual decimal? Total
+    {
+      get { return GetColumnValue<decimal?>(TotalEntityColumn); }
+      set { SetColumnValue(TotalEntityColumn, value); }
     }
 
     public InvGroup InvGroup

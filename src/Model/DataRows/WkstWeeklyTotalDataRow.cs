@@ -13,13 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ModifyDate", typeof(DateTime), false);
-    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Total", typeof(decimal?), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "LocationId", typeof(string), false);
-    public static readonly EntityColumn WeekStartEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "WeekStart", typeof(DateTime?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Profit", typeof(decimal?), false);
     public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "QtyCount", typeof(decimal?), false);
     public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ReceiptCount", typeof(long?), false);
@@ -27,18 +25,8 @@ namespace Model
     public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ServiceDepositTotal", typeof(decimal?), false);
     public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositCount", typeof(long?), false);
     public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositTotal", typeof(decimal?), false);
-
-    public virtual DateTime ModifyDate
-    {
-      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
-      set { SetColumnValue(ModifyDateEntityColumn, value); }
-    }
-
-    public virtual decimal? Total
-    {
-      get { return GetColumnValue<decimal?>(TotalEntityColumn); }
-      set { SetColumnValue(TotalEntityColumn, value); }
-    }
+    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Total", typeof(decimal?), false);
+    public static readonly EntityColumn WeekStartEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "WeekStart", typeof(DateTime?), false);
 
     public virtual int Id
     {
@@ -64,10 +52,10 @@ namespace Model
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
-    public virtual DateTime? WeekStart
+    public virtual DateTime ModifyDate
     {
-      get { return GetColumnValue<DateTime?>(WeekStartEntityColumn); }
-      set { SetColumnValue(WeekStartEntityColumn, value); }
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual decimal? Profit
@@ -110,6 +98,18 @@ namespace Model
     {
       get { return GetColumnValue<decimal?>(SoDepositTotalEntityColumn); }
       set { SetColumnValue(SoDepositTotalEntityColumn, value); }
+    }
+
+    public virtual decimal? Total
+    {
+      get { return GetColumnValue<decimal?>(TotalEntityColumn); }
+      set { SetColumnValue(TotalEntityColumn, value); }
+    }
+
+    public virtual DateTime? WeekStart
+    {
+      get { return GetColumnValue<DateTime?>(WeekStartEntityColumn); }
+      set { SetColumnValue(WeekStartEntityColumn, value); }
     }
 
     public InvGroup InvGroup

@@ -13,17 +13,11 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(ZipCodes), "Zip", typeof(string), false);
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ZipCodes), "Id", typeof(long), true);
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(ZipCodes), "City", typeof(string), false);
-    public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(ZipCodes), "State", typeof(string), false);
     public static readonly EntityColumn CountryEntityColumn = new EntityColumn(typeof(ZipCodes), "Country", typeof(string), false);
-
-    public virtual string Zip
-    {
-      get { return GetColumnValue<string>(ZipEntityColumn); }
-      set { SetColumnValue(ZipEntityColumn, value); }
-    }
+    public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(ZipCodes), "State", typeof(string), false);
+    public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(ZipCodes), "Zip", typeof(string), false);
 
     public virtual long Id
     {
@@ -37,16 +31,22 @@ namespace Model
       set { SetColumnValue(CityEntityColumn, value); }
     }
 
+    public virtual string Country
+    {
+      get { return GetColumnValue<string>(CountryEntityColumn); }
+      set { SetColumnValue(CountryEntityColumn, value); }
+    }
+
     public virtual string State
     {
       get { return GetColumnValue<string>(StateEntityColumn); }
       set { SetColumnValue(StateEntityColumn, value); }
     }
 
-    public virtual string Country
+    public virtual string Zip
     {
-      get { return GetColumnValue<string>(CountryEntityColumn); }
-      set { SetColumnValue(CountryEntityColumn, value); }
+      get { return GetColumnValue<string>(ZipEntityColumn); }
+      set { SetColumnValue(ZipEntityColumn, value); }
     }
 
     public RelatedEntityList<Addresses> Addresseses

@@ -13,26 +13,26 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "ItemNum", typeof(int?), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Id", typeof(int), true);
     public static readonly EntityColumn CancelDateEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "CancelDate", typeof(DateTime?), false);
-    public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Sku", typeof(string), false);
+    public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Category", typeof(string), false);
+    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "CategoryCode", typeof(string), false);
+    public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Department", typeof(string), false);
+    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "DepartmentCode", typeof(int?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Description", typeof(string), false);
     public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Description2", typeof(string), false);
     public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Description3", typeof(string), false);
     public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Description4", typeof(string), false);
-    public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Department", typeof(string), false);
-    public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Category", typeof(string), false);
-    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "SubCategory", typeof(string), false);
-    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "DepartmentCode", typeof(int?), false);
-    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "CategoryCode", typeof(string), false);
-    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "SubCategoryId", typeof(int?), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "ItemNum", typeof(int?), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Quantity", typeof(decimal?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Id", typeof(int), true);
+    public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "Sku", typeof(string), false);
+    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "SubCategory", typeof(string), false);
+    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewOTBPurchasing), "SubCategoryId", typeof(int?), false);
 
-    public virtual int? ItemNum
+    public virtual int Id
     {
-      get { return GetColumnValue<int?>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
     public virtual DateTime? CancelDate
@@ -41,10 +41,28 @@ namespace Model
       set { SetColumnValue(CancelDateEntityColumn, value); }
     }
 
-    public virtual string Sku
+    public virtual string Category
     {
-      get { return GetColumnValue<string>(SkuEntityColumn); }
-      set { SetColumnValue(SkuEntityColumn, value); }
+      get { return GetColumnValue<string>(CategoryEntityColumn); }
+      set { SetColumnValue(CategoryEntityColumn, value); }
+    }
+
+    public virtual string CategoryCode
+    {
+      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
+      set { SetColumnValue(CategoryCodeEntityColumn, value); }
+    }
+
+    public virtual string Department
+    {
+      get { return GetColumnValue<string>(DepartmentEntityColumn); }
+      set { SetColumnValue(DepartmentEntityColumn, value); }
+    }
+
+    public virtual int? DepartmentCode
+    {
+      get { return GetColumnValue<int?>(DepartmentCodeEntityColumn); }
+      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
     }
 
     public virtual string Description
@@ -71,40 +89,10 @@ namespace Model
       set { SetColumnValue(Description4EntityColumn, value); }
     }
 
-    public virtual string Department
+    public virtual int? ItemNum
     {
-      get { return GetColumnValue<string>(DepartmentEntityColumn); }
-      set { SetColumnValue(DepartmentEntityColumn, value); }
-    }
-
-    public virtual string Category
-    {
-      get { return GetColumnValue<string>(CategoryEntityColumn); }
-      set { SetColumnValue(CategoryEntityColumn, value); }
-    }
-
-    public virtual string SubCategory
-    {
-      get { return GetColumnValue<string>(SubCategoryEntityColumn); }
-      set { SetColumnValue(SubCategoryEntityColumn, value); }
-    }
-
-    public virtual int? DepartmentCode
-    {
-      get { return GetColumnValue<int?>(DepartmentCodeEntityColumn); }
-      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
-    }
-
-    public virtual string CategoryCode
-    {
-      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
-      set { SetColumnValue(CategoryCodeEntityColumn, value); }
-    }
-
-    public virtual int? SubCategoryId
-    {
-      get { return GetColumnValue<int?>(SubCategoryIdEntityColumn); }
-      set { SetColumnValue(SubCategoryIdEntityColumn, value); }
+      get { return GetColumnValue<int?>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
     public virtual decimal? Quantity
@@ -113,10 +101,22 @@ namespace Model
       set { SetColumnValue(QuantityEntityColumn, value); }
     }
 
-    public virtual int Id
+    public virtual string Sku
     {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
+      get { return GetColumnValue<string>(SkuEntityColumn); }
+      set { SetColumnValue(SkuEntityColumn, value); }
+    }
+
+    public virtual string SubCategory
+    {
+      get { return GetColumnValue<string>(SubCategoryEntityColumn); }
+      set { SetColumnValue(SubCategoryEntityColumn, value); }
+    }
+
+    public virtual int? SubCategoryId
+    {
+      get { return GetColumnValue<int?>(SubCategoryIdEntityColumn); }
+      set { SetColumnValue(SubCategoryIdEntityColumn, value); }
     }
   }
 }

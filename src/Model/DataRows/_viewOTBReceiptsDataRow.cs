@@ -13,38 +13,50 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "ItemNum", typeof(int?), false);
-    public static readonly EntityColumn SaleDateEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SaleDate", typeof(DateTime?), false);
-    public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Sku", typeof(string), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Id", typeof(int), true);
+    public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Category", typeof(string), false);
+    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "CategoryCode", typeof(string), false);
+    public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Department", typeof(string), false);
+    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "DepartmentCode", typeof(int?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Description", typeof(string), false);
     public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Description2", typeof(string), false);
     public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Description3", typeof(string), false);
     public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Description4", typeof(string), false);
-    public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Department", typeof(string), false);
-    public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Category", typeof(string), false);
-    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SubCategory", typeof(string), false);
-    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "DepartmentCode", typeof(int?), false);
-    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "CategoryCode", typeof(string), false);
-    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SubCategoryId", typeof(int?), false);
     public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "ExtPrice", typeof(decimal?), false);
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Id", typeof(int), true);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "ItemNum", typeof(int?), false);
+    public static readonly EntityColumn SaleDateEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SaleDate", typeof(DateTime?), false);
+    public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "Sku", typeof(string), false);
+    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SubCategory", typeof(string), false);
+    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(_viewOTBReceipts), "SubCategoryId", typeof(int?), false);
 
-    public virtual int? ItemNum
+    public virtual int Id
     {
-      get { return GetColumnValue<int?>(ItemNumEntityColumn); }
-      set { SetColumnValue(ItemNumEntityColumn, value); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
+      set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual DateTime? SaleDate
+    public virtual string Category
     {
-      get { return GetColumnValue<DateTime?>(SaleDateEntityColumn); }
-      set { SetColumnValue(SaleDateEntityColumn, value); }
+      get { return GetColumnValue<string>(CategoryEntityColumn); }
+      set { SetColumnValue(CategoryEntityColumn, value); }
     }
 
-    public virtual string Sku
+    public virtual string CategoryCode
     {
-      get { return GetColumnValue<string>(SkuEntityColumn); }
-      set { SetColumnValue(SkuEntityColumn, value); }
+      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
+      set { SetColumnValue(CategoryCodeEntityColumn, value); }
+    }
+
+    public virtual string Department
+    {
+      get { return GetColumnValue<string>(DepartmentEntityColumn); }
+      set { SetColumnValue(DepartmentEntityColumn, value); }
+    }
+
+    public virtual int? DepartmentCode
+    {
+      get { return GetColumnValue<int?>(DepartmentCodeEntityColumn); }
+      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
     }
 
     public virtual string Description
@@ -71,16 +83,28 @@ namespace Model
       set { SetColumnValue(Description4EntityColumn, value); }
     }
 
-    public virtual string Department
+    public virtual decimal? ExtPrice
     {
-      get { return GetColumnValue<string>(DepartmentEntityColumn); }
-      set { SetColumnValue(DepartmentEntityColumn, value); }
+      get { return GetColumnValue<decimal?>(ExtPriceEntityColumn); }
+      set { SetColumnValue(ExtPriceEntityColumn, value); }
     }
 
-    public virtual string Category
+    public virtual int? ItemNum
     {
-      get { return GetColumnValue<string>(CategoryEntityColumn); }
-      set { SetColumnValue(CategoryEntityColumn, value); }
+      get { return GetColumnValue<int?>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual DateTime? SaleDate
+    {
+      get { return GetColumnValue<DateTime?>(SaleDateEntityColumn); }
+      set { SetColumnValue(SaleDateEntityColumn, value); }
+    }
+
+    public virtual string Sku
+    {
+      get { return GetColumnValue<string>(SkuEntityColumn); }
+      set { SetColumnValue(SkuEntityColumn, value); }
     }
 
     public virtual string SubCategory
@@ -89,34 +113,10 @@ namespace Model
       set { SetColumnValue(SubCategoryEntityColumn, value); }
     }
 
-    public virtual int? DepartmentCode
-    {
-      get { return GetColumnValue<int?>(DepartmentCodeEntityColumn); }
-      set { SetColumnValue(DepartmentCodeEntityColumn, value); }
-    }
-
-    public virtual string CategoryCode
-    {
-      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
-      set { SetColumnValue(CategoryCodeEntityColumn, value); }
-    }
-
     public virtual int? SubCategoryId
     {
       get { return GetColumnValue<int?>(SubCategoryIdEntityColumn); }
       set { SetColumnValue(SubCategoryIdEntityColumn, value); }
-    }
-
-    public virtual decimal? ExtPrice
-    {
-      get { return GetColumnValue<decimal?>(ExtPriceEntityColumn); }
-      set { SetColumnValue(ExtPriceEntityColumn, value); }
-    }
-
-    public virtual int Id
-    {
-      get { return GetColumnValue<int>(IdEntityColumn); }
-      set { SetColumnValue(IdEntityColumn, value); }
     }
   }
 }

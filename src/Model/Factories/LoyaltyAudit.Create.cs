@@ -13,8 +13,8 @@ namespace Model
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       if (loyalty != null) entity.SetColumnValue(CompanyCodeEntityColumn, loyalty.CompanyCode);
       if (wkst != null) entity.SetColumnValue(LocationIdEntityColumn, wkst.LocationId);
-      if (wkst != null) entity.SetColumnValue(InvGroupIdEntityColumn, wkst.InvGroupId);
       if (wkst != null) entity.SetColumnValue(CompanyCodeEntityColumn, wkst.CompanyCode);
+      if (wkst != null) entity.SetColumnValue(InvGroupIdEntityColumn, wkst.InvGroupId);
       entity.AddToManager();
       return entity;
     }

@@ -10,10 +10,10 @@ namespace Model
     {
       ReceiptDetail entity = pm.CreateEntity<ReceiptDetail>();
       pm.GenerateId(entity, IdEntityColumn);
-      if (header != null) entity.SetColumnValue(ReceiptNumEntityColumn, header.ReceiptNum);
-      if (header != null) entity.SetColumnValue(LocationIdEntityColumn, header.LocationId);
       if (header != null) entity.SetColumnValue(CompanyCodeEntityColumn, header.CompanyCode);
       if (header != null) entity.SetColumnValue(InvGroupIdEntityColumn, header.InvGroupId);
+      if (header != null) entity.SetColumnValue(LocationIdEntityColumn, header.LocationId);
+      if (header != null) entity.SetColumnValue(ReceiptNumEntityColumn, header.ReceiptNum);
       if (item != null) entity.SetColumnValue(ItemNumEntityColumn, item.ItemNum);
       if (item != null) entity.SetColumnValue(CategoryCodeEntityColumn, item.CategoryCode);
       if (item != null) entity.SetColumnValue(CompanyCodeEntityColumn, item.CompanyCode);

@@ -11,9 +11,9 @@ namespace Model
       ServiceTender entity = pm.CreateEntity<ServiceTender>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
-      if (header != null) entity.SetColumnValue(LocationIdEntityColumn, header.LocationId);
       if (header != null) entity.SetColumnValue(CompanyCodeEntityColumn, header.CompanyCode);
       if (header != null) entity.SetColumnValue(EmployeeIdEntityColumn, header.EmployeeId);
+      if (header != null) entity.SetColumnValue(LocationIdEntityColumn, header.LocationId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -11,8 +11,8 @@ namespace Model
       ServiceWork entity = pm.CreateEntity<ServiceWork>();
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
-      if (item != null) entity.SetColumnValue(ServiceNumEntityColumn, item.ServiceNum);
       if (item != null) entity.SetColumnValue(CompanyCodeEntityColumn, item.CompanyCode);
+      if (item != null) entity.SetColumnValue(ServiceNumEntityColumn, item.ServiceNum);
       if (header != null) entity.SetColumnValue(CompanyCodeEntityColumn, header.CompanyCode);
       if (header != null) entity.SetColumnValue(ServiceNumEntityColumn, header.ServiceNum);
       entity.SetColumnValue(ServiceNumEntityColumn, serviceNum);
