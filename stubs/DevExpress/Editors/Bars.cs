@@ -53,7 +53,6 @@ namespace DevExpress.XtraBars
     {
         public Image Image { get; set; }
         public Image LargeImage { get; set; }
-        public Image DisabledImage { get; set; }
         public object SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
         public int ImageIndex { get; set; } = -1;
@@ -94,7 +93,6 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public bool CausesValidation { get; set; }
         public int Width { get; set; }
-        public bool AllowRightClickInMenu { get; set; }
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemDoubleClick;
         public event ItemClickEventHandler ItemPress;
@@ -150,11 +148,9 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         public PopupControl DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
         public bool Down { get => down; set { down = value; Update(); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public int GroupIndex { get; set; }
         public bool AllowAllUp { get; set; }
-        public bool RememberLastCommand { get; set; }
         public event ItemClickEventHandler DownChanged;
         internal override void OnClick(BarItemLink link)
         {
@@ -184,8 +180,6 @@ namespace DevExpress.XtraBars
     {
         public BarLargeButtonItem() { }
         public BarLargeButtonItem(BarManager manager, string caption) : base(manager, caption) { }
-        public Size MinSize { get; set; }
-        public bool ShowCaptionOnBar { get; set; } = true;
         protected override void ShowOn(ToolStripItem t)
         {
             base.ShowOn(t);
@@ -215,9 +209,7 @@ namespace DevExpress.XtraBars
         public StringAlignment TextAlignment { get; set; }
         public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
         public int LeftIndent { get; set; }
-        public int RightIndent { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
-        public bool ShowImageInToolbar { get; set; }
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
             var l = new ToolStripStatusLabel { Spring = AutoSize == BarStaticItemSize.Spring };
@@ -232,7 +224,6 @@ namespace DevExpress.XtraBars
         public BarSubItem(BarManager manager, string caption) : base(manager, caption) { ItemLinks = new BarItemLinkCollection(this); }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
-        public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         public event EventHandler Popup;
@@ -283,7 +274,6 @@ namespace DevExpress.XtraBars
         public object Data { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public ToolStripItem View { get; internal set; }
-        public Rectangle ScreenBounds => View?.Owner == null ? Rectangle.Empty : View.Owner.RectangleToScreen(View.Bounds);
         public void Focus() { View?.Select(); }
     }
     public class BarItemLinkCollection : CollectionBase
@@ -363,12 +353,6 @@ namespace DevExpress.XtraBars
         public bool MultiLine { get; set; }
         public bool DrawDragBorder { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
-        public bool AllowRename { get; set; }
-        public bool DisableCustomization { get; set; }
-        public bool DisableClose { get; set; }
-        public bool DrawBorder { get; set; } = true;
-        public bool RotateWhenVertical { get; set; } = true;
         public bool Hidden { get; set; }
     }
     public class BarAppearances
@@ -408,7 +392,6 @@ namespace DevExpress.XtraBars
         public object StandaloneBarDockControl { get; set; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ApplyDockRowCol() { }
         internal ToolStrip Strip;
         internal ToolStrip CreateStrip()
         {
@@ -443,7 +426,6 @@ namespace DevExpress.XtraBars
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public void Remove(BarItem item) => List.Remove(item);
         public bool Contains(BarItem item) => List.Contains(item);
-        public BarItem FindById(int id) { foreach (BarItem i in List) if (i.Id == id) return i; return null; }
     }
     public class BarDockControls : CollectionBase
     {
@@ -476,7 +458,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public BarPropertiesBar PropertiesBar { get; } = new BarPropertiesBar();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public BarAppearances AppearancesBar { get; } = new BarAppearances();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -485,7 +466,6 @@ namespace DevExpress.XtraBars
         public Size DefaultGlyphSize { get; set; } = new Size(16, 16);
         public Size DefaultLargeGlyphSize { get; set; } = new Size(32, 32);
         public bool AllowLinkLighting { get; set; } = true;
-        public bool LargeIcons { get; set; }
     }
 
     // Builds each bar as a strip in its dock control when the form is set up; raises ItemClick for any item.
@@ -509,13 +489,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.Docking.DockManager DockManager { get; set; }
         public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
-        public bool ShowScreenTipsInToolbars { get; set; } = true;
-        public bool ShowShortcutInScreenTips { get; set; } = true;
-        public bool UseAltKeyForMenu { get; set; } = true;
-        public bool CloseButtonAffectAllTabs { get; set; }
-        public bool TransparentEditors { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public object ToolTipController { get; set; }
         public event ItemClickEventHandler ItemClick;
@@ -526,7 +499,6 @@ namespace DevExpress.XtraBars
         public void BeginUpdate() => init++;
         public void EndUpdate() => EndInit();
         public void ForceInitialize() => Build();
-        public void ForceLinkCreate() => Build();
         void Build()
         {
             if (built || init > 0 || form == null) return;
@@ -551,7 +523,6 @@ namespace DevExpress.XtraBars
             if (control == null) return;
             control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu?.ShowPopup(control.PointToScreen(e.Location)); };
         }
-        public PopupMenu GetPopupContextMenu(Control control) => null;
     }
 
     public class PopupControl : Component { }
@@ -566,7 +537,6 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() => ItemLinks.Clear();
     }
     // A context menu of bar items shown at a screen point.
     public class PopupMenu : PopupMenuBase, ISupportInitialize
@@ -601,7 +571,6 @@ namespace DevExpress.XtraBars
             strip.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) => ShowPopup(screenPoint);
-        public void HidePopup() => strip?.Close();
     }
 }
 
@@ -619,8 +588,6 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; } = "";
         public string Name { get; set; }
         public bool Visible { get; set; } = true;
-        public bool AllowTextClipping { get; set; } = true;
-        public bool ShowCaptionButton { get; set; } = true;
         public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         public BarItemLinkCollection ItemLinks { get; }
         public RibbonPage Page { get; internal set; }
@@ -680,16 +647,10 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
         public BarEditItem SearchEditItem { get; } = new BarEditItem();
-        public BarButtonItem ApplicationButtonItem { get; } = new BarButtonItem();
-        public string ApplicationButtonText { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public bool ShowToolbarCustomizeItem { get; set; }
-        public DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public bool ShowCategoryInCaption { get; set; }
         public bool Minimized { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public object Images { get; set; }
@@ -745,8 +706,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
-        public bool AllowDisplayRibbon { get; set; } = true;
-        public bool AllowRibbonFormArea { get; set; }
     }
 }
 
@@ -778,15 +737,12 @@ namespace DevExpress.XtraBars.Navigation
         public new TileBarItemSize ItemSize { get => size; set { size = value; base.ItemSize = value == TileBarItemSize.Wide ? DevExpress.XtraEditors.TileItemSize.Wide : value == TileBarItemSize.Small ? DevExpress.XtraEditors.TileItemSize.Small : DevExpress.XtraEditors.TileItemSize.Medium; } }
         public TileBarDropDownContainer DropDownControl { get; set; }
         public DevExpress.XtraEditors.TileControlDropDownOptions DropDownOptions { get; } = new DevExpress.XtraEditors.TileControlDropDownOptions();
-        public DevExpress.Utils.DefaultBoolean ShowDropDownButton { get; set; }
         public DevExpress.XtraEditors.TileItemAppearances AppearanceDropDown { get; } = new DevExpress.XtraEditors.TileItemAppearances();
     }
     public class TileBarGroup : DevExpress.XtraEditors.TileGroup { }
     public class TileBar : DevExpress.XtraEditors.TileControl
     {
         public TileBar() { ItemSize = 46; WrapContents = false; }
-        public bool ShowItemShadow { get; set; }
-        public int DropDownButtonWidth { get; set; }
     }
     public class TileBarDropDownContainer : Panel { public void ShowDropDown() { } public void HideDropDown() { } }
 }

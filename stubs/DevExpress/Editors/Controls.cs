@@ -63,7 +63,6 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get => enabled; set { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool Visible { get => visible; set { visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public EditorButtonImageOptions ImageOptions { get; private set; } = new EditorButtonImageOptions();
         public HorzAlignment ImageAlignment { get; set; }
@@ -180,7 +179,6 @@ namespace DevExpress.XtraEditors.Controls
         public string ErrorText { get; set; }
         public Exception Exception { get; }
         public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
-        public string WindowCaption { get; set; }
         public string WindowText { get; set; }
     }
 
@@ -208,7 +206,6 @@ namespace DevExpress.XtraEditors.Controls
         public System.Threading.CancellationToken CancellationToken { get; set; }
         public Func<System.Threading.Tasks.Task<object>> QuerySuggestions { get; set; }
         public void SetMinimumAnimationDuration(TimeSpan t) { }
-        public void SetHighlightRange(Func<string, Tuple<int, int>> f) { }
     }
     public delegate void LookUpEditAutoSuggestEventHandler(object sender, LookUpEditAutoSuggestEventArgs e);
 

@@ -60,7 +60,6 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get => superTip; set { superTip = value; ShowTip(); } }
         string toolTip;
         public string ToolTip { get => toolTip; set { toolTip = value; ShowTip(); } }
-        public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         ToolTipController toolTipController;
@@ -74,7 +73,6 @@ namespace DevExpress.XtraEditors
             c.SetToolTip(this, text);
             foreach (Control child in Controls) c.SetToolTip(child, text);
         }
-        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         BorderStyles borderStyle;
         public BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; OnAppearanceChanged(); } }
         protected virtual void OnAppearanceChanged() { Appearance.ApplyTo(this); Invalidate(); }
@@ -96,18 +94,9 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         bool ISupportLookAndFeel.IgnoreChildren => false;
-        public bool AllowFormSkin { get; set; } = true;
         public FormBorderEffect FormBorderEffect { get; set; }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
-        public bool ShowMdiChildCaptionInParentTitle { get; set; }
-        public string MdiChildCaptionFormatString { get; set; }
-        public bool AllowMdiBar { get; set; }
-        public Color ActiveGlowColor { get; set; }
-        public Color InactiveGlowColor { get; set; }
-        public bool CloseBox { get; set; } = true;
         public bool IsLoading => !IsHandleCreated;
-        public static bool ProgressMode { get; set; }
-        public static void SuppressDeactivation() { }
     }
 
     public class XtraUserControl : UserControl, ISupportLookAndFeel
@@ -123,9 +112,7 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
-        public static bool AllowCustomLookAndFeel { get; set; }
         public static DefaultBoolean AllowHtmlText { get; set; }
-        public static int SmartTextWrap { get; set; }
         public static DialogResult Show(string text) => MessageBox.Show(text ?? "");
         public static DialogResult Show(string text, string caption) => MessageBox.Show(text ?? "", caption ?? "");
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text ?? "", caption ?? "", buttons);
@@ -154,7 +141,6 @@ namespace DevExpress.XtraEditors
         public string Caption { get; set; }
         public DialogResult[] Buttons { get; set; } = { DialogResult.OK };
         public MessageBoxIcon Icon { get; set; }
-        public int AutoCloseOptions { get; set; }
         internal MessageBoxButtons ButtonsToMessageBoxButtons()
         {
             var b = new HashSet<DialogResult>(Buttons ?? new DialogResult[0]);
@@ -186,9 +172,7 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public BaseButtonPaintStyle PaintStyle { get; set; }
         public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
-        public DefaultBoolean ShowFocusRectangle { get; set; }
         public bool AllowHtmlDraw { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
         public DefaultBoolean AllowGlyphSkinning { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
@@ -265,11 +249,8 @@ namespace DevExpress.XtraEditors
             get => autoSizeMode;
             set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; FitHeight(); }
         }
-        public bool LineVisible { get; set; }
-        public LabelLineLocation LineLocation { get; set; }
         public LineOrientation LineOrientation { get; set; }
         public LabelLineStyle LineStyle { get; set; }
-        public bool ShowLineShadow { get; set; }
         public bool AllowHtmlString { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
@@ -328,9 +309,7 @@ namespace DevExpress.XtraEditors
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         public Image ContentImage { get; set; }
-        public ContentAlignment ContentImageAlignment { get; set; }
         public bool AllowTouchScroll { get; set; }
-        public bool FireScrollEventOnMouseWheel { get; set; }
         public SuperToolTip SuperTip { get; set; }
         protected void SetFrame(System.Windows.Forms.BorderStyle b) => base.BorderStyle = b;
         public virtual void BeginInit() { }
@@ -353,13 +332,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         bool showCaption = true;
         public bool ShowCaption { get => showCaption; set { showCaption = value; PerformLayout(); Invalidate(); } }
-        public Locations CaptionLocation { get; set; }
         public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public Image CaptionImage { get => CaptionImageOptions.Image; set => CaptionImageOptions.Image = value; }
-        public bool AllowBorderColorBlending { get; set; }
-        public GroupElementLocation CaptionImageLocation { get; set; }
-        public ButtonsPanel CustomHeaderButtons { get; } = new ButtonsPanel();
-        public event EventHandler CustomButtonClick;
         public override Rectangle DisplayRectangle
         {
             get { var r = base.DisplayRectangle; if (showCaption) { r.Y += CaptionHeight; r.Height -= CaptionHeight; } return r; }
@@ -417,7 +391,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public bool InplaceType { get; set; }
         public bool IsLoading => properties.IsLoading;
-        public bool IsEditorActive => ContainsFocus;
         public event EventHandler EditValueChanged { add => properties.EditValueChanged += value; remove => properties.EditValueChanged -= value; }
         public event ChangingEventHandler EditValueChanging { add => properties.EditValueChanging += value; remove => properties.EditValueChanging -= value; }
         public event ConvertEditValueEventHandler ParseEditValue { add => properties.ParseEditValue += value; remove => properties.ParseEditValue -= value; }
@@ -456,8 +429,6 @@ namespace DevExpress.XtraEditors
         public virtual void Reset() => EditValue = null;
         public virtual void SelectAll() { }
         public virtual void DeselectAll() { }
-        public virtual void SendKey(KeyEventArgs e) { }
-        public virtual void SendMouse(MouseEventArgs e) { }
         public virtual void ShowPopup() { }
         public virtual void ClosePopup() { }
         public void ForceInitialize() { }
@@ -500,8 +471,6 @@ namespace DevExpress.XtraEditors
                 errorProvider.SetError(this, errorText);
             }
         }
-        public Image ErrorIcon { get; set; }
-        public void SetErrorText(string text) => ErrorText = text;
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); var inner = InnerControl; if (inner != null && inner.CanFocus && !inner.Focused) inner.Focus(); }
         protected virtual Control InnerControl => null;
         bool tabStop = true;
@@ -564,7 +533,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         protected override Control InnerControl => box;
-        public TextBox MaskBox => box;
         public override string Text { get => box.Text; set { if (value == box.Text && EditValue != null) return; SetEditValue(ParseText(value), true); } }
         public int SelectionStart { get => box.SelectionStart; set => box.SelectionStart = value; }
         public int SelectionLength { get => box.SelectionLength; set => box.SelectionLength = value; }
@@ -735,7 +703,6 @@ namespace DevExpress.XtraEditors
             box.Visible = !hide;
             box.Bounds = new Rectangle(left, 0, Math.Max(1, right - left), h);
         }
-        public EditorButton GetButton(int index) => Properties.Buttons[index];
     }
 
     // A button edit with a drop-down window under it (content from CreatePopupControl).
@@ -852,7 +819,6 @@ namespace DevExpress.XtraEditors
         public Size PopupFormSize => popupContent?.Size ?? Size.Empty;
         // The drop-down is closed but never disposed: under Mono a disposed drop-down breaks later modal loops.
         protected override void Dispose(bool disposing) { if (disposing && dropDown != null && popupOpen) dropDown.Close(); base.Dispose(disposing); }
-        public bool PopupFormVisible => IsPopupOpen;
     }
 
     public class PopupBaseAutoSearchEdit : PopupBaseEdit { }
@@ -1334,10 +1300,7 @@ namespace DevExpress.XtraEditors
             if (Properties.Appearance.Options.UseBackColor && !Properties.Appearance.BackColor.IsEmpty) ControlColors.SetBack(picture, Properties.Appearance.BackColor);
         }
         public void LoadImage() { using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|All files|*.*" }) if (d.ShowDialog() == DialogResult.OK) EditValue = Image.FromFile(d.FileName); }
-        public void SaveImage() { if (picture.Image == null) return; using (var d = new SaveFileDialog { Filter = "PNG|*.png" }) if (d.ShowDialog() == DialogResult.OK) picture.Image.Save(d.FileName); }
         public void CopyImage() { if (picture.Image != null) Clipboard.SetImage(picture.Image); }
-        public void PasteImage() { if (Clipboard.ContainsImage()) EditValue = Clipboard.GetImage(); }
-        public void CutImage() { CopyImage(); EditValue = null; }
     }
 
     // A progress bar; Position is its EditValue.
@@ -1355,8 +1318,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler PositionChanged;
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); PositionChanged?.Invoke(this, EventArgs.Empty); }
         public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += Properties.Step;
-        public void Decrement(int value) => Position -= value;
         protected override void RefreshDisplay()
         {
             bar.Minimum = Math.Min(Properties.Minimum, Properties.Maximum); bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
@@ -1443,8 +1404,6 @@ namespace DevExpress.XtraEditors
         public int ItemCount => Items.Count;
         public void UnSelectAll() => ClearSelected();
         public void SelectAll() { for (int i = 0; i < Items.Count; i++) SetSelected(i, true); }
-        public void UnSelectItem(int index) => SetSelected(index, false);
-        public void SelectItem(int index) => SetSelected(index, true);
         protected override void OnMouseDown(MouseEventArgs e) => base.OnMouseDown(DXMouseEventArgs.GetMouseArgs(e));
         protected override void OnMouseUp(MouseEventArgs e) => base.OnMouseUp(DXMouseEventArgs.GetMouseArgs(e));
     }

@@ -18,26 +18,15 @@ namespace DevExpress.LookAndFeel
         public event EventHandler StyleChanged;
         string skinName = "DevExpress Style";
         public string SkinName { get => skinName; set { skinName = value; StyleChanged?.Invoke(this, EventArgs.Empty); } }
-        public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName;
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public ActiveLookAndFeelStyle ActiveStyle => (ActiveLookAndFeelStyle)Style;
-        public System.Drawing.Color SkinMaskColor { get; set; }
-        public System.Drawing.Color SkinMaskColor2 { get; set; }
         public void SetSkinStyle(string skinName) { Style = LookAndFeelStyle.Skin; SkinName = skinName; UseDefaultLookAndFeel = false; }
         public void SetSkinStyle(string skinName, string paletteName) => SetSkinStyle(skinName);
-        public void SetDefaultStyle() { UseDefaultLookAndFeel = true; }
-        public void SetFlatStyle() => Style = LookAndFeelStyle.Flat;
-        public void SetUltraFlatStyle() => Style = LookAndFeelStyle.UltraFlat;
-        public void SetStyle3D() => Style = LookAndFeelStyle.Style3D;
-        public void SetOffice2003Style() => Style = LookAndFeelStyle.Office2003;
-        public void SetWindowsXPStyle() => Style = LookAndFeelStyle.WindowsXP;
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel) { Style = style; UseWindowsXPTheme = useWindowsXPTheme; UseDefaultLookAndFeel = useDefaultLookAndFeel; }
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel, string skinName) { SetStyle(style, useWindowsXPTheme, useDefaultLookAndFeel); SkinName = skinName; }
         public void Assign(UserLookAndFeel l) { if (l == null) return; skinName = l.SkinName; Style = l.Style; UseDefaultLookAndFeel = l.UseDefaultLookAndFeel; UseWindowsXPTheme = l.UseWindowsXPTheme; }
         public void Reset() { UseDefaultLookAndFeel = true; }
-        public UserLookAndFeel GetActiveLookAndFeel() => UseDefaultLookAndFeel && this != Default ? Default : this;
         public void Dispose() { }
     }
 
@@ -46,7 +35,6 @@ namespace DevExpress.LookAndFeel
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
-        public bool EnableBonusSkins { get; set; }
     }
 
     public interface ISupportLookAndFeel
@@ -62,12 +50,7 @@ namespace DevExpress.Skins
     {
         public static SkinManager Default { get; } = new SkinManager();
         public static void EnableFormSkins() { AllowFormSkins = true; }
-        public static void DisableFormSkins() { AllowFormSkins = false; }
-        public static void EnableMdiFormSkins() { }
         public static bool AllowFormSkins { get; private set; }
-        public static bool AllowArrowDragIndicators { get; set; }
-        public static void EnableFormSkinsIfNotVista() => EnableFormSkins();
-        public static void RegisterAssembly(System.Reflection.Assembly asm) { }
     }
 }
 

@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnDataChanged(); } }
         public int DropDownRows { get; set; } = 7;
         public int PopupWidth { get; set; }
-        public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public event ProcessNewValueEventHandler ProcessNewValue;
         internal bool RaiseProcessNewValue(object sender, ProcessNewValueEventArgs e) { ProcessNewValue?.Invoke(sender, e); return e.Handled; }
         void OnDataChanged() { if (cachedList is IBindingList bl) bl.ListChanged -= OnListChanged; cachedList = null; OnPropertiesChanged(); }
@@ -86,13 +85,10 @@ namespace DevExpress.XtraEditors.Repository
         }
         public int GetIndexByKeyValue(object keyValue) => GetDataSourceRowIndex(ValueMember, keyValue);
         public object GetDataSourceRowByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i >= 0 ? DataList[i] : null; }
-        public object GetDataSourceRowByDisplayValue(object displayValue) { int i = GetDataSourceRowIndex(DisplayMember, displayValue); return i >= 0 ? DataList[i] : null; }
         public object GetDataSourceValue(string fieldName, int rowIndex) { var l = DataList; return l != null && rowIndex >= 0 && rowIndex < l.Count ? GetRowValue(l[rowIndex], fieldName) : null; }
         public object GetDataSourceValue(object column, int rowIndex) => GetDataSourceValue(column is LookUpColumnInfo c ? c.FieldName : column?.ToString(), rowIndex);
         public object GetKeyValue(int rowIndex) => GetDataSourceValue(ValueMember, rowIndex);
         public object GetDisplayValue(int rowIndex) => GetDataSourceValue(DisplayMember, rowIndex);
-        public object GetDisplayValueByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i >= 0 ? GetDisplayValue(i) : null; }
-        public object GetKeyValueByDisplayValue(object displayValue) { int i = GetDataSourceRowIndex(DisplayMember, displayValue); return i >= 0 ? GetKeyValue(i) : null; }
         public object GetKeyValueByDisplayText(string displayText)
         {
             var l = DataList;
@@ -125,15 +121,12 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowLines { get; set; } = true;
         public BestFitMode BestFitMode { get; set; }
         public SearchMode SearchMode { get; set; } = SearchMode.AutoComplete;
-        public int AutoSearchColumnIndex { get; set; }
         public bool CaseSensitiveSearch { get; set; }
         public bool HighlightedItemStyle { get; set; }
         public bool HotTrackItems { get; set; } = true;
         public PopupFilterMode PopupFilterMode { get; set; }
-        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public event LookUpEditAutoSuggestEventHandler AutoSuggest;
         public event ListChangedEventHandler ListChanged;
-        public event EventHandler GetNotInListValue;
         // Fills Columns from the data source's fields.
         public void PopulateColumns()
         {
@@ -190,7 +183,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
         public event LookUpEditAutoSuggestEventHandler AutoSuggest { add => Properties.AutoSuggest += value; remove => Properties.AutoSuggest -= value; }
-        public object GetListSourceRowByKeyValue(object keyValue) => Properties.GetDataSourceRowByKeyValue(keyValue);
         protected override Control CreatePopupControl()
         {
             var list = Properties.DataList;

@@ -131,21 +131,13 @@ namespace DevExpress.XtraWizard
             Size = new Size(400, 300);
         }
         public WizardPageCollection Pages { get; }
-        public string CancelText { get => cancel.Text; set => cancel.Text = value; }
-        public string NextText { get => next.Text; set => next.Text = value; }
-        public string PreviousText { get => back.Text; set => back.Text = value; }
         public string FinishText { get => finish.Text; set => finish.Text = value; }
-        public string HelpText { get => help.Text; set => help.Text = value; }
-        public bool HelpVisible { get => help.Visible; set => help.Visible = value; }
         public WizardStyle WizardStyle { get; set; }
         public Image Image { get; set; }
-        public Image HeaderImage { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public object ImageOptions { get; set; }
         public object ImageLayout { get; set; }
         public string Title { get; set; }
-        public bool UseCancelButton { get; set; } = true;
-        public bool UseAcceptButton { get; set; } = true;
         public event WizardPageChangedEventHandler SelectedPageChanged;
         public event WizardPageChangingEventHandler SelectedPageChanging;
         public event CancelEventHandler FinishClick;
@@ -153,7 +145,6 @@ namespace DevExpress.XtraWizard
         public event WizardCommandButtonClickEventHandler NextClick;
         public event WizardCommandButtonClickEventHandler PrevClick;
         public event WizardButtonClickEventHandler HelpClick;
-        public event EventHandler CustomizeCommandButtons;
         public BaseWizardPage SelectedPage { get => selected; set => MoveTo(value, Pages.IndexOf(value) >= Pages.IndexOf(selected) ? Direction.Forward : Direction.Backward); }
         public int SelectedPageIndex { get => Pages.IndexOf(selected); set { if (value >= 0 && value < Pages.Count) SelectedPage = Pages[value]; } }
         void Step(int step)
@@ -250,17 +241,10 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public bool ShowCaption { get => caption.Visible; set => caption.Visible = value; }
-        public bool ShowDescription { get => description.Visible; set => description.Visible = value; }
-        public int AnimationSpeed { get; set; }
-        public int AnimationToTextDistance { get; set; }
-        public int FrameCount { get; set; }
-        public int FrameInterval { get; set; }
         public bool AutoHeight { get; set; }
         public ContentAlignment ContentAlignment { get; set; }
-        public int ImageHorzOffset { get; set; }
         public WaitAnimationType WaitAnimationType { get; set; }
         public LineAnimationElementType LineAnimationElementType { get; set; }
-        public int BarAnimationElementThickness { get; set; }
     }
     public enum WaitAnimationType { Default, Image, Ring, Line, Bar }
     public enum LineAnimationElementType { Default, Circle, Rectangle, Triangle }
@@ -297,7 +281,6 @@ namespace DevExpress.XtraSplashScreen
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, int closingDelay) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { ClosingDelay = closingDelay; }
         public static SplashScreenManager Default => defaultManager;
         public int ClosingDelay { get; set; }
-        public string ActiveSplashFormTypeInfo => formType?.FullName;
         public bool IsSplashFormVisible => shown != null && shown.Visible;
         public void ShowWaitForm()
         {
@@ -320,7 +303,6 @@ namespace DevExpress.XtraSplashScreen
         }
         public void SetWaitFormCaption(string caption) { if (shown is DevExpress.XtraWaitForm.WaitForm w) w.SetCaption(caption); else if (shown != null) shown.Text = caption; }
         public void SetWaitFormDescription(string description) { (shown as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); }
-        public void SendCommand(Enum cmd, object arg) { (shown as DevExpress.XtraWaitForm.WaitForm)?.ProcessCommand(cmd, arg); (shown as SplashScreen)?.ProcessCommand(cmd, arg); }
         public static void ShowForm(Type type) => ShowForm(null, type, true, true, false);
         public static void ShowForm(Form parent, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
         {
@@ -432,7 +414,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             rules[control] = rule;
             if (added && ValidationMode == ValidationMode.Auto) control.Validating += (s, e) => { if (rules.ContainsKey(control)) Validate(control); };
         }
-        public ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
         public bool Validate()
         {
             bool ok = true;
@@ -454,7 +435,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return ok;
         }
         public void RemoveControlError(Control control) { invalid.Remove(control); errors.SetError(control, ""); }
-        public IList<Control> GetInvalidControls() => invalid.AsReadOnly();
         public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => errors.SetIconAlignment(control, alignment);
     }
 
@@ -467,11 +447,9 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public ContainerControl ContainerControl { get => errors.ContainerControl; set => errors.ContainerControl = value; }
         public object DataSource { get => errors.DataSource; set => errors.DataSource = value; }
         public string DataMember { get => errors.DataMember; set => errors.DataMember = value; }
-        public bool HasErrors { get { foreach (var t in texts.Values) if (!string.IsNullOrEmpty(t)) return true; return false; } }
         public void SetError(Control control, string errorText) { texts[control] = errorText ?? ""; errors.SetError(control, errorText ?? ""); }
         public void SetError(Control control, string errorText, ErrorType errorType) => SetError(control, errorText);
         public string GetError(Control control) => errors.GetError(control);
-        public void ClearErrors() { foreach (var c in new List<Control>(texts.Keys)) SetError(c, ""); }
         public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => errors.SetIconAlignment(control, alignment);
         public void BeginInit() { }
         public void EndInit() { }
@@ -501,11 +479,9 @@ namespace DevExpress.XtraVerticalGrid
         public DevExpress.XtraVerticalGrid.Rows.DefaultEditors DefaultEditors { get; } = new DevExpress.XtraVerticalGrid.Rows.DefaultEditors();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool AutoGenerateRows { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
         public void RetrieveFields() => Refresh();
-        public void UpdateRows() => Refresh();
     }
 }
 namespace DevExpress.XtraVerticalGrid.Events

@@ -35,15 +35,12 @@ namespace DevExpress.XtraEditors.Repository
         public bool Enabled { get => enabled; set { enabled = value; OnPropertiesChanged(); } }
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
-        public bool AllowMouseWheel { get; set; } = true;
         public bool AllowHtmlDraw { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public string NullText { get; set; } = "";
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public int EditValueChangedDelay { get; set; }
-        public bool ExportMode { get; set; }
         public bool IsLoading { get; private set; }
-        public int ExportModeValue { get; set; }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler Click;
@@ -87,7 +84,6 @@ namespace DevExpress.XtraEditors.Repository
         public virtual void EndInit() { IsLoading = false; OnPropertiesChanged(); }
         public void BeginUpdate() { }
         public void EndUpdate() => OnPropertiesChanged();
-        public void CancelUpdate() { }
         // The text that this editor shows for a value (formatted, NullText for none, CustomDisplayText applied).
         public virtual string GetDisplayText(object editValue) => GetDisplayText(DisplayFormat, editValue);
         public virtual string GetDisplayText(FormatInfo format, object editValue)
@@ -124,7 +120,6 @@ namespace DevExpress.XtraEditors.Repository
             r.Assign(this);
             return r;
         }
-        public bool IsDesignMode => DesignMode;
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -139,9 +134,6 @@ namespace DevExpress.XtraEditors.Repository
         CharacterCasing casing;
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; OnPropertiesChanged(); } }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ShowNullValuePromptWhenFocused { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
         public HorzAlignment TextAlignment { get; set; }
@@ -170,8 +162,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         TextEditStyles textEditStyle;
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
-        public BorderStyles ButtonsBorderStyle { get; set; }
-        public ButtonStyles ButtonsStyle { get; set; }
         public DefaultBoolean AllowGlyphSkinning { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
@@ -198,12 +188,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PopupSizeable { get; set; } = true;
         public Size PopupFormMinSize { get; set; }
         public Size PopupFormSize { get; set; }
-        public bool ShowPopupShadow { get; set; } = true;
-        public bool CloseOnLostFocus { get; set; } = true;
-        public bool CloseOnOuterMouseClick { get; set; } = true;
         public ShowDropDown ShowDropDown { get; set; }
-        public bool ImmediatePopup { get; set; }
-        public ResizeMode PopupResizeMode { get; set; }
         public Keys CloseUpKey { get; set; }
         public event CancelEventHandler QueryPopUp;
         public event CancelEventHandler QueryCloseUp;
@@ -237,10 +222,7 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items => items ?? (items = CreateItems());
         protected virtual ComboBoxItemCollection CreateItems() => new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
-        public int DropDownItemHeight { get; set; }
         public bool Sorted { get; set; }
-        public bool CycleOnDblClick { get; set; } = true;
-        public bool UseCtrlScroll { get; set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
         public bool AutoComplete { get; set; } = true;
         public bool CaseSensitiveSearch { get; set; }
@@ -270,14 +252,6 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MinValue;
         public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
-        public DefaultBoolean ShowToday { get; set; }
-        public bool ShowClear { get; set; } = true;
-        public bool ShowWeekNumbers { get; set; }
-        public bool ShowOk { get; set; }
-        public DayOfWeek FirstDayOfWeek { get; set; }
         public DevExpress.XtraEditors.Repository.CalendarView CalendarView { get; set; }
         public DevExpress.XtraEditors.Repository.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DateOnError DateOnError { get; set; }
@@ -314,7 +288,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
-        public SpinStyles SpinStyle { get; set; }
         public override BaseEdit CreateEditor() => new SpinEdit();
         internal decimal Clamp(decimal v) => MinValue == 0 && MaxValue == 0 ? v : Math.Min(MaxValue, Math.Max(MinValue, v));
         public override void Assign(RepositoryItem item)
@@ -333,7 +306,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
         public override BaseEdit CreateEditor() => new MemoEdit();
     }
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
@@ -349,9 +321,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "HyperLinkEdit";
         public string Caption { get; set; }
-        public Color LinkColor { get; set; }
         public bool SingleClick { get; set; }
-        public string BrowserWindowStyle { get; set; }
         public event DevExpress.Utils.OpenLinkEventHandler OpenLink;
         internal bool RaiseOpenLink(object sender, DevExpress.Utils.OpenLinkEventArgs e) { OpenLink?.Invoke(sender, e); return e.Handled; }
         public override BaseEdit CreateEditor() => new HyperLinkEdit();
@@ -370,17 +340,10 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueGrayed { get; set; }
         public bool AllowGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment GlyphVAlignment { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public bool FullFocusRect { get; set; }
-        public Image PictureChecked { get; set; }
-        public Image PictureUnchecked { get; set; }
-        public Image PictureGrayed { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
-        public event QueryCheckStateByValueEventHandler QueryCheckStateByValue;
-        public event QueryValueByCheckStateEventHandler QueryValueByCheckState;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
         public override BaseEdit CreateEditor() => new CheckEdit();
         // The check state that a value stands for.
@@ -418,7 +381,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "RadioGroup";
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public RadioGroupItemsLayout ItemsLayout { get; set; }
         public event EventHandler SelectedIndexChanged;
@@ -436,15 +398,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "PictureEdit";
         public PictureSizeMode SizeMode { get; set; }
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public bool ShowMenu { get; set; } = true;
-        public DefaultBoolean ShowCameraMenuItem { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
-        public DefaultBoolean ShowZoomSubMenu { get; set; }
-        public int ZoomPercent { get; set; } = 100;
-        public Image ErrorImage { get; set; }
-        public Image InitialImage { get; set; }
-        public object NullImage { get; set; }
         public override BaseEdit CreateEditor() => new PictureEdit();
     }
     public enum PictureStoreMode { Default, Image, ByteArray }
@@ -457,13 +412,10 @@ namespace DevExpress.XtraEditors.Repository
         public int Minimum { get => minimum; set { minimum = value; OnPropertiesChanged(); } }
         public int Maximum { get => maximum; set { maximum = value; OnPropertiesChanged(); } }
         public int Step { get; set; } = 10;
-        public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public ProgressKind ProgressKind { get; set; }
-        public bool FlowAnimationEnabled { get; set; }
         public override BaseEdit CreateEditor() => new ProgressBarControl();
     }
     public enum ProgressKind { Horizontal, Vertical }

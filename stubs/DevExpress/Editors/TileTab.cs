@@ -35,7 +35,6 @@ namespace DevExpress.XtraEditors
         public TileItemContentAlignment ImageAlignment { get; set; }
         public TileItemImageScaleMode ImageScaleMode { get; set; }
         public Size ImageSize { get; set; }
-        public Point TextLocation { get; set; }
         public Point ImageLocation { get; set; }
         public int ImageIndex { get; set; } = -1;
         public TileItemAppearances Appearance { get; } = new TileItemAppearances();
@@ -83,17 +82,12 @@ namespace DevExpress.XtraEditors
         public bool Checked { get => isChecked; set { isChecked = value; Changed(); } }
         public bool AllowAnimation { get; set; }
         public DefaultBoolean AllowHtmlText { get; set; }
-        public TileItemContentAnimationType ContentAnimation { get; set; }
-        public int FrameAnimationInterval { get; set; }
         public int RowCount { get; set; } = 1;
-        public int CurrentFrameIndex { get; set; }
-        public Image BackgroundImage { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public TileItemImageOptions ImageOptions { get; } = new TileItemImageOptions();
         public Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; Changed(); } }
         public TileGroup Group { get; internal set; }
         public TileControl Control => Group?.Control;
-        public bool IsLarge => ItemSize == TileItemSize.Large;
         public string Text
         {
             get => Elements.Count > 0 ? Elements[0].Text : "";
@@ -102,8 +96,6 @@ namespace DevExpress.XtraEditors
         public event TileItemClickEventHandler ItemClick;
         public event TileItemClickEventHandler ItemDoubleClick;
         public event TileItemClickEventHandler CheckedChanged;
-        public event TileItemClickEventHandler RightItemClick;
-        public void PerformItemClick() => OnItemClick();
         internal void OnItemClick()
         {
             if (!enabled) return;
@@ -112,8 +104,6 @@ namespace DevExpress.XtraEditors
             Control?.RaiseItemClick(a);
         }
         internal void Changed() => Control?.UpdateItem(this);
-        public void StartContentAnimation() { }
-        public void StopAnimation() { }
     }
     public class TileItemImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } public TileItemContentAlignment ImageAlignment { get; set; } public TileItemImageScaleMode ImageScaleMode { get; set; } }
 
@@ -171,7 +161,6 @@ namespace DevExpress.XtraEditors
         public TileGroupCollection Groups { get; }
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public AppearanceObject AppearanceGroupText { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceText { get; } = new AppearanceObject();
         public TileControlDropDownOptions DropDownOptions { get; } = new TileControlDropDownOptions();
         DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
@@ -189,22 +178,16 @@ namespace DevExpress.XtraEditors
         public int WideTileWidth { get; set; }
         public int LargeTileWidth { get; set; }
         public bool AllowDrag { get; set; }
-        public bool AllowSelectedItem { get; set; }
         public bool AnimateArrival { get; set; }
-        public bool ShowGroupText { get; set; }
-        public bool ShowText { get; set; }
         public Color SelectionColor { get; set; }
         public Orientation Orientation { get; set; } = Orientation.Horizontal;
         public HorzAlignment HorizontalContentAlignment { get; set; }
         public VertAlignment VerticalContentAlignment { get; set; }
-        public TileItemContentAlignment ItemContentAlignment { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }
         public TileItem SelectedItem { get; set; }
         public object Images { get; set; }
         public event TileItemClickEventHandler ItemClick;
         public event TileItemClickEventHandler ItemDoubleClick;
-        public event TileItemClickEventHandler ItemCheckedChanged;
-        public event EventHandler SelectedItemChanged;
         internal void RaiseItemClick(TileItemEventArgs e) => ItemClick?.Invoke(this, e);
         public void BeginInit() => init++;
         public void EndInit() { if (--init <= 0) { init = 0; Rebuild(); } }
@@ -271,7 +254,6 @@ namespace DevExpress.XtraEditors
         }
         internal void UpdateItem(TileItem item) { if (buttons.TryGetValue(item, out var b)) ShowItem(item, b); }
         // The button that shows a tile (for tests and focus).
-        public Control GetItemControl(TileItem item) => buttons.TryGetValue(item, out var b) ? b : null;
     }
 }
 
@@ -307,10 +289,6 @@ namespace DevExpress.XtraTab
     public class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class XtraTabPage : TabPage
@@ -325,13 +303,10 @@ namespace DevExpress.XtraTab
         public bool PageEnabled { get => pageEnabled; set { pageEnabled = value; Enabled = value; } }
         public Image Image { get; set; }
         public XtraTabPageImageOptions ImageOptions { get; } = new XtraTabPageImageOptions();
-        public TabPageImagePosition ImagePosition { get; set; }
         public int TabPageWidth { get; set; }
         public string Tooltip { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public DefaultBoolean ShowCloseButton { get; set; }
         public bool AllowTouchScroll { get; set; }
-        public string TooltipTitle { get; set; }
     }
     public class XtraTabPageImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } public int ImageIndex { get; set; } = -1; }
 
@@ -385,7 +360,6 @@ namespace DevExpress.XtraTab
         bool syncing;
         public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
         public new XtraTabPageCollection TabPages { get; }
-        public PageAppearance AppearancePage { get; } = new PageAppearance();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         TabHeaderLocation headerLocation;
@@ -395,16 +369,11 @@ namespace DevExpress.XtraTab
             set { headerLocation = value; Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right : TabAlignment.Top; }
         }
         public TabOrientation HeaderOrientation { get; set; }
-        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
-        public TabButtons HeaderButtons { get; set; }
         public DefaultBoolean HeaderAutoFill { get; set; }
-        public TabPageImagePosition PageImagePosition { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public object Images { get; set; }
         public int TabPageWidth { get; set; }
-        public DefaultBoolean ShowHeaderFocus { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
         DefaultBoolean showTabHeader = DefaultBoolean.Default;
         public DefaultBoolean ShowTabHeader
         {
@@ -413,8 +382,6 @@ namespace DevExpress.XtraTab
         }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
-        public event EventHandler HeaderButtonClick;
         public XtraTabPage SelectedTabPage
         {
             get => (XtraTabPage)SelectedTab;
@@ -479,6 +446,5 @@ namespace DevExpress.XtraTab
         }
         public void BeginInit() { }
         public void EndInit() => SyncPages();
-        public void MakePageVisible(XtraTabPage page) { if (page != null) page.PageVisible = true; }
     }
 }

@@ -107,8 +107,6 @@ namespace DevExpress.Utils
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = true; OnChanged(); } }
         public Color BorderColor { get; set; }
         public Font Font { get => font ?? Control.DefaultFont; set { font = value; Options.UseFont = true; OnChanged(); } }
-        public float FontSizeDelta { get; set; }
-        public FontStyle FontStyleDelta { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
         public ContentAlignment ImageAlign { get; set; }
@@ -122,15 +120,12 @@ namespace DevExpress.Utils
         public virtual void Reset() { backColor = foreColor = Color.Empty; font = null; Options.Reset(); TextOptions.Reset(); OnChanged(); }
         public virtual AppearanceObject Clone() { var a = new AppearanceObject(); a.Assign(this); return a; }
         public Font GetFont() => Font;
-        public Color GetForeColor() => ForeColor;
-        public Color GetBackColor() => BackColor;
         public void DrawString(GraphicsCache cache, string text, Rectangle bounds) => DrawString(cache.Graphics, text, bounds);
         public void DrawString(Graphics g, string text, Rectangle bounds)
         {
             TextRenderer.DrawText(g, text, Font, bounds, foreColor.IsEmpty ? SystemColors.ControlText : foreColor, TextFormatFlags.VerticalCenter | (TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : 0));
         }
         public void FillRectangle(GraphicsCache cache, Rectangle bounds) { using (var b = new SolidBrush(backColor.IsEmpty ? SystemColors.Control : backColor)) cache.Graphics.FillRectangle(b, bounds); }
-        public Size CalcTextSize(Graphics g, string text, int width) => TextRenderer.MeasureText(g, text ?? "", Font, new Size(width <= 0 ? int.MaxValue : width, int.MaxValue), TextFormatFlags.WordBreak);
         // Puts the set values on a WinForms control.
         public void ApplyTo(Control c)
         {
@@ -161,8 +156,6 @@ namespace DevExpress.Utils
         public GraphicsCache(Graphics g) { Graphics = g; }
         public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
         public Graphics Graphics { get; }
-        public Brush GetSolidBrush(Color c) => new SolidBrush(c);
-        public Pen GetPen(Color c) => new Pen(c);
         public void FillRectangle(Brush b, Rectangle r) => Graphics.FillRectangle(b, r);
         public void FillRectangle(Color c, Rectangle r) { using (var b = new SolidBrush(c)) Graphics.FillRectangle(b, r); }
         public void DrawRectangle(Pen p, Rectangle r) => Graphics.DrawRectangle(p, r);
@@ -175,7 +168,6 @@ namespace DevExpress.Utils
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta, bool handled) : base(buttons, clicks, x, y, delta) { Handled = handled; }
         public bool Handled { get; set; }
-        public bool IsHMouseWheel { get; set; }
         public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) => e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
         public static DXMouseEventArgs GetMouseArgs(Control control, EventArgs e)
         {
@@ -225,7 +217,6 @@ namespace DevExpress.Utils
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public int MaxWidth { get; set; }
-        public bool FixedTooltipWidth { get; set; }
         public DefaultBoolean AllowHtmlText { get; set; }
         public bool IsEmpty => Items.Count == 0;
         public ToolTipItem Add(string text) { var i = new ToolTipItem { Text = text }; Items.Add(i); return i; }
@@ -249,8 +240,6 @@ namespace DevExpress.Utils
         public ToolTipType ToolTipType { get; set; }
         public ToolTipIconType IconType { get; set; }
         public bool Interval { get; set; }
-        public bool ImmediateToolTip { get; set; }
-        public Point ToolTipPosition { get; set; }
     }
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
@@ -285,7 +274,6 @@ namespace DevExpress.Utils
         public static ToolTipController DefaultController => defaultController ?? (defaultController = new ToolTipController());
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public bool AllowHtmlText { get; set; }
         public bool Active { get => tip.Active; set => tip.Active = value; }
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
@@ -293,18 +281,12 @@ namespace DevExpress.Utils
         public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
         public bool ShowBeak { get; set; }
         public bool Rounded { get; set; }
-        public bool KeepWhileHovered { get; set; }
-        public bool CloseOnClick { get; set; }
         public ToolTipType ToolTipType { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
         public ToolTipIconType IconType { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
         public string GetToolTip(Control c) => tip.GetToolTip(c);
-        public void SetTitle(Control c, string title) { }
-        public void SetSuperTip(Control c, SuperToolTip t) => tip.SetToolTip(c, t?.ToString());
-        public void SetToolTipIconType(Control c, ToolTipIconType t) { }
-        public void SetAllowHtmlText(Control c, DefaultBoolean v) { }
         public void ShowHint(string text) => ShowHint(text, Control.MousePosition);
         public void ShowHint(string text, Point screenPoint)
         {
@@ -313,8 +295,6 @@ namespace DevExpress.Utils
         }
         public void ShowHint(ToolTipControlInfo info) { if (info != null) ShowHint(info.SuperTip?.ToString() ?? info.Text); }
         public void ShowHint(ToolTipControllerShowEventArgs args) { if (args != null) ShowHint(args.SuperTip?.ToString() ?? args.ToolTip); }
-        public void HideHint() { var f = Form.ActiveForm; if (f != null) tip.Hide(f); }
-        public ToolTipControllerShowEventArgs CreateShowArgs() => new ToolTipControllerShowEventArgs();
         // Hooks a control so that hovering it asks GetActiveObjectInfo for the tip.
         // Hooks a control (and the controls inside it) so that hovering asks GetActiveObjectInfo, in the client's coordinates.
         public void AddClientControl(Control c)
@@ -336,7 +316,6 @@ namespace DevExpress.Utils
             foreach (Control child in part.Controls) Hook(client, child);
             part.ControlAdded += (s, e) => Hook(client, e.Control);
         }
-        public void RemoveClientControl(Control c) { controls.Remove(c); }
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 
@@ -348,7 +327,6 @@ namespace DevExpress.Utils
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
         public object ImageStream { get; set; }
-        public Color TransparentColor { get; set; }
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string name) => Images.Add(image, name);
         public void BeginInit() { }
@@ -368,13 +346,11 @@ namespace DevExpress.Utils
         public Image this[string key] { get { int i = keys.IndexOf(key); return i < 0 ? null : this[i]; } }
         public new Image this[int index] { get => base[index]; set => base[index] = value; }
         public string[] Keys => keys.ToArray();
-        public void SetKeyName(int index, string name) { while (keys.Count <= index) keys.Add(""); keys[index] = name; }
     }
     public class SharedImageCollection : Component
     {
         public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
-        public ImageCollection ImageSource { get; } = new ImageCollection();
     }
 
 
@@ -413,7 +389,6 @@ namespace DevExpress.Utils.Menu
         public DXMenuItem(string caption, EventHandler click, Image image, DXMenuItemPriority priority) : this(caption, click, image) { }
         public string Caption { get; set; }
         public Image Image { get; set; }
-        public Image ImageDisabled { get; set; }
         public DXMenuItemImageOptions ImageOptions { get; } = new DXMenuItemImageOptions();
         public bool BeginGroup { get; set; }
         public bool Enabled { get; set; } = true;
@@ -531,15 +506,9 @@ namespace DevExpress.Utils.Layout
         public TablePanel() { Columns = new TablePanelEntityCollection<TablePanelColumn>(this); Rows = new TablePanelEntityCollection<TablePanelRow>(this); }
         public TablePanelEntityCollection<TablePanelColumn> Columns { get; }
         public TablePanelEntityCollection<TablePanelRow> Rows { get; }
-        public bool UseSkinIndents { get; set; }
-        public bool ShowGrid { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public void SetColumn(Control c, int column) { cells.TryGetValue(c, out var p); cells[c] = new Point(column, p.Y); Relayout(); }
         public void SetRow(Control c, int row) { cells.TryGetValue(c, out var p); cells[c] = new Point(p.X, row); Relayout(); }
-        public void SetCell(Control c, int row, int column) { cells[c] = new Point(column, row); Relayout(); }
-        public void SetColumnSpan(Control c, int span) { spans.TryGetValue(c, out var s); spans[c] = new Size(span, Math.Max(1, s.Height)); Relayout(); }
-        public void SetRowSpan(Control c, int span) { spans.TryGetValue(c, out var s); spans[c] = new Size(Math.Max(1, s.Width), span); Relayout(); }
-        public int GetColumn(Control c) => cells.TryGetValue(c, out var p) ? p.X : 0;
         public int GetRow(Control c) => cells.TryGetValue(c, out var p) ? p.Y : 0;
         int suspend;
         public void BeginInit() => suspend++;
