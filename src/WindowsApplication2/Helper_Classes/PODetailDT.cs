@@ -1,3 +1,4 @@
+using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using IdeaBlade.Util;

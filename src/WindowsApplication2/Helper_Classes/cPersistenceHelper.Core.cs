@@ -172,6 +172,18 @@ namespace WindowsApplication2.Helper_Classes
             catch { }
         }
 
+        /// <summary>Replaces the temporary (negative) ids of new rows with real ones, after a row got a new id.</summary>
+        public static void FixTempIds(PersistenceManager pPersMgr)
+        {
+            pPersMgr.ForceIdFixup();
+        }
+
+        /// <summary>Takes a row that failed to save out of the manager, so the next save goes on without it.</summary>
+        public static void EntityRemoveFromManager(Entity pEntity)
+        {
+            EntityRemoveFromManager_Basic(pEntity);
+        }
+
         public static void EntityRemoveFromManager_Basic(Entity pEntity)
         {
             if (pEntity == null || pEntity.IsNullEntity) return;
