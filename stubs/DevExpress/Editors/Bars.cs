@@ -236,7 +236,6 @@ namespace DevExpress.XtraBars
             return t;
         }
     }
-    public class BarMenuAppearance { public AppearanceObject Menu { get; } = new AppearanceObject(); public AppearanceObject SideStrip { get; } = new AppearanceObject(); }
 
     // An editor on a bar: its value lives here, the edit is a ToolStripControlHost over Edit's editor.
     public class BarEditItem : BarItem
@@ -518,11 +517,6 @@ namespace DevExpress.XtraBars
             foreach (BarItem i in Items)
                 if (i.ItemShortcut.IsExist && i.ItemShortcut.Key == e.KeyData && i.Enabled) { i.PerformClick(); e.Handled = true; return; }
         }
-        public void SetPopupContextMenu(Control control, PopupMenu menu)
-        {
-            if (control == null) return;
-            control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu?.ShowPopup(control.PointToScreen(e.Location)); };
-        }
     }
 
     public class PopupControl : Component { }
@@ -625,7 +619,6 @@ namespace DevExpress.XtraBars.Ribbon
         public void Remove(RibbonPage p) { List.Remove(p); ribbon.PagesChanged(); }
         public bool Contains(RibbonPage p) => List.Contains(p);
     }
-    public class RibbonQuickAccessToolbar { public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection(null); public bool ShowCustomizeItem { get; set; } }
 
     // Page tabs above a strip that shows the selected page's groups of items.
     public class RibbonControl : Control, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
@@ -744,17 +737,12 @@ namespace DevExpress.XtraBars.Navigation
     {
         public TileBar() { ItemSize = 46; WrapContents = false; }
     }
-    public class TileBarDropDownContainer : Panel { public void ShowDropDown() { } public void HideDropDown() { } }
+    public class TileBarDropDownContainer : Panel { }
 }
 
 namespace DevExpress.XtraBars.Helpers
 {
-    public static class SkinHelper
-    {
-        public static void InitSkinPopupMenu(PopupMenu menu) { }
-        public static void InitSkinGallery(object gallery) { }
-        public static void InitSkinGallery(object gallery, bool useDefaultCustomization) { }
-    }
+    public static class SkinHelper { }
 }
 
 namespace DevExpress.XtraBars.Forms

@@ -22,11 +22,9 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
-    public enum ResizeMode { Default, FrameResize, LiveResize }
     public enum HighlightStyle { Default, Standard, Skinned }
     public enum ProgressViewStyle { Broken, Solid }
     public enum PopupFilterMode { Default, StartsWith, Contains }
-    public enum ButtonStyles { Default, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Skin }
 
     public class EditorButtonImageOptions
     {

@@ -23,8 +23,6 @@ namespace DevExpress.XtraEditors
     public enum DropDownArrowStyle { Default, Hide, Show, SplitButton }
     public enum BaseButtonPaintStyle { Default, Light }
     public enum LineOrientation { Default, Horizontal, Vertical }
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum ScrollBarVisibility { Auto, Visible, Hidden }
 
     internal static class ControlColors
     {
@@ -293,7 +291,6 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseDown(MouseEventArgs e) => base.OnMouseDown(DXMouseEventArgs.GetMouseArgs(e));
         protected override void OnMouseUp(MouseEventArgs e) => base.OnMouseUp(DXMouseEventArgs.GetMouseArgs(e));
     }
-    public enum LabelLineLocation { Default, Left, Right, Top, Bottom, Center }
     public enum LabelLineStyle { Default, Solid, Dash, Dot, DashDot }
 
     public class PanelControl : Panel, ISupportLookAndFeel, ISupportInitialize
@@ -352,11 +349,6 @@ namespace DevExpress.XtraEditors
             var font = AppearanceCaption.Options.UseFont ? AppearanceCaption.Font : Font;
             TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(x, 0, r.Width - x, r.Height), fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
         }
-    }
-    public class ButtonsPanel : CollectionBase
-    {
-        public int Add(object button) => List.Add(button);
-        public void AddRange(object[] buttons) { foreach (var b in buttons) List.Add(b); }
     }
 
 
@@ -1300,7 +1292,6 @@ namespace DevExpress.XtraEditors
             if (Properties.Appearance.Options.UseBackColor && !Properties.Appearance.BackColor.IsEmpty) ControlColors.SetBack(picture, Properties.Appearance.BackColor);
         }
         public void LoadImage() { using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|All files|*.*" }) if (d.ShowDialog() == DialogResult.OK) EditValue = Image.FromFile(d.FileName); }
-        public void CopyImage() { if (picture.Image != null) Clipboard.SetImage(picture.Image); }
     }
 
     // A progress bar; Position is its EditValue.
@@ -1394,12 +1385,6 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public SortOrder SortOrder { get => Sorted ? SortOrder.Ascending : SortOrder.None; set => Sorted = value != SortOrder.None; }
         public string GetItemText(int index) => index >= 0 && index < Items.Count ? GetItemText(Items[index]) : "";
-        public object GetItemValue(int index)
-        {
-            if (index < 0 || index >= Items.Count) return null;
-            var item = Items[index];
-            return string.IsNullOrEmpty(ValueMember) ? item : FilterItemOnProperty(item, ValueMember);
-        }
         public object GetItem(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         public int ItemCount => Items.Count;
         public void UnSelectAll() => ClearSelected();

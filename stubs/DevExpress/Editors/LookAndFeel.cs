@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.LookAndFeel, DevExpress.Skins, DevExpress.UserSkins and DevExpress.Accessibility
+// Stand-in for DevExpress.LookAndFeel, DevExpress.UserSkins and DevExpress.Accessibility
 // of the DevExpress WinForms suite: skin settings are held, not painted.
 using System;
 using System.ComponentModel;
@@ -6,7 +6,6 @@ using System.ComponentModel;
 namespace DevExpress.LookAndFeel
 {
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
-    public enum ActiveLookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
 
     public class UserLookAndFeel : IDisposable
     {
@@ -44,19 +43,9 @@ namespace DevExpress.LookAndFeel
     }
 }
 
-namespace DevExpress.Skins
-{
-    public class SkinManager
-    {
-        public static SkinManager Default { get; } = new SkinManager();
-        public static void EnableFormSkins() { AllowFormSkins = true; }
-        public static bool AllowFormSkins { get; private set; }
-    }
-}
-
 namespace DevExpress.UserSkins
 {
-    public static class BonusSkins { public static void Register() { } }
+    public static class BonusSkins { }
 }
 
 namespace DevExpress.Accessibility

@@ -467,8 +467,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public RepositoryItem Edit { get; set; }
     }
     public class DefaultEditors : List<DefaultEditor> { }
-    public class BaseRow { public string Name { get; set; } public bool Visible { get; set; } = true; public RowProperties Properties { get; } = new RowProperties(); }
-    public class RowProperties { public string Caption { get; set; } public string FieldName { get; set; } public RepositoryItem RowEdit { get; set; } public bool ReadOnly { get; set; } public object Value { get; set; } }
 }
 
 namespace DevExpress.XtraVerticalGrid
@@ -486,8 +484,7 @@ namespace DevExpress.XtraVerticalGrid
 }
 namespace DevExpress.XtraVerticalGrid.Events
 {
-    public class CellValueChangedEventArgs : EventArgs { public object Value { get; set; } public DevExpress.XtraVerticalGrid.Rows.BaseRow Row { get; set; } public int RecordIndex { get; set; } }
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+    public class CellValueChangedEventArgs : EventArgs { }
 }
 
 namespace DevExpress.XtraLayout

@@ -296,7 +296,6 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemSpinEdit s) { MinValue = s.MinValue; MaxValue = s.MaxValue; Increment = s.Increment; IsFloatValue = s.IsFloatValue; }
         }
     }
-    public enum SpinStyles { Vertical, Horizontal }
 
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -369,10 +368,6 @@ namespace DevExpress.XtraEditors.Repository
     }
     public class CheckBoxOptions { public CheckBoxStyle Style { get; set; } }
     public enum CheckBoxStyle { Default, Custom, CheckBox, Radio, SvgCheckBox1, SvgCheckBox2, SvgRadio1, SvgRadio2, SvgToggle1, SvgStar1, SvgHeart1, SvgFlag1, SvgLock1, SvgThumb1, SvgYesNo1 }
-    public class QueryCheckStateByValueEventArgs : EventArgs { public object Value { get; set; } public object CheckState { get; set; } public bool Handled { get; set; } }
-    public delegate void QueryCheckStateByValueEventHandler(object sender, QueryCheckStateByValueEventArgs e);
-    public class QueryValueByCheckStateEventArgs : EventArgs { public CheckState CheckState { get; set; } public object Value { get; set; } public bool Handled { get; set; } }
-    public delegate void QueryValueByCheckStateEventHandler(object sender, QueryValueByCheckStateEventArgs e);
 
 
     public class RepositoryItemRadioGroup : RepositoryItem

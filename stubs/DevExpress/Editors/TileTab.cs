@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors
     public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
     public enum TileControlScrollMode { Default, None, ScrollBar, ScrollButtons }
     public enum TileItemImageScaleMode { Default, NoScale, Squeeze, Stretch, ZoomInside, ZoomOutside, Clip }
-    public enum TileItemContentAnimationType { Default, None, ScrollTop, ScrollDown, ScrollLeft, ScrollRight, Fade, RandomSegmentedFade }
 
     public class TileItemAppearances
     {
@@ -281,10 +280,7 @@ namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
     public enum TabOrientation { Default, Horizontal, Vertical }
-    public enum TabPageImagePosition { None, Near, Center, Far }
-    public enum TabButtonShowMode { Default, Always, Never, WhenNeeded }
     public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndTabControlHeader }
-    [Flags] public enum TabButtons { None = 0, Prev = 1, Next = 2, Close = 4, Default = 8 }
 
     public class PageAppearance
     {

@@ -331,12 +331,6 @@ namespace DevExpress.Utils
         public void AddImage(Image image, string name) => Images.Add(image, name);
         public void BeginInit() { }
         public void EndInit() { }
-        public static Image GetImageListImage(object images, int index)
-        {
-            if (images is ImageCollection ic) return index >= 0 && index < ic.Images.Count ? ic.Images[index] : null;
-            if (images is ImageList il) return index >= 0 && index < il.Images.Count ? il.Images[index] : null;
-            return null;
-        }
     }
     public class ImageCollectionImages : List<Image>
     {
