@@ -352,11 +352,11 @@ namespace Model
 
     public static readonly EntityRelation Employee_TransferHeader_1 = new EntityRelation("Employee_TransferHeader_1",
       new[] { EmployeeDataRow.EmployeeIdEntityColumn },
-      new[] { TransferHeaderDataRow.ShipUserEntityColumn });
+      new[] { TransferHeaderDataRow.CreatedByEntityColumn });
 
     public static readonly EntityRelation Employee_TransferHeader_2 = new EntityRelation("Employee_TransferHeader_2",
       new[] { EmployeeDataRow.EmployeeIdEntityColumn },
-      new[] { TransferHeaderDataRow.ReceiveUserEntityColumn });
+      new[] { TransferHeaderDataRow.ShipUserEntityColumn });
 
     public static readonly EntityRelation Employee_WebOrderHeader = new EntityRelation("Employee_WebOrderHeader",
       new[] { EmployeeDataRow.EmployeeIdEntityColumn },
@@ -480,7 +480,7 @@ namespace Model
 
     public static readonly EntityRelation InvStoreQuantity_InvAvgCost = new EntityRelation("InvStoreQuantity_InvAvgCost",
       new[] { InvStoreQuantityDataRow.IdEntityColumn },
-      new[] { InvAvgCostDataRow.InvStoreQuantityIdEntityColumn });
+      new[] { InvAvgCostDataRow.InvStoreQtyIdEntityColumn });
 
     public static readonly EntityRelation InvStoreQuantity_InvQtyAudit = new EntityRelation("InvStoreQuantity_InvQtyAudit",
       new[] { InvStoreQuantityDataRow.IdEntityColumn },
@@ -528,7 +528,7 @@ namespace Model
 
     public static readonly EntityRelation Inventory_InvKitItems_1 = new EntityRelation("Inventory_InvKitItems_1",
       new[] { InventoryDataRow.ItemNumEntityColumn },
-      new[] { InvKitItemsDataRow.ItemNumEntityColumn });
+      new[] { InvKitItemsDataRow.KitItemNumEntityColumn });
 
     public static readonly EntityRelation Inventory_InvSN = new EntityRelation("Inventory_InvSN",
       new[] { InventoryDataRow.ItemNumEntityColumn },

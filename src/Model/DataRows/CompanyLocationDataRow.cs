@@ -32,6 +32,7 @@ namespace Model
     public static readonly EntityColumn DrawerOpenAmountEntityColumn = new EntityColumn(typeof(CompanyLocation), "DrawerOpenAmount", typeof(decimal?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(CompanyLocation), "Inactive", typeof(bool), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(CompanyLocation), "InvGroupId", typeof(long?), false);
+    public static readonly EntityColumn IsWarehouseEntityColumn = new EntityColumn(typeof(CompanyLocation), "IsWarehouse", typeof(bool), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CompanyLocation), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(CompanyLocation), "Phone", typeof(string), false);
     public static readonly EntityColumn StateEntityColumn = new EntityColumn(typeof(CompanyLocation), "State", typeof(string), false);
@@ -155,6 +156,12 @@ namespace Model
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
+    public virtual bool IsWarehouse
+    {
+      get { return GetColumnValue<bool>(IsWarehouseEntityColumn); }
+      set { SetColumnValue(IsWarehouseEntityColumn, value); }
+    }
+
     public virtual DateTime ModifyDate
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
@@ -240,6 +247,7 @@ namespace Model
       public static readonly EntityColumn DrawerOpenAmountEntityColumn = CompanyLocationDataRow.DrawerOpenAmountEntityColumn;
       public static readonly EntityColumn InactiveEntityColumn = CompanyLocationDataRow.InactiveEntityColumn;
       public static readonly EntityColumn InvGroupIdEntityColumn = CompanyLocationDataRow.InvGroupIdEntityColumn;
+      public static readonly EntityColumn IsWarehouseEntityColumn = CompanyLocationDataRow.IsWarehouseEntityColumn;
       public static readonly EntityColumn ModifyDateEntityColumn = CompanyLocationDataRow.ModifyDateEntityColumn;
       public static readonly EntityColumn PhoneEntityColumn = CompanyLocationDataRow.PhoneEntityColumn;
       public static readonly EntityColumn StateEntityColumn = CompanyLocationDataRow.StateEntityColumn;

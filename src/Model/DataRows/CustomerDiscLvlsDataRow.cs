@@ -14,12 +14,26 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "CustomerCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual long? CustomerCode
+    {
+      get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
+      set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 
     public virtual DateTime ModifyDate

@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvAvgCost), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
-    public static readonly EntityColumn InvStoreQuantityIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQuantityId", typeof(long), false);
+    public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQtyId", typeof(long), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(long), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvAvgCost), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(long), false);
@@ -39,10 +39,10 @@ namespace Model
       set { SetColumnValue(CurQtyEntityColumn, value); }
     }
 
-    public virtual long InvStoreQuantityId
+    public virtual long InvStoreQtyId
     {
-      get { return GetColumnValue<long>(InvStoreQuantityIdEntityColumn); }
-      set { SetColumnValue(InvStoreQuantityIdEntityColumn, value); }
+      get { return GetColumnValue<long>(InvStoreQtyIdEntityColumn); }
+      set { SetColumnValue(InvStoreQtyIdEntityColumn, value); }
     }
 
     public virtual long ItemNum

@@ -16,6 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvKitItems), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvKitItems), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvKitItems), "ItemNum", typeof(long), false);
+    public static readonly EntityColumn KitItemNumEntityColumn = new EntityColumn(typeof(InvKitItems), "KitItemNum", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvKitItems), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(InvKitItems), "Quantity", typeof(decimal), false);
 
@@ -35,6 +36,12 @@ namespace Model
     {
       get { return GetColumnValue<long>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual long? KitItemNum
+    {
+      get { return GetColumnValue<long?>(KitItemNumEntityColumn); }
+      set { SetColumnValue(KitItemNumEntityColumn, value); }
     }
 
     public virtual DateTime ModifyDate

@@ -18,9 +18,11 @@ namespace Model
     public static readonly EntityColumn CreationPointIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "CreationPointId", typeof(string), false);
     public static readonly EntityColumn DocumentNumFullEntityColumn = new EntityColumn(typeof(InvQtyAudit), "DocumentNumFull", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn InvQtyIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "InvQtyId", typeof(long?), false);
     public static readonly EntityColumn IsReviewedEntityColumn = new EntityColumn(typeof(InvQtyAudit), "IsReviewed", typeof(bool?), false);
     public static readonly EntityColumn ItemDescriptionEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ItemDescription", typeof(string), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "LocationId", typeof(string), false);
     public static readonly EntityColumn ModifiedByEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifiedBy", typeof(long), false);
@@ -66,6 +68,12 @@ namespace Model
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
     }
 
+    public virtual long? InvGroupId
+    {
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
+      set { SetColumnValue(InvGroupIdEntityColumn, value); }
+    }
+
     public virtual long? InvQtyId
     {
       get { return GetColumnValue<long?>(InvQtyIdEntityColumn); }
@@ -82,6 +90,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(ItemDescriptionEntityColumn); }
       set { SetColumnValue(ItemDescriptionEntityColumn, value); }
+    }
+
+    public virtual long? ItemNum
+    {
+      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+      set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
     public virtual string ItemNumber

@@ -16,6 +16,8 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxCategory), "Id", typeof(int), true);
     public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryCode", typeof(string), false);
     public static readonly EntityColumn CategoryNameEntityColumn = new EntityColumn(typeof(TaxCategory), "CategoryName", typeof(string), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxCategory), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(TaxCategory), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxCategory), "IsLuxury", typeof(bool?), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(TaxCategory), "IsTaxable", typeof(bool?), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxCategory), "TaxGroupId", typeof(long), false);
@@ -37,6 +39,18 @@ namespace Model
     {
       get { return GetColumnValue<string>(CategoryNameEntityColumn); }
       set { SetColumnValue(CategoryNameEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual bool Inactive
+    {
+      get { return GetColumnValue<bool>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
     public virtual bool? IsLuxury

@@ -14,8 +14,10 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TaxDepartment), "Id", typeof(int), true);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxDepartment), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentCode", typeof(long), false);
     public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(TaxDepartment), "DepartmentName", typeof(string), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(TaxDepartment), "Inactive", typeof(bool), false);
     public static readonly EntityColumn IsLuxuryEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsLuxury", typeof(bool?), false);
     public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(TaxDepartment), "IsTaxable", typeof(bool?), false);
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxDepartment), "TaxGroupId", typeof(long), false);
@@ -25,6 +27,12 @@ namespace Model
     {
       get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
     public virtual long DepartmentCode
@@ -37,6 +45,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(DepartmentNameEntityColumn); }
       set { SetColumnValue(DepartmentNameEntityColumn, value); }
+    }
+
+    public virtual bool Inactive
+    {
+      get { return GetColumnValue<bool>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
     public virtual bool? IsLuxury

@@ -15,6 +15,7 @@ namespace Model
 
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxGroups), "TaxGroupId", typeof(long), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxGroups), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn IsShipTaxEntityColumn = new EntityColumn(typeof(TaxGroups), "IsShipTax", typeof(bool), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TaxGroups), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn TaxGroupEntityColumn = new EntityColumn(typeof(TaxGroups), "TaxGroup", typeof(string), false);
 
@@ -28,6 +29,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual bool IsShipTax
+    {
+      get { return GetColumnValue<bool>(IsShipTaxEntityColumn); }
+      set { SetColumnValue(IsShipTaxEntityColumn, value); }
     }
 
     public virtual DateTime ModifyDate

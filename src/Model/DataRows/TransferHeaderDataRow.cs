@@ -17,6 +17,7 @@ namespace Model
     public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(TransferHeader), "Comment", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(TransferHeader), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(TransferHeader), "CreatedBy", typeof(long?), false);
     public static readonly EntityColumn CurrentStatusEntityColumn = new EntityColumn(typeof(TransferHeader), "CurrentStatus", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(TransferHeader), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn InvGroupIdDestEntityColumn = new EntityColumn(typeof(TransferHeader), "InvGroupIdDest", typeof(long?), false);
@@ -62,6 +63,12 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
       set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
+    public virtual long? CreatedBy
+    {
+      get { return GetColumnValue<long?>(CreatedByEntityColumn); }
+      set { SetColumnValue(CreatedByEntityColumn, value); }
     }
 
     public virtual string CurrentStatus
