@@ -321,139 +321,17 @@ namespace DevExpress.XtraSplashScreen
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ValidationMode { Manual, Auto, Default }
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
-    public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
 
-    public abstract class ValidationRuleBase
-    {
-        public string ErrorText { get; set; } = "Invalid value";
-        public ErrorType ErrorType { get; set; } = ErrorType.Default;
-        public bool CaseSensitive { get; set; }
-        public abstract bool Validate(Control control, object value);
-    }
-    public class ValidationRule : ValidationRuleBase
-    {
-        public override bool Validate(Control control, object value) => true;
-    }
-    // Checks a value against Value1/Value2 by an operator (blank, equal, between, greater, contains ...).
-    public class ConditionValidationRule : ValidationRule
-    {
-        public ConditionValidationRule() { }
-        public ConditionValidationRule(string name, ConditionOperator op) { Name = name; ConditionOperator = op; }
-        public ConditionValidationRule(string name, ConditionOperator op, object value1) : this(name, op) { Value1 = value1; }
-        public ConditionValidationRule(string name, ConditionOperator op, object value1, object value2) : this(name, op, value1) { Value2 = value2; }
-        public string Name { get; set; }
-        public ConditionOperator ConditionOperator { get; set; }
-        public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        static bool Blank(object v) => v == null || v is DBNull || v.ToString().Trim().Length == 0;
-        static int Compare(object a, object b)
-        {
-            if (a is IComparable ca && b != null) { try { return ca.CompareTo(Convert.ChangeType(b, a.GetType())); } catch (Exception) { } }
-            return string.Compare(a?.ToString(), b?.ToString(), StringComparison.CurrentCulture);
-        }
-        public override bool Validate(Control control, object value)
-        {
-            var cmp = CaseSensitive ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase;
-            string s = value?.ToString() ?? "", s1 = Value1?.ToString() ?? "";
-            switch (ConditionOperator)
-            {
-                case ConditionOperator.IsBlank: return Blank(value);
-                case ConditionOperator.IsNotBlank: return !Blank(value);
-                case ConditionOperator.Equals: return Blank(value) ? Blank(Value1) : Compare(value, Value1) == 0;
-                case ConditionOperator.NotEquals: return Blank(value) ? !Blank(Value1) : Compare(value, Value1) != 0;
-                case ConditionOperator.Less: return !Blank(value) && Compare(value, Value1) < 0;
-                case ConditionOperator.Greater: return !Blank(value) && Compare(value, Value1) > 0;
-                case ConditionOperator.LessOrEqual: return !Blank(value) && Compare(value, Value1) <= 0;
-                case ConditionOperator.GreaterOrEqual: return !Blank(value) && Compare(value, Value1) >= 0;
-                case ConditionOperator.Between: return !Blank(value) && Compare(value, Value1) >= 0 && Compare(value, Value2) <= 0;
-                case ConditionOperator.NotBetween: return Blank(value) || Compare(value, Value1) < 0 || Compare(value, Value2) > 0;
-                case ConditionOperator.BeginsWith: return s.StartsWith(s1, cmp);
-                case ConditionOperator.EndsWith: return s.EndsWith(s1, cmp);
-                case ConditionOperator.Contains: return s.IndexOf(s1, cmp) >= 0;
-                case ConditionOperator.NotContains: return s.IndexOf(s1, cmp) < 0;
-                default: return true;
-            }
-        }
-    }
-
-    public class ValidationFailedEventArgs : EventArgs
-    {
-        public ValidationFailedEventArgs(Control control, string errorText) { InvalidControl = control; ErrorText = errorText; }
-        public Control InvalidControl { get; }
-        public string ErrorText { get; set; }
-        public ErrorType ErrorType { get; set; }
-    }
-    public delegate void ValidationFailedEventHandler(object sender, ValidationFailedEventArgs e);
-    public class ValidationSucceededEventArgs : EventArgs
-    {
-        public ValidationSucceededEventArgs(Control control) { ValidControl = control; }
-        public Control ValidControl { get; }
-    }
-    public delegate void ValidationSucceededEventHandler(object sender, ValidationSucceededEventArgs e);
-
-    // Holds a rule per control; Validate checks each and marks the failing controls with their error text.
+    // Checks the validation rules set on controls. The code sets none (no SetValidationRule call),
+    // so every control passes, as with the suite's provider without rules.
     public class DXValidationProvider : Component, ISupportInitialize
     {
-        readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
-        readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-        readonly List<Control> invalid = new List<Control>();
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
         public ValidationMode ValidationMode { get; set; } = ValidationMode.Default;
-        public ContainerControl ContainerControl { get; set; }
-        public event ValidationFailedEventHandler ValidationFailed;
-        public event ValidationSucceededEventHandler ValidationSucceeded;
         public void BeginInit() { }
         public void EndInit() { }
-        public void SetValidationRule(Control control, ValidationRuleBase rule)
-        {
-            if (control == null) return;
-            if (rule == null) { rules.Remove(control); return; }
-            bool added = !rules.ContainsKey(control);
-            rules[control] = rule;
-            if (added && ValidationMode == ValidationMode.Auto) control.Validating += (s, e) => { if (rules.ContainsKey(control)) Validate(control); };
-        }
-        public bool Validate()
-        {
-            bool ok = true;
-            foreach (var c in new List<Control>(rules.Keys)) ok &= Validate(c);
-            return ok;
-        }
-        public bool Validate(Control control)
-        {
-            if (!rules.TryGetValue(control, out var rule)) return true;
-            object value = control is BaseEdit be ? be.EditValue : control.Text;
-            bool ok = rule.Validate(control, value);
-            if (ok) { RemoveControlError(control); ValidationSucceeded?.Invoke(this, new ValidationSucceededEventArgs(control)); }
-            else
-            {
-                if (!invalid.Contains(control)) invalid.Add(control);
-                errors.SetError(control, rule.ErrorText);
-                ValidationFailed?.Invoke(this, new ValidationFailedEventArgs(control, rule.ErrorText) { ErrorType = rule.ErrorType });
-            }
-            return ok;
-        }
-        public void RemoveControlError(Control control) { invalid.Remove(control); errors.SetError(control, ""); }
-        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => errors.SetIconAlignment(control, alignment);
-    }
-
-    public class DXErrorProvider : Component, ISupportInitialize
-    {
-        readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-        readonly Dictionary<Control, string> texts = new Dictionary<Control, string>();
-        public DXErrorProvider() { }
-        public DXErrorProvider(IContainer container) { container?.Add(this); }
-        public ContainerControl ContainerControl { get => errors.ContainerControl; set => errors.ContainerControl = value; }
-        public object DataSource { get => errors.DataSource; set => errors.DataSource = value; }
-        public string DataMember { get => errors.DataMember; set => errors.DataMember = value; }
-        public void SetError(Control control, string errorText) { texts[control] = errorText ?? ""; errors.SetError(control, errorText ?? ""); }
-        public void SetError(Control control, string errorText, ErrorType errorType) => SetError(control, errorText);
-        public string GetError(Control control) => errors.GetError(control);
-        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => errors.SetIconAlignment(control, alignment);
-        public void BeginInit() { }
-        public void EndInit() { }
-        public void UpdateBinding() => errors.UpdateBinding();
+        public bool Validate() => true;
     }
 }
 
