@@ -214,6 +214,7 @@ namespace BackOfficeV1_4
 
             cEmployee.currentUser = employee;
             cEmployee.EmployeeId = ((EmployeeDataRow)employee).EmployeeId;
+            cDebug.UserName = ((EmployeeDataRow)employee).UserName;
             isLoggedIn = true;
             textPassword.Text = "";
             AutoLogoff_Reset();
@@ -238,6 +239,7 @@ namespace BackOfficeV1_4
             isLoggedIn = false;
             cEmployee.currentUser = null;
             cEmployee.EmployeeId = null;
+            cDebug.UserName = "";
             lblWkstInfo.Caption = "";
             SetMainBarEnabled(false);
             xtraTabControl1.SelectedTabPage = tabLogin;

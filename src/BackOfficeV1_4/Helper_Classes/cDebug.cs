@@ -64,6 +64,9 @@ namespace BackOfficeV1_4.Helper_Classes
             }
         }
 
+        /// <summary>The logged-in user's name, stamped on each entry; the login sets it.</summary>
+        public static string UserName { get; set; } = "";
+
         private static string timed(string pComment, TimeSpan pSpan)
         {
             return string.Format("{0} Time: {1}", pComment, cConvert.ToTimeDuration(pSpan));
@@ -71,12 +74,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
         private static void write(string pSource, string pComment)
         {
-            string user = "";
-            try
-            {
-                if (cEmployee.currentUser != null) user = cEmployee.currentUser.UserName;
-            }
-            catch { }
+            string user = UserName ?? "";
             logEntry entry = new logEntry
             {
                 source = pSource,
