@@ -7,6 +7,7 @@ namespace BackOfficeV1_4.Reports {
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using InvView = BackOfficeV1_4.Helper_Classes.InvView;
 
     public static class cInvStyleReport {
         public static string getProgressType = "Loading";

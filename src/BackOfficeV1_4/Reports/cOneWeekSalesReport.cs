@@ -9,6 +9,7 @@ namespace BackOfficeV1_4.Reports {
     using BackOfficeV1_4.Helper_Classes;
     using Model;
     using IdeaBlade.Persistence;
+    using InvView = BackOfficeV1_4.Helper_Classes.InvView;
 
     #endregion
 

@@ -277,9 +277,9 @@ namespace BackOfficeV1_4.Reports
                 // service detail queries filter by location rather than by group. If no store is
                 // selected, the list is empty.
                 List<string> locationIds = new List<string>();
-                foreach (var invGroupId in iGroupStores)
+                foreach (var storeGroupId in iGroupStores)
                 {
-                    locationIds.AddRange(Helper_Classes.cCompanyLocation.getLocationIds(pPersMgr, invGroupId));
+                    locationIds.AddRange(Helper_Classes.cCompanyLocation.getLocationIds(pPersMgr, storeGroupId));
                 }
 
                 DateTime sDate = dataFilters.StartDate;

@@ -214,7 +214,7 @@ namespace DevExpress.XtraReports.UI
     public class XRLine : XRControl
     {
         public LineDirection LineDirection { get; set; }
-        public int LineWidth { get; set; } = 1;
+        public float LineWidth { get; set; } = 1;
         public DashStyle LineStyle { get; set; }
     }
 
@@ -231,5 +231,7 @@ namespace DevExpress.XtraReports.UI
     {
         public XtraReport ReportSource { get; set; }
         public string ReportSourceUrl { get; set; }
+        /// <summary>The designer's number for the subreport (kept, not used).</summary>
+        public int Id { get; set; }
     }
 }

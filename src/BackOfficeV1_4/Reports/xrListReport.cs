@@ -1,0 +1,139 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace BackOfficeV1_4.Reports
+{
+    /// <summary>
+    /// The layout the report list shows a report's rows in: the report's title and period on top,
+    /// one column per value of the row class (in the order the class declares them, as many as
+    /// the landscape page holds), one line per row, and the page number at the foot.
+    /// </summary>
+    public class xrListReport : XtraReport
+    {
+        private const float MinColumnWidth = 70f;
+        private const float LineHeight = 18f;
+
+        private ReportHeaderBand ReportHeader;
+        private PageHeaderBand PageHeader;
+        private DetailBand Detail;
+        private PageFooterBand PageFooter;
+
+        public xrListReport(string title, string subTitle, Type rowType, IList rows)
+        {
+            Landscape = true;
+            Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+            DisplayName = title;
+            Font = new Font("Arial", 8f);
+
+            ReportHeader = new ReportHeaderBand { HeightF = 44f };
+            PageHeader = new PageHeaderBand { HeightF = LineHeight + 2f };
+            Detail = new DetailBand { HeightF = LineHeight };
+            PageFooter = new PageFooterBand { HeightF = LineHeight + 2f };
+
+            float width = PageWidth - Margins.Left - Margins.Right;
+            ReportHeader.Controls.Add(new XRLabel { Text = title, Font = new Font("Arial", 14f, FontStyle.Bold), LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f), SizeF = new SizeF(width, 24f) });
+            ReportHeader.Controls.Add(new XRLabel { Text = subTitle ?? string.Empty, LocationFloat = new DevExpress.Utils.PointFloat(0f, 24f), SizeF = new SizeF(width, LineHeight) });
+
+            var columns = Columns(rowType, (int)(width / MinColumnWidth));
+            float columnWidth = columns.Count == 0 ? width : width / columns.Count;
+            float x = 0f;
+            foreach (var column in columns)
+            {
+                bool number = IsNumber(column.PropertyType);
+                var align = number ? TextAlignment.TopRight : TextAlignment.TopLeft;
+                PageHeader.Controls.Add(new XRLabel
+                {
+                    Text = column.DisplayName,
+                    Font = new Font("Arial", 8f, FontStyle.Bold),
+                    LocationFloat = new DevExpress.Utils.PointFloat(x, 0f),
+                    SizeF = new SizeF(columnWidth, LineHeight),
+                    Borders = BorderSide.Bottom,
+                    TextAlignment = align
+                });
+                var cell = new XRLabel
+                {
+                    LocationFloat = new DevExpress.Utils.PointFloat(x, 0f),
+                    SizeF = new SizeF(columnWidth, LineHeight),
+                    TextAlignment = align,
+                    WordWrap = false,
+                    CanGrow = false
+                };
+                cell.DataBindings.Add("Text", null, column.Name, Format(column.PropertyType));
+                Detail.Controls.Add(cell);
+                x += columnWidth;
+            }
+            PageFooter.Controls.Add(new XRPageInfo { LocationFloat = new DevExpress.Utils.PointFloat(width - 150f, 2f), SizeF = new SizeF(150f, LineHeight), TextAlignment = TextAlignment.TopRight });
+
+            Bands.AddRange(new Band[] { ReportHeader, PageHeader, Detail, PageFooter });
+            DataSource = rows;
+        }
+
+        /// <summary>Lays the rows out and opens the preview (print and export from there).</summary>
+        public static xrListReport ShowReport(string title, string subTitle, IEnumerable rows)
+        {
+            var report = Create(title, subTitle, rows);
+            report.CreateDocument();
+            new ReportPrintTool(report).ShowRibbonPreview();
+            return report;
+        }
+
+        /// <summary>A report over the rows; the columns come from the rows' class.</summary>
+        public static xrListReport Create(string title, string subTitle, IEnumerable rows)
+        {
+            var list = rows == null ? new List<object>() : rows.Cast<object>().ToList();
+            return new xrListReport(title, subTitle, RowType(rows, list), list);
+        }
+
+        /// <summary>The period line of a report: "From 01/05/2024 To 31/05/2024".</summary>
+        public static string Period(DateTime start, DateTime end)
+        {
+            return "From " + start.ToShortDateString() + " To " + end.ToShortDateString();
+        }
+
+        private static Type RowType(IEnumerable rows, List<object> list)
+        {
+            if (rows != null)
+            {
+                var listType = rows.GetType().GetInterfaces().Concat(new[] { rows.GetType() })
+                    .FirstOrDefault(t => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+                if (listType != null && listType.GetGenericArguments()[0] != typeof(object))
+                    return listType.GetGenericArguments()[0];
+            }
+            return list.Count > 0 ? list[0].GetType() : typeof(object);
+        }
+
+        private static List<PropertyDescriptor> Columns(Type rowType, int max)
+        {
+            return TypeDescriptor.GetProperties(rowType).Cast<PropertyDescriptor>()
+                .Where(p => p.IsBrowsable && IsValue(p.PropertyType))
+                .Take(Math.Max(1, max))
+                .ToList();
+        }
+
+        private static bool IsValue(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime);
+        }
+
+        private static bool IsNumber(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type == typeof(decimal) || type == typeof(double) || type == typeof(float) || type == typeof(int) || type == typeof(long) || type == typeof(short);
+        }
+
+        private static string Format(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            if (type == typeof(decimal) || type == typeof(double) || type == typeof(float)) return "{0:#,0.00}";
+            if (type == typeof(DateTime)) return "{0:g}";
+            return null;
+        }
+    }
+}
