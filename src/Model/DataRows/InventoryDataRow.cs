@@ -72,9 +72,9 @@ namespace Model
     public static readonly EntityColumn MarginAmtEntityColumn = new EntityColumn(typeof(Inventory), "MarginAmt", typeof(decimal), false);
     public static readonly EntityColumn MarkupCostEntityColumn = new EntityColumn(typeof(Inventory), "MarkupCost", typeof(decimal?), false);
     public static readonly EntityColumn MarkupCostPercEntityColumn = new EntityColumn(typeof(Inventory), "MarkupCostPerc", typeof(decimal?), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(int), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(decimal), false);
     public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(Inventory), "MfgPartNum", typeof(string), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(int), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(decimal), false);
     public static readonly EntityColumn MinPriceEntityColumn = new EntityColumn(typeof(Inventory), "MinPrice", typeof(decimal?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Inventory), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn MSRPEntityColumn = new EntityColumn(typeof(Inventory), "MSRP", typeof(decimal), false);
@@ -481,9 +481,9 @@ namespace Model
       set { SetColumnValue(MarkupCostPercEntityColumn, value); }
     }
 
-    public virtual int Max
+    public virtual decimal Max
     {
-      get { return GetColumnValue<int>(MaxEntityColumn); }
+      get { return GetColumnValue<decimal>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 
@@ -493,9 +493,9 @@ namespace Model
       set { SetColumnValue(MfgPartNumEntityColumn, value); }
     }
 
-    public virtual int Min
+    public virtual decimal Min
     {
-      get { return GetColumnValue<int>(MinEntityColumn); }
+      get { return GetColumnValue<decimal>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 

@@ -77,12 +77,13 @@ namespace Model.UnmappedModels
       return string.Join(" AND ", parts);
     }
 
-    /// <summary>A value as SQL text: NULL, a quoted (escaped) string, date or guid, or an invariant number.</summary>
+    /// <summary>A value as SQL text: NULL (also for an unset date), a quoted (escaped) string, date or guid, or an invariant number.</summary>
     internal static string Literal(object value)
     {
       if (value == null || value is DBNull) return "NULL";
       if (value is string) return "N'" + ((string)value).Replace("'", "''") + "'";
       if (value is bool) return (bool)value ? "1" : "0";
+      if (value is DateTime && ((DateTime)value).Year < 1753) return "NULL";
       if (value is DateTime) return "'" + ((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
       if (value is Guid) return "'" + value + "'";
       if (value is Enum) return Convert.ToInt64(value).ToString(CultureInfo.InvariantCulture);
