@@ -11,6 +11,8 @@ namespace WindowsApplication2
         /// </summary>
         public static string mWkstName = "";
 
+        public static IdeaBlade.Persistence.PersistenceManager mPersMgr = new IdeaBlade.Persistence.PersistenceManager();
+
         private static System.DateTime sResetAsyncTime = new DateTime(2009, 1, 1);
 
         private static DateTime mAsyncInvCutoff = System.DateTime.Today;

@@ -34,7 +34,6 @@ namespace WindowsApplication2
 {
     public partial class xMainForm : XtraForm
     {
-        public static PersistenceManager mPersMgr = new PersistenceManager();
         private PersistenceManager aPersMgr = new PersistenceManager();
         private EntityList<CompanyInfo> vCompanyInfo = new EntityList<CompanyInfo>();
         private EntityList<InvGroup> vInvGroup = new EntityList<InvGroup>();

@@ -76,7 +76,8 @@ namespace WindowsApplication2.Helper_Classes
         {
             InvGroupDataRow row = pStore;
             string host = String.IsNullOrEmpty(row.SmtpServer) ? row.SmtpHostName : row.SmtpServer;
-            SmtpClient client = new SmtpClient(host, row.SmtpPort > 0 ? row.SmtpPort : 25);
+            int port = cConvert.ToInt(row.SmtpPort);
+            SmtpClient client = new SmtpClient(host, port > 0 ? port : 25);
             client.EnableSsl = row.SmtpSslEnabled == true;
             if (!String.IsNullOrEmpty(row.SmtpUsername)) client.Credentials = new NetworkCredential(row.SmtpUsername, row.SmtpPassword);
             return client;
