@@ -103,9 +103,10 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event CollectionChangeEventHandler CollectionChanged;
         public EditorButton this[int index] => (EditorButton)List[index];
-        public int Add(EditorButton button) { button.Collection = this; return List.Add(button); }
+        internal Action BeforeAdd;
+        public int Add(EditorButton button) { BeforeAdd?.Invoke(); button.Collection = this; return List.Add(button); }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
-        public void Insert(int index, EditorButton button) { button.Collection = this; List.Insert(index, button); }
+        public void Insert(int index, EditorButton button) { BeforeAdd?.Invoke(); button.Collection = this; List.Insert(index, button); }
         public void Remove(EditorButton button) => List.Remove(button);
         public int IndexOf(EditorButton button) => List.IndexOf(button);
         public bool Contains(EditorButton button) => List.Contains(button);

@@ -276,8 +276,18 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
         // Fonts under Mono run wider than the designer's, so an auto-sized label can grow over the edit beside it:
-        // it goes behind its siblings so that it never covers an input.
-        protected override void OnCreateControl() { base.OnCreateControl(); if (AutoSize && Dock == DockStyle.None && Parent != null) SendToBack(); }
+        // it goes behind any input that it overlaps, so that it never covers one.
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (!AutoSize || Dock != DockStyle.None || Parent == null) return;
+            var siblings = Parent.Controls;
+            int mine = siblings.GetChildIndex(this), behind = mine;
+            foreach (Control c in siblings)
+                if (c != this && c.Visible && (c is BaseEdit || c is ButtonBase || c is TextBoxBase || c is ListControl) && c.Bounds.IntersectsWith(Bounds))
+                    behind = Math.Max(behind, siblings.GetChildIndex(c));
+            if (behind > mine) siblings.SetChildIndex(this, behind);
+        }
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
@@ -629,9 +639,10 @@ namespace DevExpress.XtraEditors
             box.TextAlign = h == HorzAlignment.Far ? HorizontalAlignment.Right : h == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
         }
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); LayoutInner(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); LayoutInner(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); LayoutInner(); ApplyAppearance(); RefreshDisplay(); }
         protected virtual void LayoutInner() => box.Bounds = new Rectangle(0, 0, ClientSize.Width, ClientSize.Height);
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (!Properties.Appearance.Options.UseFont) box.Font = Font; }
-        protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); RefreshDisplay(); }
         protected override void Dispose(bool disposing) { if (disposing && bufferTimer != null) { bufferTimer.Stop(); bufferTimer.Dispose(); bufferTimer = null; } base.Dispose(disposing); }
     }
 
@@ -663,12 +674,12 @@ namespace DevExpress.XtraEditors
                 eb.Changed -= ButtonChanged; eb.Changed += ButtonChanged;
                 buttons.Add(b); Controls.Add(b);
             }
-            PerformLayout();
+            LayoutInner();
         }
         void ButtonChanged(object sender, EventArgs e)
         {
             foreach (var b in buttons) { var eb = (EditorButton)b.Tag; b.Enabled = eb.Enabled; b.Visible = eb.Visible; }
-            PerformLayout();
+            LayoutInner();
         }
         // Raises ButtonPressed and ButtonClick for an editor button (the combo button opens the popup instead).
         public virtual void PressButton(EditorButton button)
@@ -684,7 +695,7 @@ namespace DevExpress.XtraEditors
         {
             int w = ClientSize.Width, h = ClientSize.Height, right = w, left = 0;
             bool hide = Properties.TextEditStyle == TextEditStyles.HideTextEditor;
-            var visible = buttons.FindAll(b => b.Visible);
+            var visible = buttons.FindAll(b => ((EditorButton)b.Tag).Visible);
             for (int i = visible.Count - 1; i >= 0; i--)
             {
                 var b = visible[i]; var eb = (EditorButton)b.Tag;

@@ -157,7 +157,17 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); Buttons.Add(new EditorButton()); }
+        public RepositoryItemButtonEdit()
+        {
+            Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
+            Buttons.Add(new EditorButton());
+            Buttons.BeforeAdd = () => { if (IsLoading && defaultButtons) { defaultButtons = false; Buttons.Clear(); } };
+        }
+        // The buttons that an editor starts with; a designer's Buttons.AddRange (between BeginInit and EndInit)
+        // stands in place of them, as the designer wrote out the whole list.
+        bool defaultButtons = true;
+        public override void EndInit() { defaultButtons = false; OnDesignerButtons(); base.EndInit(); }
+        protected virtual void OnDesignerButtons() { }
         public override string EditorTypeName => "ButtonEdit";
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         TextEditStyles textEditStyle;
@@ -282,6 +292,14 @@ namespace DevExpress.XtraEditors.Repository
             Buttons[0].Kind = ButtonPredefines.SpinUp;
             Buttons.Add(new EditorButton(ButtonPredefines.SpinDown));
             Mask.MaskType = MaskType.Numeric; Mask.EditMask = "N00";
+        }
+        // The designer writes the spin buttons as one plain button: it stands for the up/down pair.
+        protected override void OnDesignerButtons()
+        {
+            foreach (EditorButton b in Buttons) if (b.Kind == ButtonPredefines.SpinUp || b.Kind == ButtonPredefines.SpinDown) return;
+            if (Buttons.Count == 0) return;
+            Buttons[0].Kind = ButtonPredefines.SpinUp;
+            Buttons.Insert(1, new EditorButton(ButtonPredefines.SpinDown));
         }
         public override string EditorTypeName => "SpinEdit";
         public decimal MinValue { get; set; }
