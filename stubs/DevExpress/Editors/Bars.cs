@@ -57,7 +57,7 @@ namespace DevExpress.XtraBars
         public Size SvgImageSize { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
-        public string ImageUri { get; set; }
+        public DevExpress.Utils.DxImageUri ImageUri { get; } = new DevExpress.Utils.DxImageUri();
         public DefaultBoolean AllowGlyphSkinning { get; set; }
     }
 

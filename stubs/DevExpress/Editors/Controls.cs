@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors.Controls
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public DefaultBoolean AllowGlyphSkinning { get; set; }
         public bool EnableTransparency { get; set; } = true;
-        public string ImageUri { get; set; }
+        public DxImageUri ImageUri { get; } = new DxImageUri();
     }
 
     // A button beside an edit's text: Kind gives its glyph, Caption its text.

@@ -41,7 +41,7 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; } = -1;
         public DefaultBoolean AllowGlyphSkinning { get; set; }
-        public string ImageUri { get; set; }
+        public DxImageUri ImageUri { get; } = new DxImageUri();
     }
     public class SimpleButtonImageOptions : ImageOptions { }
     public class LabelControlImageOptions : ImageOptions { public ContentAlignment Alignment { get; set; } }

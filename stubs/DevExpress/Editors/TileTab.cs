@@ -173,7 +173,7 @@ namespace DevExpress.XtraEditors
         public int ColumnCount { get; set; }
         public int IndentBetweenItems { get; set; } = 8;
         public int IndentBetweenGroups { get; set; } = 24;
-        public int DragSize { get; set; }
+        public Size DragSize { get; set; }
         public int WideTileWidth { get; set; }
         public int LargeTileWidth { get; set; }
         public bool AllowDrag { get; set; }

@@ -177,6 +177,13 @@ namespace DevExpress.Utils
         }
     }
 
+    // Names a built-in image of the suite ("Backward;Office2013"); the images themselves are not shipped.
+    public class DxImageUri
+    {
+        public string Uri { get; set; } = "";
+        public override string ToString() => Uri;
+    }
+
     public class KeyShortcut
     {
         public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
