@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAExport), "AccountName", typeof(string), false);
     public static readonly EntityColumn ChartOfAccountsIdEntityColumn = new EntityColumn(typeof(COAExport), "ChartOfAccountsId", typeof(int), false);
     public static readonly EntityColumn COAIdEntityColumn = new EntityColumn(typeof(COAExport), "COAId", typeof(int?), false);
-    public static readonly EntityColumn COAImportIdEntityColumn = new EntityColumn(typeof(COAExport), "COAImportId", typeof(long?), false);
+    public static readonly EntityColumn COAImportIdEntityColumn = new EntityColumn(typeof(COAExport), "COAImportId", typeof(int?), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAExport), "ExportSetId", typeof(long?), false);
 
     public virtual int Id
@@ -44,9 +44,9 @@ namespace Model
       set { SetColumnValue(COAIdEntityColumn, value); }
     }
 
-    public virtual long? COAImportId
+    public virtual int? COAImportId
     {
-      get { return GetColumnValue<long?>(COAImportIdEntityColumn); }
+      get { return GetColumnValue<int?>(COAImportIdEntityColumn); }
       set { SetColumnValue(COAImportIdEntityColumn, value); }
     }
 

@@ -13,14 +13,14 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(COAImport), "Id", typeof(long), true);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(COAImport), "Id", typeof(int), true);
     public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAImport), "AccountName", typeof(string), false);
     public static readonly EntityColumn AccountNumberEntityColumn = new EntityColumn(typeof(COAImport), "AccountNumber", typeof(string), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAImport), "ExportSetId", typeof(long), false);
 
-    public virtual long Id
+    public virtual int Id
     {
-      get { return GetColumnValue<long>(IdEntityColumn); }
+      get { return GetColumnValue<int>(IdEntityColumn); }
       set { SetColumnValue(IdEntityColumn, value); }
     }
 

@@ -67,11 +67,11 @@ namespace Model
     public static readonly EntityColumn TotalItemsReturnedEntityColumn = new EntityColumn(typeof(Customer), "TotalItemsReturned", typeof(string), false);
     public static readonly EntityColumn TotalItemsSoldEntityColumn = new EntityColumn(typeof(Customer), "TotalItemsSold", typeof(string), false);
     public static readonly EntityColumn TotalReceiptsEntityColumn = new EntityColumn(typeof(Customer), "TotalReceipts", typeof(decimal), false);
-    public static readonly EntityColumn TotalReceiptsCountEntityColumn = new EntityColumn(typeof(Customer), "TotalReceiptsCount", typeof(string), false);
+    public static readonly EntityColumn TotalReceiptsCountEntityColumn = new EntityColumn(typeof(Customer), "TotalReceiptsCount", typeof(long?), false);
     public static readonly EntityColumn TotalReturnsEntityColumn = new EntityColumn(typeof(Customer), "TotalReturns", typeof(decimal), false);
-    public static readonly EntityColumn TotalReturnsCountEntityColumn = new EntityColumn(typeof(Customer), "TotalReturnsCount", typeof(string), false);
+    public static readonly EntityColumn TotalReturnsCountEntityColumn = new EntityColumn(typeof(Customer), "TotalReturnsCount", typeof(long?), false);
     public static readonly EntityColumn TotalSalesEntityColumn = new EntityColumn(typeof(Customer), "TotalSales", typeof(decimal?), false);
-    public static readonly EntityColumn TotalSalesCountEntityColumn = new EntityColumn(typeof(Customer), "TotalSalesCount", typeof(string), false);
+    public static readonly EntityColumn TotalSalesCountEntityColumn = new EntityColumn(typeof(Customer), "TotalSalesCount", typeof(long?), false);
     public static readonly EntityColumn TrackDate1EntityColumn = new EntityColumn(typeof(Customer), "TrackDate1", typeof(DateTime?), false);
     public static readonly EntityColumn TrackDate2EntityColumn = new EntityColumn(typeof(Customer), "TrackDate2", typeof(DateTime?), false);
     public static readonly EntityColumn TrackDate3EntityColumn = new EntityColumn(typeof(Customer), "TrackDate3", typeof(DateTime?), false);
@@ -412,9 +412,9 @@ namespace Model
       set { SetColumnValue(TotalReceiptsEntityColumn, value); }
     }
 
-    public virtual string TotalReceiptsCount
+    public virtual long? TotalReceiptsCount
     {
-      get { return GetColumnValue<string>(TotalReceiptsCountEntityColumn); }
+      get { return GetColumnValue<long?>(TotalReceiptsCountEntityColumn); }
       set { SetColumnValue(TotalReceiptsCountEntityColumn, value); }
     }
 
@@ -424,9 +424,9 @@ namespace Model
       set { SetColumnValue(TotalReturnsEntityColumn, value); }
     }
 
-    public virtual string TotalReturnsCount
+    public virtual long? TotalReturnsCount
     {
-      get { return GetColumnValue<string>(TotalReturnsCountEntityColumn); }
+      get { return GetColumnValue<long?>(TotalReturnsCountEntityColumn); }
       set { SetColumnValue(TotalReturnsCountEntityColumn, value); }
     }
 
@@ -436,9 +436,9 @@ namespace Model
       set { SetColumnValue(TotalSalesEntityColumn, value); }
     }
 
-    public virtual string TotalSalesCount
+    public virtual long? TotalSalesCount
     {
-      get { return GetColumnValue<string>(TotalSalesCountEntityColumn); }
+      get { return GetColumnValue<long?>(TotalSalesCountEntityColumn); }
       set { SetColumnValue(TotalSalesCountEntityColumn, value); }
     }
 

@@ -41,8 +41,8 @@ namespace Model
     public static readonly EntityColumn LastSoldEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LastSold", typeof(DateTime), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LocationId", typeof(string), false);
     public static readonly EntityColumn LocationOHQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LocationOHQty", typeof(long?), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Max", typeof(int), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Min", typeof(int), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Max", typeof(decimal), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Min", typeof(decimal), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "OnOrderQty", typeof(long?), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Price", typeof(decimal), false);
@@ -222,15 +222,15 @@ namespace Model
       set { SetColumnValue(LocationOHQtyEntityColumn, value); }
     }
 
-    public virtual int Max
+    public virtual decimal Max
     {
-      get { return GetColumnValue<int>(MaxEntityColumn); }
+      get { return GetColumnValue<decimal>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 
-    public virtual int Min
+    public virtual decimal Min
     {
-      get { return GetColumnValue<int>(MinEntityColumn); }
+      get { return GetColumnValue<decimal>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 

@@ -72,9 +72,9 @@ namespace Model
     public static readonly EntityColumn MarginAmtEntityColumn = new EntityColumn(typeof(Inventory), "MarginAmt", typeof(decimal), false);
     public static readonly EntityColumn MarkupCostEntityColumn = new EntityColumn(typeof(Inventory), "MarkupCost", typeof(decimal?), false);
     public static readonly EntityColumn MarkupCostPercEntityColumn = new EntityColumn(typeof(Inventory), "MarkupCostPerc", typeof(decimal?), false);
-    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(decimal), false);
+    public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(Inventory), "Max", typeof(int), false);
     public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(Inventory), "MfgPartNum", typeof(string), false);
-    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(decimal), false);
+    public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(Inventory), "Min", typeof(int), false);
     public static readonly EntityColumn MinPriceEntityColumn = new EntityColumn(typeof(Inventory), "MinPrice", typeof(decimal?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Inventory), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn MSRPEntityColumn = new EntityColumn(typeof(Inventory), "MSRP", typeof(decimal), false);
@@ -108,7 +108,6 @@ namespace Model
     public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(Inventory), "Status", typeof(string), false);
     public static readonly EntityColumn StyleDescriptionEntityColumn = new EntityColumn(typeof(Inventory), "StyleDescription", typeof(string), false);
     public static readonly EntityColumn StyleParentItemNumEntityColumn = new EntityColumn(typeof(Inventory), "StyleParentItemNum", typeof(long), false);
-    public static readonly EntityColumn SubCategoryEntityColumn = new EntityColumn(typeof(Inventory), "SubCategory", typeof(string), false);
     public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryId", typeof(int?), false);
     public static readonly EntityColumn SubCategoryNameEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryName", typeof(string), false);
     public static readonly EntityColumn TempQtyEntityColumn = new EntityColumn(typeof(Inventory), "TempQty", typeof(decimal?), false);
@@ -481,9 +480,9 @@ namespace Model
       set { SetColumnValue(MarkupCostPercEntityColumn, value); }
     }
 
-    public virtual decimal Max
+    public virtual int Max
     {
-      get { return GetColumnValue<decimal>(MaxEntityColumn); }
+      get { return GetColumnValue<int>(MaxEntityColumn); }
       set { SetColumnValue(MaxEntityColumn, value); }
     }
 
@@ -493,9 +492,9 @@ namespace Model
       set { SetColumnValue(MfgPartNumEntityColumn, value); }
     }
 
-    public virtual decimal Min
+    public virtual int Min
     {
-      get { return GetColumnValue<decimal>(MinEntityColumn); }
+      get { return GetColumnValue<int>(MinEntityColumn); }
       set { SetColumnValue(MinEntityColumn, value); }
     }
 
@@ -697,12 +696,6 @@ namespace Model
       set { SetColumnValue(StyleParentItemNumEntityColumn, value); }
     }
 
-    public virtual string SubCategory
-    {
-      get { return GetColumnValue<string>(SubCategoryEntityColumn); }
-      set { SetColumnValue(SubCategoryEntityColumn, value); }
-    }
-
     public virtual int? SubCategoryId
     {
       get { return GetColumnValue<int?>(SubCategoryIdEntityColumn); }
@@ -849,6 +842,11 @@ namespace Model
     public Inventory Inventory
     {
       get { return GetParent<Inventory>(EntityRelations.Inventory_Inventory); }
+    }
+
+    public SubCategory SubCategory
+    {
+      get { return GetParent<SubCategory>(EntityRelations.SubCategory_Inventory); }
     }
 
     public Vendor Vendor

@@ -15,9 +15,9 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Id", typeof(int), true);
     public static readonly EntityColumn ColEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Col", typeof(int), false);
-    public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(string), false);
+    public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(int?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CompanyCode", typeof(long), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ItemNum", typeof(long), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "PageId", typeof(int?), false);
     public static readonly EntityColumn RowEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Row", typeof(int), false);
 
@@ -33,9 +33,9 @@ namespace Model
       set { SetColumnValue(ColEntityColumn, value); }
     }
 
-    public virtual string ColorArgb
+    public virtual int? ColorArgb
     {
-      get { return GetColumnValue<string>(ColorArgbEntityColumn); }
+      get { return GetColumnValue<int?>(ColorArgbEntityColumn); }
       set { SetColumnValue(ColorArgbEntityColumn, value); }
     }
 
@@ -45,9 +45,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual long ItemNum
+    public virtual long? ItemNum
     {
-      get { return GetColumnValue<long>(ItemNumEntityColumn); }
+      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 

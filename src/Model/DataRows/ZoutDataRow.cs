@@ -51,7 +51,7 @@ namespace Model
     public static readonly EntityColumn OtherDenomCountEntityColumn = new EntityColumn(typeof(Zout), "OtherDenomCount", typeof(string), false);
     public static readonly EntityColumn PaidInEntityColumn = new EntityColumn(typeof(Zout), "PaidIn", typeof(string), false);
     public static readonly EntityColumn PaidOutEntityColumn = new EntityColumn(typeof(Zout), "PaidOut", typeof(string), false);
-    public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(Zout), "ReceiptCount", typeof(string), false);
+    public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(Zout), "ReceiptCount", typeof(long?), false);
     public static readonly EntityColumn ReceiptsTotalEntityColumn = new EntityColumn(typeof(Zout), "ReceiptsTotal", typeof(decimal?), false);
     public static readonly EntityColumn ReturnCountEntityColumn = new EntityColumn(typeof(Zout), "ReturnCount", typeof(string), false);
     public static readonly EntityColumn ReturnTotalEntityColumn = new EntityColumn(typeof(Zout), "ReturnTotal", typeof(decimal), false);
@@ -304,9 +304,9 @@ namespace Model
       set { SetColumnValue(PaidOutEntityColumn, value); }
     }
 
-    public virtual string ReceiptCount
+    public virtual long? ReceiptCount
     {
-      get { return GetColumnValue<string>(ReceiptCountEntityColumn); }
+      get { return GetColumnValue<long?>(ReceiptCountEntityColumn); }
       set { SetColumnValue(ReceiptCountEntityColumn, value); }
     }
 
