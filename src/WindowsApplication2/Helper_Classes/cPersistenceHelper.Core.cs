@@ -250,6 +250,38 @@ namespace WindowsApplication2.Helper_Classes
         }
         #endregion
 
+        #region Re-keying rows whose keys collide
+        /// <summary>True when this workstation is the company's head office (its workstation row allows head office).</summary>
+        public static bool CompanyIsHq
+        {
+            get
+            {
+                try
+                {
+                    CompanyLocation wkst = cCompany.CurrentWkst(xMainForm.mPersMgr);
+                    return wkst != null && !wkst.IsNullEntity && ((CompanyLocationDataRow)wkst).AllowHeadOffice;
+                }
+                catch { return false; }
+            }
+        }
+
+        public static EntityList<InvGroup> GetInvGroups_Store(PersistenceManager pPersMgr, long? pInvGroupId)
+        {
+            RdbQuery query = new RdbQuery(typeof(InvGroup));
+            query.AddClause(InvGroupDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, pInvGroupId);
+            return pPersMgr.GetEntities<InvGroup>(query, cCompany.StrategyVar(pPersMgr));
+        }
+
+        // A row whose key collides with a saved one gets the next key from the manager's generator.
+        public static void GenPrimaryKey_Inventory(PersistenceManager pPersMgr, Inventory pItem) { pPersMgr.GenerateId(pItem, InventoryDataRow.ItemNumEntityColumn); }
+        public static void GenPrimaryKey_InvVend(PersistenceManager pPersMgr, InvVend pItem) { pPersMgr.GenerateId(pItem, InvVendDataRow.IdEntityColumn); }
+        public static void GenPrimaryKey_InvChangeHistory(PersistenceManager pPersMgr, InvChangeHistory pItem) { pPersMgr.GenerateId(pItem, InvChangeHistoryDataRow.IdEntityColumn); }
+        public static void GenPrimaryKey_EpsSignature(PersistenceManager pPersMgr, EpsSignature pItem) { pPersMgr.GenerateId(pItem, EpsSignatureDataRow.IdEntityColumn); }
+        public static void GenPrimaryKey_ServiceHeader(PersistenceManager pPersMgr, ServiceHeader pItem) { pPersMgr.GenerateId(pItem, ServiceHeaderDataRow.IdEntityColumn); }
+        public static void GenPrimaryKey_SoHeader(PersistenceManager pPersMgr, SOHeader pItem) { pPersMgr.GenerateId(pItem, SOHeaderDataRow.IdEntityColumn); }
+        public static void GenPrimaryKey_TransferHeader(PersistenceManager pPersMgr, TransferHeader pItem) { pPersMgr.GenerateId(pItem, TransferHeaderDataRow.IdEntityColumn); }
+        #endregion
+
         #region Getters
         public static EntityList<InvGroup> GetInvGroups_All(PersistenceManager pPersMgr, QueryStrategy pStrategy)
         {
