@@ -752,6 +752,26 @@ namespace DevExpress.XtraEditors
             if (key == Keys.Enter || key == Keys.F4 || (keyData & Keys.Alt) != 0 && key == Keys.Up) { AcceptAndClose(); return true; }
             return MovePopupSelection(key);
         }
+        // Typing while the list is open finds the first item that starts with the typed text.
+        string popupSearch = "";
+        internal bool HandlePopupChar(char ch)
+        {
+            if (ch == '\b') popupSearch = popupSearch.Length > 0 ? popupSearch.Substring(0, popupSearch.Length - 1) : "";
+            else if (!char.IsControl(ch)) popupSearch += ch;
+            else return false;
+            if (PopupContent is ListBox list)
+            {
+                for (int i = 0; i < list.Items.Count; i++) if (list.GetItemText(list.Items[i]).StartsWith(popupSearch, StringComparison.CurrentCultureIgnoreCase)) { list.SelectedIndex = i; break; }
+                return true;
+            }
+            if (PopupContent is ListView view)
+            {
+                foreach (ListViewItem it in view.Items)
+                    if (it.Text.StartsWith(popupSearch, StringComparison.CurrentCultureIgnoreCase)) { view.SelectedIndices.Clear(); it.Selected = true; it.Focused = true; it.EnsureVisible(); break; }
+                return true;
+            }
+            return false;
+        }
         // Moves the popup's current item for a navigation key; true when the key was used.
         protected virtual bool MovePopupSelection(Keys key)
         {
@@ -784,6 +804,7 @@ namespace DevExpress.XtraEditors
             }
             dropDown.Items.Add(host);
             popupOpen = true;
+            popupSearch = "";
             hadFocus = ContainsFocus;
             Properties.RaisePopup(this);
             dropDown.Show(this, new Point(0, Height));
@@ -937,6 +958,8 @@ namespace DevExpress.XtraEditors
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) => owner.HandlePopupKey(keyData) || base.ProcessCmdKey(ref msg, keyData);
         protected override bool ProcessDialogKey(Keys keyData) => owner.HandlePopupKey(keyData) || base.ProcessDialogKey(keyData);
         protected override void OnKeyDown(KeyEventArgs e) { if (owner.HandlePopupKey(e.KeyData)) { e.Handled = true; return; } base.OnKeyDown(e); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { if (owner.HandlePopupChar(e.KeyChar)) { e.Handled = true; return; } base.OnKeyPress(e); }
+        protected override bool ProcessMnemonic(char charCode) => owner.HandlePopupChar(charCode) || base.ProcessMnemonic(charCode);
     }
 
     // Controls of a drop-down: they never take the focus, which stays in the edit.
