@@ -52,14 +52,16 @@ namespace BackOfficeV1_4.Reports
                     Text = column.DisplayName,
                     Font = new Font("Arial", 8f, FontStyle.Bold),
                     LocationFloat = new DevExpress.Utils.PointFloat(x, 0f),
-                    SizeF = new SizeF(columnWidth, LineHeight),
+                    SizeF = new SizeF(columnWidth - 6f, LineHeight),
                     Borders = BorderSide.Bottom,
-                    TextAlignment = align
+                    TextAlignment = align,
+                    WordWrap = false,
+                    CanGrow = false
                 });
                 var cell = new XRLabel
                 {
                     LocationFloat = new DevExpress.Utils.PointFloat(x, 0f),
-                    SizeF = new SizeF(columnWidth, LineHeight),
+                    SizeF = new SizeF(columnWidth - 6f, LineHeight),
                     TextAlignment = align,
                     WordWrap = false,
                     CanGrow = false
