@@ -388,7 +388,6 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
         public bool IsMainMenu => Manager?.MainMenu == this;
         public bool IsStatusBar => Manager?.StatusBar == this;
-        public object StandaloneBarDockControl { get; set; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         internal ToolStrip Strip;

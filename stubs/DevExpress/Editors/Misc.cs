@@ -357,7 +357,6 @@ namespace DevExpress.XtraVerticalGrid
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
-        public void RetrieveFields() => Refresh();
     }
 }
 namespace DevExpress.XtraVerticalGrid.Events

@@ -383,11 +383,6 @@ namespace DevExpress.XtraTab
             get => (XtraTabPage)SelectedTab;
             set { if (value != null && value.PageVisible) SelectedTab = value; }
         }
-        public int SelectedTabPageIndex
-        {
-            get => SelectedTabPage == null ? -1 : TabPages.IndexOf(SelectedTabPage);
-            set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; }
-        }
         internal void SyncPages()
         {
             if (syncing) return;

@@ -30,7 +30,6 @@ namespace DevExpress.Utils
         public float Y { get; set; }
         public bool IsEmpty => X == 0 && Y == 0;
         public Point ToPoint() => new Point((int)Math.Round(X), (int)Math.Round(Y));
-        public PointF ToPointF() => new PointF(X, Y);
         public static implicit operator PointF(PointFloat p) => new PointF(p.X, p.Y);
         public static implicit operator PointFloat(PointF p) => new PointFloat(p.X, p.Y);
         public override string ToString() => "{X=" + X + ", Y=" + Y + "}";
