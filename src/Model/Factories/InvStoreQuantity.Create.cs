@@ -20,7 +20,7 @@ namespace Model
       return entity;
     }
 
-    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long? itemNum, decimal onHandQty, long? companyCode, int min, int max, bool inactive)
+    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long? itemNum, decimal onHandQty, long? companyCode, int min, int max, bool flag)
     {
       InvStoreQuantity entity = pm.CreateEntity<InvStoreQuantity>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -31,7 +31,6 @@ namespace Model
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(MinEntityColumn, min);
       entity.SetColumnValue(MaxEntityColumn, max);
-      entity.SetColumnValue(InactiveEntityColumn, inactive);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
