@@ -20,6 +20,12 @@ namespace WindowsApplication2
             return cConvert.ToDateTime(value).Date;
         }
 
+        /// <summary>The value in the given column of a row that a pass-through query returned.</summary>
+        public static object getItem(this IdeaBlade.Persistence.DynamicEntity entity, int index)
+        {
+            return cItemArray.getItem(entity, index);
+        }
+
         public static decimal ToDecimal(this object value)
         {
             return cConvert.ToDecimal(value);

@@ -229,8 +229,8 @@ namespace WindowsApplication2
                 RdbQuery query = newRdbQuery(true);
                 query.AddClause(InvStoreQuantityDataRow.IdEntityColumn, EntityQueryOp.EQ, group.Key);
                 InvStoreQuantity qty = pm.GetEntity<InvStoreQuantity>(query, cCompany.StrategyVar(pm));
-                if (isNullEntity(qty) || Get_LocationOHQty(qty) == last.QtyNew) continue;
-                Set_LocationOHQty(qty, last.QtyNew);
+                if (isNullEntity(qty) || Get_LocationOHQty(qty) == cConvert.ToInt64(last.QtyNew)) continue;
+                Set_LocationOHQty(qty, cConvert.ToInt64(last.QtyNew));
                 changed.Add(qty);
             }
             if (changed.Count > 0) cPersistenceHelper.SaveChanges_Catch(pm, changed);

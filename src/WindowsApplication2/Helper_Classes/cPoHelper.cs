@@ -1,7 +1,8 @@
 using System.Collections.Generic;
 using Model;
+using WindowsApplication2.Helper_Classes;
 
-namespace WindowsApplication2.Helper_Classes
+namespace WindowsApplication2
 {
     /// <summary>
     /// Purchase-order statuses as the data server stores them (fixed width of ten, like
