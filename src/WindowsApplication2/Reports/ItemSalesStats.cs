@@ -41,9 +41,17 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>One row per item for the receipt lines sold from pStart up to pEnd, best sellers (by sales) first.</summary>
         public static List<ItemSalesStats> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
         {
+            return BuildList(pPersMgr, pStart, pEnd, null);
+        }
+
+        /// <summary>The same, for the stores (inventory groups) given; all stores when none is given.</summary>
+        public static List<ItemSalesStats> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, System.Collections.IList pInvGroupIds)
+        {
             var rows = new Dictionary<string, ItemSalesStats>();
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            if (pInvGroupIds != null && pInvGroupIds.Count > 0)
+                query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
             foreach (ReceiptDetail detail in pPersMgr.GetEntities<ReceiptDetail>(query))
             {
                 string key = detail.ItemNum != null ? detail.ItemNum.ToString() : "#" + detail.Barcode;

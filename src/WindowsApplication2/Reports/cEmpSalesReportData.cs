@@ -51,10 +51,18 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         public static List<cEmpSalesReportData> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
         {
+            return BuildList(pPersMgr, pStart, pEnd, null);
+        }
+
+        /// <summary>The same, for the stores (inventory groups) given; all stores when none is given.</summary>
+        public static List<cEmpSalesReportData> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, System.Collections.IList pInvGroupIds)
+        {
             var rows = new Dictionary<string, cEmpSalesReportData>();
 
             RdbQuery receiptQuery = new RdbQuery(typeof(ReceiptHeader));
             receiptQuery.AddClause(ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            if (pInvGroupIds != null && pInvGroupIds.Count > 0)
+                receiptQuery.AddClause(ReceiptHeader.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
             foreach (ReceiptHeader receipt in pPersMgr.GetEntities<ReceiptHeader>(receiptQuery))
                 Row(rows, receipt.CreatedBy, receipt.Employee, receipt.StoreName).Update(receipt);
 

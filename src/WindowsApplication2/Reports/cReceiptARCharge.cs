@@ -47,8 +47,16 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         public static List<cReceiptARCharge> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
         {
+            return BuildList(pPersMgr, pStart, pEnd, null);
+        }
+
+        /// <summary>The same, for the stores (inventory groups) given; all stores when none is given.</summary>
+        public static List<cReceiptARCharge> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, System.Collections.IList pInvGroupIds)
+        {
             RdbQuery query = new RdbQuery(typeof(AccountAudit));
             query.AddClause(AccountAudit.TimeStampEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            if (pInvGroupIds != null && pInvGroupIds.Count > 0)
+                query.AddClause(AccountAudit.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
             var result = new List<cReceiptARCharge>();
             foreach (AccountAudit audit in pPersMgr.GetEntities<AccountAudit>(query))
                 result.Add(new cReceiptARCharge(audit));

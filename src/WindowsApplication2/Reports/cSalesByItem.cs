@@ -57,10 +57,17 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         public static List<cSalesByItem> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
         {
+            return BuildList(pPersMgr, pStart, pEnd, null);
+        }
+
+        /// <summary>The same, for the stores (inventory groups) given; all stores when none is given.</summary>
+        public static List<cSalesByItem> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, System.Collections.IList pInvGroupIds)
+        {
             var rows = new Dictionary<string, cSalesByItem>();
             var result = new List<cSalesByItem>();
             foreach (InvStoreQuantity stock in pPersMgr.GetEntities<InvStoreQuantity>())
             {
+                if (pInvGroupIds != null && pInvGroupIds.Count > 0 && !pInvGroupIds.Contains(stock.InvGroupId)) continue;
                 string key = stock.ItemNum + "|" + stock.InvGroupId;
                 cSalesByItem row;
                 if (rows.TryGetValue(key, out row))
@@ -76,6 +83,8 @@ namespace WindowsApplication2.Helper_Classes
 
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            if (pInvGroupIds != null && pInvGroupIds.Count > 0)
+                query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
             foreach (ReceiptDetail detail in pPersMgr.GetEntities<ReceiptDetail>(query))
             {
                 cSalesByItem row;

@@ -41,9 +41,17 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>The report's rows for the receipt lines sold from pStart up to pEnd, one per store, by store name.</summary>
         public static List<cStoreSalesMetricData> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
         {
+            return BuildList(pPersMgr, pStart, pEnd, null);
+        }
+
+        /// <summary>The same, for the stores (inventory groups) given; all stores when none is given.</summary>
+        public static List<cStoreSalesMetricData> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, System.Collections.IList pInvGroupIds)
+        {
             var rows = new SortedDictionary<string, cStoreSalesMetricData>(StringComparer.CurrentCultureIgnoreCase);
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            if (pInvGroupIds != null && pInvGroupIds.Count > 0)
+                query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
             foreach (ReceiptDetail detail in pPersMgr.GetEntities<ReceiptDetail>(query))
             {
                 string store = detail.StoreName ?? "";

@@ -1,0 +1,436 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Reports;
+using WindowsApplication2.Settings;
+
+namespace WindowsApplication2.User_Controls
+{
+    /// <summary>
+    /// The report list's code: each tile opens its report's filter (when the report takes one)
+    /// and then the report. Reports that take long load in a background worker while a timer
+    /// shows their progress on the tab's processing panel.
+    /// </summary>
+    public partial class xReportList_UCv2
+    {
+        public xReportList_UCv2()
+        {
+            InitializeComponent();
+            panelSalesProcessing.Visible = false;
+            panelRetailMetricProcessing.Visible = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        PersistenceManager mPersMgr { get { return xMainForm.mPersMgr; } }
+
+        DateTime FilterStart { get { return CompanySettings.Default.mDateFilter1start; } }
+        DateTime FilterEnd { get { return CompanySettings.Default.mDateFilter1end; } }
+        /// <summary>The stores (inventory group ids) chosen on the filter; none means all stores.</summary>
+        System.Collections.ArrayList FilterStores { get { return CompanySettings.Default.mInvGroupFilter; } }
+        string FilterRange { get { return FilterStart.ToShortDateString() + " - " + FilterEnd.ToShortDateString(); } }
+
+        /// <summary>Tells the user that the report behind a tile can't be run in this program.</summary>
+        void ReportNotAvailable(TileItemEventArgs e)
+        {
+            XtraMessageBox.Show("The report \"" + e.Item.Text + "\" is not available in this program.", cCompany.ProgramName);
+        }
+
+        static bool HasRows(System.Collections.ICollection rows)
+        {
+            if (rows.Count > 0) return true;
+            XtraMessageBox.Show("No data for the report.");
+            return false;
+        }
+
+        private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            // The processing panels belong to the reports running on their own tab.
+            panelSalesProcessing.Visible = bgwDailySales.IsBusy || bgwSalesByReport.IsBusy;
+            panelRetailMetricProcessing.Visible = bgwBestSellerMetric.IsBusy || backgroundWorker1.IsBusy;
+        }
+
+        #region Inventory
+
+        /// <summary>The active items' store quantities of the stores chosen on the filter; all stores when none is chosen.</summary>
+        EntityList<InvStoreQuantity> FilteredStoreQuantities()
+        {
+            RdbQuery query = new RdbQuery(typeof(InvStoreQuantity));
+            if (FilterStores.Count > 0)
+                query.AddClause(InvStoreQuantity.InvGroupIdEntityColumn, EntityQueryOp.In, FilterStores);
+            query.AddClause(InvStoreQuantity.InactiveEntityColumn, EntityQueryOp.EQ, false);
+            var list = new EntityList<InvStoreQuantity>();
+            list.ReplaceRange(mPersMgr.GetEntities<InvStoreQuantity>(query));
+            return list;
+        }
+
+        private void tileInvStockLevel_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            EntityList<InvStoreQuantity> rows = FilteredStoreQuantities();
+            if (!HasRows(rows)) return;
+            XtraInvReport1 report = new XtraInvReport1();
+            report.SetDataSourceAndBindings(rows, "Inventory Stock Level");
+            report.ShowPreviewDialog();
+        }
+
+        /// <summary>Low stock: items at or under their store minimum.</summary>
+        private void tileLowStock_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            EntityList<InvStoreQuantity> rows = new EntityList<InvStoreQuantity>();
+            foreach (InvStoreQuantity q in FilteredStoreQuantities())
+                if (cConvert.ToDecimal(q.LocationOHQty) <= q.Min) rows.Add(q);
+            if (!HasRows(rows)) return;
+            XtraInvReport2 report = new XtraInvReport2();
+            report.SetDataSourceAndBindings(rows, "Low Stock");
+            report.ShowPreviewDialog();
+        }
+
+        /// <summary>Out of stock: items with nothing (or less) on hand.</summary>
+        private void tileOutOfStock_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            EntityList<InvStoreQuantity> rows = new EntityList<InvStoreQuantity>();
+            foreach (InvStoreQuantity q in FilteredStoreQuantities())
+                if (cConvert.ToDecimal(q.LocationOHQty) <= 0) rows.Add(q);
+            if (!HasRows(rows)) return;
+            XtraInvReport2 report = new XtraInvReport2();
+            report.SetDataSourceAndBindings(rows, "Out of Stock");
+            report.ShowPreviewDialog();
+        }
+
+        private void tileInvProfitMargin_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileInvQtyAudit_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTransferSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTransferDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileStockSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileStockByStyle_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tilePastStock_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tilePriceChangeHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tilePiVariance_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSuggestedOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileInvMarkup_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileBarcodeList_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileStockCount_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileWebOrderQtyAudit_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileInvVendCaseInfo_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        #endregion
+
+        #region Sales
+
+        private void tileDailySales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileEpsTotals_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        /// <summary>
+        /// Starts a report load on one of the list's workers: work runs on the worker's thread,
+        /// done gets its result back on the form's thread, and the timer shows that it runs.
+        /// </summary>
+        void RunInBackground(BackgroundWorker worker, Timer timer, Func<object> work, Action<object> done)
+        {
+            if (worker.IsBusy) return;
+            mJobs[worker] = new BackgroundJob { Work = work, Done = done };
+            timer.Start();
+            worker.RunWorkerAsync(mJobs[worker]);
+        }
+
+        /// <summary>The item sales report for the filter's dates and stores; top and bottom sellers keep the company's item count.</summary>
+        void RunItemSales(string title, bool topCount, bool bottom)
+        {
+            if (bgwSalesByReport.IsBusy) return;
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            DateTime start = FilterStart, end = FilterEnd;
+            System.Collections.IList stores = new System.Collections.ArrayList(FilterStores);
+            int count = topCount ? CompanySettings.Default.mFilterTopCountItems : 0;
+            labelSalesProgress1.Text = title;
+            labelSalesProgress2.Text = "Loading Data";
+            panelSalesProcessing.Visible = true;
+            RunInBackground(bgwSalesByReport, timerSalesByReport, () =>
+            {
+                List<ItemSalesStats> rows = ItemSalesStats.BuildList(mPersMgr, start, end, stores);
+                if (bottom) rows.Reverse();
+                if (count > 0 && rows.Count > count) rows = rows.GetRange(0, count);
+                return rows;
+            }, result =>
+            {
+                List<ItemSalesStats> rows = (List<ItemSalesStats>)result;
+                if (!HasRows(rows)) return;
+                XtraItemSaleReport report = new XtraItemSaleReport();
+                report.SetDataSourceAndBindings(rows, title, start, end);
+                report.ShowPreviewDialog();
+            });
+        }
+
+        private void bgwSalesByReport_DoWork(object sender, DoWorkEventArgs e) { e.Result = ((BackgroundJob)e.Argument).Work(); }
+        private void bgwSalesByReport_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { timerSalesByReport.Stop(); panelSalesProcessing.Visible = false; JobDone(sender, e); }
+        private void timerSalesByReport_Tick(object sender, EventArgs e) { progressSales.Position = (progressSales.Position + 10) % 100; }
+
+        private void tileTopSellers_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Top Sellers", true, false); }
+        private void tileBottomSellers_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Bottom Sellers", true, true); }
+        private void tileItemSalesPerformance_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Item Sales Performance", false, false); }
+        private void tileSalesByItem_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales By Item", false, false); }
+        private void tileSalesByCatg_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales by Department / Vendor", false, false); }
+        private void tileSalesByBrand_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales By Brand", false, false); }
+        private void tileVendorSales_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Vendor Sales by Category / Department", false, false); }
+
+        /// <summary>
+        /// A report load for one of the list's other workers: Work runs on the worker's thread,
+        /// Done gets its result back on the form's thread.
+        /// </summary>
+        class BackgroundJob
+        {
+            public Func<object> Work;
+            public Action<object> Done;
+        }
+
+        private void bgwDailySales_DoWork(object sender, DoWorkEventArgs e) { e.Result = ((BackgroundJob)e.Argument).Work(); }
+        private void bgwDailySales_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { timerDailySales.Stop(); panelSalesProcessing.Visible = false; JobDone(sender, e); }
+        private void timerDailySales_Tick(object sender, EventArgs e) { progressSales.Position = (progressSales.Position + 10) % 100; }
+
+        /// <summary>Hands a finished job's result to its Done, or shows what went wrong.</summary>
+        void JobDone(object sender, RunWorkerCompletedEventArgs e)
+        {
+            BackgroundJob job;
+            if (!mJobs.TryGetValue(sender, out job)) return;
+            mJobs.Remove(sender);
+            if (e.Error != null) { XtraMessageBox.Show(e.Error.Message); return; }
+            job.Done(e.Result);
+        }
+        readonly Dictionary<object, BackgroundJob> mJobs = new Dictionary<object, BackgroundJob>();
+
+        private void tileSalesProfitMargin_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileWeeklySalesReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        /// <summary>No-sale report: each time the drawer opened without a sale, over the filter's dates.</summary>
+        private void tileNoSaleReport_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            RdbQuery query = new RdbQuery(typeof(CashDrawerAudit));
+            query.AddClause(CashDrawerAudit.TimeStampEntityColumn, EntityQueryOp.Between, FilterStart, FilterEnd);
+            if (CompanySettings.Default.mLocationFilter.Count > 0) query.AddClause(CashDrawerAudit.LocationIdEntityColumn, EntityQueryOp.In, CompanySettings.Default.mLocationFilter);
+            EntityList<CashDrawerAudit> rows = new EntityList<CashDrawerAudit>();
+            rows.ReplaceRange(mPersMgr.GetEntities<CashDrawerAudit>(query));
+            if (!HasRows(rows)) return;
+            XtraNoSaleReport report = new XtraNoSaleReport();
+            report.SetupDataBindings(rows, FilterStart, FilterEnd);
+            report.ShowPreviewDialog();
+        }
+
+        private void tileTillAdjust_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        /// <summary>Store credit report: the store credit tenders taken over the filter's dates.</summary>
+        private void tileStoreCredit_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            RdbQuery query = new RdbQuery(typeof(ReceiptTender));
+            query.AddClause(ReceiptTender.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, FilterStart, FilterEnd);
+            if (FilterStores.Count > 0) query.AddClause(ReceiptTender.InvGroupIdEntityColumn, EntityQueryOp.In, FilterStores);
+            query.AddClause(ReceiptTender.TenderTypeEntityColumn, EntityQueryOp.EQ, "Store Credit");
+            EntityList<ReceiptTender> rows = new EntityList<ReceiptTender>();
+            rows.ReplaceRange(mPersMgr.GetEntities<ReceiptTender>(query));
+            if (!HasRows(rows)) return;
+            xrStoreCreditReport report = new xrStoreCreditReport();
+            report.ConfigureDataBindings(rows, FilterStart, FilterEnd);
+            report.ShowPreviewDialog();
+        }
+
+        private void tileVoidDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileCashDrawerCount_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileSalesOnHand_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            List<cSalesByItem> rows = cSalesByItem.BuildList(mPersMgr, FilterStart, FilterEnd, FilterStores);
+            if (!HasRows(rows)) return;
+            xSalesOnHandPivot.ShowForm(rows);
+        }
+
+        private void tileSaleCoupon_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileDefectiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileHourlyUnitsSold_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileLostSaleDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSaleComparison_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOpenSoDeposits_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOpenServiceOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOpenServiceSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileDepositsReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTaxGroupReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileArTaxReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        /// <summary>Z-out variance: the Z-outs taken over the filter's dates, cash counted against cash expected.</summary>
+        private void tileZoutVar_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            RdbQuery query = new RdbQuery(typeof(Zout));
+            query.AddClause(Zout.TimeStampEntityColumn, EntityQueryOp.Between, FilterStart, FilterEnd);
+            if (FilterStores.Count > 0) query.AddClause(Zout.InvGroupIdEntityColumn, EntityQueryOp.In, FilterStores);
+            EntityList<Zout> rows = new EntityList<Zout>();
+            rows.ReplaceRange(mPersMgr.GetEntities<Zout>(query));
+            if (!HasRows(rows)) return;
+            xrZoutVariance.PrintReport(rows);
+        }
+
+        private void tileDemoReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileCustomTenders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTaxGroupTest_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewReturns_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewSalesOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewEstimates_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewServiceOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewZouts_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileServiceOrderJobCost_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileLocationRevenue_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSizeOnHandOnOrderReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileEpsLog_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileGiftCardHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileEpsHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        #endregion
+
+        #region Purchasing
+
+        private void tilePoSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tilePoDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReceiveSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReceiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileBackOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileApPaymentHist_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReceiveDepartment_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReceiveVendor_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        #endregion
+
+        #region Employee
+
+        /// <summary>Employee sales: each employee's sales, clocked hours and sales per hour over the filter's dates.</summary>
+        private void tileEmpSalesReport_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            List<cEmpSalesReportData> rows = cEmpSalesReportData.BuildList(mPersMgr, FilterStart, FilterEnd, FilterStores);
+            if (!HasRows(rows)) return;
+            xrEmpSalesReport.ShowReport(rows, FilterRange);
+        }
+
+        private void tileEmpSales_ItemClick(object sender, TileItemEventArgs e) { tileEmpSalesReport_ItemClick(sender, e); }
+        private void tileCommissions_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileCommissionDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTimeClock_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSpiffReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        #endregion
+
+        #region Customer
+
+        private void tileCustHistSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileCustHistDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileArReport_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance.ShowForm(); }
+        private void tileArBalanceList_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance2.ShowForm(); }
+        private void tileMarkSalesHist_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileMarkDept_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileCustReferType_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileCustReferPerform_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileAccountAudit_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileCustomItemSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileItemCustomerSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        /// <summary>AR history detail: the charges and payments on customer accounts over the filter's dates.</summary>
+        private void tileArHistoryDetail_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            List<cReceiptARCharge> rows = cReceiptARCharge.BuildList(mPersMgr, FilterStart, FilterEnd, FilterStores);
+            if (!HasRows(rows)) return;
+            xrArHistoryDetail.PrintReport(rows, FilterStart, FilterEnd);
+        }
+
+        private void tileArInvoiceDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileArDetailWDocNotes_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            List<cReceiptARCharge> rows = cReceiptARCharge.BuildList(mPersMgr, FilterStart, FilterEnd, FilterStores);
+            if (!HasRows(rows)) return;
+            xrArHistoryDetail2.PrintReport(rows, FilterStart, FilterEnd);
+        }
+
+        private void tileLoyaltyHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileFinanceChargeReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        #endregion
+
+        #region Retail metric
+
+        private void tileRMSalesInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRMInvSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileMarkdownDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileMarkdownSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSales52Week_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailYtdInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailVendInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailBrandInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileStoreInvSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOnOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOnOrderSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailBackOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailBackOrderSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileBestSellarMetric_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileBestSellarMetricStore_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void tileOneWeekSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSalesSumStyle_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSalesSumStore_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        /// <summary>Store sales metric: each store's units, sales, margin and transaction averages over the filter's dates.</summary>
+        private void tileStoreSalesMetric_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            List<cStoreSalesMetricData> rows = cStoreSalesMetricData.BuildList(mPersMgr, FilterStart, FilterEnd, FilterStores);
+            if (!HasRows(rows)) return;
+            xrStoreSalesMetric.PrintReport(rows);
+        }
+
+        private void tileWhatShouldIBuy_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSalesByTurn_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e) { e.Result = ((BackgroundJob)e.Argument).Work(); }
+        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { timer1.Stop(); panelRetailMetricProcessing.Visible = false; JobDone(sender, e); }
+        private void timer1_Tick(object sender, EventArgs e) { progressBarLoading.Position = (progressBarLoading.Position + 10) % 100; }
+        private void bgwBestSellerMetric_DoWork(object sender, DoWorkEventArgs e) { e.Result = ((BackgroundJob)e.Argument).Work(); }
+        private void bgwBestSellerMetric_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { timerBestSellerMetric.Stop(); panelRetailMetricProcessing.Visible = false; JobDone(sender, e); }
+        private void timerBestSellerMetric_Tick(object sender, EventArgs e) { progressBarLoading.Position = (progressBarLoading.Position + 10) % 100; }
+
+        #endregion
+
+        private void mReportDesigner_BE_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show("The report designer is not available in this program.", cCompany.ProgramName);
+        }
+    }
+}
