@@ -233,6 +233,7 @@ namespace DevExpress.XtraEditors
         public LabelControl()
         {
             AutoSize = true;
+            BackColor = Color.Transparent;   // the suite's labels draw their text only
             Appearance.Changed += (s, e) => ApplyAppearance();
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
