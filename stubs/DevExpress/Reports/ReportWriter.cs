@@ -145,6 +145,8 @@ namespace DevExpress.XtraReports.UI
                 }
             }
             if (rows.Count > 0) r.current = rows.Count - 1;
+            // a group footer without a group header of its level closes all the rows, once
+            foreach (var f in footers.Where(f => !groups.Any(g => g.Level == f.Level))) Write(f, ctx);
             Write(r.Bands.OfType<ReportFooterBand>().FirstOrDefault(), ctx);
         }
 
