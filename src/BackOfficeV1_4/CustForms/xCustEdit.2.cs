@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
-using Model.GroupCustomer.GroupCustomerCustomer;
 using System;
 using System.Collections.Generic;
 using System.Linq;

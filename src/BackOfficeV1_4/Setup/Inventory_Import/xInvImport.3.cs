@@ -14,8 +14,6 @@ using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraTab;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Model.Classes;
-using Model.POS;
 using RTModels;
 using System;
 using System.Drawing;
