@@ -1,3 +1,4 @@
+using RTModels.Interface;
 using BackOfficeV1_4.Services.Interfaces;
 using RTModels;
 using System;

@@ -1,5 +1,4 @@
 using BackOfficeV1_4.Services.Interfaces;
-using Model.UnmappedModels.Callbacks;
 using Model.UnmappedModels.Vouchers;
 using RTModels.Interface;
 using RTModels.SqlScripts.Table;
