@@ -53,6 +53,13 @@ namespace WindowsApplication2.Prompts
             sBox.Refresh();
         }
 
+        /// <summary>Shows in the window's title which item of how many is being worked on.</summary>
+        public static void TimeSpan_set(TimeSpan pElapsed, int pCount, int pTotal, DateTime pStepStart)
+        {
+            if (sBox == null || sBox.IsDisposed) Show();
+            sBox.Text = String.Format("Working: {0} of {1}", pCount, pTotal);
+        }
+
         public static void Close()
         {
             if (sBox == null) return;
