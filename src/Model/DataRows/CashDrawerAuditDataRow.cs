@@ -17,7 +17,10 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "EmployeeId", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "LocationId", typeof(string), false);
+    public static readonly EntityColumn StoreNameEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "StoreName", typeof(string), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "TimeStamp", typeof(DateTime), false);
+    public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "UserName", typeof(string), false);
+    public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "WkstName", typeof(string), false);
 
     public virtual int Id
     {
@@ -43,10 +46,28 @@ namespace Model
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
+    public virtual string StoreName
+    {
+      get { return GetColumnValue<string>(StoreNameEntityColumn); }
+      set { SetColumnValue(StoreNameEntityColumn, value); }
+    }
+
     public virtual DateTime TimeStamp
     {
       get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
       set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
+
+    public virtual string UserName
+    {
+      get { return GetColumnValue<string>(UserNameEntityColumn); }
+      set { SetColumnValue(UserNameEntityColumn, value); }
+    }
+
+    public virtual string WkstName
+    {
+      get { return GetColumnValue<string>(WkstNameEntityColumn); }
+      set { SetColumnValue(WkstNameEntityColumn, value); }
     }
 
     public CompanyLocation CompanyLocation

@@ -15,7 +15,7 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(EstimateHeader), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(long), false);
+    public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerCode", typeof(long?), false);
     public static readonly EntityColumn CustomerLast_FirstNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "CustomerLast_FirstName", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn EmployeeUserNameEntityColumn = new EntityColumn(typeof(EstimateHeader), "EmployeeUserName", typeof(string), false);
@@ -43,9 +43,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual long CustomerCode
+    public virtual long? CustomerCode
     {
-      get { return GetColumnValue<long>(CustomerCodeEntityColumn); }
+      get { return GetColumnValue<long?>(CustomerCodeEntityColumn); }
       set { SetColumnValue(CustomerCodeEntityColumn, value); }
     }
 

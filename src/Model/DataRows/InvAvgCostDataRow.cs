@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvAvgCost), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CurQtyEntityColumn = new EntityColumn(typeof(InvAvgCost), "CurQty", typeof(decimal), false);
     public static readonly EntityColumn InvStoreQtyIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "InvStoreQtyId", typeof(long), false);
-    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(long), false);
+    public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvAvgCost), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvAvgCost), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ReceivingDetailIdEntityColumn = new EntityColumn(typeof(InvAvgCost), "ReceivingDetailId", typeof(long), false);
 
@@ -45,9 +45,9 @@ namespace Model
       set { SetColumnValue(InvStoreQtyIdEntityColumn, value); }
     }
 
-    public virtual long ItemNum
+    public virtual long? ItemNum
     {
-      get { return GetColumnValue<long>(ItemNumEntityColumn); }
+      get { return GetColumnValue<long?>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 

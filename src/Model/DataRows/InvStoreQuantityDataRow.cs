@@ -27,6 +27,7 @@ namespace Model
     public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Description3", typeof(string), false);
     public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Description4", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "Inactive", typeof(bool), false);
+    public static readonly EntityColumn InTransitDefectiveEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "InTransitDefective", typeof(long), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn ItemLoc1EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemLoc1", typeof(string), false);
     public static readonly EntityColumn ItemLoc2EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemLoc2", typeof(string), false);
@@ -136,6 +137,12 @@ namespace Model
     {
       get { return GetColumnValue<bool>(InactiveEntityColumn); }
       set { SetColumnValue(InactiveEntityColumn, value); }
+    }
+
+    public virtual long InTransitDefective
+    {
+      get { return GetColumnValue<long>(InTransitDefectiveEntityColumn); }
+      set { SetColumnValue(InTransitDefectiveEntityColumn, value); }
     }
 
     public virtual long? InvGroupId

@@ -107,8 +107,8 @@ namespace Model
     public static readonly EntityColumn SkuDescSizeAttrEntityColumn = new EntityColumn(typeof(Inventory), "SkuDescSizeAttr", typeof(string), false);
     public static readonly EntityColumn StatusEntityColumn = new EntityColumn(typeof(Inventory), "Status", typeof(string), false);
     public static readonly EntityColumn StyleDescriptionEntityColumn = new EntityColumn(typeof(Inventory), "StyleDescription", typeof(string), false);
-    public static readonly EntityColumn StyleParentItemNumEntityColumn = new EntityColumn(typeof(Inventory), "StyleParentItemNum", typeof(long), false);
-    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryId", typeof(int?), false);
+    public static readonly EntityColumn StyleParentItemNumEntityColumn = new EntityColumn(typeof(Inventory), "StyleParentItemNum", typeof(long?), false);
+    public static readonly EntityColumn SubCategoryIdEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryId", typeof(long?), false);
     public static readonly EntityColumn SubCategoryNameEntityColumn = new EntityColumn(typeof(Inventory), "SubCategoryName", typeof(string), false);
     public static readonly EntityColumn TempQtyEntityColumn = new EntityColumn(typeof(Inventory), "TempQty", typeof(decimal?), false);
     public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(Inventory), "Udf1", typeof(string), false);
@@ -122,7 +122,6 @@ namespace Model
     public static readonly EntityColumn UseUOMPromptEntityColumn = new EntityColumn(typeof(Inventory), "UseUOMPrompt", typeof(bool), false);
     public static readonly EntityColumn VendorAbvNameEntityColumn = new EntityColumn(typeof(Inventory), "VendorAbvName", typeof(string), false);
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(Inventory), "VendorCode", typeof(string), false);
-    public static readonly EntityColumn VendorInfoEntityColumn = new EntityColumn(typeof(Inventory), "VendorInfo", typeof(string), false);
     public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(Inventory), "VendorItemNum", typeof(string), false);
     public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(Inventory), "VendorName", typeof(string), false);
 
@@ -690,15 +689,15 @@ namespace Model
       set { SetColumnValue(StyleDescriptionEntityColumn, value); }
     }
 
-    public virtual long StyleParentItemNum
+    public virtual long? StyleParentItemNum
     {
-      get { return GetColumnValue<long>(StyleParentItemNumEntityColumn); }
+      get { return GetColumnValue<long?>(StyleParentItemNumEntityColumn); }
       set { SetColumnValue(StyleParentItemNumEntityColumn, value); }
     }
 
-    public virtual int? SubCategoryId
+    public virtual long? SubCategoryId
     {
-      get { return GetColumnValue<int?>(SubCategoryIdEntityColumn); }
+      get { return GetColumnValue<long?>(SubCategoryIdEntityColumn); }
       set { SetColumnValue(SubCategoryIdEntityColumn, value); }
     }
 
@@ -780,12 +779,6 @@ namespace Model
       set { SetColumnValue(VendorCodeEntityColumn, value); }
     }
 
-    public virtual string VendorInfo
-    {
-      get { return GetColumnValue<string>(VendorInfoEntityColumn); }
-      set { SetColumnValue(VendorInfoEntityColumn, value); }
-    }
-
     public virtual string VendorItemNum
     {
       get { return GetColumnValue<string>(VendorItemNumEntityColumn); }
@@ -850,6 +843,11 @@ namespace Model
     }
 
     public Vendor Vendor
+    {
+      get { return GetParent<Vendor>(EntityRelations.Vendor_Inventory); }
+    }
+
+    public Vendor VendorInfo
     {
       get { return GetParent<Vendor>(EntityRelations.Vendor_Inventory); }
     }

@@ -15,5 +15,15 @@ namespace Model
       entity.AddToManager();
       return entity;
     }
+
+    public static SubCategory Create(PersistenceManager pm, long? id)
+    {
+      SubCategory entity = pm.CreateEntity<SubCategory>();
+      pm.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.AddToManager();
+      return entity;
+    }
   }
 }

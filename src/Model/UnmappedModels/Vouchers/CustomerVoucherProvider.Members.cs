@@ -15,6 +15,8 @@ namespace Model.UnmappedModels.Vouchers
     }
 
     public long? CompanyCode { get; set; }
+    public string ProviderName { get; set; }
+    public Guid Provider_Guid { get; set; }
 
     public static string SELECT_ALL
     {

@@ -12,7 +12,7 @@ namespace Model.UnmappedModels.Vouchers
     public long EmployeeId { get; set; }
     public Guid Guid { get; set; }
     public DateTime ModifyDate { get; set; }
-    public string ValueMax { get; set; }
+    public decimal ValueMax { get; set; }
     public string VoucherBarcode { get; set; }
     public string VoucherDescription { get; set; }
     public string VoucherNumber { get; set; }

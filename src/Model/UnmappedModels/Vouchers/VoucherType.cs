@@ -12,10 +12,10 @@ namespace Model.UnmappedModels.Vouchers
     public string Filters { get; set; }
     public Guid Guid { get; set; }
     public string LocationId { get; set; }
-    public string ManagerReqOnModify { get; set; }
-    public string ManagerReqOnRedeem { get; set; }
-    public string ManagerReqOnVoid { get; set; }
+    public bool ManagerReqOnModify { get; set; }
+    public bool ManagerReqOnRedeem { get; set; }
+    public bool ManagerReqOnVoid { get; set; }
     public DateTime ModifyDate { get; set; }
-    public string Provider_Guid { get; set; }
+    public Guid Provider_Guid { get; set; }
   }
 }
