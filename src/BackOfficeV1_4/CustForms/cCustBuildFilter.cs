@@ -1,3 +1,4 @@
+using BackOfficeV1_4.Common.Filters;
 using BackOfficeV1_4.Helper_Classes;
 using RTModels;
 using System;
