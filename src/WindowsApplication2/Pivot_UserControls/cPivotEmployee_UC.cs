@@ -14,6 +14,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
+using Model;
 
 
 namespace WindowsApplication2.Pivot_UserControls
@@ -466,7 +467,7 @@ namespace WindowsApplication2.Pivot_UserControls
 
         public void SaveLayout()
         {
-            Sales.Pivot.cPivotSaveResult saveResult = xReportPivotSaveLayout.ShowFormAdv(subFolderName);
+            cPivotSaveResult saveResult = xReportPivotSaveLayout.ShowFormAdv(subFolderName);
             if (saveResult.FullPath != "")
             {
                 this.mLayoutName.Text = saveResult.FileName;
@@ -483,7 +484,7 @@ namespace WindowsApplication2.Pivot_UserControls
         /// </summary>
         public void RestoreLayout()
         {
-            Sales.Pivot.cPivotSaveResult loadResult = xReportPivotLoadLayout.ShowFormAdv(subFolderName, factoryLayouts);
+            cPivotSaveResult loadResult = xReportPivotLoadLayout.ShowFormAdv(subFolderName, factoryLayouts);
             if (loadResult.FileName != "")
             {
                 // Clear all fields that may be currently turned on before restoring
