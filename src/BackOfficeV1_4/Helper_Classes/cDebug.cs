@@ -52,6 +52,13 @@ namespace BackOfficeV1_4.Helper_Classes
             write("General", pComment);
         }
 
+        /// <summary>Always logs, with the time taken.</summary>
+        public static DateTime log_True(string pComment, TimeSpan pSpan)
+        {
+            write("General", timed(pComment, pSpan));
+            return DateTime.Now;
+        }
+
         /// <summary>
         /// A copy of the buffered entries, taken under the lock so that logging on another thread
         /// cannot change the list while the caller reads it.
@@ -169,6 +176,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
         public static void log_ImportCounts(string pComment) { if (DebugSettings.Default.InvImport) write("ImportCounts", pComment); }
         public static DateTime log_ImportCounts(string pComment, DateTime pStart) { log_ImportCounts(timed(pComment, DateTime.Now - pStart)); return DateTime.Now; }
+        public static DateTime log_ImportCounts(string pComment, TimeSpan pSpan) { log_ImportCounts(timed(pComment, pSpan)); return DateTime.Now; }
 
         public static void log_InvList(string pComment, string pMethod) { if (DebugSettings.Default.General) write("InvList", pMethod + " - " + pComment); }
         public static DateTime log_InvList(string pComment, DateTime pStart, string pMethod) { log_InvList(timed(pComment, DateTime.Now - pStart), pMethod); return DateTime.Now; }
@@ -183,6 +191,7 @@ namespace BackOfficeV1_4.Helper_Classes
         public static DateTime log_SaleCoupon(string pComment, DateTime pStart) { log_SaleCoupon(timed(pComment, DateTime.Now - pStart)); return DateTime.Now; }
 
         public static void log_Performance(string pComment) { if (DebugSettings.Default.General) write("Performance", pComment); }
+        public static DateTime log_Performance(string pComment, DateTime pStart) { log_Performance(timed(pComment, DateTime.Now - pStart)); return DateTime.Now; }
 
         public static void log_LocalDB(string pComment) { if (DebugSettings.Default.General) write("LocalDB", pComment); }
 

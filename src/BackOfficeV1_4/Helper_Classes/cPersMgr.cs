@@ -15,7 +15,7 @@ using System.Linq;
 
 namespace BackOfficeV1_4.Helper_Classes
 {
-    public class cPersMgr
+    public partial class cPersMgr
     {
         #region Lock
 

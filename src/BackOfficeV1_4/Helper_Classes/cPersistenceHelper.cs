@@ -13,7 +13,7 @@ namespace BackOfficeV1_4.Helper_Classes
     /// Static helpers that wrap PersistenceManager calls so that saving, checkpoints and exception
     /// logging follow one pattern across the application.
     /// </summary>
-    class cPersistenceHelper
+    partial class cPersistenceHelper
     {
         public static List<Type> FixPersistenceOrder()
         {

@@ -1,3 +1,4 @@
+using BackOfficeV1_4.CustForms;
 namespace BackOfficeV1_4.Common.Filters
 {
   public class cAddressFilter
