@@ -26,6 +26,7 @@ namespace BackOfficeV1_4.InvForms
 
         public xInvBrandList()
         {
+            ClientSize = new Size(484, 424);
             mBrandGV = new GridView(mBrandGC);
             mBrandGC.MainView = mBrandGV;
             mBrandGC.ViewCollection.Add(mBrandGV);
@@ -51,7 +52,6 @@ namespace BackOfficeV1_4.InvForms
             buttonSave.Click += buttonSave_Click;
             buttonClose.Click += (s, e) => Close();
             Controls.Add(mBrandGC);
-            ClientSize = new Size(484, 424);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Brands";
             Load += (s, e) => LoadData();

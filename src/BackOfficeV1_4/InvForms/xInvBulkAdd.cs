@@ -39,6 +39,7 @@ namespace BackOfficeV1_4.InvForms
 
         public xInvBulkAdd(PersistenceManager pPersMgr)
         {
+            ClientSize = new Size(784, 457);
             mPersMgr = pPersMgr;
             mRowGV = new GridView(mRowGC);
             mRowGC.MainView = mRowGV;
@@ -60,7 +61,6 @@ namespace BackOfficeV1_4.InvForms
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(697, 422), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { mRowGC, buttonAdd, buttonRemove, buttonSave, buttonClose });
-            ClientSize = new Size(784, 457);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Bulk Add Items";
             Load += (s, e) => { for (int i = 0; i < 10; i++) mRowsBS.Add(new cBulkAddItem()); };

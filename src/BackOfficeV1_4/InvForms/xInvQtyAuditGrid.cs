@@ -24,6 +24,7 @@ namespace BackOfficeV1_4.InvForms
 
         public xInvQtyAuditGrid()
         {
+            ClientSize = new Size(884, 474);
             Controls.Add(new LabelControl { Text = "From", Location = new Point(12, 15) });
             dateStart.Location = new Point(50, 12);
             dateStart.DateTime = DateTime.Today.AddDays(-30);
@@ -46,7 +47,6 @@ namespace BackOfficeV1_4.InvForms
                 "QtyNew:New Qty", "QtyDelta:Change", "Source:Source", "DocumentNumFull:Document", "WkstName:Workstation" })
                 mAuditGV.Columns.AddVisible(c.Split(':')[0], c.Split(':')[1]);
             Controls.AddRange(new Control[] { dateStart, dateEnd, buttonLoad, buttonClose, mAuditGC });
-            ClientSize = new Size(884, 474);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Inventory Quantity Audit";
             Load += (s, e) => LoadData();

@@ -28,6 +28,7 @@ namespace BackOfficeV1_4.InvForms
 
         public xPIStoreList(PersistenceManager pPersMgr)
         {
+            ClientSize = new Size(784, 465);
             mPersMgr = pPersMgr;
             Controls.Add(new LabelControl { Text = "Store", Location = new Point(12, 15) });
             lookupStore.Location = new Point(55, 12);
@@ -56,14 +57,15 @@ namespace BackOfficeV1_4.InvForms
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(697, 430), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { lookupStore, checkShowReviewed, mAuditGC, buttonAll, buttonSave, buttonClose });
-            ClientSize = new Size(784, 465);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Review PI";
             Load += (s, e) =>
             {
-                lookupStore.Properties.DataSource = mPersMgr.GetEntities<InvGroup>()
+                List<InvGroup> stores = mPersMgr.GetEntities<InvGroup>()
                     .Where(g => g.CompanyCode == cCompany.CompanyCode).OrderBy(g => g.DisplayName).ToList();
-                lookupStore.EditValue = cCompany.currentInvGroupId;
+                lookupStore.Properties.DataSource = stores;
+                // This workstation's store first; the first store where the workstation has none.
+                lookupStore.EditValue = cCompany.currentInvGroupId ?? stores.FirstOrDefault()?.InvGroupId;
             };
             FormClosing += (s, e) =>
             {

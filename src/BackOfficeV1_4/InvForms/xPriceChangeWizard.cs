@@ -46,6 +46,7 @@ namespace BackOfficeV1_4.InvForms
 
         public xPriceChangeWizard(PersistenceManager pPersMgr)
         {
+            ClientSize = new Size(884, 465);
             mPersMgr = pPersMgr;
             int x = 12;
             AddLabeled("Items of", comboFilterBy, ref x, 110);
@@ -78,7 +79,6 @@ namespace BackOfficeV1_4.InvForms
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(797, 430), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { buttonPreview, mRowGC, buttonApply, buttonClose });
-            ClientSize = new Size(884, 465);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Price Change";
         }

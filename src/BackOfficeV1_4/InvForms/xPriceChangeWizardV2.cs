@@ -39,6 +39,7 @@ namespace BackOfficeV1_4.InvForms
 
         public xPriceChangeWizardV2()
         {
+            ClientSize = new Size(684, 457);
             mItemGV = new GridView(mItemGC);
             mItemGC.MainView = mItemGV;
             mItemGC.ViewCollection.Add(mItemGV);
@@ -54,7 +55,6 @@ namespace BackOfficeV1_4.InvForms
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(597, 422), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { mItemGC, buttonRun, buttonClose });
-            ClientSize = new Size(684, 457);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Preferred Margin Preview";
             Load += (s, e) => LoadData();

@@ -43,6 +43,7 @@ namespace BackOfficeV1_4.InvForms
 
         public xTransferAutoWizard(PersistenceManager pPersMgr)
         {
+            ClientSize = new Size(784, 457);
             mPersMgr = pPersMgr;
             Controls.Add(new LabelControl { Text = "Source store", Location = new Point(12, 15) });
             lookupSource.Location = new Point(100, 12);
@@ -73,7 +74,6 @@ namespace BackOfficeV1_4.InvForms
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(697, 422), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { lookupSource, checkFillMin, checkFillMax, buttonPreview, buttonCreate, buttonClose });
-            ClientSize = new Size(784, 457);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Auto Transfer";
             Load += xTransferAutoWizard_Load;

@@ -45,6 +45,7 @@ namespace BackOfficeV1_4.InvForms
         /// <summary>The given transfer, or a new one when it is null.</summary>
         public xTransferEdit(TransferHeader pHeader)
         {
+            ClientSize = new Size(624, 452);
             mPersMgr = Form1.mPersMgr;
             mHeader = pHeader;
             mIsNew = pHeader == null || pHeader.IsNullEntity;
@@ -114,7 +115,6 @@ namespace BackOfficeV1_4.InvForms
 
             Controls.AddRange(new Control[] { labelNumber, labelSource, lookupSource, labelDest, lookupDest, labelComment, memoComment,
                 labelSku, textSku, buttonAddItem, buttonRemoveItem, mDetailGC, buttonSave, buttonCancelTransfer, buttonClose });
-            ClientSize = new Size(624, 452);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Transfer";
         }

@@ -126,6 +126,7 @@ namespace BackOfficeV1_4.Setup
 
         public xSecurityGroupRights(PersistenceManager pPersMgr, Role pRole)
         {
+            ClientSize = new Size(570, 444);
             mPersMgr = pPersMgr;
             mRole = pRole;
             mRightsGV = new GridView(mRightsGC);
@@ -148,7 +149,6 @@ namespace BackOfficeV1_4.Setup
             Controls.Add(mRightsGC);
             Controls.Add(buttonSave);
             Controls.Add(buttonClose);
-            ClientSize = new Size(570, 444);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Security Group Rights - " + pRole.Name;
             Load += (s, e) => LoadData();

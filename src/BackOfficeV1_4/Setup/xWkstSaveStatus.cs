@@ -27,6 +27,7 @@ namespace BackOfficeV1_4.Setup
 
         public xWkstSaveStatus(PersistenceManager pPersMgr)
         {
+            ClientSize = new Size(670, 354);
             mPersMgr = pPersMgr;
             mWkstGV = new GridView(mWkstGC);
             mWkstGC.MainView = mWkstGV;
@@ -49,7 +50,6 @@ namespace BackOfficeV1_4.Setup
             buttonClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { mWkstGC, buttonRefresh, buttonClose });
-            ClientSize = new Size(670, 354);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Workstation Save Status";
             Load += (s, e) => LoadData(QueryStrategy.Normal);

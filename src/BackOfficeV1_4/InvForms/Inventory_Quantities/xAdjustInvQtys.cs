@@ -44,6 +44,7 @@ namespace BackOfficeV1_4.InvForms.Inventory_Quantities
 
         public xAdjustInvQtys(PersistenceManager pPersMgr, long? invGroupId)
         {
+            ClientSize = new Size(770, 444);
             mPersMgr = pPersMgr;
             mInvGroupId = invGroupId;
             mQtyGV = new GridView(mQtyGC);
@@ -65,7 +66,6 @@ namespace BackOfficeV1_4.InvForms.Inventory_Quantities
             buttonClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { mQtyGC, buttonSave, buttonClose });
-            ClientSize = new Size(770, 444);
             StartPosition = FormStartPosition.CenterParent;
             Load += (s, e) => LoadData();
         }

@@ -24,6 +24,7 @@ namespace BackOfficeV1_4.InvForms.TransfersV2
 
         public RTTransferList()
         {
+            ClientSize = new Size(784, 474);
             mTransferGV = new GridView(mTransferGC);
             mTransferGC.MainView = mTransferGV;
             mTransferGC.ViewCollection.Add(mTransferGV);
@@ -46,7 +47,6 @@ namespace BackOfficeV1_4.InvForms.TransfersV2
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(697, 440), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonClose.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { mTransferGC, checkShowCancelled, buttonRefresh, buttonClose });
-            ClientSize = new Size(784, 474);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Transfers";
             Load += (s, e) => LoadData();

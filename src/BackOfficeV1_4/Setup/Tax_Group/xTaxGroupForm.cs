@@ -35,6 +35,7 @@ namespace BackOfficeV1_4.Setup.Tax_Group
 
         public xTaxGroupForm(PersistenceManager pPersMgr)
         {
+            ClientSize = new Size(684, 414);
             mPersMgr = pPersMgr;
             mGroupGV = new GridView(mGroupGC);
             mItemGV = new GridView(mItemGC);
@@ -66,7 +67,6 @@ namespace BackOfficeV1_4.Setup.Tax_Group
             buttonDeleteTax.Click += buttonDeleteTax_Click;
             buttonSave.Click += buttonSave_Click;
             buttonClose.Click += (s, e) => Close();
-            ClientSize = new Size(684, 414);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Tax Groups";
             Load += (s, e) => LoadGroups();

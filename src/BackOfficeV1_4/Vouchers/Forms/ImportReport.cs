@@ -22,6 +22,7 @@ namespace BackOfficeV1_4.Vouchers.Forms
 
         public ImportReport()
         {
+            ClientSize = new Size(684, 440);
             labelSummary.Location = new Point(12, 12);
             labelSummary.AutoSize = true;
             mResultGV = new GridView(mResultGC);
@@ -35,7 +36,6 @@ namespace BackOfficeV1_4.Vouchers.Forms
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(597, 405), Anchor = AnchorStyles.Bottom | AnchorStyles.Right, DialogResult = DialogResult.OK };
             Controls.AddRange(new Control[] { labelSummary, mResultGC, buttonClose });
             AcceptButton = buttonClose;
-            ClientSize = new Size(684, 440);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Import Report";
         }

@@ -29,6 +29,7 @@ namespace BackOfficeV1_4.InvForms.Style_Matrix.Style_Templates
 
         public xStyleTemplateList(PersistenceManager pPersMgr)
         {
+            ClientSize = new Size(524, 424);
             mPersMgr = pPersMgr;
             mTemplateGV = new GridView(mTemplateGC);
             mItemGV = new GridView(mItemGC);
@@ -48,7 +49,6 @@ namespace BackOfficeV1_4.InvForms.Style_Matrix.Style_Templates
                 Controls.Add(b);
                 y += 31;
             }
-            ClientSize = new Size(524, 424);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Style Templates";
             Load += (s, e) => LoadTemplates();
