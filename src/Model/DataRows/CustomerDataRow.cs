@@ -65,7 +65,7 @@ namespace Model
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(Customer), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn TaxOverrideReceiptEntityColumn = new EntityColumn(typeof(Customer), "TaxOverrideReceipt", typeof(bool), false);
     public static readonly EntityColumn TotalItemsReturnedEntityColumn = new EntityColumn(typeof(Customer), "TotalItemsReturned", typeof(string), false);
-    public static readonly EntityColumn TotalItemsSoldEntityColumn = new EntityColumn(typeof(Customer), "TotalItemsSold", typeof(string), false);
+    public static readonly EntityColumn TotalItemsSoldEntityColumn = new EntityColumn(typeof(Customer), "TotalItemsSold", typeof(decimal?), false);
     public static readonly EntityColumn TotalReceiptsEntityColumn = new EntityColumn(typeof(Customer), "TotalReceipts", typeof(decimal), false);
     public static readonly EntityColumn TotalReceiptsCountEntityColumn = new EntityColumn(typeof(Customer), "TotalReceiptsCount", typeof(long?), false);
     public static readonly EntityColumn TotalReturnsEntityColumn = new EntityColumn(typeof(Customer), "TotalReturns", typeof(decimal), false);
@@ -400,9 +400,9 @@ namespace Model
       set { SetColumnValue(TotalItemsReturnedEntityColumn, value); }
     }
 
-    public virtual string TotalItemsSold
+    public virtual decimal? TotalItemsSold
     {
-      get { return GetColumnValue<string>(TotalItemsSoldEntityColumn); }
+      get { return GetColumnValue<decimal?>(TotalItemsSoldEntityColumn); }
       set { SetColumnValue(TotalItemsSoldEntityColumn, value); }
     }
 
