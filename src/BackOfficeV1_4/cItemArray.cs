@@ -2,7 +2,7 @@ namespace BackOfficeV1_4
 {
 	using IdeaBlade.Persistence;
 
-	public static class cItemArray
+	public static partial class cItemArray
 	{
 		/// <summary>
 		/// Returns null when the entity or its ItemArray is null, or when the index is past the

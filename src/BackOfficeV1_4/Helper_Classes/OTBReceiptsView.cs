@@ -17,7 +17,7 @@ namespace BackOfficeV1_4.Helper_Classes
         public string Description4 { get; set; }
         public decimal ExtPrice { get; set; }
         public long ItemNum { get; set; }
-        public DateTime? SaleDate { get; set; }
+        public DateTime SaleDate { get; set; }
         public string Sku { get; set; }
         public string SubCategory { get; set; }
         public long SubCategoryId { get; set; }

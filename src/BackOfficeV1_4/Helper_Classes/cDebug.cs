@@ -132,6 +132,11 @@ namespace BackOfficeV1_4.Helper_Classes
             write("Exception", string.Format("{0}{1}Message: {2}{1}StackTrace: {3}", pSource, Environment.NewLine, ex.Message, stackTrace));
         }
 
+        public static void DefaultExceptionLogging(Exception ex)
+        {
+            DefaultExceptionLogging(ex, "", LogSeverity.Low);
+        }
+
         public static void DefaultExceptionLogging(Exception ex, LogSeverity pSeverity)
         {
             DefaultExceptionLogging(ex, "", pSeverity);

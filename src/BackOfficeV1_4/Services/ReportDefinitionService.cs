@@ -6,7 +6,7 @@ using System.Data;
 
 namespace BackOfficeV1_4.Services
 {
-    public static class ReportDefinitionService
+    public static partial class ReportDefinitionService
     {
         /// <summary>
         /// Never returns null. An empty list means either no rows or an error that was logged, and

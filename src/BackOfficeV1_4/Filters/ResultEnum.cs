@@ -1,4 +1,4 @@
-namespace BackOfficeV1_4.Helper_Classes
+namespace BackOfficeV1_4.Filters
 {
 	/// <summary>
 	/// cancel is 0, so a default value means the dialog was cancelled.
