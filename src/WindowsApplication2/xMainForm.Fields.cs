@@ -117,7 +117,6 @@ namespace WindowsApplication2
         private cHelpTabPage mHelpTP;
         private cEpsHistoryTabPage mEpsHistoryTP;
         private DevExpress.XtraTab.XtraTabPage mReportListTP;
-        private cTabPageKpi mKpiTP;
         private BiForms.cTabPageSalesV2 mSalesBiTP;
         private BiForms.cTabPageInvViewV2 mInvViewBiTP;
         private BiForms.cTabPagePurViewV2 mPurViewBiTP;

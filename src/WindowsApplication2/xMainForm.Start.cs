@@ -677,7 +677,7 @@ namespace WindowsApplication2
             mPurchaseOrderStoreTP = null; mReceivingFormTP = null; mReceiveListTP = null; mRequestStockListTP = null;
             mVendorListTP = null; mTransferTP = null; mEmployeeOptionTP = null; mEmployeeListTP = null;
             mCustomerOptionTP = null; mCustomerListTP = null; mReferalTypeTP = null; mSetupOptionTP = null;
-            mHelpTP = null; mEpsHistoryTP = null; mReportListTP = null; mKpiTP = null;
+            mHelpTP = null; mEpsHistoryTP = null; mReportListTP = null;
             mSalesBiTP = null; mInvViewBiTP = null; mPurViewBiTP = null; mRcvdViewBiTP = null;
         }
 
