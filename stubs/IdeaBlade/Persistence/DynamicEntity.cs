@@ -24,6 +24,18 @@ namespace IdeaBlade.Persistence
 
     public static Type CreateType(string typeName, string dataSourceKeyName)
     {
+      return CreateType(typeName, dataSourceKeyName, null, null);
+    }
+
+    /// <summary>A dynamic type whose table takes its columns and key from the schema table.</summary>
+    public static Type CreateType(string typeName, string dataSourceKeyName, DataTable schema)
+    {
+      return CreateType(typeName, dataSourceKeyName, schema, null);
+    }
+
+    /// <summary>As above; pass-through results are named through the mapping (source column to entity column).</summary>
+    public static Type CreateType(string typeName, string dataSourceKeyName, DataTable schema, TableMappingInfo mapping)
+    {
       lock (typeof(DynamicEntityTypeBuilder))
       {
         EntityTypeInfo known = EntityTypeInfo.GetByDynamicTypeKey(typeName);
@@ -42,7 +54,7 @@ namespace IdeaBlade.Persistence
         il.Emit(OpCodes.Call, baseCtor);
         il.Emit(OpCodes.Ret);
         Type t = tb.CreateType();
-        EntityTypeInfo.Register(typeName, t, dataSourceKeyName);
+        EntityTypeInfo.Register(typeName, t, dataSourceKeyName, schema, mapping);
         return t;
       }
     }
@@ -53,14 +65,29 @@ namespace IdeaBlade.Persistence
   {
     static readonly Dictionary<string, EntityTypeInfo> sDynamic = new Dictionary<string, EntityTypeInfo>();
 
-    EntityTypeInfo(Type entityType, string dataSourceKeyName)
+    static readonly Dictionary<Type, EntityTypeInfo> sByType = new Dictionary<Type, EntityTypeInfo>();
+
+    EntityTypeInfo(Type entityType, string dataSourceKeyName, DataTable schema, TableMappingInfo mapping)
     {
       EntityType = entityType;
       DataSourceKeyName = dataSourceKeyName;
+      Schema = schema == null ? null : schema.Clone();
+      Mapping = mapping;
     }
 
     public Type EntityType { get; private set; }
     public string DataSourceKeyName { get; private set; }
+    internal DataTable Schema { get; private set; }
+    internal TableMappingInfo Mapping { get; private set; }
+
+    internal static EntityTypeInfo ForDynamicType(Type entityType)
+    {
+      lock (sDynamic)
+      {
+        EntityTypeInfo info;
+        return sByType.TryGetValue(entityType, out info) ? info : null;
+      }
+    }
 
     public static EntityTypeInfo GetByDynamicTypeKey(string typeName)
     {
@@ -72,9 +99,14 @@ namespace IdeaBlade.Persistence
     }
 
 
-    internal static void Register(string typeName, Type t, string dataSourceKeyName)
+    internal static void Register(string typeName, Type t, string dataSourceKeyName, DataTable schema, TableMappingInfo mapping)
     {
-      lock (sDynamic) sDynamic[typeName] = new EntityTypeInfo(t, dataSourceKeyName);
+      var info = new EntityTypeInfo(t, dataSourceKeyName, schema, mapping);
+      lock (sDynamic)
+      {
+        sDynamic[typeName] = info;
+        sByType[t] = info;
+      }
     }
   }
 }

@@ -41,6 +41,13 @@ namespace IdeaBlade.Persistence
         DataColumn dc = Columns.Add(col.ColumnName, col.StorageType);
         if (col.IsPrimaryKey) keys.Add(dc);
       }
+      EntityTypeInfo dynamicInfo = EntityTypeInfo.ForDynamicType(entityType);
+      if (dynamicInfo != null && dynamicInfo.Schema != null)
+      {
+        foreach (DataColumn c in dynamicInfo.Schema.Columns)
+          if (!Columns.Contains(c.ColumnName)) Columns.Add(c.ColumnName, c.DataType);
+        foreach (DataColumn c in dynamicInfo.Schema.PrimaryKey) keys.Add(Columns[c.ColumnName]);
+      }
       if (keys.Count > 0) PrimaryKey = keys.ToArray();
     }
 

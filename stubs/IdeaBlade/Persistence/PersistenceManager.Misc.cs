@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -184,18 +185,22 @@ namespace IdeaBlade.Persistence
         throw err;
       }
       EntityTable t = GetTable(query.EntityType);
-      foreach (DataColumn c in result.Columns)
-        if (!t.Columns.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.DataType);
+      EntityTypeInfo info = EntityTypeInfo.ForDynamicType(query.EntityType);
+      DataColumnMappingCollection map = info != null && info.Mapping != null ? info.Mapping.TableMapping.ColumnMappings : null;
+      string[] names = result.Columns.Cast<DataColumn>()
+        .Select(c => map != null && map.Contains(c.ColumnName) ? map[c.ColumnName].DataSetColumn : c.ColumnName).ToArray();
+      for (int i = 0; i < names.Length; i++)
+        if (!t.Columns.Contains(names[i])) t.Columns.Add(names[i], result.Columns[i].DataType);
       var list = new List<Entity>(result.Rows.Count);
       foreach (DataRow r in result.Rows)
       {
-        DataRow row = t.NewRow();
-        foreach (DataColumn c in result.Columns) row[c.ColumnName] = r[c];
-        t.Rows.Add(row);
-        row.AcceptChanges();
+        // A row whose key is already in the cache is the same entity: its values are replaced.
+        object[] values = t.Columns.Cast<DataColumn>().Select(c => (object)DBNull.Value).ToArray();
+        for (int i = 0; i < names.Length; i++) values[t.Columns.IndexOf(names[i])] = r[i];
+        DataRow row = t.LoadDataRow(values, LoadOption.OverwriteChanges);
         list.Add((Entity)row);
       }
-      return list;
+      return list.Distinct().ToList();
     }
 
     /// <summary>The connection string of a data source key: the environment variable RETAILSUITE_SQL, else
