@@ -69,6 +69,13 @@ namespace BackOfficeV1_4.Helper_Classes
             Addresses = row.Addresses;
         }
 
+        /// <summary>Refreshes the row from a newer copy of its employee.</summary>
+        public void Update(Employee pEmployee)
+        {
+            Employee = pEmployee;
+            Update();
+        }
+
         public static List<cEmpListItem> BuildList(EntityList<Employee> pList)
         {
             List<cEmpListItem> list = new List<cEmpListItem>();
