@@ -10,6 +10,7 @@ namespace BackOfficeV1_4
 	using System.Linq;
 
 	using BackOfficeV1_4.Common;
+	using ModelInfo = BackOfficeV1_4.Common.ModelInfo;
 	using BackOfficeV1_4.Helper_Classes;
 	using BackOfficeV1_4.Settings;
 	using System.Windows.Forms;
