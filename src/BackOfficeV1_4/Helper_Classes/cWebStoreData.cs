@@ -23,18 +23,6 @@ namespace BackOfficeV1_4.Helper_Classes
         public string Name { get; set; }
     }
 
-    /// <summary>
-    /// An item that web orders need and no store has on hand: how many, for which store, and its
-    /// vendor, so purchase orders can be made for it.
-    /// </summary>
-    public class cNeededItem
-    {
-        public long? ItemNum { get; set; }
-        public long? InvGroupId { get; set; }
-        public long Quantity { get; set; }
-        public string VendorCode { get; set; }
-    }
-
     /// <summary>The day's total and count of one custom tender (or of loyalty redemptions) for the daily sales report.</summary>
     public class cDailySalesCustomTender
     {
