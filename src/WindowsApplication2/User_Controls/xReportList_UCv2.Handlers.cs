@@ -114,7 +114,7 @@ namespace WindowsApplication2.User_Controls
         }
 
         private void tileInvProfitMargin_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileInvQtyAudit_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileInvQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cInvQtyAudit.RunRsvdQtyReport(mPersMgr); }
         private void tileTransferSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileTransferDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
@@ -126,11 +126,14 @@ namespace WindowsApplication2.User_Controls
         private void tilePiVariance_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSuggestedOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
-        private void tileInvMarkup_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileInvMarkup_ItemClick(object sender, TileItemEventArgs e)
+        {
+            using (InvForms.xInvMarkupList form = new InvForms.xInvMarkupList(mPersMgr)) form.ShowDialog(this);
+        }
 
         private void tileBarcodeList_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileStockCount_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileWebOrderQtyAudit_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileWebOrderQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cWebOrderReport.RunReport(mPersMgr); }
         private void tileInvVendCaseInfo_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         #endregion
@@ -305,7 +308,19 @@ namespace WindowsApplication2.User_Controls
 
         private void tileGiftCardHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
-        private void tileEpsHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>The EPS history opens in a window of its own.</summary>
+        private void tileEpsHistory_ItemClick(object sender, TileItemEventArgs e)
+        {
+            using (XtraForm form = new XtraForm { Text = e.Item.Text, Width = 1000, Height = 700, StartPosition = FormStartPosition.CenterParent })
+            {
+                cEpsHistoryTabPage page = new cEpsHistoryTabPage(mPersMgr);
+                DevExpress.XtraTab.XtraTabControl tabs = new DevExpress.XtraTab.XtraTabControl { Dock = DockStyle.Fill };
+                tabs.TabPages.Add(page);
+                form.Controls.Add(tabs);
+                page.LoadForm();
+                form.ShowDialog(this);
+            }
+        }
 
         #endregion
 
