@@ -1,4 +1,4 @@
-// Generated from the model; do not edit by hand.
+// Entity model (generated style): columns, types and relations worked out from the callers.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;

@@ -1,4 +1,4 @@
-// Generated from the model; do not edit by hand.
+// Unmapped model (generated style): the properties the callers use.
 using System;
 using System.Collections.Generic;
 
