@@ -13,6 +13,7 @@ namespace IdeaBlade.Persistence
     bool mSorted;
     PropertyDescriptor mSortProperty;
     ListSortDirection mSortDirection;
+    IComparer<T> mComparer;
 
     public EntityList()
     {
@@ -91,6 +92,19 @@ namespace IdeaBlade.Persistence
       if (!isSticky) mSorted = false;
     }
 
+    /// <summary>Sorts with the comparer (equal ones keep their order); a sticky sort also orders what is added or replaced later.</summary>
+    public void ApplySort(IComparer<T> comparer, bool isSticky)
+    {
+      mComparer = comparer;
+      mSortProperty = null;
+      mSorted = isSticky;
+      bool raise = RaiseListChangedEvents;
+      RaiseListChangedEvents = false;
+      try { SortItems(); }
+      finally { RaiseListChangedEvents = raise; }
+      ResetBindings();
+    }
+
     /// <summary>The first entity that matches, or null.</summary>
     public T Find(Predicate<T> match)
     {
@@ -140,6 +154,7 @@ namespace IdeaBlade.Persistence
     {
       mSortProperty = prop;
       mSortDirection = direction;
+      mComparer = null;
       mSorted = true;
       bool raise = RaiseListChangedEvents;
       RaiseListChangedEvents = false;
@@ -152,6 +167,7 @@ namespace IdeaBlade.Persistence
     {
       mSorted = false;
       mSortProperty = null;
+      mComparer = null;
     }
 
     /// <summary>Adds at the end through BindingList (which follows the item's property changes).</summary>
@@ -163,14 +179,15 @@ namespace IdeaBlade.Persistence
     /// <summary>Orders the items by the sort property (nulls first), keeping the order of equal ones.</summary>
     void SortItems()
     {
-      if (mSortProperty == null) return;
+      if (mSortProperty == null && mComparer == null) return;
       PropertyDescriptor prop = mSortProperty;
+      IComparer<T> comparer = mComparer;
       int sign = mSortDirection == ListSortDirection.Descending ? -1 : 1;
-      var keyed = Items.Select((x, i) => new { Item = x, Index = i, Key = prop.GetValue(x) }).ToList();
+      var keyed = Items.Select((x, i) => new { Item = x, Index = i, Key = prop == null ? null : prop.GetValue(x) }).ToList();
       keyed.Sort((a, b) =>
       {
-        int c = QueryEval.CompareForSort(a.Key, b.Key);
-        return c != 0 ? sign * c : a.Index.CompareTo(b.Index);
+        int c = comparer != null ? comparer.Compare(a.Item, b.Item) : sign * QueryEval.CompareForSort(a.Key, b.Key);
+        return c != 0 ? c : a.Index.CompareTo(b.Index);
       });
       Items.Clear();
       foreach (var k in keyed) Items.Add(k.Item);

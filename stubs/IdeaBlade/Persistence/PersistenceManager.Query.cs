@@ -50,11 +50,9 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>The cache's entities (not deleted) of a type in the given row states.</summary>
-    public EntityList<Entity> GetEntities(DataRowState rowState)
+    public Entity[] GetEntities(DataRowState rowState)
     {
-      var list = new EntityList<Entity>();
-      list.AddRange(DataSet.Tables.OfType<EntityTable>().SelectMany(t => t.Rows.Cast<Entity>()).Where(e => (e.RowState & rowState) != 0));
-      return list;
+      return DataSet.Tables.OfType<EntityTable>().SelectMany(t => t.Rows.Cast<Entity>()).Where(e => (e.RowState & rowState) != 0).ToArray();
     }
 
     public EntityList<T> GetEntities<T>(DataRowState rowState) where T : Entity
