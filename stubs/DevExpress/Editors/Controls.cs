@@ -117,6 +117,15 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClearComplete() => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Refresh, null));
     }
 
+    public enum StringId { XtraSaveFileText }
+    // The texts that the editors show; a program may install its own (Active) to change them.
+    public class Localizer
+    {
+        static Localizer active;
+        public static Localizer Active { get => active ?? (active = new Localizer()); set => active = value; }
+        public virtual string GetLocalizedString(StringId id) => id == StringId.XtraSaveFileText ? "Saving file" : id.ToString();
+    }
+
     public class ButtonPressedEventArgs : EventArgs
     {
         public ButtonPressedEventArgs(EditorButton button) { Button = button; }
