@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2.Helper_Classes;
 
@@ -27,6 +28,19 @@ namespace WindowsApplication2
         public static void setNextPoLocationId()
         {
             CompanySettings.Default.mNewPOLocation = CompanySettings.Default.CurrentStoreNum;
+        }
+
+        /// <summary>A new purchase order is made at this location (empty: none chosen).</summary>
+        public static void setNextPoLocationId(string pLocationId)
+        {
+            CompanySettings.Default.mNewPOLocation = pLocationId;
+        }
+
+        /// <summary>A new purchase order is made at the first location of the store.</summary>
+        public static void setNextPoLocationId(PersistenceManager pPersMgr, InvGroup pInvGroup)
+        {
+            EntityList<CompanyLocation> locations = cPersistenceHelper.GetCompanyLocation(pPersMgr, pInvGroup.InvGroupId);
+            setNextPoLocationId(locations.Count > 0 ? ((CompanyLocationDataRow)locations[0]).LocationId : "");
         }
 
         /// <summary>The store the order is for (the store of its location).</summary>
