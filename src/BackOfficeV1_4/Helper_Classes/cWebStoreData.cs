@@ -45,3 +45,24 @@ namespace BackOfficeV1_4.Helper_Classes
         public int Count { get; set; }
     }
 }
+
+namespace BackOfficeV1_4.Helper_Classes
+{
+    /// <summary>
+    /// One line of a transfer filling a web order: the item, how many the order needs, how many
+    /// the chosen source store has (QtyTemp) and how many will move (QtyTrans, the smaller of the two).
+    /// </summary>
+    public class cWebTransfer
+    {
+        public long ItemNum { get; set; }
+        public string Sku { get; set; }
+        public string Description { get; set; }
+        public string Category { get; set; }
+        public string Department { get; set; }
+        public long Quantity { get; set; }
+        public long QtyTemp { get; set; }
+        public long QtyTrans { get; set; }
+        /// <summary>The row of the chosen source store in the quantities list; -1 while none is chosen.</summary>
+        public int invPosition { get; set; }
+    }
+}
