@@ -49,7 +49,7 @@ namespace WindowsApplication2.Helper_Classes
             // The list of added entities is taken once, before any key is changed or any entity is
             // removed. Re-keying or removing an entity inside the loop therefore does not change
             // which entities are visited.
-            Model.Entity[] entities = mPersMgr.GetEntities(DataRowState.Added);
+            IdeaBlade.Persistence.Entity[] entities = mPersMgr.GetEntities(DataRowState.Added);
 
             // Each entity is matched by its exact runtime type, not with "is". A subclass of one
             // of these model types matches no branch and is skipped. A type with no branch is also
@@ -960,7 +960,7 @@ namespace WindowsApplication2.Helper_Classes
                         // runtime type is exactly InvVend.
                         Model.InvVend obj = (Model.InvVend)entity;
                         // Read here before any removal or re-key.
-                        Int64 iCompanyCode = obj.CompanyCode;
+                        Int64 iCompanyCode = obj.CompanyCode.GetValueOrDefault();
                         // Removal is safe inside the loop because it iterates over the array
                         // fetched before the loop, not a live collection.
                         if (false == CompanyIsHq)
