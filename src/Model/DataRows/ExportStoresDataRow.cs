@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportStores), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportStores), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportStores), "ExportSetId", typeof(long), false);
-    public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportStores), "Include", typeof(string), false);
+    public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportStores), "Include", typeof(bool), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ExportStores), "InvGroupId", typeof(int), false);
 
     public virtual int Id
@@ -37,9 +37,9 @@ namespace Model
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
     }
 
-    public virtual string Include
+    public virtual bool Include
     {
-      get { return GetColumnValue<string>(IncludeEntityColumn); }
+      get { return GetColumnValue<bool>(IncludeEntityColumn); }
       set { SetColumnValue(IncludeEntityColumn, value); }
     }
 
