@@ -8,7 +8,6 @@ using DevExpress.XtraReports.UI;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using cls = Model;
-using Query = Model.Query;
 using dm = Model;
 
 namespace WindowsApplication2

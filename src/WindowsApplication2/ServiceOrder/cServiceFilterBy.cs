@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using WindowsApplication2.User_Controls;
 using su = WindowsApplication2.ServiceOrder.ServiceUtility;
 using WindowsApplication2.Common;
-using Model.DTO.ServiceOrder;
 
 namespace WindowsApplication2.ServiceOrder {
     /// <summary>
