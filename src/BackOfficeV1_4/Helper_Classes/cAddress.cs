@@ -1,4 +1,5 @@
 using IdeaBlade.Persistence;
+using BackOfficeV1_4.Common.Filters;
 
 namespace BackOfficeV1_4.Helper_Classes
 {

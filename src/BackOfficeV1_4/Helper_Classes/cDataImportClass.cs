@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraEditors;
 using BackOfficeV1_4.Settings;
-using BackOfficeV1_4.Setup.Inventory_Import.V2;
 
 namespace BackOfficeV1_4.Helper_Classes
 {
