@@ -40,7 +40,7 @@ namespace WindowsApplication2
 
 
 
-        public class cDepartment
+        public partial class cDepartment
         {
             #region Get Items
 

@@ -631,6 +631,12 @@ namespace WindowsApplication2.Helper_Classes
             else query.AddClause(SODetailDataRow.CreateDateEntityColumn, EntityQueryOp.Between, pStart, pEnd);
             return pPersMgr.GetEntities<SODetail>(query, pStrategy);
         }
+
+        /// <summary>Without a flag the inactive categories are returned (the filter forms add them to the active ones).</summary>
+        public static EntityList<Categories> GetCategories_Inactive(PersistenceManager pPersMgr)
+        {
+            return GetCategories_Inactive(pPersMgr, true);
+        }
         #endregion
     }
 }
