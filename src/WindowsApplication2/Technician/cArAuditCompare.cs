@@ -10,8 +10,6 @@ using DevExpress.XtraEditors;
 
 using WindowsApplication2.Helper_Classes;
 
-using cmn = WindowsApplication2.Helper_Classes.Common;
-using cst = WindowsApplication2.Helper_Classes.Constants;
 
 namespace WindowsApplication2.Technician
 {
