@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using DevExpress.XtraEditors;
 using WindowsApplication2.User_Controls;
-using su = WindowsApplication2.ServiceOrder.ServiceUtility;
 using WindowsApplication2.Common;
 
 namespace WindowsApplication2.ServiceOrder {
