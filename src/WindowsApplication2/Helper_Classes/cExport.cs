@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 
 namespace WindowsApplication2.Helper_Classes
 {
-    public class cExport
+    public partial class cExport
     {
         /// <summary>
         /// Shows the export prompt and writes the grid to the chosen folder, name and file type;
