@@ -177,7 +177,7 @@ namespace WindowsApplication2
                 mRMAHeader = new IdeaBlade.Persistence.EntityList<Model.RMAHeader>();
 
             Model.RMAHeader vHeader = Model.RMAHeader.Create(mPersMgr, CompanySettings.Default.CurrentStoreNum, newTransNum,
-                CompanySettings.Default.InvGroupId, DateTime.Now);
+                Helper_Classes.cConvert.ToInt64(CompanySettings.Default.InvGroupId), DateTime.Now);
 
             // The vendor for the whole return is taken from the first defect item only. In create
             // mode the list must not be empty.
