@@ -16,5 +16,16 @@ namespace WindowsApplication2.Settings {
             get { return ((global::IdeaBlade.Persistence.EntityList<global::Model.ReceiptHeader>)(this["ReceiptHeaders"])); }
             set { this["ReceiptHeaders"] = value; }
         }
+
+        /// <summary>The company's vendors, read on first use.</summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        public global::IdeaBlade.Persistence.EntityList<global::Model.Vendor> Vendor {
+            get {
+                if (this["Vendor"] == null)
+                    this["Vendor"] = global::WindowsApplication2.Helper_Classes.cPersistenceHelper.GetVendor_All(global::IdeaBlade.Persistence.PersistenceManager.DefaultManager);
+                return ((global::IdeaBlade.Persistence.EntityList<global::Model.Vendor>)(this["Vendor"]));
+            }
+            set { this["Vendor"] = value; }
+        }
     }
 }
