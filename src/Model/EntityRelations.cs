@@ -56,7 +56,7 @@ namespace Model
 
     public static readonly EntityRelation ChartOfAccounts_COAExport = new EntityRelation("ChartOfAccounts_COAExport",
       new[] { ChartOfAccountsDataRow.IdEntityColumn },
-      new[] { COAExportDataRow.ChartOfAccountsIdEntityColumn });
+      new[] { COAExportDataRow.COAIdEntityColumn });
 
     public static readonly EntityRelation CompanyInfo_CompanyLocation = new EntityRelation("CompanyInfo_CompanyLocation",
       new[] { CompanyInfoDataRow.CompanyCodeEntityColumn },

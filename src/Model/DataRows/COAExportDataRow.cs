@@ -15,10 +15,11 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(COAExport), "Id", typeof(int), true);
     public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAExport), "AccountName", typeof(string), false);
-    public static readonly EntityColumn ChartOfAccountsIdEntityColumn = new EntityColumn(typeof(COAExport), "ChartOfAccountsId", typeof(int), false);
     public static readonly EntityColumn COAIdEntityColumn = new EntityColumn(typeof(COAExport), "COAId", typeof(int?), false);
     public static readonly EntityColumn COAImportIdEntityColumn = new EntityColumn(typeof(COAExport), "COAImportId", typeof(int?), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAExport), "ExportSetId", typeof(long?), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(COAExport), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(COAExport), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -30,12 +31,6 @@ namespace Model
     {
       get { return GetColumnValue<string>(AccountNameEntityColumn); }
       set { SetColumnValue(AccountNameEntityColumn, value); }
-    }
-
-    public virtual int ChartOfAccountsId
-    {
-      get { return GetColumnValue<int>(ChartOfAccountsIdEntityColumn); }
-      set { SetColumnValue(ChartOfAccountsIdEntityColumn, value); }
     }
 
     public virtual int? COAId
@@ -54,6 +49,18 @@ namespace Model
     {
       get { return GetColumnValue<long?>(ExportSetIdEntityColumn); }
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public COAImport COAImport

@@ -17,6 +17,8 @@ namespace Model
     public static readonly EntityColumn AccountNameEntityColumn = new EntityColumn(typeof(COAImport), "AccountName", typeof(string), false);
     public static readonly EntityColumn AccountNumberEntityColumn = new EntityColumn(typeof(COAImport), "AccountNumber", typeof(string), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAImport), "ExportSetId", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(COAImport), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(COAImport), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -40,6 +42,18 @@ namespace Model
     {
       get { return GetColumnValue<long>(ExportSetIdEntityColumn); }
       set { SetColumnValue(ExportSetIdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

@@ -21,6 +21,7 @@ namespace Model
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "TimeStamp", typeof(DateTime), false);
     public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "UserName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "WkstName", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -68,6 +69,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(WkstNameEntityColumn); }
       set { SetColumnValue(WkstNameEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public CompanyLocation CompanyLocation

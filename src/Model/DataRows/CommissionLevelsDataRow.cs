@@ -15,6 +15,8 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CommissionLevels), "Id", typeof(int), true);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(CommissionLevels), "EmployeeId", typeof(long), false);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CommissionLevels), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CommissionLevels), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -26,6 +28,18 @@ namespace Model
     {
       get { return GetColumnValue<long>(EmployeeIdEntityColumn); }
       set { SetColumnValue(EmployeeIdEntityColumn, value); }
+    }
+
+    public virtual long? CompanyCode
+    {
+      get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+      set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

@@ -66,6 +66,7 @@ namespace Model
     public static readonly EntityColumn ShowAttr2EntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowAttr2", typeof(bool), false);
     public static readonly EntityColumn StartDayOfWeekEntityColumn = new EntityColumn(typeof(CompanyInfo), "StartDayOfWeek", typeof(string), false);
     public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CompanyInfo), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -383,6 +384,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(WebOrderAllowedEntityColumn); }
       set { SetColumnValue(WebOrderAllowedEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public RelatedEntityList<CompanyLocation> CompanyLocations

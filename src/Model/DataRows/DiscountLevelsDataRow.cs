@@ -15,6 +15,7 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DiscountLevels), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(DiscountLevels), "CompanyCode", typeof(long?), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(DiscountLevels), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -26,6 +27,12 @@ namespace Model
     {
       get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

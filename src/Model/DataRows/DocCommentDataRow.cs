@@ -20,6 +20,7 @@ namespace Model
     public static readonly EntityColumn ServiceHeaderIdEntityColumn = new EntityColumn(typeof(DocComment), "ServiceHeaderId", typeof(long), false);
     public static readonly EntityColumn SOHeaderIdEntityColumn = new EntityColumn(typeof(DocComment), "SOHeaderId", typeof(long), false);
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(DocComment), "TimeStamp", typeof(DateTime), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(DocComment), "ModifyDate", typeof(DateTime), false);
 
     public virtual int Id
     {
@@ -61,6 +62,12 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(TimeStampEntityColumn); }
       set { SetColumnValue(TimeStampEntityColumn, value); }
+    }
+
+    public virtual DateTime ModifyDate
+    {
+      get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
   }
 }

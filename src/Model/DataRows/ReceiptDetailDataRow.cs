@@ -56,7 +56,7 @@ namespace Model
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptDateTime", typeof(DateTime), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptNum", typeof(long?), false);
     public static readonly EntityColumn ReceiptNumFullEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptNumFull", typeof(string), false);
-    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptType", typeof(int), false);
+    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptType", typeof(long?), false);
     public static readonly EntityColumn ReceiptUsernameEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReceiptUsername", typeof(string), false);
     public static readonly EntityColumn ReturnDetailIdEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReturnDetailId", typeof(long?), false);
     public static readonly EntityColumn ReturnQtyEntityColumn = new EntityColumn(typeof(ReceiptDetail), "ReturnQty", typeof(decimal), false);
@@ -330,9 +330,9 @@ namespace Model
       set { SetColumnValue(ReceiptNumFullEntityColumn, value); }
     }
 
-    public virtual int ReceiptType
+    public virtual long? ReceiptType
     {
-      get { return GetColumnValue<int>(ReceiptTypeEntityColumn); }
+      get { return GetColumnValue<long?>(ReceiptTypeEntityColumn); }
       set { SetColumnValue(ReceiptTypeEntityColumn, value); }
     }
 

@@ -15,7 +15,7 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "Id", typeof(long), true);
     public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(ReceiptHeader), "Address1", typeof(string), false);
-    public static readonly EntityColumn ArchivedEntityColumn = new EntityColumn(typeof(ReceiptHeader), "Archived", typeof(string), false);
+    public static readonly EntityColumn ArchivedEntityColumn = new EntityColumn(typeof(ReceiptHeader), "Archived", typeof(bool), false);
     public static readonly EntityColumn CashierUserNameEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CashierUserName", typeof(string), false);
     public static readonly EntityColumn ChangeDueEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ChangeDue", typeof(decimal), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "CompanyCode", typeof(long?), false);
@@ -44,7 +44,7 @@ namespace Model
     public static readonly EntityColumn ReceiptDiscAmtEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptDiscAmt", typeof(decimal?), false);
     public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptNum", typeof(long), false);
     public static readonly EntityColumn ReceiptNumFullEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptNumFull", typeof(string), false);
-    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptType", typeof(int), false);
+    public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReceiptType", typeof(long), false);
     public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReferalName", typeof(string), false);
     public static readonly EntityColumn ReferalTypeIdEntityColumn = new EntityColumn(typeof(ReceiptHeader), "ReferalTypeId", typeof(long?), false);
     public static readonly EntityColumn RestockingFeeEntityColumn = new EntityColumn(typeof(ReceiptHeader), "RestockingFee", typeof(decimal?), false);
@@ -80,9 +80,9 @@ namespace Model
       set { SetColumnValue(Address1EntityColumn, value); }
     }
 
-    public virtual string Archived
+    public virtual bool Archived
     {
-      get { return GetColumnValue<string>(ArchivedEntityColumn); }
+      get { return GetColumnValue<bool>(ArchivedEntityColumn); }
       set { SetColumnValue(ArchivedEntityColumn, value); }
     }
 
@@ -254,9 +254,9 @@ namespace Model
       set { SetColumnValue(ReceiptNumFullEntityColumn, value); }
     }
 
-    public virtual int ReceiptType
+    public virtual long ReceiptType
     {
-      get { return GetColumnValue<int>(ReceiptTypeEntityColumn); }
+      get { return GetColumnValue<long>(ReceiptTypeEntityColumn); }
       set { SetColumnValue(ReceiptTypeEntityColumn, value); }
     }
 

@@ -6,13 +6,14 @@ namespace Model
 {
   public partial class COAExport
   {
-    public static COAExport Create(PersistenceManager pm, long id, long id2, long id22)
+    /// <summary>A new link of an export set to a chart account and/or an imported G/L account.</summary>
+    public static COAExport Create(PersistenceManager pm, long exportSetId, int? coaId, int? coaImportId)
     {
       COAExport entity = pm.CreateEntity<COAExport>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
-      entity.SetColumnValue(IdEntityColumn, id2);
-      entity.SetColumnValue(IdEntityColumn, id22);
+      entity.ExportSetId = exportSetId;
+      entity.COAId = coaId;
+      entity.COAImportId = coaImportId;
       entity.AddToManager();
       return entity;
     }

@@ -14,7 +14,6 @@ namespace Model
       entity.SetColumnValue(RMANumEntityColumn, rmaNum);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(CreateDateEntityColumn, createDate);
-      entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
@@ -31,7 +30,6 @@ namespace Model
       entity.SetColumnValue(CreateDateEntityColumn, createDate);
       entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
       entity.SetColumnValue(VendorRMANumEntityColumn, vendorRMANum);
-      entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }

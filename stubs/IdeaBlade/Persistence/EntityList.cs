@@ -92,6 +92,12 @@ namespace IdeaBlade.Persistence
       if (!isSticky) mSorted = false;
     }
 
+    /// <summary>Sorts by the named property once; what is added later is not put in order.</summary>
+    public void ApplySort(string propertyName, ListSortDirection direction)
+    {
+      ApplySort(propertyName, direction, false);
+    }
+
     /// <summary>Sorts with the comparer (equal ones keep their order); a sticky sort also orders what is added or replaced later.</summary>
     public void ApplySort(IComparer<T> comparer, bool isSticky)
     {

@@ -295,8 +295,9 @@ namespace IdeaBlade.Persistence
       get { return mCheckpoints.Count > 0; }
     }
 
-    /// <summary>Returns every entity to its state at the last BeginCheckpoint.</summary>
-    public void RollbackCheckpoint()
+    /// <summary>Returns every entity to its state at the last BeginCheckpoint; answers how many
+    /// checkpoints are still open.</summary>
+    public int RollbackCheckpoint()
     {
       if (mCheckpoints.Count == 0) throw new InvalidOperationException("No checkpoint to roll back.");
       Dictionary<DataRow, RowSnapshot> snap = mCheckpoints.Pop();
@@ -308,6 +309,7 @@ namespace IdeaBlade.Persistence
             t.Rows.Remove(r);
           }
       foreach (KeyValuePair<DataRow, RowSnapshot> p in snap) p.Value.Restore(p.Key);
+      return mCheckpoints.Count;
     }
 
     public void RollbackCheckpoints()
