@@ -29,6 +29,12 @@ namespace WindowsApplication2.Helper_Classes
             return result ?? 0m;
         }
 
+        /// <summary>The decimal rounded to the given number of places (midpoint away from zero).</summary>
+        public static decimal ToDecimal(object value, int decimals)
+        {
+            return Math.Round(ToDecimal(value), decimals, MidpointRounding.AwayFromZero);
+        }
+
         public static decimal? ToDecimalVar(object value)
         {
             if (IsEmpty(value)) return null;

@@ -55,6 +55,28 @@ namespace WindowsApplication2.ModelHelpers
             return xMainForm.mPersMgr.GetEntities<Customer>(query, cCompany.StrategyVar(xMainForm.mPersMgr));
         }
 
+        /// <summary>
+        /// The customer's statement address record: company, address, phone, and the company's
+        /// minimum AR payment percentage.
+        /// </summary>
+        public static WindowsApplication2.ModelHelpers.TempItems.tAddressInfo getArStatementHeader(Customer pCustomer)
+        {
+            var info = new WindowsApplication2.ModelHelpers.TempItems.tAddressInfo();
+            if (isNullEntity(pCustomer)) return info;
+            info.isNotProcessed = false;
+            info.CustomerId = pCustomer.CustomerId ?? "";
+            info.CustomerCode = pCustomer.CustomerCode;
+            info.CompanyName = pCustomer.Company;
+            info.Address1 = pCustomer.Address1;
+            info.Address2 = pCustomer.Address2;
+            info.City = pCustomer.City;
+            info.State = pCustomer.State;
+            info.Zip = pCustomer.Zip;
+            info.Phone = pCustomer.Phone;
+            info.MinPaymentPerc = WindowsApplication2.Helper_Classes.ArFinance.cArFinance.ArMinPaymentPerc_get();
+            return info;
+        }
+
         public static Customer getSingle(long? pCustomerCode, QueryStrategy pStrategy)
         {
             RdbQuery query = CompanyQuery();
