@@ -99,7 +99,7 @@ namespace BackOfficeV1_4 {
                     // request gets a different number.
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceHeader, async_ServiceHeader_countUpdate, asyncSuffix_update);
                     async_ServiceHeader_countUpdate++;
-                    Model.cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
+                    cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
                 }
             }
             catch (Exception e) {
@@ -121,7 +121,7 @@ namespace BackOfficeV1_4 {
                 string desc = "async_ServiceHeader_updateSingle";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceHeader, async_ServiceHeader_countSingle, asyncSuffix_updateSingle);
                 async_ServiceHeader_countSingle++;
-                Model.cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
+                cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -202,7 +202,7 @@ namespace BackOfficeV1_4 {
                     string desc = "async_ServiceItem_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceItem, async_ServiceItem_countUpdate, asyncSuffix_update);
                     async_ServiceItem_countUpdate++;
-                    Model.cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
+                    cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
                 }
             }
             catch (Exception e) {
@@ -222,7 +222,7 @@ namespace BackOfficeV1_4 {
                 string desc = "async_ServiceItem_updateSingle";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceItem, async_ServiceItem_countSingle, asyncSuffix_updateSingle);
                 async_ServiceItem_countSingle++;
-                Model.cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
+                cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -297,7 +297,7 @@ namespace BackOfficeV1_4 {
                     string desc = "async_ServiceObject_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceObject, async_ServiceObject_countUpdate, asyncSuffix_update);
                     async_ServiceObject_countUpdate++;
-                    Model.cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
+                    cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
                 }
             }
             catch (Exception e) {
@@ -316,7 +316,7 @@ namespace BackOfficeV1_4 {
                 string desc = "async_ServiceObject_updateSingle";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceObject, async_ServiceObject_countSingle, asyncSuffix_updateSingle);
                 async_ServiceObject_countSingle++;
-                Model.cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
+                cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -392,7 +392,7 @@ namespace BackOfficeV1_4 {
                     string desc = "async_SODetail_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SODetail, async_SODetail_countUpdate, asyncSuffix_update);
                     async_SODetail_countUpdate++;
-                    Model.cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
+                    cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
                 }
             }
             catch (Exception e) {
@@ -411,7 +411,7 @@ namespace BackOfficeV1_4 {
                 string desc = "async_SODetail_updateSingle";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SODetail, async_SODetail_countSingle, asyncSuffix_updateSingle);
                 async_SODetail_countSingle++;
-                Model.cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
+                cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -488,7 +488,7 @@ namespace BackOfficeV1_4 {
                     string desc = "async_SOHeader_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOHeader, async_SOHeader_countUpdate, asyncSuffix_update);
                     async_SOHeader_countUpdate++;
-                    Model.cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
+                    cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
                 }
             }
             catch (Exception e) {
@@ -507,7 +507,7 @@ namespace BackOfficeV1_4 {
                 string desc = "async_SOHeader_updateSingle";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOHeader, async_SOHeader_countSingle, asyncSuffix_updateSingle);
                 async_SOHeader_countSingle++;
-                Model.cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
+                cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -585,7 +585,7 @@ namespace BackOfficeV1_4 {
                     string desc = "async_SOPayment_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOPayment, async_SOPayment_countUpdate, asyncSuffix_update);
                     async_SOPayment_countUpdate++;
-                    Model.cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
+                    cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
                 }
             }
             catch (Exception e) {
@@ -604,7 +604,7 @@ namespace BackOfficeV1_4 {
                 string desc = "async_SOPayment_updateSingle";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOPayment, async_SOPayment_countSingle, asyncSuffix_updateSingle);
                 async_SOPayment_countSingle++;
-                Model.cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
+                cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -680,7 +680,7 @@ namespace BackOfficeV1_4 {
                     string desc = "async_SpeedMenu_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedMenu, async_SpeedMenu_countUpdate, asyncSuffix_update);
                     async_SpeedMenu_countUpdate++;
-                    Model.cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
+                    cDynamicEntity.GetEntitiesAsync_local(desc, bulk, token);
                 }
             }
             catch (Exception e) {
@@ -699,7 +699,7 @@ namespace BackOfficeV1_4 {
                 string desc = "async_SpeedMenu_updateSingle";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedMenu, async_SpeedMenu_countSingle, asyncSuffix_updateSingle);
                 async_SpeedMenu_countSingle++;
-                Model.cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
+                cDynamicEntity.GetEntitiesAsync_local(desc, single, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);

@@ -13,6 +13,10 @@ namespace BackOfficeV1_4.Prompts
         public string FolderPath { get; set; } = "";
         public string FileName { get; set; } = "";
         public string FileType { get; set; } = ".xlsx";
+        /// <summary>Pivot exports: print with the grid's appearance (colours, fonts).</summary>
+        public bool UsePrintAppearance { get; set; }
+        /// <summary>Pivot exports: merge repeated row field values into one cell.</summary>
+        public bool MergeRowFieldValues { get; set; } = true;
     }
 
     /// <summary>
@@ -26,6 +30,8 @@ namespace BackOfficeV1_4.Prompts
         private readonly SimpleButton buttonBrowse = new SimpleButton();
         private readonly TextEdit textFileName = new TextEdit();
         private readonly ComboBoxEdit comboFileType = new ComboBoxEdit();
+        private readonly CheckEdit checkPrintAppearance = new CheckEdit();
+        private readonly CheckEdit checkMergeRows = new CheckEdit();
         private readonly SimpleButton buttonExport = new SimpleButton();
         private readonly SimpleButton buttonCancel = new SimpleButton();
 
@@ -49,13 +55,20 @@ namespace BackOfficeV1_4.Prompts
             comboFileType.Properties.Items.AddRange(new object[] { ".xlsx", ".xls", ".pdf", ".csv" });
             comboFileType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             comboFileType.EditValue = ".xlsx";
+            checkPrintAppearance.Text = "Use print appearance";
+            checkPrintAppearance.Location = new Point(210, 68);
+            checkPrintAppearance.Size = new Size(180, 20);
+            checkMergeRows.Text = "Merge row values";
+            checkMergeRows.Location = new Point(12, 100);
+            checkMergeRows.Size = new Size(180, 20);
+            checkMergeRows.Checked = true;
             buttonExport.Text = "Export";
             buttonExport.Location = new Point(230, 100);
             buttonExport.Click += buttonExport_Click;
             buttonCancel.Text = "Cancel";
             buttonCancel.Location = new Point(311, 100);
             buttonCancel.DialogResult = DialogResult.Cancel;
-            Controls.AddRange(new Control[] { labelFolder, textFolder, buttonBrowse, labelName, textFileName, labelType, comboFileType, buttonExport, buttonCancel });
+            Controls.AddRange(new Control[] { labelFolder, textFolder, buttonBrowse, labelName, textFileName, labelType, comboFileType, checkPrintAppearance, checkMergeRows, buttonExport, buttonCancel });
             AcceptButton = buttonExport;
             CancelButton = buttonCancel;
             ClientSize = new Size(398, 135);
@@ -74,6 +87,8 @@ namespace BackOfficeV1_4.Prompts
                 options.FolderPath = xform.textFolder.Text.Trim();
                 options.FileName = xform.textFileName.Text.Trim();
                 options.FileType = Convert.ToString(xform.comboFileType.EditValue);
+                options.UsePrintAppearance = xform.checkPrintAppearance.Checked;
+                options.MergeRowFieldValues = xform.checkMergeRows.Checked;
                 lastFolder = options.FolderPath;
                 return options;
             }

@@ -1,0 +1,1653 @@
+using System;
+using System.Linq;
+using BackOfficeV1_4.Helper_Classes;
+using Model;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Persistence;
+
+namespace BackOfficeV1_4
+{
+    public partial class Form1 : DevExpress.XtraEditors.XtraForm
+    {
+        #region init : Async Entity Methods (the tables whose steps the other parts do not hold)
+
+        /// <summary>
+        /// Ends the current round for one table: the set (1 to 9) whose rotation list holds the
+        /// table name is advanced, so the next table of that set starts its cutoff step. A name
+        /// that is in no set ends the chain.
+        /// </summary>
+        private void async_switch_cutoff_1(string typeName)
+        {
+            try
+            {
+                if (async_set01.Contains(typeName)) async_switch_getCutoff(1);
+                else if (async_set02.Contains(typeName)) async_switch_getCutoff(2);
+                else if (async_set03.Contains(typeName)) async_switch_getCutoff(3);
+                else if (async_set04.Contains(typeName)) async_switch_getCutoff(4);
+                else if (async_set05.Contains(typeName)) async_switch_getCutoff(5);
+                else if (async_set06.Contains(typeName)) async_switch_getCutoff(6);
+                else if (async_set07.Contains(typeName)) async_switch_getCutoff(7);
+                else if (async_set08.Contains(typeName)) async_switch_getCutoff(8);
+                else if (async_set09.Contains(typeName)) async_switch_getCutoff(9);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+            }
+        }
+        /// <summary>
+        /// Replays one kept AutoActionAudit script on its own, oldest first.
+        /// </summary>
+        private void async_AutoActionAudit_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_AutoActionAudit_sqlTemp.First();
+                async_AutoActionAudit_sqlTemp.RemoveAt(0);
+                async_AutoActionAudit_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_AutoActionAudit_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_AutoActionAudit, async_AutoActionAudit_countSingle, asyncSuffix_updateSingle });
+                async_AutoActionAudit_countSingle = (async_AutoActionAudit_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the Barcodes table.
+        /// </summary>
+        private void async_Barcodes_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_Barcodes_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countCutoff, asyncSuffix_cutoff });
+                async_Barcodes_countCutoff = (async_Barcodes_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM Barcodes isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for Barcodes rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_Barcodes_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_Barcodes_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countDelta, asyncSuffix_query });
+                async_Barcodes_countDelta = (async_Barcodes_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(Barcodes));
+                securityRights.AddClause(BarcodesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(BarcodesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Barcodes>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued Barcodes scripts in one transaction.
+        /// </summary>
+        private void async_Barcodes_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_Barcodes_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_Barcodes_sqlList.First();
+                    async_Barcodes_sqlList.RemoveAt(0);
+                    async_Barcodes_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_Barcodes_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countUpdate, asyncSuffix_update });
+                    async_Barcodes_countUpdate = (async_Barcodes_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept Barcodes script on its own, oldest first.
+        /// </summary>
+        private void async_Barcodes_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_Barcodes_sqlTemp.First();
+                async_Barcodes_sqlTemp.RemoveAt(0);
+                async_Barcodes_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_Barcodes_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countSingle, asyncSuffix_updateSingle });
+                async_Barcodes_countSingle = (async_Barcodes_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the CashDrawerAudit table.
+        /// </summary>
+        private void async_CashDrawerAudit_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_CashDrawerAudit_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countCutoff, asyncSuffix_cutoff });
+                async_CashDrawerAudit_countCutoff = (async_CashDrawerAudit_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM CashDrawerAudit isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for CashDrawerAudit rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_CashDrawerAudit_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_CashDrawerAudit_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countDelta, asyncSuffix_query });
+                async_CashDrawerAudit_countDelta = (async_CashDrawerAudit_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(CashDrawerAudit));
+                securityRights.AddClause(CashDrawerAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CashDrawerAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CashDrawerAudit>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued CashDrawerAudit scripts in one transaction.
+        /// </summary>
+        private void async_CashDrawerAudit_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_CashDrawerAudit_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_CashDrawerAudit_sqlList.First();
+                    async_CashDrawerAudit_sqlList.RemoveAt(0);
+                    async_CashDrawerAudit_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_CashDrawerAudit_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countUpdate, asyncSuffix_update });
+                    async_CashDrawerAudit_countUpdate = (async_CashDrawerAudit_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept CashDrawerAudit script on its own, oldest first.
+        /// </summary>
+        private void async_CashDrawerAudit_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_CashDrawerAudit_sqlTemp.First();
+                async_CashDrawerAudit_sqlTemp.RemoveAt(0);
+                async_CashDrawerAudit_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_CashDrawerAudit_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countSingle, asyncSuffix_updateSingle });
+                async_CashDrawerAudit_countSingle = (async_CashDrawerAudit_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the CashDrawerCount table.
+        /// </summary>
+        private void async_CashDrawerCount_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_CashDrawerCount_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countCutoff, asyncSuffix_cutoff });
+                async_CashDrawerCount_countCutoff = (async_CashDrawerCount_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM CashDrawerCount isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for CashDrawerCount rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_CashDrawerCount_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_CashDrawerCount_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countDelta, asyncSuffix_query });
+                async_CashDrawerCount_countDelta = (async_CashDrawerCount_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(CashDrawerCount));
+                securityRights.AddClause(CashDrawerCountDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CashDrawerCountDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CashDrawerCount>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued CashDrawerCount scripts in one transaction.
+        /// </summary>
+        private void async_CashDrawerCount_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_CashDrawerCount_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_CashDrawerCount_sqlList.First();
+                    async_CashDrawerCount_sqlList.RemoveAt(0);
+                    async_CashDrawerCount_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_CashDrawerCount_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countUpdate, asyncSuffix_update });
+                    async_CashDrawerCount_countUpdate = (async_CashDrawerCount_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept CashDrawerCount script on its own, oldest first.
+        /// </summary>
+        private void async_CashDrawerCount_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_CashDrawerCount_sqlTemp.First();
+                async_CashDrawerCount_sqlTemp.RemoveAt(0);
+                async_CashDrawerCount_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_CashDrawerCount_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countSingle, asyncSuffix_updateSingle });
+                async_CashDrawerCount_countSingle = (async_CashDrawerCount_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the Categories table.
+        /// </summary>
+        private void async_Categories_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_Categories_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Categories, async_Categories_countCutoff, asyncSuffix_cutoff });
+                async_Categories_countCutoff = (async_Categories_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM Categories isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for Categories rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_Categories_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_Categories_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Categories, async_Categories_countDelta, asyncSuffix_query });
+                async_Categories_countDelta = (async_Categories_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(Categories));
+                securityRights.AddClause(CategoriesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CategoriesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Categories>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued Categories scripts in one transaction.
+        /// </summary>
+        private void async_Categories_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_Categories_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_Categories_sqlList.First();
+                    async_Categories_sqlList.RemoveAt(0);
+                    async_Categories_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_Categories_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Categories, async_Categories_countUpdate, asyncSuffix_update });
+                    async_Categories_countUpdate = (async_Categories_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept Categories script on its own, oldest first.
+        /// </summary>
+        private void async_Categories_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_Categories_sqlTemp.First();
+                async_Categories_sqlTemp.RemoveAt(0);
+                async_Categories_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_Categories_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_Categories, async_Categories_countSingle, asyncSuffix_updateSingle });
+                async_Categories_countSingle = (async_Categories_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the COAExport table.
+        /// </summary>
+        private void async_COAExport_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_COAExport_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countCutoff, asyncSuffix_cutoff });
+                async_COAExport_countCutoff = (async_COAExport_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM COAExport isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for COAExport rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_COAExport_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_COAExport_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countDelta, asyncSuffix_query });
+                async_COAExport_countDelta = (async_COAExport_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(COAExport));
+                securityRights.AddClause(COAExportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(COAExportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<COAExport>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued COAExport scripts in one transaction.
+        /// </summary>
+        private void async_COAExport_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_COAExport_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_COAExport_sqlList.First();
+                    async_COAExport_sqlList.RemoveAt(0);
+                    async_COAExport_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_COAExport_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countUpdate, asyncSuffix_update });
+                    async_COAExport_countUpdate = (async_COAExport_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept COAExport script on its own, oldest first.
+        /// </summary>
+        private void async_COAExport_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_COAExport_sqlTemp.First();
+                async_COAExport_sqlTemp.RemoveAt(0);
+                async_COAExport_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_COAExport_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countSingle, asyncSuffix_updateSingle });
+                async_COAExport_countSingle = (async_COAExport_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the COAImport table.
+        /// </summary>
+        private void async_COAImport_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_COAImport_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countCutoff, asyncSuffix_cutoff });
+                async_COAImport_countCutoff = (async_COAImport_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM COAImport isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for COAImport rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_COAImport_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_COAImport_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countDelta, asyncSuffix_query });
+                async_COAImport_countDelta = (async_COAImport_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(COAImport));
+                securityRights.AddClause(COAImportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(COAImportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<COAImport>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued COAImport scripts in one transaction.
+        /// </summary>
+        private void async_COAImport_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_COAImport_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_COAImport_sqlList.First();
+                    async_COAImport_sqlList.RemoveAt(0);
+                    async_COAImport_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_COAImport_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countUpdate, asyncSuffix_update });
+                    async_COAImport_countUpdate = (async_COAImport_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept COAImport script on its own, oldest first.
+        /// </summary>
+        private void async_COAImport_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_COAImport_sqlTemp.First();
+                async_COAImport_sqlTemp.RemoveAt(0);
+                async_COAImport_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_COAImport_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countSingle, asyncSuffix_updateSingle });
+                async_COAImport_countSingle = (async_COAImport_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the CommissionLevels table.
+        /// </summary>
+        private void async_CommissionLevels_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_CommissionLevels_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countCutoff, asyncSuffix_cutoff });
+                async_CommissionLevels_countCutoff = (async_CommissionLevels_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM CommissionLevels isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for CommissionLevels rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_CommissionLevels_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_CommissionLevels_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countDelta, asyncSuffix_query });
+                async_CommissionLevels_countDelta = (async_CommissionLevels_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(CommissionLevels));
+                securityRights.AddClause(CommissionLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CommissionLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CommissionLevels>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued CommissionLevels scripts in one transaction.
+        /// </summary>
+        private void async_CommissionLevels_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_CommissionLevels_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_CommissionLevels_sqlList.First();
+                    async_CommissionLevels_sqlList.RemoveAt(0);
+                    async_CommissionLevels_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_CommissionLevels_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countUpdate, asyncSuffix_update });
+                    async_CommissionLevels_countUpdate = (async_CommissionLevels_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept CommissionLevels script on its own, oldest first.
+        /// </summary>
+        private void async_CommissionLevels_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_CommissionLevels_sqlTemp.First();
+                async_CommissionLevels_sqlTemp.RemoveAt(0);
+                async_CommissionLevels_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_CommissionLevels_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countSingle, asyncSuffix_updateSingle });
+                async_CommissionLevels_countSingle = (async_CommissionLevels_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the CompanyAddress table.
+        /// </summary>
+        private void async_CompanyAddress_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_CompanyAddress_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countCutoff, asyncSuffix_cutoff });
+                async_CompanyAddress_countCutoff = (async_CompanyAddress_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM CompanyAddress isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for CompanyAddress rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_CompanyAddress_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_CompanyAddress_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countDelta, asyncSuffix_query });
+                async_CompanyAddress_countDelta = (async_CompanyAddress_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(CompanyLocation));
+                securityRights.AddClause(CompanyLocationDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CompanyLocationDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CompanyLocation>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued CompanyAddress scripts in one transaction.
+        /// </summary>
+        private void async_CompanyAddress_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_CompanyAddress_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_CompanyAddress_sqlList.First();
+                    async_CompanyAddress_sqlList.RemoveAt(0);
+                    async_CompanyAddress_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_CompanyAddress_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countUpdate, asyncSuffix_update });
+                    async_CompanyAddress_countUpdate = (async_CompanyAddress_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept CompanyAddress script on its own, oldest first.
+        /// </summary>
+        private void async_CompanyAddress_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_CompanyAddress_sqlTemp.First();
+                async_CompanyAddress_sqlTemp.RemoveAt(0);
+                async_CompanyAddress_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_CompanyAddress_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countSingle, asyncSuffix_updateSingle });
+                async_CompanyAddress_countSingle = (async_CompanyAddress_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the CompanyInfo table.
+        /// </summary>
+        private void async_CompanyInfo_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_CompanyInfo_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countCutoff, asyncSuffix_cutoff });
+                async_CompanyInfo_countCutoff = (async_CompanyInfo_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM CompanyInfo isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for CompanyInfo rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_CompanyInfo_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_CompanyInfo_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countDelta, asyncSuffix_query });
+                async_CompanyInfo_countDelta = (async_CompanyInfo_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(CompanyInfo));
+                securityRights.AddClause(CompanyInfoDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CompanyInfoDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CompanyInfo>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued CompanyInfo scripts in one transaction.
+        /// </summary>
+        private void async_CompanyInfo_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_CompanyInfo_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_CompanyInfo_sqlList.First();
+                    async_CompanyInfo_sqlList.RemoveAt(0);
+                    async_CompanyInfo_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_CompanyInfo_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countUpdate, asyncSuffix_update });
+                    async_CompanyInfo_countUpdate = (async_CompanyInfo_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept CompanyInfo script on its own, oldest first.
+        /// </summary>
+        private void async_CompanyInfo_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_CompanyInfo_sqlTemp.First();
+                async_CompanyInfo_sqlTemp.RemoveAt(0);
+                async_CompanyInfo_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_CompanyInfo_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countSingle, asyncSuffix_updateSingle });
+                async_CompanyInfo_countSingle = (async_CompanyInfo_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the Customer table.
+        /// </summary>
+        private void async_Customer_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_Customer_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Customer, async_Customer_countCutoff, asyncSuffix_cutoff });
+                async_Customer_countCutoff = (async_Customer_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM Customer isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for Customer rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_Customer_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_Customer_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Customer, async_Customer_countDelta, asyncSuffix_query });
+                async_Customer_countDelta = (async_Customer_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(Customer));
+                securityRights.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CustomerDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Customer>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued Customer scripts in one transaction.
+        /// </summary>
+        private void async_Customer_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_Customer_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_Customer_sqlList.First();
+                    async_Customer_sqlList.RemoveAt(0);
+                    async_Customer_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_Customer_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Customer, async_Customer_countUpdate, asyncSuffix_update });
+                    async_Customer_countUpdate = (async_Customer_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept Customer script on its own, oldest first.
+        /// </summary>
+        private void async_Customer_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_Customer_sqlTemp.First();
+                async_Customer_sqlTemp.RemoveAt(0);
+                async_Customer_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_Customer_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_Customer, async_Customer_countSingle, asyncSuffix_updateSingle });
+                async_Customer_countSingle = (async_Customer_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the CustomerDiscLvls table.
+        /// </summary>
+        private void async_CustomerDiscLvls_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_CustomerDiscLvls_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countCutoff, asyncSuffix_cutoff });
+                async_CustomerDiscLvls_countCutoff = (async_CustomerDiscLvls_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM CustomerDiscLvls isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for CustomerDiscLvls rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_CustomerDiscLvls_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_CustomerDiscLvls_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countDelta, asyncSuffix_query });
+                async_CustomerDiscLvls_countDelta = (async_CustomerDiscLvls_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(CustomerDiscLvls));
+                securityRights.AddClause(CustomerDiscLvlsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(CustomerDiscLvlsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CustomerDiscLvls>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued CustomerDiscLvls scripts in one transaction.
+        /// </summary>
+        private void async_CustomerDiscLvls_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_CustomerDiscLvls_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_CustomerDiscLvls_sqlList.First();
+                    async_CustomerDiscLvls_sqlList.RemoveAt(0);
+                    async_CustomerDiscLvls_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_CustomerDiscLvls_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countUpdate, asyncSuffix_update });
+                    async_CustomerDiscLvls_countUpdate = (async_CustomerDiscLvls_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept CustomerDiscLvls script on its own, oldest first.
+        /// </summary>
+        private void async_CustomerDiscLvls_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_CustomerDiscLvls_sqlTemp.First();
+                async_CustomerDiscLvls_sqlTemp.RemoveAt(0);
+                async_CustomerDiscLvls_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_CustomerDiscLvls_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countSingle, asyncSuffix_updateSingle });
+                async_CustomerDiscLvls_countSingle = (async_CustomerDiscLvls_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the Departments table.
+        /// </summary>
+        private void async_Departments_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_Departments_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Departments, async_Departments_countCutoff, asyncSuffix_cutoff });
+                async_Departments_countCutoff = (async_Departments_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM Departments isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for Departments rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_Departments_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_Departments_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Departments, async_Departments_countDelta, asyncSuffix_query });
+                async_Departments_countDelta = (async_Departments_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(Departments));
+                securityRights.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(DepartmentsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Departments>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued Departments scripts in one transaction.
+        /// </summary>
+        private void async_Departments_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_Departments_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_Departments_sqlList.First();
+                    async_Departments_sqlList.RemoveAt(0);
+                    async_Departments_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_Departments_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Departments, async_Departments_countUpdate, asyncSuffix_update });
+                    async_Departments_countUpdate = (async_Departments_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept Departments script on its own, oldest first.
+        /// </summary>
+        private void async_Departments_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_Departments_sqlTemp.First();
+                async_Departments_sqlTemp.RemoveAt(0);
+                async_Departments_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_Departments_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_Departments, async_Departments_countSingle, asyncSuffix_updateSingle });
+                async_Departments_countSingle = (async_Departments_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the DiscountLevels table.
+        /// </summary>
+        private void async_DiscountLevels_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_DiscountLevels_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countCutoff, asyncSuffix_cutoff });
+                async_DiscountLevels_countCutoff = (async_DiscountLevels_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM DiscountLevels isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for DiscountLevels rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_DiscountLevels_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_DiscountLevels_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countDelta, asyncSuffix_query });
+                async_DiscountLevels_countDelta = (async_DiscountLevels_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(DiscountLevels));
+                securityRights.AddClause(DiscountLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(DiscountLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<DiscountLevels>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued DiscountLevels scripts in one transaction.
+        /// </summary>
+        private void async_DiscountLevels_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_DiscountLevels_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_DiscountLevels_sqlList.First();
+                    async_DiscountLevels_sqlList.RemoveAt(0);
+                    async_DiscountLevels_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_DiscountLevels_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countUpdate, asyncSuffix_update });
+                    async_DiscountLevels_countUpdate = (async_DiscountLevels_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept DiscountLevels script on its own, oldest first.
+        /// </summary>
+        private void async_DiscountLevels_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_DiscountLevels_sqlTemp.First();
+                async_DiscountLevels_sqlTemp.RemoveAt(0);
+                async_DiscountLevels_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_DiscountLevels_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countSingle, asyncSuffix_updateSingle });
+                async_DiscountLevels_countSingle = (async_DiscountLevels_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the DocComment table.
+        /// </summary>
+        private void async_DocComment_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_DocComment_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countCutoff, asyncSuffix_cutoff });
+                async_DocComment_countCutoff = (async_DocComment_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM DocComment isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for DocComment rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_DocComment_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_DocComment_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countDelta, asyncSuffix_query });
+                async_DocComment_countDelta = (async_DocComment_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(DocComment));
+                securityRights.AddClause(DocCommentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(DocCommentDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<DocComment>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued DocComment scripts in one transaction.
+        /// </summary>
+        private void async_DocComment_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_DocComment_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_DocComment_sqlList.First();
+                    async_DocComment_sqlList.RemoveAt(0);
+                    async_DocComment_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_DocComment_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countUpdate, asyncSuffix_update });
+                    async_DocComment_countUpdate = (async_DocComment_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept DocComment script on its own, oldest first.
+        /// </summary>
+        private void async_DocComment_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_DocComment_sqlTemp.First();
+                async_DocComment_sqlTemp.RemoveAt(0);
+                async_DocComment_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_DocComment_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countSingle, asyncSuffix_updateSingle });
+                async_DocComment_countSingle = (async_DocComment_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same cutoff step as for AccountAudit, run against the Employee table.
+        /// </summary>
+        private void async_Employee_getCutoff()
+        {
+            try
+            {
+                string asyncToken = "async_Employee_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Employee, async_Employee_countCutoff, asyncSuffix_cutoff });
+                async_Employee_countCutoff = (async_Employee_countCutoff + 1);
+                string sqlString = "SELECT MAX(isq.ModifyDate) FROM Employee isq ";
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same delta step, for Employee rows of this company changed after the cutoff.
+        /// </summary>
+        private void async_Employee_getDelta(System.DateTime cutoff)
+        {
+            try
+            {
+                string asyncToken = "async_Employee_cutoff";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Employee, async_Employee_countDelta, asyncSuffix_query });
+                async_Employee_countDelta = (async_Employee_countDelta + 1);
+                RdbQuery securityRights = new RdbQuery(typeof(Employee));
+                securityRights.AddClause(EmployeeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                securityRights.AddClause(EmployeeDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Employee>(securityRights, cCompany.StrategyVar, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Same batching: up to 51 queued Zout scripts in one transaction.
+        /// </summary>
+        private void async_Zout_update()
+        {
+            try
+            {
+                int recsPerCall = 50;
+                string sqlString = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                int sqlCount = 0;
+                while (sqlCount <= recsPerCall)
+                {
+                    if (async_Zout_sqlList.Count < 1)
+                    {
+                        break;
+                    }
+                    string sqlSingle = async_Zout_sqlList.First();
+                    async_Zout_sqlList.RemoveAt(0);
+                    async_Zout_sqlTemp.Add(sqlSingle);
+                    sqlSingle = sqlSingle.Replace("@count ", string.Format("@count{0} ", sqlCount));
+                    sqlSingle = sqlSingle.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                    sqlSingle = sqlSingle.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                    sqlString = sqlString + sqlSingle;
+                    sqlCount = (sqlCount + 1);
+                }
+                if (sqlCount > 0)
+                {
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    string asyncToken = "async_Zout_update";
+                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                        new object[] { asyncPrefix_token, async_Zout, async_Zout_countUpdate, asyncSuffix_update });
+                    async_Zout_countUpdate = (async_Zout_countUpdate + 1);
+                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        /// <summary>
+        /// Replays one kept Zout script on its own, oldest first.
+        /// </summary>
+        private void async_Zout_updateSingle()
+        {
+            try
+            {
+                string sqlString = async_Zout_sqlTemp.First();
+                async_Zout_sqlTemp.RemoveAt(0);
+                async_Zout_sqlSingle = sqlString;
+                sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                string asyncToken = "async_Zout_updateSingle";
+                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    new object[] { asyncPrefix_token, async_Zout, async_Zout_countSingle, asyncSuffix_updateSingle });
+                async_Zout_countSingle = (async_Zout_countSingle + 1);
+                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_Exception(ex);
+                return;
+            }
+        }
+        #endregion
+    }
+}
