@@ -47,7 +47,7 @@ namespace BackOfficeV1_4.Reports
                 {
                     // Any failure is logged at low severity and reported as 0 percent, so the
                     // progress read never throws.
-                    BackOfficeV1_4.cDebug.DefaultExceptionLogging(ex, cDebug.LogSeverity.Low);
+                    BackOfficeV1_4.Helper_Classes.cDebug.DefaultExceptionLogging(ex, cDebug.LogSeverity.Low);
                 }
                 return rMessage;
             }
