@@ -212,8 +212,11 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpEditAutoSuggestEventArgs(string text) { Text = text; }
         public string Text { get; }
         public System.Threading.CancellationToken CancellationToken { get; set; }
-        public Func<System.Threading.Tasks.Task<object>> QuerySuggestions { get; set; }
+        // The rows to suggest for the typed text; the edit awaits them and shows them as its list.
+        public System.Threading.Tasks.Task<System.Collections.ICollection> QuerySuggestions { get; set; }
+        // The wait animation's shortest showing (the stand-in shows no animation).
         public void SetMinimumAnimationDuration(TimeSpan t) { }
+        public void SetMinimumAnimationDuration(int milliseconds) { }
     }
     public delegate void LookUpEditAutoSuggestEventHandler(object sender, LookUpEditAutoSuggestEventArgs e);
 

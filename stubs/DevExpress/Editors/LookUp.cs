@@ -126,6 +126,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool HotTrackItems { get; set; } = true;
         public PopupFilterMode PopupFilterMode { get; set; }
         public event LookUpEditAutoSuggestEventHandler AutoSuggest;
+        internal bool RaiseAutoSuggest(object sender, LookUpEditAutoSuggestEventArgs e) { var h = AutoSuggest; if (h == null) return false; h(sender, e); return true; }
         public event ListChangedEventHandler ListChanged;
         // Fills Columns from the data source's fields.
         public void PopulateColumns()
@@ -183,6 +184,24 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
         public event LookUpEditAutoSuggestEventHandler AutoSuggest { add => Properties.AutoSuggest += value; remove => Properties.AutoSuggest -= value; }
+        public LookUpEdit() { TextChanged += OnTypedForSuggestions; }
+        System.Threading.CancellationTokenSource suggestCancel;
+        // SearchMode AutoSuggest: typed text asks the AutoSuggest handler for rows; they become the list
+        // and the list opens. A newer keystroke cancels the query before it.
+        async void OnTypedForSuggestions(object sender, EventArgs e)
+        {
+            if (Properties.SearchMode != SearchMode.AutoSuggest || !box.Focused) return;
+            suggestCancel?.Cancel();
+            var cts = suggestCancel = new System.Threading.CancellationTokenSource();
+            var a = new LookUpEditAutoSuggestEventArgs(box.Text) { CancellationToken = cts.Token };
+            if (!Properties.RaiseAutoSuggest(this, a) || a.QuerySuggestions == null) return;
+            ICollection rows;
+            try { rows = await a.QuerySuggestions; }
+            catch (Exception) { return; }   // a failed or cancelled query suggests nothing
+            if (cts.IsCancellationRequested || IsDisposed) return;
+            Properties.DataSource = rows;
+            if (rows != null && rows.Count > 0 && !IsPopupOpen) ShowPopup();
+        }
         protected override Control CreatePopupControl()
         {
             var list = Properties.DataList;
