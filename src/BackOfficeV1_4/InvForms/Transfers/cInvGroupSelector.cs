@@ -17,7 +17,7 @@ namespace BackOfficeV1_4.InvForms.Transfers
         public cInvGroupSelector(InvGroup pGroup)
         {
             selected = false;
-            invgroupid = pGroup.InvGroupId;
+            invgroupid = (long)pGroup.InvGroupId;
             storename = pGroup.DisplayName;
             address1 = pGroup.Address1;
             // Formatted once here, so later changes to the group's address are not reflected in

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+
+namespace BackOfficeV1_4.Helper_Classes
+{
+    /// <summary>
+    /// The item change history: one row per changed field of an item (old and new value, who and
+    /// when), written when an item is saved, and read by the change-history screen.
+    /// </summary>
+    public class cInvChangeHistory
+    {
+        /// <summary>The field name under which price changes are kept.</summary>
+        public const string fieldPrice = "Price";
+
+        static readonly string[] skipColumns = { "ModifyDate", "CreateDate", "TempQty", "OnHandTemp", "OnHandDest", "OnOrderTemp2", "orderQty" };
+
+        /// <summary>
+        /// One history row for each column of a changed item whose value differs from the value
+        /// it was read with; none for a new item.
+        /// </summary>
+        public static List<InvChangeHistory> CreateAudits(Inventory pItem)
+        {
+            List<InvChangeHistory> ret = new List<InvChangeHistory>();
+            if (cInventory.isNullEntity(pItem) || pItem.RowState != DataRowState.Modified || !pItem.HasVersion(DataRowVersion.Original))
+                return ret;
+
+            DateTime now = DateTime.Now;
+            foreach (DataColumn column in pItem.Table.Columns)
+            {
+                if (skipColumns.Contains(column.ColumnName))
+                    continue;
+                object oldValue = pItem[column, DataRowVersion.Original];
+                object newValue = pItem[column, DataRowVersion.Current];
+                if (Equals(oldValue, newValue) || (IsBlank(oldValue) && IsBlank(newValue)))
+                    continue;
+
+                ret.Add(InvChangeHistory.Create(pItem.PersistenceManager, cCompany.CompanyCode, cEmployee.EmployeeId, pItem.ItemNum,
+                    column.ColumnName, ToText(oldValue), ToText(newValue), now));
+            }
+            return ret;
+        }
+
+        static bool IsBlank(object pValue)
+        {
+            return pValue == null || pValue == DBNull.Value || (pValue is string s && s == "");
+        }
+
+        static string ToText(object pValue)
+        {
+            return IsBlank(pValue) ? "" : Convert.ToString(pValue);
+        }
+
+        public static EntityList<InvChangeHistory> getList(DateTime pStart, DateTime pEnd)
+        {
+            return Query(cPersMgr.mPersMgr, null, null, pStart, pEnd);
+        }
+
+        public static EntityList<InvChangeHistory> getList(long? pItemNum, DateTime pStart, DateTime pEnd)
+        {
+            return Query(cPersMgr.mPersMgr, pItemNum, null, pStart, pEnd);
+        }
+
+        public static EntityList<InvChangeHistory> getPriceChangeList(DateTime pStart, DateTime pEnd)
+        {
+            return Query(cPersMgr.mPersMgr, null, fieldPrice, pStart, pEnd);
+        }
+
+        public static EntityList<InvChangeHistory> getPriceChangeList(long? pItemNum, DateTime pStart, DateTime pEnd)
+        {
+            return Query(cPersMgr.mPersMgr, pItemNum, fieldPrice, pStart, pEnd);
+        }
+
+        /// <summary>The price changes of the period that lowered a price.</summary>
+        public static EntityList<InvChangeHistory> getMarkdownList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
+        {
+            return Where(Query(pPersMgr, null, fieldPrice, pStart, pEnd), (o, n) => n < o);
+        }
+
+        /// <summary>The price changes of the period that raised a price.</summary>
+        public static EntityList<InvChangeHistory> getMarkupList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
+        {
+            return Where(Query(pPersMgr, null, fieldPrice, pStart, pEnd), (o, n) => n > o);
+        }
+
+        public static bool isNullEntity(InvChangeHistory pItem)
+        {
+            return pItem == null || pItem.IsNullEntity || pItem.RowState == DataRowState.Deleted || pItem.RowState == DataRowState.Detached;
+        }
+
+        static EntityList<InvChangeHistory> Where(EntityList<InvChangeHistory> pList, Func<decimal, decimal, bool> pTest)
+        {
+            EntityList<InvChangeHistory> ret = new EntityList<InvChangeHistory>();
+            foreach (InvChangeHistory row in pList)
+            {
+                decimal oldValue, newValue;
+                if (decimal.TryParse(row.OldValue, out oldValue) && decimal.TryParse(row.NewValue, out newValue) && pTest(oldValue, newValue))
+                    ret.Add(row);
+            }
+            return ret;
+        }
+
+        static EntityList<InvChangeHistory> Query(PersistenceManager pPersMgr, long? pItemNum, string pFieldName, DateTime pStart, DateTime pEnd)
+        {
+            RdbQuery query = new RdbQuery(typeof(InvChangeHistory));
+            query.AddClause(InvChangeHistoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            query.AddClause(InvChangeHistoryDataRow.TimeStampEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            if (pItemNum.HasValue)
+                query.AddClause(InvChangeHistoryDataRow.ItemNumEntityColumn, EntityQueryOp.EQ, pItemNum);
+            if (pFieldName != null)
+                query.AddClause(InvChangeHistoryDataRow.FieldNameEntityColumn, EntityQueryOp.EQ, pFieldName);
+            query.AddOrderBy(InvChangeHistoryDataRow.TimeStampEntityColumn);
+
+            EntityList<InvChangeHistory> ret = new EntityList<InvChangeHistory>();
+            ret.ReplaceRange(pPersMgr.GetEntities<InvChangeHistory>(query, QueryStrategy.Normal));
+            return ret;
+        }
+    }
+}
