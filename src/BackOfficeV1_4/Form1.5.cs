@@ -470,7 +470,7 @@ namespace BackOfficeV1_4
 
                 InvGroup aInvGroup = vInvGroup[0];
 
-                Settings.CompanySettings.Default.InvGroupId = ((InvGroupDataRow)aInvGroup).InvGroupId.Value;
+                Settings.CompanySettings.Default.InvGroupId = ((InvGroupDataRow)aInvGroup).InvGroupId;
                 Settings.CompanySettings.Default.StoreName = ((InvGroupDataRow)aInvGroup).DisplayName;
                 Settings.CompanySettings.Default.StorePhone = ((InvGroupDataRow)aInvGroup).Phone;
 

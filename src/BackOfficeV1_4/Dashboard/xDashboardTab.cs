@@ -39,7 +39,7 @@ namespace BackOfficeV1_4.Dashboard
                 DateTime start = DateTime.Today.AddDays(-6);
                 cFilters filters = new cFilters(start, DateTime.Today);
                 foreach (InvGroup store in cInvGroup.getActive(mPersMgr))
-                    filters.InvGroupIds.Add(((InvGroupDataRow)store).InvGroupId.Value);
+                    filters.InvGroupIds.Add(((InvGroupDataRow)store).InvGroupId);
                 cOneWeekSalesData data = cOneWeekSalesReport.RunReport(mPersMgr, filters);
                 mTitle.Text = "Sales " + data.TimePeriod;
                 mGrid.DataSource = data.mGroupData;
