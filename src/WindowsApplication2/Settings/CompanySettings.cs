@@ -262,9 +262,9 @@ namespace WindowsApplication2.Settings {
         }
 
         [UserScopedSetting()]
-        [DefaultSettingValue("")]
-        public string SelectedCustomer {
-            get { return ((string)(this["SelectedCustomer"])); }
+        [DefaultSettingValue("0")]
+        public long SelectedCustomer {
+            get { return ((long)(this["SelectedCustomer"])); }
             set { this["SelectedCustomer"] = value; }
         }
 
