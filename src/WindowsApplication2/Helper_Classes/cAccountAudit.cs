@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using Model;
 
 namespace WindowsApplication2.Helper_Classes
@@ -12,6 +17,57 @@ namespace WindowsApplication2.Helper_Classes
             if (pItem.RowState == System.Data.DataRowState.Deleted) return true;
             if (pItem.RowState == System.Data.DataRowState.Detached) return true;
             return false;
+        }
+
+        /// <summary>
+        /// For every customer, marks the AR charges paid off from the current on-account balance,
+        /// taking the oldest charges as paid first: the newest charges that add up to the balance
+        /// stay open (the oldest of them partly paid), every older one is paid off in full.
+        /// </summary>
+        public static void VerifyInvoices_All(PersistenceManager pPersMgr)
+        {
+            RdbQuery customerQuery = new RdbQuery(typeof(Customer));
+            customerQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
+            EntityList<Customer> customers = pPersMgr.GetEntities<Customer>(customerQuery, cCompany.StrategyVar(pPersMgr));
+            List<AccountAudit> changed = new List<AccountAudit>();
+            foreach (Customer customer in customers)
+            {
+                RdbQuery query = new RdbQuery(typeof(AccountAudit));
+                query.AddClause(cPersistenceHelper.CompanyCodeClause);
+                query.AddClause(AccountAuditDataRow.AccountTypeEntityColumn, EntityQueryOp.EQ, "AR Charge");
+                query.AddClause(AccountAuditDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, customer.CustomerCode);
+                query.AddClause(AccountAuditDataRow.ValueChangeEntityColumn, EntityQueryOp.GT, 0m);
+                List<AccountAudit> charges = pPersMgr.GetEntities<AccountAudit>(query, cCompany.StrategyVar(pPersMgr))
+                    .OrderByDescending(a => a.TimeStamp ?? DateTime.MinValue).ToList();
+                changed.AddRange(VerifyInvoices(charges, customer.OnAccountBalance ?? 0m));
+            }
+            if (changed.Count > 0) cPersistenceHelper.SaveAllChanges_General(pPersMgr, changed, 3);
+        }
+
+        /// <summary>
+        /// Sets IsPaidOff and PaidOffAmount on the charges (newest first) for the balance still
+        /// owed; returns the charges it changed.
+        /// </summary>
+        public static List<AccountAudit> VerifyInvoices(List<AccountAudit> pChargesNewestFirst, decimal pBalance)
+        {
+            List<AccountAudit> changed = new List<AccountAudit>();
+            decimal stillOwed = Math.Max(0m, pBalance);
+            foreach (AccountAudit charge in pChargesNewestFirst)
+            {
+                decimal amount = charge.ValueChange ?? 0m;
+                decimal open = Math.Min(amount, stillOwed);
+                stillOwed -= open;
+                decimal paid = amount - open;
+                bool paidOff = open == 0m;
+                if (charge.IsPaidOff != paidOff || charge.PaidOffAmount != paid)
+                {
+                    charge.IsPaidOff = paidOff;
+                    charge.PaidOffAmount = paid;
+                    if (paidOff) charge.PaidOffDate = DateTime.Now;
+                    changed.Add(charge);
+                }
+            }
+            return changed;
         }
     }
 }

@@ -251,6 +251,24 @@ namespace WindowsApplication2.Helper_Classes
             get { return Company(); }
         }
 
+        /// <summary>The company's caption for a customer user-defined field (column CustUDFnLabel where the data has it), else "UDF n".</summary>
+        private static string CustLabel(int n)
+        {
+            string column = "CustUDF" + n + "Label";
+            string value = null;
+            CompanyInfoDataRow row = Row;
+            if (row != null && row.Table != null && row.Table.Columns.Contains(column)) value = row[column] as string;
+            return Label(value, "UDF " + n);
+        }
+        public static string CustUDF1Label { get { return CustLabel(1); } }
+        public static string CustUDF2Label { get { return CustLabel(2); } }
+        public static string CustUDF3Label { get { return CustLabel(3); } }
+        public static string CustUDF4Label { get { return CustLabel(4); } }
+        public static string CustUDF5Label { get { return CustLabel(5); } }
+        public static string CustUDF6Label { get { return CustLabel(6); } }
+        public static string CustUDF7Label { get { return CustLabel(7); } }
+        public static string CustUDF8Label { get { return CustLabel(8); } }
+
         public static string AttributeLabel { get { return Row != null ? Label(Row.AttrLabel, "Size") : "Size"; } }
         public static string Attribute2Label { get { return Row != null ? Label(Row.Attr2Label, "Color") : "Color"; } }
         public static bool ShowAttr2 { get { return Row != null && Row.ShowAttr2; } }

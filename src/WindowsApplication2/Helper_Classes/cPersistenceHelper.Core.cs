@@ -135,6 +135,28 @@ namespace WindowsApplication2.Helper_Classes
             }
         }
 
+        /// <summary>
+        /// Saves the given entities, trying up to pAttempts times (a save that fails on a busy or
+        /// dropped connection often works on the next try); true when a try worked.
+        /// </summary>
+        public static bool SaveAllChanges_General(PersistenceManager pPersMgr, IEnumerable pEntities, int pAttempts)
+        {
+            for (int attempt = 1; attempt <= Math.Max(1, pAttempts); attempt++)
+            {
+                try
+                {
+                    SaveResult result = SaveChanges_Basic(pPersMgr, pEntities, true);
+                    if (result == null || result.Ok) return true;
+                }
+                catch (Exception ex)
+                {
+                    cDebug.log_ExMessage(ex, "SaveAllChanges_General attempt " + attempt);
+                    if (attempt == Math.Max(1, pAttempts)) WriteExceptionLog(ex.Message, ex.StackTrace);
+                }
+            }
+            return false;
+        }
+
         /// <summary>The added, modified and (with pIncludeDeleted) deleted entities of the manager.</summary>
         public static EntityList<Entity> GetChangedEntities(PersistenceManager pPersMgr, bool pIncludeDeleted)
         {
