@@ -52,6 +52,12 @@ namespace BackOfficeV1_4.Helper_Classes
             write("General", pComment);
         }
 
+        /// <summary>Always logs, with the time taken since pStart.</summary>
+        public static DateTime log_True(string pComment, DateTime pStart)
+        {
+            return log_True(pComment, DateTime.Now - pStart);
+        }
+
         /// <summary>Always logs, with the time taken.</summary>
         public static DateTime log_True(string pComment, TimeSpan pSpan)
         {
