@@ -266,7 +266,8 @@ namespace BackOfficeV1_4
         #region Background work
         /// <summary>
         /// Starts the timers and workers of a logged-in session: auto actions, the web-order poll,
-        /// the layaway sync, the voucher clean-up and, when switched on, the async listener.
+        /// the layaway sync, the voucher clean-up, the local-database sync and, when switched on, the
+        /// async listener.
         /// </summary>
         private void StartBackgroundWork()
         {
@@ -275,6 +276,7 @@ namespace BackOfficeV1_4
             layawaySyncInterval.Start();
             if (!bgwVoucherStartupCleanup.IsBusy)
                 bgwVoucherStartupCleanup.RunWorkerAsync();
+            async_Start();
 
             if (AsyncSettings.Default.RunAsyncQueries)
             {
@@ -299,6 +301,7 @@ namespace BackOfficeV1_4
             timerAutoAction.Stop();
             _WebApiTimer.Stop();
             layawaySyncInterval.Stop();
+            async_Stop();
             keepAsyncsOpen = false;
             try
             {

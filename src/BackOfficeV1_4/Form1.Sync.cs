@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using BackOfficeV1_4.Common;
 using BackOfficeV1_4.Helper_Classes;
 using Model;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence;
+using cTableInfo = BackOfficeV1_4.Common.ModelInfo.cTableInfo;
 
 namespace BackOfficeV1_4
 {
@@ -57,6 +60,447 @@ namespace BackOfficeV1_4
                 cDebug.log_Exception(ex);
                 return;
             }
+        }
+        /// <summary>
+        /// Completion handler for the delta pulls (getDelta) that run on the data server's
+        /// manager. Each changed row is turned into an insert-or-update script for the local
+        /// table and queued in the table's sqlList; the batch step (update) then sends them to
+        /// the local database. With no changed rows the table's round ends (async_switch_cutoff_1).
+        /// Tokens of other stages, and requests that are not async_ ones, are left alone.
+        /// </summary>
+        private void mPersMgr_GetEntitiesCompleted(object sender, GetEntitiesCompletedEventArgs e)
+        {
+            string asyncToken = "N/A";
+            try
+            {
+                asyncToken = (string)((System.ComponentModel.AsyncCompletedEventArgs)e).UserState;
+            }
+            catch
+            {
+
+            }
+            if (asyncToken == null || !asyncToken.StartsWith("async_"))
+                return;
+            List<string> asyncTokenList = asyncToken.Split('_').ToList();
+            if (asyncTokenList.Count < 4 || asyncTokenList[3] != asyncSuffix_query)
+                return;
+            try
+            {
+                if (e.Error != null)
+                {
+                    cDebug.log_Exception(e.Error);
+                    async_switch_cutoff_1(asyncTokenList[1]);
+                    return;
+                }
+                    if (asyncTokenList[1] == async_AccountAudit)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_AccountAudit, async_AccountAudit_sqlList) > 0) async_AccountAudit_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Addresses)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Addresses, async_Addresses_sqlList) > 0) async_Addresses_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_AutoAction)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_AutoAction, async_AutoAction_sqlList) > 0) async_AutoAction_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_AutoActionAudit)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_AutoActionAudit, async_AutoActionAudit_sqlList) > 0) async_AutoActionAudit_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Barcodes)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Barcodes, async_Barcodes_sqlList) > 0) async_Barcodes_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_CashDrawerAudit)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_CashDrawerAudit, async_CashDrawerAudit_sqlList) > 0) async_CashDrawerAudit_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_CashDrawerCount)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_CashDrawerCount, async_CashDrawerCount_sqlList) > 0) async_CashDrawerCount_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Categories)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Categories, async_Categories_sqlList) > 0) async_Categories_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_COAExport)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_COAExport, async_COAExport_sqlList) > 0) async_COAExport_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_COAImport)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_COAImport, async_COAImport_sqlList) > 0) async_COAImport_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_CommissionLevels)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_CommissionLevels, async_CommissionLevels_sqlList) > 0) async_CommissionLevels_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_CompanyAddress)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_CompanyAddress, async_CompanyAddress_sqlList) > 0) async_CompanyAddress_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_CompanyInfo)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_CompanyInfo, async_CompanyInfo_sqlList) > 0) async_CompanyInfo_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Customer)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Customer, async_Customer_sqlList) > 0) async_Customer_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_CustomerDiscLvls)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_CustomerDiscLvls, async_CustomerDiscLvls_sqlList) > 0) async_CustomerDiscLvls_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Departments)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Departments, async_Departments_sqlList) > 0) async_Departments_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_DiscountLevels)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_DiscountLevels, async_DiscountLevels_sqlList) > 0) async_DiscountLevels_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_DocComment)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_DocComment, async_DocComment_sqlList) > 0) async_DocComment_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Employee)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Employee, async_Employee_sqlList) > 0) async_Employee_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_EmployeeAssignStore)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_EmployeeAssignStore, async_EmployeeAssignStore_sqlList) > 0) async_EmployeeAssignStore_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_EmployeeRole)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_EmployeeRole, async_EmployeeRole_sqlList) > 0) async_EmployeeRole_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ExportSet)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ExportSet, async_ExportSet_sqlList) > 0) async_ExportSet_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Inventory)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Inventory, async_Inventory_sqlList) > 0) async_Inventory_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvGroup)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvGroup, async_InvGroup_sqlList) > 0) async_InvGroup_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvKitItems)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvKitItems, async_InvKitItems_sqlList) > 0) async_InvKitItems_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvMapTemplate)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvMapTemplate, async_InvMapTemplate_sqlList) > 0) async_InvMapTemplate_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvQtyAudit)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvQtyAudit, async_InvQtyAudit_sqlList) > 0) async_InvQtyAudit_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvSN)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvSN, async_InvSN_sqlList) > 0) async_InvSN_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvStateCustom)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvStateCustom, async_InvStateCustom_sqlList) > 0) async_InvStateCustom_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvStoreQuantity)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvStoreQuantity, async_InvStoreQuantity_sqlList) > 0) async_InvStoreQuantity_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvVend)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvVend, async_InvVend_sqlList) > 0) async_InvVend_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_InvWebField)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_InvWebField, async_InvWebField_sqlList) > 0) async_InvWebField_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_PackagesGroup)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_PackagesGroup, async_PackagesGroup_sqlList) > 0) async_PackagesGroup_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_PODetail)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_PODetail, async_PODetail_sqlList) > 0) async_PODetail_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_POHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_POHeader, async_POHeader_sqlList) > 0) async_POHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ReceiptCharge)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ReceiptCharge, async_ReceiptCharge_sqlList) > 0) async_ReceiptCharge_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ReceiptDetail)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ReceiptDetail, async_ReceiptDetail_sqlList) > 0) async_ReceiptDetail_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ReceiptHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ReceiptHeader, async_ReceiptHeader_sqlList) > 0) async_ReceiptHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ReceiptTender)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ReceiptTender, async_ReceiptTender_sqlList) > 0) async_ReceiptTender_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ReceivingHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ReceivingHeader, async_ReceivingHeader_sqlList) > 0) async_ReceivingHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ReferalType)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ReferalType, async_ReferalType_sqlList) > 0) async_ReferalType_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_RequestStockHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_RequestStockHeader, async_RequestStockHeader_sqlList) > 0) async_RequestStockHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Role)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Role, async_Role_sqlList) > 0) async_Role_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_RoleRights)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_RoleRights, async_RoleRights_sqlList) > 0) async_RoleRights_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SaleCouponHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SaleCouponHeader, async_SaleCouponHeader_sqlList) > 0) async_SaleCouponHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SecurityRights)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SecurityRights, async_SecurityRights_sqlList) > 0) async_SecurityRights_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ServiceHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ServiceHeader, async_ServiceHeader_sqlList) > 0) async_ServiceHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ServiceItem)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ServiceItem, async_ServiceItem_sqlList) > 0) async_ServiceItem_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_ServiceObject)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_ServiceObject, async_ServiceObject_sqlList) > 0) async_ServiceObject_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SODetail)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SODetail, async_SODetail_sqlList) > 0) async_SODetail_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SOHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SOHeader, async_SOHeader_sqlList) > 0) async_SOHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SOPayment)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SOPayment, async_SOPayment_sqlList) > 0) async_SOPayment_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SpeedMenu)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SpeedMenu, async_SpeedMenu_sqlList) > 0) async_SpeedMenu_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SpeedPage)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SpeedPage, async_SpeedPage_sqlList) > 0) async_SpeedPage_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_StyleTemplate)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_StyleTemplate, async_StyleTemplate_sqlList) > 0) async_StyleTemplate_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_SubCategory)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_SubCategory, async_SubCategory_sqlList) > 0) async_SubCategory_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_TaxGroups)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_TaxGroups, async_TaxGroups_sqlList) > 0) async_TaxGroups_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_TenderType)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_TenderType, async_TenderType_sqlList) > 0) async_TenderType_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_TimeClock)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_TimeClock, async_TimeClock_sqlList) > 0) async_TimeClock_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_TransferDefectHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_TransferDefectHeader, async_TransferDefectHeader_sqlList) > 0) async_TransferDefectHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_TransferDetail)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_TransferDetail, async_TransferDetail_sqlList) > 0) async_TransferDetail_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_TransferHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_TransferHeader, async_TransferHeader_sqlList) > 0) async_TransferHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Vendor)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Vendor, async_Vendor_sqlList) > 0) async_Vendor_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_WebOrderHeader)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_WebOrderHeader, async_WebOrderHeader_sqlList) > 0) async_WebOrderHeader_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                    else if (asyncTokenList[1] == async_Zout)
+                    {
+                        if (async_queueDelta(e.Entities, _tableInfo_Zout, async_Zout_sqlList) > 0) async_Zout_update();
+                        else async_switch_cutoff_1(asyncTokenList[1]);
+                    }
+                else async_switch_cutoff_1(asyncTokenList[1]);
+            }
+            catch (Exception ex)
+            {
+                // As in the local handler, a failure stops this table's run; the set is started
+                // again by the idle check in async_switch_getCutoff.
+                cDebug.log_Exception(ex);
+                async_notRunning = true;
+            }
+        }
+
+        /// <summary>
+        /// Queues one insert-or-update script per changed row; returns how many were queued. A
+        /// row whose script can't be built (empty) is skipped.
+        /// </summary>
+        private int async_queueDelta(IList<Entity> entities, cTableInfo tableInfo, List<string> sqlList)
+        {
+            int count = 0;
+            if (entities == null)
+                return count;
+            foreach (Entity entity in entities)
+            {
+                string sqlSingle = cSqlBuilder.ConvertEntity_InsertUpdate(entity, tableInfo);
+                if (string.IsNullOrEmpty(sqlSingle))
+                    continue;
+                sqlList.Add(sqlSingle);
+                count++;
+            }
+            return count;
+        }
+
+        /// <summary>
+        /// Starts the local-database sync when the local database is connected and in use: the
+        /// local manager answers the cutoff and batch steps, the data server's manager the delta
+        /// pulls, and timer N (asyncTimer0N_Interval) starts set N once; each set then goes on
+        /// table after table through async_switch_cutoff_1.
+        /// </summary>
+        private void async_Start()
+        {
+            if (!async_enable || !async_notRunning || !isLocalConnected || localPersMgr == null || !Settings.AsyncSettings.Default.UseLocalDB)
+                return;
+            async_notRunning = false;
+            localPersMgr.GetEntitiesCompleted -= localPersMgr_GetEntitiesCompleted;
+            localPersMgr.GetEntitiesCompleted += localPersMgr_GetEntitiesCompleted;
+            mPersMgr.GetEntitiesCompleted -= mPersMgr_GetEntitiesCompleted;
+            mPersMgr.GetEntitiesCompleted += mPersMgr_GetEntitiesCompleted;
+            asyncTimer01 = async_NewTimer(asyncTimer01, asyncTimer01_Interval, 1);
+            asyncTimer02 = async_NewTimer(asyncTimer02, asyncTimer02_Interval, 2);
+            asyncTimer03 = async_NewTimer(asyncTimer03, asyncTimer03_Interval, 3);
+            asyncTimer04 = async_NewTimer(asyncTimer04, asyncTimer04_Interval, 4);
+            asyncTimer05 = async_NewTimer(asyncTimer05, asyncTimer05_Interval, 5);
+            asyncTimer06 = async_NewTimer(asyncTimer06, asyncTimer06_Interval, 6);
+            asyncTimer07 = async_NewTimer(asyncTimer07, asyncTimer07_Interval, 7);
+            asyncTimer08 = async_NewTimer(asyncTimer08, asyncTimer08_Interval, 8);
+            asyncTimer09 = async_NewTimer(asyncTimer09, asyncTimer09_Interval, 9);
+        }
+
+        private System.Windows.Forms.Timer async_NewTimer(System.Windows.Forms.Timer timer, int interval, int setNum)
+        {
+            if (timer == null)
+            {
+                timer = new System.Windows.Forms.Timer();
+                timer.Tick += (sender, e) =>
+                {
+                    ((System.Windows.Forms.Timer)sender).Stop();
+                    if (async_enable)
+                        async_switch_getCutoff(setNum);
+                };
+            }
+            timer.Interval = interval;
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Stops the sync timers; rounds already under way end with their callbacks.</summary>
+        private void async_Stop()
+        {
+            foreach (System.Windows.Forms.Timer timer in new[] { asyncTimer01, asyncTimer02, asyncTimer03, asyncTimer04, asyncTimer05, asyncTimer06, asyncTimer07, asyncTimer08, asyncTimer09 })
+            {
+                if (timer != null) timer.Stop();
+            }
+            if (localPersMgr != null) localPersMgr.GetEntitiesCompleted -= localPersMgr_GetEntitiesCompleted;
+            if (mPersMgr != null) mPersMgr.GetEntitiesCompleted -= mPersMgr_GetEntitiesCompleted;
+            async_notRunning = true;
         }
         /// <summary>
         /// Same cutoff step as for AccountAudit, run against the Barcodes table.
