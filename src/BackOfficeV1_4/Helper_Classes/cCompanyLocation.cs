@@ -41,6 +41,16 @@ namespace BackOfficeV1_4.Helper_Classes
             return list;
         }
 
+        /// <summary>The workstations (locations) with these ids.</summary>
+        public static EntityList<CompanyLocation> GetCompanyLocation_Wkst(PersistenceManager pPersMgr, List<string> locationIds)
+        {
+            RdbQuery query = companyQuery();
+            query.AddClause(CompanyLocationDataRow.LocationIdEntityColumn, EntityQueryOp.In, locationIds.ToArray());
+            EntityList<CompanyLocation> list = new EntityList<CompanyLocation>();
+            list.ReplaceRange(pPersMgr.GetEntities<CompanyLocation>(query, cCompany.DefaultStrategy));
+            return list;
+        }
+
         public static CompanyLocation getSingle(string locationId)
         {
             return GetCompanyLocation_Wkst(cPersMgr.mPersMgr, locationId).FirstOrDefault();
@@ -95,7 +105,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// <summary>Store name by workstation location id.</summary>
         public static Dictionary<string, string> getStoreNameList()
         {
-            Dictionary<long, string> stores = cInvGroup.getActive(true).ToDictionary(x => ((InvGroupDataRow)x).InvGroupId ?? 0, x => ((InvGroupDataRow)x).DisplayName);
+            Dictionary<long, string> stores = cInvGroup.getActive(true).ToDictionary(x => (long?)((InvGroupDataRow)x).InvGroupId ?? 0, x => ((InvGroupDataRow)x).DisplayName);
             Dictionary<string, string> dict = new Dictionary<string, string>();
             foreach (CompanyLocationDataRow wkst in getList())
             {

@@ -74,7 +74,7 @@ namespace BackOfficeV1_4.Helper_Classes
             cPoDetail.SqlSave();
             cPOHeader.SqlSave();
             cTransferDetail.SqlSave();
-            cTransferHeader.SqlSave();
+            BackOfficeV1_4.cTransferHeader.SqlSave();
         }
     }
 }

@@ -6,14 +6,14 @@ using Model;
 namespace BackOfficeV1_4.Helper_Classes
 {
     /// <summary>
-    /// One vendor in a vendor picker: its code and company name. The empty item (no vendor) comes
+    /// One vendor in a vendor picker: the vendor and its company name. The empty item (no vendor) comes
     /// first in the pickers; the bool marks an entry the picker should show as a choice.
     /// </summary>
     public class cVendListItem
     {
         public cVendListItem()
         {
-            Vendor = "";
+            Vendor = null;
             Company = "";
             Selectable = true;
         }
@@ -21,13 +21,13 @@ namespace BackOfficeV1_4.Helper_Classes
         public cVendListItem(Vendor pVendor, bool pSelectable)
         {
             VendorDataRow row = pVendor;
-            Vendor = row.VendorCode;
+            Vendor = pVendor;
             Company = row.Company;
             Selectable = pSelectable;
         }
 
-        /// <summary>The vendor code.</summary>
-        public string Vendor { get; set; }
+        /// <summary>The vendor (none on the blank first entry).</summary>
+        public Vendor Vendor { get; set; }
         public string Company { get; set; }
         public bool Selectable { get; set; }
     }
