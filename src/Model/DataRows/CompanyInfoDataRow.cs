@@ -67,6 +67,14 @@ namespace Model
     public static readonly EntityColumn StartDayOfWeekEntityColumn = new EntityColumn(typeof(CompanyInfo), "StartDayOfWeek", typeof(string), false);
     public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CompanyInfo), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn CustUDF1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF1Label", typeof(string), false);
+    public static readonly EntityColumn CustUDF2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF2Label", typeof(string), false);
+    public static readonly EntityColumn CustUDF3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF3Label", typeof(string), false);
+    public static readonly EntityColumn CustUDF4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF4Label", typeof(string), false);
+    public static readonly EntityColumn CustUDF5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF5Label", typeof(string), false);
+    public static readonly EntityColumn CustUDF6LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF6Label", typeof(string), false);
+    public static readonly EntityColumn CustUDF7LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF7Label", typeof(string), false);
+    public static readonly EntityColumn CustUDF8LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF8Label", typeof(string), false);
 
     public virtual int Id
     {
@@ -390,6 +398,54 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual string CustUDF1Label
+    {
+      get { return GetColumnValue<string>(CustUDF1LabelEntityColumn); }
+      set { SetColumnValue(CustUDF1LabelEntityColumn, value); }
+    }
+
+    public virtual string CustUDF2Label
+    {
+      get { return GetColumnValue<string>(CustUDF2LabelEntityColumn); }
+      set { SetColumnValue(CustUDF2LabelEntityColumn, value); }
+    }
+
+    public virtual string CustUDF3Label
+    {
+      get { return GetColumnValue<string>(CustUDF3LabelEntityColumn); }
+      set { SetColumnValue(CustUDF3LabelEntityColumn, value); }
+    }
+
+    public virtual string CustUDF4Label
+    {
+      get { return GetColumnValue<string>(CustUDF4LabelEntityColumn); }
+      set { SetColumnValue(CustUDF4LabelEntityColumn, value); }
+    }
+
+    public virtual string CustUDF5Label
+    {
+      get { return GetColumnValue<string>(CustUDF5LabelEntityColumn); }
+      set { SetColumnValue(CustUDF5LabelEntityColumn, value); }
+    }
+
+    public virtual string CustUDF6Label
+    {
+      get { return GetColumnValue<string>(CustUDF6LabelEntityColumn); }
+      set { SetColumnValue(CustUDF6LabelEntityColumn, value); }
+    }
+
+    public virtual string CustUDF7Label
+    {
+      get { return GetColumnValue<string>(CustUDF7LabelEntityColumn); }
+      set { SetColumnValue(CustUDF7LabelEntityColumn, value); }
+    }
+
+    public virtual string CustUDF8Label
+    {
+      get { return GetColumnValue<string>(CustUDF8LabelEntityColumn); }
+      set { SetColumnValue(CustUDF8LabelEntityColumn, value); }
     }
 
     public RelatedEntityList<CompanyLocation> CompanyLocations

@@ -87,6 +87,9 @@ namespace Model
     public static readonly EntityColumn Udf8EntityColumn = new EntityColumn(typeof(Customer), "Udf8", typeof(string), false);
     public static readonly EntityColumn UsePriceLevelEntityColumn = new EntityColumn(typeof(Customer), "UsePriceLevel", typeof(bool?), false);
     public static readonly EntityColumn ZipEntityColumn = new EntityColumn(typeof(Customer), "Zip", typeof(string), false);
+    public static readonly EntityColumn OccupationEntityColumn = new EntityColumn(typeof(Customer), "Occupation", typeof(string), false);
+    public static readonly EntityColumn SpouseEntityColumn = new EntityColumn(typeof(Customer), "Spouse", typeof(string), false);
+    public static readonly EntityColumn ChildrenEntityColumn = new EntityColumn(typeof(Customer), "Children", typeof(string), false);
 
     public virtual long CustomerCode
     {
@@ -530,6 +533,24 @@ namespace Model
     {
       get { return GetColumnValue<string>(ZipEntityColumn); }
       set { SetColumnValue(ZipEntityColumn, value); }
+    }
+
+    public virtual string Occupation
+    {
+      get { return GetColumnValue<string>(OccupationEntityColumn); }
+      set { SetColumnValue(OccupationEntityColumn, value); }
+    }
+
+    public virtual string Spouse
+    {
+      get { return GetColumnValue<string>(SpouseEntityColumn); }
+      set { SetColumnValue(SpouseEntityColumn, value); }
+    }
+
+    public virtual string Children
+    {
+      get { return GetColumnValue<string>(ChildrenEntityColumn); }
+      set { SetColumnValue(ChildrenEntityColumn, value); }
     }
 
     public Addresses Addresses

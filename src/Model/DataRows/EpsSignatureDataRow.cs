@@ -18,6 +18,7 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EpsSignature), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(EpsSignature), "InvGroupId", typeof(long), false);
     public static readonly EntityColumn ReceiptChargeIdEntityColumn = new EntityColumn(typeof(EpsSignature), "ReceiptChargeId", typeof(long), false);
+    public static readonly EntityColumn SignatureEntityColumn = new EntityColumn(typeof(EpsSignature), "Signature", typeof(byte[]), false);
 
     public virtual int Id
     {
@@ -47,6 +48,12 @@ namespace Model
     {
       get { return GetColumnValue<long>(ReceiptChargeIdEntityColumn); }
       set { SetColumnValue(ReceiptChargeIdEntityColumn, value); }
+    }
+
+    public virtual byte[] Signature
+    {
+      get { return GetColumnValue<byte[]>(SignatureEntityColumn); }
+      set { SetColumnValue(SignatureEntityColumn, value); }
     }
 
     public CompanyInfo CompanyInfo

@@ -50,7 +50,7 @@ namespace Model
     public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(SOHeader), "TaxGroupId", typeof(long), false);
     public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(SOHeader), "Total", typeof(decimal?), false);
     public static readonly EntityColumn TotalDepositsEntityColumn = new EntityColumn(typeof(SOHeader), "TotalDeposits", typeof(decimal), false);
-    public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(SOHeader), "TotalDiscounts", typeof(string), false);
+    public static readonly EntityColumn TotalDiscountsEntityColumn = new EntityColumn(typeof(SOHeader), "TotalDiscounts", typeof(decimal), false);
     public static readonly EntityColumn UseReservedEntityColumn = new EntityColumn(typeof(SOHeader), "UseReserved", typeof(bool), false);
     public static readonly EntityColumn WorkstationEntityColumn = new EntityColumn(typeof(SOHeader), "Workstation", typeof(string), false);
 
@@ -276,9 +276,9 @@ namespace Model
       set { SetColumnValue(TotalDepositsEntityColumn, value); }
     }
 
-    public virtual string TotalDiscounts
+    public virtual decimal TotalDiscounts
     {
-      get { return GetColumnValue<string>(TotalDiscountsEntityColumn); }
+      get { return GetColumnValue<decimal>(TotalDiscountsEntityColumn); }
       set { SetColumnValue(TotalDiscountsEntityColumn, value); }
     }
 

@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "Id", typeof(int), true);
     public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(SaleCouponStore), "Active", typeof(bool), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SaleCouponStore), "CompanyCode", typeof(long?), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "InvGroupId", typeof(int?), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn SaleCouponIdEntityColumn = new EntityColumn(typeof(SaleCouponStore), "SaleCouponId", typeof(long), false);
 
     public virtual int Id
@@ -37,9 +37,9 @@ namespace Model
       set { SetColumnValue(CompanyCodeEntityColumn, value); }
     }
 
-    public virtual int? InvGroupId
+    public virtual long? InvGroupId
     {
-      get { return GetColumnValue<int?>(InvGroupIdEntityColumn); }
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
