@@ -116,7 +116,7 @@ namespace WindowsApplication2
             // directly and the dialog is never shown; zero or several groups show the dialog.
             if (mInvGroup.Count == 1)
             {
-                CompanySettings.Default.mNewPOAddressID = mInvGroup[0].InvGroupId.GetValueOrDefault();
+                CompanySettings.Default.mNewPOAddressID = ((long?)mInvGroup[0].InvGroupId).GetValueOrDefault();
                 try
                 {
                     cPoHelper.setNextPoLocationId(passedin, mInvGroup[0]);
