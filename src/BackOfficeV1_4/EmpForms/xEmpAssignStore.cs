@@ -77,7 +77,7 @@ namespace BackOfficeV1_4.EmpForms
                 .Where(g => g.CompanyCode == cCompany.CompanyCode).OrderBy(g => g.DisplayName)
                 .Select(g =>
                 {
-                    held.TryGetValue(g.InvGroupId ?? 0, out EmployeeAssignStore a);
+                    held.TryGetValue((long?)g.InvGroupId ?? 0, out EmployeeAssignStore a);
                     return new cEmpStoreAssign { Store = g, Assigned = a, IsAssigned = a != null && !a.Inactive };
                 }).ToList();
             mStoreGC.DataSource = mStores;
@@ -96,7 +96,7 @@ namespace BackOfficeV1_4.EmpForms
                     mPersMgr.GenerateId(a, EmployeeAssignStore.IdEntityColumn);
                     a.CompanyCode = cCompany.CompanyCode;
                     a.EmployeeId = mEmployee.EmployeeId;
-                    a.InvGroupId = item.Store.InvGroupId ?? 0;
+                    a.InvGroupId = (long?)item.Store.InvGroupId ?? 0;
                     a.Inactive = false;
                     a.ModifyDate = DateTime.Now;
                     a.AddToManager();

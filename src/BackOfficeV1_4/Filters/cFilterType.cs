@@ -81,6 +81,17 @@ namespace BackOfficeV1_4.Helper_Classes
             return cInvBuildFilterTypes.typeExact;
         }
 
+        /// <summary>
+        /// The column's whole filter as criteria text (for a range, e.g. "[LastSaleDate] Between(#1/1/2020#, #1/31/2020#)"),
+        /// or "" when it has none; the range filters take it as space-separated tokens.
+        /// </summary>
+        public static string getFilterValue2(GridColumn pColumn)
+        {
+            if (pColumn == null || pColumn.FilterInfo == null)
+                return "";
+            return (pColumn.FilterInfo.FilterString ?? "").Trim();
+        }
+
         static string StripOperator(string pValue)
         {
             foreach (string op in new[] { ">=", "<=", ">", "<", "=" })

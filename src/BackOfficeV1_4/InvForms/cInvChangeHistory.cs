@@ -87,6 +87,85 @@ namespace BackOfficeV1_4.Helper_Classes
             return Where(Query(pPersMgr, null, fieldPrice, pStart, pEnd), (o, n) => n > o);
         }
 
+        /// <summary>
+        /// The price changes of the period, for one store's rows of a report; the history is kept
+        /// per item, not per store, so every store gets the company's changes.
+        /// </summary>
+        public static EntityList<InvChangeHistory> getList_PriceChanges(PersistenceManager pPersMgr, InvGroup pInvGroup, DateTime pStart, DateTime pEnd)
+        {
+            return Query(pPersMgr, null, fieldPrice, pStart, pEnd);
+        }
+
+        /// <summary>The price changes of the period that lowered a price, as plain rows.</summary>
+        public static IEnumerable<InvChangeHistoryWithoutIdeaBlade> getMarkdownList(DateTime pStart, DateTime pEnd)
+        {
+            return getMarkdownList(cPersMgr.mPersMgr, pStart, pEnd).Select(x => new InvChangeHistoryWithoutIdeaBlade
+            {
+                Id = x.Id,
+                ItemNum = x.ItemNum ?? 0,
+                FieldName = x.FieldName,
+                OldValue = x.OldValue,
+                NewValue = x.NewValue,
+                TimeStamp = x.TimeStamp
+            }).ToList();
+        }
+
+        /// <summary>The price changes of the period that raised a price, with the item and who changed it.</summary>
+        public static IEnumerable<InvChangeHistoryView> getMarkupList(DateTime pStart, DateTime pEnd)
+        {
+            return ToView(getMarkupList(cPersMgr.mPersMgr, pStart, pEnd));
+        }
+
+        /// <summary>All price changes of the period, with the item and who changed it.</summary>
+        public static IEnumerable<InvChangeHistoryView> getPriceChangeListAlt(DateTime pStart, DateTime pEnd)
+        {
+            return ToView(getPriceChangeList(pStart, pEnd));
+        }
+
+        static List<InvChangeHistoryView> ToView(EntityList<InvChangeHistory> pRows)
+        {
+            PersistenceManager pm = cPersMgr.mPersMgr;
+            Dictionary<long, Inventory> items = new Dictionary<long, Inventory>();
+            Dictionary<long, string> users = new Dictionary<long, string>();
+            List<InvChangeHistoryView> ret = new List<InvChangeHistoryView>();
+            foreach (InvChangeHistory row in pRows)
+            {
+                long itemNum = row.ItemNum ?? 0;
+                if (!items.ContainsKey(itemNum))
+                    items[itemNum] = cInventory.getSingle(pm, itemNum, QueryStrategy.Normal);
+                Inventory item = items[itemNum];
+
+                long employeeId = row.EmployeeId ?? 0;
+                if (!users.ContainsKey(employeeId))
+                {
+                    RdbQuery query = new RdbQuery(typeof(Employee));
+                    query.AddClause(EmployeeDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, employeeId);
+                    Employee employee = pm.GetEntity<Employee>(query, QueryStrategy.Normal);
+                    users[employeeId] = employee == null || employee.IsNullEntity ? "" : employee.UserName;
+                }
+
+                bool hasItem = !cInventory.isNullEntity(item);
+                ret.Add(new InvChangeHistoryView
+                {
+                    ItemNum = itemNum,
+                    FieldName = row.FieldName,
+                    OldValue = row.OldValue,
+                    NewValue = row.NewValue,
+                    TimeStamp = row.TimeStamp,
+                    UserName = users[employeeId],
+                    Sku = hasItem ? item.Sku : "",
+                    Description = hasItem ? item.Description : "",
+                    Description2 = hasItem ? item.Description2 : "",
+                    Description3 = hasItem ? item.Description3 : "",
+                    Description4 = hasItem ? item.Description4 : "",
+                    Cost = hasItem ? item.Cost ?? 0 : 0,
+                    LastCost = hasItem ? item.LastCost ?? 0 : 0,
+                    LastRcvd = hasItem ? (DateTime?)item.LastRcvd : null
+                });
+            }
+            return ret;
+        }
+
         public static bool isNullEntity(InvChangeHistory pItem)
         {
             return pItem == null || pItem.IsNullEntity || pItem.RowState == DataRowState.Deleted || pItem.RowState == DataRowState.Detached;

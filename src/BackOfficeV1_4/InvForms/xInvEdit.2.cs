@@ -15,7 +15,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Model;
 using Newtonsoft.Json;
-using static BackOfficeV1_4.Helper_Classes.cGeneral;
 using BackOfficeV1_4.AWS;
 
 namespace BackOfficeV1_4.InvForms

@@ -25,7 +25,6 @@ using System.IO;
 using System.Threading;
 using System.Web;
 using System.Windows.Forms;
-using static BackOfficeV1_4.Helper_Classes.cEnum;
 
 namespace BackOfficeV1_4.InvForms {
     public partial class xInvEdit : DevExpress.XtraEditors.XtraForm {
