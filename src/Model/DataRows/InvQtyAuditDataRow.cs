@@ -29,7 +29,7 @@ namespace Model
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn ProgramNameEntityColumn = new EntityColumn(typeof(InvQtyAudit), "ProgramName", typeof(string), false);
     public static readonly EntityColumn QtyDeltaEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyDelta", typeof(long?), false);
-    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long), false);
+    public static readonly EntityColumn QtyNewEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyNew", typeof(long?), false);
     public static readonly EntityColumn QtyOldEntityColumn = new EntityColumn(typeof(InvQtyAudit), "QtyOld", typeof(long?), false);
     public static readonly EntityColumn ReverseEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Reverse", typeof(bool?), false);
     public static readonly EntityColumn SourceEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Source", typeof(string), false);
@@ -134,9 +134,9 @@ namespace Model
       set { SetColumnValue(QtyDeltaEntityColumn, value); }
     }
 
-    public virtual long QtyNew
+    public virtual long? QtyNew
     {
-      get { return GetColumnValue<long>(QtyNewEntityColumn); }
+      get { return GetColumnValue<long?>(QtyNewEntityColumn); }
       set { SetColumnValue(QtyNewEntityColumn, value); }
     }
 
