@@ -1,4 +1,5 @@
 using System;
+using Model;
 using System.IO;
 using System.Data;
 using System.Windows.Forms;

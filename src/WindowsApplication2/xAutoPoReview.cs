@@ -252,7 +252,7 @@ namespace WindowsApplication2
                             // can throw, and the empty catch then keeps the quantity as typed.
                             InvVend xInvVend = mPersMgr.GetEntity<InvVend>(xQuery1, QueryStrategy.CacheOnly);
 
-                            int xCompanyCode = xInvVend.CompanyCode;
+                            int xCompanyCode = (int)xInvVend.CompanyCode.GetValueOrDefault();
                             if (xInvVend.ByCaseOnly)
                             {
                                 Int64 xPackQty = cConvert.ToInt64(xInvVend.CaseQty);
@@ -363,7 +363,7 @@ namespace WindowsApplication2
 
                             InvVend xInvVend = mPersMgr.GetEntity<InvVend>(xQuery1, QueryStrategy.CacheOnly);
 
-                            int xCompanyCode = xInvVend.CompanyCode;
+                            int xCompanyCode = (int)xInvVend.CompanyCode.GetValueOrDefault();
                             if (xInvVend.ByCaseOnly)
                             {
                                 xPackQty = cConvert.ToDecimal(xInvVend.CaseQty);
@@ -414,7 +414,7 @@ namespace WindowsApplication2
 
                             InvVend xInvVend = mPersMgr.GetEntity<InvVend>(xQuery1, QueryStrategy.CacheOnly);
 
-                            int xCompanyCode = xInvVend.CompanyCode;
+                            int xCompanyCode = (int)xInvVend.CompanyCode.GetValueOrDefault();
                             if (xInvVend.ByCaseOnly)
                             {
                                 xPackQty = cConvert.ToDecimal(xInvVend.CaseQty);

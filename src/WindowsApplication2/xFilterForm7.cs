@@ -1,4 +1,5 @@
 using System;
+using Model;
 using System.Windows.Forms;
 
 using IdeaBlade.Persistence;

@@ -36,7 +36,7 @@ namespace WindowsApplication2
         public xInvKitBuildBreak(PersistenceManager pPersMgr, Inventory pInvItem, bool isBuild)
         {
             this.InitializeComponent();
-            this.Text = WindowsApplication2.CompanySettings.Default.ProgramName;
+            this.Text = WindowsApplication2.Settings.CompanySettings.Default.ProgramName;
             mPersMgr = pPersMgr;
             mInvItem = pInvItem;
             mIsBuild = isBuild;

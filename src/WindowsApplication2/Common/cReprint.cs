@@ -45,6 +45,15 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>Prints the purchase order's lines (those given) for the vendor on the named printer.</summary>
         public void ReprintVendorPOLayout_AutoPrint(PersistenceManager pPersMgr, POHeader pHeader, EntityList<PODetail> pDetails, string pPrinterName)
         {
+            cTextPrint.Print("PO " + pHeader.PoNumFull, VendorPOLines(pHeader, pDetails, 0), pPrinterName);
+        }
+
+        /// <summary>
+        /// The purchase order as the vendor gets it: header, lines with cost (and, by pPriceChoice,
+        /// 1 the retail or 2 the store price), total and message.
+        /// </summary>
+        public static List<string> VendorPOLines(POHeader pHeader, IEnumerable<PODetail> pDetails, int pPriceChoice)
+        {
             List<string> lines = new List<string>();
             lines.Add(cCompany.CompanyName);
             lines.Add("Purchase Order " + pHeader.PoNumFull + "   " + cConvert.ToDateTime(pHeader.OrderDateTime).ToShortDateString());
@@ -52,18 +61,22 @@ namespace WindowsApplication2.Helper_Classes
             if (!String.IsNullOrEmpty(pHeader.VendorAddress1)) lines.Add(pHeader.VendorAddress1);
             if (!String.IsNullOrEmpty(pHeader.VendorAddress2)) lines.Add(pHeader.VendorAddress2);
             lines.Add("Ship to: " + pHeader.StoreName);
+            if (!String.IsNullOrEmpty(pHeader.Terms)) lines.Add("Terms: " + pHeader.Terms);
             lines.Add("");
             decimal total = 0;
             foreach (PODetail detail in pDetails)
             {
+                if (detail.RowState == System.Data.DataRowState.Deleted) continue;
                 decimal ext = cConvert.ToDecimal(detail.Quantity) * cConvert.ToDecimal(detail.Cost);
                 total += ext;
-                lines.Add(cTextPrint.Columns((detail.VendorItemNumber ?? "") + " " + detail.Description, cConvert.ToDecimal(detail.Quantity).ToString("0.##") + " @ " + cConvert.ToDecimal(detail.Cost).ToString("0.00"), ext.ToString("0.00")));
+                string price = pPriceChoice == 1 ? " retail " + detail.RetailPrice.ToString("0.00") : pPriceChoice == 2 ? " store " + detail.StorePrice.ToString("0.00") : "";
+                lines.Add(cTextPrint.Columns((detail.VendorItemNumber ?? "") + " " + detail.Description + price, cConvert.ToDecimal(detail.Quantity).ToString("0.##") + " @ " + cConvert.ToDecimal(detail.Cost).ToString("0.00"), ext.ToString("0.00")));
             }
             lines.Add("");
-            lines.Add(cTextPrint.Columns("Total", "", total.ToString("0.00")));
+            if (pHeader.Freight != 0) lines.Add(cTextPrint.Columns("Freight", "", pHeader.Freight.ToString("0.00")));
+            lines.Add(cTextPrint.Columns("Total", "", (total + pHeader.Freight).ToString("0.00")));
             if (!String.IsNullOrEmpty(pHeader.PoMessage)) lines.Add(pHeader.PoMessage);
-            cTextPrint.Print("PO " + pHeader.PoNumFull, lines, pPrinterName);
+            return lines;
         }
     }
 
