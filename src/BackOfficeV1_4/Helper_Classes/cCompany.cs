@@ -177,6 +177,13 @@ namespace BackOfficeV1_4.Helper_Classes
         public static string Description3Label { get { return label(x => x.D3Label, "Description 3"); } }
         public static string Description4Label { get { return label(x => x.D4Label, "Description 4"); } }
 
+        public static string ItemLoc1Label { get { return label(x => x.ItemLoc1Label, "Location 1"); } }
+        public static string ItemLoc2Label { get { return label(x => x.ItemLoc2Label, "Location 2"); } }
+        public static string ItemLoc3Label { get { return label(x => x.ItemLoc3Label, "Location 3"); } }
+        public static string ItemLoc4Label { get { return label(x => x.ItemLoc4Label, "Location 4"); } }
+        public static string ItemLoc5Label { get { return label(x => x.ItemLoc5Label, "Location 5"); } }
+        public static string ItemLoc6Label { get { return label(x => x.ItemLoc6Label, "Location 6"); } }
+
         public static string UDF1Label { get { return label(x => x.InvUDF1Label, "UDF 1"); } }
         public static string UDF2Label { get { return label(x => x.InvUDF2Label, "UDF 2"); } }
         public static string UDF3Label { get { return label(x => x.InvUDF3Label, "UDF 3"); } }

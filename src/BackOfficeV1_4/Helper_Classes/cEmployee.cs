@@ -178,6 +178,21 @@ namespace BackOfficeV1_4.Helper_Classes
             return null;
         }
 
+        /// <summary>
+        /// Makes sure the logged-in employee is an entity of this manager (printouts made through
+        /// it name the user); the employee is looked up there when it belongs to another one.
+        /// </summary>
+        public static void ConfirmCurrentUser(PersistenceManager pPersMgr)
+        {
+            if (EmployeeId == null) return;
+            if (!isNullEntity(currentUser) && currentUser.PersistenceManager == pPersMgr) return;
+            RdbQuery lQuery = new RdbQuery(typeof(Employee))
+                .AddClause(EmployeeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode)
+                .AddClause(EmployeeDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, EmployeeId);
+            Employee lUser = pPersMgr.GetEntity<Employee>(lQuery, cCompany.DefaultStrategy);
+            if (!isNullEntity(lUser)) currentUser = lUser;
+        }
+
         public static Employee getUser_Single(PersistenceManager pPersMgr, string username, string password, string domain)
         {
             try

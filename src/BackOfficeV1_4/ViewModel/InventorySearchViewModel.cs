@@ -261,7 +261,7 @@ namespace BackOfficeV1_4.ViewModel
             }
         }
 
-        public List<InvSearchView> GetList(bool showInactive, long? minId, DateTime? modifyDate)
+        public List<InvSearchView> GetList(bool showInactive, long? minId, DateTime? modifyDate = null)
         {
             var list = new List<InvSearchView>();
             try

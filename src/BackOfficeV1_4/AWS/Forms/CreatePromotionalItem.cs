@@ -1,6 +1,7 @@
 using Amazon.S3;
 using BackOfficeV1_4.AWS.S3;
 using BackOfficeV1_4.Settings.AWS.S3;
+using AWSS3 = BackOfficeV1_4.AWS.S3.AWSS3;
 using System;
 using System.Drawing;
 using System.IO;

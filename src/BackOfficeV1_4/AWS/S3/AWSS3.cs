@@ -14,6 +14,12 @@ namespace BackOfficeV1_4.AWS.S3
 {
     public static class AWSS3
     {
+        /// <summary>The S3 settings group (keys, bucket, customer credentials) that the uploads read.</summary>
+        internal static Settings.AWS.S3.AWSS3 Default
+        {
+            get { return Settings.AWS.S3.AWSS3.Default; }
+        }
+
         /// <summary>
         /// An empty prefix lists the whole bucket, and passing null sets Prefix to null.
         /// </summary>
