@@ -19,7 +19,7 @@ namespace BackOfficeV1_4.Helper_Classes
         public string Description { get; set; }
         public string CategoryCode { get; set; }
         public string Category { get; set; }
-        public long? DepartmentCode { get; set; }
+        public long DepartmentCode { get; set; }
         public string Department { get; set; }
         public string Vendor { get; set; }
         public string VendorCode { get; set; }

@@ -83,6 +83,18 @@ namespace BackOfficeV1_4.Helper_Classes
             return getSingleStore(getSingle(pPersMgr, invGroupId));
         }
 
+        /// <summary>The name of the store of the workstation (location).</summary>
+        public static string getSingleStore(PersistenceManager pPersMgr, string locationId)
+        {
+            return getSingleStore(getSingle(pPersMgr, locationId));
+        }
+
+        /// <summary>The name of the store, through the main manager.</summary>
+        public static string getSingleStore(long invGroupId)
+        {
+            return getSingleStore(cPersMgr.mPersMgr, invGroupId);
+        }
+
         public static string getSingleStore(InvGroup pGroup)
         {
             if (isNullEntity(pGroup)) return "";

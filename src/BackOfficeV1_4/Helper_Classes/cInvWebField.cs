@@ -186,7 +186,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static IEnumerable<Model.InvWebField> getList(Boolean showInactive)
         {
-            Int64 NK_companycode = cCompany.CompanyCode;
+            Int64 NK_companycode = cCompany.CompanyCode ?? 0;
 
             var qry = new RdbQuery(typeof(Model.InvWebField));
             qry.AddClause(Model.InvWebFieldDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, NK_companycode);
@@ -434,7 +434,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static IEnumerable<Model.InvWebField> getWebItemsWithIDs()
         {
-            Int64 NK_companycode = cCompany.CompanyCode;
+            Int64 NK_companycode = cCompany.CompanyCode ?? 0;
 
             var qry = new RdbQuery(typeof(Model.InvWebField));
             qry.AddClause(Model.InvWebFieldDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, NK_companycode);

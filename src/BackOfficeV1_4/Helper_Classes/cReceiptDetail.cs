@@ -147,6 +147,12 @@ namespace BackOfficeV1_4.Helper_Classes
             return list;
         }
 
+        /// <summary>The customer's account charges since the time, read with the default query strategy.</summary>
+        public static EntityList<ReceiptDetail> getArSince(long? customerCode, DateTime? since)
+        {
+            return getArSince(customerCode, since, cCompany.DefaultStrategy);
+        }
+
         /// <summary>
         /// Returns AR payment lines for one customer from receipts dated strictly after pStart.
         /// </summary>

@@ -58,6 +58,12 @@ namespace BackOfficeV1_4.Helper_Classes
     #endregion CreateNew
 
     #region GetAr
+    /// <summary>The customer's account charges since the time, read with the default query strategy.</summary>
+    public static EntityList<Model.ReceiptTender> getArSince(long? customerCode, DateTime? since)
+    {
+        return getArSince(customerCode, since, cCompany.DefaultStrategy);
+    }
+
     /// <summary>
     /// Account-charge tenders for one customer made after timeStamp. The customer filter is on the
     /// receipt header, so a tender matches only when its header's CustomerCode equals customerCode.

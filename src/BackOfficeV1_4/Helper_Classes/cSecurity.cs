@@ -55,5 +55,15 @@ namespace BackOfficeV1_4.Helper_Classes
             list.ReplaceRange(cPersMgr.mPersMgr.GetEntities<ReceivingHeader>(query, cCompany.DefaultStrategy));
             return list;
         }
+
+        /// <summary>The receivings of the workstations (locations) received in the period (either bound may be open).</summary>
+        public static EntityList<ReceivingHeader> getList(PersistenceManager pPersMgr, System.Collections.Generic.List<string> pLocationIds, System.DateTime? pStart, System.DateTime? pEnd)
+        {
+            RdbQuery query = new RdbQuery(typeof(ReceivingHeader));
+            query.AddClause(ReceivingHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.In, pLocationIds.ToArray());
+            if (pStart.HasValue) query.AddClause(ReceivingHeaderDataRow.ReceiveDateTimeEntityColumn, EntityQueryOp.GE, pStart.Value);
+            if (pEnd.HasValue) query.AddClause(ReceivingHeaderDataRow.ReceiveDateTimeEntityColumn, EntityQueryOp.LE, pEnd.Value);
+            return pPersMgr.GetEntities<ReceivingHeader>(query, cCompany.DefaultStrategy);
+        }
     }
 }

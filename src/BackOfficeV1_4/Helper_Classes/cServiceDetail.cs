@@ -105,6 +105,12 @@ namespace BackOfficeV1_4.Helper_Classes
             return pPersMgr.GetEntities<ServiceDetail>(tQuery, queryStrategy);
         }
 
+        /// <summary>The item lines of the store's service orders completed in the period.</summary>
+        public static EntityList<ServiceDetail> getList(PersistenceManager pPersMgr, long? pInvGroupId, DateTime pStart, DateTime pEnd)
+        {
+            return GetServiceDetail_InvGroupId(pPersMgr, pInvGroupId, pStart, pEnd, true, cCompany.DefaultStrategy);
+        }
+
         /// <summary>
         /// Unlike GetServiceDetail_InvGroupId, this does not filter on the completion flag or on
         /// ItemNum, and it takes a set of store groups through In.

@@ -19,6 +19,12 @@ namespace BackOfficeV1_4.Helper_Classes
 
         }
         #region getList
+        /// <summary>The customer's account charges since the time, read with the default query strategy.</summary>
+        public static EntityList<ServiceTender> getArSince(long? customerCode, DateTime? since)
+        {
+            return getArSince(customerCode, since, cCompany.DefaultStrategy);
+        }
+
         public static EntityList<ServiceTender> getArSince(long? customerCode, DateTime? timestamp, QueryStrategy queryStrategy)
         {
             EntityList<ServiceTender> retList = new EntityList<ServiceTender>();

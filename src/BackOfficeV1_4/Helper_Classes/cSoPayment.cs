@@ -14,6 +14,12 @@ namespace BackOfficeV1_4.Helper_Classes
 {
     public class cSoPayment
     {
+         /// <summary>The customer's account charges since the time, read with the default query strategy.</summary>
+         public static EntityList<SOPayment> getArSince(long? customerCode, DateTime? since)
+         {
+             return getArSince(customerCode, since, cCompany.DefaultStrategy);
+         }
+
          /// <summary>
          /// Returns the customer's "AR Charge" payments dated strictly after timestamp. Uses the
          /// caller's QueryStrategy but the shared manager rather than a passed one.

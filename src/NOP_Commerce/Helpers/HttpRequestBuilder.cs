@@ -17,7 +17,7 @@ namespace NOP_Commerce.Helpers
         /// PUT, returns an empty ResultWrapper.
         /// </summary>
         public static Structural.ResultWrapper GetResult(string body, string baseUrl, string path, Method method, string token,
-            Dictionary<string, string> urlParams)
+            Dictionary<string, string> urlParams = null)
         {
             try
             {

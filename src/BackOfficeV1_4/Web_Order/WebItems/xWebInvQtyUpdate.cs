@@ -4,6 +4,7 @@ using System.Linq;
 using BackOfficeV1_4.Settings.WebOrder;
 using BackOfficeV1_4.Web_Order.AspDotNetStorefront;
 using BackOfficeV1_4.Web_Order.Api2Cart;
+using BackOfficeV1_4.Web_Order.Web_Order_Setup;
 using BackOfficeV1_4.Prompts;
 using Model;
 using DevExpress.XtraEditors;

@@ -15,6 +15,7 @@ using Model;
 
 namespace BackOfficeV1_4.Web_Order.Web_Order_Setup
 {
+    using NOP_Commerce = BackOfficeV1_4.Settings.WebOrder.NOP_Commerce;
     public partial class xWebApiSetup : XtraForm
     {
         EntityList<Api2CartCred> mApiCred;
