@@ -105,6 +105,14 @@ namespace BackOfficeV1_4.Helper_Classes
             return null;
         }
 
+        /// <summary>The item number when an item with this number exists; null when none.</summary>
+        public static long? checkSkuExists_PassThruQuery(long? pItemNum)
+        {
+            if (!pItemNum.HasValue)
+                return null;
+            return isNullEntity(getSingle(cPersMgr.mPersMgr, pItemNum, QueryStrategy.Normal)) ? null : pItemNum;
+        }
+
         /// <summary>The item with this SKU (or barcode), or null when there is none.</summary>
         public static Inventory CheckSkuExists_item(PersistenceManager pPersMgr, long? pItemNum, string pSku)
         {
@@ -172,13 +180,13 @@ namespace BackOfficeV1_4.Helper_Classes
         }
 
         /// <summary>The active items that meet any one of a sale's or coupon's filters.</summary>
-        public static IEnumerable<Inventory> GetSaleCouponEligable(PersistenceManager pPersMgr, EntityList<SaleCouponFilter> pFilters)
+        public static EntityList<Inventory> GetSaleCouponEligable(PersistenceManager pPersMgr, EntityList<SaleCouponFilter> pFilters)
         {
             return GetSaleCouponEligable(pPersMgr, pFilters.Where(x => x.Inactive != true && x.ExcludeFilter != true)
                 .Select(x => new cSaleCouponFilter { FilterDescription = x.FilterDescription, FilterField = x.FilterField }).ToList());
         }
 
-        public static IEnumerable<Inventory> GetSaleCouponEligable(PersistenceManager pPersMgr, List<cSaleCouponFilter> pFilters)
+        public static EntityList<Inventory> GetSaleCouponEligable(PersistenceManager pPersMgr, List<cSaleCouponFilter> pFilters)
         {
             EntityList<Inventory> ret = new EntityList<Inventory>();
             if (pFilters == null || pFilters.Count == 0)

@@ -12,6 +12,7 @@ using BackOfficeV1_4.InvForms;
 using BackOfficeV1_4.Prompts;
 using IdeaBlade.Persistence;
 using BackOfficeV1_4.Reports;
+using BackOfficeV1_4.Labels;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Settings;
 

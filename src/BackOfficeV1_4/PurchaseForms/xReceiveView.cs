@@ -17,6 +17,7 @@ using Model;
 using DevExpress.XtraEditors;
 using BackOfficeV1_4.Prompts;
 using BackOfficeV1_4.Reports;
+using BackOfficeV1_4.Labels;
 using System.IO;
 
 namespace BackOfficeV1_4.PurchaseForms
