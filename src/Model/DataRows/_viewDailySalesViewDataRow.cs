@@ -16,7 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Id", typeof(int), true);
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Amount", typeof(decimal), false);
     public static readonly EntityColumn DisplayNameEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "DisplayName", typeof(string), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "InvGroupId", typeof(long), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "InvGroupId", typeof(long?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "LocationId", typeof(string), false);
     public static readonly EntityColumn OfflineCardTypeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "OfflineCardType", typeof(string), false);
     public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptDateTime", typeof(DateTime?), false);
@@ -47,9 +47,9 @@ namespace Model
       set { SetColumnValue(DisplayNameEntityColumn, value); }
     }
 
-    public virtual long InvGroupId
+    public virtual long? InvGroupId
     {
-      get { return GetColumnValue<long>(InvGroupIdEntityColumn); }
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
 
