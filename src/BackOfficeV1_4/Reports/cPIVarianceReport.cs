@@ -30,7 +30,7 @@ namespace BackOfficeV1_4.Reports
             // columns never hold null.
             QtyOld = mItem.QtyOld ?? 0;
             QtyDelta = mItem.QtyDelta ?? 0;
-            QtyNew = mItem.QtyNew;
+            QtyNew = mItem.QtyNew ?? 0;
             Date = mItem.TimeStamp;
             Time = mItem.TimeStamp;
             UserName = mItem.Employee.UserName;

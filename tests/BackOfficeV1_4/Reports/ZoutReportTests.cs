@@ -27,10 +27,10 @@ namespace Tests.BackOfficeV1_4.Reports
             zout.Id = 1; zout.CompanyCode = 0; zout.LocationId = "L1"; zout.EmployeeId = 4;
             zout.TimeStamp = new DateTime(2024, 5, 2, 21, 0, 0);
             zout.CashTotal = 500m; zout.CreditCardTotal = 150m; zout.CheckTotal = 40m; zout.GiftCardTotal = 0m;
-            zout.PaidIn = "20"; zout.PaidOut = "-10"; zout.CashDrop = "-200";
+            zout["PaidIn"] = 20m; zout["PaidOut"] = -10m; zout["CashDrop"] = -200m;
             zout.DrawerOpenAmount = 100m; zout.DrawerCarryOverAmount = 100m; zout.CashDiscrepency = 98.5m;
             zout.ReceiptsTotal = 690m; zout.TaxTotal = 50m; zout.ReceiptCount = 20;
-            zout.ReturnCount = "1"; zout.VoidCount = "0"; zout.UnitsSold = "31"; zout.CustomTender = "0";
+            zout["ReturnCount"] = 1; zout["VoidCount"] = 0; zout["UnitsSold"] = 31; zout.CustomTender = "0";
             zout.OneDollarCount = "10"; zout.FiveDollarCount = "4"; zout.TenDollarCount = "2"; zout.TwentyDollarCount = "5";
             zout.FiftyDollarCount = "0"; zout.OneHundredDollarCount = "0"; zout.OneCentCount = "0"; zout.FiveCentCount = "0";
             zout.TenCentCount = "0"; zout.TwentyFiveCentCount = "2"; zout.OtherDenomCount = "0";
