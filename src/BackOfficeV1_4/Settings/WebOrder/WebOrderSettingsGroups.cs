@@ -211,6 +211,41 @@ namespace BackOfficeV1_4.Settings.WebOrder {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string AddAttributeCombination {
+            get { return ((string)(this["AddAttributeCombination"])); }
+            set { this["AddAttributeCombination"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GetAllCustomerRoles {
+            get { return ((string)(this["GetAllCustomerRoles"])); }
+            set { this["GetAllCustomerRoles"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SearchProductsEndpoint {
+            get { return ((string)(this["SearchProductsEndpoint"])); }
+            set { this["SearchProductsEndpoint"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string TierPriceEndpoint {
+            get { return ((string)(this["TierPriceEndpoint"])); }
+            set { this["TierPriceEndpoint"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string UpdateOrderEndpoint {
+            get { return ((string)(this["UpdateOrderEndpoint"])); }
+            set { this["UpdateOrderEndpoint"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string GetOrderEnpoint {
             get { return ((string)(this["GetOrderEnpoint"])); }
             set { this["GetOrderEnpoint"] = value; }
