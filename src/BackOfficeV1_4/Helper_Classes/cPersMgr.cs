@@ -1136,6 +1136,19 @@ namespace BackOfficeV1_4.Helper_Classes
         }
 
         /// <summary>
+        /// Saves the entities of the kind named first, then the rest; false when either save
+        /// fails (the rest is then not saved).
+        /// </summary>
+        public static bool SaveAllChanges_General(IEnumerable<Entity> entities, eSaveOrder first)
+        {
+            System.Type firstType = first == eSaveOrder.TransferHeader ? typeof(TransferHeader) : null;
+            List<Entity> all = entities.ToList();
+            List<Entity> head = all.Where(x => x.GetType() == firstType).ToList();
+            if (head.Count > 0 && !SaveAllChanges_General(head)) return false;
+            return SaveAllChanges_General(all.Except(head).ToList());
+        }
+
+        /// <summary>
         /// Saves the given entities and, on failure, corrects what it can and calls itself again
         /// with one attempt fewer. Starting from 5, the count drops to 4 before the first save, so
         /// there are at most five saves in a row before the failure message is shown (the fifth

@@ -206,9 +206,9 @@ namespace BackOfficeV1_4.AWS.S3
 
         /// <summary>
         /// Returns null on any failure. The link is signed before the upload, so it is produced
-        /// even when the upload then fails. The img argument is not used.
+        /// even when the upload then fails. The image argument is not used.
         /// </summary>
-        public static async Task<S3Image> uploadItem(string sourceFile, string s3Key, Image img, IAmazonS3 client, string bucket)
+        public static async Task<S3Image> uploadItem(string filePath, string s3Key, Image image, IAmazonS3 amazonS3, string bucketName)
         {
 
             try
@@ -218,13 +218,13 @@ namespace BackOfficeV1_4.AWS.S3
                 S3Image s3obj = new S3Image
                 {
                     s3ImageKey = s3Key,
-                    imagePublicUrl = GeneratePreSignedURL(bucket, s3Key, (AmazonS3Client)client)
+                    imagePublicUrl = GeneratePreSignedURL(bucketName, s3Key, (AmazonS3Client)amazonS3)
                 };
 
 
 
 
-                await client.UploadObjectFromFilePathAsync(bucket, s3Key, sourceFile, new Dictionary<string, object>());
+                await amazonS3.UploadObjectFromFilePathAsync(bucketName, s3Key, filePath, new Dictionary<string, object>());
 
 
                 Console.WriteLine(string.Format("{0}ms upload time", (int)(DateTime.Now - timestamp).TotalMilliseconds));
