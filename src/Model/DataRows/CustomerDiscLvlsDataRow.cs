@@ -17,6 +17,8 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "CustomerCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "CategoryCode", typeof(string), false);
+    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(CustomerDiscLvls), "DiscPerc", typeof(decimal?), false);
 
     public virtual int Id
     {
@@ -40,6 +42,18 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual string CategoryCode
+    {
+      get { return GetColumnValue<string>(CategoryCodeEntityColumn); }
+      set { SetColumnValue(CategoryCodeEntityColumn, value); }
+    }
+
+    public virtual decimal? DiscPerc
+    {
+      get { return GetColumnValue<decimal?>(DiscPercEntityColumn); }
+      set { SetColumnValue(DiscPercEntityColumn, value); }
     }
   }
 }

@@ -6,17 +6,17 @@ namespace Model
 {
   public partial class PODetail
   {
-    public static PODetail Create(PersistenceManager pm, string locationId, long? poNum, long? itemNum, string description, decimal cost, decimal lastCost, decimal avgCost, decimal quantity, long poId)
+    public static PODetail Create(PersistenceManager mgr, string pLocId, long? pPONum, long? itemNum, string description, decimal cost, decimal last, decimal avg, decimal ordered, long header)
     {
-      PODetail entity = pm.CreateEntity<PODetail>();
-      pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(LocationIdEntityColumn, locationId);
-      entity.SetColumnValue(PONumEntityColumn, poNum);
+      PODetail entity = mgr.CreateEntity<PODetail>();
+      mgr.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(LocationIdEntityColumn, pLocId);
+      entity.SetColumnValue(PONumEntityColumn, pPONum);
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(DescriptionEntityColumn, description);
       entity.SetColumnValue(CostEntityColumn, cost);
-      entity.SetColumnValue(QuantityEntityColumn, quantity);
-      entity.SetColumnValue(POIdEntityColumn, poId);
+      entity.SetColumnValue(QuantityEntityColumn, ordered);
+      entity.SetColumnValue(POIdEntityColumn, header);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();

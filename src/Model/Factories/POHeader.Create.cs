@@ -6,16 +6,16 @@ namespace Model
 {
   public partial class POHeader
   {
-    public static POHeader Create(PersistenceManager pm, string locationId, long poNum, long? addressId, long? employeeId, long? companyCode, string vendorCode)
+    public static POHeader Create(PersistenceManager mgr, string locId, long num, long? addressId, long? placedBy, long? compCode, string vendCode)
     {
-      POHeader entity = pm.CreateEntity<POHeader>();
-      pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(LocationIdEntityColumn, locationId);
-      entity.SetColumnValue(PONumEntityColumn, poNum);
+      POHeader entity = mgr.CreateEntity<POHeader>();
+      mgr.GenerateId(entity, IdEntityColumn);
+      entity.SetColumnValue(LocationIdEntityColumn, locId);
+      entity.SetColumnValue(PONumEntityColumn, num);
       entity.SetColumnValue(AddressIdEntityColumn, addressId);
-      entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
-      entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
-      entity.SetColumnValue(VendorCodeEntityColumn, vendorCode);
+      entity.SetColumnValue(EmployeeIdEntityColumn, placedBy);
+      entity.SetColumnValue(CompanyCodeEntityColumn, compCode);
+      entity.SetColumnValue(VendorCodeEntityColumn, vendCode);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();

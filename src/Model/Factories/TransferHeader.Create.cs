@@ -62,10 +62,10 @@ namespace Model
       return entity;
     }
 
-    public static TransferHeader Create(PersistenceManager pm, string aLocationId, string StoreNum, long aCompanyCode, long? aEmployeeId, string aTransferNum, long? aTransferFromId, long aTransferToId)
+    public static TransferHeader Create(PersistenceManager mPersMgr, string aLocationId, string StoreNum, long aCompanyCode, long? aEmployeeId, string aTransferNum, long? aTransferFromId, long aTransferToId)
     {
-      TransferHeader entity = pm.CreateEntity<TransferHeader>();
-      pm.GenerateId(entity, IdEntityColumn);
+      TransferHeader entity = mPersMgr.CreateEntity<TransferHeader>();
+      mPersMgr.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(LocationIdEntityColumn, aLocationId);
       entity.SetColumnValue(CompanyCodeEntityColumn, aCompanyCode);
       entity.SetColumnValue(EmployeeIdEntityColumn, aEmployeeId);
