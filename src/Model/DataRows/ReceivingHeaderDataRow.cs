@@ -34,6 +34,8 @@ namespace Model
     public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(ReceivingHeader), "VendorCode", typeof(string), false);
     public static readonly EntityColumn VendorNameEntityColumn = new EntityColumn(typeof(ReceivingHeader), "VendorName", typeof(string), false);
     public static readonly EntityColumn WkstNameEntityColumn = new EntityColumn(typeof(ReceivingHeader), "WkstName", typeof(string), false);
+    public static readonly EntityColumn Address1EntityColumn = new EntityColumn(typeof(ReceivingHeader), "Address1", typeof(string), false);
+    public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(ReceivingHeader), "Address2", typeof(string), false);
 
     public virtual long Id
     {
@@ -159,6 +161,18 @@ namespace Model
     {
       get { return GetColumnValue<string>(WkstNameEntityColumn); }
       set { SetColumnValue(WkstNameEntityColumn, value); }
+    }
+
+    public virtual string Address1
+    {
+      get { return GetColumnValue<string>(Address1EntityColumn); }
+      set { SetColumnValue(Address1EntityColumn, value); }
+    }
+
+    public virtual string Address2
+    {
+      get { return GetColumnValue<string>(Address2EntityColumn); }
+      set { SetColumnValue(Address2EntityColumn, value); }
     }
 
     public CompanyLocation CompanyLocation
