@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static BackOfficeV1_4.Helper_Classes.cLabels;
 using DevExpress.Utils;
 
 namespace BackOfficeV1_4.CustForms
