@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using ConstantContactWrapper.Components;
 using ConstantContactWrapper.Objects;
 using Task = System.Threading.Tasks.Task;
+using cCustomer = Model.Customer;
 
 
 namespace ConstantContact

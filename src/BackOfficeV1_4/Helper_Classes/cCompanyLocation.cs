@@ -31,6 +31,16 @@ namespace BackOfficeV1_4.Helper_Classes
             return getList(cPersMgr.mPersMgr);
         }
 
+        /// <summary>The workstations of the store.</summary>
+        public static EntityList<CompanyLocation> getList(PersistenceManager pPersMgr, long? pInvGroupId)
+        {
+            RdbQuery query = companyQuery();
+            query.AddClause(CompanyLocationDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, pInvGroupId);
+            EntityList<CompanyLocation> list = new EntityList<CompanyLocation>();
+            list.ReplaceRange(pPersMgr.GetEntities<CompanyLocation>(query, cCompany.DefaultStrategy));
+            return list;
+        }
+
         /// <summary>The workstation with this location id, as a list of none or one.</summary>
         public static EntityList<CompanyLocation> GetCompanyLocation_Wkst(PersistenceManager pPersMgr, string locationId)
         {

@@ -58,6 +58,17 @@ namespace BackOfficeV1_4.Helper_Classes
             return item;
         }
 
+        /// <summary>A new line of the order for the item picked in the PO item search, at its cost.</summary>
+        public static PODetail CreateNew(POHeader pHeader, cInventorySearch pItem, decimal pQuantity)
+        {
+            PODetail item = PODetail.Create(pHeader.PersistenceManager, pHeader.LocationId, pHeader.PONum, pItem.ItemNum, pItem.Description,
+                pItem.Cost ?? 0, pItem.LastCost ?? 0, pItem.AvgCost ?? 0, pQuantity, pHeader.Id);
+            item.QtyDue = pQuantity;
+            item.InvGroupId = cPOHeader.getInvGroupId(pHeader);
+            item.ExtCost = (pItem.Cost ?? 0) * pQuantity;
+            return item;
+        }
+
         /// <summary>Adds a received quantity to the line's quantity filled.</summary>
         public static void QtyFullfiled_add(PODetail pDetail, long pQty)
         {

@@ -3,6 +3,7 @@ using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 using IdeaBlade.Persistence;
 using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.Reports;
 using BackOfficeV1_4.Reports.SalesReports;
 
 namespace BackOfficeV1_4.Helper_Classes
