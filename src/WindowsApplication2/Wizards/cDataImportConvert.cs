@@ -1,8 +1,9 @@
-// The store back-office program's copy of the head-office program's class of the same name (src/BackOfficeV1_4), which its screens call alike.
+// The store back-office program's copy of the head-office program's class of the same name (src/BackOfficeV1_4), with the further vendors and the brand that its import wizards map.
 using System;
 using System.Linq;
+using WindowsApplication2.Helper_Classes;
 
-namespace WindowsApplication2.Helper_Classes
+namespace WindowsApplication2.Wizards
 {
     // will convert everything into text fields
 
@@ -35,6 +36,7 @@ namespace WindowsApplication2.Helper_Classes
             IsFlashItem = false;
             LongNotes = "";
             StyleParentSku = "";
+            Brand = "";
 
             // Defaults for a new row: confirmed for creation, not yet created, not marked
             // duplicate, no alternate barcode and no main item.
@@ -85,6 +87,23 @@ namespace WindowsApplication2.Helper_Classes
         public string VendorAbvName { get; set; }
         public string VendorCode { get; set; }
         public string VendorItemNum { get; set; }
+        public string Vendor2 { get; set; }
+        public string VendorCode2 { get; set; }
+        public string VendorItemNum2 { get; set; }
+        public string VendorCost2 { get; set; }
+        public string Vendor3 { get; set; }
+        public string VendorCode3 { get; set; }
+        public string VendorItemNum3 { get; set; }
+        public string VendorCost3 { get; set; }
+        public string Vendor4 { get; set; }
+        public string VendorCode4 { get; set; }
+        public string VendorItemNum4 { get; set; }
+        public string VendorCost4 { get; set; }
+        public string Vendor5 { get; set; }
+        public string VendorCode5 { get; set; }
+        public string VendorItemNum5 { get; set; }
+        public string VendorCost5 { get; set; }
+        public string Brand { get; set; }
         public string Quantity { get; set; }
 
         public string MfgPartNum { get; set; }
@@ -288,6 +307,71 @@ namespace WindowsApplication2.Helper_Classes
                     if (FieldName == "Vendor")
                 {
                     Vendor = aValue;
+                }
+                else
+                    if (FieldName == "Vendor2")
+                {
+                    Vendor2 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor ItemNum 2")
+                {
+                    VendorItemNum2 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor Cost 2")
+                {
+                    VendorCost2 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor3")
+                {
+                    Vendor3 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor ItemNum 3")
+                {
+                    VendorItemNum3 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor Cost 3")
+                {
+                    VendorCost3 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor4")
+                {
+                    Vendor4 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor ItemNum 4")
+                {
+                    VendorItemNum4 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor Cost 4")
+                {
+                    VendorCost4 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor5")
+                {
+                    Vendor5 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor ItemNum 5")
+                {
+                    VendorItemNum5 = aValue;
+                }
+                else
+                    if (FieldName == "Vendor Cost 5")
+                {
+                    VendorCost5 = aValue;
+                }
+                else
+                    if (FieldName == "Brand")
+                {
+                    Brand = aValue;
                 }
                 else
                     if (FieldName == "Vendor Abv Name")

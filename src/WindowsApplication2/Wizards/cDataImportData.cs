@@ -2,7 +2,7 @@
 namespace WindowsApplication2.Helper_Classes
 {
     /// <summary>
-    /// One line of an imported file (inventory, price and cost, customers, vendors): its first thirty
+    /// One line of an imported file (inventory, price and cost, customers, vendors): its first thirty-five
     /// columns as text, Col01 being the first.
     /// </summary>
     public class cDataImportData
@@ -37,5 +37,10 @@ namespace WindowsApplication2.Helper_Classes
         public string Col28 { get; set; }
         public string Col29 { get; set; }
         public string Col30 { get; set; }
+        public string Col31 { get; set; }
+        public string Col32 { get; set; }
+        public string Col33 { get; set; }
+        public string Col34 { get; set; }
+        public string Col35 { get; set; }
     }
 }

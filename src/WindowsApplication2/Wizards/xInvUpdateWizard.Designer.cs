@@ -83,35 +83,35 @@ namespace WindowsApplication2.Wizards
             // 
             // mCategoryBS
             // 
-            this.mCategoryBS.DataSource = typeof(WindowsApplication2.Model.Categories);
+            this.mCategoryBS.DataSource = typeof(global::Model.Categories);
             // 
             // mDepartmentBS
             // 
-            this.mDepartmentBS.DataSource = typeof(WindowsApplication2.Model.Departments);
+            this.mDepartmentBS.DataSource = typeof(global::Model.Departments);
             // 
             // mVendorBS
             // 
-            this.mVendorBS.DataSource = typeof(WindowsApplication2.Model.Vendor);
+            this.mVendorBS.DataSource = typeof(global::Model.Vendor);
             // 
             // mInvGroupBS
             // 
-            this.mInvGroupBS.DataSource = typeof(WindowsApplication2.Model.InvGroup);
+            this.mInvGroupBS.DataSource = typeof(global::Model.InvGroup);
             // 
             // mInvStoreQuantityBS
             // 
-            this.mInvStoreQuantityBS.DataSource = typeof(WindowsApplication2.Model.InvStoreQuantity);
+            this.mInvStoreQuantityBS.DataSource = typeof(global::Model.InvStoreQuantity);
             // 
             // mSubCategoryBS
             // 
-            this.mSubCategoryBS.DataSource = typeof(WindowsApplication2.Model.SubCategory);
+            this.mSubCategoryBS.DataSource = typeof(global::Model.SubCategory);
             // 
             // mBarcodesBS
             // 
-            this.mBarcodesBS.DataSource = typeof(WindowsApplication2.Model.Barcodes);
+            this.mBarcodesBS.DataSource = typeof(global::Model.Barcodes);
             // 
             // mInventoryBS
             // 
-            this.mInventoryBS.DataSource = typeof(WindowsApplication2.Model.Inventory);
+            this.mInventoryBS.DataSource = typeof(global::Model.Inventory);
             // 
             // mConvertDataBS
             // 

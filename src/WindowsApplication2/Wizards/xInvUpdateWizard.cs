@@ -569,7 +569,7 @@ namespace WindowsApplication2.Wizards {
                                 // CreateConvertTable are handled.
                                 if (checkUpdateBlank.Checked)
                                 {
-                                    Predicate<SubCategory> match = delegate(SubCategory pSub)
+                                    Predicate<SubCategory> matchSub = delegate(SubCategory pSub)
                                     {
                                         if (pSub.Description.Trim() == vData.SubCategory.Trim()) return true;
                                         return false;
@@ -577,7 +577,7 @@ namespace WindowsApplication2.Wizards {
 
                                     bool rt1 = true;
 
-                                    SubCategory found1 = mSubCategory.Find(match);
+                                    SubCategory found1 = mSubCategory.Find(matchSub);
                                     if (found1 != null)
                                         if (found1.CompanyCode != null)
                                         {
@@ -601,7 +601,7 @@ namespace WindowsApplication2.Wizards {
                                 }
                                 else if (vData.SubCatgCode == null & vData.SubCategory != "")
                                 {
-                                    Predicate<SubCategory> match = delegate(SubCategory pSub)
+                                    Predicate<SubCategory> matchSub = delegate(SubCategory pSub)
                                     {
                                         if (pSub.Description.Trim() == vData.SubCategory.Trim()) return true;
                                         return false;
@@ -609,7 +609,7 @@ namespace WindowsApplication2.Wizards {
 
                                     bool rt1 = true;
 
-                                    SubCategory found1 = mSubCategory.Find(match);
+                                    SubCategory found1 = mSubCategory.Find(matchSub);
                                     if (found1 != null)
                                         if (found1.CompanyCode != null)
                                         {
