@@ -14,21 +14,21 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Zout), "Id", typeof(int), true);
-    public static readonly EntityColumn AmexCountEntityColumn = new EntityColumn(typeof(Zout), "AmexCount", typeof(string), false);
+    public static readonly EntityColumn AmexCountEntityColumn = new EntityColumn(typeof(Zout), "AmexCount", typeof(long?), false);
     public static readonly EntityColumn AmexTotalEntityColumn = new EntityColumn(typeof(Zout), "AmexTotal", typeof(decimal), false);
     public static readonly EntityColumn ArChargeTotalEntityColumn = new EntityColumn(typeof(Zout), "ArChargeTotal", typeof(decimal), false);
     public static readonly EntityColumn AvgPricePerUnitEntityColumn = new EntityColumn(typeof(Zout), "AvgPricePerUnit", typeof(decimal), false);
     public static readonly EntityColumn AvgUnitsSoldEntityColumn = new EntityColumn(typeof(Zout), "AvgUnitsSold", typeof(decimal), false);
     public static readonly EntityColumn CashDiscrepencyEntityColumn = new EntityColumn(typeof(Zout), "CashDiscrepency", typeof(decimal), false);
-    public static readonly EntityColumn CashDropEntityColumn = new EntityColumn(typeof(Zout), "CashDrop", typeof(string), false);
+    public static readonly EntityColumn CashDropEntityColumn = new EntityColumn(typeof(Zout), "CashDrop", typeof(decimal?), false);
     public static readonly EntityColumn CashTotalEntityColumn = new EntityColumn(typeof(Zout), "CashTotal", typeof(decimal?), false);
     public static readonly EntityColumn CheckTotalEntityColumn = new EntityColumn(typeof(Zout), "CheckTotal", typeof(decimal?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Zout), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CreditCardTotalEntityColumn = new EntityColumn(typeof(Zout), "CreditCardTotal", typeof(decimal?), false);
-    public static readonly EntityColumn CreditOtherCountEntityColumn = new EntityColumn(typeof(Zout), "CreditOtherCount", typeof(string), false);
+    public static readonly EntityColumn CreditOtherCountEntityColumn = new EntityColumn(typeof(Zout), "CreditOtherCount", typeof(long?), false);
     public static readonly EntityColumn CreditOtherTotalEntityColumn = new EntityColumn(typeof(Zout), "CreditOtherTotal", typeof(decimal), false);
     public static readonly EntityColumn CustomTenderEntityColumn = new EntityColumn(typeof(Zout), "CustomTender", typeof(string), false);
-    public static readonly EntityColumn DiscoverCountEntityColumn = new EntityColumn(typeof(Zout), "DiscoverCount", typeof(string), false);
+    public static readonly EntityColumn DiscoverCountEntityColumn = new EntityColumn(typeof(Zout), "DiscoverCount", typeof(long?), false);
     public static readonly EntityColumn DiscoverTotalEntityColumn = new EntityColumn(typeof(Zout), "DiscoverTotal", typeof(decimal), false);
     public static readonly EntityColumn DrawerCarryOverAmountEntityColumn = new EntityColumn(typeof(Zout), "DrawerCarryOverAmount", typeof(decimal), false);
     public static readonly EntityColumn DrawerOpenAmountEntityColumn = new EntityColumn(typeof(Zout), "DrawerOpenAmount", typeof(decimal), false);
@@ -42,18 +42,18 @@ namespace Model
     public static readonly EntityColumn InvGroupNameEntityColumn = new EntityColumn(typeof(Zout), "InvGroupName", typeof(string), false);
     public static readonly EntityColumn InvValueEntityColumn = new EntityColumn(typeof(Zout), "InvValue", typeof(decimal), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(Zout), "LocationId", typeof(string), false);
-    public static readonly EntityColumn MasterCountEntityColumn = new EntityColumn(typeof(Zout), "MasterCount", typeof(string), false);
+    public static readonly EntityColumn MasterCountEntityColumn = new EntityColumn(typeof(Zout), "MasterCount", typeof(long?), false);
     public static readonly EntityColumn MasterTotalEntityColumn = new EntityColumn(typeof(Zout), "MasterTotal", typeof(decimal), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Zout), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn OneCentCountEntityColumn = new EntityColumn(typeof(Zout), "OneCentCount", typeof(string), false);
     public static readonly EntityColumn OneDollarCountEntityColumn = new EntityColumn(typeof(Zout), "OneDollarCount", typeof(string), false);
     public static readonly EntityColumn OneHundredDollarCountEntityColumn = new EntityColumn(typeof(Zout), "OneHundredDollarCount", typeof(string), false);
     public static readonly EntityColumn OtherDenomCountEntityColumn = new EntityColumn(typeof(Zout), "OtherDenomCount", typeof(string), false);
-    public static readonly EntityColumn PaidInEntityColumn = new EntityColumn(typeof(Zout), "PaidIn", typeof(string), false);
-    public static readonly EntityColumn PaidOutEntityColumn = new EntityColumn(typeof(Zout), "PaidOut", typeof(string), false);
+    public static readonly EntityColumn PaidInEntityColumn = new EntityColumn(typeof(Zout), "PaidIn", typeof(decimal?), false);
+    public static readonly EntityColumn PaidOutEntityColumn = new EntityColumn(typeof(Zout), "PaidOut", typeof(decimal?), false);
     public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(Zout), "ReceiptCount", typeof(long?), false);
     public static readonly EntityColumn ReceiptsTotalEntityColumn = new EntityColumn(typeof(Zout), "ReceiptsTotal", typeof(decimal?), false);
-    public static readonly EntityColumn ReturnCountEntityColumn = new EntityColumn(typeof(Zout), "ReturnCount", typeof(string), false);
+    public static readonly EntityColumn ReturnCountEntityColumn = new EntityColumn(typeof(Zout), "ReturnCount", typeof(long?), false);
     public static readonly EntityColumn ReturnTotalEntityColumn = new EntityColumn(typeof(Zout), "ReturnTotal", typeof(decimal), false);
     public static readonly EntityColumn StartTimeEntityColumn = new EntityColumn(typeof(Zout), "StartTime", typeof(DateTime?), false);
     public static readonly EntityColumn StoreCreditEntityColumn = new EntityColumn(typeof(Zout), "StoreCredit", typeof(decimal), false);
@@ -66,10 +66,10 @@ namespace Model
     public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(Zout), "TimeStamp", typeof(DateTime?), false);
     public static readonly EntityColumn TwentyDollarCountEntityColumn = new EntityColumn(typeof(Zout), "TwentyDollarCount", typeof(string), false);
     public static readonly EntityColumn TwentyFiveCentCountEntityColumn = new EntityColumn(typeof(Zout), "TwentyFiveCentCount", typeof(string), false);
-    public static readonly EntityColumn UnitsSoldEntityColumn = new EntityColumn(typeof(Zout), "UnitsSold", typeof(string), false);
-    public static readonly EntityColumn VisaCountEntityColumn = new EntityColumn(typeof(Zout), "VisaCount", typeof(string), false);
+    public static readonly EntityColumn UnitsSoldEntityColumn = new EntityColumn(typeof(Zout), "UnitsSold", typeof(decimal?), false);
+    public static readonly EntityColumn VisaCountEntityColumn = new EntityColumn(typeof(Zout), "VisaCount", typeof(long?), false);
     public static readonly EntityColumn VisaTotalEntityColumn = new EntityColumn(typeof(Zout), "VisaTotal", typeof(decimal), false);
-    public static readonly EntityColumn VoidCountEntityColumn = new EntityColumn(typeof(Zout), "VoidCount", typeof(string), false);
+    public static readonly EntityColumn VoidCountEntityColumn = new EntityColumn(typeof(Zout), "VoidCount", typeof(long?), false);
     public static readonly EntityColumn VoidSubTotalEntityColumn = new EntityColumn(typeof(Zout), "VoidSubTotal", typeof(decimal), false);
     public static readonly EntityColumn VoidTaxEntityColumn = new EntityColumn(typeof(Zout), "VoidTax", typeof(decimal), false);
     public static readonly EntityColumn VoidTotalEntityColumn = new EntityColumn(typeof(Zout), "VoidTotal", typeof(decimal), false);
@@ -82,9 +82,9 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual string AmexCount
+    public virtual long? AmexCount
     {
-      get { return GetColumnValue<string>(AmexCountEntityColumn); }
+      get { return GetColumnValue<long?>(AmexCountEntityColumn); }
       set { SetColumnValue(AmexCountEntityColumn, value); }
     }
 
@@ -118,9 +118,9 @@ namespace Model
       set { SetColumnValue(CashDiscrepencyEntityColumn, value); }
     }
 
-    public virtual string CashDrop
+    public virtual decimal? CashDrop
     {
-      get { return GetColumnValue<string>(CashDropEntityColumn); }
+      get { return GetColumnValue<decimal?>(CashDropEntityColumn); }
       set { SetColumnValue(CashDropEntityColumn, value); }
     }
 
@@ -148,9 +148,9 @@ namespace Model
       set { SetColumnValue(CreditCardTotalEntityColumn, value); }
     }
 
-    public virtual string CreditOtherCount
+    public virtual long? CreditOtherCount
     {
-      get { return GetColumnValue<string>(CreditOtherCountEntityColumn); }
+      get { return GetColumnValue<long?>(CreditOtherCountEntityColumn); }
       set { SetColumnValue(CreditOtherCountEntityColumn, value); }
     }
 
@@ -166,9 +166,9 @@ namespace Model
       set { SetColumnValue(CustomTenderEntityColumn, value); }
     }
 
-    public virtual string DiscoverCount
+    public virtual long? DiscoverCount
     {
-      get { return GetColumnValue<string>(DiscoverCountEntityColumn); }
+      get { return GetColumnValue<long?>(DiscoverCountEntityColumn); }
       set { SetColumnValue(DiscoverCountEntityColumn, value); }
     }
 
@@ -250,9 +250,9 @@ namespace Model
       set { SetColumnValue(LocationIdEntityColumn, value); }
     }
 
-    public virtual string MasterCount
+    public virtual long? MasterCount
     {
-      get { return GetColumnValue<string>(MasterCountEntityColumn); }
+      get { return GetColumnValue<long?>(MasterCountEntityColumn); }
       set { SetColumnValue(MasterCountEntityColumn, value); }
     }
 
@@ -292,15 +292,15 @@ namespace Model
       set { SetColumnValue(OtherDenomCountEntityColumn, value); }
     }
 
-    public virtual string PaidIn
+    public virtual decimal? PaidIn
     {
-      get { return GetColumnValue<string>(PaidInEntityColumn); }
+      get { return GetColumnValue<decimal?>(PaidInEntityColumn); }
       set { SetColumnValue(PaidInEntityColumn, value); }
     }
 
-    public virtual string PaidOut
+    public virtual decimal? PaidOut
     {
-      get { return GetColumnValue<string>(PaidOutEntityColumn); }
+      get { return GetColumnValue<decimal?>(PaidOutEntityColumn); }
       set { SetColumnValue(PaidOutEntityColumn, value); }
     }
 
@@ -316,9 +316,9 @@ namespace Model
       set { SetColumnValue(ReceiptsTotalEntityColumn, value); }
     }
 
-    public virtual string ReturnCount
+    public virtual long? ReturnCount
     {
-      get { return GetColumnValue<string>(ReturnCountEntityColumn); }
+      get { return GetColumnValue<long?>(ReturnCountEntityColumn); }
       set { SetColumnValue(ReturnCountEntityColumn, value); }
     }
 
@@ -394,15 +394,15 @@ namespace Model
       set { SetColumnValue(TwentyFiveCentCountEntityColumn, value); }
     }
 
-    public virtual string UnitsSold
+    public virtual decimal? UnitsSold
     {
-      get { return GetColumnValue<string>(UnitsSoldEntityColumn); }
+      get { return GetColumnValue<decimal?>(UnitsSoldEntityColumn); }
       set { SetColumnValue(UnitsSoldEntityColumn, value); }
     }
 
-    public virtual string VisaCount
+    public virtual long? VisaCount
     {
-      get { return GetColumnValue<string>(VisaCountEntityColumn); }
+      get { return GetColumnValue<long?>(VisaCountEntityColumn); }
       set { SetColumnValue(VisaCountEntityColumn, value); }
     }
 
@@ -412,9 +412,9 @@ namespace Model
       set { SetColumnValue(VisaTotalEntityColumn, value); }
     }
 
-    public virtual string VoidCount
+    public virtual long? VoidCount
     {
-      get { return GetColumnValue<string>(VoidCountEntityColumn); }
+      get { return GetColumnValue<long?>(VoidCountEntityColumn); }
       set { SetColumnValue(VoidCountEntityColumn, value); }
     }
 
