@@ -38,7 +38,36 @@ namespace WindowsApplication2
             }
         }
 
+        /// <summary>
+        /// The counted lines of a count file the user picks at the store, an empty list after a
+        /// cancel. With pCountsOnly the scanned quantities are taken as they are, without what was
+        /// sold after the scan.
+        /// </summary>
+        public static List<cInvPiData> ShowForm(PersistenceManager pPersMgr, long? pInvGroupId, bool pCountsOnly)
+        {
+            using (OpenFileDialog ofn = new OpenFileDialog())
+            {
+                ofn.Filter = "CSV Files (*.csv)|*.csv|Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
+                ofn.Title = "Physical Inventory File";
+                if (ofn.ShowDialog() != DialogResult.OK) return new List<cInvPiData>();
+                try
+                {
+                    return ReadFile(pPersMgr, pInvGroupId ?? cCompany.InvGroupId, ofn.FileName, pCountsOnly).ImportData;
+                }
+                catch (IOException ex)
+                {
+                    XtraMessageBox.Show(ex.Message, "File Error");
+                    return new List<cInvPiData>();
+                }
+            }
+        }
+
         public static cInvPiImportData ReadFile(PersistenceManager pPersMgr, long pInvGroupId, string pFileName)
+        {
+            return ReadFile(pPersMgr, pInvGroupId, pFileName, false);
+        }
+
+        public static cInvPiImportData ReadFile(PersistenceManager pPersMgr, long pInvGroupId, string pFileName, bool pCountsOnly)
         {
             cInvPiImportData result = new cInvPiImportData();
             var counted = new Dictionary<long, long>();
@@ -69,7 +98,7 @@ namespace WindowsApplication2
             foreach (long itemNum in counted.Keys)
             {
                 long sold = 0;
-                if (lastScan[itemNum] < DateTime.Now)
+                if (!pCountsOnly && lastScan[itemNum] < DateTime.Now)
                     foreach (ReceiptDetail rd in cPersistenceHelper.GetReceiptDetail_StoreDate(pPersMgr, pInvGroupId, lastScan[itemNum], DateTime.Now, itemNum))
                         sold += cConvert.ToInt64(rd.Quantity);
                 InvStoreQuantity storeQty = cInvStoreQuantity.GetInvStoreQuantity_ItemStoreSingle(pPersMgr, itemNum, pInvGroupId, QueryStrategy.Normal);

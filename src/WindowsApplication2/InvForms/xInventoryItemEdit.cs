@@ -60,6 +60,16 @@ namespace WindowsApplication2.InvForms
             foreach (Control c in Controls) if (c != buttonClose && !(c is LabelControl)) c.Enabled = !mViewOnly;
         }
 
+        /// <summary>The item edited, or after OK on a new item the item created.</summary>
+        public Inventory Item { get { return mItem; } }
+
+        /// <summary>Chooses this vendor for the item (a new item bought from a known vendor).</summary>
+        public void PresetVendor(Vendor pVendor)
+        {
+            if (pVendor == null) return;
+            comboVendor.Text = mVendors.Where(v => v.VendorCode == pVendor.VendorCode).Select(v => v.VendorAbvName).FirstOrDefault() ?? pVendor.VendorAbvName;
+        }
+
         private void LoadFields()
         {
             textSku.Text = mItem.Sku;
