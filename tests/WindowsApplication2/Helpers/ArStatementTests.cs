@@ -12,6 +12,7 @@ namespace Tests.WindowsApplication2.Helpers
     /// The AR statement (customer list, "Batch to PDF"): the lines print oldest first under the
     /// customer's heading, in the saved layout, into a PDF file.
     /// </summary>
+    [Collection("Screens")]
     public class ArStatementTests
     {
         [Fact]
