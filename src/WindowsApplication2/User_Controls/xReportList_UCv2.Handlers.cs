@@ -140,7 +140,7 @@ namespace WindowsApplication2.User_Controls
 
         #region Sales
 
-        private void tileDailySales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileDailySales_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cXReport.RunReport(mPersMgr); }
         private void tileEpsTotals_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         /// <summary>
