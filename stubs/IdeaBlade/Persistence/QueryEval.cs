@@ -110,8 +110,11 @@ namespace IdeaBlade.Persistence
         case EntityQueryOp.LE: return !IsNull(v) && Compare(columnValue, v) <= 0;
         case EntityQueryOp.Between:
           {
-            object hi = values.Length > 1 ? values[1] : null;
-            return !IsNull(v) && !IsNull(hi) && Compare(columnValue, v) >= 0 && Compare(columnValue, hi) <= 0;
+            // The two ends come as two values or as one two-item array.
+            object[] ends = values.Length == 1 ? Flatten(values).ToArray() : values;
+            object lo = ends.Length > 0 ? ends[0] : null;
+            object hi = ends.Length > 1 ? ends[1] : null;
+            return !IsNull(lo) && !IsNull(hi) && Compare(columnValue, lo) >= 0 && Compare(columnValue, hi) <= 0;
           }
         case EntityQueryOp.In:
           foreach (object item in Flatten(values))
