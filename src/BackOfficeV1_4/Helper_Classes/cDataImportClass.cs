@@ -205,6 +205,44 @@ namespace BackOfficeV1_4.Helper_Classes
 
 
 
+        public void StartInventoryUpdate(IdeaBlade.Persistence.PersistenceManager pPersMgr)
+        {
+            StartDataUpdate(pPersMgr, Wizards.eDataUpdateKind.InventoryUpdate);
+        }
+
+        public void StartInvVendImport(IdeaBlade.Persistence.PersistenceManager pPersMgr)
+        {
+            StartDataUpdate(pPersMgr, Wizards.eDataUpdateKind.InvVendImport);
+        }
+
+        public void StartQuantityImport(IdeaBlade.Persistence.PersistenceManager pPersMgr)
+        {
+            StartDataUpdate(pPersMgr, Wizards.eDataUpdateKind.QuantityImport);
+        }
+
+        public void StartCustomerOnAccountUpdate(IdeaBlade.Persistence.PersistenceManager pPersMgr)
+        {
+            StartDataUpdate(pPersMgr, Wizards.eDataUpdateKind.CustomerOnAccountUpdate);
+        }
+
+        /// <summary>
+        /// Reads the file, then lets the user update the records on file from its rows; as with
+        /// the other imports, nothing opens after a cancel, a read error or an empty file.
+        /// </summary>
+        private void StartDataUpdate(IdeaBlade.Persistence.PersistenceManager pPersMgr, Wizards.eDataUpdateKind pKind)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SelectFile();
+            if (mImportData.Count > 0)
+            {
+                using (Wizards.xDataUpdateWizard aUpdateFrm = new Wizards.xDataUpdateWizard(pPersMgr, mImportData, pKind))
+                {
+                    aUpdateFrm.ShowDialog();
+                }
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
         public void StartVendorImport(IdeaBlade.Persistence.PersistenceManager pPersMgr)
         {
             Cursor.Current = Cursors.WaitCursor;
