@@ -1,7 +1,11 @@
-// Receipt line helpers that the programs call through the model.
+// The store program's receipt-line store helper, which its report files call as cReceiptDetail in their
+// own namespace. It stands here, not in namespace Model, because the head office has a receipt-line
+// helper of its own by this name in a namespace its files open beside Model's; it leaves when the store
+// program holds its own cReceiptDetail.
 using System;
+using Model;
 
-namespace Model
+namespace WindowsApplication2.Helper_Classes
 {
   public static class cReceiptDetail
   {
