@@ -116,6 +116,13 @@ namespace WindowsApplication2.Helper_Classes
             return d.HasValue && d.Value != 0m;
         }
 
+        /// <summary>The value as a bool, or null when it is empty.</summary>
+        public static bool? ToBoolVar(object value)
+        {
+            if (IsEmpty(value)) return null;
+            return ToBool(value);
+        }
+
         public static DateTime ToDateTime(object value)
         {
             DateTime? result = ToDateTimeVar(value);
@@ -160,9 +167,15 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>The time passed since the start.</summary>
-        public static string ToTimeDuration(DateTime start)
+        public static string ToTimeDuration(this DateTime start)
         {
             return ToTimeDuration(DateTime.Now.Subtract(start));
+        }
+
+        /// <summary>The time from start to end.</summary>
+        public static string ToTimeDuration(DateTime start, DateTime end)
+        {
+            return ToTimeDuration(end.Subtract(start));
         }
 
         /// <summary>The time passed since the start, as days, hours, minutes and seconds.</summary>

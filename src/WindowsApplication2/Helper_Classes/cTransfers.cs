@@ -30,7 +30,7 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>A number for a transfer sent from the given store; "" when the store has no location.</summary>
-        public static string GetNewTransferNum(PersistenceManager pPersMgr, long invGroupId)
+        public static string GetNewTransferNum(PersistenceManager pPersMgr, long? invGroupId)
         {
             try
             {

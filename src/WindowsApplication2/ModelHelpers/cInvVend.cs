@@ -186,7 +186,7 @@ namespace WindowsApplication2.ModelHelpers
     {
         public cInvVendItem(InvVend pItem)
         {
-            CompanyCode = pItem.CompanyCode;
+            CompanyCode = pItem.CompanyCode ?? 0;
             ByCaseOnly = pItem.ByCaseOnly;
             CaseQty = pItem.CaseQty;
             CreateDate = pItem.CreateDate;

@@ -284,7 +284,7 @@ namespace WindowsApplication2.Pivot_UserControls {
         /// brings each header's details along with it.
         /// </summary>
         private RdbQuery ImportReceiptHeaderQuery() {
-            long companyCode = ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode;
+            long companyCode = ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode ?? 0;
             RdbQuery query = new RdbQuery(typeof(Model.ReceiptHeader));
             query.AddClause("CompanyCode", EntityQueryOp.EQ, companyCode);
             query.AddClause("ReceiptDateTime", EntityQueryOp.Between, mStart, mEnd);
@@ -293,7 +293,7 @@ namespace WindowsApplication2.Pivot_UserControls {
         }
 
         private RdbQuery ImportReceiptHeaderQuery(DateTime pTimeStamp) {
-            long companyCode = ((EmployeeDataRow) CommonUser.CurrentUser).CompanyCode;
+            long companyCode = ((EmployeeDataRow) CommonUser.CurrentUser).CompanyCode ?? 0;
             RdbQuery query = new RdbQuery(typeof (Model.ReceiptHeader));
             query.AddClause("CompanyCode", EntityQueryOp.EQ, companyCode);
             query.AddClause("ReceiptDateTime", EntityQueryOp.Between, mStart, mEnd);
@@ -304,7 +304,7 @@ namespace WindowsApplication2.Pivot_UserControls {
 
         private RdbQuery ImportReceiptDetailQuery() {
             DateTime mStart = new DateTime(DateTime.Today.Year, 1, 1);
-            long companyCode = ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode;
+            long companyCode = ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode ?? 0;
             RdbQuery query = new RdbQuery(typeof(Model.ReceiptDetail));
             query.AddClause("CompanyCode", EntityQueryOp.EQ, companyCode);
             query.AddClause("SaleDate", EntityQueryOp.GE, mStart);
@@ -312,7 +312,7 @@ namespace WindowsApplication2.Pivot_UserControls {
         }
 
         private RdbQuery ImportReceiptDetailQuery(DateTime pTimeStamp) {
-            long companyCode = ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode;
+            long companyCode = ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode ?? 0;
             RdbQuery query = new RdbQuery(typeof(Model.ReceiptDetail));
             query.AddClause("CompanyCode", EntityQueryOp.EQ, companyCode);
             query.AddClause("SaleDate", EntityQueryOp.GE, pTimeStamp);

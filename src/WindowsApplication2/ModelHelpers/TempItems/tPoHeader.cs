@@ -1,5 +1,6 @@
  using System;
 using WindowsApplication2.Helper_Classes;
+using Model;
 
 namespace WindowsApplication2.ModelHelpers.TempItems
 {
