@@ -66,6 +66,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(584, 397);
             mCategoriesGrid = new DataGridView();
             mCategoriesGrid.Location = new Point(12, 12);
             mCategoriesGrid.Size = new Size(560, 340);
@@ -90,7 +91,6 @@ namespace WindowsApplication2.InvForms
 
             Controls.AddRange(new Control[] { mCategoriesGrid, buttonAdd, buttonEdit, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(584, 397);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

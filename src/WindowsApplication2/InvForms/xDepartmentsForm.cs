@@ -71,6 +71,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(484, 397);
             mDepartmentsGrid = new DataGridView();
             mDepartmentsGrid.Location = new Point(12, 12);
             mDepartmentsGrid.Size = new Size(460, 340);
@@ -93,7 +94,6 @@ namespace WindowsApplication2.InvForms
                 c.Anchor = AnchorStyles.Bottom | (c == buttonAdd ? AnchorStyles.Left : AnchorStyles.Right);
 
             Controls.AddRange(new Control[] { mDepartmentsGrid, buttonAdd, buttonSave, buttonClose });
-            ClientSize = new Size(484, 397);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

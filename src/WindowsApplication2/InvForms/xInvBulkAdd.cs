@@ -117,6 +117,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(684, 445);
             comboDepartment = Combo("Department", 12);
             comboCategory = Combo("Category", 200);
             comboVendor = Combo("Vendor", 388);
@@ -129,7 +130,6 @@ namespace WindowsApplication2.InvForms
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(597, 410), Anchor = AnchorStyles.Bottom | AnchorStyles.Right, DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[] { mLineGrid, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(684, 445);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

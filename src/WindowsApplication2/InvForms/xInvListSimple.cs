@@ -101,6 +101,7 @@ namespace WindowsApplication2
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(684, 465);
             var labelSearch = new LabelControl { Text = "Find", Location = new Point(12, 15) };
             textSearch = new TextEdit { Location = new Point(50, 12), Size = new Size(250, 20) };
             textSearch.TextChanged += (s, e) => { MainFormTrigger(new evMainForm(eMainFormTrigger.AutoLogoff_Reset)); ShowRows(); };
@@ -122,7 +123,6 @@ namespace WindowsApplication2
 
             Controls.AddRange(new Control[] { labelSearch, textSearch, mItemGrid, buttonOk, buttonCancel });
             CancelButton = buttonCancel;
-            ClientSize = new Size(684, 465);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

@@ -82,6 +82,7 @@ namespace WindowsApplication2
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(784, 440);
             mPiGrid = new DataGridView { Location = new Point(12, 12), Size = new Size(760, 330), AllowUserToAddRows = false, AllowUserToDeleteRows = false };
             mPiGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             mPiGrid.DataBindingComplete += (s, e) =>
@@ -103,7 +104,6 @@ namespace WindowsApplication2
 
             Controls.AddRange(new Control[] { mPiGrid, labelNot, memoNotImported, buttonApply, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(784, 440);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

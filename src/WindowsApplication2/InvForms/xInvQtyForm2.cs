@@ -51,6 +51,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(884, 497);
             mQuantityGrid = new DataGridView();
             mQuantityGrid.Location = new Point(12, 12);
             mQuantityGrid.Size = new Size(860, 440);
@@ -75,7 +76,6 @@ namespace WindowsApplication2.InvForms
 
             Controls.AddRange(new Control[] { mQuantityGrid, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(884, 497);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

@@ -171,6 +171,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(604, 272);
             textSku = Field("SKU", new TextEdit(), 0, 0);
             textDescription = Field("Description", new TextEdit(), 0, 1);
             textDescription2 = Field("Description 2", new TextEdit(), 0, 2);
@@ -189,7 +190,6 @@ namespace WindowsApplication2.InvForms
             buttonClose = new SimpleButton { Text = "Close", Location = new Point(517, 235), DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[] { checkTaxable, checkInactive, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(604, 272);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
         }

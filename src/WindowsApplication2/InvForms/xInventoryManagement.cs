@@ -92,6 +92,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(684, 457);
             mAdjustGrid = new DataGridView();
             mAdjustGrid.Location = new Point(12, 12);
             mAdjustGrid.Size = new Size(660, 400);
@@ -112,7 +113,6 @@ namespace WindowsApplication2.InvForms
 
             Controls.AddRange(new Control[] { mAdjustGrid, labelReason, textReason, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(684, 457);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

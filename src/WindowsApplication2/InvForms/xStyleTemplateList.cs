@@ -95,6 +95,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(596, 425);
             mTemplateGrid = new DataGridView { Location = new Point(12, 12), Size = new Size(300, 330), AutoGenerateColumns = false, AllowUserToAddRows = false };
             mTemplateGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Name", HeaderText = "Template", Width = 180 });
             mTemplateGrid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = "IsSize", HeaderText = "Sizes", Width = 60 });
@@ -115,7 +116,6 @@ namespace WindowsApplication2.InvForms
 
             Controls.AddRange(new Control[] { mTemplateGrid, mItemGrid, buttonAddSize, buttonAddAttr, buttonAddItem, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(596, 425);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

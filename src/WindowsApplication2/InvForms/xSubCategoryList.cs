@@ -70,6 +70,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(484, 397);
             mSubCategoryGrid = new DataGridView();
             mSubCategoryGrid.Location = new Point(12, 12);
             mSubCategoryGrid.Size = new Size(460, 340);
@@ -91,7 +92,6 @@ namespace WindowsApplication2.InvForms
 
             Controls.AddRange(new Control[] { mSubCategoryGrid, buttonAdd, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(484, 397);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

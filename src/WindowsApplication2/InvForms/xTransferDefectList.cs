@@ -74,6 +74,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(624, 425);
             mHeaderGrid = new DataGridView { Location = new Point(12, 12), Size = new Size(600, 180), ReadOnly = true, AllowUserToAddRows = false, AutoGenerateColumns = false };
             mHeaderGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             mHeaderGrid.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -92,7 +93,6 @@ namespace WindowsApplication2.InvForms
 
             Controls.AddRange(new Control[] { mHeaderGrid, mDetailGrid, mReceiveButton, mCloseButton });
             CancelButton = mCloseButton;
-            ClientSize = new Size(624, 425);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

@@ -159,6 +159,7 @@ namespace WindowsApplication2.InvForms
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(624, 447);
             labelSource = new LabelControl { Location = new Point(12, 15), AutoSize = true };
             var labelDest = new LabelControl { Text = "To", Location = new Point(280, 15) };
             comboDest = new ComboBoxEdit { Location = new Point(310, 12), Size = new Size(200, 20) };
@@ -168,7 +169,7 @@ namespace WindowsApplication2.InvForms
 
             buttonAddItems = new SimpleButton { Text = "Add Items", Location = new Point(12, 92) };
             buttonAddItems.Click += new EventHandler(buttonAddItems_Click);
-            buttonRemoveItem = new SimpleButton { Text = "Remove Item", Location = new Point(93, 92) };
+            buttonRemoveItem = new SimpleButton { Text = "Remove Item", Location = new Point(93, 92), Size = new Size(90, 23) };
             buttonRemoveItem.Click += new EventHandler(buttonRemoveItem_Click);
 
             mDetailGrid = new DataGridView();
@@ -190,7 +191,6 @@ namespace WindowsApplication2.InvForms
 
             Controls.AddRange(new Control[] { labelSource, labelDest, comboDest, labelComment, memoComment, buttonAddItems, buttonRemoveItem, mDetailGrid, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(624, 447);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

@@ -46,6 +46,7 @@ namespace WindowsApplication2.LoyaltyForms
 
         private void InitializeComponent()
         {
+            ClientSize = new System.Drawing.Size(900, 450);
             gridAudit = new DataGridView();
             gridAudit.Dock = DockStyle.Fill;
             gridAudit.ReadOnly = true;
@@ -58,7 +59,6 @@ namespace WindowsApplication2.LoyaltyForms
             buttonClose.DialogResult = DialogResult.Cancel;
 
             Text = "Loyalty History";
-            ClientSize = new System.Drawing.Size(900, 450);
             StartPosition = FormStartPosition.CenterParent;
             CancelButton = buttonClose;
             Controls.Add(gridAudit);

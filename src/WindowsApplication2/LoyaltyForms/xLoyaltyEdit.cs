@@ -100,6 +100,7 @@ namespace WindowsApplication2.LoyaltyForms
 
         private void InitializeComponent()
         {
+            ClientSize = new System.Drawing.Size(370, 270);
             textLookupId = AddField("Lookup Id", 0, false);
             textDescription01 = AddField("Description 1", 1, false);
             textDescription02 = AddField("Description 2", 2, false);
@@ -120,7 +121,6 @@ namespace WindowsApplication2.LoyaltyForms
             Controls.Add(buttonClose);
 
             CancelButton = buttonClose;
-            ClientSize = new System.Drawing.Size(370, 270);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

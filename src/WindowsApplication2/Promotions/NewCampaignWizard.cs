@@ -135,6 +135,7 @@ namespace WindowsApplication2.Promotions
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(664, 252);
             textName = Field("Campaign", new TextEdit(), 0, 0);
             textDescription = Field("Description", new TextEdit(), 0, 1);
             comboType = Field("Promotion type", new ComboBoxEdit(), 0, 2);
@@ -160,7 +161,6 @@ namespace WindowsApplication2.Promotions
             var buttonCancel = new SimpleButton { Text = "Cancel", Location = new Point(577, 215), DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[] { buttonOk, buttonCancel });
             CancelButton = buttonCancel;
-            ClientSize = new Size(664, 252);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
         }

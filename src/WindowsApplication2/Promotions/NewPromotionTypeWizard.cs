@@ -94,6 +94,7 @@ namespace WindowsApplication2.Promotions
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(364, 342);
             textName = Field("Name", new TextEdit(), 0);
             textCode = Field("Code", new TextEdit(), 1);
             spinBuy = Field("Quantity to buy", new SpinEdit(), 2);
@@ -109,7 +110,6 @@ namespace WindowsApplication2.Promotions
             var buttonCancel = new SimpleButton { Text = "Cancel", Location = new Point(275, 305), DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[] { checkMultiple, checkLoyalty, checkWholeReceipt, buttonOk, buttonCancel });
             CancelButton = buttonCancel;
-            ClientSize = new Size(364, 342);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
         }

@@ -79,6 +79,7 @@ namespace WindowsApplication2.User_Controls
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(684, 437);
             mAssignGrid = new DataGridView { Location = new Point(12, 12), Size = new Size(660, 380), AutoGenerateColumns = false, AllowUserToAddRows = false };
             mAssignGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             mAssignGrid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Name", HeaderText = "Customer", ReadOnly = true, Width = 200 });
@@ -92,7 +93,6 @@ namespace WindowsApplication2.User_Controls
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(597, 402), Anchor = AnchorStyles.Bottom | AnchorStyles.Right, DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[] { mAssignGrid, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(684, 437);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

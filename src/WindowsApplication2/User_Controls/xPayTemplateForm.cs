@@ -53,6 +53,7 @@ namespace WindowsApplication2.User_Controls
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(636, 387);
             mHeaderGrid = new DataGridView { Location = new Point(12, 12), Size = new Size(300, 330), AllowUserToAddRows = false };
             mDetailGrid = new DataGridView { Location = new Point(324, 12), Size = new Size(300, 330), AllowUserToAddRows = false };
             var buttonAdd = new SimpleButton { Text = "Add", Location = new Point(12, 352) };
@@ -68,7 +69,6 @@ namespace WindowsApplication2.User_Controls
             var buttonClose = new SimpleButton { Text = "Close", Location = new Point(549, 352), DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[] { mHeaderGrid, mDetailGrid, buttonAdd, buttonSave, buttonClose });
             CancelButton = buttonClose;
-            ClientSize = new Size(636, 387);
             StartPosition = FormStartPosition.CenterParent;
         }
     }

@@ -55,6 +55,7 @@ namespace WindowsApplication2.Wizards
 
         private void InitializeComponent()
         {
+            ClientSize = new System.Drawing.Size(384, 336);
             gridAllocate = new DataGridView();
             labelTotal = new LabelControl();
             buttonOk = new SimpleButton();
@@ -80,7 +81,6 @@ namespace WindowsApplication2.Wizards
             buttonCancel.DialogResult = DialogResult.Cancel;
 
             Text = "Allocate Quantity";
-            ClientSize = new System.Drawing.Size(384, 336);
             StartPosition = FormStartPosition.CenterParent;
             AcceptButton = buttonOk;
             CancelButton = buttonCancel;
