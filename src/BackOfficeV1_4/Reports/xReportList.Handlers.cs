@@ -110,10 +110,21 @@ namespace BackOfficeV1_4.Reports
         /// <summary>The date range and stores of a report; null when the user cancels.</summary>
         private static cDateRange AskRange(cDateRange last)
         {
+            // the store choice has no dates of its own: the dates are asked first
+            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            if (dates == null) return null;
+            if (last != null) dates.InvGroupIds = last.InvGroupIds;
             // a dialog closed without its buttons leaves the last choice; it must not run again
-            if (last != null) last.NextAction = Actions.None;
-            var range = xStoreFilter.ShowForm(last);
+            dates.NextAction = Actions.None;
+            var range = xStoreFilter.ShowForm(dates);
             return range != null && range.NextAction == Actions.ToReport ? range : null;
+        }
+
+        /// <summary>The start and end date of a report (the last ones to begin with); null when the user cancels.</summary>
+        private static cDateRange AskDates(DateTime? lastStart, DateTime? lastEnd)
+        {
+            var dates = xDateStartEnd.ShowForm(new cDateRange(lastStart ?? DateTime.Today, lastEnd ?? DateTime.Today), false);
+            return dates != null && dates.NextAction == Actions.ToReport ? dates : null;
         }
 
         /// <summary>The filters of a report (dates, stores, grouping); null when the user cancels.</summary>
@@ -124,7 +135,16 @@ namespace BackOfficeV1_4.Reports
             return filters != null && filters.Result != ResultEnum.cancel ? filters : null;
         }
 
-        private static cFilters AskFilters(cFilters last) { return Ask(last, xStoreFilter07.ShowForm); }
+        /// <summary>Dates, then the stores and grouping (departments, categories, vendors) of a report.</summary>
+        private static cFilters AskFilters(cFilters last)
+        {
+            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            if (dates == null) return null;
+            if (last == null) last = new cFilters(dates.StartDate, dates.EndDate);
+            last.StartDate = dates.StartDate;
+            last.EndDate = dates.EndDate;
+            return Ask(last, xStoreFilter07.ShowForm);
+        }
 
         /// <summary>Dates, stores and the chosen customers, as the customer reports take them.</summary>
         private static cCustomerDateRange AskCustomers(cFilters last)
