@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2.Filter_Forms
 {

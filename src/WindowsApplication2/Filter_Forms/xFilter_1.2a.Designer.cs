@@ -1,3 +1,5 @@
+using WindowsApplication2.Helper_Classes;
+
 namespace WindowsApplication2.Filter_Forms
 {
     partial class xFilter12a
