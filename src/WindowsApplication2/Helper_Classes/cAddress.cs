@@ -20,6 +20,30 @@ namespace WindowsApplication2.Helper_Classes
         public static string CityStateZip(Vendor pItem) { return pItem == null ? "" : CityStateZip(pItem.Addresses); }
         public static string CityStateZip(InvGroup pItem) { return pItem == null ? "" : CityStateZip(pItem.Addresses); }
 
+        /// <summary>
+        /// An address of the company on file with the same lines, city, state, zip and country
+        /// (compared without case or surrounding spaces), else null.
+        /// </summary>
+        public static Addresses FindAddress(string pAddress1, string pAddress2, string pCity, string pState, string pZip, string pCountry)
+        {
+            RdbQuery query = new RdbQuery(typeof(Addresses));
+            query.AddClause(AddressesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            query.AddClause(AddressesDataRow.Address1EntityColumn, EntityQueryOp.EQ, cString.Trim(pAddress1));
+            query.AddClause(AddressesDataRow.ZipEntityColumn, EntityQueryOp.EQ, cString.Trim(pZip));
+            foreach (Addresses address in xMainForm.mPersMgr.GetEntities<Addresses>(query, cCompany.StrategyVar(xMainForm.mPersMgr)))
+            {
+                AddressesDataRow row = address;
+                if (Same(row.Address2, pAddress2) && Same(row.City, pCity) && Same(row.State, pState) && Same(row.Country, pCountry))
+                    return address;
+            }
+            return null;
+        }
+
+        private static bool Same(string a, string b)
+        {
+            return string.Equals(cString.Trim(a), cString.Trim(b), System.StringComparison.OrdinalIgnoreCase);
+        }
+
         public static bool isNullEntity(Addresses pItem)
         {
             return pItem == null || pItem.IsNullEntity;

@@ -180,6 +180,12 @@ namespace WindowsApplication2.Helper_Classes
 
         #region Connection
         /// <summary>Queries go to the data server while it is connected, else to the cache.</summary>
+        /// <summary>The query strategy for the main persistence manager.</summary>
+        public static QueryStrategy StrategyVar()
+        {
+            return StrategyVar(xMainForm.mPersMgr);
+        }
+
         public static QueryStrategy StrategyVar(PersistenceManager pPersMgr)
         {
             return IsOffline(pPersMgr) ? QueryStrategy.CacheOnly : QueryStrategy.Normal;

@@ -18,6 +18,7 @@ namespace WindowsApplication2.Helper_Classes
             set { CompanySettings.Default.mSelectedPOLocation = value; }
         }
 
-        public static string mSelectedPONum { get; set; }
+        /// <summary>The number of the chosen purchase order.</summary>
+        public static long mSelectedPONum { get; set; }
     }
 }

@@ -10,14 +10,14 @@ using WindowsApplication2.Settings;
 namespace WindowsApplication2.Helper_Classes
 {
     /// <summary>
-    /// The technician's import tools: each reads a comma-separated file the user picks (thirty
+    /// The technician's import tools: each reads a comma-separated file the user picks (thirty-five
     /// columns a line, quoted fields may hold commas, a doubled quote is one quote) and hands its
     /// lines to the import or update wizard. Each needs the inventory import right and the daily
     /// security code.
     /// </summary>
     public class cDataImportClass
     {
-        private const int ColumnCount = 30;
+        private const int ColumnCount = 35;
 
         public static void InventoryImport(PersistenceManager pPersMgr)
         {
@@ -98,7 +98,7 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// Reads every line into thirty columns (missing ones are "", extra ones dropped). The
+        /// Reads every line into thirty-five columns (missing ones are "", extra ones dropped). The
         /// number of delimiters on the first line is kept in TempSettings.aColCount for the wizards.
         /// </summary>
         public static List<cDataImportData> ReadFile(string pFileName)

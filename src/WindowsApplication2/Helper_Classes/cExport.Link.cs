@@ -31,5 +31,25 @@ namespace WindowsApplication2.Helper_Classes
             else if (options.FileType == ".csv")
                 pLink.PrintingSystem.ExportToCsv(destFileName);
         }
+
+        /// <summary>
+        /// Writes the rows the view shows (as it filters and sorts them) to the folder, name and
+        /// file type already chosen in pOptions; nothing when the user cancelled.
+        /// </summary>
+        public static void Export_Run(cExportOptions pOptions, DevExpress.XtraGrid.Views.Grid.GridView pView)
+        {
+            if (pOptions == null || !pOptions.isContinue || pView == null) return;
+            string destFileName = System.IO.Path.Combine(pOptions.FolderPath, pOptions.FileName + pOptions.FileType);
+            PrintableComponentLink link = new PrintableComponentLink(new PrintingSystem()) { Component = pView };
+            link.CreateDocument();
+            if (pOptions.FileType == ".xls")
+                link.PrintingSystem.ExportToXls(destFileName);
+            else if (pOptions.FileType == ".xlsx")
+                link.PrintingSystem.ExportToXlsx(destFileName);
+            else if (pOptions.FileType == ".pdf")
+                link.PrintingSystem.ExportToPdf(destFileName);
+            else if (pOptions.FileType == ".csv")
+                link.PrintingSystem.ExportToCsv(destFileName);
+        }
     }
 }

@@ -92,7 +92,7 @@ namespace WindowsApplication2.Helper_Classes
             return xMainForm.mPersMgr.GetEntities<Inventory>(query, queryStrategy);
         }
 
-        public static Inventory getSingle(PersistenceManager pPersMgr, long pItemNum, QueryStrategy queryStrategy)
+        public static Inventory getSingle(PersistenceManager pPersMgr, long? pItemNum, QueryStrategy queryStrategy)
         {
             RdbQuery query = CompanyQuery();
             query.AddClause(Inventory.ItemNumEntityColumn, EntityQueryOp.EQ, pItemNum);

@@ -484,6 +484,18 @@ namespace WindowsApplication2.Helper_Classes
             return fItems;
         }
 
+        /// <summary>The customer's receipts in the range, read as the connection allows (from the cache when offline).</summary>
+        public static EntityList<ReceiptHeader> getList_Customer(long? pCustomerCode, DateTime pStart, DateTime pEnd)
+        {
+            return getList_Customer(pCustomerCode, pStart, pEnd, cCompany.StrategyVar(xMainForm.mPersMgr));
+        }
+
+        /// <summary>The customer's store credit receipts in the range, read as the connection allows.</summary>
+        public static EntityList<ReceiptHeader> getList_CustomerStoreCredit(long? pCustomerCode, DateTime pStart, DateTime pEnd)
+        {
+            return getList_CustomerStoreCredit(pCustomerCode, pStart, pEnd, cCompany.StrategyVar(xMainForm.mPersMgr));
+        }
+
         public static EntityList<ReceiptHeader> getList_Customer(long? pCustomerCode, DateTime pStart, DateTime pEnd
             , QueryStrategy queryStrategy)
         {

@@ -316,7 +316,7 @@ namespace WindowsApplication2.Helper_Classes
                 string status = "Processing Receipts";
                 cProgressBox.TimeSpan_set(oTimeSpan, iCounter, iRecordCount, closelast);
                 cProgressBox.UpdateProgress(iCounter, iRecordCount, status);
-                long invGroupId = Model.cReceiptDetail.InvGroupId(aDetail);
+                long invGroupId = cReceiptDetail.InvGroupId(aDetail);
                 Predicate<cSalesSummaryByStoreData> matchesByStore = pData => pData.ItemNum == aDetail.ItemNum && pData.StoreID == invGroupId;
                 aItemNum = 0;
                 aCost = 0;

@@ -11,7 +11,7 @@ namespace WindowsApplication2.Helper_Classes
         public cStoreSelect(InvGroup pStore)
         {
             isSelected = false;
-            InvGroupId = ((InvGroupDataRow)pStore).InvGroupId ?? 0;
+            InvGroupId = (long?)((InvGroupDataRow)pStore).InvGroupId ?? 0;
             StoreName = ((InvGroupDataRow)pStore).DisplayName;
             InvGroup = pStore;
         }

@@ -77,6 +77,17 @@ namespace WindowsApplication2.ModelHelpers
             return info;
         }
 
+        /// <summary>The customer code of the company's customer with this customer id, else null.</summary>
+        public static long? getCustomerCode(PersistenceManager pPersMgr, string pCustomerId)
+        {
+            if (string.IsNullOrWhiteSpace(pCustomerId)) return null;
+            RdbQuery query = CompanyQuery();
+            query.AddClause(CustomerDataRow.CustomerIdEntityColumn, EntityQueryOp.EQ, pCustomerId.Trim());
+            Customer customer = pPersMgr.GetEntity<Customer>(query, cCompany.StrategyVar(pPersMgr));
+            if (isNullEntity(customer)) return null;
+            return customer.CustomerCode;
+        }
+
         public static Customer getSingle(long? pCustomerCode, QueryStrategy pStrategy)
         {
             RdbQuery query = CompanyQuery();
