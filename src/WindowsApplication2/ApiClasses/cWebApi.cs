@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
@@ -13,7 +14,7 @@ namespace WindowsApplication2.ApiClasses
     /// web orders go to. StockUpdateMulti_Add queues the stock levels of changed items for the
     /// web store.
     /// </summary>
-    public static class cWebApi
+    public static partial class cWebApi
     {
         public static string provider
         {
@@ -100,6 +101,39 @@ namespace WindowsApplication2.ApiClasses
                 cDebug.log_General(String.Format("Web stock update: {0} item(s) not sent, no web store service is set", updates.Count));
             }
         }
+            /// <summary>
+        /// Ships web orders from the stores they were assigned to: each order's lines are taken
+        /// from that store's stock (written to the quantity audit with the order number), the order
+        /// is marked shipped today, and, when the web store gets stock levels, the new levels are
+        /// queued for it. With pSave the changes are saved at once.
+        /// </summary>
+        public static void ProcessShipWebHeader(PersistenceManager pPersMgr, EntityList<WebOrderHeader> pHeaders, bool pSave)
+        {
+            EntityList<Entity> changed = new EntityList<Entity>();
+            foreach (WebOrderHeader header in pHeaders)
+            {
+                WebOrderHeaderDataRow row = header;
+                long? store = row.InvGroupId ?? DefaultInvGroupId;
+                foreach (WebOrderDetail line in pPersMgr.GetEntities<WebOrderDetail>().Where(d => d.WebOrderHeaderId == row.Id))
+                {
+                    long qty = cConvert.ToInt64(line.ShippedQty);
+                    if (line.ItemNum == null || qty == 0) continue;
+                    InvStoreQuantity storeQty = cInvStoreQuantity.GetInvStoreQuantity_ItemStoreSingle(pPersMgr, line.ItemNum, store, QueryStrategy.Normal);
+                    if (cInvStoreQuantity.isNullEntity(storeQty)) continue;
+                    InvQtyAudit audit = cInvStoreQuantity.Set_LocationOHQty_Sub(pPersMgr, storeQty, qty, "Web Order", row.OrderNumber, "ProcessShipWebHeader");
+                    changed.Add(storeQty);
+                    if (audit != null) changed.Add(audit);
+                }
+                row.InvGroupId = store;
+                row.IsAssigned = true;
+                row.IsShipped = true;
+                row.ShippedOn = DateTime.Now;
+                row.ModifyDate = DateTime.Now;
+                changed.Add(header);
+            }
+            if (pSave && changed.Count > 0) cPersistenceHelper.SaveChanges_Catch(pPersMgr, changed);
+            if (sendStockUpdates) StockUpdateMulti_Add(pPersMgr, changed);
+        }
     }
 
     /// <summary>The web store services the setup screen offers.</summary>
@@ -107,7 +141,7 @@ namespace WindowsApplication2.ApiClasses
     {
         public static string[] GetList()
         {
-            return new string[] { "Prestashop" };
+            return new string[] { "Prestashop", "Magento" };
         }
     }
 }

@@ -1,0 +1,115 @@
+using System;
+using System.ServiceModel;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.MagentoSoap;
+using WindowsApplication2.Settings;
+
+namespace WindowsApplication2.ApiClasses
+{
+    /// <summary>
+    /// The link to a Magento web store: its address, API user and key, the date new orders are
+    /// read from and the size of a stock-update batch (kept in the user's settings), the login
+    /// test, the new orders read from it, and the state of the stock-level queue.
+    /// </summary>
+    public static class cMagento
+    {
+        public static string magentoUrl
+        {
+            get { return ApiSettings.Default.magento_Url; }
+            set { ApiSettings.Default.magento_Url = value; ApiSettings.Default.Save(); }
+        }
+
+        public static string Username
+        {
+            get { return ApiSettings.Default.magento_Username; }
+            set { ApiSettings.Default.magento_Username = value; ApiSettings.Default.Save(); }
+        }
+
+        public static string ApiKey
+        {
+            get { return ApiSettings.Default.magento_ApiKey; }
+            set { ApiSettings.Default.magento_ApiKey = value; ApiSettings.Default.Save(); }
+        }
+
+        /// <summary>Orders placed from this date on are read.</summary>
+        public static DateTime dateStart
+        {
+            get { return ApiSettings.Default.magento_DateStart; }
+            set { ApiSettings.Default.magento_DateStart = value; ApiSettings.Default.Save(); }
+        }
+
+        /// <summary>How many stock levels go to the web store in one call.</summary>
+        public static int updateBatchSize
+        {
+            get { return ApiSettings.Default.magento_UpdateBatchSize; }
+            set { ApiSettings.Default.magento_UpdateBatchSize = value; ApiSettings.Default.Save(); }
+        }
+
+        /// <summary>Whether stock levels are being sent now.</summary>
+        public static bool stockUpdateRunning { get; set; }
+
+        /// <summary>Stock levels waiting to be sent.</summary>
+        public static int updateListCount { get; set; }
+
+        private static PortTypeClient NewClient()
+        {
+            BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = 16 * 1024 * 1024 };
+            if ((magentoUrl ?? "").StartsWith("https", StringComparison.OrdinalIgnoreCase))
+                binding.Security.Mode = BasicHttpSecurityMode.Transport;
+            return new PortTypeClient(binding, new EndpointAddress(magentoUrl));
+        }
+
+        /// <summary>Logs in with the set user and key; answers what the store said, or why it failed.</summary>
+        public static string Login()
+        {
+            try
+            {
+                PortTypeClient client = NewClient();
+                string session = client.login(Username, ApiKey);
+                client.endSession(session);
+                return "Login successful.";
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "Magento Login");
+                return "Login failed: " + ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// Reads the web store's new orders and makes an order header for each one not on file
+        /// yet; answers how many were added. A failure to reach the store is logged and answers 0.
+        /// </summary>
+        public static int GetNewOrders(PersistenceManager pPersMgr)
+        {
+            try
+            {
+                PortTypeClient client = NewClient();
+                string session = client.login(Username, ApiKey);
+                apiCustomorderInfoResponseEntity[] orders = client.apiCustomorderInfo(session, new apiCustomorderInfoRequestEntity());
+                client.endSession(session);
+                int added = 0;
+                EntityList<WebOrderHeader> created = new EntityList<WebOrderHeader>();
+                foreach (apiCustomorderInfoResponseEntity order in orders ?? new apiCustomorderInfoResponseEntity[0])
+                {
+                    RdbQuery query = new RdbQuery(typeof(WebOrderHeader));
+                    query.AddClause(cPersistenceHelper.CompanyCodeClause);
+                    query.AddClause(WebOrderHeaderDataRow.OrderNumberEntityColumn, EntityQueryOp.EQ, order.OrderNo);
+                    if (pPersMgr.GetEntities<WebOrderHeader>(query).Count > 0) continue;
+                    created.Add(cWebOrderHeader.Create(pPersMgr, order));
+                    added++;
+                }
+                if (created.Count > 0) cPersistenceHelper.SaveChanges_Catch(pPersMgr, created);
+                return added;
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "Magento GetNewOrders");
+                return 0;
+            }
+        }
+    }
+}
