@@ -28,6 +28,12 @@ namespace WindowsApplication2
         private readonly MemoEdit memoNumbers = new MemoEdit();
         private readonly LabelControl labelCount = new LabelControl();
 
+        /// <summary>The serial numbers of the item of a store quantity row.</summary>
+        public xReceiveSNs(PersistenceManager pPersMgr, InvStoreQuantity pInvQty, long? pReceiveDetailId, int pCount)
+            : this(pPersMgr, pInvQty.InvGroupId, pReceiveDetailId, pCount, pInvQty.ItemNum)
+        {
+        }
+
         public xReceiveSNs(PersistenceManager pPersMgr, long? pInvGroupId, long? pReceiveDetailId, int pCount, long? pItemNum)
         {
             mPersMgr = pPersMgr;
