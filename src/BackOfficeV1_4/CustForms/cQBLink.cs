@@ -48,6 +48,14 @@ namespace BackOfficeV1_4.CustForms
             return result;
         }
 
+        /// <summary>The chart of accounts in QuickBooks: each account's full name and number.</summary>
+        public List<KeyValuePair<string, string>> DoAccountQuery2()
+        {
+            return Query("AccountQueryRq", "AccountRet")
+                .Select(ret => new KeyValuePair<string, string>(Value(ret, "FullName"), Value(ret, "AccountNumber")))
+                .ToList();
+        }
+
         /// <summary>Sends one qbXML query and returns the records of the reply; none where QuickBooks can't be reached.</summary>
         XElement[] Query(string pRequest, string pRecord)
         {
