@@ -20,7 +20,7 @@ namespace Model
     public static readonly EntityColumn CompanycodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "Companycode", typeof(long?), false);
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(CustomerAddress), "CustomerCode", typeof(long), false);
     public static readonly EntityColumn NicknameEntityColumn = new EntityColumn(typeof(CustomerAddress), "Nickname", typeof(string), false);
-    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "TaxGroupId", typeof(int), false);
+    public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(CustomerAddress), "TaxGroupId", typeof(int?), false);
 
     public virtual int Id
     {
@@ -64,9 +64,9 @@ namespace Model
       set { SetColumnValue(NicknameEntityColumn, value); }
     }
 
-    public virtual int TaxGroupId
+    public virtual int? TaxGroupId
     {
-      get { return GetColumnValue<int>(TaxGroupIdEntityColumn); }
+      get { return GetColumnValue<int?>(TaxGroupIdEntityColumn); }
       set { SetColumnValue(TaxGroupIdEntityColumn, value); }
     }
 
