@@ -20,6 +20,7 @@ namespace Model
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(COAExport), "ExportSetId", typeof(long?), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(COAExport), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(COAExport), "ModifyDate", typeof(DateTime), false);
+    public static readonly EntityColumn ExportVendorIdEntityColumn = new EntityColumn(typeof(COAExport), "ExportVendorId", typeof(int?), false);
 
     public virtual int Id
     {
@@ -61,6 +62,12 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(ModifyDateEntityColumn); }
       set { SetColumnValue(ModifyDateEntityColumn, value); }
+    }
+
+    public virtual int? ExportVendorId
+    {
+      get { return GetColumnValue<int?>(ExportVendorIdEntityColumn); }
+      set { SetColumnValue(ExportVendorIdEntityColumn, value); }
     }
 
     public COAImport COAImport

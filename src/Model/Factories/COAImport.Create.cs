@@ -6,11 +6,11 @@ namespace Model
 {
   public partial class COAImport
   {
-    public static COAImport Create(PersistenceManager pm, long id, string accountNumber, string accountName)
+    public static COAImport Create(PersistenceManager pm, long exportSetId, string accountNumber, string accountName)
     {
       COAImport entity = pm.CreateEntity<COAImport>();
       pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      entity.SetColumnValue(ExportSetIdEntityColumn, exportSetId);
       entity.SetColumnValue(AccountNumberEntityColumn, accountNumber);
       entity.SetColumnValue(AccountNameEntityColumn, accountName);
       entity.AddToManager();

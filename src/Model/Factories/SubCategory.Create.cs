@@ -19,8 +19,9 @@ namespace Model
     public static SubCategory Create(PersistenceManager pm, long? id)
     {
       SubCategory entity = pm.CreateEntity<SubCategory>();
-      pm.GenerateId(entity, IdEntityColumn);
-      entity.SetColumnValue(IdEntityColumn, id);
+      // A given id is kept; without one (as the import passes) the generated id stands.
+      if (id.HasValue) entity.SetColumnValue(IdEntityColumn, id);
+      else pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
