@@ -594,6 +594,10 @@ namespace Model
       new[] { LoyaltyDataRow.IdEntityColumn },
       new[] { LoyaltyAuditDataRow.LoyaltyIdEntityColumn });
 
+    public static readonly EntityRelation PayTemplateHeader_PayTemplateDetail = new EntityRelation("PayTemplateHeader_PayTemplateDetail",
+      new[] { PayTemplateHeaderDataRow.PayTemplateIdEntityColumn },
+      new[] { PayTemplateDetailDataRow.PayTemplateIdEntityColumn });
+
     public static readonly EntityRelation POHeader_POAddress = new EntityRelation("POHeader_POAddress",
       new[] { POHeaderDataRow.IdEntityColumn },
       new[] { POAddressDataRow.POHeaderIdEntityColumn });
