@@ -55,6 +55,11 @@ namespace WindowsApplication2.Reports
             Bands.AddRange(new Band[] { TopMargin, ReportHeader, PageHeader, GroupHeader, Detail, ReportFooter, BottomMargin });
         }
 
+        protected void SetTitle(string pTitle)
+        {
+            xTitle.Text = pTitle;
+        }
+
         /// <summary>Shows the period the rows cover.</summary>
         protected void SetPeriod(DateTime pStart, DateTime pEnd)
         {
