@@ -48,7 +48,19 @@ namespace WindowsApplication2
 
             // A ClickOnce update that has started restarts the program when it is done; until then
             // only its progress is shown.
-            if (CheckForUpdate())
+            // Where the runtime has no ClickOnce deployment (Mono has no System.Deployment), the
+            // program is not network-deployed and there is no update to look for.
+            bool updating;
+            try
+            {
+                updating = CheckForUpdate();
+            }
+            catch (Exception ex) when (ex is TypeLoadException || ex is System.IO.FileNotFoundException)
+            {
+                cDebug.log_ExMessage(ex, "CheckForUpdate");
+                updating = false;
+            }
+            if (updating)
             {
                 xtraTabControl1.Visible = true;
                 xtraTabControl1.SelectedTabPage = tabUpdate;
