@@ -19,6 +19,24 @@ namespace WindowsApplication2.Helper_Classes
             return false;
         }
 
+        /// <summary>The customer's audit rows of one account type in the range, oldest first.</summary>
+        public static EntityList<AccountAudit> getByCustomerDateRangeAccountType(long? pCustomerCode, DateTime pStart, DateTime pEnd, string pAccountType)
+        {
+            return cPersistenceHelper.GetAccountAudit_CustomerTimeSpan(xMainForm.mPersMgr, pAccountType, pCustomerCode, pStart, pEnd, cCompany.StrategyVar(xMainForm.mPersMgr));
+        }
+
+        /// <summary>The company's audit rows with these ids (for example the payments an AR charge names).</summary>
+        public static EntityList<AccountAudit> getByIdList(List<long> pIds)
+        {
+            EntityList<AccountAudit> result = new EntityList<AccountAudit>();
+            if (pIds == null || pIds.Count == 0) return result;
+            RdbQuery query = new RdbQuery(typeof(AccountAudit));
+            query.AddClause(cPersistenceHelper.CompanyCodeClause);
+            query.AddClause(AccountAuditDataRow.IdEntityColumn, EntityQueryOp.In, pIds.Cast<object>().ToArray());
+            result.ReplaceRange(xMainForm.mPersMgr.GetEntities<AccountAudit>(query, cCompany.StrategyVar(xMainForm.mPersMgr)));
+            return result;
+        }
+
         /// <summary>
         /// For every customer, marks the AR charges paid off from the current on-account balance,
         /// taking the oldest charges as paid first: the newest charges that add up to the balance
