@@ -393,11 +393,11 @@ namespace WindowsApplication2.Helper_Classes
                 vPCount++;
                 cProgressBox.UpdateProgress(vPCount, vTotal, "Loading Store Data");
                 LoadPriceChangeHistory(vGroup);
-                LoadStoreItemQuantities(vGroup.InvGroupId);
-                LoadStoreItemReceipts(vGroup.InvGroupId);
-                LoadStoreItemSalesOrder(vGroup.InvGroupId);
-                LoadStoreItemServiceOrder(vGroup.InvGroupId);
-                LoadStoreItemReceiving(vGroup.InvGroupId);
+                LoadStoreItemQuantities((long)vGroup.InvGroupId);
+                LoadStoreItemReceipts((long)vGroup.InvGroupId);
+                LoadStoreItemSalesOrder((long)vGroup.InvGroupId);
+                LoadStoreItemServiceOrder((long)vGroup.InvGroupId);
+                LoadStoreItemReceiving((long)vGroup.InvGroupId);
             }
             TraceFns.WriteLineIf(DebugSettings.Default.Reports, "Cycle InvGroups Time: " + DateTime.Now.Subtract(vStart).ToTimeDuration());
         }
