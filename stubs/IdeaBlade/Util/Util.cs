@@ -32,8 +32,15 @@ namespace IdeaBlade.Util
     public class RemotingConfig
     {
       public bool RemotePersistenceEnabled { get; set; }
-      public string RemoteBaseUrl { get; set; }
-      public string RemoteServerUrl { get; set; }
+      /// <summary>The server's base address, as the suite's configuration defaults it.</summary>
+      public string RemoteBaseUrl { get; set; } = "http://localhost";
+      string mRemoteServerUrl;
+      /// <summary>The persistence server's address: as set, else the base address with the default port and service.</summary>
+      public string RemoteServerUrl
+      {
+        get { return mRemoteServerUrl ?? (RemoteBaseUrl ?? "http://localhost") + ":9009/PersistenceServer"; }
+        set { mRemoteServerUrl = value; }
+      }
     }
   }
 
