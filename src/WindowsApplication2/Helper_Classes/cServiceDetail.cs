@@ -143,7 +143,7 @@ namespace WindowsApplication2.Helper_Classes {
         public static EntityList<ServiceDetail> getList(PersistenceManager pPersMgr, ArrayList filterInvGroup, DateTime start, DateTime end) {
             List<long> invGrpIds = new List<long>();
             foreach (InvGroup invGrp in filterInvGroup) {
-                invGrpIds.Add(invGrp.InvGroupId ?? 0);
+                invGrpIds.Add((long?)invGrp.InvGroupId ?? 0);
             }
 
             // The inventory groups are turned into location ids, and headers are then filtered
