@@ -1,4 +1,4 @@
-// Settings group "ApiSettings": web shop (Prestashop) connection. A user-scoped settings class as the settings designer makes it;
+// Settings group "ApiSettings": web shop (Prestashop, Magento) connection. A user-scoped settings class as the settings designer makes it;
 // values are kept in the user's configuration file by Save().
 using System;
 using System.Collections;
@@ -56,6 +56,41 @@ namespace WindowsApplication2.Settings {
         public bool WebApiSendStockUpdates {
             get { return ((bool)(this["WebApiSendStockUpdates"])); }
             set { this["WebApiSendStockUpdates"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string magento_Url {
+            get { return ((string)(this["magento_Url"])); }
+            set { this["magento_Url"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string magento_Username {
+            get { return ((string)(this["magento_Username"])); }
+            set { this["magento_Username"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string magento_ApiKey {
+            get { return ((string)(this["magento_ApiKey"])); }
+            set { this["magento_ApiKey"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("2000-01-01")]
+        public DateTime magento_DateStart {
+            get { return ((DateTime)(this["magento_DateStart"])); }
+            set { this["magento_DateStart"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("100")]
+        public int magento_UpdateBatchSize {
+            get { return ((int)(this["magento_UpdateBatchSize"])); }
+            set { this["magento_UpdateBatchSize"] = value; }
         }
 
         [UserScopedSetting()]
