@@ -17,7 +17,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// <summary>The field name under which price changes are kept.</summary>
         public const string fieldPrice = "Price";
 
-        static readonly string[] skipColumns = { "ModifyDate", "CreateDate", "TempQty", "OnHandTemp", "OnHandDest", "OnOrderTemp2", "orderQty" };
+        static readonly string[] skipColumns = { "ModifyDate", "ImageUrl", "CreateDate", "TempQty", "OnHandTemp", "OnHandDest", "OnOrderTemp2", "orderQty" };
 
         /// <summary>
         /// One history row for each column of a changed item whose value differs from the value
@@ -45,9 +45,11 @@ namespace BackOfficeV1_4.Helper_Classes
             return ret;
         }
 
+        /// <summary>No value: null, empty text, false or zero (the screen writes these for an unset field).</summary>
         static bool IsBlank(object pValue)
         {
-            return pValue == null || pValue == DBNull.Value || (pValue is string s && s == "");
+            return pValue == null || pValue == DBNull.Value || (pValue is string s && s == "") || (pValue is bool b && !b)
+                || (pValue is decimal d && d == 0m) || (pValue is int i && i == 0) || (pValue is long l && l == 0);
         }
 
         static string ToText(object pValue)

@@ -67,8 +67,10 @@ namespace BackOfficeV1_4.InvForms
 
                 // A new item starts on the Required tab, which asks only for what an item must have;
                 // an existing item has no use for it.
-                tabRequired.PageVisible = isCreatingNewItem;
+                // The page to show is chosen before the Required page is hidden, so the shown page
+                // is never the one taken away.
                 tabCtrlMain.SelectedTabPage = isCreatingNewItem ? tabRequired : tabGeneral;
+                tabRequired.PageVisible = isCreatingNewItem;
                 if (isCreatingNewItem)
                 {
                     buttonSave.Enabled = false;
