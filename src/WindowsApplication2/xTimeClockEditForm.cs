@@ -179,6 +179,7 @@ namespace WindowsApplication2
         #region    mEmployeeBS_PositionChanged
         private void mEmployeeBS_PositionChanged(object sender, EventArgs e)
         {
+            if (mPersMgr == null || mEmployeeBS.Position < 0 || mEmployeeBS.Position >= mEmployeeBS.Count) return; // Mono's BindingSource.EndInit raises it before the form has its manager and employees
             // Refresh paints the wait panel straight away, before the blocking query runs.
             // gridControl1_Paint hides it again once the grid redraws.
             panelWait.Visible = true;
