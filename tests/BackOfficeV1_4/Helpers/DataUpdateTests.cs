@@ -51,5 +51,34 @@ namespace Tests.BackOfficeV1_4.Helpers
                 Assert.StartsWith("1 updated, 1 not found", ((LabelControl)typeof(xDataUpdateWizard).GetField("labelResult", flags).GetValue(wizard)).Text);
             }
         }
+
+        [Fact]
+        public void QuantitiesOfTheFileSetTheStoresOnHandThroughTheAudit()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            InvGroup store = pm.CreateEntity<InvGroup>();
+            store.InvGroupId = 10; store.DisplayName = "Harbor";
+            pm.AddEntity(store);
+            cCompany.currentInvGroup = store;
+            Inventory item = pm.CreateEntity<Inventory>();
+            item.ItemNum = 5; item.Sku = "BOOT-9"; item.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(item);
+            InvStoreQuantity qty = pm.CreateEntity<InvStoreQuantity>();
+            qty.Id = 1; qty.ItemNum = 5; qty.InvGroupId = 10; qty.LocationOHQty = 4; qty.Inactive = false; qty.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(qty);
+
+            var rows = new List<cDataImportData> { Row("BOOT-9", "9") };
+            using (var wizard = new xDataUpdateWizard(pm, rows, eDataUpdateKind.QuantityImport))
+            {
+                typeof(xDataUpdateWizard).GetMethod("Apply", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, null);
+            }
+            cCompany.currentInvGroup = null;
+
+            Assert.Equal(9L, qty.LocationOHQty);
+            InvQtyAudit audit = Assert.Single(pm.GetEntities<InvQtyAudit>(QueryStrategy.CacheOnly));
+            Assert.Equal(5L, audit.QtyDelta);
+            Assert.Equal("HO Quantity Import", audit.Source);
+        }
     }
 }
