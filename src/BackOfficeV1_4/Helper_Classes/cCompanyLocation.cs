@@ -115,7 +115,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// <summary>Store name by workstation location id.</summary>
         public static Dictionary<string, string> getStoreNameList()
         {
-            Dictionary<long, string> stores = cInvGroup.getActive(true).ToDictionary(x => (long?)((InvGroupDataRow)x).InvGroupId ?? 0, x => ((InvGroupDataRow)x).DisplayName);
+            Dictionary<long, string> stores = cInvGroup.getActive(true).ToDictionary(x => ((InvGroupDataRow)x).InvGroupId, x => ((InvGroupDataRow)x).DisplayName);
             Dictionary<string, string> dict = new Dictionary<string, string>();
             foreach (CompanyLocationDataRow wkst in getList())
             {

@@ -10,6 +10,7 @@ namespace Tests.BackOfficeV1_4.Helpers
     /// Automatic assignment of a web order to a store: the store that holds enough of every line
     /// gets it; with no such store the order stays unassigned.
     /// </summary>
+    [Collection("Screens")]
     public class WebOrderAssignTests
     {
         private static PersistenceManager pm;

@@ -12,6 +12,7 @@ namespace Tests.BackOfficeV1_4.Helpers
     /// The web-order poll's conversion of cart-service orders: each order not yet on file becomes a
     /// web order header with its customer, shipping address and totals, and one line per product.
     /// </summary>
+    [Collection("Screens")]
     public class WebOrderConversionTests
     {
         private static Json.Order Order(long number)
