@@ -297,7 +297,8 @@ namespace WindowsApplication2
                     changes.Add(item);
                 }
             }
-            ComputeTotal();
+            // DistributeFreight above ran ComputeTotal, which put the receipt's cost on the
+            // vendor's AP balance once; running it again would add it twice.
             Vendor vendor = h.Vendor;
             if (vendor != null && !vendor.IsNullEntity) changes.Add(vendor);
             h.ModifyDate = DateTime.Now;
