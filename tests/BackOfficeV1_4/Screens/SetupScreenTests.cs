@@ -11,7 +11,7 @@ namespace Tests.BackOfficeV1_4.Screens
 {
     /// <summary>
     /// Customer category discounts (customer edit, "Edit Discounts"), the accounting export set's
-    /// chart of accounts (setup, export sets).
+    /// chart of accounts (setup, export sets), and AR statements to PDF (customer list, "Batch PDF").
     /// </summary>
     [Collection("Screens")]
     public class SetupScreenTests
@@ -84,6 +84,29 @@ namespace Tests.BackOfficeV1_4.Screens
                 Assert.Equal((int)(n % 1000000000), export.COAId);
                 Assert.Equal(sales.Id, export.COAImportId);
             }
+        }
+
+        [Fact]
+        public void BatchStatementsWriteAPdfForEachCustomerWithABalance()
+        {
+            PersistenceManager pm = NewManager();
+            foreach (var (code, balance) in new[] { (n, 25m), (n + 1, 0m) })
+            {
+                Customer c = pm.CreateEntity<Customer>();
+                c.CustomerCode = code; c.FullName = "Customer " + code; c.CompanyCode = cCompany.CompanyCode; c.OnAccountBalance = balance;
+                pm.AddEntity(c);
+            }
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "statements" + n);
+            System.IO.Directory.CreateDirectory(folder);
+            var range = new global::BackOfficeV1_4.Filters.cDateRangeWPath(new System.DateTime(2024, 5, 1), new System.DateTime(2024, 5, 31));
+            range.Path = folder;
+            range.NextAction = global::BackOfficeV1_4.Filters.Actions.ToReport;
+
+            global::BackOfficeV1_4.Reports.cARReports.DateRange_MultiCustomer(pm, range);
+
+            string[] files = System.IO.Directory.GetFiles(folder).Select(System.IO.Path.GetFileName).ToArray();
+            Assert.Contains("Statement " + n + " Customer " + n + " 2024-05-31.pdf", files);
+            Assert.DoesNotContain(files, f => f.StartsWith("Statement " + (n + 1) + " "));
         }
     }
 }
