@@ -672,7 +672,7 @@ namespace WindowsApplication2.Wizards
                     // Get Source Quantities
                     cProgressBox.UpdateProgress(counter, counterMax, "Loading Source Store Quantities");
                     EntityList<InvStoreQuantity> invStoreQtysSource = new EntityList<InvStoreQuantity>();
-                    invStoreQtysSource.ReplaceRange(cInvStoreQuantity.getItemStore(itemNumList, storeSource.InvGroupId, QueryStrategy.CacheOnly, "Loading Source Store Quantities", true));
+                    invStoreQtysSource.ReplaceRange(cInvStoreQuantity.getItemStore(new ArrayList(itemNumList), storeSource.InvGroupId, QueryStrategy.CacheOnly, "Loading Source Store Quantities", true));
                     // A source quantity is kept only when its item's department and its vendor are
                     // both among the selected codes. ArrayList.Contains compares with Equals, so
                     // boxed codes match by value.
@@ -702,7 +702,7 @@ namespace WindowsApplication2.Wizards
                     cProgressBox.UpdateProgress(counter, counterMax, "Loading Destination Quantities");
                     // Quantities for every store except the source are loaded here; the store
                     // filter below narrows them to the chosen destinations.
-                    invStoreQtysDest.ReplaceRange(cInvStoreQuantity.getItemExcludeStore(itemNumList2, storeSource.InvGroupId, QueryStrategy.CacheOnly, "Loading Destination Quantities", true));
+                    invStoreQtysDest.ReplaceRange(cInvStoreQuantity.getItemExcludeStore(new ArrayList(itemNumList2), storeSource.InvGroupId, QueryStrategy.CacheOnly, "Loading Destination Quantities", true));
 
                     storeDestLoadTime = storeDestLoadTime.Add(System.DateTime.Now.Subtract(addToTime));
                     addToTime = System.DateTime.Now;
