@@ -406,6 +406,15 @@ namespace DevExpress.XtraTab
                         base.TabPages.Insert(i, want[i]);
                     }
                     if (selected != null && base.TabPages.Contains(selected)) SelectedTab = selected;
+                    // Mono leaves the page that takes a removed selected page's place hidden (its
+                    // index did not change): selecting away and back shows it.
+                    var now = SelectedTab;
+                    if (now != null && !now.Visible && Created)
+                    {
+                        int at = SelectedIndex;
+                        if (TabCount > 1) { SelectedIndex = at == 0 ? 1 : 0; SelectedIndex = at; }
+                        else now.Visible = true;
+                    }
                 }
             }
             finally { syncing = false; }
