@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Reflection;
+using BackOfficeV1_4;
+using IdeaBlade.Persistence;
+using Xunit;
+
+namespace Tests.BackOfficeV1_4.Start
+{
+    /// <summary>
+    /// The local-database sync: the completion handler reads the table and the stage from the
+    /// request token and picks the table's next step.
+    /// </summary>
+    [Collection("Screens")]
+    public class SyncDispatchTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static void Complete(Form1 form, string token)
+        {
+            var args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(), null, false, token);
+            typeof(Form1).GetMethod("localPersMgr_GetEntitiesCompleted", Private).Invoke(form, new object[] { null, args });
+        }
+
+        static T Field<T>(Form1 form, string name)
+        {
+            return (T)typeof(Form1).GetField(name, Private).GetValue(form);
+        }
+
+        [Fact]
+        public void AnEmptyCutoffEndsTheTableAndStartsTheNextTableOfItsSet()
+        {
+            using (var form = new Form1())
+            {
+                Complete(form, "async_Barcodes_0_cutoff");
+
+                // Barcodes is in set 2, whose head (Inventory) took its turn and went to the end.
+                Assert.Equal(new List<string> { "Barcodes", "InvWebField", "PackagesGroup", "InvSN", "InvKitItems", "Inventory" }, Field<List<string>>(form, "async_set02"));
+                Assert.Equal(1L, Field<long>(form, "async_Inventory_countCutoff"));
+                Assert.Equal(0L, Field<long>(form, "async_Barcodes_countDelta"));
+            }
+        }
+
+        [Fact]
+        public void ACleanBatchSendsTheNextWhileScriptsAreQueued()
+        {
+            using (var form = new Form1())
+            {
+                var queued = Field<List<string>>(form, "async_Customer_sqlList");
+                queued.Add("DECLARE @count bigint SELECT 'InsertDone' ");
+
+                Complete(form, "async_Customer_0_update");
+
+                // The queued script went into the next batch, and is kept for a one-by-one retry.
+                Assert.Empty(queued);
+                Assert.Single(Field<List<string>>(form, "async_Customer_sqlTemp"));
+                Assert.Equal(1L, Field<long>(form, "async_Customer_countUpdate"));
+            }
+        }
+
+        [Fact]
+        public void ATokenThatIsNotASyncTokenIsLeftAlone()
+        {
+            using (var form = new Form1())
+            {
+                Complete(form, "cDynamicEntity_1");
+                Assert.Equal("Inventory", Field<List<string>>(form, "async_set02")[0]);
+            }
+        }
+    }
+}
