@@ -85,6 +85,18 @@ namespace WindowsApplication2
             return pPersMgr.GetEntities<InvStoreQuantity>(query, cCompany.StrategyVar(pPersMgr));
         }
 
+        /// <summary>The same for a typed list of item numbers.</summary>
+        public static EntityList<InvStoreQuantity> getItemStore(IEnumerable<long> pItemNums, long? pInvGroupId, QueryStrategy pStrategy, string pMessage, bool pLog)
+        {
+            return getItemStore(new ArrayList(pItemNums.ToList()), pInvGroupId, pStrategy, pMessage, pLog);
+        }
+
+        /// <summary>The same for a typed list of item numbers.</summary>
+        public static EntityList<InvStoreQuantity> getItemExcludeStore(IEnumerable<long> pItemNums, long? pInvGroupId, QueryStrategy pStrategy, string pMessage, bool pLog)
+        {
+            return getItemExcludeStore(new ArrayList(pItemNums.ToList()), pInvGroupId, pStrategy, pMessage, pLog);
+        }
+
         /// <summary>The quantities of the items at the store, from the main manager; pMessage is logged with the time taken.</summary>
         public static EntityList<InvStoreQuantity> getItemStore(ArrayList pItemNums, long? pInvGroupId, QueryStrategy pStrategy, string pMessage, bool pLog)
         {
