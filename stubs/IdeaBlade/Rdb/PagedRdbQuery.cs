@@ -14,19 +14,20 @@ namespace IdeaBlade.Persistence.Rdb
     {
       Query = query;
       PageSize = 100;
+      CurrentPage = 1;
     }
 
     public EntityQuery Query { get; private set; }
     public Type EntityType { get { return Query.EntityType; } }
     public int PageSize { get; set; }
     public bool PagesShouldOverlap { get; set; }
-    /// <summary>The page to answer next, from 0.</summary>
+    /// <summary>The page to answer next, from 1 (0 and below answer the first page too).</summary>
     public int CurrentPage { get; set; }
     public bool IsLastPage { get; private set; }
 
     public bool IsFirstPage
     {
-      get { return CurrentPage == 0; }
+      get { return CurrentPage <= 1; }
     }
 
     public void NextPage()
@@ -36,7 +37,7 @@ namespace IdeaBlade.Persistence.Rdb
 
     public void FirstPage()
     {
-      CurrentPage = 0;
+      CurrentPage = 1;
     }
 
     /// <summary>The current page out of the whole ordered answer.</summary>
@@ -44,7 +45,7 @@ namespace IdeaBlade.Persistence.Rdb
     {
       int size = Math.Max(1, PageSize);
       int step = PagesShouldOverlap && size > 1 ? size - 1 : size;
-      int start = CurrentPage * step;
+      int start = (Math.Max(1, CurrentPage) - 1) * step;
       List<T> page = all.Skip(start).Take(size).ToList();
       IsLastPage = start + size >= all.Count;
       return page;
