@@ -307,9 +307,9 @@ namespace BackOfficeV1_4.InvForms
         private bool SaveItem()
         {
             string sku = (textSku.Text ?? "").Trim();
-            if (sku == "" || string.IsNullOrWhiteSpace(textDescription.Text))
+            if (sku == "")
             {
-                XtraMessageBox.Show("An item needs an item number and a description.");
+                XtraMessageBox.Show("An item needs an item number.");
                 return false;
             }
             if (sku != (mInvItem.Sku ?? "") && cBarcode.CheckBarcodeExists(mInvItem.ItemNum, sku))
@@ -417,10 +417,13 @@ namespace BackOfficeV1_4.InvForms
 
         private void timerEnableSave_Tick(object sender, EventArgs e)
         {
-            // A new item can be saved once it has a number, a description and a department.
+            // A new item can be saved once the fields the Required page marks with * are filled:
+            // number, department, vendor, cost and retail price.
             buttonSave.Enabled = !string.IsNullOrWhiteSpace(textSku.Text)
-                && !string.IsNullOrWhiteSpace(textDescription.Text)
-                && lookupDepartment.EditValue != null;
+                && lookupDepartment.EditValue != null
+                && lookupVendor_gen.EditValue != null
+                && !string.IsNullOrWhiteSpace(txtCost.Text)
+                && !string.IsNullOrWhiteSpace(txtPrice.Text);
         }
 
         #endregion
