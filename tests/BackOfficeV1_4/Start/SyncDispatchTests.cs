@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using BackOfficeV1_4;
 using IdeaBlade.Persistence;
+using Model;
 using Xunit;
 
 namespace Tests.BackOfficeV1_4.Start
@@ -64,6 +65,27 @@ namespace Tests.BackOfficeV1_4.Start
             {
                 Complete(form, "cDynamicEntity_1");
                 Assert.Equal("Inventory", Field<List<string>>(form, "async_set02")[0]);
+            }
+        }
+        [Fact]
+        public void ChangedRowsFromTheServerAreQueuedAsLocalScriptsAndSent()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            Barcodes row = pm.CreateEntity<Barcodes>();
+            row.Id = 7; row.Barcode = "0123456789012"; row.CompanyCode = 1; row.ItemNum = 42; row.ModifyDate = new System.DateTime(2024, 5, 1);
+            pm.AddEntity(row);
+
+            using (var form = new Form1())
+            {
+                var args = new GetEntitiesCompletedEventArgs(new EntityList<Entity> { row }, null, false, "async_Barcodes_0_query");
+                typeof(Form1).GetMethod("mPersMgr_GetEntitiesCompleted", Private).Invoke(form, new object[] { null, args });
+
+                // One insert-or-update script for the row went out in the first batch.
+                string script = Assert.Single(Field<List<string>>(form, "async_Barcodes_sqlTemp"));
+                Assert.Contains("0123456789012", script);
+                Assert.Contains("SELECT 'InsertDone'", script);
+                Assert.Empty(Field<List<string>>(form, "async_Barcodes_sqlList"));
+                Assert.Equal(1L, Field<long>(form, "async_Barcodes_countUpdate"));
             }
         }
     }
