@@ -13,8 +13,8 @@ namespace Model
     {
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "Id", typeof(int), true);
-    public static readonly EntityColumn PayTemplateIdEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "PayTemplateId", typeof(int), false);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "Id", typeof(int), false);
+    public static readonly EntityColumn PayTemplateIdEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "PayTemplateId", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "Description", typeof(string), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(PayTemplateHeader), "Inactive", typeof(bool?), false);
