@@ -1,0 +1,53 @@
+using System.Reflection;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2;
+using Xunit;
+
+namespace Tests.WindowsApplication2.Start
+{
+    /// <summary>
+    /// The customer screen opens on the customer picked in the list and shows its fields; its
+    /// checks refuse a customer id another customer of the company has.
+    /// </summary>
+    [Collection("Screens")]
+    public class CustomerEditTests
+    {
+        [Fact]
+        public void OpensOnThePickedCustomerReadOnlyUntilEdit()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = 1; emp.CompanyCode = 7; pm.AddEntity(emp);
+            CommonUser.CurrentUser = emp;
+            global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 7;
+            foreach (var c in new[] { new { Code = 11L, Id = "100", First = "Ann", Last = "Lee" }, new { Code = 12L, Id = "200", First = "Bob", Last = "Ray" } })
+            {
+                Customer cust = pm.CreateEntity<Customer>();
+                cust.CustomerCode = c.Code; cust.CompanyCode = 7; cust.CustomerId = c.Id; cust.FirstName = c.First; cust.LastName = c.Last; cust.FullName = c.First + " " + c.Last;
+                pm.AddEntity(cust);
+            }
+            global::WindowsApplication2.Settings.CompanySettings.Default.SelectedCustomer = 11;
+
+            using (var form = new xCustomerEdit(pm, false))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("Ann", Field<Control>(form, "mFirstName_TE").Text);
+                Assert.Equal("100", Field<Control>(form, "mCustomerId_TE").Text);
+
+                var id = Field<global::DevExpress.XtraEditors.TextEdit>(form, "mCustomerId_TE");
+                Assert.True(id.Properties.ReadOnly);
+                typeof(xCustomerEdit).GetMethod("SetEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { true });
+                Assert.False(id.Properties.ReadOnly);
+                Assert.Equal("Save", Field<Control>(form, "mSaveButton").Text);
+                form.Close();
+            }
+        }
+
+        static T Field<T>(object pObject, string pName)
+        {
+            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
+        }
+    }
+}
