@@ -1,6 +1,7 @@
 using System.Linq;
 using BackOfficeV1_4;
 using BackOfficeV1_4.CustForms;
+using BackOfficeV1_4.EmpForms.Commission_Templates;
 using BackOfficeV1_4.ExportSetFiles;
 using BackOfficeV1_4.Helper_Classes;
 using IdeaBlade.Persistence;
@@ -11,7 +12,7 @@ namespace Tests.BackOfficeV1_4.Screens
 {
     /// <summary>
     /// Customer category discounts (customer edit, "Edit Discounts"), the accounting export set's
-    /// chart of accounts (setup, export sets), and AR statements to PDF (customer list, "Batch PDF").
+    /// chart of accounts (setup, export sets), AR statements to PDF (customer list, "Batch PDF") and commission templates (employees).
     /// </summary>
     [Collection("Screens")]
     public class SetupScreenTests
@@ -107,6 +108,26 @@ namespace Tests.BackOfficeV1_4.Screens
             string[] files = System.IO.Directory.GetFiles(folder).Select(System.IO.Path.GetFileName).ToArray();
             Assert.Contains("Statement " + n + " Customer " + n + " 2024-05-31.pdf", files);
             Assert.DoesNotContain(files, f => f.StartsWith("Statement " + (n + 1) + " "));
+        }
+
+        [Fact]
+        public void ACommissionTemplateIsSavedWithItsTiers()
+        {
+            PersistenceManager pm = NewManager();
+
+            using (xPayTemplate screen = new xPayTemplate(pm))
+            {
+                PayTemplateHeader header = screen.AddTemplate("Sales floor " + n);
+                PayTemplateDetail first = screen.AddTier();
+                first.SalesTo = 1000m; first.CommPerc = 2m;
+                PayTemplateDetail second = screen.AddTier();
+                second.CommPerc = 3m;
+                Assert.True(screen.Save());
+
+                Assert.Equal(1000m, second.SalesFrom);
+                Assert.Equal(2, pm.GetEntities<PayTemplateDetail>().Count(d => d.PayTemplateId == header.PayTemplateId));
+                Assert.Equal(System.Data.DataRowState.Unchanged, header.RowState);
+            }
         }
     }
 }
