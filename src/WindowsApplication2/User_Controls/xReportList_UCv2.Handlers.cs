@@ -237,7 +237,7 @@ namespace WindowsApplication2.User_Controls
             report.ShowPreviewDialog();
         }
 
-        private void tileTillAdjust_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTillAdjust_ItemClick(object sender, TileItemEventArgs e) { cTillAdjust.TillAdjustReport(mPersMgr); }
 
         /// <summary>Store credit report: the store credit tenders taken over the filter's dates.</summary>
         private void tileStoreCredit_ItemClick(object sender, TileItemEventArgs e)
@@ -270,7 +270,7 @@ namespace WindowsApplication2.User_Controls
         private void tileDefectiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileHourlyUnitsSold_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileLostSaleDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileSaleComparison_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSaleComparison_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesComparisonCyLy.RunReport(mPersMgr); }
         private void tileOpenSoDeposits_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileOpenServiceOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileOpenServiceSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
@@ -295,14 +295,14 @@ namespace WindowsApplication2.User_Controls
         private void tileCustomTenders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileTaxGroupTest_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileReviewReturns_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewReturns_ItemClick(object sender, TileItemEventArgs e) { new cReturnReport().ReturnReport(mPersMgr); }
         private void tileReviewSalesOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewEstimates_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewServiceOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewZouts_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileServiceOrderJobCost_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileLocationRevenue_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileSizeOnHandOnOrderReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSizeOnHandOnOrderReport_ItemClick(object sender, TileItemEventArgs e) { Helper_Classes.Reporting.cSizeSaleOnHandOnOrder.StartProcessing(); }
 
         private void tileEpsLog_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
@@ -400,27 +400,27 @@ namespace WindowsApplication2.User_Controls
 
         #region Retail metric
 
-        private void tileRMSalesInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRMSalesInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailMetricReport.RunReport(mPersMgr); }
         private void tileRMInvSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileMarkdownDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileMarkdownSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileMarkdownDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReport(mPersMgr); }
+        private void tileMarkdownSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReportSummary(mPersMgr); }
         private void tileSales52Week_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileRetailYtdInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailYtdInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailYTDInventoryReport.RunReport(mPersMgr); }
         private void tileRetailVendInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileRetailBrandInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailBrandInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailMetricReport.RunReportBrand(mPersMgr); }
         private void tileStoreInvSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileOnOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileOnOrderSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOnOrderSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailOnOrderSummaryReport.RunReport(mPersMgr); }
         private void tileRetailBackOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileRetailBackOrderSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
-        private void tileBestSellarMetric_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileBestSellarMetricStore_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileBestSellarMetric_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cBestSellerMetricReport.RunReport(mPersMgr, false); }
+        private void tileBestSellarMetricStore_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cBestSellerMetricReport.RunReport(mPersMgr, true); }
 
-        private void tileOneWeekSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOneWeekSales_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cOneWeekSalesReport.RunReport(mPersMgr); }
         private void tileSalesSumStyle_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileSalesSumStore_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSalesSumStore_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesSummaryByStoreReport.RunReport(mPersMgr, false); }
 
         /// <summary>Store sales metric: each store's units, sales, margin and transaction averages over the filter's dates.</summary>
         private void tileStoreSalesMetric_ItemClick(object sender, TileItemEventArgs e)
@@ -431,8 +431,8 @@ namespace WindowsApplication2.User_Controls
             xrStoreSalesMetric.PrintReport(rows);
         }
 
-        private void tileWhatShouldIBuy_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileSalesByTurn_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileWhatShouldIBuy_ItemClick(object sender, TileItemEventArgs e) { cOpenToBuy.RunReport(mPersMgr); }
+        private void tileSalesByTurn_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesSummaryByStoreReport.RunReportAlt(mPersMgr, false); }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e) { e.Result = ((BackgroundJob)e.Argument).Work(); }
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { timer1.Stop(); panelRetailMetricProcessing.Visible = false; JobDone(sender, e); }
