@@ -209,6 +209,12 @@ namespace WindowsApplication2
             return ChangeQty(pPersMgr, pItem, pQty, pSource, pDocument, pCreationPoint);
         }
 
+        /// <summary>Adds a quantity counted in parts (a unit-of-measure line turned into base units); the stock is kept in whole units.</summary>
+        public static InvQtyAudit Set_LocationOHQty_Add(PersistenceManager pPersMgr, InvStoreQuantity pItem, decimal pQty, string pSource, string pDocument, string pCreationPoint)
+        {
+            return ChangeQty(pPersMgr, pItem, cConvert.ToInt64(pQty), pSource, pDocument, pCreationPoint);
+        }
+
         /// <summary>Takes from the on-hand quantity (pQty is the positive amount) and returns the audit row of the change.</summary>
         public static InvQtyAudit Set_LocationOHQty_Sub(PersistenceManager pPersMgr, InvStoreQuantity pItem, long pQty, string pSource, string pDocument, string pCreationPoint)
         {

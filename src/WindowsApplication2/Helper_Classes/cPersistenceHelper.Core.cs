@@ -254,7 +254,7 @@ namespace WindowsApplication2.Helper_Classes
         {
             if (pHeader == null) return;
             WriteTransferToJournal(String.Join(",", new string[] {
-                cConvert.ToString(pHeader["TransferId"]), cConvert.ToString(pHeader["InvGroupId"]), cConvert.ToString(pHeader["InvGroupIdDest"]),
+                cConvert.ToString(pHeader["TransferId"]), cConvert.ToString(pHeader["InvGroupIdSource"]), cConvert.ToString(pHeader["InvGroupIdDest"]),
                 cConvert.ToString(pHeader["IsShipped"]), cConvert.ToString(pHeader["IsReceived"]) }), false);
         }
 

@@ -18,10 +18,10 @@ namespace WindowsApplication2.Helper_Classes
             return cSqlBuilder.ConvertEntity(pEntity, pTable, eSqlBuilderType.changesOnly);
         }
 
-        /// <summary>Queues the SQL of every modified row of the type and returns the rows to unmodified.</summary>
-        public static void Save<T>(cTableInfo pTable) where T : Entity
+        /// <summary>Queues the SQL of every modified row of the type and returns the rows to unmodified; answers how many statements were queued.</summary>
+        public static int Save<T>(cTableInfo pTable) where T : Entity
         {
-            if (!TestSettings.Default.UseSqlEntityUpdate) return;
+            if (!TestSettings.Default.UseSqlEntityUpdate) return 0;
             List<string> sql = new List<string>();
             foreach (T item in xMainForm.mPersMgr.GetEntities<T>(System.Data.DataRowState.Modified))
             {
@@ -30,6 +30,7 @@ namespace WindowsApplication2.Helper_Classes
                 if (item.RowState == System.Data.DataRowState.Modified) item.RejectChanges();
             }
             if (sql.Count > 0) cSqlQueue.AddToQueue(pTable.SourceTableName, sql);
+            return sql.Count;
         }
 
         public static cTableInfo TableOf<T>() where T : Entity

@@ -41,9 +41,17 @@ namespace WindowsApplication2.Helper_Classes
             return cSqlMerge.Convert(pHeader, Table);
         }
 
-        public static void SqlSave()
+        /// <summary>Queues the SQL of the changed headers; returns how many were queued.</summary>
+        public static int SqlSave()
         {
-            cSqlMerge.Save<TransferHeader>(Table);
+            return cSqlMerge.Save<TransferHeader>(Table);
+        }
+
+        /// <summary>Queues the given SQL of headers (a script made before the save).</summary>
+        public static void SqlSave(System.Collections.Generic.List<string> pSql)
+        {
+            if (!WindowsApplication2.Settings.TestSettings.Default.UseSqlEntityUpdate || pSql == null || pSql.Count == 0) return;
+            WindowsApplication2.Common.cSqlQueue.AddToQueue(Table.SourceTableName, pSql);
         }
     }
 }

@@ -26,6 +26,9 @@ namespace WindowsApplication2.User_Controls
         protected SimpleButton buttonRefresh;
         protected SimpleButton buttonExit;
         protected LabelControl labelTitle;
+        /// <summary>The list's own columns, where a screen sets them (ShowColumns).</summary>
+        protected DevExpress.XtraGrid.Views.Grid.GridView gridViewList;
+        private readonly System.Collections.Generic.List<SimpleButton> mActions = new System.Collections.Generic.List<SimpleButton>();
 
         public event MainFormTrigger MainFormTrigger = delegate { };
 
@@ -64,6 +67,7 @@ namespace WindowsApplication2.User_Controls
         {
             buttonExit.Location = new Point(Width - 100, 8);
             buttonRefresh.Location = new Point(Width - 200, 8);
+            for (int i = 0; i < mActions.Count; i++) mActions[i].Location = new Point(Width - 320 - i * 120, 8);
             gridList.Location = new Point(10, 48);
             gridList.Size = new Size(Math.Max(100, Width - 20), Math.Max(100, Height - 58));
         }
@@ -96,6 +100,51 @@ namespace WindowsApplication2.User_Controls
         protected virtual void Exit()
         {
             MainFormTrigger(new evMainForm(eMainFormTrigger.UserControlChange, mExitChange));
+        }
+
+        protected void RaiseMainFormTrigger(evMainForm e)
+        {
+            MainFormTrigger(e);
+        }
+
+        /// <summary>Shows the rows in these columns ("Field:Caption"), read only; a double click opens the row (OpenRow).</summary>
+        protected void ShowColumns(params string[] pColumns)
+        {
+            gridViewList = new DevExpress.XtraGrid.Views.Grid.GridView();
+            gridList.MainView = gridViewList;
+            gridViewList.OptionsBehavior.Editable = false;
+            gridViewList.OptionsView.ShowGroupPanel = false;
+            for (int i = 0; i < pColumns.Length; i++)
+            {
+                string[] c = pColumns[i].Split(':');
+                gridViewList.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = c[0], Caption = c[1], Visible = true, VisibleIndex = i });
+            }
+            gridViewList.DoubleClick += (s, e) => OpenRow();
+        }
+
+        /// <summary>A button beside Refresh for what the screen does with its rows.</summary>
+        protected SimpleButton AddAction(string pText, EventHandler pClick)
+        {
+            SimpleButton button = new SimpleButton();
+            button.Text = pText;
+            button.Size = new Size(110, 30);
+            button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            button.Click += pClick;
+            Controls.Add(button);
+            mActions.Add(button);
+            LayOut();
+            return button;
+        }
+
+        /// <summary>The row the user is on, or null.</summary>
+        protected object FocusedRow
+        {
+            get { return gridViewList == null ? null : gridViewList.GetFocusedRow(); }
+        }
+
+        /// <summary>What a double click on a row does; nothing unless the screen opens its rows.</summary>
+        protected virtual void OpenRow()
+        {
         }
 
         protected static RdbQuery CompanyQuery(Type pType)
@@ -179,6 +228,23 @@ namespace WindowsApplication2.User_Controls
             timerRefresh = new Timer();
             timerRefresh.Interval = 60000;
             timerRefresh.Tick += (s, e) => base.LoadForm();
+            ShowColumns("TransferNum:Transfer #", "TransferDateTime:Date", "StoreNameSource:From", "IsShipped:Shipped", "IsReceived:Received", "IsCanceled:Cancelled", "Comment:Comment");
+            AddAction("View Transfer", (s, e) => OpenRow());
+        }
+
+        /// <summary>Opens the transfer the user is on in the transfer screen (ship, receive, print, cancel); the list is read again after.</summary>
+        protected override void OpenRow()
+        {
+            TransferHeader header = FocusedRow as TransferHeader;
+            if (header == null) return;
+            timerRefresh.Stop();
+            using (xTransferView view = new xTransferView(mPersMgr, header))
+            {
+                view.MainFormTrigger += RaiseMainFormTrigger;
+                view.ShowDialog();
+                view.MainFormTrigger -= RaiseMainFormTrigger;
+            }
+            LoadForm();
         }
 
         public override void LoadForm()
@@ -244,6 +310,29 @@ namespace WindowsApplication2.User_Controls
             : base(pPersMgr, "Purchase Orders to Receive", eUserControlChange.ExitingReceivingForm,
                 () => cPOHeader.getByStatus(cPoHelper.Status_AllOpen_List))
         {
+            ShowColumns("PoNumFull:PO #", "PONum:PO Num", "VendorName:Vendor", "StoreName:Store", "OrderDateTime:Ordered", "Status:Status", "QtyDue:Qty Due", "Total:Total");
+            AddAction("Receive PO", (s, e) => OpenRow());
+        }
+
+        /// <summary>Receives the order the user is on (the receiving screen); the list is read again after.</summary>
+        protected override void OpenRow()
+        {
+            POHeader order = FocusedRow as POHeader;
+            if (order == null) return;
+            if (!cEmployee.Sec_CreateReceivingWithPO)
+            {
+                XtraMessageBox.Show("You do not have the right to receive purchase orders.");
+                return;
+            }
+            WindowsApplication2.Settings.CompanySettings.Default.mSelectedPOLocation = order.LocationId;
+            using (xReceivingEditForm form = new xReceivingEditForm(mPersMgr))
+            {
+                form.poHeader = order;
+                form.MainFormTrigger += RaiseMainFormTrigger;
+                form.ShowDialog();
+                form.MainFormTrigger -= RaiseMainFormTrigger;
+            }
+            LoadForm();
         }
     }
 }

@@ -1,0 +1,236 @@
+namespace WindowsApplication2
+{
+    partial class xTransferView
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.BindingSource mTransferDetailBS;
+        private System.Windows.Forms.BindingSource mLocSourceBS;
+        private System.Windows.Forms.BindingSource mLocDestBS;
+        private DevExpress.XtraEditors.LabelControl labelTransferNum;
+        private DevExpress.XtraEditors.LabelControl labelStatus;
+        private DevExpress.XtraEditors.LookUpEdit lookupInvGroupSource;
+        private DevExpress.XtraEditors.LookUpEdit lookupInvGroupDest;
+        private DevExpress.XtraEditors.MemoEdit memoComment;
+        private DevExpress.XtraEditors.SpinEdit spinFreight;
+        private DevExpress.XtraEditors.CheckEdit checkShowItemLoc;
+        private DevExpress.XtraEditors.TextEdit textBarcode;
+        private DevExpress.XtraEditors.TextEdit textQuantity;
+        private DevExpress.XtraEditors.SimpleButton buttonAddItem2;
+        private DevExpress.XtraEditors.SimpleButton mAddItemButton;
+        private DevExpress.XtraEditors.SimpleButton buttonRemoveItem;
+        private DevExpress.XtraEditors.SimpleButton mImportCountsButton;
+        private DevExpress.XtraEditors.SimpleButton buttonExportCounts;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrigQuantity;
+        private DevExpress.XtraGrid.Columns.GridColumn colQuantity;
+        private DevExpress.XtraEditors.TextEdit textTotalItemCount;
+        private DevExpress.XtraEditors.TextEdit textTotalLineCount;
+        private DevExpress.XtraEditors.TextEdit textTotalCost;
+        private DevExpress.XtraEditors.SimpleButton mSaveButton;
+        private DevExpress.XtraEditors.SimpleButton mSaveChangesButton;
+        private DevExpress.XtraEditors.SimpleButton mCancelTransferButton;
+        private DevExpress.XtraEditors.SimpleButton mReprintButton;
+        private DevExpress.XtraEditors.SimpleButton buttonPickTicket;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+        private DevExpress.XtraEditors.SimpleButton mCancelButton;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.BarButtonItem scTechnician;
+
+        /// <summary>The transfer laid out plainly: stores, comment and freight at the top with the scan line, the lines grid, then the totals and the action buttons.</summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.mTransferDetailBS = new System.Windows.Forms.BindingSource(this.components);
+            this.mLocSourceBS = new System.Windows.Forms.BindingSource(this.components);
+            this.mLocDestBS = new System.Windows.Forms.BindingSource(this.components);
+            this.labelTransferNum = new DevExpress.XtraEditors.LabelControl();
+            this.labelStatus = new DevExpress.XtraEditors.LabelControl();
+            this.lookupInvGroupSource = new DevExpress.XtraEditors.LookUpEdit();
+            this.lookupInvGroupDest = new DevExpress.XtraEditors.LookUpEdit();
+            this.memoComment = new DevExpress.XtraEditors.MemoEdit();
+            this.spinFreight = new DevExpress.XtraEditors.SpinEdit();
+            this.checkShowItemLoc = new DevExpress.XtraEditors.CheckEdit();
+            this.textBarcode = new DevExpress.XtraEditors.TextEdit();
+            this.textQuantity = new DevExpress.XtraEditors.TextEdit();
+            this.buttonAddItem2 = new DevExpress.XtraEditors.SimpleButton();
+            this.mAddItemButton = new DevExpress.XtraEditors.SimpleButton();
+            this.buttonRemoveItem = new DevExpress.XtraEditors.SimpleButton();
+            this.mImportCountsButton = new DevExpress.XtraEditors.SimpleButton();
+            this.buttonExportCounts = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colOrigQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.textTotalItemCount = new DevExpress.XtraEditors.TextEdit();
+            this.textTotalLineCount = new DevExpress.XtraEditors.TextEdit();
+            this.textTotalCost = new DevExpress.XtraEditors.TextEdit();
+            this.mSaveButton = new DevExpress.XtraEditors.SimpleButton();
+            this.mSaveChangesButton = new DevExpress.XtraEditors.SimpleButton();
+            this.mCancelTransferButton = new DevExpress.XtraEditors.SimpleButton();
+            this.mReprintButton = new DevExpress.XtraEditors.SimpleButton();
+            this.buttonPickTicket = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton3 = new DevExpress.XtraEditors.SimpleButton();
+            this.mCancelButton = new DevExpress.XtraEditors.SimpleButton();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.scTechnician = new DevExpress.XtraBars.BarButtonItem();
+            this.SuspendLayout();
+            System.Windows.Forms.Panel top = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Top, Height = 160 };
+            System.Windows.Forms.Panel bottom = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Bottom, Height = 80 };
+            // transfer, stores, comment and freight
+            this.labelTransferNum.Location = new System.Drawing.Point(10, 10);
+            this.labelTransferNum.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.labelStatus.Location = new System.Drawing.Point(250, 12);
+            top.Controls.AddRange(new System.Windows.Forms.Control[] { this.labelTransferNum, this.labelStatus });
+            top.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "From", Location = new System.Drawing.Point(10, 41) });
+            this.lookupInvGroupSource.Location = new System.Drawing.Point(60, 38);
+            this.lookupInvGroupSource.Size = new System.Drawing.Size(200, 20);
+            this.lookupInvGroupSource.Properties.DataSource = this.mLocSourceBS;
+            this.lookupInvGroupSource.Properties.DisplayMember = "DisplayName";
+            this.lookupInvGroupSource.Properties.ValueMember = "InvGroupId";
+            this.lookupInvGroupSource.Properties.ReadOnly = true;
+            top.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "To", Location = new System.Drawing.Point(10, 67) });
+            this.lookupInvGroupDest.Location = new System.Drawing.Point(60, 64);
+            this.lookupInvGroupDest.Size = new System.Drawing.Size(200, 20);
+            this.lookupInvGroupDest.Properties.DataSource = this.mLocDestBS;
+            this.lookupInvGroupDest.Properties.DisplayMember = "DisplayName";
+            this.lookupInvGroupDest.Properties.ValueMember = "InvGroupId";
+            this.lookupInvGroupDest.Properties.ReadOnly = true;
+            top.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "Freight", Location = new System.Drawing.Point(10, 93) });
+            this.spinFreight.Location = new System.Drawing.Point(60, 90);
+            this.spinFreight.Size = new System.Drawing.Size(100, 20);
+            this.checkShowItemLoc.Location = new System.Drawing.Point(170, 90);
+            this.checkShowItemLoc.Size = new System.Drawing.Size(240, 20);
+            this.checkShowItemLoc.Properties.Caption = "Item locations on pick ticket";
+            top.Controls.AddRange(new System.Windows.Forms.Control[] { this.lookupInvGroupSource, this.lookupInvGroupDest, this.spinFreight, this.checkShowItemLoc });
+            top.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "Comment", Location = new System.Drawing.Point(420, 12) });
+            this.memoComment.Location = new System.Drawing.Point(420, 30);
+            this.memoComment.Size = new System.Drawing.Size(440, 80);
+            this.memoComment.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.mCommentMemoEdit_EditValueChanging);
+            top.Controls.Add(this.memoComment);
+            // scan line and line buttons
+            top.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "Barcode", Location = new System.Drawing.Point(10, 127) });
+            this.textBarcode.Location = new System.Drawing.Point(60, 124);
+            this.textBarcode.Size = new System.Drawing.Size(150, 20);
+            this.textBarcode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBarcode_KeyPress);
+            top.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "Qty", Location = new System.Drawing.Point(220, 127) });
+            this.textQuantity.Location = new System.Drawing.Point(245, 124);
+            this.textQuantity.Size = new System.Drawing.Size(50, 20);
+            this.textQuantity.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textQuantity_KeyPress);
+            top.Controls.AddRange(new System.Windows.Forms.Control[] { this.textBarcode, this.textQuantity });
+            System.Windows.Forms.FlowLayoutPanel lineButtons = new System.Windows.Forms.FlowLayoutPanel { Location = new System.Drawing.Point(300, 118), Size = new System.Drawing.Size(600, 36) };
+            lineButtons.Controls.AddRange(new System.Windows.Forms.Control[] { this.buttonAddItem2, this.mAddItemButton, this.buttonRemoveItem, this.mImportCountsButton, this.buttonExportCounts });
+            top.Controls.Add(lineButtons);
+            this.buttonAddItem2.Text = "Add";
+            this.buttonAddItem2.Size = new System.Drawing.Size(80, 26);
+            this.buttonAddItem2.Click += new System.EventHandler(this.buttonAddItem2_Click);
+            this.mAddItemButton.Text = "Item List";
+            this.mAddItemButton.Size = new System.Drawing.Size(100, 26);
+            this.mAddItemButton.Click += new System.EventHandler(this.mAddItemButton_Click);
+            this.buttonRemoveItem.Text = "Remove Item";
+            this.buttonRemoveItem.Size = new System.Drawing.Size(100, 26);
+            this.buttonRemoveItem.Click += new System.EventHandler(this.buttonRemoveItem_Click);
+            this.mImportCountsButton.Text = "Import Counts";
+            this.mImportCountsButton.Size = new System.Drawing.Size(100, 26);
+            this.mImportCountsButton.Click += new System.EventHandler(this.mImportCountsButton_Click);
+            this.buttonExportCounts.Text = "Export Counts";
+            this.buttonExportCounts.Size = new System.Drawing.Size(100, 26);
+            this.buttonExportCounts.Click += new System.EventHandler(this.simpleButton3_Click_1);
+            // lines
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.DataSource = this.mTransferDetailBS;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.ViewCollection.Add(this.gridView1);
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.OptionsSelection.MultiSelect = true;
+            string[][] columns = {
+                new[] { "Sku", "SKU" }, new[] { "Description", "Description" }, new[] { "Size", "Size" }, new[] { "Attribute", "Attribute" },
+                new[] { "Cost", "Cost" }, new[] { "ExtCost", "Ext Cost" }, new[] { "Price", "Price" } };
+            int index = 0;
+            foreach (string[] c in columns)
+            {
+                DevExpress.XtraGrid.Columns.GridColumn column = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = c[0], Caption = c[1], Visible = true, VisibleIndex = index++ };
+                column.OptionsColumn.AllowEdit = false;
+                this.gridView1.Columns.Add(column);
+            }
+            this.colOrigQuantity.FieldName = "OrigQuantity";
+            this.colOrigQuantity.Caption = "Orig Qty";
+            this.colOrigQuantity.Visible = false;
+            this.colOrigQuantity.OptionsColumn.AllowEdit = false;
+            this.colQuantity.FieldName = "Quantity";
+            this.colQuantity.Caption = "Qty";
+            this.colQuantity.Visible = true;
+            this.colQuantity.VisibleIndex = index;
+            this.gridView1.Columns.Add(this.colOrigQuantity);
+            this.gridView1.Columns.Add(this.colQuantity);
+            this.gridView1.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView1_CustomDrawCell);
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
+            this.gridView1.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.gridView1_ShowingEditor);
+            // totals and actions
+            bottom.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "Items", Location = new System.Drawing.Point(10, 11) });
+            this.textTotalItemCount.Location = new System.Drawing.Point(50, 8);
+            this.textTotalItemCount.Size = new System.Drawing.Size(80, 20);
+            this.textTotalItemCount.Properties.ReadOnly = true;
+            bottom.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "Lines", Location = new System.Drawing.Point(145, 11) });
+            this.textTotalLineCount.Location = new System.Drawing.Point(185, 8);
+            this.textTotalLineCount.Size = new System.Drawing.Size(80, 20);
+            this.textTotalLineCount.Properties.ReadOnly = true;
+            bottom.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = "Total Cost", Location = new System.Drawing.Point(280, 11) });
+            this.textTotalCost.Location = new System.Drawing.Point(340, 8);
+            this.textTotalCost.Size = new System.Drawing.Size(100, 20);
+            this.textTotalCost.Properties.ReadOnly = true;
+            bottom.Controls.AddRange(new System.Windows.Forms.Control[] { this.textTotalItemCount, this.textTotalLineCount, this.textTotalCost });
+            System.Windows.Forms.FlowLayoutPanel actions = new System.Windows.Forms.FlowLayoutPanel { Location = new System.Drawing.Point(6, 38), Size = new System.Drawing.Size(1000, 36) };
+            actions.Controls.AddRange(new System.Windows.Forms.Control[] { this.mSaveButton, this.mSaveChangesButton, this.mCancelTransferButton, this.mReprintButton, this.buttonPickTicket, this.simpleButton1, this.simpleButton2, this.simpleButton3, this.mCancelButton });
+            bottom.Controls.Add(actions);
+            this.mSaveButton.Text = "Receive Transfer";
+            this.mSaveButton.Size = new System.Drawing.Size(110, 26);
+            this.mSaveButton.Click += new System.EventHandler(this.mSaveButton_Click);
+            this.mSaveChangesButton.Text = "Save Changes";
+            this.mSaveChangesButton.Size = new System.Drawing.Size(100, 26);
+            this.mSaveChangesButton.Click += new System.EventHandler(this.mSaveChangesButton_Click);
+            this.mCancelTransferButton.Text = "Cancel Transfer";
+            this.mCancelTransferButton.Size = new System.Drawing.Size(100, 26);
+            this.mCancelTransferButton.Click += new System.EventHandler(this.mCancelTransferButton_Click);
+            this.mReprintButton.Text = "Print";
+            this.mReprintButton.Size = new System.Drawing.Size(90, 26);
+            this.mReprintButton.Click += new System.EventHandler(this.mReprintButton_Click);
+            this.buttonPickTicket.Text = "Pick Ticket";
+            this.buttonPickTicket.Size = new System.Drawing.Size(90, 26);
+            this.buttonPickTicket.Click += new System.EventHandler(this.buttonPickTicket_Click);
+            this.simpleButton1.Text = "Print Label";
+            this.simpleButton1.Size = new System.Drawing.Size(90, 26);
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click_1);
+            this.simpleButton2.Text = "Labels - All";
+            this.simpleButton2.Size = new System.Drawing.Size(90, 26);
+            this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
+            this.simpleButton3.Text = "Labels - Selected";
+            this.simpleButton3.Size = new System.Drawing.Size(110, 26);
+            this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
+            this.mCancelButton.Text = "Close";
+            this.mCancelButton.Size = new System.Drawing.Size(90, 26);
+            this.mCancelButton.Click += new System.EventHandler(this.mCancelButton_Click);
+            // technician shortcut (Ctrl+Shift+T): quantities are not processed
+            this.barManager1.Form = this;
+            this.barManager1.Items.Add(this.scTechnician);
+            this.scTechnician.Caption = "scTechnician";
+            this.scTechnician.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.T | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Control);
+            this.scTechnician.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.scTechnician_ItemClick);
+            // xTransferView
+            this.ClientSize = new System.Drawing.Size(1010, 640);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(top);
+            this.Controls.Add(bottom);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Load += new System.EventHandler(this.xTransferView_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.xTransferView_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.xTransferView_FormClosed);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2;
+using Xunit;
+using Settings = global::WindowsApplication2.Settings;
+
+namespace Tests.WindowsApplication2.Screens
+{
+    /// <summary>
+    /// The transfer screen shows a shipped transfer with its lines and totals, and receiving it at
+    /// the destination store puts the lines' quantities into that store's stock; the receiving
+    /// screen receives part of a purchase order's line into the order's store and counts it on the
+    /// line.
+    /// </summary>
+    [Collection("Screens")]
+    public class TransferViewTests
+    {
+        [Fact]
+        public void ShippedTransferOpensWithItsLinesAndReceivesIntoTheDestinationStore()
+        {
+            PersistenceManager pm = xMainForm.mPersMgr;
+            long n = 200000000 + System.DateTime.Now.Ticks % 100000000;
+            bool connected = Settings.CompanySettings.Default.Connected;
+            long? invGroup = Settings.CompanySettings.Default.InvGroupId;
+            try
+            {
+                Online(pm);
+                Settings.CompanySettings.Default.CompanyCode = 9;
+                Settings.CompanySettings.Default.InvGroupId = n + 1;
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = 9; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                CompanyLocation dest = pm.CreateEntity<CompanyLocation>(); dest.LocationId = "T" + (n % 100000); dest.CompanyCode = 9; dest.InvGroupId = n + 1; pm.AddEntity(dest);
+                Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = n; item.CompanyCode = 9; item.Sku = "TV-" + n; item.Description = "Green bowl"; item.Cost = 2.5m; pm.AddEntity(item);
+                TransferHeader header = pm.CreateEntity<TransferHeader>(); header.TransferId = n; header.TransferNum = "TR" + n; header.CompanyCode = 9;
+                header.InvGroupIdSource = n; header.InvGroupIdDest = n + 1; header.IsShipped = true; header.ModifyDate = System.DateTime.Now; pm.AddEntity(header);
+                TransferDetail line = pm.CreateEntity<TransferDetail>(); line.Id = n; line.TransferId = n; line.ItemNum = n; line.CompanyCode = 9; line.Sku = item.Sku;
+                line.Description = item.Description; line.Quantity = 4; line.OrigQuantity = 4; line.Cost = 2.5m; line.ExtCost = 10m; pm.AddEntity(line);
+
+                using (var view = new xTransferView(pm, header))
+                {
+                    view.Show();
+                    Application.DoEvents();
+                    Assert.Equal(1, Field<global::DevExpress.XtraGrid.Views.Grid.GridView>(view, "gridView1").RowCount);
+                    Assert.Equal("4", Field<Control>(view, "textTotalItemCount").Text);
+                    Assert.Equal("10", Field<Control>(view, "textTotalCost").Text);
+                    Assert.True(Field<Control>(view, "mSaveButton").Enabled);
+                    Invoke(view, "mSaveButton_Click");
+                }
+
+                Assert.True(header.IsReceived);
+                InvStoreQuantity stock = pm.GetEntities<InvStoreQuantity>(QueryStrategy.CacheOnly).Single(q => q.ItemNum == n && q.InvGroupId == n + 1);
+                Assert.Equal(4L, stock.LocationOHQty);
+            }
+            finally
+            {
+                Settings.CompanySettings.Default.Connected = connected;
+                Settings.CompanySettings.Default.InvGroupId = invGroup;
+            }
+        }
+
+        [Fact]
+        public void ReceivingPartOfAnOrderLineAddsItToStockAndLeavesTheRestDue()
+        {
+            PersistenceManager pm = xMainForm.mPersMgr;
+            long n = 300000000 + System.DateTime.Now.Ticks % 100000000;
+            string location = "P" + (n % 100000);
+            bool connected = Settings.CompanySettings.Default.Connected;
+            try
+            {
+                Online(pm);
+                Settings.CompanySettings.Default.CompanyCode = 9;
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = 9; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                CompanyLocation store = pm.CreateEntity<CompanyLocation>(); store.LocationId = location; store.CompanyCode = 9; store.InvGroupId = n; store.StoreName = "Store 9"; pm.AddEntity(store);
+                Vendor vendor = pm.CreateEntity<Vendor>(); vendor.VendorCode = "PV" + n; vendor.CompanyCode = 9; vendor.Company = "Vendor Nine"; pm.AddEntity(vendor);
+                Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = n; item.CompanyCode = 9; item.Sku = "PO-" + n; item.Description = "Blue plate"; item.Cost = 3m; pm.AddEntity(item);
+                POHeader order = pm.CreateEntity<POHeader>(); order.Id = n; order.PONum = 5; order.CompanyCode = 9; order.LocationId = location; order.VendorCode = vendor.VendorCode;
+                order.Status = global::WindowsApplication2.cPoHelper.Status_Open; pm.AddEntity(order);
+                PODetail line = pm.CreateEntity<PODetail>(); line.Id = n; line.POId = n; line.ItemNum = n; line.ItemNumber = item.Sku; line.Description = item.Description;
+                line.Quantity = 5; line.QtyDue = 5; line.Cost = 3m; line.ExtCost = 15m; pm.AddEntity(line);
+                Settings.CompanySettings.Default.mSelectedPOLocation = location;
+
+                using (var form = new xReceivingEditForm(pm) { poHeader = order })
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    line.QtyReceiveTemp = 2;
+                    Invoke(form, "mAcceptButton_Click");
+                }
+
+                InvStoreQuantity stock = pm.GetEntities<InvStoreQuantity>(QueryStrategy.CacheOnly).Single(q => q.ItemNum == n && q.InvGroupId == n);
+                Assert.Equal(2L, stock.LocationOHQty);
+                Assert.Equal(2m, line.QtyFullfiled);
+                Assert.Equal(3m, line.QtyDue);
+                ReceivingHeader receiving = pm.GetEntities<ReceivingHeader>(QueryStrategy.CacheOnly).Single(r => r.POId == n);
+                Assert.Equal(2m, receiving.ReceivingDetails.Single().Quantity);
+                Assert.Equal(3m, item.LastCost);
+            }
+            finally
+            {
+                Settings.CompanySettings.Default.Connected = connected;
+            }
+        }
+
+        static void Online(PersistenceManager pPersMgr)
+        {
+            Settings.CompanySettings.Default.Connected = true;
+            if (!pPersMgr.IsConnected) pPersMgr.Connect();
+        }
+
+        static T Field<T>(object pObject, string pName)
+        {
+            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
+        }
+
+        static void Invoke(object pObject, string pName)
+        {
+            pObject.GetType().GetMethod(pName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
+        }
+    }
+}
