@@ -6,7 +6,7 @@ using WindowsApplication2.Helper_Classes;
 namespace WindowsApplication2.User_Controls
 {
     /// <summary>
-    /// The Setup option screen: links, web shop, promotions and the technician tools. Each opens
+    /// The Setup option screen: company setup, links, web shop, promotions and the technician tools. Each opens
     /// as a dialog; auto-logoff waits while it is open.
     /// </summary>
     public partial class xSetupOptions_UCv2 : XtraUserControl
@@ -15,6 +15,7 @@ namespace WindowsApplication2.User_Controls
         public event MainFormTrigger MainFormTrigger = delegate { };
 
         private GroupControl groupTechnician;
+        private SimpleButton buttonCompanySetup;
         private SimpleButton buttonQbSetup;
         private SimpleButton buttonWebApiSetup;
         private SimpleButton buttonWebOrderShip;
@@ -25,6 +26,7 @@ namespace WindowsApplication2.User_Controls
             mPersMgr = pPersMgr;
             cOptionButtonPanel panel = new cOptionButtonPanel();
             GroupControl groupLinks = panel.AddGroup("Company");
+            buttonCompanySetup = panel.AddButton(groupLinks, "Company Setup", (s, e) => RunDialog(() => xCompanySetup.ShowForm(mPersMgr)));
             buttonQbSetup = panel.AddButton(groupLinks, "QuickBooks Link", (s, e) => RunDialog(() => xQBSetup.ShowForm()));
             buttonPromotions = panel.AddButton(groupLinks, "Manage Promotions", (s, e) => RunDialog(() => { using (Promotions.ManagePromotions frm = new Promotions.ManagePromotions(mPersMgr)) frm.ShowDialog(); }));
             GroupControl groupWeb = panel.AddGroup("Web Store");
@@ -45,6 +47,7 @@ namespace WindowsApplication2.User_Controls
         public void CheckButtonStatus()
         {
             bool setup = cEmployee.Sec_CompanySetup;
+            buttonCompanySetup.Enabled = setup;
             buttonQbSetup.Enabled = setup;
             buttonWebApiSetup.Enabled = setup;
             buttonWebOrderShip.Enabled = setup;

@@ -1,0 +1,568 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Helper_Classes.ArFinance;
+using WindowsApplication2.Helper_Classes.Reporting;
+
+namespace WindowsApplication2
+{
+    /// <summary>
+    /// The company setup: the company record's options, field labels and document trailers, the
+    /// current store's mail server, and the program's settings (document printing, system, test,
+    /// beta and debug switches, e-mail texts and the e-mail marketing link). Load fills the editors;
+    /// Save writes them back, the records through the persistence manager.
+    /// </summary>
+    public partial class xCompanySetup
+    {
+        private readonly PersistenceManager mPersMgr;
+        private CompanyInfo mCompany;
+        private InvGroup mStore;
+
+        public xCompanySetup(PersistenceManager pPersMgr)
+        {
+            mPersMgr = pPersMgr;
+            InitializeComponent();
+            cXtraForm.SetupControlMouseMove_Start(this);
+        }
+
+        public static void ShowForm(PersistenceManager pPersMgr)
+        {
+            if (cCompany.IsOffline_Notify(pPersMgr)) return;
+            using (xCompanySetup frm = new xCompanySetup(pPersMgr))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>The logo file the program shows as the company's, in the data folder.</summary>
+        private static string CompanyLogoPath
+        {
+            get { return Path.Combine(cFolder.DataFolder, "CompanyLogo.png"); }
+        }
+
+        #region Load
+
+        private void xCompanySetup_Load(object sender, EventArgs e)
+        {
+            this.Text = CompanySettings.Default.ProgramName + " - Company Setup. Company: " + cCompany.CompanyName;
+
+            // The technician's tabs stay hidden until Ctrl+Shift+T (barTechnician).
+            tabTesting.PageVisible = false;
+            tabBeta.PageVisible = false;
+            tabDebug.PageVisible = false;
+
+            mCompany = GetCompany();
+            mStore = cCompany.CurrentStore(mPersMgr);
+            if (mStore != null && mStore.IsNullEntity) mStore = null;
+
+            LoadCompany();
+            LoadStore();
+            LoadSettings();
+            LoadArFinance();
+            LoadEMarketing();
+            mAllowStoreCreditCheckEdit_CheckedChanged(mAllowStoreCreditCheckEdit, EventArgs.Empty);
+        }
+
+        private CompanyInfo GetCompany()
+        {
+            RdbQuery query = new RdbQuery(typeof(CompanyInfo));
+            query.AddClause(CompanyInfoDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            CompanyInfo company = mPersMgr.GetEntity<CompanyInfo>(query, cCompany.StrategyVar(mPersMgr));
+            return company == null || company.IsNullEntity ? null : company;
+        }
+
+        private void LoadCompany()
+        {
+            bool found = mCompany != null;
+            mSaveButton.Enabled = found;
+            if (!found) return;
+            CompanyInfoDataRow row = mCompany;
+
+            mCompanyNameTextEdit.Text = row.CompanyName;
+            mShowAttr2CheckEdit.Checked = row.ShowAttr2;
+            mStartDayOfWeek_CB.Text = String.IsNullOrEmpty(row.StartDayOfWeek) ? DayOfWeek.Sunday.ToString() : row.StartDayOfWeek;
+            mAllowStoreCreditCheckEdit.Checked = row.AllowStoreCredit;
+            mAllowCreditReturnCheckEdit.Checked = row.AllowCreditReturn;
+            mAllowCashReturnCheckEdit.Checked = row.AllowCashReturn;
+            mReturnRequiresCustomer_CE.Checked = row.ReturnRequiresCustomer;
+            mSaleRequiresCustomer_CE.Checked = row.SaleRequiresCustomer;
+            checkCustPhoneReq.Checked = row.CustPhoneReq;
+            checkCustEmailReq.Checked = row.CustEmailReq;
+
+            mD2LabelTextEdit.Text = row.D2Label;
+            mD3LabelTextEdit.Text = row.D3Label;
+            mD4LabelTextEdit.Text = row.D4Label;
+            mAttrLabel_TE.Text = row.AttrLabel;
+            mAttr2LabelTextEdit.Text = row.Attr2Label;
+            mUDF1_TE.Text = row.InvUDF1Label;
+            mUDF2_TE.Text = row.InvUDF2Label;
+            mUDF3_TE.Text = row.InvUDF3Label;
+            mUDF4_TE.Text = row.InvUDF4Label;
+            mUDF5_TE.Text = row.InvUDF5Label;
+            textItemLoc1Label.Text = row.ItemLoc1Label;
+            textItemLoc2Label.Text = row.ItemLoc2Label;
+            textItemLoc3Label.Text = row.ItemLoc3Label;
+            textItemLoc4Label.Text = row.ItemLoc4Label;
+            textItemLoc5Label.Text = row.ItemLoc5Label;
+            textItemLoc6Label.Text = row.ItemLoc6Label;
+
+            mRecNotes1Label_TE.Text = row.ReceiptNotes1Label;
+            mRecNotes2Label_TE.Text = row.ReceiptNotes2Label;
+            mRecNotes3Label_TE.Text = row.ReceitpNotes3Label;
+            mRecNotes4Label_TE.Text = row.ReceiptNotes4Label;
+            mRecNotesLongLabel_TE.Text = row.ReceiptNotesLongLabel;
+
+            textCustUdf1.Text = row.CustUDF1Label;
+            textCustUdf2.Text = row.CustUDF2Label;
+            textCustUdf3.Text = row.CustUDF3Label;
+            textCustUdf4.Text = row.CustUDF4Label;
+            textCustUdf5.Text = row.CustUDF5Label;
+            textCustUdf6.Text = row.CustUDF6Label;
+            textCustUdf7.Text = row.CustUDF7Label;
+            textCustUdf8.Text = row.CustUDF8Label;
+
+            mMotto_ME.Text = row.Motto;
+            memoSalesOrderTrailer.Text = row.SalesOrderTrailer;
+            mServiceDisclaimer_ME.Text = row.ServiceDisclaimer;
+            mEstimateDisclaimer_ME.Text = row.EstimateDisclaimer;
+            mPoRemark_ME.Text = row.PoRemark;
+            memoArStatement.Text = row.ArStatementTrailer;
+        }
+
+        private void LoadStore()
+        {
+            groupControl5.Enabled = mStore != null;
+            groupControl6.Enabled = mStore != null;
+            if (mStore == null) return;
+            InvGroupDataRow row = mStore;
+            mServer_TE.Text = String.IsNullOrEmpty(row.SmtpServer) ? row.SmtpHostName : row.SmtpServer;
+            mPort_TE.Text = row.SmtpPort.HasValue ? row.SmtpPort.Value.ToString() : "";
+            mUsername_TE.Text = row.SmtpUsername;
+            mPassword_TE.Text = row.SmtpPassword;
+            mEmail_TE.Text = String.IsNullOrEmpty(row.SmtpUsername) || !row.SmtpUsername.Contains("@") ? EmailSettings.Default.SupportAddress : row.SmtpUsername;
+        }
+
+        private void LoadSettings()
+        {
+            // Doc printing
+            comboArStatementLayout.Properties.Items.Clear();
+            comboArStatementLayout.Properties.Items.AddRange(cArStatement.Layout_getList().ToArray());
+            comboArStatementLayout.Text = cArStatement.Layout_get();
+            string costKey = CompanySettings.Default.CostCodeKey ?? "";
+            TextEdit[] costCodes = CostCodeEdits();
+            for (int i = 0; i < costCodes.Length; i++) costCodes[i].Text = i < costKey.Length ? costKey.Substring(i, 1) : "";
+            LabelPrinterCBE.Properties.Items.Clear();
+            try
+            {
+                foreach (string printer in PrinterSettings.InstalledPrinters) LabelPrinterCBE.Properties.Items.Add(printer);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "xCompanySetup.LoadSettings printers");
+            }
+            LabelPrinterCBE.Text = CompanySettings.Default.Label_DefaultPrinter;
+            LabelSizeCBE.Text = CompanySettings.Default.Label_DefaultLayout;
+            checkPrintStorePrice.Checked = OptionalSettings.Default.ShowStorePriceOnPo;
+            checkCompanyLogoUse.Checked = File.Exists(CompanyLogoPath);
+
+            // System settings
+            checkUseInventoryImages.Checked = CompanySettings.Default.useInventoryImages;
+            textImagesFolder.Text = CompanySettings.Default.InventoryImageFolder;
+            textLayoutFolder.Text = cCompany.LayoutFolderPath("");
+            textLayoutFolder.Properties.ReadOnly = true;
+            spinHistoryCutoff.Value = Math.Max(spinHistoryCutoff.Properties.MinValue, CompanySettings.Default.HistoryCutoffDays);
+            checkTestHistoryCutoff.Checked = TestSettings.Default.HistoryCutoff;
+            checkReceiveMiscDiscCheck.Checked = TestSettings.Default.ReceiveMiscDiscCheck;
+            checkReceiveMiscForceRefetch.Checked = TestSettings.Default.ReceiveMiscForceRefetch;
+            checkTestAltInvFilter.Checked = TestSettings.Default.AltInvFilter;
+
+            // Testing
+            checkBiAltLoad.Checked = TestSettings.Default.BiAltLoad;
+            checkEnableArFinance.Checked = TestSettings.Default.EnableArFinance;
+            checkProductSalesBiAlt.Checked = TestSettings.Default.ProductSalesBiAlt;
+            checkSqlEntityUpdate.Checked = TestSettings.Default.UseSqlEntityUpdate;
+            spinBiPageSizeSales.Value = CompanySettings.Default.BiPageSize_Sales;
+            checkEnableQbDirectImport.Checked = TestSettings.Default.EnableQbDirectImport;
+            checkQtyAsyncUsePagedQuery.Checked = TestSettings.Default.AsyncUsePagedQueries;
+            spinAsyncUsePagedQueryPageSize.Value = TestSettings.Default.AsyncUsePagedQueriesPageSize;
+            checkStoreSalesMetricAlt.Checked = TestSettings.Default.StoreSalesMetricAlt;
+            checkBiLoadFromDatabase.Checked = TestSettings.Default.BiLoadFromDatabase;
+            checkTransferSaveRelevantOnly.Checked = TestSettings.Default.TransferSaveRelevantOnly;
+            checkSubTransferAlt.Checked = TestSettings.Default.SubTransferAlt;
+            checkTransferQtyImmediateSave.Checked = TestSettings.Default.TransferQtyImmediateSave;
+            checkReprintEpsSignature.Checked = CompanySettings.Default.ReprintEpsSignature;
+            checkTransferReceiveForOtherStores.Checked = CompanySettings.Default.TransferReceiveForOtherStores;
+            chkSalesBiMonthlyLoad.Checked = TestSettings.Default.SalesBiMonthlyQuery;
+
+            // Beta
+            chkSplitInventoryExport.Checked = CompanySettings.Default.SplitInventoryExport;
+            spinStartInventorySku.Value = CompanySettings.Default.StartInventorySku;
+            chkDisableAsyncs.Checked = TestSettings.Default.DisableAsyncs;
+            checkArStatementPrintAlt.Checked = TestSettings.Default.ArStatementPrintAlt;
+            checkTransferVerifyQtyShip.Checked = CompanySettings.Default.TransferVerifyQtyShip;
+            checkBiV2DaySplit.Checked = TestSettings.Default.BiV2DaySplit;
+            comboTimeClockFormat.SelectedIndex = CompanySettings.Default.TimeClockReportFormat == 1 ? 1 : 0;
+            checkReceiveDefectTransfers.Checked = CompanySettings.Default.canReceiveTransferDefective;
+            checkUseServiceIntake.Checked = TestSettings.Default.useServiceIntake;
+
+            // Debug
+            checkDebugGeneral.Checked = DebugSettings.Default.General;
+            checkDebugAsync.Checked = DebugSettings.Default.Async;
+            checkRecordAsyncQty.Checked = DebugSettings.Default.RecordAsyncQty;
+            checkDebugConnection.Checked = DebugSettings.Default.Connection;
+            checkDebugDbVersion.Checked = DebugSettings.Default.DatabaseVersion;
+            checkDebugInitialLoad.Checked = DebugSettings.Default.InitialLoad;
+            checkDebugProgramUpdate.Checked = DebugSettings.Default.ProgramUpdate;
+            checkDebugDashboard.Checked = DebugSettings.Default.Dashboard;
+            checkDebugEditItem.Checked = DebugSettings.Default.EditItem;
+            checkDebugInvPMargin.Checked = DebugSettings.Default.InvPMargin;
+            checkDebugRemoveEntity.Checked = DebugSettings.Default.RemoveEntity;
+            checkDebugReports.Checked = DebugSettings.Default.Reports;
+
+            // Email
+            textEmailArSubject.Text = EmailSettings.Default.ArStatementSubject;
+            memoEmailArBody.Text = EmailSettings.Default.ArStatementBody;
+            mDomainKey_TE.Text = CompanySettings.Default.ValidationKey;
+        }
+
+        /// <summary>The AR finance charges are kept on the company record by cArFinance; they show while AR finance is switched on.</summary>
+        private void LoadArFinance()
+        {
+            groupArFinanceCharges.Visible = TestSettings.Default.EnableArFinance;
+            textArFinancePeriod.Properties.Items.Clear();
+            textArFinancePeriod.Properties.Items.AddRange(cArFinance.FinancePeriod_list().ToArray());
+            comboGracePeriodType.Properties.Items.Clear();
+            comboGracePeriodType.Properties.Items.AddRange(cArFinance.GracePeriodType_list().ToArray());
+            if (!groupArFinanceCharges.Visible) return;
+            spinArFinanceRate.Value = cArFinance.FinanceRate_get();
+            textArFinancePeriod.Text = cArFinance.FinancePeriod_get();
+            spinArGracePeriod.Value = cArFinance.GracePeriod_get();
+            comboGracePeriodType.Text = cArFinance.GracePeriodType_get_s();
+            spinArMinPaymentPerc.Value = cArFinance.ArMinPaymentPerc_get();
+        }
+
+        private void LoadEMarketing()
+        {
+            textEMarkCCApiKey.Text = ConstantContact.cConstantContact.apiKey;
+            textEMarkCCUrl.Text = ConstantContact.cConstantContact.url;
+            txtMailChimpAPI.Text = cMailChimp.Manager.apiKey;
+            int index = Array.IndexOf(cEmailMarketing.Processors, cEmailMarketing.Processor);
+            comboEMarkProcessor.SelectedIndex = index < 0 ? 0 : index;
+            comboEMarkProcessor_SelectedIndexChanged(comboEMarkProcessor, EventArgs.Empty);
+        }
+
+        private TextEdit[] CostCodeEdits()
+        {
+            return new TextEdit[] { textCostCode0, textCostCode1, textCostCode2, textCostCode3, textCostCode4,
+                textCostCode5, textCostCode6, textCostCode7, textCostCode8, textCostCode9 };
+        }
+
+        #endregion
+
+        #region Save
+
+        /// <summary>
+        /// Writes the editors back: the company and store records through the persistence manager,
+        /// then the settings. False, after telling the user, when the records could not be saved.
+        /// </summary>
+        private bool SaveAll()
+        {
+            string costKey = "";
+            foreach (TextEdit edit in CostCodeEdits()) costKey += (edit.Text ?? "").Trim();
+            if (costKey.Length != 0 && costKey.Length != 10)
+            {
+                XtraMessageBox.Show("Enter a letter for each of the ten cost code digits, or leave them all empty.");
+                return false;
+            }
+
+            SaveCompany();
+            SaveStore();
+            try
+            {
+                if (mStore != null) mPersMgr.SaveChanges(new Entity[] { mCompany, mStore });
+                else mPersMgr.SaveChanges(new Entity[] { mCompany });
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "xCompanySetup.SaveAll");
+                XtraMessageBox.Show("The company setup could not be saved: " + ex.Message);
+                return false;
+            }
+
+            CompanySettings.Default.CostCodeKey = costKey;
+            SaveSettings();
+            if (groupArFinanceCharges.Visible)
+                cArFinance.SetAll(textArFinancePeriod.Text, spinArFinanceRate.Value, (int)spinArGracePeriod.Value, comboGracePeriodType.Text, spinArMinPaymentPerc.Value);
+            SaveEMarketing();
+            return true;
+        }
+
+        private void SaveCompany()
+        {
+            CompanyInfoDataRow row = mCompany;
+            row.ShowAttr2 = mShowAttr2CheckEdit.Checked;
+            row.StartDayOfWeek = mStartDayOfWeek_CB.Text;
+            row.AllowStoreCredit = mAllowStoreCreditCheckEdit.Checked;
+            row.AllowCreditReturn = mAllowCreditReturnCheckEdit.Checked;
+            row.AllowCashReturn = mAllowCashReturnCheckEdit.Checked;
+            row.ReturnRequiresCustomer = mReturnRequiresCustomer_CE.Checked;
+            row.SaleRequiresCustomer = mSaleRequiresCustomer_CE.Checked;
+            row.CustPhoneReq = checkCustPhoneReq.Checked;
+            row.CustEmailReq = checkCustEmailReq.Checked;
+
+            row.D2Label = mD2LabelTextEdit.Text;
+            row.D3Label = mD3LabelTextEdit.Text;
+            row.D4Label = mD4LabelTextEdit.Text;
+            row.AttrLabel = mAttrLabel_TE.Text;
+            row.Attr2Label = mAttr2LabelTextEdit.Text;
+            row.InvUDF1Label = mUDF1_TE.Text;
+            row.InvUDF2Label = mUDF2_TE.Text;
+            row.InvUDF3Label = mUDF3_TE.Text;
+            row.InvUDF4Label = mUDF4_TE.Text;
+            row.InvUDF5Label = mUDF5_TE.Text;
+            row.ItemLoc1Label = textItemLoc1Label.Text;
+            row.ItemLoc2Label = textItemLoc2Label.Text;
+            row.ItemLoc3Label = textItemLoc3Label.Text;
+            row.ItemLoc4Label = textItemLoc4Label.Text;
+            row.ItemLoc5Label = textItemLoc5Label.Text;
+            row.ItemLoc6Label = textItemLoc6Label.Text;
+
+            row.ReceiptNotes1Label = mRecNotes1Label_TE.Text;
+            row.ReceiptNotes2Label = mRecNotes2Label_TE.Text;
+            row.ReceitpNotes3Label = mRecNotes3Label_TE.Text;
+            row.ReceiptNotes4Label = mRecNotes4Label_TE.Text;
+            row.ReceiptNotesLongLabel = mRecNotesLongLabel_TE.Text;
+
+            row.CustUDF1Label = textCustUdf1.Text;
+            row.CustUDF2Label = textCustUdf2.Text;
+            row.CustUDF3Label = textCustUdf3.Text;
+            row.CustUDF4Label = textCustUdf4.Text;
+            row.CustUDF5Label = textCustUdf5.Text;
+            row.CustUDF6Label = textCustUdf6.Text;
+            row.CustUDF7Label = textCustUdf7.Text;
+            row.CustUDF8Label = textCustUdf8.Text;
+
+            row.Motto = mMotto_ME.Text;
+            row.SalesOrderTrailer = memoSalesOrderTrailer.Text;
+            row.ServiceDisclaimer = mServiceDisclaimer_ME.Text;
+            row.EstimateDisclaimer = mEstimateDisclaimer_ME.Text;
+            row.PoRemark = mPoRemark_ME.Text;
+            row.ArStatementTrailer = memoArStatement.Text;
+        }
+
+        private void SaveStore()
+        {
+            if (mStore == null) return;
+            InvGroupDataRow row = mStore;
+            row.SmtpServer = mServer_TE.Text;
+            int port;
+            row.SmtpPort = int.TryParse(mPort_TE.Text, out port) ? port : (int?)null;
+            row.SmtpUsername = mUsername_TE.Text;
+            row.SmtpPassword = mPassword_TE.Text;
+        }
+
+        private void SaveSettings()
+        {
+            cArStatement.Layout_set(comboArStatementLayout.Text);
+            CompanySettings.Default.Label_DefaultPrinter = LabelPrinterCBE.Text;
+            CompanySettings.Default.Label_DefaultLayout = LabelSizeCBE.Text;
+            OptionalSettings.Default.ShowStorePriceOnPo = checkPrintStorePrice.Checked;
+
+            CompanySettings.Default.useInventoryImages = checkUseInventoryImages.Checked;
+            CompanySettings.Default.InventoryImageFolder = textImagesFolder.Text;
+            CompanySettings.Default.HistoryCutoffDays = (int)spinHistoryCutoff.Value;
+            TestSettings.Default.HistoryCutoff = checkTestHistoryCutoff.Checked;
+            TestSettings.Default.ReceiveMiscDiscCheck = checkReceiveMiscDiscCheck.Checked;
+            TestSettings.Default.ReceiveMiscForceRefetch = checkReceiveMiscForceRefetch.Checked;
+            TestSettings.Default.AltInvFilter = checkTestAltInvFilter.Checked;
+
+            TestSettings.Default.BiAltLoad = checkBiAltLoad.Checked;
+            TestSettings.Default.EnableArFinance = checkEnableArFinance.Checked;
+            TestSettings.Default.ProductSalesBiAlt = checkProductSalesBiAlt.Checked;
+            TestSettings.Default.UseSqlEntityUpdate = checkSqlEntityUpdate.Checked;
+            CompanySettings.Default.BiPageSize_Sales = (int)spinBiPageSizeSales.Value;
+            TestSettings.Default.EnableQbDirectImport = checkEnableQbDirectImport.Checked;
+            TestSettings.Default.AsyncUsePagedQueries = checkQtyAsyncUsePagedQuery.Checked;
+            TestSettings.Default.AsyncUsePagedQueriesPageSize = (int)spinAsyncUsePagedQueryPageSize.Value;
+            TestSettings.Default.StoreSalesMetricAlt = checkStoreSalesMetricAlt.Checked;
+            TestSettings.Default.BiLoadFromDatabase = checkBiLoadFromDatabase.Checked;
+            TestSettings.Default.TransferSaveRelevantOnly = checkTransferSaveRelevantOnly.Checked;
+            TestSettings.Default.SubTransferAlt = checkSubTransferAlt.Checked;
+            TestSettings.Default.TransferQtyImmediateSave = checkTransferQtyImmediateSave.Checked;
+            CompanySettings.Default.ReprintEpsSignature = checkReprintEpsSignature.Checked;
+            CompanySettings.Default.TransferReceiveForOtherStores = checkTransferReceiveForOtherStores.Checked;
+            TestSettings.Default.SalesBiMonthlyQuery = chkSalesBiMonthlyLoad.Checked;
+
+            CompanySettings.Default.SplitInventoryExport = chkSplitInventoryExport.Checked;
+            CompanySettings.Default.StartInventorySku = (long)spinStartInventorySku.Value;
+            TestSettings.Default.DisableAsyncs = chkDisableAsyncs.Checked;
+            TestSettings.Default.ArStatementPrintAlt = checkArStatementPrintAlt.Checked;
+            CompanySettings.Default.TransferVerifyQtyShip = checkTransferVerifyQtyShip.Checked;
+            TestSettings.Default.BiV2DaySplit = checkBiV2DaySplit.Checked;
+            CompanySettings.Default.TimeClockReportFormat = comboTimeClockFormat.SelectedIndex == 1 ? 1 : 0;
+            CompanySettings.Default.canReceiveTransferDefective = checkReceiveDefectTransfers.Checked;
+            TestSettings.Default.useServiceIntake = checkUseServiceIntake.Checked;
+
+            DebugSettings.Default.General = checkDebugGeneral.Checked;
+            DebugSettings.Default.Async = checkDebugAsync.Checked;
+            DebugSettings.Default.RecordAsyncQty = checkRecordAsyncQty.Checked;
+            DebugSettings.Default.Connection = checkDebugConnection.Checked;
+            DebugSettings.Default.DatabaseVersion = checkDebugDbVersion.Checked;
+            DebugSettings.Default.InitialLoad = checkDebugInitialLoad.Checked;
+            DebugSettings.Default.ProgramUpdate = checkDebugProgramUpdate.Checked;
+            DebugSettings.Default.Dashboard = checkDebugDashboard.Checked;
+            DebugSettings.Default.EditItem = checkDebugEditItem.Checked;
+            DebugSettings.Default.InvPMargin = checkDebugInvPMargin.Checked;
+            DebugSettings.Default.RemoveEntity = checkDebugRemoveEntity.Checked;
+            DebugSettings.Default.Reports = checkDebugReports.Checked;
+
+            EmailSettings.Default.ArStatementSubject = textEmailArSubject.Text;
+            EmailSettings.Default.ArStatementBody = memoEmailArBody.Text;
+
+            CompanySettings.Default.Save();
+            TestSettings.Default.Save();
+            DebugSettings.Default.Save();
+            EmailSettings.Default.Save();
+            OptionalSettings.Default.Save();
+        }
+
+        private void SaveEMarketing()
+        {
+            int index = comboEMarkProcessor.SelectedIndex;
+            cEmailMarketing.Processor = index >= 0 && index < cEmailMarketing.Processors.Length ? cEmailMarketing.Processors[index] : cEmailMarketing.ProcessorNone;
+            if (cMailChimp.Manager.apiKey != txtMailChimpAPI.Text)
+            {
+                cMailChimp.Manager.apiKey = txtMailChimpAPI.Text;
+                cMailChimp.Manager.mailChimp = null;
+            }
+            cMailChimp.Manager.SaveSettings();
+            ConstantContact.cConstantContact.SaveSettings(textEMarkCCApiKey.Text, textEMarkCCUrl.Text);
+            cEmailMarketing.SaveSettings();
+        }
+
+        #endregion
+
+        #region Handlers
+
+        private void mSaveButton_Click(object sender, EventArgs e)
+        {
+            if (mCompany == null) return;
+            if (!SaveAll()) return;
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void mCancelButton_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        /// <summary>Credit returns go to store credit, so they can be allowed only while store credit is.</summary>
+        private void mAllowStoreCreditCheckEdit_CheckedChanged(object sender, EventArgs e)
+        {
+            mAllowCreditReturnCheckEdit.Enabled = mAllowStoreCreditCheckEdit.Checked;
+            if (!mAllowStoreCreditCheckEdit.Checked) mAllowCreditReturnCheckEdit.Checked = false;
+        }
+
+        /// <summary>Shows the settings page of the chosen e-mail marketing service.</summary>
+        private void comboEMarkProcessor_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            switch (comboEMarkProcessor.SelectedIndex)
+            {
+                case 1:
+                    tabControlEMarketing.SelectedTabPage = tabEMarkConstantContact;
+                    break;
+                case 2:
+                    tabControlEMarketing.SelectedTabPage = tabEMarkMailChimp;
+                    break;
+                default:
+                    tabControlEMarketing.SelectedTabPage = tabEMarkNone;
+                    break;
+            }
+        }
+
+        private void labelControl86_HyperlinkClick(object sender, DevExpress.Utils.HyperlinkClickEventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(e.Link);
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "xCompanySetup.labelControl86_HyperlinkClick");
+            }
+        }
+
+        /// <summary>Ctrl+Shift+T shows or hides the technician's tabs, for system administrators.</summary>
+        private void barTechnician_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (!cEmployee.IsSysAdmin) return;
+            bool show = !tabTesting.PageVisible;
+            tabTesting.PageVisible = show;
+            tabBeta.PageVisible = show;
+            tabDebug.PageVisible = show;
+        }
+
+        /// <summary>Copies the chosen picture into the data folder as the program's company logo.</summary>
+        private void buttonCompanyLogoLoad_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif";
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                try
+                {
+                    Directory.CreateDirectory(cFolder.DataFolder);
+                    using (Image logo = Image.FromFile(dialog.FileName))
+                    {
+                        logo.Save(CompanyLogoPath, System.Drawing.Imaging.ImageFormat.Png);
+                    }
+                    checkCompanyLogoUse.Checked = true;
+                }
+                catch (Exception ex)
+                {
+                    cDebug.log_ExMessage(ex, "xCompanySetup.buttonCompanyLogoLoad_Click");
+                    XtraMessageBox.Show("The logo could not be loaded: " + ex.Message);
+                }
+            }
+        }
+
+        private void buttonImagesSelectFolder_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                dialog.SelectedPath = textImagesFolder.Text;
+                if (dialog.ShowDialog(this) == DialogResult.OK) textImagesFolder.Text = dialog.SelectedPath;
+            }
+        }
+
+        /// <summary>Opens the folder where the saved grid and pivot layouts are kept.</summary>
+        private void buttonLayoutFolder_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(cCompany.LayoutFolderPath(""));
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "xCompanySetup.buttonLayoutFolder_Click");
+            }
+        }
+
+        /// <summary>Changes items in bulk from a file, through the inventory update wizard.</summary>
+        private void mItemChangeWizardButton_Click(object sender, EventArgs e)
+        {
+            cDataImportClass.InventoryUpdate(mPersMgr);
+        }
+
+        #endregion
+    }
+}
