@@ -34,7 +34,7 @@ namespace Tests.WindowsApplication2.Screens
                 CommonUser.CurrentUser = emp;
                 CompanyLocation dest = pm.CreateEntity<CompanyLocation>(); dest.LocationId = "T" + (n % 100000); dest.CompanyCode = 9; dest.InvGroupId = n + 1; pm.AddEntity(dest);
                 Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = n; item.CompanyCode = 9; item.Sku = "TV-" + n; item.Description = "Green bowl"; item.Cost = 2.5m; pm.AddEntity(item);
-                TransferHeader header = pm.CreateEntity<TransferHeader>(); header.TransferId = n; header.TransferNum = "TR" + n; header.CompanyCode = 9;
+                TransferHeader header = pm.CreateEntity<TransferHeader>(); header.Id = (int)(n % 1000000000); header.TransferId = n; header.TransferNum = "TR" + n; header.CompanyCode = 9;
                 header.InvGroupIdSource = n; header.InvGroupIdDest = n + 1; header.IsShipped = true; header.ModifyDate = System.DateTime.Now; pm.AddEntity(header);
                 TransferDetail line = pm.CreateEntity<TransferDetail>(); line.Id = n; line.TransferId = n; line.ItemNum = n; line.CompanyCode = 9; line.Sku = item.Sku;
                 line.Description = item.Description; line.Quantity = 4; line.OrigQuantity = 4; line.Cost = 2.5m; line.ExtCost = 10m; pm.AddEntity(line);
