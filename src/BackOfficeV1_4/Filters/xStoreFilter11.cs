@@ -167,7 +167,7 @@ namespace BackOfficeV1_4.Filters
 
             // Styles with no description are left out of the grid. mStyle itself keeps them, and
             // the select buttons and Continue work on mStyle.
-            IEnumerable<BackOfficeV1_4.Helper_Classes.cStyleSelect> filteredStyle = mStyle.Where(x => x.StyleDescription != null);
+            IEnumerable<BackOfficeV1_4.Helper_Classes.cStyleSelect> filteredStyle = mStyle.Where(x => x.StyleDescription != null).ToList();
 
             this.colStyleDesc.FieldName = "StyleDescription";
             this.mStyleSelectBS.DataSource = filteredStyle;
