@@ -15,7 +15,7 @@ namespace Model
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "Id", typeof(long), true);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceivingHeader), "CreateDate", typeof(DateTime), false);
-    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ReceivingHeader), "DiscPerc", typeof(string), false);
+    public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ReceivingHeader), "DiscPerc", typeof(decimal?), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ReceivingHeader), "EmployeeId", typeof(long), false);
     public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(ReceivingHeader), "InvoiceNum", typeof(string), false);
     public static readonly EntityColumn IsReversedEntityColumn = new EntityColumn(typeof(ReceivingHeader), "IsReversed", typeof(bool), false);
@@ -49,9 +49,9 @@ namespace Model
       set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
-    public virtual string DiscPerc
+    public virtual decimal? DiscPerc
     {
-      get { return GetColumnValue<string>(DiscPercEntityColumn); }
+      get { return GetColumnValue<decimal?>(DiscPercEntityColumn); }
       set { SetColumnValue(DiscPercEntityColumn, value); }
     }
 

@@ -1,4 +1,4 @@
-// The EmployeeAssignStore entity: its constructor; columns and navigation are on its data row.
+// The EmployeeAssignStore entity: its constructor and the store's name; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,6 +11,12 @@ namespace Model
     public EmployeeAssignStore(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
+    }
+
+    /// <summary>The assigned store's display name, which the store list of an employee shows and sorts by.</summary>
+    public string StoreName
+    {
+      get { return InvGroup.DisplayName; }
     }
   }
 }

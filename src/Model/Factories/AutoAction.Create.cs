@@ -1,4 +1,4 @@
-// Factories of the AutoAction entity: a new AutoAction, added to the manager, its columns set from the arguments.
+// Factories of the AutoAction entity: a new AutoAction, added to the manager, its columns set from the arguments (no print settings yet).
 using System;
 using IdeaBlade.Persistence;
 
@@ -13,6 +13,7 @@ namespace Model
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(LocationIdEntityColumn, locationId);
       entity.SetColumnValue(ProgramNameEntityColumn, programName);
+      entity.SetColumnValue(PrintParamsEntityColumn, "");
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

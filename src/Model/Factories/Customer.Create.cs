@@ -1,4 +1,4 @@
-// Factories of the Customer entity: a new Customer, added to the manager, its columns set from the arguments.
+// Factories of the Customer entity: a new Customer, added to the manager, its columns set from the arguments and its totals at zero.
 using System;
 using IdeaBlade.Persistence;
 
@@ -13,6 +13,7 @@ namespace Model
       pm.GenerateId(entity, CustomerCodeEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      StartTotals(entity);
       entity.AddToManager();
       return entity;
     }
@@ -25,8 +26,22 @@ namespace Model
       pm.GenerateId(entity, CustomerCodeEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      StartTotals(entity);
       entity.AddToManager();
       return entity;
+    }
+
+    /// <summary>A new customer's sales and return totals start at zero, as the table's defaults do.</summary>
+    private static void StartTotals(Customer entity)
+    {
+      entity.SetColumnValue(TotalItemsReturnedEntityColumn, "0");
+      entity.SetColumnValue(TotalItemsSoldEntityColumn, 0m);
+      entity.SetColumnValue(TotalSalesEntityColumn, 0m);
+      entity.SetColumnValue(TotalReturnsEntityColumn, 0m);
+      entity.SetColumnValue(TotalReceiptsEntityColumn, 0m);
+      entity.SetColumnValue(TotalSalesCountEntityColumn, 0L);
+      entity.SetColumnValue(TotalReturnsCountEntityColumn, 0L);
+      entity.SetColumnValue(TotalReceiptsCountEntityColumn, 0L);
     }
   }
 }
