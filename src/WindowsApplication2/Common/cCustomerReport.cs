@@ -46,7 +46,13 @@ namespace WindowsApplication2.Helper_Classes
                 case 5: start = CompanySettings.Default.mDateFilter1start; end = CompanySettings.Default.mDateFilter1end; break;
                 default: start = new DateTime(2009, 1, 1); break;
             }
-            ShowRows(Rows(pPersMgr, pCustomers, start, end), start, end);
+            RunReport(pPersMgr, pCustomers, start, end);
+        }
+
+        /// <summary>The customers' history between the two dates, without asking for the range.</summary>
+        public static void RunReport(PersistenceManager pPersMgr, IEnumerable<Customer> pCustomers, DateTime pStart, DateTime pEnd)
+        {
+            ShowRows(Rows(pPersMgr, pCustomers, pStart, pEnd), pStart, pEnd);
         }
 
         /// <summary>The sale and return receipts of the customers between the two dates, each customer's oldest first.</summary>

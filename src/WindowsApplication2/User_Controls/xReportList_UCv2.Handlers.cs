@@ -134,7 +134,7 @@ namespace WindowsApplication2.User_Controls
         private void tileBarcodeList_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileStockCount_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileWebOrderQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cWebOrderReport.RunReport(mPersMgr); }
-        private void tileInvVendCaseInfo_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileInvVendCaseInfo_ItemClick(object sender, TileItemEventArgs e) { InvForms.xInvVendInfo.ShowForm(mPersMgr); }
 
         #endregion
 
@@ -268,7 +268,7 @@ namespace WindowsApplication2.User_Controls
 
         private void tileSaleCoupon_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileDefectiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileHourlyUnitsSold_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileHourlyUnitsSold_ItemClick(object sender, TileItemEventArgs e) { cHourlyUnitsSoldReport.RunReport(mPersMgr); }
         private void tileLostSaleDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSaleComparison_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesComparisonCyLy.RunReport(mPersMgr); }
         private void tileOpenSoDeposits_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
@@ -300,11 +300,15 @@ namespace WindowsApplication2.User_Controls
         private void tileReviewEstimates_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewServiceOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewZouts_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileServiceOrderJobCost_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileServiceOrderJobCost_ItemClick(object sender, TileItemEventArgs e) { ServiceOrder.xServiceOrderJobCost.ShowForm(mPersMgr); }
         private void tileLocationRevenue_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSizeOnHandOnOrderReport_ItemClick(object sender, TileItemEventArgs e) { Helper_Classes.Reporting.cSizeSaleOnHandOnOrder.StartProcessing(); }
 
-        private void tileEpsLog_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>The EPS transaction log asks for its dates when it opens.</summary>
+        private void tileEpsLog_ItemClick(object sender, TileItemEventArgs e)
+        {
+            using (xEPSTransLog form = new xEPSTransLog(mPersMgr)) form.ShowDialog(this);
+        }
 
         private void tileGiftCardHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
@@ -358,21 +362,42 @@ namespace WindowsApplication2.User_Controls
 
         #region Customer
 
-        private void tileCustHistSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>Customer history: the chosen customers' sale and return receipts over the filter's dates.</summary>
+        private void tileCustHistSummary_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!Filter_Forms.xFilterCustDate.ShowForm(mPersMgr)) return;
+            List<Customer> customers = new List<Customer>();
+            foreach (Customer customer in Settings.FilterSettings.Default.CustomerList) customers.Add(customer);
+            cCustomerReport.RunReport(mPersMgr, customers, FilterStart, FilterEnd);
+        }
         private void tileCustHistDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileArReport_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance.ShowForm(); }
         private void tileArBalanceList_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance2.ShowForm(); }
         private void tileMarkSalesHist_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileMarkDept_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
-        private void tileCustReferType_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>Customers created over the filter's dates with the chosen referral types.</summary>
+        private void tileCustReferType_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (Filter_Forms.xFilterDateReferalType.ShowForm(mPersMgr)) cCustomerByReferenceReport.RunReport(mPersMgr);
+        }
 
-        private void tileCustReferPerform_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>The chosen referral types' sales over the filter's dates.</summary>
+        private void tileCustReferPerform_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (Filter_Forms.xFilterDateReferalType.ShowForm(mPersMgr)) cCustomerRefPerformanceReport.RunReport(mPersMgr);
+        }
 
-        private void tileAccountAudit_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>Account audit: the customers are picked on the customer filter; each one's audit asks for its dates.</summary>
+        private void tileAccountAudit_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!Filter_Forms.xFilterCustDate.ShowForm(mPersMgr)) return;
+            foreach (Customer customer in Settings.FilterSettings.Default.CustomerList)
+                new Helper_Classes.CustomerClasses.AccountAuditReport().BuildReport(customer);
+        }
 
-        private void tileCustomItemSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileItemCustomerSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileCustomItemSales_ItemClick(object sender, TileItemEventArgs e) { cCustomerItemSales.RunReport(mPersMgr); }
+        private void tileItemCustomerSales_ItemClick(object sender, TileItemEventArgs e) { cCustomerItemSales.RunReport_ByItem(mPersMgr); }
 
         /// <summary>AR history detail: the charges and payments on customer accounts over the filter's dates.</summary>
         private void tileArHistoryDetail_ItemClick(object sender, TileItemEventArgs e)
@@ -393,7 +418,7 @@ namespace WindowsApplication2.User_Controls
             xrArHistoryDetail2.PrintReport(rows, FilterStart, FilterEnd);
         }
 
-        private void tileLoyaltyHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileLoyaltyHistory_ItemClick(object sender, TileItemEventArgs e) { LoyaltyForms.xrLoyaltyHistory.RunReport(mPersMgr); }
         private void tileFinanceChargeReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         #endregion
