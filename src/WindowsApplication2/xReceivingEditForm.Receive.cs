@@ -63,7 +63,8 @@ namespace WindowsApplication2
         /// order's store (audited), the items take the cost paid as their last cost, serial
         /// numbers are taken for items that need them, the order's lines count the quantities as
         /// received (the order closes when nothing is due), and the receipt's cost goes onto the
-        /// vendor's AP balance. The caller saves.
+        /// vendor's AP balance. For a sales order's PO the sales order's lines count what arrived
+        /// (a drop-shipped order's goods skip the store's stock). The caller saves.
         /// </summary>
         private void SaveReceiving()
         {
@@ -143,7 +144,9 @@ namespace WindowsApplication2
                 mReceiveDetail.Add(mDetail);
                 aTotalCost += qty * cost;
 
-                if (processQtys && hasItem) ReceiveStock(line, item, qty, document);
+                // A drop-shipped sales order's goods go straight to the customer, not into the store.
+                if (processQtys && hasItem && !useDropShip) ReceiveStock(line, item, qty, document);
+                if (isSO) ReceiveForSalesOrder(line.ItemNum, qty);
 
                 if (hasItem)
                 {
@@ -186,6 +189,26 @@ namespace WindowsApplication2
                 report.ShowPreview();
             }
             if (labels.Count > 0) cLabel.Print(labels);
+        }
+
+        /// <summary>
+        /// An order bought for a sales order: what arrives counts as received on the sales order's
+        /// lines of the item, the first with something due first.
+        /// </summary>
+        private void ReceiveForSalesOrder(long? pItemNum, decimal pQty)
+        {
+            long left = cConvert.ToInt64(pQty);
+            foreach (SODetail soLine in mSODetail.Where(d => d.ItemNum == pItemNum))
+            {
+                if (left <= 0) break;
+                long due = cConvert.ToInt64(soLine.QtyDue);
+                if (due <= 0) continue;
+                long taken = Math.Min(due, left);
+                soLine.QtyReceived = cConvert.ToInt64(soLine.QtyReceived) + taken;
+                soLine.QtyDue = due - taken;
+                soLine.ModifyDate = DateTime.Now;
+                left -= taken;
+            }
         }
 
         /// <summary>Adds a received line's quantity to the order's store (audited) and takes the serial numbers of an item that needs them.</summary>
