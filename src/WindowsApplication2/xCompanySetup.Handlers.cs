@@ -51,8 +51,6 @@ namespace WindowsApplication2
 
         private void xCompanySetup_Load(object sender, EventArgs e)
         {
-            this.Text = CompanySettings.Default.ProgramName + " - Company Setup. Company: " + cCompany.CompanyName;
-
             // The technician's tabs stay hidden until Ctrl+Shift+T (barTechnician).
             tabTesting.PageVisible = false;
             tabBeta.PageVisible = false;
@@ -61,6 +59,8 @@ namespace WindowsApplication2
             mCompany = GetCompany();
             mStore = cCompany.CurrentStore(mPersMgr);
             if (mStore != null && mStore.IsNullEntity) mStore = null;
+            this.Text = CompanySettings.Default.ProgramName + " - Company Setup. Company: "
+                + (mCompany != null ? ((CompanyInfoDataRow)mCompany).CompanyName : cCompany.CompanyName);
 
             LoadCompany();
             LoadStore();
@@ -95,6 +95,9 @@ namespace WindowsApplication2
             mSaleRequiresCustomer_CE.Checked = row.SaleRequiresCustomer;
             checkCustPhoneReq.Checked = row.CustPhoneReq;
             checkCustEmailReq.Checked = row.CustEmailReq;
+            mEmpRestrictStoreCheckEdit.Checked = row.EmpRestrictStore;
+            mCommissionType_CE.Text = String.IsNullOrEmpty(row.CommissionType) ? "--Off" : row.CommissionType;
+            checkEnableWebDashboard.Checked = row.EnableWebDashboard;
 
             mD2LabelTextEdit.Text = row.D2Label;
             mD3LabelTextEdit.Text = row.D3Label;
@@ -127,6 +130,26 @@ namespace WindowsApplication2
             textCustUdf6.Text = row.CustUDF6Label;
             textCustUdf7.Text = row.CustUDF7Label;
             textCustUdf8.Text = row.CustUDF8Label;
+            textCustTrackDate1.Text = row.CustTrackDate1Label;
+            textCustTrackDate2.Text = row.CustTrackDate2Label;
+            textCustTrackDate3.Text = row.CustTrackDate3Label;
+            textCustTrackDate4.Text = row.CustTrackDate4Label;
+            textCustTrackDate5.Text = row.CustTrackDate5Label;
+
+            textVendUdf1Label.Text = row.VendUDF1Label;
+            textVendUdf2Label.Text = row.VendUDF2Label;
+            textVendUdf3Label.Text = row.VendUDF3Label;
+            textVendUdf4Label.Text = row.VendUDF4Label;
+            textVendUdf5Label.Text = row.VendUDF5Label;
+            textVendUdf6Label.Text = row.VendUDF6Label;
+            textVendUdf7Label.Text = row.VendUDF7Label;
+            textVendUdf8Label.Text = row.VendUDF8Label;
+
+            mItemDescriptor1_TE.Text = row.ItemDescriptor1Label;
+            mItemDescriptor2_TE.Text = row.ItemDescriptor2Label;
+            mItemDescriptor3_TE.Text = row.ItemDescriptor3Label;
+            mItemDescriptor4_TE.Text = row.ItemDescriptor4Label;
+            mItemDescriptor5_TE.Text = row.ItemDescriptor5Label;
 
             mMotto_ME.Text = row.Motto;
             memoSalesOrderTrailer.Text = row.SalesOrderTrailer;
@@ -134,6 +157,12 @@ namespace WindowsApplication2
             mEstimateDisclaimer_ME.Text = row.EstimateDisclaimer;
             mPoRemark_ME.Text = row.PoRemark;
             memoArStatement.Text = row.ArStatementTrailer;
+            spinEstimateValidLength.Value = row.EstimateValidLength ?? 0;
+            checkCompanyOnReceipt.Checked = row.PrintCompanyOnReceipt;
+            checkBarcodeOnReceipt.Checked = row.PrintBarcodeOnReceipt;
+            memoServiceStatuses.Text = row.ServiceStatuses;
+            textPoEmailSubject.Text = row.PoEmailSubject;
+            memoPoEmailBody.Text = row.PoEmailBody;
         }
 
         private void LoadStore()
@@ -316,6 +345,9 @@ namespace WindowsApplication2
             row.SaleRequiresCustomer = mSaleRequiresCustomer_CE.Checked;
             row.CustPhoneReq = checkCustPhoneReq.Checked;
             row.CustEmailReq = checkCustEmailReq.Checked;
+            row.EmpRestrictStore = mEmpRestrictStoreCheckEdit.Checked;
+            row.CommissionType = mCommissionType_CE.Text;
+            row.EnableWebDashboard = checkEnableWebDashboard.Checked;
 
             row.D2Label = mD2LabelTextEdit.Text;
             row.D3Label = mD3LabelTextEdit.Text;
@@ -348,6 +380,26 @@ namespace WindowsApplication2
             row.CustUDF6Label = textCustUdf6.Text;
             row.CustUDF7Label = textCustUdf7.Text;
             row.CustUDF8Label = textCustUdf8.Text;
+            row.CustTrackDate1Label = textCustTrackDate1.Text;
+            row.CustTrackDate2Label = textCustTrackDate2.Text;
+            row.CustTrackDate3Label = textCustTrackDate3.Text;
+            row.CustTrackDate4Label = textCustTrackDate4.Text;
+            row.CustTrackDate5Label = textCustTrackDate5.Text;
+
+            row.VendUDF1Label = textVendUdf1Label.Text;
+            row.VendUDF2Label = textVendUdf2Label.Text;
+            row.VendUDF3Label = textVendUdf3Label.Text;
+            row.VendUDF4Label = textVendUdf4Label.Text;
+            row.VendUDF5Label = textVendUdf5Label.Text;
+            row.VendUDF6Label = textVendUdf6Label.Text;
+            row.VendUDF7Label = textVendUdf7Label.Text;
+            row.VendUDF8Label = textVendUdf8Label.Text;
+
+            row.ItemDescriptor1Label = mItemDescriptor1_TE.Text;
+            row.ItemDescriptor2Label = mItemDescriptor2_TE.Text;
+            row.ItemDescriptor3Label = mItemDescriptor3_TE.Text;
+            row.ItemDescriptor4Label = mItemDescriptor4_TE.Text;
+            row.ItemDescriptor5Label = mItemDescriptor5_TE.Text;
 
             row.Motto = mMotto_ME.Text;
             row.SalesOrderTrailer = memoSalesOrderTrailer.Text;
@@ -355,6 +407,12 @@ namespace WindowsApplication2
             row.EstimateDisclaimer = mEstimateDisclaimer_ME.Text;
             row.PoRemark = mPoRemark_ME.Text;
             row.ArStatementTrailer = memoArStatement.Text;
+            row.EstimateValidLength = (int)spinEstimateValidLength.Value;
+            row.PrintCompanyOnReceipt = checkCompanyOnReceipt.Checked;
+            row.PrintBarcodeOnReceipt = checkBarcodeOnReceipt.Checked;
+            row.ServiceStatuses = memoServiceStatuses.Text;
+            row.PoEmailSubject = textPoEmailSubject.Text;
+            row.PoEmailBody = memoPoEmailBody.Text;
         }
 
         private void SaveStore()

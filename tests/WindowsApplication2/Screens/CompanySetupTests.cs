@@ -72,11 +72,13 @@ namespace Tests.WindowsApplication2.Screens
                     Assert.Equal("My Company", Field<Control>(form, "mCompanyNameTextEdit").Text);
                     Assert.Equal("Sunday", Field<Control>(form, "mStartDayOfWeek_CB").Text);
                     Field<Control>(form, "mD2LabelTextEdit").Text = "Brand";
+                    Field<Control>(form, "textCustTrackDate1").Text = "Birthday";
                     Call(form, "mSaveButton_Click");
                 }
 
                 CompanyInfoDataRow saved = new PersistenceManager(true).GetEntities<CompanyInfo>().Single();
                 Assert.Equal("Brand", saved.D2Label);
+                Assert.Equal("Birthday", saved.CustTrackDate1Label);
                 Assert.Equal("My Company", saved.CompanyName);
             }
             finally
