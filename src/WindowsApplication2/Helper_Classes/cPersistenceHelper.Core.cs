@@ -37,10 +37,10 @@ namespace WindowsApplication2.Helper_Classes
             get { return new EntityQueryClause("Inactive", EntityQueryOp.IsNull); }
         }
 
-        /// <summary>The receipt types that count as sales: sales and returns.</summary>
+        /// <summary>The receipt types that count as sales: sales (code 0) and returns (code 1).</summary>
         public static ArrayList ReceiptTypeSaleReturn
         {
-            get { return new ArrayList { "Sale", "Return" }; }
+            get { return new ArrayList { 0L, 1L }; }
         }
 
         /// <summary>Receipts that are sales or returns (not voids, no-sales or payments).</summary>
