@@ -62,6 +62,46 @@ namespace Tests.WindowsApplication2.Screens
         }
 
         [Fact]
+        public void ShippingTakesTheLinesFromTheSendingStoresStock()
+        {
+            PersistenceManager pm = xMainForm.mPersMgr;
+            long n = 400000000 + System.DateTime.Now.Ticks % 100000000;
+            bool connected = Settings.CompanySettings.Default.Connected;
+            long? invGroup = Settings.CompanySettings.Default.InvGroupId;
+            try
+            {
+                Online(pm);
+                Settings.CompanySettings.Default.CompanyCode = 9;
+                Settings.CompanySettings.Default.InvGroupId = n;
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = 9; emp.IsSysadmin = true; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = n; item.CompanyCode = 9; item.Sku = "TS-" + n; item.Description = "Tea cup"; item.Cost = 1m; pm.AddEntity(item);
+                InvStoreQuantity stock = pm.CreateEntity<InvStoreQuantity>(); stock.Id = n; stock.ItemNum = n; stock.InvGroupId = n; stock.LocationOHQty = 10; stock.CompanyCode = 9; pm.AddEntity(stock);
+                TransferHeader header = pm.CreateEntity<TransferHeader>(); header.Id = (int)(n % 1000000000); header.TransferId = n; header.TransferNum = "TS" + n; header.CompanyCode = 9;
+                header.InvGroupIdSource = n; header.InvGroupIdDest = n + 1; header.ModifyDate = System.DateTime.Now; pm.AddEntity(header);
+                TransferDetail line = pm.CreateEntity<TransferDetail>(); line.Id = n; line.TransferId = n; line.ItemNum = n; line.CompanyCode = 9; line.Sku = item.Sku;
+                line.Quantity = 3; line.OrigQuantity = 3; line.Cost = 1m; line.ExtCost = 3m; pm.AddEntity(line);
+
+                using (var view = new xTransferView(pm, header))
+                {
+                    view.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Ship Transfer", Field<Control>(view, "mSaveButton").Text);
+                    Invoke(view, "mSaveButton_Click");
+                }
+
+                Assert.True(header.IsShipped);
+                Assert.False(header.IsReceived);
+                Assert.Equal(7L, stock.LocationOHQty);
+            }
+            finally
+            {
+                Settings.CompanySettings.Default.Connected = connected;
+                Settings.CompanySettings.Default.InvGroupId = invGroup;
+            }
+        }
+
+        [Fact]
         public void ReceivingPartOfAnOrderLineAddsItToStockAndLeavesTheRestDue()
         {
             PersistenceManager pm = xMainForm.mPersMgr;
