@@ -7,7 +7,7 @@ namespace WindowsApplication2.Reports
     /// One report row per coupon use, built from a receipt line, receipt, sales-order line or sales
     /// order.
     /// </summary>
-    public class cSaleCouponReportData
+    public partial class cSaleCouponReportData
     {
         public cSaleCouponReportData(Model.ReceiptDetail pDetail)
         {

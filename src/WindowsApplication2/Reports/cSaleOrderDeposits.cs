@@ -14,7 +14,7 @@ namespace WindowsApplication2.Reports
     /// One report row per payment: each order's total and deposit sum repeat on every row of its
     /// payments.
     /// </summary>
-    public class cSaleOrderDeposit
+    public partial class cSaleOrderDeposit
     {
         /// <summary>
         /// Needs SOHeader to be loaded; the order values come from the header, not from this
@@ -145,7 +145,7 @@ namespace WindowsApplication2.Reports
     /// Running total of deposits for one calendar day; the time of day is dropped so payments on
     /// the same day share an entry.
     /// </summary>
-    public class cDepositByDay
+    public partial class cDepositByDay
     {
         public cDepositByDay(Model.SOPayment pTender)
         {

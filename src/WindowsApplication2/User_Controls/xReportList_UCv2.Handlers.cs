@@ -266,15 +266,15 @@ namespace WindowsApplication2.User_Controls
             xSalesOnHandPivot.ShowForm(rows);
         }
 
-        private void tileSaleCoupon_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSaleCoupon_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSaleCouponReportData.RunReport(mPersMgr); }
         private void tileDefectiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileHourlyUnitsSold_ItemClick(object sender, TileItemEventArgs e) { cHourlyUnitsSoldReport.RunReport(mPersMgr); }
         private void tileLostSaleDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSaleComparison_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesComparisonCyLy.RunReport(mPersMgr); }
-        private void tileOpenSoDeposits_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOpenSoDeposits_ItemClick(object sender, TileItemEventArgs e) { cSaleOrderDeposit.RunReport(mPersMgr); }
         private void tileOpenServiceOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileOpenServiceSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileDepositsReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileDepositsReport_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cDepositByDay.RunReport(mPersMgr); }
         private void tileTaxGroupReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileArTaxReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
@@ -355,7 +355,7 @@ namespace WindowsApplication2.User_Controls
         private void tileEmpSales_ItemClick(object sender, TileItemEventArgs e) { tileEmpSalesReport_ItemClick(sender, e); }
         private void tileCommissions_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileCommissionDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileTimeClock_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTimeClock_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) XtraTimeClockReport.RunReport(mPersMgr); }
         private void tileSpiffReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         #endregion
