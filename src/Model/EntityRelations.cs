@@ -558,6 +558,10 @@ namespace Model
       new[] { InventoryDataRow.ItemNumEntityColumn },
       new[] { ReceiptDetailDataRow.ItemNumEntityColumn });
 
+    public static readonly EntityRelation Inventory_RMADetail = new EntityRelation("Inventory_RMADetail",
+      new[] { InventoryDataRow.ItemNumEntityColumn },
+      new[] { RMADetailDataRow.ItemNumEntityColumn });
+
     public static readonly EntityRelation Inventory_ReceivingDetail = new EntityRelation("Inventory_ReceivingDetail",
       new[] { InventoryDataRow.ItemNumEntityColumn },
       new[] { ReceivingDetailDataRow.ItemNumEntityColumn });

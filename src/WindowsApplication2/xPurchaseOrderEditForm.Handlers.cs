@@ -77,6 +77,7 @@ namespace WindowsApplication2
                 }
                 mPOHeaderList.ReplaceRange(new[] { mPOHeader });
                 mPOHeaderBS.DataSource = mPOHeaderList;
+                mPODetailBS.DataMember = "PODetails";   // Mono resolves the lines only when the member is set after the order is in
                 PopulateFields();
                 SetLocked();
             }

@@ -16,6 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMADetail), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMADetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(RMADetail), "ItemNum", typeof(long?), false);
+    public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(RMADetail), "Notes", typeof(string), false);
     public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(RMADetail), "Quantity", typeof(decimal), false);
     public static readonly EntityColumn RMAHeaderIdEntityColumn = new EntityColumn(typeof(RMADetail), "RMAHeaderId", typeof(int), false);
 
@@ -37,6 +38,12 @@ namespace Model
       set { SetColumnValue(ItemNumEntityColumn, value); }
     }
 
+    public virtual string Notes
+    {
+      get { return GetColumnValue<string>(NotesEntityColumn); }
+      set { SetColumnValue(NotesEntityColumn, value); }
+    }
+
     public virtual decimal Quantity
     {
       get { return GetColumnValue<decimal>(QuantityEntityColumn); }
@@ -47,6 +54,12 @@ namespace Model
     {
       get { return GetColumnValue<int>(RMAHeaderIdEntityColumn); }
       set { SetColumnValue(RMAHeaderIdEntityColumn, value); }
+    }
+
+    public Inventory Inventory
+    {
+      get { return GetParent<Inventory>(EntityRelations.Inventory_RMADetail); }
+      set { EntityParents.CopyKeys(EntityRelations.Inventory_RMADetail, value, SetColumnValue); }
     }
   }
 }
