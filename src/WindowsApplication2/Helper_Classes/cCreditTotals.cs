@@ -7,7 +7,7 @@ namespace WindowsApplication2.Helper_Classes
 	/// overall totals. Nothing here keeps TotalAmount or TotalCount equal to the sum of the brands;
 	/// callers must set them.
 	/// </summary>
-	public class cCreditTotals
+	public partial class cCreditTotals
 	{
 		private decimal visaamount;
 		private decimal mcamount;

@@ -8,7 +8,7 @@ namespace WindowsApplication2.Helper_Classes
     /// One row of gift card history built from a gift card header, receipt line, receipt tender or
     /// sales-order payment, with card numbers cut to their last digits.
     /// </summary>
-    public class cGCHistTemp
+    public partial class cGCHistTemp
     {
         private decimal amount;
         private DateTime transtime;

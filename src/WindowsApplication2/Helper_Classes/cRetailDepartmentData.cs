@@ -4,7 +4,7 @@ namespace WindowsApplication2.Helper_Classes
     /// One department's row in the retail sales report; the share fields are stored as set by the
     /// caller and are not computed from the amounts here.
     /// </summary>
-    public class cRetailDepartmentData
+    public partial class cRetailDepartmentData
     {
         private long deptCode;
         private string deptName;

@@ -11,7 +11,7 @@ namespace WindowsApplication2.Helper_Classes
     /// One tender summary row. It is built from a receipt tender, an order payment, or a tender
     /// type with a zero amount that acts as a placeholder total.
     /// </summary>
-    public class cTenderData
+    public partial class cTenderData
     {
         public cTenderData(ReceiptTender pGroup)
         {

@@ -141,7 +141,7 @@ namespace WindowsApplication2.User_Controls
         #region Sales
 
         private void tileDailySales_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cXReport.RunReport(mPersMgr); }
-        private void tileEpsTotals_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileEpsTotals_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cCreditTotals.RunReport(mPersMgr); }
 
         /// <summary>
         /// Starts a report load on one of the list's workers: work runs on the worker's thread,
@@ -292,7 +292,7 @@ namespace WindowsApplication2.User_Controls
         }
 
         private void tileDemoReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileCustomTenders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileCustomTenders_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cTenderData.RunReport(mPersMgr); }
         private void tileTaxGroupTest_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewReturns_ItemClick(object sender, TileItemEventArgs e) { new cReturnReport().ReturnReport(mPersMgr); }
@@ -310,7 +310,7 @@ namespace WindowsApplication2.User_Controls
             using (xEPSTransLog form = new xEPSTransLog(mPersMgr)) form.ShowDialog(this);
         }
 
-        private void tileGiftCardHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileGiftCardHistory_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cGCHistTemp.RunReport(mPersMgr); }
 
         /// <summary>The EPS history opens in a window of its own.</summary>
         private void tileEpsHistory_ItemClick(object sender, TileItemEventArgs e)
@@ -419,22 +419,22 @@ namespace WindowsApplication2.User_Controls
         }
 
         private void tileLoyaltyHistory_ItemClick(object sender, TileItemEventArgs e) { LoyaltyForms.xrLoyaltyHistory.RunReport(mPersMgr); }
-        private void tileFinanceChargeReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileFinanceChargeReport_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) Helper_Classes.Reporting.cFinanceChargeReportData.RunReport(mPersMgr); }
 
         #endregion
 
         #region Retail metric
 
         private void tileRMSalesInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailMetricReport.RunReport(mPersMgr); }
-        private void tileRMInvSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRMInvSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Category, e.Item.Text); }
         private void tileMarkdownDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReport(mPersMgr); }
         private void tileMarkdownSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReportSummary(mPersMgr); }
         private void tileSales52Week_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileRetailYtdInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailYTDInventoryReport.RunReport(mPersMgr); }
-        private void tileRetailVendInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailVendInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Vendor, e.Item.Text); }
+        private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Department, e.Item.Text); }
         private void tileRetailBrandInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailMetricReport.RunReportBrand(mPersMgr); }
-        private void tileStoreInvSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileStoreInvSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Store, e.Item.Text); }
         private void tileOnOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileOnOrderSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailOnOrderSummaryReport.RunReport(mPersMgr); }
         private void tileRetailBackOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }

@@ -2,7 +2,7 @@ using System;
 
 namespace WindowsApplication2.Helper_Classes.Reporting
 {
-    public class cFinanceChargeReportData
+    public partial class cFinanceChargeReportData
     {
         public cFinanceChargeReportData()
         {
