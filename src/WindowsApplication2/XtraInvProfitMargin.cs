@@ -15,7 +15,7 @@ namespace WindowsApplication2
     /// <summary>
     /// Inventory profit margin report.
     /// </summary>
-    public class XtraInvProfitMargin : DevExpress.XtraReports.UI.XtraReport
+    public partial class XtraInvProfitMargin : DevExpress.XtraReports.UI.XtraReport
     {
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;

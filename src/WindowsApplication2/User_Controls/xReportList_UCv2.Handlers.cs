@@ -113,14 +113,73 @@ namespace WindowsApplication2.User_Controls
             report.ShowPreviewDialog();
         }
 
-        private void tileInvProfitMargin_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileInvProfitMargin_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) XtraInvProfitMargin.RunReport(mPersMgr); }
         private void tileInvQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cInvQtyAudit.RunRsvdQtyReport(mPersMgr); }
         private void tileTransferSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileTransferDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
-        private void tileStockSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>The stock/sales pivot grid opens in a window of its own, loaded with the stores' stock.</summary>
+        private void tileStockSales_ItemClick(object sender, TileItemEventArgs e)
+        {
+            using (XtraForm form = new XtraForm { Text = e.Item.Text, Width = 1100, Height = 700, StartPosition = FormStartPosition.CenterParent })
+            {
+                Pivot_UserControls.cPivotInventory_UC pivot = new Pivot_UserControls.cPivotInventory_UC(mPersMgr) { Dock = DockStyle.Fill };
+                // The pivot's own commands: pick a saved or preset layout, the field list, print preview.
+                FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+                SimpleButton layouts = new SimpleButton { Text = "Layouts...", Width = 100 };
+                SimpleButton fields = new SimpleButton { Text = "Field List", Width = 100 };
+                SimpleButton preview = new SimpleButton { Text = "Print Preview", Width = 100 };
+                layouts.Click += (s, a) => pivot.RestoreLayout();
+                fields.Click += (s, a) => pivot.ShowFieldList();
+                preview.Click += (s, a) => pivot.PrintPreview();
+                buttons.Controls.AddRange(new Control[] { layouts, fields, preview });
+                form.Controls.Add(pivot);
+                form.Controls.Add(buttons);
+                pivot.LoadData();
+                pivot.ProcessData();
+                form.ShowDialog(this);
+            }
+        }
 
-        private void tileStockByStyle_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>Stock by style: the user picks an item; its style's sizes and attributes show with the quantities and sales of each.</summary>
+        private void tileStockByStyle_ItemClick(object sender, TileItemEventArgs e)
+        {
+            Inventory item = PickItem(e.Item.Text);
+            if (item == null) return;
+            System.Collections.ArrayList rows = new cStyleGrid().CreateGrid(mPersMgr, item);
+            if (!HasRows(rows)) return;
+            using (Reports.xGridReportForm form = new Reports.xGridReportForm("Stock by Style - " + cString.Trim(item.Description), rows)) form.ShowDialog(this);
+        }
+
+        /// <summary>Asks for one of the company's active items: a list by description that the typed text narrows.</summary>
+        Inventory PickItem(string pTitle)
+        {
+            List<Inventory> items = new List<Inventory>(cInventory.getAll(QueryStrategy.Normal, false));
+            items.Sort((a, b) => string.Compare(a.Description, b.Description, StringComparison.OrdinalIgnoreCase));
+            using (XtraForm form = new XtraForm { Text = pTitle, Width = 500, Height = 500, StartPosition = FormStartPosition.CenterParent })
+            {
+                TextBox search = new TextBox { Dock = DockStyle.Top };
+                ListBox list = new ListBox { Dock = DockStyle.Fill, DisplayMember = "SkuDescSizeAttr" };
+                SimpleButton select = new SimpleButton { Text = "Select", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                Action fill = () =>
+                {
+                    list.Items.Clear();
+                    foreach (Inventory i in items)
+                        if (search.Text == "" || (i.Description ?? "").IndexOf(search.Text, StringComparison.OrdinalIgnoreCase) >= 0 || (i.Sku ?? "").StartsWith(search.Text, StringComparison.OrdinalIgnoreCase))
+                            list.Items.Add(i);
+                    if (list.Items.Count > 0) list.SelectedIndex = 0;
+                };
+                search.TextChanged += (s, a) => fill();
+                list.DoubleClick += (s, a) => form.DialogResult = DialogResult.OK;
+                form.Controls.Add(list);
+                form.Controls.Add(search);
+                form.Controls.Add(select);
+                form.AcceptButton = select;
+                fill();
+                if (form.ShowDialog(this) != DialogResult.OK) return null;
+                return list.SelectedItem as Inventory;
+            }
+        }
         private void tilePastStock_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tilePriceChangeHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tilePiVariance_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
@@ -132,7 +191,7 @@ namespace WindowsApplication2.User_Controls
         }
 
         private void tileBarcodeList_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileStockCount_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileStockCount_ItemClick(object sender, TileItemEventArgs e) { InvForms.xStockCountFilter.RunReport(mPersMgr); }
         private void tileWebOrderQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cWebOrderReport.RunReport(mPersMgr); }
         private void tileInvVendCaseInfo_ItemClick(object sender, TileItemEventArgs e) { InvForms.xInvVendInfo.ShowForm(mPersMgr); }
 
