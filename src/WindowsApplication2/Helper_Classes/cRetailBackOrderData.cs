@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace WindowsApplication2.Helper_Classes
 {
-    public class cRetailBackOrderData
+    public partial class cRetailBackOrderData
     {
         /// <summary>
         /// Cost and Unit start at 0, so extended values are 0 until both are set.

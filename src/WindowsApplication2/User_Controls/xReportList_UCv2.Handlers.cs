@@ -331,8 +331,8 @@ namespace WindowsApplication2.User_Controls
         private void tileLostSaleDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSaleComparison_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesComparisonCyLy.RunReport(mPersMgr); }
         private void tileOpenSoDeposits_ItemClick(object sender, TileItemEventArgs e) { cSaleOrderDeposit.RunReport(mPersMgr); }
-        private void tileOpenServiceOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileOpenServiceSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOpenServiceOrder_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) ServiceOrder.xrServiceOrderStatus.RunReport(mPersMgr, false, e.Item.Text); }
+        private void tileOpenServiceSummary_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) ServiceOrder.xrServiceOrderStatus.RunReport(mPersMgr, true, e.Item.Text); }
         private void tileDepositsReport_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cDepositByDay.RunReport(mPersMgr); }
         private void tileTaxGroupReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileArTaxReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
@@ -494,10 +494,10 @@ namespace WindowsApplication2.User_Controls
         private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Department, e.Item.Text); }
         private void tileRetailBrandInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailMetricReport.RunReportBrand(mPersMgr); }
         private void tileStoreInvSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Store, e.Item.Text); }
-        private void tileOnOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileOnOrderDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailBackOrderData.RunReport(mPersMgr, false, false, e.Item.Text); }
         private void tileOnOrderSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailOnOrderSummaryReport.RunReport(mPersMgr); }
-        private void tileRetailBackOrderDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileRetailBackOrderSum_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileRetailBackOrderDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailBackOrderData.RunReport(mPersMgr, true, false, e.Item.Text); }
+        private void tileRetailBackOrderSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailBackOrderData.RunReport(mPersMgr, true, true, e.Item.Text); }
 
         private void tileBestSellarMetric_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cBestSellerMetricReport.RunReport(mPersMgr, false); }
         private void tileBestSellarMetricStore_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cBestSellerMetricReport.RunReport(mPersMgr, true); }
