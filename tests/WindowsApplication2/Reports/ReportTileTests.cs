@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2;
+using WindowsApplication2.User_Controls;
+using Xunit;
+
+namespace Tests.WindowsApplication2.Reports
+{
+    /// <summary>
+    /// Report tiles of the report list, clicked through the list's own handlers: the tile's filter
+    /// is accepted as a user would, and the report it then previews shows the store's rows.
+    /// </summary>
+    [Collection("Screens")]
+    public class ReportTileTests
+    {
+        static readonly DateTime Start = new DateTime(2024, 1, 1), End = new DateTime(2024, 12, 31);
+
+        static PersistenceManager NewStore()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            xMainForm.mPersMgr = pm;
+            global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 7;
+            InvGroup store = pm.CreateEntity<InvGroup>();
+            store.InvGroupId = 1; store.CompanyCode = 7; store.DisplayName = "Main Store";
+            pm.AddEntity(store);
+            return pm;
+        }
+
+        /// <summary>
+        /// Clicks the tile while a timer plays the user: it sets the filter's dates and accepts it,
+        /// keeps the text of the preview that opens and closes it, and closes anything else.
+        /// </summary>
+        static string ClickTile(string pTile)
+        {
+            string preview = null;
+            var handled = new HashSet<Form>();
+            using (var list = new xReportList_UCv2())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                int ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.IsDisposed);
+                    if (top == null || ++ticks > 150) { if (top != null) top.Close(); return; }
+                    if (!handled.Add(top)) { top.Close(); return; }
+                    var controls = All(top).ToList();
+                    if (top is DevExpress.XtraPrinting.Preview.PrintPreviewRibbonFormEx)
+                    {
+                        string file = Path.GetTempFileName();
+                        ((DevExpress.XtraPrinting.Preview.PrintPreviewRibbonFormEx)top).PrintingSystem.ExportToCsv(file);
+                        preview = File.ReadAllText(file);
+                        File.Delete(file);
+                        top.Close();
+                        return;
+                    }
+                    foreach (DateEdit d in controls.OfType<DateEdit>())
+                        d.EditValue = d.Name.EndsWith("start") ? Start : End;
+                    Button accept = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Use Filters" || b.Text == "Continue");
+                    if (accept != null) accept.PerformClick(); else top.Close();
+                };
+                timer.Start();
+                MethodInfo handler = typeof(xReportList_UCv2).GetMethod("tile" + pTile + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                var item = new TileItem { Text = pTile };
+                handler.Invoke(list, new object[] { item, new TileItemEventArgs(item) });
+                timer.Stop();
+            }
+            return preview;
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control k in c.Controls) { yield return k; foreach (Control kk in All(k)) yield return kk; }
+        }
+
+        [Fact]
+        public void SaleCouponTileShowsTheCouponsUsedInThePeriod()
+        {
+            PersistenceManager pm = NewStore();
+            ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
+            header.Id = 9; header.LocationId = "W1"; header.ReceiptNum = 9; header.ReceiptNumFull = "POS1-9"; header.InvGroupId = 1;
+            header.ReceiptDateTime = new DateTime(2024, 6, 1, 12, 0, 0); header.SaleCouponId = 5; header.SaleCouponName = "SPRING";
+            header.SubTotal = 20m; header.ReceiptDiscAmt = 5m; header.CashierUserName = "pat";
+            pm.AddEntity(header);
+
+            string preview = ClickTile("SaleCoupon");
+
+            Assert.NotNull(preview);
+            Assert.Contains("SPRING", preview);
+            Assert.Contains("POS1-9", preview);
+            Assert.Contains("25.00", preview);
+        }
+
+        [Fact]
+        public void OpenSaleOrderDepositsTileListsTheDepositsOfOpenOrdersOnly()
+        {
+            PersistenceManager pm = NewStore();
+            foreach (var o in new[] { new { Id = 7L, Complete = false }, new { Id = 8L, Complete = true } })
+            {
+                SOHeader order = pm.CreateEntity<SOHeader>();
+                order.Id = o.Id; order.SoNumFull = "POS1-" + o.Id; order.CustomerName = "Pat Doe"; order.CustomerCode = 1; order.InvGroupId = 1;
+                order.InvGroupName = "Main Store"; order.OrderDate = new DateTime(2024, 3, 1); order.Total = 250m; order.TotalDeposits = 100m;
+                order.OrderComplete = o.Complete; order.IsVoided = false;
+                pm.AddEntity(order);
+                SOPayment payment = pm.CreateEntity<SOPayment>();
+                payment.Id = o.Id; payment.SOId = o.Id; payment.Amount = 100m; payment.TenderType = "Cash"; payment.PaymentDate = new DateTime(2024, 3, 1); payment.IsVoided = false;
+                pm.AddEntity(payment);
+            }
+
+            string preview = ClickTile("OpenSoDeposits");
+
+            Assert.NotNull(preview);
+            Assert.Contains("SO: POS1-7", preview);
+            Assert.DoesNotContain("POS1-8", preview);
+            Assert.Contains("150.00", preview);
+        }
+
+        [Fact]
+        public void TimeClockHoursPastFortyInAWeekAreOvertime()
+        {
+            PersistenceManager pm = NewStore();
+            Employee emp = pm.CreateEntity<Employee>();
+            emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "pat";
+            pm.AddEntity(emp);
+            // Five 9-hour shifts, Monday to Friday of one week: 45 hours, the last 5 of them overtime.
+            for (int day = 0; day < 5; day++)
+            {
+                TimeClock shift = pm.CreateEntity<TimeClock>();
+                shift.Id = day + 1; shift.EmployeeId = 1; shift.StoreName = "Main Store"; shift.LocationId = "W1"; shift.PayRate = 10m; shift.Inactive = false;
+                shift.CheckIn = new DateTime(2024, 5, 6 + day, 8, 0, 0); shift.CheckOut = shift.CheckIn.Value.AddHours(9);
+                pm.AddEntity(shift);
+            }
+
+            var rows = XtraTimeClockReport.BuildList(pm, Start, End, null);
+
+            Assert.Equal(5, rows.Count);
+            Assert.Equal(40m, rows.Sum(r => r.Hours));
+            Assert.Equal(5m, rows.Sum(r => r.OvertimeHours));
+            Assert.Equal(4m, rows[4].Hours);
+            Assert.Equal(75m, rows.Sum(r => r.OvertimePay));
+            Assert.Equal(new DateTime(2024, 5, 5), rows[0].WeekOf);
+        }
+    }
+}
