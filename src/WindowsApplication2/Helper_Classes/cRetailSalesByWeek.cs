@@ -12,7 +12,7 @@ namespace WindowsApplication2.Helper_Classes {
     /// Margin, profit and stock-to-sales are computed on read from the stored amounts, so they
     /// always reflect the latest setters.
     /// </summary>
-    public class cRetailSalesByWeek {
+    public partial class cRetailSalesByWeek {
         private string deptName = string.Empty;
 
         private decimal costAmt;

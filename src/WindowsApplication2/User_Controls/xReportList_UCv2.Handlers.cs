@@ -429,7 +429,14 @@ namespace WindowsApplication2.User_Controls
             foreach (Customer customer in Settings.FilterSettings.Default.CustomerList) customers.Add(customer);
             cCustomerReport.RunReport(mPersMgr, customers, FilterStart, FilterEnd);
         }
-        private void tileCustHistDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>Customer history detail: the item lines of the chosen customers' receipts over the filter's dates.</summary>
+        private void tileCustHistDetail_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!Filter_Forms.xFilterCustDate.ShowForm(mPersMgr)) return;
+            List<Customer> customers = new List<Customer>();
+            foreach (Customer customer in Settings.FilterSettings.Default.CustomerList) customers.Add(customer);
+            xrCustomerHistoryDetail.RunReport(mPersMgr, customers, FilterStart, FilterEnd);
+        }
         private void tileArReport_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance.ShowForm(); }
         private void tileArBalanceList_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance2.ShowForm(); }
         private void tileMarkSalesHist_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
@@ -488,7 +495,7 @@ namespace WindowsApplication2.User_Controls
         private void tileRMInvSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Category, e.Item.Text); }
         private void tileMarkdownDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReport(mPersMgr); }
         private void tileMarkdownSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReportSummary(mPersMgr); }
-        private void tileSales52Week_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileSales52Week_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailSalesByWeek.RunReport(mPersMgr); }
         private void tileRetailYtdInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailYTDInventoryReport.RunReport(mPersMgr); }
         private void tileRetailVendInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Vendor, e.Item.Text); }
         private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Department, e.Item.Text); }
