@@ -334,8 +334,8 @@ namespace WindowsApplication2.User_Controls
         private void tileOpenServiceOrder_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) ServiceOrder.xrServiceOrderStatus.RunReport(mPersMgr, false, e.Item.Text); }
         private void tileOpenServiceSummary_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) ServiceOrder.xrServiceOrderStatus.RunReport(mPersMgr, true, e.Item.Text); }
         private void tileDepositsReport_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cDepositByDay.RunReport(mPersMgr); }
-        private void tileTaxGroupReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileArTaxReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTaxGroupReport_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) Helper_Classes.Reporting.cTaxReportData.RunReport(mPersMgr, Helper_Classes.Reporting.cTaxReportData.eTaxReport.AllSales, e.Item.Text); }
+        private void tileArTaxReport_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) Helper_Classes.Reporting.cTaxReportData.RunReport(mPersMgr, Helper_Classes.Reporting.cTaxReportData.eTaxReport.AccountSales, e.Item.Text); }
 
         /// <summary>Z-out variance: the Z-outs taken over the filter's dates, cash counted against cash expected.</summary>
         private void tileZoutVar_ItemClick(object sender, TileItemEventArgs e)
@@ -352,7 +352,7 @@ namespace WindowsApplication2.User_Controls
 
         private void tileDemoReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileCustomTenders_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cTenderData.RunReport(mPersMgr); }
-        private void tileTaxGroupTest_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileTaxGroupTest_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) Helper_Classes.Reporting.cTaxReportData.RunReport(mPersMgr, Helper_Classes.Reporting.cTaxReportData.eTaxReport.TaxableOnly, e.Item.Text); }
         private void tileReviewSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewReturns_ItemClick(object sender, TileItemEventArgs e) { new cReturnReport().ReturnReport(mPersMgr); }
         private void tileReviewSalesOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
