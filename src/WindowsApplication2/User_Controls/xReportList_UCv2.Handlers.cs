@@ -357,7 +357,7 @@ namespace WindowsApplication2.User_Controls
         private void tileReviewReturns_ItemClick(object sender, TileItemEventArgs e) { new cReturnReport().ReturnReport(mPersMgr); }
         private void tileReviewSalesOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewEstimates_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileReviewServiceOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileReviewServiceOrders_ItemClick(object sender, TileItemEventArgs e) { xServiceOrderList.ShowForm(mPersMgr); }
         private void tileReviewZouts_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileServiceOrderJobCost_ItemClick(object sender, TileItemEventArgs e) { ServiceOrder.xServiceOrderJobCost.ShowForm(mPersMgr); }
         private void tileLocationRevenue_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
