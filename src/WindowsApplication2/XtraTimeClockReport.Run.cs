@@ -12,13 +12,14 @@ namespace WindowsApplication2
 {
     /// <summary>
     /// The time clock report's entry point: the clock-ins over the filter's dates, a line a shift,
-    /// grouped by store, employee and week. Hours past 40 in an employee's week (weeks start on
-    /// Sunday) are overtime, paid at one and a half times the shift's rate.
+    /// grouped by store, employee and week. Every hour is paid at the shift's rate (normal pay);
+    /// hours past 40 in an employee's week (weeks start on Sunday) are overtime as well and earn
+    /// half the rate again (the overtime's additional pay).
     /// </summary>
     public partial class XtraTimeClockReport
     {
         const decimal WeeklyHours = 40m;
-        const decimal OvertimeFactor = 1.5m;
+        const decimal OvertimeAddition = 0.5m;
 
         public static void RunReport(PersistenceManager pPersMgr)
         {
@@ -73,10 +74,10 @@ namespace WindowsApplication2
                 weekHours[key] = before + hours;
                 decimal overtime = Math.Max(0m, Math.Min(hours, before + hours - WeeklyHours));
 
-                row.Hours = hours - overtime;
-                row.Pay = Math.Round(row.Hours * row.PayRate, 2);
+                row.Hours = hours;
+                row.Pay = Math.Round(hours * row.PayRate, 2);
                 row.OvertimeHours = overtime;
-                row.OvertimePay = Math.Round(overtime * row.PayRate * OvertimeFactor, 2);
+                row.OvertimePay = Math.Round(overtime * row.PayRate * OvertimeAddition, 2);
                 rows.Add(row);
             }
             return rows;

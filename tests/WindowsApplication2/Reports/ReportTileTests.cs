@@ -128,7 +128,8 @@ namespace Tests.WindowsApplication2.Reports
             Employee emp = pm.CreateEntity<Employee>();
             emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "pat";
             pm.AddEntity(emp);
-            // Five 9-hour shifts, Monday to Friday of one week: 45 hours, the last 5 of them overtime.
+            // Five 9-hour shifts, Monday to Friday of one week: 45 hours, the last 5 of them overtime,
+            // which earn half the rate again on top of the normal pay.
             for (int day = 0; day < 5; day++)
             {
                 TimeClock shift = pm.CreateEntity<TimeClock>();
@@ -140,11 +141,42 @@ namespace Tests.WindowsApplication2.Reports
             var rows = XtraTimeClockReport.BuildList(pm, Start, End, null);
 
             Assert.Equal(5, rows.Count);
-            Assert.Equal(40m, rows.Sum(r => r.Hours));
-            Assert.Equal(5m, rows.Sum(r => r.OvertimeHours));
-            Assert.Equal(4m, rows[4].Hours);
-            Assert.Equal(75m, rows.Sum(r => r.OvertimePay));
+            Assert.Equal(45m, rows.Sum(r => r.Hours));
+            Assert.Equal(450m, rows.Sum(r => r.Pay));
+            Assert.Equal(5m, rows[4].OvertimeHours);
+            Assert.Equal(0m, rows[3].OvertimeHours);
+            Assert.Equal(25m, rows.Sum(r => r.OvertimePay));
             Assert.Equal(new DateTime(2024, 5, 5), rows[0].WeekOf);
+        }
+
+        [Fact]
+        public void TaxGroupReportSharesALinesTaxAmongItsRates()
+        {
+            PersistenceManager pm = NewStore();
+            TaxGroups group = pm.CreateEntity<TaxGroups>();
+            group.TaxGroupId = 3; group.TaxGroup = "County";
+            pm.AddEntity(group);
+            ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
+            header.Id = 1; header.LocationId = "W1"; header.ReceiptNum = 1; header.TaxGroupId = 3; header.StoreName = "Main Store";
+            pm.AddEntity(header);
+            // A $100 line taxed $8 by a 6% state and a 2% city rate, and a $10 untaxed line.
+            foreach (var l in new[] { new { Id = 1L, Price = 100m, Tax = 8m, Rates = "1,State,6,False;2,City,2,False" }, new { Id = 2L, Price = 10m, Tax = 0m, Rates = "" } })
+            {
+                ReceiptDetail line = pm.CreateEntity<ReceiptDetail>();
+                line.Id = l.Id; line.LocationId = "W1"; line.ReceiptNum = 1; line.ReceiptType = 0; line.InvGroupId = 1; line.StoreName = "Main Store";
+                line.ReceiptDateTime = new DateTime(2024, 5, 1); line.ExtPrice = l.Price; line.Tax = l.Tax; line.IsTaxable = l.Tax != 0; line.TaxRateItems = l.Rates;
+                pm.AddEntity(line);
+            }
+
+            var all = global::WindowsApplication2.Helper_Classes.Reporting.cTaxReportData.BuildList(pm, Start, End, null, global::WindowsApplication2.Helper_Classes.Reporting.cTaxReportData.eTaxReport.AllSales);
+            var taxable = global::WindowsApplication2.Helper_Classes.Reporting.cTaxReportData.BuildList(pm, Start, End, null, global::WindowsApplication2.Helper_Classes.Reporting.cTaxReportData.eTaxReport.TaxableOnly);
+
+            Assert.Equal(6m, all.Single(r => r.RateName == "State").Tax);
+            Assert.Equal(2m, all.Single(r => r.RateName == "City").Tax);
+            Assert.Equal(100m, all.Single(r => r.RateName == "City").Sales);
+            Assert.Equal(10m, all.Single(r => r.RateName == "Non-Taxable").Sales);
+            Assert.Equal("County", all[0].TaxGroup);
+            Assert.DoesNotContain(taxable, r => r.RateName == "Non-Taxable");
         }
     }
 }
