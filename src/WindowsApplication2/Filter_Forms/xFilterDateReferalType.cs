@@ -44,9 +44,9 @@ namespace WindowsApplication2.Filter_Forms
 
         private void InitializeComponent()
         {
-            mDateFilter1start = new DevExpress.XtraEditors.DateEdit();
-            mDateFilter1end = new DevExpress.XtraEditors.DateEdit();
-            mReferalTypeLB = new CheckedListBox { CheckOnClick = true, DisplayMember = "ReferalName" };
+            mDateFilter1start = new DevExpress.XtraEditors.DateEdit { Name = "mDateFilter1start" };
+            mDateFilter1end = new DevExpress.XtraEditors.DateEdit { Name = "mDateFilter1end" };
+            mReferalTypeLB = new CheckedListBox { Name = "mReferalTypeLB", CheckOnClick = true, DisplayMember = "ReferalName" };
             mUseFiltersButton = new DevExpress.XtraEditors.SimpleButton();
             mCancelButton = new DevExpress.XtraEditors.SimpleButton();
 

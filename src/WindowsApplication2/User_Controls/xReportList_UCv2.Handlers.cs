@@ -129,7 +129,12 @@ namespace WindowsApplication2.User_Controls
                 SimpleButton layouts = new SimpleButton { Text = "Layouts...", Width = 100 };
                 SimpleButton fields = new SimpleButton { Text = "Field List", Width = 100 };
                 SimpleButton preview = new SimpleButton { Text = "Print Preview", Width = 100 };
-                layouts.Click += (s, a) => pivot.RestoreLayout();
+                layouts.Click += (s, a) =>
+                {
+                    // The preset layouts' resources are not in this build's resources.
+                    try { pivot.RestoreLayout(); }
+                    catch (ArgumentNullException) { XtraMessageBox.Show("This layout is not available.", cCompany.ProgramName); }
+                };
                 fields.Click += (s, a) => pivot.ShowFieldList();
                 preview.Click += (s, a) => pivot.PrintPreview();
                 buttons.Controls.AddRange(new Control[] { layouts, fields, preview });
@@ -393,7 +398,7 @@ namespace WindowsApplication2.User_Controls
         private void tilePoDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReceiveSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReceiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileBackOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        private void tileBackOrder_ItemClick(object sender, TileItemEventArgs e) { tileRetailBackOrderDetail_ItemClick(sender, e); }
         private void tileApPaymentHist_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReceiveDepartment_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReceiveVendor_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }

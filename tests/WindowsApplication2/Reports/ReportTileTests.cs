@@ -122,6 +122,29 @@ namespace Tests.WindowsApplication2.Reports
         }
 
         [Fact]
+        public void CustomerByReferralTypeTileListsTheCustomersOfTheTypesChosen()
+        {
+            PersistenceManager pm = NewStore();
+            ReferalType type = pm.CreateEntity<ReferalType>();
+            type.Id = 1; type.CompanyCode = 7; type.ReferalName = "Newspaper";
+            pm.AddEntity(type);
+            Employee emp = pm.CreateEntity<Employee>();
+            emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "pat";
+            pm.AddEntity(emp);
+            CommonUser.CurrentUser = emp;
+            Customer customer = pm.CreateEntity<Customer>();
+            customer.CustomerCode = 1; customer.CompanyCode = 7; customer.FirstName = "Lee"; customer.LastName = "Roe"; customer.ReferalTypeId = 1;
+            customer.ReferalName = "Newspaper"; customer.CreateDate = new DateTime(2024, 3, 1); customer.TotalSales = 40m; customer.TotalItemsSold = 2;
+            pm.AddEntity(customer);
+
+            string preview = ClickTile("CustReferType");
+
+            Assert.NotNull(preview);
+            Assert.Contains("Newspaper", preview);
+            Assert.Contains("Lee Roe", preview);
+        }
+
+        [Fact]
         public void TimeClockHoursPastFortyInAWeekAreOvertime()
         {
             PersistenceManager pm = NewStore();
