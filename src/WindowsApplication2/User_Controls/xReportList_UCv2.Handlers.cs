@@ -511,8 +511,24 @@ namespace WindowsApplication2.User_Controls
         private void tileRetailBackOrderDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailBackOrderData.RunReport(mPersMgr, true, false, e.Item.Text); }
         private void tileRetailBackOrderSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailBackOrderData.RunReport(mPersMgr, true, true, e.Item.Text); }
 
-        private void tileBestSellarMetric_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cBestSellerMetricReport.RunReport(mPersMgr, false); }
-        private void tileBestSellarMetricStore_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cBestSellerMetricReport.RunReport(mPersMgr, true); }
+        private void tileBestSellarMetric_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) { BestSellerGrouping(); cBestSellerMetricReport.RunReport(mPersMgr, false); } }
+        private void tileBestSellarMetricStore_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) { BestSellerGrouping(); cBestSellerMetricReport.RunReport(mPersMgr, true); } }
+
+        /// <summary>
+        /// The best seller metric reads its stores from the filter settings' store list: the stores
+        /// chosen on the filter. It groups its lines by item ("none"), size, attribute or style; a
+        /// grouping left by another report's filter (department, category, vendor) means by item.
+        /// </summary>
+        void BestSellerGrouping()
+        {
+            System.Collections.ArrayList stores = new System.Collections.ArrayList();
+            foreach (InvGroup store in cPersistenceHelper.GetInvGroups_All(mPersMgr))
+                if (FilterStores.Count == 0 || FilterStores.Contains(store.InvGroupId)) stores.Add(store);
+            Settings.FilterSettings.Default.InvGroupList = stores;
+            string groupBy = Settings.FilterSettings.Default.GroupBy;
+            if (groupBy != "none" && groupBy != "size" && groupBy != "attribute" && groupBy != "style")
+                Settings.FilterSettings.Default.GroupBy = "none";
+        }
 
         private void tileOneWeekSales_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cOneWeekSalesReport.RunReport(mPersMgr); }
         private void tileSalesSumStyle_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
