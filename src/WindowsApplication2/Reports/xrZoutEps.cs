@@ -26,6 +26,9 @@ namespace WindowsApplication2.Reports
         private XRLabel xlCardTypeGH1, xlDateTime, xlCardType, xlCardNum, xlAmount, xlAmountGF1;
         private float mHeaderY;
         private float mFooterY;
+        /// <summary>The summary prints in two columns; each keeps its own line position.</summary>
+        private float mColumnX;
+        private float mLeftY, mRightY;
 
         public xrZoutEps()
         {
@@ -104,8 +107,10 @@ namespace WindowsApplication2.Reports
             HeaderLine("Start:", cConvert.ToString(aZout.StartTime));
             HeaderLine("Run at:", cConvert.ToString(aZout.TimeStamp));
             mHeaderY += 8F;
+            mLeftY = mRightY = mHeaderY;
 
             // Tenders taken.
+            Column(0F);
             decimal tenderTotal = cConvert.ToDecimal(aZout.CashTotal) + cConvert.ToDecimal(aZout.CreditCardTotal)
                 + cConvert.ToDecimal(aZout.CheckTotal) + cConvert.ToDecimal(aZout.GiftCardTotal)
                 + aZout.StoreCredit + aZout.ArChargeTotal + cConvert.ToDecimal(aZout.CustomTender);
@@ -137,7 +142,7 @@ namespace WindowsApplication2.Reports
             HeaderLine("Units Sold:", cConvert.ToString(aZout.UnitsSold));
             HeaderLine("Units/Rec:", decimal.Round(aZout.AvgUnitsSold, 2).ToString());
             HeaderLine("$/Unit:", Money(decimal.Round(aZout.AvgPricePerUnit, 2)));
-            mHeaderY += 8F;
+            Column(360F);
 
             // Cash counted: bills and coins at face value; other denominations hold an amount.
             HeaderLine("Cash Count", null, true);
@@ -159,9 +164,9 @@ namespace WindowsApplication2.Reports
             // Over/short is the stored discrepancy less the opening drawer.
             decimal overShort = aZout.CashDiscrepency - aZout.DrawerOpenAmount;
             HeaderLine("Over/Short:", Money(overShort), true);
-            mHeaderY += 8F;
 
             // Cards.
+            Column(0F);
             decimal creditTotal = aZout.VisaTotal + aZout.MasterTotal + aZout.DiscoverTotal + aZout.AmexTotal + aZout.CreditOtherTotal;
             HeaderLine("Credit Cards", null, true);
             HeaderLine("Visa:", Money(aZout.VisaTotal));
@@ -170,7 +175,7 @@ namespace WindowsApplication2.Reports
             HeaderLine("Amex:", Money(aZout.AmexTotal));
             HeaderLine("Other:", Money(aZout.CreditOtherTotal));
             HeaderLine("Credit Total:", Money(creditTotal), true);
-            mHeaderY += 8F;
+            Column(360F);
 
             // Deposit: cash plus the till adjustments as stored (paid out and drops are negative)
             // plus the discrepancy, less what is carried over in the drawer.
@@ -187,10 +192,11 @@ namespace WindowsApplication2.Reports
             HeaderLine("Carry Over:", Money(decimal.Zero - aZout.DrawerCarryOverAmount));
             HeaderLine("Over/Short:", Money(overShort));
             HeaderLine("Deposits:", Money(deposit), true);
+            Column(0F);
+            mHeaderY = Math.Max(mLeftY, mRightY);
 
             if (pReceiptCharge.Count > 0)
             {
-                mHeaderY += 8F;
                 HeaderLine("Card Charges", null, true);
                 // Charges are grouped by card type, so they must come ordered by it (GetCharges does).
                 GroupHeader1.GroupFields.Add(new GroupField("CardType"));
@@ -220,6 +226,15 @@ namespace WindowsApplication2.Reports
             ReportFooter.HeightF = mFooterY;
         }
 
+        /// <summary>Goes on in the column at pX (0 left, 360 right), below what that column holds.</summary>
+        private void Column(float pX)
+        {
+            if (pX == mColumnX) return;
+            if (mColumnX == 0F) mLeftY = mHeaderY + 8F; else mRightY = mHeaderY + 8F;
+            mColumnX = pX;
+            mHeaderY = pX == 0F ? mLeftY : mRightY;
+        }
+
         private static string Money(object pValue)
         {
             return cConvert.ToDecimal(pValue).ToString("0.00");
@@ -228,15 +243,15 @@ namespace WindowsApplication2.Reports
         private decimal CountLine(string pCaption, string pCount, decimal pFaceValue)
         {
             decimal amount = cConvert.ToDecimal(pCount) * pFaceValue;
-            Label(ReportHeader, 150F, mHeaderY, 80F, cConvert.ToString(pCount), false, TextAlignment.TopRight);
+            Label(ReportHeader, mColumnX + 150F, mHeaderY, 60F, cConvert.ToString(pCount), false, TextAlignment.TopRight);
             HeaderLine(pCaption, amount.ToString("0.00"));
             return amount;
         }
 
         private void HeaderLine(string pCaption, string pValue, bool pBold = false)
         {
-            Label(ReportHeader, 0F, mHeaderY, 150F, pCaption, pBold);
-            if (pValue != null) Label(ReportHeader, 230F, mHeaderY, 100F, pValue, pBold, TextAlignment.TopRight);
+            Label(ReportHeader, mColumnX, mHeaderY, 150F, pCaption, pBold);
+            if (pValue != null) Label(ReportHeader, mColumnX + 210F, mHeaderY, 100F, pValue, pBold, TextAlignment.TopRight);
             mHeaderY += 17F;
         }
 
