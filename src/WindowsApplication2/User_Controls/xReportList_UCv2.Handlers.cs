@@ -363,7 +363,18 @@ namespace WindowsApplication2.User_Controls
         private void tileReviewSalesOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewEstimates_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewServiceOrders_ItemClick(object sender, TileItemEventArgs e) { xServiceOrderList.ShowForm(mPersMgr); }
-        private void tileReviewZouts_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
+        /// <summary>Review Z-outs: the Z-outs taken over the filter's dates in a list that views or reprints each one.</summary>
+        private void tileReviewZouts_ItemClick(object sender, TileItemEventArgs e)
+        {
+            if (!xFilterForm6.ShowForm(mPersMgr)) return;
+            RdbQuery query = new RdbQuery(typeof(Zout));
+            query.AddClause(Zout.TimeStampEntityColumn, EntityQueryOp.Between, FilterStart, FilterEnd);
+            if (FilterStores.Count > 0) query.AddClause(Zout.InvGroupIdEntityColumn, EntityQueryOp.In, FilterStores);
+            EntityList<Zout> rows = new EntityList<Zout>();
+            rows.ReplaceRange(mPersMgr.GetEntities<Zout>(query));
+            if (!HasRows(rows)) return;
+            xZoutList.ShowForm(mPersMgr, rows);
+        }
         private void tileServiceOrderJobCost_ItemClick(object sender, TileItemEventArgs e) { ServiceOrder.xServiceOrderJobCost.ShowForm(mPersMgr); }
         private void tileLocationRevenue_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSizeOnHandOnOrderReport_ItemClick(object sender, TileItemEventArgs e) { Helper_Classes.Reporting.cSizeSaleOnHandOnOrder.StartProcessing(); }
