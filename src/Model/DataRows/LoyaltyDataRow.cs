@@ -18,6 +18,7 @@ namespace Model
     public static readonly EntityColumn Description01EntityColumn = new EntityColumn(typeof(Loyalty), "Description01", typeof(string), false);
     public static readonly EntityColumn Description02EntityColumn = new EntityColumn(typeof(Loyalty), "Description02", typeof(string), false);
     public static readonly EntityColumn Description03EntityColumn = new EntityColumn(typeof(Loyalty), "Description03", typeof(string), false);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Loyalty), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn LookupIdEntityColumn = new EntityColumn(typeof(Loyalty), "LookupId", typeof(string), false);
     public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(int?), false);
     public static readonly EntityColumn PointsEarnedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsEarned", typeof(int?), false);
@@ -57,6 +58,12 @@ namespace Model
     {
       get { return GetColumnValue<string>(LookupIdEntityColumn); }
       set { SetColumnValue(LookupIdEntityColumn, value); }
+    }
+
+    public virtual DateTime? ModifyDate
+    {
+      get { return GetColumnValue<DateTime?>(ModifyDateEntityColumn); }
+      set { SetColumnValue(ModifyDateEntityColumn, value); }
     }
 
     public virtual int? PointsBalance

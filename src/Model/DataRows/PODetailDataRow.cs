@@ -14,6 +14,7 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(PODetail), "Id", typeof(long), true);
+    public static readonly EntityColumn AvgCostEntityColumn = new EntityColumn(typeof(PODetail), "AvgCost", typeof(decimal?), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(PODetail), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(PODetail), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(PODetail), "Description", typeof(string), false);
@@ -25,6 +26,7 @@ namespace Model
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(PODetail), "ItemNum", typeof(long?), false);
     public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(PODetail), "ItemNumber", typeof(string), false);
     public static readonly EntityColumn ItemSizeEntityColumn = new EntityColumn(typeof(PODetail), "ItemSize", typeof(string), false);
+    public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(PODetail), "LastCost", typeof(decimal?), false);
     public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(PODetail), "LocationId", typeof(string), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(PODetail), "ModifyDate", typeof(DateTime?), false);
     public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(PODetail), "Notes", typeof(string), false);
@@ -77,6 +79,18 @@ namespace Model
     {
       get { return GetColumnValue<string>(Description2EntityColumn); }
       set { SetColumnValue(Description2EntityColumn, value); }
+    }
+
+    public virtual decimal? AvgCost
+    {
+      get { return GetColumnValue<decimal?>(AvgCostEntityColumn); }
+      set { SetColumnValue(AvgCostEntityColumn, value); }
+    }
+
+    public virtual decimal? LastCost
+    {
+      get { return GetColumnValue<decimal?>(LastCostEntityColumn); }
+      set { SetColumnValue(LastCostEntityColumn, value); }
     }
 
     public virtual decimal? ExtCost

@@ -1,4 +1,4 @@
-// The TimeClock entity: its constructor; columns and navigation are on its data row.
+// The TimeClock entity: its constructor and the time worked; columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -11,6 +11,12 @@ namespace Model
     public TimeClock(DataRowBuilder rowBuilder)
       : base(rowBuilder)
     {
+    }
+
+    /// <summary>The time between check in and check out; none while the employee is still checked in.</summary>
+    public TimeSpan? TotalTime
+    {
+      get { return CheckIn.HasValue && CheckOut.HasValue ? CheckOut.Value - CheckIn.Value : (TimeSpan?)null; }
     }
   }
 }

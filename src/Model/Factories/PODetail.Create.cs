@@ -15,6 +15,8 @@ namespace Model
       entity.SetColumnValue(ItemNumEntityColumn, itemNum);
       entity.SetColumnValue(DescriptionEntityColumn, description);
       entity.SetColumnValue(CostEntityColumn, cost);
+      entity.SetColumnValue(LastCostEntityColumn, last);
+      entity.SetColumnValue(AvgCostEntityColumn, avg);
       entity.SetColumnValue(QuantityEntityColumn, ordered);
       entity.SetColumnValue(POIdEntityColumn, header);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);

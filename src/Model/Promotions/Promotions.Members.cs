@@ -56,6 +56,28 @@ namespace Model.UnMappedModels
     public string Company { get; set; }
     public string Phone { get; set; }
     public string Email { get; set; }
+    public string FirstName { get; set; }
+    public string LastName { get; set; }
+    public string Customer_Id { get; set; }
+    public string Address1 { get; set; }
+    public string City { get; set; }
+    public string State { get; set; }
+    public string Zip { get; set; }
+    public decimal? ARBalance { get; set; }
+    public decimal? ARLimit { get; set; }
+    public bool AllowAR { get; set; }
+    public decimal? StoreCredit { get; set; }
+    public string TaxGroup { get; set; }
+    public bool TaxOverrideReceipt { get; set; }
+    public DateTime? CreateDate { get; set; }
+    public string UDF1 { get; set; }
+    public string UDF2 { get; set; }
+    public string UDF3 { get; set; }
+    public string UDF4 { get; set; }
+    public string UDF5 { get; set; }
+    public string UDF6 { get; set; }
+    public string UDF7 { get; set; }
+    public string UDF8 { get; set; }
 
     /// <summary>Copies the customer's current values into the row.</summary>
     public void Update(Customer customer)
@@ -67,6 +89,32 @@ namespace Model.UnMappedModels
       Email = customer.Email;
       Inactive = customer.Inactive == true;
       ModifyDate = customer.ModifyDate ?? DateTime.MinValue;
+      FirstName = customer.FirstName;
+      LastName = customer.LastName;
+      Customer_Id = customer.CustomerId;
+      Addresses address = customer.Addresses;
+      Address1 = address.Address1;
+      City = address.City;
+      State = address.State;
+      Zip = address.Zip;
+      ARBalance = customer.OnAccountBalance;
+      ARLimit = customer.OnAccountLimit;
+      AllowAR = customer.AllowOnAccount == true;
+      StoreCredit = customer.StoreCredit;
+      TaxGroup = TaxGroupName(customer);
+      TaxOverrideReceipt = customer.TaxOverrideReceipt;
+      CreateDate = customer.CreateDate;
+      UDF1 = customer.Udf1; UDF2 = customer.Udf2; UDF3 = customer.Udf3; UDF4 = customer.Udf4;
+      UDF5 = customer.Udf5; UDF6 = customer.Udf6; UDF7 = customer.Udf7; UDF8 = customer.Udf8;
+    }
+
+    /// <summary>The name of the customer's tax group, from the groups the manager holds.</summary>
+    static string TaxGroupName(Customer customer)
+    {
+      if (customer.PersistenceManager == null) return null;
+      foreach (TaxGroups group in customer.PersistenceManager.GetEntities<TaxGroups>(IdeaBlade.Persistence.QueryStrategy.CacheOnly))
+        if (group.TaxGroupId == customer.TaxGroupId) return group.TaxGroup;
+      return null;
     }
   }
 
