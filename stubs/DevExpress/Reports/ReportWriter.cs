@@ -244,9 +244,11 @@ namespace DevExpress.XtraReports.UI
             col = 0; rowHeight = 0; colTop = -1;
         }
 
-        /// <summary>Binds and fires BeforePrint for a band and its controls; null when the band doesn't print.</summary>
+        /// <summary>Binds a band's controls to the current row, then fires BeforePrint for the band and its controls
+        /// (so each handler sees every control's text for this row); null when the band doesn't print.</summary>
         List<Item> Prepare(Band band, Context ctx)
         {
+            if (ctx != null) BindAll(band, band, ctx);
             var e = new PrintEventArgs();
             band.OnBeforePrint(e);
             if (e.Cancel || !band.Visible) return null;
@@ -259,7 +261,6 @@ namespace DevExpress.XtraReports.UI
         {
             foreach (var c in parent.Controls.ToList())
             {
-                if (ctx != null) Bind(c, band, ctx);
                 var e = new PrintEventArgs();
                 c.OnBeforePrint(e);
                 if (e.Cancel || !c.Visible) continue;
@@ -267,6 +268,10 @@ namespace DevExpress.XtraReports.UI
                 items.Add(new Item { Control = c, Rect = r });
                 if (c.Controls.Count > 0) Collect(c, band, ctx, r.Location, items);
             }
+        }
+        void BindAll(XRControl parent, Band band, Context ctx)
+        {
+            foreach (var c in parent.Controls.ToList()) { Bind(c, band, ctx); if (c.Controls.Count > 0) BindAll(c, band, ctx); }
         }
         /// <summary>Band height, grown where labels' text needs more room (CanGrow) or shrunk where empty labels may shrink.</summary>
         float Height(Band band, List<Item> items)
