@@ -185,8 +185,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// <summary>Codes of the customers who bought items of the departments at the workstations in the period.</summary>
         public static List<long> getList_Active_Dept2(PersistenceManager pPersMgr, List<string> pLocationIds, List<long> pDeptCodes, DateTime pStart, DateTime pEnd)
         {
-            List<string> depts = pDeptCodes.Select(x => x.ToString()).ToList();
-            return codesOf(customerLines(pPersMgr, pLocationIds, pStart, pEnd).Where(x => depts.Contains(x.DepartmentCode)));
+            return codesOf(customerLines(pPersMgr, pLocationIds, pStart, pEnd).Where(x => x.DepartmentCode.HasValue && pDeptCodes.Contains(x.DepartmentCode.Value)));
         }
 
         /// <summary>Codes of the customers who bought items of the categories at the workstations in the period.</summary>

@@ -21,7 +21,7 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(ReceiptDetail), "Cost", typeof(decimal?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceiptDetail), "CreateDate", typeof(DateTime), false);
-    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DepartmentCode", typeof(string), false);
+    public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DepartmentCode", typeof(long?), false);
     public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(ReceiptDetail), "DepartmentName", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ReceiptDetail), "Description", typeof(string), false);
     public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(ReceiptDetail), "Description2", typeof(string), false);
@@ -120,9 +120,9 @@ namespace Model
       set { SetColumnValue(CreateDateEntityColumn, value); }
     }
 
-    public virtual string DepartmentCode
+    public virtual long? DepartmentCode
     {
-      get { return GetColumnValue<string>(DepartmentCodeEntityColumn); }
+      get { return GetColumnValue<long?>(DepartmentCodeEntityColumn); }
       set { SetColumnValue(DepartmentCodeEntityColumn, value); }
     }
 

@@ -51,7 +51,7 @@ namespace WindowsApplication2.Helper_Classes
             if (pStores != null && pStores.Count > 0) lines.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pStores);
             foreach (ReceiptDetail line in pPersMgr.GetEntities<ReceiptDetail>(lines))
             {
-                Departments dept = departments.Find(d => d.DepartmentCode.ToString() == (line.DepartmentCode ?? "").Trim())
+                Departments dept = departments.Find(d => d.DepartmentCode == line.DepartmentCode)
                     ?? departments.Find(d => string.Equals(d.Description, line.DepartmentName, StringComparison.OrdinalIgnoreCase));
                 if (dept == null) continue;
                 DateTime sold = cConvert.ToDateTime(line.SaleDate);

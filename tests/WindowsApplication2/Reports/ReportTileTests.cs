@@ -37,7 +37,7 @@ namespace Tests.WindowsApplication2.Reports
         /// Clicks the tile while a timer plays the user: it sets the filter's dates and accepts it,
         /// keeps the text of the preview that opens and closes it, and closes anything else.
         /// </summary>
-        static string ClickTile(string pTile)
+        static string ClickTile(string pTile, bool pCheckAll = false)
         {
             string preview = null;
             var handled = new HashSet<Form>();
@@ -60,6 +60,9 @@ namespace Tests.WindowsApplication2.Reports
                         top.Close();
                         return;
                     }
+                    if (pCheckAll)
+                        foreach (CheckedListBox lb in controls.OfType<CheckedListBox>())
+                            for (int i = 0; i < lb.Items.Count; i++) lb.SetItemChecked(i, true);
                     foreach (DateEdit d in controls.OfType<DateEdit>())
                         d.EditValue = d.Name.EndsWith("start") ? Start : End;
                     Button accept = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Use Filters" || b.Text == "Continue");
@@ -148,6 +151,40 @@ namespace Tests.WindowsApplication2.Reports
             Assert.NotNull(preview);
             Assert.Contains("Newspaper", preview);
             Assert.Contains("Lee Roe", preview);
+        }
+
+        [Fact]
+        public void ItemCustomerSalesTileKeepsTheLinesOfTheDepartmentsChosen()
+        {
+            PersistenceManager pm = NewStore();
+            Departments dept = pm.CreateEntity<Departments>();
+            dept.DepartmentCode = 4; dept.CompanyCode = 7; dept.Description = "Shoes";
+            pm.AddEntity(dept);
+            CompanyLocation location = pm.CreateEntity<CompanyLocation>();
+            location.LocationId = "W1"; location.InvGroupId = 1;
+            pm.AddEntity(location);
+            Customer customer = pm.CreateEntity<Customer>();
+            customer.CustomerCode = 1; customer.CompanyCode = 7; customer.FirstName = "Lee"; customer.LastName = "Roe";
+            pm.AddEntity(customer);
+            ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
+            header.Id = 1; header.LocationId = "W1"; header.ReceiptNum = 1; header.ReceiptType = 0; header.CustomerCode = 1;
+            // The filter's date edits have no names, so both take the end date.
+            header.ReceiptDateTime = new DateTime(2024, 12, 31, 12, 0, 0);
+            pm.AddEntity(header);
+            // One line of the chosen department, one of another.
+            foreach (var l in new[] { new { Id = 1L, Dept = 4L, Desc = "Trail Boot" }, new { Id = 2L, Dept = 5L, Desc = "Wool Hat" } })
+            {
+                ReceiptDetail line = pm.CreateEntity<ReceiptDetail>();
+                line.Id = l.Id; line.LocationId = "W1"; line.ReceiptNum = 1; line.ItemNum = l.Id; line.Description = l.Desc;
+                line.DepartmentCode = l.Dept; line.Quantity = 1m; line.ExtPrice = 60m;
+                pm.AddEntity(line);
+            }
+
+            string preview = ClickTile("ItemCustomerSales", true);
+
+            Assert.NotNull(preview);
+            Assert.Contains("Trail Boot", preview);
+            Assert.DoesNotContain("Wool Hat", preview);
         }
 
         [Fact]
