@@ -115,8 +115,6 @@ namespace WindowsApplication2.User_Controls
 
         private void tileInvProfitMargin_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) XtraInvProfitMargin.RunReport(mPersMgr); }
         private void tileInvQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cInvQtyAudit.RunRsvdQtyReport(mPersMgr); }
-        private void tileTransferSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileTransferDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         /// <summary>The stock/sales pivot grid opens in a window of its own, loaded with the stores' stock.</summary>
         private void tileStockSales_ItemClick(object sender, TileItemEventArgs e)
@@ -185,17 +183,12 @@ namespace WindowsApplication2.User_Controls
                 return list.SelectedItem as Inventory;
             }
         }
-        private void tilePastStock_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tilePriceChangeHistory_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tilePiVariance_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileSuggestedOrder_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         private void tileInvMarkup_ItemClick(object sender, TileItemEventArgs e)
         {
             using (InvForms.xInvMarkupList form = new InvForms.xInvMarkupList(mPersMgr)) form.ShowDialog(this);
         }
 
-        private void tileBarcodeList_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileStockCount_ItemClick(object sender, TileItemEventArgs e) { InvForms.xStockCountFilter.RunReport(mPersMgr); }
         private void tileWebOrderQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cWebOrderReport.RunReport(mPersMgr); }
         private void tileInvVendCaseInfo_ItemClick(object sender, TileItemEventArgs e) { InvForms.xInvVendInfo.ShowForm(mPersMgr); }
@@ -283,9 +276,6 @@ namespace WindowsApplication2.User_Controls
         }
         readonly Dictionary<object, BackgroundJob> mJobs = new Dictionary<object, BackgroundJob>();
 
-        private void tileSalesProfitMargin_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileWeeklySalesReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-
         /// <summary>No-sale report: each time the drawer opened without a sale, over the filter's dates.</summary>
         private void tileNoSaleReport_ItemClick(object sender, TileItemEventArgs e)
         {
@@ -319,9 +309,6 @@ namespace WindowsApplication2.User_Controls
             report.ShowPreviewDialog();
         }
 
-        private void tileVoidDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileCashDrawerCount_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-
         private void tileSalesOnHand_ItemClick(object sender, TileItemEventArgs e)
         {
             if (!xFilterForm6.ShowForm(mPersMgr)) return;
@@ -331,9 +318,7 @@ namespace WindowsApplication2.User_Controls
         }
 
         private void tileSaleCoupon_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSaleCouponReportData.RunReport(mPersMgr); }
-        private void tileDefectiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileHourlyUnitsSold_ItemClick(object sender, TileItemEventArgs e) { cHourlyUnitsSoldReport.RunReport(mPersMgr); }
-        private void tileLostSaleDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSaleComparison_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesComparisonCyLy.RunReport(mPersMgr); }
         private void tileOpenSoDeposits_ItemClick(object sender, TileItemEventArgs e) { cSaleOrderDeposit.RunReport(mPersMgr); }
         private void tileOpenServiceOrder_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) ServiceOrder.xrServiceOrderStatus.RunReport(mPersMgr, false, e.Item.Text); }
@@ -355,13 +340,9 @@ namespace WindowsApplication2.User_Controls
             xrZoutVariance.PrintReport(rows);
         }
 
-        private void tileDemoReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileCustomTenders_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cTenderData.RunReport(mPersMgr); }
         private void tileTaxGroupTest_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) Helper_Classes.Reporting.cTaxReportData.RunReport(mPersMgr, Helper_Classes.Reporting.cTaxReportData.eTaxReport.TaxableOnly, e.Item.Text); }
-        private void tileReviewSales_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewReturns_ItemClick(object sender, TileItemEventArgs e) { new cReturnReport().ReturnReport(mPersMgr); }
-        private void tileReviewSalesOrders_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileReviewEstimates_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileReviewServiceOrders_ItemClick(object sender, TileItemEventArgs e) { xServiceOrderList.ShowForm(mPersMgr); }
         /// <summary>Review Z-outs: the Z-outs taken over the filter's dates in a list that views or reprints each one.</summary>
         private void tileReviewZouts_ItemClick(object sender, TileItemEventArgs e)
@@ -376,7 +357,6 @@ namespace WindowsApplication2.User_Controls
             xZoutList.ShowForm(mPersMgr, rows);
         }
         private void tileServiceOrderJobCost_ItemClick(object sender, TileItemEventArgs e) { ServiceOrder.xServiceOrderJobCost.ShowForm(mPersMgr); }
-        private void tileLocationRevenue_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSizeOnHandOnOrderReport_ItemClick(object sender, TileItemEventArgs e) { Helper_Classes.Reporting.cSizeSaleOnHandOnOrder.StartProcessing(); }
 
         /// <summary>The EPS transaction log asks for its dates when it opens.</summary>
@@ -405,14 +385,7 @@ namespace WindowsApplication2.User_Controls
 
         #region Purchasing
 
-        private void tilePoSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tilePoDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileReceiveSummary_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileReceiveDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileBackOrder_ItemClick(object sender, TileItemEventArgs e) { tileRetailBackOrderDetail_ItemClick(sender, e); }
-        private void tileApPaymentHist_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileReceiveDepartment_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileReceiveVendor_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         #endregion
 
@@ -428,10 +401,7 @@ namespace WindowsApplication2.User_Controls
         }
 
         private void tileEmpSales_ItemClick(object sender, TileItemEventArgs e) { tileEmpSalesReport_ItemClick(sender, e); }
-        private void tileCommissions_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileCommissionDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileTimeClock_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) XtraTimeClockReport.RunReport(mPersMgr); }
-        private void tileSpiffReport_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         #endregion
 
@@ -455,8 +425,6 @@ namespace WindowsApplication2.User_Controls
         }
         private void tileArReport_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance.ShowForm(); }
         private void tileArBalanceList_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance2.ShowForm(); }
-        private void tileMarkSalesHist_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
-        private void tileMarkDept_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         /// <summary>Customers created over the filter's dates with the chosen referral types.</summary>
         private void tileCustReferType_ItemClick(object sender, TileItemEventArgs e)
@@ -489,8 +457,6 @@ namespace WindowsApplication2.User_Controls
             if (!HasRows(rows)) return;
             xrArHistoryDetail.PrintReport(rows, FilterStart, FilterEnd);
         }
-
-        private void tileArInvoiceDetail_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
 
         private void tileArDetailWDocNotes_ItemClick(object sender, TileItemEventArgs e)
         {
@@ -542,7 +508,6 @@ namespace WindowsApplication2.User_Controls
         }
 
         private void tileOneWeekSales_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cOneWeekSalesReport.RunReport(mPersMgr); }
-        private void tileSalesSumStyle_ItemClick(object sender, TileItemEventArgs e) { ReportNotAvailable(e); }
         private void tileSalesSumStore_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesSummaryByStoreReport.RunReport(mPersMgr, false); }
 
         /// <summary>Store sales metric: each store's units, sales, margin and transaction averages over the filter's dates.</summary>
