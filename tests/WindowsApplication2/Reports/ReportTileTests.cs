@@ -22,7 +22,7 @@ namespace Tests.WindowsApplication2.Reports
     {
         static readonly DateTime Start = new DateTime(2024, 1, 1), End = new DateTime(2024, 12, 31);
 
-        static PersistenceManager NewStore()
+        internal static PersistenceManager NewStore()
         {
             PersistenceManager pm = new PersistenceManager(false);
             xMainForm.mPersMgr = pm;
@@ -37,7 +37,7 @@ namespace Tests.WindowsApplication2.Reports
         /// Clicks the tile while a timer plays the user: it sets the filter's dates and accepts it,
         /// keeps the text of the preview that opens and closes it, and closes anything else.
         /// </summary>
-        static string ClickTile(string pTile, bool pCheckAll = false)
+        internal static string ClickTile(string pTile, bool pCheckAll = false)
         {
             string preview = null;
             var handled = new HashSet<Form>();
