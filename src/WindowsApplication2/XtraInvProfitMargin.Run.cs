@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2
 {
@@ -34,14 +34,12 @@ namespace WindowsApplication2
         public static void RunReport(PersistenceManager pPersMgr)
         {
             ArrayList rows = BuildList(pPersMgr, CompanySettings.Default.mInvGroupFilter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            XtraInvProfitMargin report = new XtraInvProfitMargin();
-            report.SetDataSourceAndBindings(rows, "Inventory Profit Margin", CompanySettings.Default.mDateFilter1start, CompanySettings.Default.mDateFilter1end);
-            report.ShowPreviewDialog();
+                XtraInvProfitMargin report = new XtraInvProfitMargin();
+                report.SetDataSourceAndBindings(rows, "Inventory Profit Margin", CompanySettings.Default.mDateFilter1start, CompanySettings.Default.mDateFilter1end);
+                return report;
+            });
         }
 
         /// <summary>The active items of the given stores (all stores when none is given), by store and SKU; the store's price when it has one.</summary>

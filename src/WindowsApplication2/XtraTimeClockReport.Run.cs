@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2
 {
@@ -26,14 +26,12 @@ namespace WindowsApplication2
             DateTime start = CompanySettings.Default.mDateFilter1start;
             DateTime end = CompanySettings.Default.mDateFilter1end;
             List<cTimeClockData> rows = BuildList(pPersMgr, start, end, CompanySettings.Default.mLocationFilter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            XtraTimeClockReport report = new XtraTimeClockReport();
-            report.SetDataSourceAndBindings(new ArrayList(rows), "Time Clock Report", start, end, true);
-            report.ShowPreviewDialog();
+                XtraTimeClockReport report = new XtraTimeClockReport();
+                report.SetDataSourceAndBindings(new ArrayList(rows), "Time Clock Report", start, end, true);
+                return report;
+            });
         }
 
         /// <summary>The completed shifts that start between the two dates at the given workstations (all when none is given).</summary>

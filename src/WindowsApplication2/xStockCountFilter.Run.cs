@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2
 {
@@ -37,19 +37,18 @@ namespace WindowsApplication2
                 cStockCountFilter filter = ShowForm(pPersMgr);
                 if (filter == null || filter.InvGroupId == null) return;
                 List<cStockCountRow> rows = BuildList(pPersMgr, filter);
-                if (rows.Count == 0)
-                {
-                    XtraMessageBox.Show("No Data for Report.");
-                    return;
-                }
-                if (filter.ShowAsGrid)
+                // With rows, a grid when the filter asks for one; otherwise the printout (or the no-data message).
+                if (filter.ShowAsGrid && rows.Count > 0)
                 {
                     using (Reports.xGridReportForm form = new Reports.xGridReportForm("Stock Count Report", rows)) form.ShowDialog();
                     return;
                 }
-                Reports.xrStockCount report = new Reports.xrStockCount();
-                report.SetupDataBindings(rows, cPersistenceHelper.GetInvGroups_All(pPersMgr).FirstOrDefault(g => g.InvGroupId == filter.InvGroupId));
-                report.ShowPreviewDialog();
+                cReportPreview.Show(rows, () =>
+                {
+                    Reports.xrStockCount report = new Reports.xrStockCount();
+                    report.SetupDataBindings(rows, cPersistenceHelper.GetInvGroups_All(pPersMgr).FirstOrDefault(g => g.InvGroupId == filter.InvGroupId));
+                    return report;
+                });
             }
 
             /// <summary>The store's active items that pass the filter, ordered by item location and SKU.</summary>

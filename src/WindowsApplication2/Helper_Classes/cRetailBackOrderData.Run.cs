@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2.Helper_Classes
 {
@@ -20,14 +20,12 @@ namespace WindowsApplication2.Helper_Classes
         {
             List<cRetailBackOrderData> rows = BuildList(pPersMgr, CompanySettings.Default.mInvGroupFilter, pBackOrdersOnly, DateTime.Today);
             if (pSummary) rows = Summarize(rows);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            Reports.xrRetailOrderDetail report = new Reports.xrRetailOrderDetail(pTitle);
-            report.SetupDataBindings(rows, pSummary);
-            report.ShowPreviewDialog();
+                Reports.xrRetailOrderDetail report = new Reports.xrRetailOrderDetail(pTitle);
+                report.SetupDataBindings(rows, pSummary);
+                return report;
+            });
         }
 
         /// <summary>The quantities still due on open purchase orders of the given stores (all when none is given); back orders only: orders cancelled before pToday.</summary>

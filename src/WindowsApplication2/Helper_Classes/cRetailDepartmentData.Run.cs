@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2.Helper_Classes
 {
@@ -22,14 +22,12 @@ namespace WindowsApplication2.Helper_Classes
         public static void RunReport(PersistenceManager pPersMgr, eSummaryBy pBy, string pTitle)
         {
             List<cRetailDepartmentData> rows = BuildList(pPersMgr, CompanySettings.Default.mInvGroupFilter, pBy);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            Reports.xrRetailInventorySummary report = new Reports.xrRetailInventorySummary(pTitle);
-            report.SetupDataBindings(rows, pBy.ToString());
-            report.ShowPreviewDialog();
+                Reports.xrRetailInventorySummary report = new Reports.xrRetailInventorySummary(pTitle);
+                report.SetupDataBindings(rows, pBy.ToString());
+                return report;
+            });
         }
 
         /// <summary>The active items' stock in the given stores (all stores when none is given), summed a line per pBy.</summary>

@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2.Helper_Classes
 {
@@ -23,14 +23,12 @@ namespace WindowsApplication2.Helper_Classes
         {
             DateTime end = CompanySettings.Default.mDateFilter1end;
             List<cRetailSalesByWeek> rows = BuildList(pPersMgr, end, CompanySettings.Default.mInvGroupFilter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            Reports.xrRetailSalesByWeek report = new Reports.xrRetailSalesByWeek();
-            report.SetupDataBindings(rows);
-            report.ShowPreviewDialog();
+                Reports.xrRetailSalesByWeek report = new Reports.xrRetailSalesByWeek();
+                report.SetupDataBindings(rows);
+                return report;
+            });
         }
 
         /// <summary>The department weeks up to the week of pEnd, in the given stores (all stores when none is given).</summary>

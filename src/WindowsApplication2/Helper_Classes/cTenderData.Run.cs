@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2.Helper_Classes
 {
@@ -20,14 +20,12 @@ namespace WindowsApplication2.Helper_Classes
             DateTime start = CompanySettings.Default.mDateFilter1start;
             DateTime end = CompanySettings.Default.mDateFilter1end;
             List<cTenderData> rows = BuildList(pPersMgr, start, end, CompanySettings.Default.mInvGroupFilter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            Reports.xrCustomTenders report = new Reports.xrCustomTenders();
-            report.SetupDataBindings(rows, start, end);
-            report.ShowPreviewDialog();
+                Reports.xrCustomTenders report = new Reports.xrCustomTenders();
+                report.SetupDataBindings(rows, start, end);
+                return report;
+            });
         }
 
         /// <summary>The custom tender payments between the two dates in the given stores (all stores when none is given).</summary>

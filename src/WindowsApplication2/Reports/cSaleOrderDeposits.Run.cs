@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2.Reports
 {
@@ -23,14 +23,12 @@ namespace WindowsApplication2.Reports
             cSaleOrderDepositsFilter filter = Filter_Forms.xSoDepositFilter.ShowForm(pPersMgr);
             if (filter == null || !filter.Continue) return;
             List<cSaleOrderDeposit> rows = BuildList(pPersMgr, filter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            xrSaleOrderDeposits report = new xrSaleOrderDeposits();
-            report.SetupDataBindings(rows, filter);
-            report.ShowPreviewDialog();
+                xrSaleOrderDeposits report = new xrSaleOrderDeposits();
+                report.SetupDataBindings(rows, filter);
+                return report;
+            });
         }
 
         /// <summary>The deposits on open orders taken before the filter's date, of the filter's stores or customers.</summary>
@@ -86,14 +84,12 @@ namespace WindowsApplication2.Reports
             DateTime start = CompanySettings.Default.mDateFilter1start;
             DateTime end = CompanySettings.Default.mDateFilter1end;
             List<cDepositByDay> rows = BuildList(pPersMgr, start, end, CompanySettings.Default.mInvGroupFilter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            xrDepositsByDay report = new xrDepositsByDay();
-            report.SetupDataBindings(rows, start, end);
-            report.ShowPreviewDialog();
+                xrDepositsByDay report = new xrDepositsByDay();
+                report.SetupDataBindings(rows, start, end);
+                return report;
+            });
         }
 
         /// <summary>The days between the two dates with deposits in the given stores (all stores when none is given).</summary>

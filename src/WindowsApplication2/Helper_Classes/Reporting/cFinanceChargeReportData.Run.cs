@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
@@ -22,14 +21,12 @@ namespace WindowsApplication2.Helper_Classes.Reporting
             DateTime start = CompanySettings.Default.mDateFilter1start;
             DateTime end = CompanySettings.Default.mDateFilter1end;
             List<cFinanceChargeReportData> rows = BuildList(pPersMgr, start, end, CompanySettings.Default.mInvGroupFilter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            Reports.xrFinanceChargeReport report = new Reports.xrFinanceChargeReport();
-            report.SetupDataBindings(rows, start, end);
-            report.ShowPreviewDialog();
+                Reports.xrFinanceChargeReport report = new Reports.xrFinanceChargeReport();
+                report.SetupDataBindings(rows, start, end);
+                return report;
+            });
         }
 
         /// <summary>The finance charges between the two dates in the given stores (all stores when none is given).</summary>
