@@ -14,22 +14,20 @@ namespace WindowsApplication2.Reports
             SetPeriod(pStart, pEnd);
             GroupBy("StoreName");
             Bind(pData,
-                new Column("LocationId", "Location", 55F),
-                new Column("NetSales", "Net Sales", 64F, "{0:c2}", true),
-                new Column("TotalDisc", "Discounts", 64F, "{0:c2}", true),
-                new Column("Tax", "Tax", 64F, "{0:c2}", true),
-                new Column("GrossSales", "Gross Sales", 64F, "{0:c2}", true),
-                new Column("TaxableSales", "Taxable", 64F, "{0:c2}", true),
-                new Column("NonTaxableSales", "Non-Taxable", 64F, "{0:c2}", true),
-                new Column("CostOfGoodsSold", "Cost", 64F, "{0:c2}", true),
-                new Column("GrossProfit", "Profit", 64F, "{0:c2}", true),
-                new Column("CashTotal", "Cash", 64F, "{0:c2}", true),
-                new Column("CreditCardTotal", "Card", 64F, "{0:c2}", true),
-                new Column("CheckTotal", "Check", 64F, "{0:c2}", true),
-                new Column("GiftCardTotal", "Gift Card", 64F, "{0:c2}", true),
-                new Column("StoreCreditTotal", "Store Cr.", 64F, "{0:c2}", true),
-                new Column("ARChargeTotal", "AR", 64F, "{0:c2}", true),
-                new Column("OtherTotal", "Other", 64F, "{0:c2}", true));
+                new Column("LocationId", "Location", 70F),
+                new Column("NetSales", "Net Sales", 73F, "{0:c2}", true),
+                new Column("TotalDisc", "Discount", 73F, "{0:c2}", true),
+                new Column("Tax", "Tax", 73F, "{0:c2}", true),
+                new Column("TaxableSales", "Taxable", 73F, "{0:c2}", true),
+                new Column("NonTaxableSales", "Untaxed", 73F, "{0:c2}", true),
+                new Column("CostOfGoodsSold", "Cost", 73F, "{0:c2}", true),
+                new Column("GrossProfit", "Profit", 73F, "{0:c2}", true),
+                new Column("CashTotal", "Cash", 73F, "{0:c2}", true),
+                new Column("CreditCardTotal", "Card", 73F, "{0:c2}", true),
+                new Column("CheckTotal", "Check", 73F, "{0:c2}", true),
+                new Column("GiftCardTotal", "Gift Card", 73F, "{0:c2}", true),
+                new Column("StoreCreditTotal", "Store Cr.", 73F, "{0:c2}", true),
+                new Column("ARChargeTotal", "AR", 73F, "{0:c2}", true));
         }
     }
 }

@@ -13,17 +13,17 @@ namespace WindowsApplication2.Reports
         {
             SetPeriod(pStart, pEnd);
             Bind(pData,
-                new Column("StyleDescription", "Style", 200F),
+                new Column("StyleDescription", "Style", 180F),
                 new Column("Department", "Department", 110F),
                 new Column("Vendor", "Vendor", 110F),
                 new Column("SalesQty", "Sold", 55F, "{0:n0}", true),
                 new Column("SalesRev", "Sales", 80F, "{0:c2}", true),
                 new Column("Cost", "Cost", 80F, "{0:c2}", true),
                 new Column("Profit", "Profit", 80F, "{0:c2}", true),
-                new Column("BeginOH", "Begin OH", 70F, "{0:n0}", true),
-                new Column("OnHand", "On Hand", 70F, "{0:n0}", true),
-                new Column("SellThruPerc", "Sell Thru", 70F, "{0:p1}"),
-                new Column("OnOrder", "On Order", 70F, "{0:n0}", true));
+                new Column("BeginOH", "Begin OH", 75F, "{0:n0}", true),
+                new Column("OnHand", "On Hand", 75F, "{0:n0}", true),
+                new Column("SellThruPerc", "Sell Thru", 75F, "{0:p1}"),
+                new Column("OnOrder", "On Order", 75F, "{0:n0}", true));
         }
     }
 }

@@ -9,15 +9,14 @@ namespace WindowsApplication2.Helper_Classes.Reporting
 {
     /// <summary>
     /// One line of the location revenue summary: a store location's (register's) revenue over the
-    /// report's dates from its receipts and sales order payments: net and gross sales, discounts,
-    /// tax, taxable and untaxed sales, cost of goods and gross profit, and what each tender took.
+    /// report's dates from its receipts and sales order payments: net sales, discounts, tax,
+    /// taxable and untaxed sales, cost of goods and gross profit, and what each of the usual tenders took.
     /// </summary>
     public class cLocationRevenueData
     {
         public string StoreName { get; set; }
         public string LocationId { get; set; }
         public decimal NetSales { get; set; }
-        public decimal GrossSales { get; set; }
         public decimal TotalDisc { get; set; }
         public decimal Tax { get; set; }
         public decimal TaxableSales { get; set; }
@@ -30,7 +29,6 @@ namespace WindowsApplication2.Helper_Classes.Reporting
         public decimal GiftCardTotal { get; set; }
         public decimal StoreCreditTotal { get; set; }
         public decimal ARChargeTotal { get; set; }
-        public decimal OtherTotal { get; set; }
 
         /// <summary>The lines for the dates given in the stores (inventory groups) given; all stores when none is given. By store, then location.</summary>
         public static List<cLocationRevenueData> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, IList pStores)
@@ -47,7 +45,6 @@ namespace WindowsApplication2.Helper_Classes.Reporting
             {
                 cLocationRevenueData row = Location(rows, header.LocationId, header.StoreName);
                 row.NetSales += header.SubTotalAdj;
-                row.GrossSales += header.Total;
                 row.Tax += cConvert.ToDecimal(header.Tax);
                 row.TotalDisc += cConvert.ToDecimal(header.ReceiptDiscAmt);
                 foreach (ReceiptDetail line in header.ReceiptDetails)
@@ -107,7 +104,6 @@ namespace WindowsApplication2.Helper_Classes.Reporting
                 case "Gift Card": GiftCardTotal += pAmount; break;
                 case "Store Credit": StoreCreditTotal += pAmount; break;
                 case "AR Charge": ARChargeTotal += pAmount; break;
-                default: OtherTotal += pAmount; break;
             }
         }
     }
