@@ -14,66 +14,31 @@ namespace WindowsApplication2.Filter_Forms
     /// its day) and the checked Customer rows to FilterSettings.CustomerList. ShowForm reports
     /// whether the user accepted.
     /// </summary>
-    public partial class xFilterCustDate : DevExpress.XtraEditors.XtraForm
+    public partial class xFilterCustDate : xFilterDateBase
     {
-        private DevExpress.XtraEditors.DateEdit mDateFilter1start;
-        private DevExpress.XtraEditors.DateEdit mDateFilter1end;
         private CheckedListBox mCustomerLB;
-        private DevExpress.XtraEditors.SimpleButton mUseFiltersButton;
-        private DevExpress.XtraEditors.SimpleButton mCancelButton;
 
-        private PersistenceManager mPersMgr;
-        private bool mResult = false;
-
-        public xFilterCustDate(PersistenceManager pPersMgr)
+        public xFilterCustDate(PersistenceManager pPersMgr) : base(pPersMgr)
         {
-            mPersMgr = pPersMgr;
             InitializeComponent();
-            this.Text = CompanySettings.Default.ProgramName + " - Set Filters";
         }
 
         public static Boolean ShowForm(PersistenceManager pPersMgr)
         {
-            xFilterCustDate form = new xFilterCustDate(pPersMgr);
-            form.ShowDialog();
-            Boolean result = form.mResult;
-            form.Dispose();
-            return result;
+            return ShowAccepted(new xFilterCustDate(pPersMgr));
         }
 
         private void InitializeComponent()
         {
-            mDateFilter1start = new DevExpress.XtraEditors.DateEdit();
-            mDateFilter1end = new DevExpress.XtraEditors.DateEdit();
             mCustomerLB = new CheckedListBox { CheckOnClick = true, DisplayMember = "FullName" };
-            mUseFiltersButton = new DevExpress.XtraEditors.SimpleButton();
-            mCancelButton = new DevExpress.XtraEditors.SimpleButton();
 
             SuspendLayout();
-            Controls.Add(new Label { Text = "Start Date", Left = 12, Top = 15, Width = 70 });
-            mDateFilter1start.SetBounds(85, 12, 120, 20);
-            Controls.Add(new Label { Text = "End Date", Left = 220, Top = 15, Width = 60 });
-            mDateFilter1end.SetBounds(285, 12, 120, 20);
-            Controls.Add(mDateFilter1start);
-            Controls.Add(mDateFilter1end);
             Controls.Add(new Label { Text = "Customers", Left = 12, Top = 45, Width = 190 });
             mCustomerLB.SetBounds(12, 65, 393, 260);
             Controls.Add(mCustomerLB);
-
-            mUseFiltersButton.Text = "Use Filters";
-            mUseFiltersButton.SetBounds(205, 335, 95, 25);
-            mUseFiltersButton.Click += mUseFiltersButton_Click;
-            mCancelButton.Text = "Cancel";
-            mCancelButton.SetBounds(310, 335, 95, 25);
-            mCancelButton.Click += mCancelButton_Click;
-            Controls.Add(mUseFiltersButton);
-            Controls.Add(mCancelButton);
+            AddButtons(205, 335);
 
             ClientSize = new System.Drawing.Size(420, 372);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            AcceptButton = mUseFiltersButton;
-            CancelButton = mCancelButton;
             Load += xFilterCustDate_Load;
             ResumeLayout(false);
         }
@@ -85,33 +50,14 @@ namespace WindowsApplication2.Filter_Forms
             mCustomerLB.Items.AddRange(ModelHelpers.cCustomer.getActive().OrderBy(c => c.FullName).ToArray());
         }
 
-        private void mUseFiltersButton_Click(object sender, EventArgs e)
+        protected override string CheckChoices()
         {
-            DateTime start = ((DateTime)mDateFilter1start.EditValue).Date;
-            DateTime end = ((DateTime)mDateFilter1end.EditValue).Date;
-            if (end < start)
-            {
-                // The dialog stays open so the user can correct the dates.
-                MessageBox.Show("End Date cannot be before start date");
-                return;
-            }
-            if (mCustomerLB.CheckedItems.Count == 0)
-            {
-                MessageBox.Show("Please select at least one customer");
-                return;
-            }
-
-            CompanySettings.Default.mDateFilter1start = start;
-            CompanySettings.Default.mDateFilter1end = end.AddDays(1).AddMilliseconds(-1);
-            FilterSettings.Default.CustomerList = new ArrayList(mCustomerLB.CheckedItems);
-            mResult = true;
-            DialogResult = DialogResult.OK;
+            return mCustomerLB.CheckedItems.Count == 0 ? "Please select at least one customer" : null;
         }
 
-        private void mCancelButton_Click(object sender, EventArgs e)
+        protected override void SaveChoices()
         {
-            mResult = false;
-            DialogResult = DialogResult.Cancel;
+            FilterSettings.Default.CustomerList = new ArrayList(mCustomerLB.CheckedItems);
         }
     }
 }

@@ -168,7 +168,7 @@ namespace Tests.WindowsApplication2.Reports
             pm.AddEntity(customer);
             ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
             header.Id = 1; header.LocationId = "W1"; header.ReceiptNum = 1; header.ReceiptType = 0; header.CustomerCode = 1;
-            // The filter's date edits have no names, so both take the end date.
+            // On the last day of the filter's range.
             header.ReceiptDateTime = new DateTime(2024, 12, 31, 12, 0, 0);
             pm.AddEntity(header);
             // One line of the chosen department, one of another.
