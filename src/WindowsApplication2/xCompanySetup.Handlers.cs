@@ -86,18 +86,10 @@ namespace WindowsApplication2
             CompanyInfoDataRow row = mCompany;
 
             mCompanyNameTextEdit.Text = row.CompanyName;
-            mShowAttr2CheckEdit.Checked = row.ShowAttr2;
+            foreach (var option in CompanyChecks())
+                option.Check.Checked = (bool)typeof(CompanyInfoDataRow).GetProperty(option.Column).GetValue(row);
             mStartDayOfWeek_CB.Text = String.IsNullOrEmpty(row.StartDayOfWeek) ? DayOfWeek.Sunday.ToString() : row.StartDayOfWeek;
-            mAllowStoreCreditCheckEdit.Checked = row.AllowStoreCredit;
-            mAllowCreditReturnCheckEdit.Checked = row.AllowCreditReturn;
-            mAllowCashReturnCheckEdit.Checked = row.AllowCashReturn;
-            mReturnRequiresCustomer_CE.Checked = row.ReturnRequiresCustomer;
-            mSaleRequiresCustomer_CE.Checked = row.SaleRequiresCustomer;
-            checkCustPhoneReq.Checked = row.CustPhoneReq;
-            checkCustEmailReq.Checked = row.CustEmailReq;
-            mEmpRestrictStoreCheckEdit.Checked = row.EmpRestrictStore;
             mCommissionType_CE.Text = String.IsNullOrEmpty(row.CommissionType) ? "--Off" : row.CommissionType;
-            checkEnableWebDashboard.Checked = row.EnableWebDashboard;
 
             mD2LabelTextEdit.Text = row.D2Label;
             mD3LabelTextEdit.Text = row.D3Label;
@@ -158,8 +150,6 @@ namespace WindowsApplication2
             mPoRemark_ME.Text = row.PoRemark;
             memoArStatement.Text = row.ArStatementTrailer;
             spinEstimateValidLength.Value = row.EstimateValidLength ?? 0;
-            checkCompanyOnReceipt.Checked = row.PrintCompanyOnReceipt;
-            checkBarcodeOnReceipt.Checked = row.PrintBarcodeOnReceipt;
             memoServiceStatuses.Text = row.ServiceStatuses;
             textPoEmailSubject.Text = row.PoEmailSubject;
             memoPoEmailBody.Text = row.PoEmailBody;
@@ -198,62 +188,23 @@ namespace WindowsApplication2
             }
             LabelPrinterCBE.Text = CompanySettings.Default.Label_DefaultPrinter;
             LabelSizeCBE.Text = CompanySettings.Default.Label_DefaultLayout;
-            checkPrintStorePrice.Checked = OptionalSettings.Default.ShowStorePriceOnPo;
+            foreach (var option in SettingChecks())
+                option.Check.Checked = (bool)option.Settings[option.Name];
             checkCompanyLogoUse.Checked = File.Exists(CompanyLogoPath);
 
             // System settings
-            checkUseInventoryImages.Checked = CompanySettings.Default.useInventoryImages;
             textImagesFolder.Text = CompanySettings.Default.InventoryImageFolder;
             textLayoutFolder.Text = cCompany.LayoutFolderPath("");
             textLayoutFolder.Properties.ReadOnly = true;
             spinHistoryCutoff.Value = Math.Max(spinHistoryCutoff.Properties.MinValue, CompanySettings.Default.HistoryCutoffDays);
-            checkTestHistoryCutoff.Checked = TestSettings.Default.HistoryCutoff;
-            checkReceiveMiscDiscCheck.Checked = TestSettings.Default.ReceiveMiscDiscCheck;
-            checkReceiveMiscForceRefetch.Checked = TestSettings.Default.ReceiveMiscForceRefetch;
-            checkTestAltInvFilter.Checked = TestSettings.Default.AltInvFilter;
 
             // Testing
-            checkBiAltLoad.Checked = TestSettings.Default.BiAltLoad;
-            checkEnableArFinance.Checked = TestSettings.Default.EnableArFinance;
-            checkProductSalesBiAlt.Checked = TestSettings.Default.ProductSalesBiAlt;
-            checkSqlEntityUpdate.Checked = TestSettings.Default.UseSqlEntityUpdate;
             spinBiPageSizeSales.Value = CompanySettings.Default.BiPageSize_Sales;
-            checkEnableQbDirectImport.Checked = TestSettings.Default.EnableQbDirectImport;
-            checkQtyAsyncUsePagedQuery.Checked = TestSettings.Default.AsyncUsePagedQueries;
             spinAsyncUsePagedQueryPageSize.Value = TestSettings.Default.AsyncUsePagedQueriesPageSize;
-            checkStoreSalesMetricAlt.Checked = TestSettings.Default.StoreSalesMetricAlt;
-            checkBiLoadFromDatabase.Checked = TestSettings.Default.BiLoadFromDatabase;
-            checkTransferSaveRelevantOnly.Checked = TestSettings.Default.TransferSaveRelevantOnly;
-            checkSubTransferAlt.Checked = TestSettings.Default.SubTransferAlt;
-            checkTransferQtyImmediateSave.Checked = TestSettings.Default.TransferQtyImmediateSave;
-            checkReprintEpsSignature.Checked = CompanySettings.Default.ReprintEpsSignature;
-            checkTransferReceiveForOtherStores.Checked = CompanySettings.Default.TransferReceiveForOtherStores;
-            chkSalesBiMonthlyLoad.Checked = TestSettings.Default.SalesBiMonthlyQuery;
 
             // Beta
-            chkSplitInventoryExport.Checked = CompanySettings.Default.SplitInventoryExport;
             spinStartInventorySku.Value = CompanySettings.Default.StartInventorySku;
-            chkDisableAsyncs.Checked = TestSettings.Default.DisableAsyncs;
-            checkArStatementPrintAlt.Checked = TestSettings.Default.ArStatementPrintAlt;
-            checkTransferVerifyQtyShip.Checked = CompanySettings.Default.TransferVerifyQtyShip;
-            checkBiV2DaySplit.Checked = TestSettings.Default.BiV2DaySplit;
             comboTimeClockFormat.SelectedIndex = CompanySettings.Default.TimeClockReportFormat == 1 ? 1 : 0;
-            checkReceiveDefectTransfers.Checked = CompanySettings.Default.canReceiveTransferDefective;
-            checkUseServiceIntake.Checked = TestSettings.Default.useServiceIntake;
-
-            // Debug
-            checkDebugGeneral.Checked = DebugSettings.Default.General;
-            checkDebugAsync.Checked = DebugSettings.Default.Async;
-            checkRecordAsyncQty.Checked = DebugSettings.Default.RecordAsyncQty;
-            checkDebugConnection.Checked = DebugSettings.Default.Connection;
-            checkDebugDbVersion.Checked = DebugSettings.Default.DatabaseVersion;
-            checkDebugInitialLoad.Checked = DebugSettings.Default.InitialLoad;
-            checkDebugProgramUpdate.Checked = DebugSettings.Default.ProgramUpdate;
-            checkDebugDashboard.Checked = DebugSettings.Default.Dashboard;
-            checkDebugEditItem.Checked = DebugSettings.Default.EditItem;
-            checkDebugInvPMargin.Checked = DebugSettings.Default.InvPMargin;
-            checkDebugRemoveEntity.Checked = DebugSettings.Default.RemoveEntity;
-            checkDebugReports.Checked = DebugSettings.Default.Reports;
 
             // Email
             textEmailArSubject.Text = EmailSettings.Default.ArStatementSubject;
@@ -285,6 +236,85 @@ namespace WindowsApplication2
             int index = Array.IndexOf(cEmailMarketing.Processors, cEmailMarketing.Processor);
             comboEMarkProcessor.SelectedIndex = index < 0 ? 0 : index;
             comboEMarkProcessor_SelectedIndexChanged(comboEMarkProcessor, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The company record's yes/no options: each check box with the column it shows. LoadCompany fills
+        /// the boxes from the record and SaveCompany writes them back, in this order (store credit before
+        /// the credit returns that it governs).
+        /// </summary>
+        private (CheckEdit Check, string Column)[] CompanyChecks()
+        {
+            return new (CheckEdit, string)[]
+            {
+                (mShowAttr2CheckEdit, nameof(CompanyInfoDataRow.ShowAttr2)),
+                (mAllowStoreCreditCheckEdit, nameof(CompanyInfoDataRow.AllowStoreCredit)),
+                (mAllowCreditReturnCheckEdit, nameof(CompanyInfoDataRow.AllowCreditReturn)),
+                (mAllowCashReturnCheckEdit, nameof(CompanyInfoDataRow.AllowCashReturn)),
+                (mReturnRequiresCustomer_CE, nameof(CompanyInfoDataRow.ReturnRequiresCustomer)),
+                (mSaleRequiresCustomer_CE, nameof(CompanyInfoDataRow.SaleRequiresCustomer)),
+                (checkCustPhoneReq, nameof(CompanyInfoDataRow.CustPhoneReq)),
+                (checkCustEmailReq, nameof(CompanyInfoDataRow.CustEmailReq)),
+                (mEmpRestrictStoreCheckEdit, nameof(CompanyInfoDataRow.EmpRestrictStore)),
+                (checkEnableWebDashboard, nameof(CompanyInfoDataRow.EnableWebDashboard)),
+                (checkCompanyOnReceipt, nameof(CompanyInfoDataRow.PrintCompanyOnReceipt)),
+                (checkBarcodeOnReceipt, nameof(CompanyInfoDataRow.PrintBarcodeOnReceipt))
+            };
+        }
+
+        /// <summary>
+        /// The program's yes/no settings on the setup's tabs: each check box with the settings group and
+        /// the setting it shows. LoadSettings fills the boxes and SaveSettings writes them back.
+        /// </summary>
+        private (CheckEdit Check, System.Configuration.ApplicationSettingsBase Settings, string Name)[] SettingChecks()
+        {
+            return new (CheckEdit, System.Configuration.ApplicationSettingsBase, string)[]
+            {
+                // Doc printing
+                (checkPrintStorePrice, OptionalSettings.Default, nameof(OptionalSettings.ShowStorePriceOnPo)),
+                // System settings
+                (checkUseInventoryImages, CompanySettings.Default, nameof(CompanySettings.useInventoryImages)),
+                (checkTestHistoryCutoff, TestSettings.Default, nameof(TestSettings.HistoryCutoff)),
+                (checkReceiveMiscDiscCheck, TestSettings.Default, nameof(TestSettings.ReceiveMiscDiscCheck)),
+                (checkReceiveMiscForceRefetch, TestSettings.Default, nameof(TestSettings.ReceiveMiscForceRefetch)),
+                (checkTestAltInvFilter, TestSettings.Default, nameof(TestSettings.AltInvFilter)),
+                // Testing
+                (checkBiAltLoad, TestSettings.Default, nameof(TestSettings.BiAltLoad)),
+                (checkEnableArFinance, TestSettings.Default, nameof(TestSettings.EnableArFinance)),
+                (checkProductSalesBiAlt, TestSettings.Default, nameof(TestSettings.ProductSalesBiAlt)),
+                (checkSqlEntityUpdate, TestSettings.Default, nameof(TestSettings.UseSqlEntityUpdate)),
+                (checkEnableQbDirectImport, TestSettings.Default, nameof(TestSettings.EnableQbDirectImport)),
+                (checkQtyAsyncUsePagedQuery, TestSettings.Default, nameof(TestSettings.AsyncUsePagedQueries)),
+                (checkStoreSalesMetricAlt, TestSettings.Default, nameof(TestSettings.StoreSalesMetricAlt)),
+                (checkBiLoadFromDatabase, TestSettings.Default, nameof(TestSettings.BiLoadFromDatabase)),
+                (checkTransferSaveRelevantOnly, TestSettings.Default, nameof(TestSettings.TransferSaveRelevantOnly)),
+                (checkSubTransferAlt, TestSettings.Default, nameof(TestSettings.SubTransferAlt)),
+                (checkTransferQtyImmediateSave, TestSettings.Default, nameof(TestSettings.TransferQtyImmediateSave)),
+                (checkReprintEpsSignature, CompanySettings.Default, nameof(CompanySettings.ReprintEpsSignature)),
+                (checkTransferReceiveForOtherStores, CompanySettings.Default, nameof(CompanySettings.TransferReceiveForOtherStores)),
+                (chkSalesBiMonthlyLoad, TestSettings.Default, nameof(TestSettings.SalesBiMonthlyQuery)),
+                // Beta
+                (chkSplitInventoryExport, CompanySettings.Default, nameof(CompanySettings.SplitInventoryExport)),
+                (chkDisableAsyncs, TestSettings.Default, nameof(TestSettings.DisableAsyncs)),
+                (checkArStatementPrintAlt, TestSettings.Default, nameof(TestSettings.ArStatementPrintAlt)),
+                (checkTransferVerifyQtyShip, CompanySettings.Default, nameof(CompanySettings.TransferVerifyQtyShip)),
+                (checkBiV2DaySplit, TestSettings.Default, nameof(TestSettings.BiV2DaySplit)),
+                (checkReceiveDefectTransfers, CompanySettings.Default, nameof(CompanySettings.canReceiveTransferDefective)),
+                (checkUseServiceIntake, TestSettings.Default, nameof(TestSettings.useServiceIntake)),
+                // Debug
+                (checkDebugGeneral, DebugSettings.Default, nameof(DebugSettings.General)),
+                (checkDebugAsync, DebugSettings.Default, nameof(DebugSettings.Async)),
+                (checkRecordAsyncQty, DebugSettings.Default, nameof(DebugSettings.RecordAsyncQty)),
+                (checkDebugConnection, DebugSettings.Default, nameof(DebugSettings.Connection)),
+                (checkDebugDbVersion, DebugSettings.Default, nameof(DebugSettings.DatabaseVersion)),
+                (checkDebugInitialLoad, DebugSettings.Default, nameof(DebugSettings.InitialLoad)),
+                (checkDebugProgramUpdate, DebugSettings.Default, nameof(DebugSettings.ProgramUpdate)),
+                (checkDebugDashboard, DebugSettings.Default, nameof(DebugSettings.Dashboard)),
+                (checkDebugEditItem, DebugSettings.Default, nameof(DebugSettings.EditItem)),
+                (checkDebugInvPMargin, DebugSettings.Default, nameof(DebugSettings.InvPMargin)),
+                (checkDebugRemoveEntity, DebugSettings.Default, nameof(DebugSettings.RemoveEntity)),
+                (checkDebugReports, DebugSettings.Default, nameof(DebugSettings.Reports))
+            };
         }
 
         private TextEdit[] CostCodeEdits()
@@ -336,18 +366,10 @@ namespace WindowsApplication2
         private void SaveCompany()
         {
             CompanyInfoDataRow row = mCompany;
-            row.ShowAttr2 = mShowAttr2CheckEdit.Checked;
+            foreach (var option in CompanyChecks())
+                typeof(CompanyInfoDataRow).GetProperty(option.Column).SetValue(row, option.Check.Checked);
             row.StartDayOfWeek = mStartDayOfWeek_CB.Text;
-            row.AllowStoreCredit = mAllowStoreCreditCheckEdit.Checked;
-            row.AllowCreditReturn = mAllowCreditReturnCheckEdit.Checked;
-            row.AllowCashReturn = mAllowCashReturnCheckEdit.Checked;
-            row.ReturnRequiresCustomer = mReturnRequiresCustomer_CE.Checked;
-            row.SaleRequiresCustomer = mSaleRequiresCustomer_CE.Checked;
-            row.CustPhoneReq = checkCustPhoneReq.Checked;
-            row.CustEmailReq = checkCustEmailReq.Checked;
-            row.EmpRestrictStore = mEmpRestrictStoreCheckEdit.Checked;
             row.CommissionType = mCommissionType_CE.Text;
-            row.EnableWebDashboard = checkEnableWebDashboard.Checked;
 
             row.D2Label = mD2LabelTextEdit.Text;
             row.D3Label = mD3LabelTextEdit.Text;
@@ -408,8 +430,6 @@ namespace WindowsApplication2
             row.PoRemark = mPoRemark_ME.Text;
             row.ArStatementTrailer = memoArStatement.Text;
             row.EstimateValidLength = (int)spinEstimateValidLength.Value;
-            row.PrintCompanyOnReceipt = checkCompanyOnReceipt.Checked;
-            row.PrintBarcodeOnReceipt = checkBarcodeOnReceipt.Checked;
             row.ServiceStatuses = memoServiceStatuses.Text;
             row.PoEmailSubject = textPoEmailSubject.Text;
             row.PoEmailBody = memoPoEmailBody.Text;
@@ -431,55 +451,15 @@ namespace WindowsApplication2
             cArStatement.Layout_set(comboArStatementLayout.Text);
             CompanySettings.Default.Label_DefaultPrinter = LabelPrinterCBE.Text;
             CompanySettings.Default.Label_DefaultLayout = LabelSizeCBE.Text;
-            OptionalSettings.Default.ShowStorePriceOnPo = checkPrintStorePrice.Checked;
+            foreach (var option in SettingChecks())
+                option.Settings[option.Name] = option.Check.Checked;
 
-            CompanySettings.Default.useInventoryImages = checkUseInventoryImages.Checked;
             CompanySettings.Default.InventoryImageFolder = textImagesFolder.Text;
             CompanySettings.Default.HistoryCutoffDays = (int)spinHistoryCutoff.Value;
-            TestSettings.Default.HistoryCutoff = checkTestHistoryCutoff.Checked;
-            TestSettings.Default.ReceiveMiscDiscCheck = checkReceiveMiscDiscCheck.Checked;
-            TestSettings.Default.ReceiveMiscForceRefetch = checkReceiveMiscForceRefetch.Checked;
-            TestSettings.Default.AltInvFilter = checkTestAltInvFilter.Checked;
-
-            TestSettings.Default.BiAltLoad = checkBiAltLoad.Checked;
-            TestSettings.Default.EnableArFinance = checkEnableArFinance.Checked;
-            TestSettings.Default.ProductSalesBiAlt = checkProductSalesBiAlt.Checked;
-            TestSettings.Default.UseSqlEntityUpdate = checkSqlEntityUpdate.Checked;
             CompanySettings.Default.BiPageSize_Sales = (int)spinBiPageSizeSales.Value;
-            TestSettings.Default.EnableQbDirectImport = checkEnableQbDirectImport.Checked;
-            TestSettings.Default.AsyncUsePagedQueries = checkQtyAsyncUsePagedQuery.Checked;
             TestSettings.Default.AsyncUsePagedQueriesPageSize = (int)spinAsyncUsePagedQueryPageSize.Value;
-            TestSettings.Default.StoreSalesMetricAlt = checkStoreSalesMetricAlt.Checked;
-            TestSettings.Default.BiLoadFromDatabase = checkBiLoadFromDatabase.Checked;
-            TestSettings.Default.TransferSaveRelevantOnly = checkTransferSaveRelevantOnly.Checked;
-            TestSettings.Default.SubTransferAlt = checkSubTransferAlt.Checked;
-            TestSettings.Default.TransferQtyImmediateSave = checkTransferQtyImmediateSave.Checked;
-            CompanySettings.Default.ReprintEpsSignature = checkReprintEpsSignature.Checked;
-            CompanySettings.Default.TransferReceiveForOtherStores = checkTransferReceiveForOtherStores.Checked;
-            TestSettings.Default.SalesBiMonthlyQuery = chkSalesBiMonthlyLoad.Checked;
-
-            CompanySettings.Default.SplitInventoryExport = chkSplitInventoryExport.Checked;
             CompanySettings.Default.StartInventorySku = (long)spinStartInventorySku.Value;
-            TestSettings.Default.DisableAsyncs = chkDisableAsyncs.Checked;
-            TestSettings.Default.ArStatementPrintAlt = checkArStatementPrintAlt.Checked;
-            CompanySettings.Default.TransferVerifyQtyShip = checkTransferVerifyQtyShip.Checked;
-            TestSettings.Default.BiV2DaySplit = checkBiV2DaySplit.Checked;
             CompanySettings.Default.TimeClockReportFormat = comboTimeClockFormat.SelectedIndex == 1 ? 1 : 0;
-            CompanySettings.Default.canReceiveTransferDefective = checkReceiveDefectTransfers.Checked;
-            TestSettings.Default.useServiceIntake = checkUseServiceIntake.Checked;
-
-            DebugSettings.Default.General = checkDebugGeneral.Checked;
-            DebugSettings.Default.Async = checkDebugAsync.Checked;
-            DebugSettings.Default.RecordAsyncQty = checkRecordAsyncQty.Checked;
-            DebugSettings.Default.Connection = checkDebugConnection.Checked;
-            DebugSettings.Default.DatabaseVersion = checkDebugDbVersion.Checked;
-            DebugSettings.Default.InitialLoad = checkDebugInitialLoad.Checked;
-            DebugSettings.Default.ProgramUpdate = checkDebugProgramUpdate.Checked;
-            DebugSettings.Default.Dashboard = checkDebugDashboard.Checked;
-            DebugSettings.Default.EditItem = checkDebugEditItem.Checked;
-            DebugSettings.Default.InvPMargin = checkDebugInvPMargin.Checked;
-            DebugSettings.Default.RemoveEntity = checkDebugRemoveEntity.Checked;
-            DebugSettings.Default.Reports = checkDebugReports.Checked;
 
             EmailSettings.Default.ArStatementSubject = textEmailArSubject.Text;
             EmailSettings.Default.ArStatementBody = memoEmailArBody.Text;
