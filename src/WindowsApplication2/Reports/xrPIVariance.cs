@@ -14,16 +14,16 @@ namespace WindowsApplication2.Reports
             SetPeriod(pStart, pEnd);
             GroupBy("StoreName");
             Bind(pData,
-                new Column("Date", "Date", 65F, "{0:d}"),
                 new Column("ItemNum", "Item #", 85F),
-                new Column("Description", "Description", 160F),
+                new Column("Description", "Description", 165F),
+                new Column("UserName", "User", 70F),
+                new Column("Date", "Date", 70F, "{0:d}"),
                 new Column("QtyOld", "Before", 50F, "{0:n0}", true),
                 new Column("QtyNew", "Counted", 55F, "{0:n0}", true),
-                new Column("QtyDelta", "Diff", 50F, "{0:n0}", true),
+                new Column("QtyDelta", "Diff", 45F, "{0:n0}", true),
                 new Column("ItemCost", "Cost", 65F, "{0:c2}"),
                 new Column("ItemExtCostDelta", "Cost Diff", 80F, "{0:c2}", true),
-                new Column("ItemExtPriceDelta", "Price Diff", 80F, "{0:c2}", true),
-                new Column("UserName", "User", 80F));
+                new Column("ItemExtPriceDelta", "Price Diff", 85F, "{0:c2}", true));
         }
     }
 }

@@ -14,11 +14,11 @@ namespace WindowsApplication2.Reports
             SetPeriod(pStart, pEnd);
             Bind(pData,
                 new Column("Sku", "Item #", 100F),
-                new Column("Description", "Description", 220F),
-                new Column("TimeStamp", "Changed", 130F, "{0:g}"),
-                new Column("OldVal", "Old Price", 90F),
-                new Column("NewVal", "New Price", 90F),
-                new Column("Employee", "Changed By", 110F));
+                new Column("Description", "Description", 210F),
+                new Column("Employee", "Changed By", 100F),
+                new Column("TimeStamp", "Changed", 140F, "{0:g}"),
+                new Column("OldVal", "Old Price", 110F, "{0}"),
+                new Column("NewVal", "New Price", 110F, "{0}"));
         }
     }
 }

@@ -14,11 +14,11 @@ namespace WindowsApplication2.Reports
             SetPeriod(pStart, pEnd);
             Bind(pData,
                 new Column("TransferNum", "Transfer #", 90F),
-                new Column("TransferDateTime", "Date", 80F, "{0:d}"),
                 new Column("StoreNameSource", "From", 130F),
                 new Column("StoreNameDestination", "To", 130F),
                 new Column("Status", "Status", 70F),
                 new Column("EmployeeName", "Shipped By", 90F),
+                new Column("TransferDateTime", "Date", 80F, "{0:d}"),
                 new Column("Quantity", "Units", 80F, "{0:n0}", true),
                 new Column("ExtCost", "Cost", 100F, "{0:c2}", true));
         }
