@@ -17,9 +17,9 @@ namespace WindowsApplication2.Reports
             GroupBy("EmployeeName");
             if (mDetail)
                 Bind(pData,
-                    new Column("Date", "Date", 90F, "{0:d}"),
                     new Column("ReceiptNum", "Receipt", 130F),
                     new Column("CustomerName", "Customer", 150F),
+                    new Column("Date", "Date", 90F, "{0:d}"),
                     new Column("SaleAmt", "Sales", 100F, "{0:c2}", true),
                     new Column("Commission", "Commission", 100F, "{0:c2}", true),
                     new Column("SpiffAmt", "Spiff", 100F, "{0:c2}", true),

@@ -14,10 +14,10 @@ namespace WindowsApplication2.Reports
             SetPeriod(pStart, pEnd);
             GroupBy("EmployeeName");
             Bind(pData,
-                new Column("Date", "Date", 80F, "{0:d}"),
                 new Column("DocNum", "Document", 110F),
                 new Column("ItemNumber", "Item #", 90F),
                 new Column("Description", "Description", 170F),
+                new Column("Date", "Date", 80F, "{0:d}"),
                 new Column("Quantity", "Qty", 50F, "{0:n0}", true),
                 new Column("SaleAmt", "Sales", 90F, "{0:c2}", true),
                 new Column("SpiffAmt", "Spiff", 80F, "{0:c2}"),
