@@ -43,12 +43,6 @@ namespace WindowsApplication2.User_Controls
         System.Collections.ArrayList FilterStores { get { return CompanySettings.Default.mInvGroupFilter; } }
         string FilterRange { get { return FilterStart.ToShortDateString() + " - " + FilterEnd.ToShortDateString(); } }
 
-        /// <summary>Tells the user that the report behind a tile can't be run in this program.</summary>
-        void ReportNotAvailable(TileItemEventArgs e)
-        {
-            XtraMessageBox.Show("The report \"" + e.Item.Text + "\" is not available in this program.", cCompany.ProgramName);
-        }
-
         static bool HasRows(System.Collections.ICollection rows)
         {
             if (rows.Count > 0) return true;
