@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2.Reports
 {
@@ -21,14 +21,12 @@ namespace WindowsApplication2.Reports
         public static void RunReport(PersistenceManager pPersMgr, IEnumerable<Customer> pCustomers, DateTime pStart, DateTime pEnd)
         {
             List<ReceiptDetail> rows = BuildList(pPersMgr, pCustomers, pStart, pEnd);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            xrCustomerHistoryDetail report = new xrCustomerHistoryDetail();
-            report.SetupDataBindings(rows, pStart, pEnd);
-            report.ShowPreviewDialog();
+                xrCustomerHistoryDetail report = new xrCustomerHistoryDetail();
+                report.SetupDataBindings(rows, pStart, pEnd);
+                return report;
+            });
         }
 
         /// <summary>The customers' receipt lines between the two dates, by customer and date.</summary>

@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Helper_Classes.Reporting;
 
 namespace WindowsApplication2.ServiceOrder
 {
@@ -22,14 +22,12 @@ namespace WindowsApplication2.ServiceOrder
         public static void RunReport(PersistenceManager pPersMgr, bool pSummary, string pTitle)
         {
             List<ServiceHeader> rows = BuildList(pPersMgr, CompanySettings.Default.mInvGroupFilter);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            xrServiceOrderStatus report = new xrServiceOrderStatus(pTitle);
-            report.SetupDataBindings(rows, pSummary);
-            report.ShowPreviewDialog();
+                xrServiceOrderStatus report = new xrServiceOrderStatus(pTitle);
+                report.SetupDataBindings(rows, pSummary);
+                return report;
+            });
         }
 
         /// <summary>The open service orders of the given stores (all stores when none is given), oldest first.</summary>

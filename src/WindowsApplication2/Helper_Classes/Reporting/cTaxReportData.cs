@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
@@ -35,14 +34,12 @@ namespace WindowsApplication2.Helper_Classes.Reporting
             DateTime start = CompanySettings.Default.mDateFilter1start;
             DateTime end = CompanySettings.Default.mDateFilter1end;
             List<cTaxReportData> rows = BuildList(pPersMgr, start, end, CompanySettings.Default.mInvGroupFilter, pReport);
-            if (rows.Count == 0)
+            cReportPreview.Show(rows, () =>
             {
-                XtraMessageBox.Show("No Data for Report.");
-                return;
-            }
-            Reports.xrTaxGroupReport report = new Reports.xrTaxGroupReport(pTitle);
-            report.SetupDataBindings(rows, start, end);
-            report.ShowPreviewDialog();
+                Reports.xrTaxGroupReport report = new Reports.xrTaxGroupReport(pTitle);
+                report.SetupDataBindings(rows, start, end);
+                return report;
+            });
         }
 
         /// <summary>The tax lines of the sale and return receipts between the two dates in the given stores (all stores when none is given).</summary>
