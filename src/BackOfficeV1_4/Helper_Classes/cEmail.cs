@@ -34,7 +34,7 @@ namespace BackOfficeV1_4.Helper_Classes
                     if (pAttachment != null) message.Attachments.Add(pAttachment);
                     using (SmtpClient client = new SmtpClient(server, EmailSettings.Default.SmtpPort))
                     {
-                        client.EnableSsl = true;
+                        client.EnableSsl = EmailSettings.Default.SmtpEnableSsl;
                         if (!string.IsNullOrWhiteSpace(EmailSettings.Default.SmtpUsername))
                             client.Credentials = new NetworkCredential(EmailSettings.Default.SmtpUsername, EmailSettings.Default.SmtpPassword);
                         client.Send(message);

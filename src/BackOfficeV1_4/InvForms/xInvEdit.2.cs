@@ -132,11 +132,7 @@ namespace BackOfficeV1_4.InvForms
                         // saving continues after the catch.
                         foreach(var item in _itemsToDelete)
                         {
-                            AWSS3.deleteItem(item.s3ImageKey, new Amazon.S3.AmazonS3Client
-                                (
-                                Settings.AWS.S3.AWSS3.Default.Customer_S3BucketName,
-                                Settings.AWS.S3.AWSS3.Default.Customer_AccessKey,
-                                Settings.AWS.S3.AWSS3.Default.Customer_SecretAccessKey, Amazon.RegionEndpoint.USEast1),  Settings.AWS.S3.AWSS3.Default.S3BucketName);
+                            AWSS3.deleteItem(item.s3ImageKey, AWSS3.NewClient(Settings.AWS.S3.AWSS3.Default.Customer_AccessKey, Settings.AWS.S3.AWSS3.Default.Customer_SecretAccessKey), Settings.AWS.S3.AWSS3.Default.S3BucketName);
                         }
                     }
                 }

@@ -936,7 +936,7 @@ namespace BackOfficeV1_4.InvForms
                     string key = cCompany.CompanyCode + "/" + mInvItem.ItemNum + "/" + Path.GetFileName(dialog.FileName);
                     var settings = Settings.AWS.S3.AWSS3.Default;
                     using (Image image = Image.FromFile(dialog.FileName))
-                    using (var client = new Amazon.S3.AmazonS3Client(settings.Customer_AccessKey, settings.Customer_SecretAccessKey, Amazon.RegionEndpoint.USEast1))
+                    using (var client = AWSS3.NewClient(settings.Customer_AccessKey, settings.Customer_SecretAccessKey))
                     {
                         S3Image uploaded = AWSS3.uploadItem(dialog.FileName, key, image, client, settings.S3BucketName).GetAwaiter().GetResult();
                         if (uploaded != null)

@@ -1241,6 +1241,13 @@ namespace BackOfficeV1_4.Settings {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool SmtpEnableSsl {
+            get { return ((bool)(this["SmtpEnableSsl"])); }
+            set { this["SmtpEnableSsl"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("587")]
         public int SmtpPort {
             get { return ((int)(this["SmtpPort"])); }

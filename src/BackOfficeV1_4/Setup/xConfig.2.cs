@@ -290,12 +290,12 @@ namespace BackOfficeV1_4.Setup
                         // to the US East 1 region and the same bucket setting.
                         if (BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.UseCustomerSettings)
                         {
-                            var s3Client = new Amazon.S3.AmazonS3Client(BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.Customer_AccessKey, BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.Customer_SecretAccessKey, Amazon.RegionEndpoint.USEast1);
+                            var s3Client = BackOfficeV1_4.AWS.S3.AWSS3.NewClient(BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.Customer_AccessKey, BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.Customer_SecretAccessKey);
                             BackOfficeV1_4.AWS.S3.AWSS3.deleteItem(_selectedItem.PromotionId, s3Client, BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.S3BucketName);
                         }
                         else
                         {
-                            var s3Client = new Amazon.S3.AmazonS3Client(BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.AccessKey, BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.SecretAccessKey, Amazon.RegionEndpoint.USEast1);
+                            var s3Client = BackOfficeV1_4.AWS.S3.AWSS3.NewClient(BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.AccessKey, BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.SecretAccessKey);
                             BackOfficeV1_4.AWS.S3.AWSS3.deleteItem(_selectedItem.PromotionId, s3Client, BackOfficeV1_4.Settings.AWS.S3.AWSS3.Default.S3BucketName);
                         }
                         // The item is removed from the local list only after deleteItem returns.

@@ -12,7 +12,8 @@ namespace WindowsApplication2.ApiClasses
     /// <summary>
     /// The link to a Magento web store: its address, API user and key, the date new orders are
     /// read from and the size of a stock-update batch (kept in the user's settings), the login
-    /// test, the new orders read from it, and the state of the stock-level queue.
+    /// test, the new orders read from it, orders marked shipped there, and the state of the
+    /// stock-level queue.
     /// </summary>
     public static class cMagento
     {
@@ -109,6 +110,27 @@ namespace WindowsApplication2.ApiClasses
             {
                 cDebug.log_ExMessage(ex, "Magento GetNewOrders");
                 return 0;
+            }
+        }
+
+        /// <summary>
+        /// Tells the web store that the order has shipped (a shipment of all its items); answers the
+        /// shipment's number, or null when the store can't be reached or refuses (logged).
+        /// </summary>
+        public static string ShipOrder(string pOrderNo)
+        {
+            try
+            {
+                PortTypeClient client = NewClient();
+                string session = client.login(Username, ApiKey);
+                string shipment = client.salesOrderShipmentCreate(session, pOrderNo, new orderItemIdQty[0], "", 0, 0);
+                client.endSession(session);
+                return shipment;
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "Magento ShipOrder " + pOrderNo);
+                return null;
             }
         }
     }

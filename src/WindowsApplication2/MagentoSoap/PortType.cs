@@ -1,6 +1,6 @@
 // The web shop's SOAP service contract (its API v2 "PortType") as the generated client PortTypeClient calls it:
-// one operation per client method. The service itself is outside this program; with no endpoint a call fails
-// and the caller's error path runs.
+// one operation per client method. The service itself is outside this program (stubs/OutsideServices answers the
+// calls the program makes); where it can't be reached a call fails and the caller's error path runs.
 namespace WindowsApplication2.MagentoSoap {
 
     [System.ServiceModel.ServiceContractAttribute(Namespace="urn:Magento", ConfigurationName="MagentoSoap.PortType")]

@@ -79,11 +79,7 @@ namespace BackOfficeV1_4.AWS.Forms
                                 var cAccessKey = AWSS3.Default.Customer_AccessKey;
                                 var cSecretKey = AWSS3.Default.Customer_SecretAccessKey;
 
-                                var amazonCustomerS3 = new AmazonS3Client(
-                                    cAccessKey,
-                                    cSecretKey,
-                                    Amazon.RegionEndpoint.USEast1
-                                );
+                                var amazonCustomerS3 = AWSS3.NewClient(cAccessKey, cSecretKey);
 
                                 _promotionalImage = await AWSS3.uploadItem(
                                     filePath: imagePath,
@@ -103,11 +99,7 @@ namespace BackOfficeV1_4.AWS.Forms
                                 var AccessKey = AWSS3.Default.AccessKey;
                                 var SecretKey = AWSS3.Default.SecretAccessKey;
 
-                                var amazonS3 = new AmazonS3Client(
-                                    AccessKey,
-                                    SecretKey,
-                                    Amazon.RegionEndpoint.USEast1
-                                );
+                                var amazonS3 = AWSS3.NewClient(AccessKey, SecretKey);
 
                                 //upload image to Amazon S3
                                 _promotionalImage = await AWSS3.uploadItem(

@@ -21,6 +21,17 @@ namespace BackOfficeV1_4.AWS.S3
         }
 
         /// <summary>
+        /// A client with these keys for the S3 service of the ServiceUrl setting (path-style
+        /// addresses), or for Amazon's own in us-east-1 when the setting is empty.
+        /// </summary>
+        public static AmazonS3Client NewClient(string accessKey, string secretKey)
+        {
+            if (string.IsNullOrWhiteSpace(Default.ServiceUrl))
+                return new AmazonS3Client(accessKey, secretKey, Amazon.RegionEndpoint.USEast1);
+            return new AmazonS3Client(accessKey, secretKey, new AmazonS3Config { ServiceURL = Default.ServiceUrl, ForcePathStyle = true });
+        }
+
+        /// <summary>
         /// An empty prefix lists the whole bucket, and passing null sets Prefix to null.
         /// </summary>
         public static List<S3Object> getItems(IAmazonS3 client, string bucket, string strPrefix = "")
@@ -106,7 +117,9 @@ namespace BackOfficeV1_4.AWS.S3
                 {
                     BucketName = bucketName,
                     Key = objectKey,
-                    Expires = DateTime.Now.AddYears(10)
+                    Expires = DateTime.Now.AddYears(10),
+                    // The link takes the scheme of the service's address.
+                    Protocol = client.Config.ServiceURL != null && client.Config.ServiceURL.StartsWith("http:", StringComparison.OrdinalIgnoreCase) ? Protocol.HTTP : Protocol.HTTPS
                 };
 
                 urlString = client.GetPreSignedURL(request1);

@@ -80,6 +80,14 @@ namespace BackOfficeV1_4.Settings.AWS.S3 {
             set { this["SecretAccessKey"] = value; }
         }
 
+        /// <summary>The S3 service's address; empty for Amazon's own (us-east-1).</summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ServiceUrl {
+            get { return ((string)(this["ServiceUrl"])); }
+            set { this["ServiceUrl"] = value; }
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool UseCustomerSettings {

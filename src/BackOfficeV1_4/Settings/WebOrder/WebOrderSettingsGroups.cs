@@ -32,6 +32,13 @@ namespace BackOfficeV1_4.Settings.WebOrder {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.api2cart.com/v1.1/")]
+        public string ServiceUrl {
+            get { return ((string)(this["ServiceUrl"])); }
+            set { this["ServiceUrl"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
         public System.Collections.Specialized.StringCollection ShippingMethods {
             get { return ((System.Collections.Specialized.StringCollection)(this["ShippingMethods"])); }
             set { this["ShippingMethods"] = value; }

@@ -17,8 +17,8 @@ namespace BackOfficeV1_4.Web_Order.Api2Cart
     /// </summary>
     public partial class a2cInterface
     {
-        /// <summary>The cart service's address; every site is reached through it with its own keys.</summary>
-        public const string ServiceUrl = "https://api.api2cart.com/v1.1/";
+        /// <summary>The cart service's address (a setting); every site is reached through it with its own keys.</summary>
+        public static string ServiceUrl { get { return A2CartSettings.Default.ServiceUrl; } }
         /// <summary>Products and orders asked for per page.</summary>
         private const int PageCount = 250;
 

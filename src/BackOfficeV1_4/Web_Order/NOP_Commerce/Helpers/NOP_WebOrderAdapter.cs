@@ -1079,7 +1079,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                 Console.WriteLine(payload);
                 var result = HttpRequestBuilder.GetResult(payload,
                     Default.BaseUrl,
-                    Default.UpdateProductEndpoint + product.ToString(),
+                    Default.UpdateProductEndpoint + product.Id.ToString(),
                     Method.POST,
                     Default.AccessToken);
 

@@ -1,0 +1,126 @@
+// Stand-in for the outside services' hosts: one HTTP listener on this machine answering each
+// service on its own port, and the SMTP server.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+
+namespace OutsideServices
+{
+    /// <summary>One service answered over HTTP; Handle writes the whole reply.</summary>
+    public abstract class HttpService
+    {
+        protected HttpService(string folder)
+        {
+            Folder = folder;
+            Directory.CreateDirectory(folder);
+        }
+
+        /// <summary>Where this service keeps its files.</summary>
+        public string Folder { get; private set; }
+
+        /// <summary>What the service stands in for, for the start-up lines.</summary>
+        public abstract string Name { get; }
+
+        public abstract void Handle(HttpListenerContext context);
+
+        protected static string ReadBody(HttpListenerRequest request)
+        {
+            using (StreamReader reader = new StreamReader(request.InputStream, request.ContentEncoding ?? Encoding.UTF8))
+                return reader.ReadToEnd();
+        }
+
+        protected static void Reply(HttpListenerContext context, int status, string contentType, string text)
+        {
+            byte[] body = Encoding.UTF8.GetBytes(text ?? "");
+            context.Response.StatusCode = status;
+            context.Response.ContentType = contentType;
+            context.Response.ContentLength64 = body.Length;
+            context.Response.OutputStream.Write(body, 0, body.Length);
+            context.Response.Close();
+        }
+    }
+
+    /// <summary>
+    /// Starts the services on consecutive ports from the first one: NOP Commerce, API2Cart, WSI,
+    /// the web shop's SOAP service, S3, then SMTP; each service's files go in a sub-folder of the
+    /// data folder named after it.
+    /// </summary>
+    public class LocalServices : IDisposable
+    {
+        public const int DefaultFirstPort = 8601;
+
+        private readonly HttpListener listener = new HttpListener();
+        private readonly Dictionary<int, HttpService> services = new Dictionary<int, HttpService>();
+        private readonly SmtpServer smtp;
+
+        public LocalServices(string folder, int firstPort)
+        {
+            services[firstPort] = new NopService(Path.Combine(folder, "nop"));
+            services[firstPort + 1] = new CartService(Path.Combine(folder, "api2cart"));
+            services[firstPort + 2] = new WsiService(Path.Combine(folder, "wsi"));
+            services[firstPort + 3] = new ShopSoapService(Path.Combine(folder, "shop"));
+            services[firstPort + 4] = new S3Service(Path.Combine(folder, "s3"));
+            smtp = new SmtpServer(Path.Combine(folder, "smtp"), firstPort + 5);
+            foreach (int port in services.Keys)
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Prefixes.Add("http://localhost:" + port + "/");
+            }
+        }
+
+        public void Start()
+        {
+            listener.Start();
+            smtp.Start();
+            Thread thread = new Thread(Listen) { IsBackground = true, Name = "OutsideServices HTTP" };
+            thread.Start();
+        }
+
+        public IEnumerable<string> Describe()
+        {
+            foreach (KeyValuePair<int, HttpService> service in services)
+                yield return string.Format("{0}: http://127.0.0.1:{1}/", service.Value.Name, service.Key);
+            yield return string.Format("SMTP: 127.0.0.1 port {0}", smtp.Port);
+        }
+
+        private void Listen()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = listener.GetContext(); }
+                catch (Exception) { return; }
+                ThreadPool.QueueUserWorkItem(_ => Answer(context));
+            }
+        }
+
+        private void Answer(HttpListenerContext context)
+        {
+            try
+            {
+                HttpService service = services[context.Request.Url.Port];
+                lock (service)
+                    service.Handle(context);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(context.Request.HttpMethod + " " + context.Request.Url + ": " + ex);
+                try
+                {
+                    context.Response.StatusCode = 500;
+                    context.Response.Close();
+                }
+                catch (Exception) { }
+            }
+        }
+
+        public void Dispose()
+        {
+            smtp.Stop();
+            listener.Close();
+        }
+    }
+}

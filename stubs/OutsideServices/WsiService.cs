@@ -1,0 +1,224 @@
+// Stand-in for the web store's import service (WSI) as the head office calls it (WSI/WSI.cs,
+// Web_Order/AspDotNetStorefront): the SOAP 1.1 call DoItUsernamePwd(e-mail, password, request)
+// at the WebAddress setting, whose request document (AspDotNetStorefrontImport) is answered
+// with a result document (AspDotNetStorefrontImportResult). The store's tables are folders under
+// wsi, one XML file per row named by its key: Product/{ProductID}.xml (Product with ProductID,
+// ProductGUID, Name, SKU, Description, Variants/Variant with VariantID, Price, Inventory),
+// Orders/{OrderNumber}.xml (Order with OrderNumber, IsNew, ... and lines with ShoppingCartRecID),
+// and any other table the requests name. A file password, when there is one, holds the password
+// the service takes. Requests handled: Get (with Criteria), GetProduct, Transaction with Set,
+// Product Add/Update (with its variants), OrderManagement MarkAsShipped, ResetCache.
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security;
+using System.Xml;
+
+namespace OutsideServices
+{
+    public class WsiService : HttpService
+    {
+        private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
+        private const string ServiceNs = "http://www.aspdotnetstorefront.com/";
+
+        public WsiService(string folder) : base(folder) { }
+
+        public override string Name { get { return "Web-store import service WSI (WsiSettings.WebAddress)"; } }
+
+        public override void Handle(HttpListenerContext context)
+        {
+            XmlDocument envelope = new XmlDocument();
+            envelope.LoadXml(ReadBody(context.Request));
+            XmlNamespaceManager ns = new XmlNamespaceManager(envelope.NameTable);
+            ns.AddNamespace("s", SoapNs);
+            ns.AddNamespace("w", ServiceNs);
+            XmlNode call = envelope.SelectSingleNode("/s:Envelope/s:Body/w:DoItUsernamePwd", ns);
+            if (call == null)
+            {
+                Fault(context, "Only DoItUsernamePwd is answered here.");
+                return;
+            }
+            string email = call.SelectSingleNode("w:AuthenticationEMail", ns)?.InnerText;
+            string password = call.SelectSingleNode("w:AuthenticationPassword", ns)?.InnerText;
+            string passwordFile = Path.Combine(Folder, "password");
+            if (string.IsNullOrWhiteSpace(email) || (File.Exists(passwordFile) && File.ReadAllText(passwordFile).Trim() != password))
+            {
+                Fault(context, "Authentication failed.");
+                return;
+            }
+            XmlDocument request = new XmlDocument();
+            request.LoadXml(call.SelectSingleNode("w:XmlInputRequestString", ns)?.InnerText ?? "");
+
+            XmlDocument result = new XmlDocument();
+            XmlElement root = result.CreateElement("AspDotNetStorefrontImportResult");
+            result.AppendChild(root);
+            foreach (XmlElement command in request.DocumentElement.ChildNodes.OfType<XmlElement>())
+                root.AppendChild(Run(result, command));
+
+            string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body>"
+                + "<DoItUsernamePwdResponse xmlns=\"" + ServiceNs + "\"><DoItUsernamePwdResult>" + SecurityElement.Escape(result.OuterXml)
+                + "</DoItUsernamePwdResult></DoItUsernamePwdResponse></soap:Body></soap:Envelope>";
+            Reply(context, 200, "text/xml; charset=utf-8", reply);
+        }
+
+        /// <summary>Runs one command of the request; answers its part of the result.</summary>
+        private XmlElement Run(XmlDocument result, XmlElement command)
+        {
+            XmlElement answer = result.CreateElement(command.Name);
+            foreach (XmlAttribute attribute in command.Attributes)
+                answer.SetAttribute(attribute.Name, attribute.Value);
+            switch (command.Name)
+            {
+                case "Transaction":
+                    foreach (XmlElement part in command.ChildNodes.OfType<XmlElement>())
+                        answer.AppendChild(Run(result, part));
+                    return answer;
+                case "Get":
+                    XmlElement criteria = command["Criteria"];
+                    foreach (XmlElement row in Rows(command.GetAttribute("Table")))
+                        if (criteria == null || criteria.Attributes.Cast<XmlAttribute>().All(c => Same(row[c.Name]?.InnerText, c.Value)))
+                            answer.AppendChild(result.ImportNode(row, true));
+                    return answer;
+                case "GetProduct":
+                    foreach (XmlElement row in Rows("Product"))
+                        if (row["ProductID"]?.InnerText == command.GetAttribute("ID")
+                            || (command.HasAttribute("ForEntityType") && row.SelectSingleNode("Mappings/Entity[@ID='" + command.GetAttribute("ForEntityType").Replace("'", "") + "']") != null))
+                            answer.AppendChild(result.ImportNode(row, true));
+                    return answer;
+                case "Set":
+                    XmlDocument setRow = Load(command.GetAttribute("Table"), command.GetAttribute("ID"));
+                    if (setRow == null) return Status(answer, "Error", "No such row");
+                    foreach (XmlElement value in command.ChildNodes.OfType<XmlElement>())
+                        SetValue(setRow.DocumentElement, value.Name, value.InnerText);
+                    Save(command.GetAttribute("Table"), command.GetAttribute("ID"), setRow);
+                    return Status(answer, "OK", null);
+                case "Product":
+                    return Product(answer, command);
+                case "OrderManagement":
+                    XmlDocument order = Load("Orders", command.GetAttribute("OrderNumber"));
+                    if (order == null) return Status(answer, "Error", "No such order");
+                    if (command.GetAttribute("Action") != "MarkAsShipped") return Status(answer, "Error", "Action not supported");
+                    SetValue(order.DocumentElement, "ShippedOn", DateTime.Now.ToString("s", CultureInfo.InvariantCulture));
+                    SetValue(order.DocumentElement, "ShippingTrackingNumber", command.GetAttribute("TrackingNumber"));
+                    SetValue(order.DocumentElement, "ShippedVIA", command.GetAttribute("ShippedCarrier"));
+                    Save("Orders", command.GetAttribute("OrderNumber"), order);
+                    return Status(answer, "OK", null);
+                case "ResetCache":
+                    return Status(answer, "OK", null);
+                default:
+                    return Status(answer, "Error", command.Name + " is not supported");
+            }
+        }
+
+        /// <summary>
+        /// Adds a product (new ProductID, ProductGUID and VariantIDs) or updates the one with the
+        /// ID (else the GUID): its plain fields and those of its variants (by VariantID).
+        /// </summary>
+        private XmlElement Product(XmlElement answer, XmlElement command)
+        {
+            string id = command.GetAttribute("ID");
+            XmlDocument row;
+            if (command.GetAttribute("Action") == "Add")
+            {
+                id = NextKey("Product");
+                row = new XmlDocument();
+                row.AppendChild(row.CreateElement("Product"));
+                SetValue(row.DocumentElement, "ProductID", id);
+                SetValue(row.DocumentElement, "ProductGUID", Guid.NewGuid().ToString());
+            }
+            else
+            {
+                row = Load("Product", id);
+                if (row == null && command.HasAttribute("GUID"))
+                {
+                    XmlElement match = Rows("Product").FirstOrDefault(r => r["ProductGUID"]?.InnerText == command.GetAttribute("GUID"));
+                    if (match != null) { id = match["ProductID"].InnerText; row = Load("Product", id); }
+                }
+                if (row == null) return Status(answer, "Error", "No such product");
+            }
+            foreach (XmlElement field in command.ChildNodes.OfType<XmlElement>().Where(f => !f.HasChildNodes || f.ChildNodes.Cast<XmlNode>().All(c => c is XmlText || c is XmlCDataSection)))
+                SetValue(row.DocumentElement, field.Name, field.InnerText);
+            foreach (XmlElement sent in command.SelectNodes("Variants/Variant").OfType<XmlElement>())
+            {
+                XmlElement variants = row.DocumentElement["Variants"] ?? (XmlElement)row.DocumentElement.AppendChild(row.CreateElement("Variants"));
+                XmlElement variant = variants.ChildNodes.OfType<XmlElement>().FirstOrDefault(v => v["VariantID"]?.InnerText == sent.GetAttribute("ID"));
+                if (variant == null)
+                {
+                    variant = (XmlElement)variants.AppendChild(row.CreateElement("Variant"));
+                    SetValue(variant, "VariantID", sent.GetAttribute("Action") == "Add" || sent.GetAttribute("ID") == "" ? (variants.ChildNodes.Count).ToString() : sent.GetAttribute("ID"));
+                }
+                foreach (XmlElement field in sent.ChildNodes.OfType<XmlElement>().Where(f => !f.ChildNodes.OfType<XmlElement>().Any()))
+                    SetValue(variant, field.Name, field.InnerText);
+            }
+            Save("Product", id, row);
+            answer.SetAttribute("ID", id);
+            return Status(answer, "OK", null);
+        }
+
+        /// <summary>"1" and "true", "0" and "false" are the same answer; other values are compared as text.</summary>
+        private static bool Same(string value, string wanted)
+        {
+            Func<string, string> plain = v => v == null ? null : v.Trim().ToLowerInvariant() == "true" ? "1" : v.Trim().ToLowerInvariant() == "false" ? "0" : v.Trim();
+            return plain(value) == plain(wanted);
+        }
+
+        private static void SetValue(XmlElement row, string name, string value)
+        {
+            XmlElement field = row[name] ?? (XmlElement)row.AppendChild(row.OwnerDocument.CreateElement(name));
+            field.InnerText = value ?? "";
+        }
+
+        private static XmlElement Status(XmlElement answer, string status, string message)
+        {
+            answer.SetAttribute("Status", status);
+            if (message != null) answer.SetAttribute("Message", message);
+            return answer;
+        }
+
+        private string TableFolder(string table)
+        {
+            if (string.IsNullOrEmpty(table) || table.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) table = "_";
+            string folder = Path.Combine(Folder, table);
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        private XmlElement[] Rows(string table)
+        {
+            return Directory.GetFiles(TableFolder(table), "*.xml").OrderBy(f => Path.GetFileName(f).Length).ThenBy(f => f)
+                .Select(f => { XmlDocument d = new XmlDocument(); d.Load(f); return d.DocumentElement; }).ToArray();
+        }
+
+        private XmlDocument Load(string table, string key)
+        {
+            if (string.IsNullOrEmpty(key) || key.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return null;
+            string file = Path.Combine(TableFolder(table), key + ".xml");
+            if (!File.Exists(file)) return null;
+            XmlDocument row = new XmlDocument();
+            row.Load(file);
+            return row;
+        }
+
+        private void Save(string table, string key, XmlDocument row)
+        {
+            row.Save(Path.Combine(TableFolder(table), key + ".xml"));
+        }
+
+        private string NextKey(string table)
+        {
+            int max = 0, id;
+            foreach (string file in Directory.GetFiles(TableFolder(table), "*.xml"))
+                if (int.TryParse(Path.GetFileNameWithoutExtension(file), out id) && id > max) max = id;
+            return (max + 1).ToString();
+        }
+
+        private static void Fault(HttpListenerContext context, string message)
+        {
+            string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body><soap:Fault>"
+                + "<faultcode>soap:Client</faultcode><faultstring>" + SecurityElement.Escape(message) + "</faultstring></soap:Fault></soap:Body></soap:Envelope>";
+            Reply(context, 500, "text/xml; charset=utf-8", reply);
+        }
+    }
+}

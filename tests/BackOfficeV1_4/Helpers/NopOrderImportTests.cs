@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using BackOfficeV1_4;
+using BackOfficeV1_4.Helper_Classes;
+using IdeaBlade.Persistence;
+using Model;
+using OutsideServices;
+using Xunit;
+
+namespace Tests.BackOfficeV1_4.Helpers
+{
+    /// <summary>
+    /// The web-order poll with NOP Commerce as the web store, through the local replacement: the
+    /// store's paid orders become web orders with their lines, and a second poll doesn't double them.
+    /// </summary>
+    [Collection("Screens")]
+    public class NopOrderImportTests : OwnDataFolder
+    {
+        private static object Set(string group, string name, object value)
+        {
+            Type type = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings." + group);
+            object settings = type.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            object old = type.GetProperty(name).GetValue(settings);
+            type.GetProperty(name).SetValue(settings, value);
+            return old;
+        }
+
+        private static string Order(int id, string sku, int productId) =>
+            "{\"Id\":" + id + ",\"CustomOrderNumber\":" + (1000 + id) + ",\"CreatedOn\":\"2024-05-0" + id + " 10:00:00\",\"PaymentMethodStatus\":\"Paid\","
+            + "\"ShippingStatus\":\"Not Shipped Yet\",\"ShippingMethodName\":\"Ground\",\"OrderSubtotal\":\"$20.00\",\"Tax\":\"$1.50\",\"OrderTotal\":\"$21.50\","
+            + "\"ShippingAddress\":{\"FirstName\":\"Ann\",\"LastName\":\"Lee" + id + "\",\"Address1\":\"" + id + " Main St\",\"City\":\"Harbor\"},"
+            + "\"BillingAddress\":{\"FirstName\":\"Ann\",\"LastName\":\"Lee\",\"Address1\":\"" + id + " Main St\",\"City\":\"Harbor\"},\"OrderNotes\":[],"
+            + "\"Items\":[{\"Id\":" + (10 + id) + ",\"Sku\":\"" + sku + "\",\"ProductId\":" + productId + ",\"ProductName\":\"Boot\",\"UnitPrice\":\"$10.00\",\"SubTotal\":\"$20.00\",\"Quantity\":2}]}";
+
+        [Fact]
+        public void PaidOrdersOfTheStoreBecomeWebOrdersOnce()
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("RETAILSUITE_DATA"), "services");
+            Directory.CreateDirectory(Path.Combine(folder, "nop", "orders"));
+            Directory.CreateDirectory(Path.Combine(folder, "nop", "products"));
+            File.WriteAllText(Path.Combine(folder, "nop", "orders", "1.json"), Order(1, "BOOT-9", 5));
+            File.WriteAllText(Path.Combine(folder, "nop", "orders", "2.json"), Order(2, "HAT-2", 6));
+            File.WriteAllText(Path.Combine(folder, "nop", "orders", "3.json"), Order(3, "HAT-2", 6).Replace("\"Paid\"", "\"Pending\""));
+            foreach (var (id, sku) in new[] { (5, "BOOT-9"), (6, "HAT-2") })
+                File.WriteAllText(Path.Combine(folder, "nop", "products", id + ".json"),
+                    "{\"Id\":" + id + ",\"Sku\":\"" + sku + "\",\"Name\":\"Boot\",\"ProductGuid\":\"g" + id + "\",\"ProductPrice\":{\"Price\":\"$10.00\",\"PriceValue\":10.0}}");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            var old = new[] {
+                ("WebOrder.WebOrderSettings", "WebApiName", Set("WebOrder.WebOrderSettings", "WebApiName", "NOP Commerce")),
+                ("WebOrder.NOP_Commerce", "BaseUrl", Set("WebOrder.NOP_Commerce", "BaseUrl", "http://127.0.0.1:" + port + "/")),
+                ("WebOrder.NOP_Commerce", "AccessToken", Set("WebOrder.NOP_Commerce", "AccessToken", "Bearer test")),
+                ("WebOrder.NOP_Commerce", "AllOrdersEndpoint", Set("WebOrder.NOP_Commerce", "AllOrdersEndpoint", "api/orders")),
+                ("WebOrder.NOP_Commerce", "AllProductsEndpoint", Set("WebOrder.NOP_Commerce", "AllProductsEndpoint", "api/products?")),
+                ("WebOrder.NOP_Commerce", "CheckForNewOrders", Set("WebOrder.NOP_Commerce", "CheckForNewOrders", true)),
+                ("CompanySettings", "CompanyCode", Set("CompanySettings", "CompanyCode", 1L)),
+            };
+            PersistenceManager oldPersMgr = Form1.mPersMgr;
+            Form1.mPersMgr = new PersistenceManager(false);
+            cEmployee.EmployeeId = 1;
+            try
+            {
+                using (var host = new LocalServices(folder, port))
+                using (var form = new Form1())
+                {
+                    host.Start();
+                    MethodInfo poll = typeof(Form1).GetMethod("ProcessNewWebOrders", BindingFlags.NonPublic | BindingFlags.Instance);
+                    for (int run = 0; run < 2; run++)
+                    {
+                        Form1.GetOrdersFromSite = true;
+                        poll.Invoke(form, null);
+                    }
+                }
+                var headers = Form1.mPersMgr.GetEntities<WebOrderHeader>().OrderBy(h => h.OrderNumber).ToList();
+                Assert.Equal(new[] { "1001", "1002" }, headers.Select(h => h.OrderNumber));
+                Assert.Equal(21.50m, headers[0].Total);
+                Assert.Equal("Ann Lee1", headers[0].CustomerName);
+                var lines = Form1.mPersMgr.GetEntities<WebOrderDetail>().ToList();
+                Assert.Equal(new[] { "BOOT-9", "HAT-2" }, lines.Select(d => d.ProductSku).OrderBy(s => s));
+                Assert.All(lines, d => Assert.Equal(2m, d.Quantity));
+            }
+            finally
+            {
+                foreach (var (group, name, value) in old) Set(group, name, value);
+                Form1.mPersMgr = oldPersMgr;
+                cEmployee.EmployeeId = null;
+            }
+        }
+    }
+}
