@@ -78,10 +78,15 @@ namespace BackOfficeV1_4.Helper_Classes
             return list;
         }
 
-        /// <summary>A new planned order for the workstation (location), numbered next in its series.</summary>
+        /// <summary>
+        /// A new planned order for the workstation (location), numbered next in its series; its full
+        /// number is the workstation's store number and the order number ("HO01-5").
+        /// </summary>
         public static POHeader CreateNew(string pLocationId)
         {
             POHeader item = POHeader.Create(cPersMgr.mPersMgr, pLocationId, GetNextPONum(pLocationId), null, cEmployee.EmployeeId, cCompany.CompanyCode, null);
+            CompanyLocation wkst = cCompanyLocation.getSingle(pLocationId);
+            item.PoNumFull = cString.Trim(wkst == null ? null : wkst.StoreNum) + "-" + item.PONum;
             item.Status = cPoHelper.Status_Planned;
             item.OrderDateTime = DateTime.Now;
             return item;
@@ -93,12 +98,15 @@ namespace BackOfficeV1_4.Helper_Classes
             return nextNum(pLocationId, cCompany.StrategyVar);
         }
 
-        /// <summary>The next order number of the workstation, read from the data server rather than the cache.</summary>
+        /// <summary>
+        /// The next order number of the workstation, read from the data server rather than the cache
+        /// (which holds the new, unsaved order itself).
+        /// </summary>
         public static long GetNextPONum_PassThruQuery(string pLocationId)
         {
             try
             {
-                return Math.Max(nextNum(pLocationId, QueryStrategy.DataSourceOnly), nextNum(pLocationId, QueryStrategy.CacheOnly));
+                return nextNum(pLocationId, QueryStrategy.DataSourceOnly);
             }
             catch (Exception ex)
             {

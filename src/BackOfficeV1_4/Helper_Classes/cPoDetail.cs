@@ -47,11 +47,13 @@ namespace BackOfficeV1_4.Helper_Classes
                 }).ToList();
         }
 
-        /// <summary>A new line of the order for the item, at the item's cost.</summary>
+        /// <summary>A new line of the order for the item (its number the item's SKU), at the item's cost, nothing received yet.</summary>
         public static PODetail CreateNew(POHeader pHeader, Inventory pItem, decimal pQuantity)
         {
             PODetail item = PODetail.Create(pHeader.PersistenceManager, pHeader.LocationId, pHeader.PONum, pItem.ItemNum, pItem.Description,
                 pItem.Cost ?? 0, pItem.LastCost ?? 0, pItem.AvgCost ?? 0, pQuantity, pHeader.Id);
+            item.ItemNumber = pItem.Sku;
+            item.QtyFullfiled = 0;
             item.QtyDue = pQuantity;
             item.InvGroupId = cPOHeader.getInvGroupId(pHeader);
             item.ExtCost = (pItem.Cost ?? 0) * pQuantity;
@@ -63,6 +65,8 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             PODetail item = PODetail.Create(pHeader.PersistenceManager, pHeader.LocationId, pHeader.PONum, pItem.ItemNum, pItem.Description,
                 pItem.Cost ?? 0, pItem.LastCost ?? 0, pItem.AvgCost ?? 0, pQuantity, pHeader.Id);
+            item.ItemNumber = pItem.Sku;
+            item.QtyFullfiled = 0;
             item.QtyDue = pQuantity;
             item.InvGroupId = cPOHeader.getInvGroupId(pHeader);
             item.ExtCost = (pItem.Cost ?? 0) * pQuantity;

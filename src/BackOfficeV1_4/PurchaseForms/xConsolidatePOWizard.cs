@@ -18,9 +18,9 @@ namespace BackOfficeV1_4.PurchaseForms
         public cConsolidatePo(POHeader header) { Header = header; }
         public POHeader Header { get; }
         public string PoNumFull { get { return Header.PoNumFull; } }
-        public string StoreName { get { return Header.StoreName; } }
+        public string StoreName { get { return Header.CompanyLocation.StoreName; } }
         public DateTime? OrderDateTime { get { return Header.OrderDateTime; } }
-        public decimal QtyTotal { get { return Header.QtyTotal; } }
+        public decimal QtyTotal { get { return Header.PODetails.Sum(d => d.Quantity ?? 0m); } }
         public bool Selected { get; set; }
     }
 

@@ -96,6 +96,8 @@ namespace IdeaBlade.Persistence
     /// <summary>Writes the given entities' changes to the store, all or none, then to its file.</summary>
     public SaveResult SaveChanges(System.Collections.IEnumerable entities, SaveOptions options)
     {
+      // A save first clears the open checkpoints, so a later rollback can't undo what was saved.
+      mCheckpoints.Clear();
       options = options ?? DefaultSaveOptions;
       List<Entity> list = entities == null ? new List<Entity>() : entities.OfType<Entity>()
         .Where(e => !e.IsNullEntity && e.PersistenceManager == this && e.RowState != DataRowState.Detached && e.RowState != DataRowState.Unchanged)
