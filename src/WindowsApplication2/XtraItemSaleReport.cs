@@ -114,6 +114,24 @@ namespace WindowsApplication2 {
             xMarginPercSum.DataBindings.Add("Text", DataSource, "MarginPerc", "{0:0.00%}");
         }
         /// <summary>
+        /// Lists the rows under their Group (they must come in its order); the footer then totals
+        /// each group.
+        /// </summary>
+        public void GroupRows()
+        {
+            GroupHeaderBand header = new GroupHeaderBand();
+            header.HeightF = 22F;
+            header.GroupFields.Add(new GroupField("Group"));
+            XRLabel name = new XRLabel();
+            name.Font = new System.Drawing.Font("Times New Roman", 10F, System.Drawing.FontStyle.Bold);
+            name.LocationFloat = new DevExpress.Utils.PointFloat(25F, 3F);
+            name.SizeF = new System.Drawing.SizeF(500F, 17F);
+            name.DataBindings.Add("Text", DataSource, "Group");
+            header.Controls.Add(name);
+            Bands.Add(header);
+        }
+
+        /// <summary>
         /// Binds through the nested Inventory object for Sku and Description. Detail amounts are
         /// left unformatted, and the row percent is rounded to a whole number, so 0.256 prints as
         /// 26%.

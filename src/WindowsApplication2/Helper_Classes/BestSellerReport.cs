@@ -561,6 +561,10 @@ namespace WindowsApplication2.Helper_Classes {
 
             cOpenToBuyData lInvLabel = new cOpenToBuyData();
             lInvLabel.Description = "Inventory - Beginning of Month";
+            // The stock on hand now, at cost, in whole dollars.
+            foreach ( InvStoreQuantity lQty in this.mInvStoreQty ) {
+                lInvLabel.Month1 += cConvert.ToDecimal(lQty.LocationOHQty) * cConvert.ToDecimal(lQty.Inventory.Cost);
+            }
             lInvLabel.Month1 = (long)lInvLabel.Month1;
             int lCounter = 1;
 
@@ -664,6 +668,29 @@ namespace WindowsApplication2.Helper_Classes {
             decimal temp11 = lReceipts.Month11;
             decimal temp12 = lReceipts.Month12;
             decimal temp13 = lReceipts.Month13;
+
+            // Each month should sell what the same month sold a year earlier: the sales and returns
+            // from January last year (Month 1) to January this year (Month 13).
+            foreach ( ReceiptHeader lReceipt in this.mReceiptHeader ) {
+                if ( lReceipt.ReceiptType != 0 && lReceipt.ReceiptType != 1 ) continue;
+                DateTime lDate = lReceipt.ReceiptDateTime.Value;
+                decimal lAmount = lReceipt.SubTotalAdj;
+                switch ( ( lDate.Year - startSales.Year ) * 12 + lDate.Month ) {
+                    case 1: temp1 += lAmount; break;
+                    case 2: temp2 += lAmount; break;
+                    case 3: temp3 += lAmount; break;
+                    case 4: temp4 += lAmount; break;
+                    case 5: temp5 += lAmount; break;
+                    case 6: temp6 += lAmount; break;
+                    case 7: temp7 += lAmount; break;
+                    case 8: temp8 += lAmount; break;
+                    case 9: temp9 += lAmount; break;
+                    case 10: temp10 += lAmount; break;
+                    case 11: temp11 += lAmount; break;
+                    case 12: temp12 += lAmount; break;
+                    case 13: temp13 += lAmount; break;
+                }
+            }
 
             lReceipts.Month1 = temp1;
             lReceipts.Month2 = temp2;

@@ -39,12 +39,11 @@ namespace WindowsApplication2.Helper_Classes {
         public cRetailYTDInventoryReport(PersistenceManager pPersMgr) {
             mPersMgr = pPersMgr;
 
-            // The filter's start and end dates are used as the first bounds of the two receipt
-            // queries. The second bounds are the first and last day of the year before the filter
-            // start's year; for a start in year Y these are Y-1 January 1 and Y-1 December 31.
+            // The first receipt query takes the filter's dates; the second the year before the
+            // filter start's year: for a start in year Y, Y-1 January 1 to Y-1 December 31.
             dateStart1 = CompanySettings.Default.mDateFilter1start;
-            dateStart2 = CompanySettings.Default.mDateFilter1end;
-            dateEnd1 = DateTime.Parse((dateStart1.Year - 1).ToString() + "-01-01");
+            dateEnd1 = CompanySettings.Default.mDateFilter1end;
+            dateStart2 = DateTime.Parse((dateStart1.Year - 1).ToString() + "-01-01");
             dateEnd2 = DateTime.Parse((dateStart1.Year - 1).ToString() + "-12-31");
 
             ConfigureBindingSource();
@@ -156,7 +155,7 @@ namespace WindowsApplication2.Helper_Classes {
             int progressMax = 5;
             cProgressBox.UpdateProgress(0, progressMax, "Loading Receipt Details");
 
-            #region Fill Last Year Receipt Detail
+            #region Fill This Year Receipt Detail
             mReceiptDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateStart1, dateEnd1));
             cProgressBox.UpdateProgress(1, progressMax, "Loading Receipt Details");
             #endregion
@@ -165,7 +164,7 @@ namespace WindowsApplication2.Helper_Classes {
             // day are included; this must happen before the second query is built.
             dateEnd2 = dateEnd2.AddHours(23).AddMinutes(59).AddSeconds(59);
 
-            #region Fill This Year Receipt Detail
+            #region Fill Last Year Receipt Detail
             EntityList<ReceiptDetail> aReceiptDetail = new EntityList<ReceiptDetail>();
             aReceiptDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateStart2, dateEnd2));
             // Both date ranges end up in one list, so a receipt falling in both ranges appears

@@ -195,11 +195,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
                 else if (sop.TenderType == "AR Charge")
                 {
-                    // SalesTotal is reduced here and the same amount is added back further down,
-                    // so an AR Charge payment leaves SalesTotal at zero. It appears only in
-                    // ArChargeTotal.
                     aDailySales.ArChargeTotal += cConvert.ToDecimal(sop.Amount);
-                    aDailySales.SalesTotal -=  cConvert.ToDecimal(sop.Amount);
                 }
                 else
                 {
@@ -366,16 +362,11 @@ namespace WindowsApplication2.Helper_Classes
 
                             if (Payment.Id == sop.Id)
                             {
-                                // For AR Charge the net is set from the tax part instead, matching
-                                // the SalesTotal offset above.
-                                if (sop.TenderType != "AR Charge")
-                                    aDailySales.Net = sopHdrSub;
+                                aDailySales.Net = sopHdrSub;
                                 if (mCheckForTaxAmt > decimal.Zero)
                                 {
                                     aDailySales.TaxSum = mCheckForTaxAmt;
 
-                                    if (sop.TenderType == "AR Charge")
-                                        aDailySales.Net = (decimal.Zero - mCheckForTaxAmt);
                                 }
 
                                 break;
@@ -396,8 +387,7 @@ namespace WindowsApplication2.Helper_Classes
 
                             if (Payment.Id == sop.Id)
                             {
-                                if (sop.TenderType != "AR Charge")
-                                    aDailySales.Net = mCheckForTaxAmt;
+                                aDailySales.Net = mCheckForTaxAmt;
 
                                 break;
                             }
@@ -406,8 +396,7 @@ namespace WindowsApplication2.Helper_Classes
                         {
                             if (Payment.Id == sop.Id)
                             {
-                                if (sop.TenderType != "AR Charge")
-                                    aDailySales.Net = mCheckForTaxAmt;
+                                aDailySales.Net = mCheckForTaxAmt;
 
                                 break;
                             }
@@ -505,7 +494,6 @@ namespace WindowsApplication2.Helper_Classes
                 else if (serviceTender.TenderType == "AR Charge")
                 {
                     aDailySales.ArChargeTotal += cConvert.ToDecimal(serviceTender.Amount);
-                    aDailySales.SalesTotal -=  cConvert.ToDecimal(serviceTender.Amount);
                 }
                 else
                 {
@@ -641,14 +629,11 @@ namespace WindowsApplication2.Helper_Classes
 
                             if (Payment.Id == serviceTender.Id)
                             {
-                                if (serviceTender.TenderType != "AR Charge")
-                                    aDailySales.Net = sopHdrSub;
+                                aDailySales.Net = sopHdrSub;
                                 if (mCheckForTaxAmt > decimal.Zero)
                                 {
                                     aDailySales.TaxSum = mCheckForTaxAmt;
 
-                                    if (serviceTender.TenderType == "AR Charge")
-                                        aDailySales.Net = (decimal.Zero - mCheckForTaxAmt);
                                 }
 
                                 break;
@@ -665,8 +650,7 @@ namespace WindowsApplication2.Helper_Classes
 
                             if (Payment.Id == serviceTender.Id)
                             {
-                                if (serviceTender.TenderType != "AR Charge")
-                                    aDailySales.Net = mCheckForTaxAmt;
+                                aDailySales.Net = mCheckForTaxAmt;
 
                                 break;
                             }
@@ -675,8 +659,7 @@ namespace WindowsApplication2.Helper_Classes
                         {
                             if (Payment.Id == serviceTender.Id)
                             {
-                                if (serviceTender.TenderType != "AR Charge")
-                                    aDailySales.Net = mCheckForTaxAmt;
+                                aDailySales.Net = mCheckForTaxAmt;
 
                                 break;
                             }

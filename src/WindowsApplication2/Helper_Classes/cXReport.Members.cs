@@ -82,6 +82,8 @@ namespace WindowsApplication2.Helper_Classes
             finally { Cursor.Current = Cursors.Default; }
             XtraDailySalesReport2 report = new XtraDailySalesReport2();
             report.SetDataSourceAndBindings(new ArrayList(rows), "Daily Sales", xReport.mStartTime, xReport.mEndTime);
+            // Each row is one store's day: the day beside the store.
+            report.AddBoundLabel("ShortDate", new System.Drawing.Rectangle(150, 0, 150, 16));
             report.ShowPreviewDialog();
         }
 

@@ -563,12 +563,8 @@ namespace WindowsApplication2.Helper_Classes
                 }
                 else if (rTender.TenderType == "AR Charge")
                 {
-                    // An AR Charge is taken off SalesTotal and Net on its own row, so an
-                    // on-account sale does not count as money taken in. For example, 40.00 on
-                    // account gives −40.00 in both.
+                    // A sale charged to an account counts as a sale; the charge shows in ArChargeTotal.
                     aDailySales.ArChargeTotal += cConvert.ToDecimal(rTender.Amount);
-                    aDailySales.SalesTotal -= cConvert.ToDecimal(rTender.Amount);
-                    aDailySales.Net -= cConvert.ToDecimal(rTender.Amount);
                 }
                 else
                 {
@@ -700,9 +696,6 @@ namespace WindowsApplication2.Helper_Classes
                 else if (sp.TenderType == "AR Charge")
                 {
                     aDailySales.ArChargeTotal += cConvert.ToDecimal(sp.Amount);
-                    // For an AR Charge this −Amount is offset by the +Amount at line 678, so the
-                    // row's SalesTotal ends at 0. For example, −40.00 + 40.00 = 0.
-                    aDailySales.SalesTotal -= cConvert.ToDecimal(sp.Amount);
                 }
                 else
                 {
@@ -857,15 +850,10 @@ namespace WindowsApplication2.Helper_Classes
                             tSOPayTaxOffSet = tSOPayTaxOffSet + loopPaymentAmt;
                             if (tPay.Id == sp.Id)
                             {
-                                // For an AR Charge Net is not set to the subtotal part. Only the
-                                // tax part, made negative, is written to Net.
-                                if (sp.TenderType != "AR Charge")
-                                    aDailySales.Net = tSub;
+                                aDailySales.Net = tSub;
                                 if (loopPaymentAmt > 0)
                                 {
                                     aDailySales.TaxSum = loopPaymentAmt;
-                                    if (sp.TenderType == "AR Charge")
-                                        aDailySales.Net = decimal.Zero - (loopPaymentAmt);
                                 }
                                 break;
                             }
@@ -877,8 +865,7 @@ namespace WindowsApplication2.Helper_Classes
                             tSub = tSub - loopPaymentAmt;
                             if (tPay.Id == sp.Id)
                             {
-                                if (sp.TenderType != "AR Charge")
-                                    aDailySales.Net = loopPaymentAmt;
+                                aDailySales.Net = loopPaymentAmt;
                                 break;
                             }
                         }
@@ -886,8 +873,7 @@ namespace WindowsApplication2.Helper_Classes
                         {
                             if (tPay.Id == sp.Id)
                             {
-                                if (sp.TenderType != "AR Charge")
-                                    aDailySales.Net = loopPaymentAmt;
+                                aDailySales.Net = loopPaymentAmt;
                                 break;
                             }
                         }
@@ -1010,7 +996,6 @@ namespace WindowsApplication2.Helper_Classes
                 else if (mStender.TenderType == "AR Charge")
                 {
                     aDailySales.ArChargeTotal += cConvert.ToDecimal(mStender.Amount);
-                    aDailySales.SalesTotal -= cConvert.ToDecimal(mStender.Amount);
                 }
                 else
                 {
@@ -1144,13 +1129,10 @@ namespace WindowsApplication2.Helper_Classes
                             tSOPayTaxOffSet = tSOPayTaxOffSet + loopPaymentAmt;
                             if (tPay.Id == mStender.Id)
                             {
-                                if (mStender.TenderType != "AR Charge")
-                                    aDailySales.Net = tSub;
+                                aDailySales.Net = tSub;
                                 if (loopPaymentAmt > 0)
                                 {
                                     aDailySales.TaxSum = loopPaymentAmt;
-                                    if (mStender.TenderType == "AR Charge")
-                                        aDailySales.Net = decimal.Zero - (loopPaymentAmt);
                                 }
                                 break;
                             }
@@ -1162,8 +1144,7 @@ namespace WindowsApplication2.Helper_Classes
                             tSub = tSub - loopPaymentAmt;
                             if (tPay.Id == mStender.Id)
                             {
-                                if (mStender.TenderType != "AR Charge")
-                                    aDailySales.Net = loopPaymentAmt;
+                                aDailySales.Net = loopPaymentAmt;
                                 break;
                             }
                         }
@@ -1171,8 +1152,7 @@ namespace WindowsApplication2.Helper_Classes
                         {
                             if (tPay.Id == mStender.Id)
                             {
-                                if (mStender.TenderType != "AR Charge")
-                                    aDailySales.Net = loopPaymentAmt;
+                                aDailySales.Net = loopPaymentAmt;
                                 break;
                             }
                         }

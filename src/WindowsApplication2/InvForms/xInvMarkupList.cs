@@ -162,6 +162,8 @@ namespace WindowsApplication2.InvForms
                     mInvMarkup.Add(new cInvMarkup(vAudit.Inventory));
                 }
             }
+            // The grid learns of the rows added to its list.
+            mInvMarkupBS.ResetBindings(false);
             cProgressBox.Close();
         }
         #endregion Load Data ------------------------------------------------------------

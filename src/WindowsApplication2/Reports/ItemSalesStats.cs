@@ -19,6 +19,8 @@ namespace WindowsApplication2.Helper_Classes
             Description = pDetail.Description;
         }
 
+        /// <summary>The group (department, brand...) the row is listed under; null when the report isn't grouped.</summary>
+        public string Group { get; set; }
         public long? ItemNum { get; set; }
         public string Sku { get; set; }
         public string Description { get; set; }
@@ -38,7 +40,7 @@ namespace WindowsApplication2.Helper_Classes
             ExtCost += cConvert.ToDecimal(pDetail.Cost) * qty;
         }
 
-        /// <summary>One row per item for the receipt lines sold from pStart up to pEnd, best sellers (by sales) first.</summary>
+        /// <summary>One row per item for the sale and return lines from pStart up to pEnd, best sellers (by sales) first.</summary>
         public static List<ItemSalesStats> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
         {
             return BuildList(pPersMgr, pStart, pEnd, null);
@@ -47,20 +49,32 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>The same, for the stores (inventory groups) given; all stores when none is given.</summary>
         public static List<ItemSalesStats> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, System.Collections.IList pInvGroupIds)
         {
+            return BuildList(pPersMgr, pStart, pEnd, pInvGroupIds, null);
+        }
+
+        /// <summary>The same, each item's line under the group pGroup names for it (when given): by group, then best sellers first.</summary>
+        public static List<ItemSalesStats> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd, System.Collections.IList pInvGroupIds, Func<ReceiptDetail, string> pGroup)
+        {
             var rows = new Dictionary<string, ItemSalesStats>();
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
             if (pInvGroupIds != null && pInvGroupIds.Count > 0)
                 query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
+            query.AddClause(cPersistenceHelper.ReceiptTypeClause);
             foreach (ReceiptDetail detail in pPersMgr.GetEntities<ReceiptDetail>(query))
             {
-                string key = detail.ItemNum != null ? detail.ItemNum.ToString() : "#" + detail.Barcode;
+                string group = pGroup == null ? null : cString.Trim(pGroup(detail));
+                string key = group + "|" + (detail.ItemNum != null ? detail.ItemNum.ToString() : "#" + detail.Barcode);
                 ItemSalesStats row;
-                if (!rows.TryGetValue(key, out row)) rows.Add(key, row = new ItemSalesStats(detail));
+                if (!rows.TryGetValue(key, out row)) rows.Add(key, row = new ItemSalesStats(detail) { Group = group });
                 row.Update(detail);
             }
             var result = new List<ItemSalesStats>(rows.Values);
-            result.Sort((a, b) => b.SaleDollars.CompareTo(a.SaleDollars));
+            result.Sort((a, b) =>
+            {
+                int c = string.Compare(a.Group, b.Group, StringComparison.CurrentCultureIgnoreCase);
+                return c != 0 ? c : b.SaleDollars.CompareTo(a.SaleDollars);
+            });
             return result;
         }
     }

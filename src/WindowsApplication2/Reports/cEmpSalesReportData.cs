@@ -46,7 +46,7 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// The report's rows for the receipts and time clock entries from pStart up to pEnd: one
+        /// The report's rows for the sale and return receipts and time clock entries from pStart up to pEnd: one
         /// row per employee and store, ordered by store and user name.
         /// </summary>
         public static List<cEmpSalesReportData> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
@@ -63,6 +63,7 @@ namespace WindowsApplication2.Helper_Classes
             receiptQuery.AddClause(ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
             if (pInvGroupIds != null && pInvGroupIds.Count > 0)
                 receiptQuery.AddClause(ReceiptHeader.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
+            receiptQuery.AddClause(cPersistenceHelper.ReceiptTypeClause);
             foreach (ReceiptHeader receipt in pPersMgr.GetEntities<ReceiptHeader>(receiptQuery))
                 Row(rows, receipt.CreatedBy, receipt.Employee, receipt.StoreName).Update(receipt);
 

@@ -52,7 +52,7 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// One row per item and store that holds stock records, with the receipt lines sold there
+        /// One row per item and store that holds stock records, with the sale and return lines there
         /// from pStart up to pEnd added in. Several locations of one store add up to one row.
         /// </summary>
         public static List<cSalesByItem> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
@@ -85,6 +85,7 @@ namespace WindowsApplication2.Helper_Classes
             query.AddClause(ReceiptDetail.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
             if (pInvGroupIds != null && pInvGroupIds.Count > 0)
                 query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
+            query.AddClause(cPersistenceHelper.ReceiptTypeClause);
             foreach (ReceiptDetail detail in pPersMgr.GetEntities<ReceiptDetail>(query))
             {
                 cSalesByItem row;

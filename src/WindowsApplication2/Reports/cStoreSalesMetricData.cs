@@ -38,7 +38,7 @@ namespace WindowsApplication2.Helper_Classes
             receipts.Add(pDetail.LocationId + "|" + pDetail.ReceiptNum);
         }
 
-        /// <summary>The report's rows for the receipt lines sold from pStart up to pEnd, one per store, by store name.</summary>
+        /// <summary>The report's rows for the sale and return lines from pStart up to pEnd, one per store, by store name.</summary>
         public static List<cStoreSalesMetricData> BuildList(PersistenceManager pPersMgr, DateTime pStart, DateTime pEnd)
         {
             return BuildList(pPersMgr, pStart, pEnd, null);
@@ -52,6 +52,7 @@ namespace WindowsApplication2.Helper_Classes
             query.AddClause(ReceiptDetail.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
             if (pInvGroupIds != null && pInvGroupIds.Count > 0)
                 query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pInvGroupIds);
+            query.AddClause(cPersistenceHelper.ReceiptTypeClause);
             foreach (ReceiptDetail detail in pPersMgr.GetEntities<ReceiptDetail>(query))
             {
                 string store = detail.StoreName ?? "";

@@ -106,6 +106,12 @@ namespace WindowsApplication2.Reports
             try
             {
                 byte[] layoutData = Settings.FormLayoutSettings.Default.SalesOnHandPivot as byte[];
+                // With no layout saved yet, the designer's row fields show: store, then department.
+                if (layoutData == null || layoutData.Length == 0)
+                {
+                    fieldStoreName.Visible = true;
+                    fieldDepartmentName.Visible = true;
+                }
 
                 MemoryStream stream = new MemoryStream(layoutData);
                 // An empty stored array means no layout has been saved yet, so the designer layout

@@ -110,7 +110,7 @@ namespace WindowsApplication2.User_Controls
         private void tileInvProfitMargin_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) XtraInvProfitMargin.RunReport(mPersMgr); }
         private void tileInvQtyAudit_ItemClick(object sender, TileItemEventArgs e) { cInvQtyAudit.RunRsvdQtyReport(mPersMgr); }
 
-        /// <summary>The stock/sales pivot grid opens in a window of its own, loaded with the stores' stock.</summary>
+        /// <summary>The stock/sales pivot grid opens in a window of its own, loaded with the stores' stock and this year's sales.</summary>
         private void tileStockSales_ItemClick(object sender, TileItemEventArgs e)
         {
             using (XtraForm form = new XtraForm { Text = e.Item.Text, Width = 1100, Height = 700, StartPosition = FormStartPosition.CenterParent })
@@ -133,7 +133,9 @@ namespace WindowsApplication2.User_Controls
                 form.Controls.Add(pivot);
                 form.Controls.Add(buttons);
                 pivot.LoadData();
-                pivot.ProcessData();
+                // The variant that adds each item's receivings and sales this year.
+                pivot.ProcessDataAlt();
+                pivot.SetDefaultLayout();
                 form.ShowDialog(this);
             }
         }
@@ -206,8 +208,11 @@ namespace WindowsApplication2.User_Controls
             worker.RunWorkerAsync(mJobs[worker]);
         }
 
-        /// <summary>The item sales report for the filter's dates and stores; top and bottom sellers keep the company's item count.</summary>
-        void RunItemSales(string title, bool topCount, bool bottom)
+        /// <summary>
+        /// The item sales report for the filter's dates and stores; top and bottom sellers keep the
+        /// company's item count; with pGroup, the items are listed under the group it names for a line.
+        /// </summary>
+        void RunItemSales(string title, bool topCount, bool bottom, Func<ReceiptDetail, string> pGroup = null)
         {
             if (bgwSalesByReport.IsBusy) return;
             if (!xFilterForm6.ShowForm(mPersMgr)) return;
@@ -219,7 +224,7 @@ namespace WindowsApplication2.User_Controls
             panelSalesProcessing.Visible = true;
             RunInBackground(bgwSalesByReport, timerSalesByReport, () =>
             {
-                List<ItemSalesStats> rows = ItemSalesStats.BuildList(mPersMgr, start, end, stores);
+                List<ItemSalesStats> rows = ItemSalesStats.BuildList(mPersMgr, start, end, stores, pGroup);
                 if (bottom) rows.Reverse();
                 if (count > 0 && rows.Count > count) rows = rows.GetRange(0, count);
                 return rows;
@@ -229,6 +234,7 @@ namespace WindowsApplication2.User_Controls
                 if (!HasRows(rows)) return;
                 XtraItemSaleReport report = new XtraItemSaleReport();
                 report.SetDataSourceAndBindings(rows, title, start, end);
+                if (pGroup != null) report.GroupRows();
                 report.ShowPreviewDialog();
             });
         }
@@ -241,9 +247,14 @@ namespace WindowsApplication2.User_Controls
         private void tileBottomSellers_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Bottom Sellers", true, true); }
         private void tileItemSalesPerformance_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Item Sales Performance", false, false); }
         private void tileSalesByItem_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales By Item", false, false); }
-        private void tileSalesByCatg_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales by Department / Vendor", false, false); }
-        private void tileSalesByBrand_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales By Brand", false, false); }
-        private void tileVendorSales_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Vendor Sales by Category / Department", false, false); }
+        private void tileSalesByCatg_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales by Department / Vendor", false, false, d => Department(d.Inventory) + " / " + d.Inventory.VendorName); }
+        private void tileSalesByBrand_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Sales By Brand", false, false, d => d.Inventory.Brand); }
+        private void tileVendorSales_ItemClick(object sender, TileItemEventArgs e) { RunItemSales("Vendor Sales by Category / Department", false, false, d => d.Inventory.VendorName + " / " + d.Inventory.CategoryName + " / " + Department(d.Inventory)); }
+
+        static string Department(Inventory pItem)
+        {
+            return pItem.IsNullEntity ? "" : Helper_Classes.Reporting.cInvItemFilter.DepartmentName(pItem);
+        }
 
         /// <summary>
         /// A report load for one of the list's other workers: Work runs on the worker's thread,
@@ -331,7 +342,7 @@ namespace WindowsApplication2.User_Controls
             EntityList<Zout> rows = new EntityList<Zout>();
             rows.ReplaceRange(mPersMgr.GetEntities<Zout>(query));
             if (!HasRows(rows)) return;
-            xrZoutVariance.PrintReport(rows);
+            xrZoutVariance.PrintReport_Alt(rows);
         }
 
         private void tileCustomTenders_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cTenderData.RunReport(mPersMgr); }
@@ -469,10 +480,10 @@ namespace WindowsApplication2.User_Controls
 
         private void tileRMSalesInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailMetricReport.RunReport(mPersMgr); }
         private void tileRMInvSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Category, e.Item.Text); }
-        private void tileMarkdownDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReport(mPersMgr); }
-        private void tileMarkdownSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cReportMarkdownSellThru.RunReportSummary(mPersMgr); }
+        private void tileMarkdownDetail_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) { DepartmentGrouping(); cReportMarkdownSellThru.RunReport(mPersMgr); } }
+        private void tileMarkdownSum_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) { DepartmentGrouping(); cReportMarkdownSellThru.RunReportSummary(mPersMgr); } }
         private void tileSales52Week_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailSalesByWeek.RunReport(mPersMgr); }
-        private void tileRetailYtdInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailYTDInventoryReport.RunReport(mPersMgr); }
+        private void tileRetailYtdInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) { DepartmentGrouping(); cRetailYTDInventoryReport.RunReport(mPersMgr); } }
         private void tileRetailVendInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Vendor, e.Item.Text); }
         private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailDepartmentData.RunReport(mPersMgr, cRetailDepartmentData.eSummaryBy.Department, e.Item.Text); }
         private void tileRetailBrandInv_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cRetailMetricReport.RunReportBrand(mPersMgr); }
@@ -492,16 +503,36 @@ namespace WindowsApplication2.User_Controls
         /// </summary>
         void BestSellerGrouping()
         {
-            System.Collections.ArrayList stores = new System.Collections.ArrayList();
-            foreach (InvGroup store in cPersistenceHelper.GetInvGroups_All(mPersMgr))
-                if (FilterStores.Count == 0 || FilterStores.Contains(store.InvGroupId)) stores.Add(store);
-            Settings.FilterSettings.Default.InvGroupList = stores;
+            FilterSettingsStores();
             string groupBy = Settings.FilterSettings.Default.GroupBy;
             if (groupBy != "none" && groupBy != "size" && groupBy != "attribute" && groupBy != "style")
                 Settings.FilterSettings.Default.GroupBy = "none";
         }
 
-        private void tileOneWeekSales_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cOneWeekSalesReport.RunReport(mPersMgr); }
+        /// <summary>The filter settings' store list (which several retail reports read) gets the stores chosen on the filter.</summary>
+        void FilterSettingsStores()
+        {
+            System.Collections.ArrayList stores = new System.Collections.ArrayList();
+            foreach (InvGroup store in cPersistenceHelper.GetInvGroups_All(mPersMgr))
+                if (FilterStores.Count == 0 || FilterStores.Contains(store.InvGroupId)) stores.Add(store);
+            Settings.FilterSettings.Default.InvGroupList = stores;
+        }
+
+        /// <summary>
+        /// The markdown, one week and YTD reports read their stores, departments and grouping from
+        /// the filter settings, which the first commit's department/category filter fills (its lists
+        /// of records can't be saved here): they get the stores chosen on the date/store filter and
+        /// every department, grouped by department.
+        /// </summary>
+        void DepartmentGrouping()
+        {
+            FilterSettingsStores();
+            Settings.FilterSettings.Default.DepartmentList = new System.Collections.ArrayList(cDepartment.getAll(mPersMgr, cCompany.StrategyVar(mPersMgr)));
+            Settings.FilterSettings.Default.CategoryList = new System.Collections.ArrayList();
+            Settings.FilterSettings.Default.GroupBy = "Department";
+        }
+
+        private void tileOneWeekSales_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) { DepartmentGrouping(); cOneWeekSalesReport.RunReport(mPersMgr); } }
         private void tileSalesSumStore_ItemClick(object sender, TileItemEventArgs e) { if (xFilterForm6.ShowForm(mPersMgr)) cSalesSummaryByStoreReport.RunReport(mPersMgr, false); }
 
         /// <summary>Store sales metric: each store's units, sales, margin and transaction averages over the filter's dates.</summary>
@@ -525,9 +556,16 @@ namespace WindowsApplication2.User_Controls
 
         #endregion
 
+        /// <summary>
+        /// The report category screen builds a blank report over the chosen category's rows; its
+        /// designer then opens (none when the screen is cancelled).
+        /// </summary>
         private void mReportDesigner_BE_Click(object sender, EventArgs e)
         {
-            XtraMessageBox.Show("The report designer is not available in this program.", cCompany.ProgramName);
+            xReportSelectCateg.rDesigner = null;
+            xReportDesigner designer = xReportSelectCateg.ShowForm(mPersMgr, cCustomReport.GetFolderPath().TrimEnd('\\'));
+            if (designer == null) return;
+            using (designer) designer.ShowDialog(this);
         }
     }
 }

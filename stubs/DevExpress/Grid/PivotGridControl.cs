@@ -49,7 +49,8 @@ namespace DevExpress.XtraPivotGrid
         }
 
         [AttributeProvider(typeof(IListSource))]
-        public object DataSource { get { return dataSource; } set { dataSource = value; RefreshData(); } }
+        public object DataSource { get { return dataSource; } set { if (dataSource is IBindingList o) o.ListChanged -= SourceListChanged; dataSource = value; if (value is IBindingList n) n.ListChanged += SourceListChanged; RefreshData(); } }
+        void SourceListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.Reset) RefreshData(); }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; RefreshData(); } }
         public PivotGridFieldCollection Fields { get; }
         public Prefilter Prefilter { get; }

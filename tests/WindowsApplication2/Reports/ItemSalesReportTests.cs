@@ -20,7 +20,7 @@ namespace Tests.WindowsApplication2.Reports
         static ReceiptDetail Line(PersistenceManager pm, long id, long itemNum, string sku, decimal qty, decimal extPrice, decimal cost)
         {
             ReceiptDetail d = pm.CreateEntity<ReceiptDetail>();
-            d.Id = id; d.ItemNum = itemNum; d.ItemSku = sku; d.Description = sku + " desc"; d.Quantity = qty;
+            d.Id = id; d.ReceiptType = 0; d.ItemNum = itemNum; d.ItemSku = sku; d.Description = sku + " desc"; d.Quantity = qty;
             d.ExtPriceAdj = extPrice; d.ExtPrice = extPrice; d.Cost = cost; d.ReceiptDateTime = new DateTime(2024, 5, 2); d.InvGroupId = 1;
             pm.AddEntity(d);
             return d;

@@ -72,8 +72,9 @@ namespace Tests.WindowsApplication2.Reports
                 MethodInfo handler = typeof(xReportList_UCv2).GetMethod("tile" + pTile + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
                 var item = new TileItem { Text = pTile };
                 handler.Invoke(list, new object[] { item, new TileItemEventArgs(item) });
-                // A report may preview without waiting (non-modal): keep the timer going until it is closed.
-                for (int i = 0; i < 100 && Application.OpenForms.Cast<Form>().Any(f => f.Visible && !f.IsDisposed); i++)
+                // A report may preview without waiting (non-modal, or once a background load is done):
+                // keep the timer going until it is closed.
+                for (int i = 0; i < 100 && (preview == null || Application.OpenForms.Cast<Form>().Any(f => f.Visible && !f.IsDisposed)); i++)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(50);

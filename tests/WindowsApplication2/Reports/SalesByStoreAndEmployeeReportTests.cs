@@ -32,7 +32,7 @@ namespace Tests.WindowsApplication2.Reports
             foreach (decimal amount in new[] { 120m, 80m })
             {
                 ReceiptHeader r = pm.CreateEntity<ReceiptHeader>();
-                r.Id = id; r.ReceiptNum = id++; r.LocationId = "L1"; r.CreatedBy = 5; r.StoreName = "Main Store";
+                r.Id = id; r.ReceiptNum = id++; r.ReceiptType = 0; r.LocationId = "L1"; r.CreatedBy = 5; r.StoreName = "Main Store";
                 r.SubTotalAdj = amount; r.ReceiptDateTime = Day.AddHours(10);
                 pm.AddEntity(r);
             }
@@ -57,7 +57,7 @@ namespace Tests.WindowsApplication2.Reports
             foreach (var line in new[] { new { Receipt = 1L, Qty = 2m, Price = 30m, Cost = 6m }, new { Receipt = 1L, Qty = 1m, Price = 20m, Cost = 12m }, new { Receipt = 2L, Qty = 1m, Price = 50m, Cost = 20m } })
             {
                 ReceiptDetail d = pm.CreateEntity<ReceiptDetail>();
-                d.Id = id++; d.ReceiptNum = line.Receipt; d.LocationId = "L1"; d.StoreName = "Main Store";
+                d.Id = id++; d.ReceiptNum = line.Receipt; d.ReceiptType = 0; d.LocationId = "L1"; d.StoreName = "Main Store";
                 d.Quantity = line.Qty; d.ExtPriceAdj = line.Price; d.Cost = line.Cost; d.ReceiptDateTime = Day.AddHours(11);
                 pm.AddEntity(d);
             }
