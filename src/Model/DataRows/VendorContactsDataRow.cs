@@ -20,6 +20,14 @@ namespace Model
     public static readonly EntityColumn FaxEntityColumn = new EntityColumn(typeof(VendorContacts), "Fax", typeof(string), false);
     public static readonly EntityColumn PhoneEntityColumn = new EntityColumn(typeof(VendorContacts), "Phone", typeof(string), false);
     public static readonly EntityColumn PhoneExtEntityColumn = new EntityColumn(typeof(VendorContacts), "PhoneExt", typeof(string), false);
+    public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(VendorContacts), "VendorCode", typeof(string), false);
+
+    /// <summary>The vendor whose contact this is (the head office's vendor screen lists a vendor's contacts by it).</summary>
+    public virtual string VendorCode
+    {
+      get { return GetColumnValue<string>(VendorCodeEntityColumn); }
+      set { SetColumnValue(VendorCodeEntityColumn, value); }
+    }
 
     public virtual int Id
     {

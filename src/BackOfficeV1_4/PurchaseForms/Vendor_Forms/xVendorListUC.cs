@@ -7,8 +7,8 @@ using Model;
 namespace BackOfficeV1_4.PurchaseForms.Vendor_Forms
 {
     /// <summary>
-    /// The Vendor list: one grid row per record, with the count above it. Close goes back to the
-    /// options page it was opened from.
+    /// The Vendor list: one grid row per record, with the count above it. Edit (or a double click)
+    /// opens the vendor in the vendor screen; Close goes back to the options page it was opened from.
     /// </summary>
     public class xVendorListUC : DevExpress.XtraEditors.XtraUserControl
     {
@@ -16,6 +16,8 @@ namespace BackOfficeV1_4.PurchaseForms.Vendor_Forms
         private DevExpress.XtraGrid.GridControl mGrid;
         private DevExpress.XtraEditors.LabelControl labelCount;
         private DevExpress.XtraEditors.SimpleButton buttonClose;
+        private DevExpress.XtraEditors.SimpleButton buttonEdit;
+        private DevExpress.XtraGrid.Views.Grid.GridView mView;
         private Panel panelTop;
 
         public xVendorListUC()
@@ -33,8 +35,20 @@ namespace BackOfficeV1_4.PurchaseForms.Vendor_Forms
             buttonClose.Click += new EventHandler(buttonClose_Click);
             panelTop.Controls.Add(labelCount);
             panelTop.Controls.Add(buttonClose);
+            buttonEdit = new DevExpress.XtraEditors.SimpleButton();
+            buttonEdit.Text = "Edit";
+            buttonEdit.Location = new System.Drawing.Point(200, 5);
+            buttonEdit.Size = new System.Drawing.Size(90, 26);
+            buttonEdit.Click += new EventHandler(buttonEdit_Click);
+            panelTop.Controls.Add(buttonEdit);
             mGrid = new DevExpress.XtraGrid.GridControl();
             mGrid.Dock = DockStyle.Fill;
+            mView = new DevExpress.XtraGrid.Views.Grid.GridView(mGrid);
+            mGrid.MainView = mView;
+            mView.OptionsBehavior.Editable = false;
+            foreach (string c in new[] { "VendorCode:Code", "Company:Vendor", "VendorAbvName:Short Name", "City:City", "State:State", "APBalance:AP Balance", "Inactive:Inactive" })
+                mView.Columns.AddVisible(c.Split(':')[0], c.Split(':')[1]);
+            mView.DoubleClick += new EventHandler(buttonEdit_Click);
             Controls.Add(mGrid);
             Controls.Add(panelTop);
         }
@@ -48,6 +62,14 @@ namespace BackOfficeV1_4.PurchaseForms.Vendor_Forms
             mGrid.DataSource = mList;
             labelCount.Text = string.Format("Vendor Count: {0}", mList.Count);
             cDebug.log_General("Load Vendor List", startTime);
+        }
+
+        /// <summary>Opens the focused vendor in the vendor screen; the list shows what was saved.</summary>
+        private void buttonEdit_Click(object sender, EventArgs e)
+        {
+            Vendor vendor = mView.GetFocusedRow() as Vendor;
+            if (vendor == null) return;
+            if (xVendorEdit.ShowForm(vendor)) mView.RefreshData();
         }
 
         private void buttonClose_Click(object sender, EventArgs e)
