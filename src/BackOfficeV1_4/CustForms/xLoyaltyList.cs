@@ -47,6 +47,8 @@ namespace BackOfficeV1_4.CustForms
             InitializeComponent();
 
             mLoyalty = new EntityList<Loyalty>();
+            mCustomerBS.DataSource = mLoyalty;
+            pageId = 1;
             invFilter = new cLoyaltyBuildFilter();
         }
 
