@@ -52,7 +52,7 @@ namespace BackOfficeV1_4.CustForms
             if (SaveCustomer()) SetFieldsEnabled(false);
         }
 
-        /// <summary>Copies the fields to the customer and saves it with its addresses; false when nothing was saved.</summary>
+        /// <summary>Copies the fields to the customer and saves it with its address record and addresses; false when nothing was saved.</summary>
         private bool SaveCustomer()
         {
             if (string.IsNullOrWhiteSpace(textFirstName.Text) && string.IsNullOrWhiteSpace(textLastName.Text) && string.IsNullOrWhiteSpace(textCompany.Text))
@@ -62,7 +62,15 @@ namespace BackOfficeV1_4.CustForms
             }
             SaveFields();
             SaveFields_Address();
-            var saveList = new List<Entity> { mCustomer };
+            // The customer's own address columns (what the list and this screen show) follow its
+            // address record, as the database keeps them.
+            mCustomer.Address1 = mAddress.Address1;
+            mCustomer.Address2 = mAddress.Address2;
+            mCustomer.City = mAddress.City;
+            mCustomer.State = mAddress.State;
+            mCustomer.Zip = mAddress.Zip;
+            mCustomer.Country = mAddress.Country;
+            var saveList = new List<Entity> { mAddress, mCustomer };
             saveList.AddRange(mCustomerAddresses.Cast<Entity>());
             SaveResult result = cPersMgr.SaveChanges_base(saveList, true);
             if (result != null && !result.Ok) return false;
