@@ -62,7 +62,7 @@ namespace BackOfficeV1_4.EmpForms.Commission_Templates
             CancelButton = buttonClose;
 
             listTemplates.SelectedIndexChanged += (s, e) => ShowTemplate();
-            textName.EditValueChanged += (s, e) => { if (!loading && Current != null) { Current.Description = textName.Text; listTemplates.DisplayMember = ""; listTemplates.DisplayMember = "Description"; } };
+            textName.EditValueChanged += (s, e) => { if (!loading && Current != null) { Current.Description = textName.Text; mHeaders.ResetItem(listTemplates.SelectedIndex); } };
             checkInactive.CheckedChanged += (s, e) => { if (!loading && Current != null) Current.Inactive = checkInactive.Checked; };
             buttonAdd.Click += (s, e) => AddTemplate("New Template");
             buttonAddTier.Click += (s, e) => AddTier();
