@@ -52,23 +52,20 @@ namespace BackOfficeV1_4.InvForms.Style_Matrix
             BackgroundWorker LoadUCWorker = new BackgroundWorker();
             LoadUCWorker.DoWork += LoadUCWorker_DoWork;
             LoadUCWorker.RunWorkerCompleted += LoadUCWorker_RunWorkerCompleted;
-            // The grid is built off the UI thread so the window can open before the style data has
-            // loaded.
+            // The window opens first; the grid is made when the worker completes, on the UI thread
+            // (controls made on another thread break the main window under Mono).
             LoadUCWorker.RunWorkerAsync();
             cDebug.log_General("Load Form Time", startTime);
         }
 
         private void LoadUCWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            //Do computation in background
-            ucStyleGrid xgrid = new ucStyleGrid(mPersMgr, mSearchItem, includeSales);
-            e.Result = xgrid;
         }
 
         private void LoadUCWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             //Update any UI components if required
-            gridInUse = (ucStyleGrid)e.Result;
+            gridInUse = new ucStyleGrid(mPersMgr, mSearchItem, includeSales);
             gridInUse.Dock = DockStyle.Fill;
             tabMain.Controls.Add(gridInUse);
             tabEmbedStyleGrid.Refresh();
