@@ -128,13 +128,16 @@ namespace IdeaBlade.Persistence
       }
     }
 
-    /// <summary>The next id for a column: above every id in the store, in the cache and already given out.</summary>
+    /// <summary>The next id for a column: above every id in the store, in the cache and already given out, and not below the column's identity seed.</summary>
     public long NextId(DataTable cacheTable, string column, long cacheMax)
     {
       lock (SyncRoot)
       {
         DataTable t = TableFor(cacheTable);
         long max = cacheMax;
+        // A key column the data file declares with an identity seed starts its new ids there.
+        DataColumn idColumn = t.Columns[column];
+        if (idColumn != null && idColumn.AutoIncrement) max = Math.Max(max, idColumn.AutoIncrementSeed - 1);
         foreach (DataRow r in t.Rows)
         {
           object v = r[column];
