@@ -12,5 +12,18 @@ namespace Model
       : base(rowBuilder)
     {
     }
+
+    /// <summary>The destination store's display name, which the head office's transfer list shows.</summary>
+    public string StoreNameDestination
+    {
+      get
+      {
+        var query = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(InvGroup));
+        query.AddClause(InvGroupDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, InvGroupIdDest);
+        if (PersistenceManager == null) return null;
+        InvGroup store = PersistenceManager.GetEntity<InvGroup>(query);
+        return store.IsNullEntity ? null : store.DisplayName;
+      }
+    }
   }
 }
