@@ -428,8 +428,17 @@ namespace WindowsApplication2.User_Controls
             foreach (Customer customer in Settings.FilterSettings.Default.CustomerList) customers.Add(customer);
             xrCustomerHistoryDetail.RunReport(mPersMgr, customers, FilterStart, FilterEnd);
         }
-        private void tileArReport_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance.ShowForm(); }
-        private void tileArBalanceList_ItemClick(object sender, TileItemEventArgs e) { Filter_Forms.xFilterCustArBalance2.ShowForm(); }
+        /// <summary>The AR balance filters give the period (0 when cancelled) and leave their other choices for the report.</summary>
+        private void tileArReport_ItemClick(object sender, TileItemEventArgs e)
+        {
+            int period = Filter_Forms.xFilterCustArBalance.ShowForm();
+            if (period > 0) Helper_Classes.Reporting.cArBalanceData.RunReport(mPersMgr, period);
+        }
+        private void tileArBalanceList_ItemClick(object sender, TileItemEventArgs e)
+        {
+            int period = Filter_Forms.xFilterCustArBalance2.ShowForm();
+            if (period > 0) Helper_Classes.Reporting.cArBalanceData.RunBalanceList(mPersMgr, period);
+        }
 
         /// <summary>Customers created over the filter's dates with the chosen referral types.</summary>
         private void tileCustReferType_ItemClick(object sender, TileItemEventArgs e)
@@ -563,8 +572,10 @@ namespace WindowsApplication2.User_Controls
         private void mReportDesigner_BE_Click(object sender, EventArgs e)
         {
             xReportSelectCateg.rDesigner = null;
-            xReportDesigner designer = xReportSelectCateg.ShowForm(mPersMgr, cCustomReport.GetFolderPath().TrimEnd('\\'));
+            xReportDesigner designer = xReportSelectCateg.ShowForm(mPersMgr, cFolder.CompanyReportsFolder.TrimEnd(System.IO.Path.DirectorySeparatorChar));
             if (designer == null) return;
+            // It saves into the category's folder under the company's reports folder.
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(designer.FileName.Replace('\\', System.IO.Path.DirectorySeparatorChar)));
             using (designer) designer.ShowDialog(this);
         }
     }
