@@ -752,11 +752,11 @@ namespace Model
 
     public static readonly EntityRelation SaleCouponHeader_SaleCouponFilter = new EntityRelation("SaleCouponHeader_SaleCouponFilter",
       new[] { SaleCouponHeaderDataRow.IdEntityColumn },
-      new[] { SaleCouponFilterDataRow.SaleCouponHeaderIdEntityColumn });
+      new[] { SaleCouponFilterDataRow.CouponIdEntityColumn });
 
     public static readonly EntityRelation SaleCouponHeader_SaleCouponFilter_1 = new EntityRelation("SaleCouponHeader_SaleCouponFilter_1",
       new[] { SaleCouponHeaderDataRow.IdEntityColumn },
-      new[] { SaleCouponFilterDataRow.SaleCouponHeaderIdEntityColumn });
+      new[] { SaleCouponFilterDataRow.CouponComboIdEntityColumn });
 
     public static readonly EntityRelation SaleCouponHeader_SaleCouponItems = new EntityRelation("SaleCouponHeader_SaleCouponItems",
       new[] { SaleCouponHeaderDataRow.IdEntityColumn },

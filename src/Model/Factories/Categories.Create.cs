@@ -14,6 +14,7 @@ namespace Model
       entity.SetColumnValue(DepartmentCodeEntityColumn, departmentCode);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       pm.GenerateId(entity, CategoryCodeEntityColumn);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -12,6 +12,7 @@ namespace Model
       entity.SetColumnValue(DescriptionEntityColumn, description);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       pm.GenerateId(entity, DepartmentCodeEntityColumn);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -15,12 +15,13 @@ namespace Model
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(MinEntityColumn, min);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
     }
 
-    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long? itemNum, decimal onHandQty, long? companyCode, int min, int max, bool flag)
+    public static InvStoreQuantity Create(PersistenceManager pm, string locationId, long? invGroupId, long? itemNum, decimal onHandQty, long? companyCode, int min, int max, bool inactive)
     {
       InvStoreQuantity entity = pm.CreateEntity<InvStoreQuantity>();
       pm.GenerateId(entity, IdEntityColumn);
@@ -31,6 +32,7 @@ namespace Model
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(MinEntityColumn, min);
       entity.SetColumnValue(MaxEntityColumn, max);
+      entity.SetColumnValue(InactiveEntityColumn, inactive);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -14,6 +14,7 @@ namespace Model
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      SetNewDefaults(pm, entity);
       entity.AddToManager();
       return entity;
     }
@@ -28,6 +29,7 @@ namespace Model
       entity.SetColumnValue(TransferNumEntityColumn, transferNum);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      SetNewDefaults(pm, entity);
       entity.AddToManager();
       return entity;
     }
@@ -43,6 +45,7 @@ namespace Model
       entity.SetColumnValue(InvGroupIdDestEntityColumn, transferToId);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      SetNewDefaults(pm, entity);
       entity.AddToManager();
       return entity;
     }
@@ -58,6 +61,7 @@ namespace Model
       entity.SetColumnValue(InvGroupIdDestEntityColumn, transferToId);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      SetNewDefaults(pm, entity);
       entity.AddToManager();
       return entity;
     }
@@ -74,8 +78,20 @@ namespace Model
       entity.SetColumnValue(InvGroupIdDestEntityColumn, aTransferToId);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      SetNewDefaults(mPersMgr, entity);
       entity.AddToManager();
       return entity;
+    }
+
+    /// <summary>What the database gives a new transfer: its key (TransferId, which the lines carry), the date and unset flags.</summary>
+    static void SetNewDefaults(PersistenceManager pm, TransferHeader entity)
+    {
+      pm.GenerateId(entity, TransferIdEntityColumn);
+      entity.SetColumnValue(TransferDateTimeEntityColumn, DateTime.Now);
+      entity.SetColumnValue(IsShippedEntityColumn, false);
+      entity.SetColumnValue(IsReceivedEntityColumn, false);
+      entity.SetColumnValue(IsCanceledEntityColumn, false);
+      entity.SetColumnValue(IsPOHoldEntityColumn, false);
     }
   }
 }

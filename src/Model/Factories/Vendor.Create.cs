@@ -13,6 +13,7 @@ namespace Model
       entity.SetColumnValue(VendorAbvNameEntityColumn, vendorAbvName);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       pm.GenerateId(entity, VendorCodeEntityColumn);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

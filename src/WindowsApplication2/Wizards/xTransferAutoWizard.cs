@@ -717,7 +717,8 @@ namespace WindowsApplication2.Wizards
                     List<InvStoreQuantity> invStoreQtysDestFilter = invStoreQtysDest.FindAll(quantitiesExcludeStore);
                     storeDestFilter1Time = storeDestFilter1Time.Add(System.DateTime.Now.Subtract(addToTime));
 
-                    // Loop Thru Destination Stores
+                    // Loop Thru Destination Stores, over the items that passed the department and vendor filter
+                    itemNumList3 = invStoreQtysSourceFilter.Select(q => q.ItemNum).Distinct().ToList();
                     counter = 0;
                     // The progress total is one step per item per destination store, which matches
                     // the nested loops below.
