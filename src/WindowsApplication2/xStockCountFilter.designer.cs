@@ -130,6 +130,10 @@ namespace WindowsApplication2
 				{
 					vendorList.Add(new cVendorSelector(vendor));
 				}
+				// The lists were bound empty: the grids read them again now that they hold rows.
+				mDeptBS.ResetBindings(false);
+				mCatgBS.ResetBindings(false);
+				mVendBS.ResetBindings(false);
 			}
 
 			private void SetItemLocLabels()
