@@ -13,6 +13,7 @@ namespace Model
       entity.SetColumnValue(CouponIdEntityColumn, couponId);
       entity.SetColumnValue(FilterDescriptionEntityColumn, filterDescription);
       entity.SetColumnValue(FilterFieldEntityColumn, filterField);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       entity.AddToManager();
       return entity;
     }
@@ -24,6 +25,7 @@ namespace Model
       entity.SetColumnValue(CouponComboIdEntityColumn, couponComboId);
       entity.SetColumnValue(FilterDescriptionEntityColumn, filterDescription);
       entity.SetColumnValue(FilterFieldEntityColumn, filterField);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       entity.AddToManager();
       return entity;
     }
