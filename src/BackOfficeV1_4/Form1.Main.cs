@@ -528,17 +528,17 @@ namespace BackOfficeV1_4
         }
 
         /// <summary>
-        /// Reads a physical-count file and, when it holds counts, opens the import details; only
-        /// one details window is open at a time.
+        /// Reads a physical-count file and, when it holds counts, opens the import details with the
+        /// scanned codes that were not found; only one details window is open at a time.
         /// </summary>
         private void ShowImportPI()
         {
             if (isFormShowingImportPI) return;
-            List<cInvPiData> piData = xInvPIImport.ShowForm(mPersMgr);
-            if (piData != null && piData.Count > 0)
+            cInvPiImportData result = xInvPIImport.ShowForm2(mPersMgr, CompanySettings.Default.InvGroupId);
+            if (result != null && result.ImportData != null && result.ImportData.Count > 0)
             {
                 isFormShowingImportPI = true;
-                xInvPIImportDetails.ShowForm(mPersMgr, piData, CompanySettings.Default.InvGroupId);
+                xInvPIImportDetails.ShowForm(mPersMgr, result.ImportData, CompanySettings.Default.InvGroupId, result.ImportNotFound ?? new List<cImportedData>());
             }
         }
         #endregion

@@ -14,7 +14,8 @@ namespace BackOfficeV1_4.InvForms
 {
     /// <summary>
     /// Reviews the physical-count (PI) imports of a store: each quantity change a PI import made
-    /// (the audit rows the import writes with source "ImportPI"), with the old and new quantity and
+    /// (the audit rows the import writes with source "ImportPI", and "HO Phys Count" for the counted
+    /// items whose quantity it changes), with the old and new quantity and
     /// the difference. Rows are ticked off as reviewed; "Show reviewed" lists those too.
     /// </summary>
     public class xPIStoreList : XtraForm
@@ -83,7 +84,7 @@ namespace BackOfficeV1_4.InvForms
         {
             long? store = lookupStore.EditValue == null ? (long?)null : Convert.ToInt64(lookupStore.EditValue);
             mAudit = mPersMgr.GetEntities<InvQtyAudit>()
-                .Where(a => a.InvGroupId == store && a.Source == "ImportPI" && (checkShowReviewed.Checked || a.IsReviewed != true))
+                .Where(a => a.InvGroupId == store && (a.Source == cInvQtyAuditSource.ImportPi || a.Source == cInvQtyAuditSource.HoPhysCount) && (checkShowReviewed.Checked || a.IsReviewed != true))
                 .OrderByDescending(a => a.TimeStamp).ToList();
             mAuditGC.DataSource = mAudit;
         }
