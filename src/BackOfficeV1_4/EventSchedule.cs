@@ -23,6 +23,7 @@ namespace BackOfficeV1_4
            
             // Unknown JSON members are dropped and missing ones keep their defaults; a null or
             // empty input yields null rather than an object.
+            if (string.IsNullOrEmpty(json)) return null;
             var obj = JsonConvert.DeserializeObject<eActionParam>(json);
             return obj;
         }
