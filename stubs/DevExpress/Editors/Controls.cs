@@ -357,13 +357,24 @@ namespace DevExpress.XtraEditors.Mask
         public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
         public void Assign(MaskProperties m) { if (m == null) return; MaskType = m.MaskType; EditMask = m.EditMask; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat; BeepOnError = m.BeepOnError; IgnoreMaskBlank = m.IgnoreMaskBlank; SaveLiteral = m.SaveLiteral; ShowPlaceHolders = m.ShowPlaceHolders; PlaceHolder = m.PlaceHolder; AutoComplete = m.AutoComplete; }
+        // A number as typed or as shown: a percent text ("1.50 %", as the "p" format shows 0.015) reads back divided by 100.
+        internal static bool TryParseNumber(string text, out decimal value)
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            var t = (text ?? "").Trim();
+            bool percent = t.Contains(culture.NumberFormat.PercentSymbol);
+            if (percent) t = t.Replace(culture.NumberFormat.PercentSymbol, "").Trim();
+            if (!decimal.TryParse(t, System.Globalization.NumberStyles.Any, culture, out value)) return false;
+            if (percent) value /= 100;
+            return true;
+        }
         // Whether the typed text fits the mask (numbers for Numeric, a date for DateTime, the pattern for RegEx).
         public bool IsMatch(string text)
         {
             if (string.IsNullOrEmpty(text)) return true;
             switch (MaskType)
             {
-                case MaskType.Numeric: return decimal.TryParse(text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.CurrentCulture, out _);
+                case MaskType.Numeric: return TryParseNumber(text, out _);
                 case MaskType.DateTime: case MaskType.DateTimeAdvancingCaret: return DateTime.TryParse(text, out _);
                 case MaskType.RegEx:
                     try { return string.IsNullOrEmpty(EditMask) || System.Text.RegularExpressions.Regex.IsMatch(text, "^(?:" + EditMask + ")$"); } catch (ArgumentException) { return true; }

@@ -559,7 +559,7 @@ namespace DevExpress.XtraEditors
             {
                 var t = (text ?? "").Trim();
                 if (t.Length == 0) v = null;
-                else if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out var d))
+                else if (MaskProperties.TryParseNumber(t, out var d))
                 {
                     v = d;
                     var cur = EditValue;
@@ -1071,10 +1071,10 @@ namespace DevExpress.XtraEditors
         {
             var t = (text ?? "").Trim();
             if (t.Length == 0) return Properties.RaiseParseEditValue(this, null);
-            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) return Properties.RaiseParseEditValue(this, Properties.IsFloatValue ? d : Math.Truncate(d));
+            if (MaskProperties.TryParseNumber(t, out var d)) return Properties.RaiseParseEditValue(this, Properties.IsFloatValue ? d : Math.Truncate(d));
             return EditValue;
         }
-        protected override bool IsValueValid() => box.Text.Trim().Length == 0 || decimal.TryParse(box.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out _);
+        protected override bool IsValueValid() => box.Text.Trim().Length == 0 || MaskProperties.TryParseNumber(box.Text, out _);
         protected internal override void CommitText()
         {
             base.CommitText();

@@ -23,10 +23,13 @@ namespace DevExpress.XtraWizard
         string text = "";
         public override string Text { get => text; set { text = value ?? ""; Owner?.ShowHeader(); } }
         public string DescriptionText { get; set; } = "";
-        public bool AllowNext { get; set; } = true;
-        public bool AllowBack { get; set; } = true;
-        public bool AllowCancel { get; set; } = true;
-        public bool AllowFinish { get; set; } = true;
+        // a change shows at once on the buttons of the page that is up
+        bool allowNext = true, allowBack = true, allowCancel = true, allowFinish = true;
+        public bool AllowNext { get => allowNext; set { allowNext = value; ButtonsChanged(); } }
+        public bool AllowBack { get => allowBack; set { allowBack = value; ButtonsChanged(); } }
+        public bool AllowCancel { get => allowCancel; set { allowCancel = value; ButtonsChanged(); } }
+        public bool AllowFinish { get => allowFinish; set { allowFinish = value; ButtonsChanged(); } }
+        void ButtonsChanged() { if (Owner != null && Owner.SelectedPage == this) Owner.UpdateButtons(); }
         public WizardControl Owner { get; internal set; }
         public event WizardPageValidatingEventHandler PageValidating;
         public event EventHandler PageInit;
@@ -98,7 +101,8 @@ namespace DevExpress.XtraWizard
         internal WizardPageCollection(WizardControl owner) { this.owner = owner; }
         public BaseWizardPage this[int index] => (BaseWizardPage)List[index];
         public int Add(BaseWizardPage page) { if (List.Contains(page)) return List.IndexOf(page); page.Owner = owner; int i = List.Add(page); owner.PageAdded(page); return i; }
-        public void AddRange(BaseWizardPage[] pages) { foreach (var p in pages) Add(p); }
+        // The designer adds the pages to Controls first, in any order: AddRange sets their order.
+        public void AddRange(BaseWizardPage[] pages) { foreach (var p in pages) if (List.Contains(p)) List.Remove(p); foreach (var p in pages) Add(p); }
         public void Insert(int index, BaseWizardPage page) { page.Owner = owner; List.Insert(index, page); owner.PageAdded(page); }
         public void Remove(BaseWizardPage page) => List.Remove(page);
         public bool Contains(BaseWizardPage page) => List.Contains(page);
@@ -205,15 +209,17 @@ namespace DevExpress.XtraWizard
         {
             if (page.Parent != body) { page.Parent?.Controls.Remove(page); body.Controls.Add(page); }
             page.Visible = false;
-            if (selected == null) Show(page); else UpdateButtons();
+            if (selected == null && !initializing) Show(page); else UpdateButtons();
         }
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
             if (e.Control is BaseWizardPage p) { Controls.Remove(p); Pages.Add(p); }
         }
-        public void BeginInit() { }
-        public void EndInit() { if (selected == null && Pages.Count > 0) Show(Pages[0]); else UpdateButtons(); }
+        // while the designer sets the wizard up, the first page shows only at EndInit, once the pages are in order
+        bool initializing;
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; if (selected == null && Pages.Count > 0) Show(Pages[0]); else UpdateButtons(); }
         protected override void OnCreateControl() { base.OnCreateControl(); if (selected == null && Pages.Count > 0) Show(Pages[0]); else UpdateButtons(); }
     }
     public class WizardButtonClickEventArgs : EventArgs { public WizardButtonClickEventArgs(BaseWizardPage page) { Page = page; } public BaseWizardPage Page { get; } }

@@ -42,7 +42,10 @@ namespace DevExpress.XtraGrid
             footer.Paint += (s, e) => (mainView as ColumnView)?.PaintFooter(e.Graphics);
             grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
             grid.Scroll += (s, e) => footer.Invalidate();
+            MainView = defaultView = new DevExpress.XtraGrid.Views.Grid.GridView();
         }
+        /// <summary>The grid view a new grid starts with (a column for each field of its data), until another view is assigned.</summary>
+        BaseView defaultView;
 
         internal class GridDgv : DataGridView
         {
@@ -73,6 +76,7 @@ namespace DevExpress.XtraGrid
             {
                 if (mainView == value) return;
                 (mainView as ColumnView)?.Detach();
+                if (mainView != null && mainView == defaultView) { ViewCollection.Remove(defaultView); defaultView.Dispose(); defaultView = null; }
                 mainView = value;
                 if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); (value as ColumnView)?.Attach(grid, true); }
             }

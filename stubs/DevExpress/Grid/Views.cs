@@ -443,6 +443,8 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowRow(handle);
             int prev = focusedHandle;
             focusedHandle = handle;
+            // with several rows selectable, a row focused by code (or by a load) is selected, as a click selects it
+            if (OptionsSelection.MultiSelect && !syncing && prev != handle && handle >= 0 && !selected.Contains(handle)) { selected.Clear(); selected.Add(handle); }
             if (dgv != null && !syncing)
             {
                 int r = GridRow(handle);

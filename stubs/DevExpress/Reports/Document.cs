@@ -250,7 +250,8 @@ namespace DevExpress.XtraPrinting.Native
     /// <summary>Writes documents to files.</summary>
     internal static class Exporter
     {
-        /// <summary>The document as rows of cells: a printed table's own rows, else the text of each line of bricks, left to right.</summary>
+        /// <summary>The document as rows of cells: a printed table's own rows, else the text of each line of bricks, left to right
+        /// (a label with no text is an empty cell of its line; a line of empty cells only is left out).</summary>
         public static List<string[]> Rows(IList<Page> pages)
         {
             var rows = new List<string[]>();
@@ -262,14 +263,15 @@ namespace DevExpress.XtraPrinting.Native
                     foreach (var r in p.Rows) { if (head != null && ReferenceEquals(r, head)) continue; head = head ?? r; rows.Add(r); }
                     continue;
                 }
-                var texts = p.Bricks.Where(b => !b.IsLine && !string.IsNullOrEmpty(b.Text)).OrderBy(b => Math.Round(b.Rect.Top)).ThenBy(b => b.Rect.Left).ToList();
+                var texts = p.Bricks.Where(b => !b.IsLine && b.Text != null).OrderBy(b => Math.Round(b.Rect.Top)).ThenBy(b => b.Rect.Left).ToList();
                 var line = new List<Brick>();
+                Action flush = () => { if (line.Any(x => x.Text != "")) rows.Add(line.OrderBy(x => x.Rect.Left).Select(x => x.Text).ToArray()); line.Clear(); };
                 foreach (var b in texts)
                 {
-                    if (line.Count > 0 && Math.Abs(b.Rect.Top - line[0].Rect.Top) > 2) { rows.Add(line.OrderBy(x => x.Rect.Left).Select(x => x.Text).ToArray()); line.Clear(); }
+                    if (line.Count > 0 && Math.Abs(b.Rect.Top - line[0].Rect.Top) > 2) flush();
                     line.Add(b);
                 }
-                if (line.Count > 0) rows.Add(line.OrderBy(x => x.Rect.Left).Select(x => x.Text).ToArray());
+                flush();
             }
             return rows;
         }

@@ -150,29 +150,23 @@ namespace DevExpress.XtraReports.UI
             Write(r.Bands.OfType<ReportFooterBand>().FirstOrDefault(), ctx);
         }
 
-        /// <summary>Orders the detail rows by the detail band's sort fields within each run of rows that share
-        /// their group values; groups themselves keep the order the rows came in (a group starts where a value changes).</summary>
+        /// <summary>Orders the rows by the group fields, outer group first, each as its sort order says (a field
+        /// without one keeps the rows' order), then within a group by the detail band's sort fields; equal rows keep
+        /// the order they came in.</summary>
         static IList Sort(XtraReportBase r, IList rows, List<GroupHeaderBand> groups, DetailBand detail)
         {
-            var keys = (detail?.SortFields ?? new GroupFieldCollection()).Where(f => f.SortOrder != XRColumnSortOrder.None && !string.IsNullOrEmpty(f.FieldName)).ToList();
+            var keys = groups.SelectMany(g => g.GroupFields).Concat(detail?.SortFields ?? new GroupFieldCollection())
+                .Where(f => f.SortOrder != XRColumnSortOrder.None && !string.IsNullOrEmpty(f.FieldName)).ToList();
             if (keys.Count == 0 || rows.Count < 2) return rows;
-            var result = new List<object>();
-            for (int start = 0; start < rows.Count;)
+            IOrderedEnumerable<object> q = null;
+            var all = rows.Cast<object>();
+            foreach (var f in keys)
             {
-                int end = start;
-                while (end + 1 < rows.Count && Changed(r, groups, rows[end], rows[end + 1]) == groups.Count) end++;
-                IOrderedEnumerable<object> q = null;
-                var run = Enumerable.Range(start, end - start + 1).Select(i => rows[i]);
-                foreach (var f in keys)
-                {
-                    Func<object, object> key = o => r.GetColumnValue(o, f.FieldName);
-                    bool desc = f.SortOrder == XRColumnSortOrder.Descending;
-                    q = q == null ? (desc ? run.OrderByDescending(key, Cmp) : run.OrderBy(key, Cmp)) : (desc ? q.ThenByDescending(key, Cmp) : q.ThenBy(key, Cmp));
-                }
-                result.AddRange(q);
-                start = end + 1;
+                Func<object, object> key = o => r.GetColumnValue(o, f.FieldName);
+                bool desc = f.SortOrder == XRColumnSortOrder.Descending;
+                q = q == null ? (desc ? all.OrderByDescending(key, Cmp) : all.OrderBy(key, Cmp)) : (desc ? q.ThenByDescending(key, Cmp) : q.ThenBy(key, Cmp));
             }
-            return result;
+            return q.ToList();
         }
         static readonly IComparer<object> Cmp = Comparer<object>.Create((a, b) =>
         {
@@ -362,7 +356,7 @@ namespace DevExpress.XtraReports.UI
             if (c is XRPictureBox pic) { brick.Image = pic.Image ?? LoadImage(pic.ImageUrl); brick.Sizing = pic.Sizing; }
             else if (c is XRBarCode bar) { brick.Image = bar.Draw(r.Size); brick.Sizing = ImageSizeMode.StretchImage; }
             else if (c is XRPageInfo pi) { brick.Late = (p, n) => PageInfoText(pi, p, n); brick.Text = PageInfoText(pi, pages.Count - 1, pages.Count); }
-            else if (c is XRLabel l) { brick.Text = c.Text; brick.Angle = l.Angle; }
+            else if (c is XRLabel l) { brick.Text = c.Text ?? ""; brick.Angle = l.Angle; }
             if (brick.Text != null && (pad.Left + pad.Right + pad.Top + pad.Bottom) > 0)
             {
                 // the box (background, borders) keeps the full rectangle; the text sits inside the padding

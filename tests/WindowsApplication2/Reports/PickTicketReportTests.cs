@@ -36,7 +36,7 @@ namespace Tests.WindowsApplication2.Reports
             using (var csv = new MemoryStream()) { report.ExportToCsv(csv); text = Encoding.UTF8.GetString(csv.ToArray()); }
             Assert.Contains("Sales Order: 001-7", text);
             Assert.Contains("Main Store", text);
-            Assert.Contains("TEE,Red tee,M", text);
+            Assert.Contains("TEE,Red tee,,M", text);
             // The line count is the order's lines; the report footer adds up their quantities.
             Assert.Contains("Total Line Count:,2,Total Quantity:,5", text);
         }
