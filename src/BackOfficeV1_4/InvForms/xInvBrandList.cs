@@ -64,6 +64,7 @@ namespace BackOfficeV1_4.InvForms
 
         private void LoadData()
         {
+            cInvBrand.CreateTable();
             mBrands = cInvBrand.getList();
             mBrandGC.DataSource = mBrands;
         }

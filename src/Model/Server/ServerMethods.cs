@@ -1,6 +1,5 @@
 // The model's server methods, called through PersistenceManager.InvokeServerMethod.
 using System;
-using System.Data.SqlClient;
 using IdeaBlade.Persistence;
 using Model.ModelHelpers;
 
@@ -11,7 +10,7 @@ namespace Model
     /// <summary>Runs a schema script (batches separated by GO); returns "" when it all ran, else the errors.</summary>
     public static object UpdateSchema(PersistenceManager pm, params object[] args)
     {
-      return ServerSql.RunScript(ServerSql.ConnectionString(null), ServerSql.TextArg(args));
+      return ServerSql.RunScript(ServerSql.TextArg(args));
     }
 
     /// <summary>Runs a schema script against the local store's database ("Local" connection).</summary>
@@ -30,7 +29,7 @@ namespace Model
     /// <summary>Creates (or alters) a stored procedure from its script; returns "Created" or the errors.</summary>
     public static object AddStoredProc(PersistenceManager pm, params object[] args)
     {
-      string result = ServerSql.RunScript(ServerSql.ConnectionString(null), ServerSql.TextArg(args));
+      string result = ServerSql.RunScript(ServerSql.TextArg(args));
       return result.Length == 0 ? "Created" : result;
     }
   }
@@ -40,7 +39,7 @@ namespace Model
     /// <summary>Sets each receipt's TotalRecQty to the sum of its detail quantities; returns "Completed" or the error.</summary>
     public static object UpdateTotalRecQty(PersistenceManager pm, params object[] args)
     {
-      string result = ServerSql.RunScript(ServerSql.ConnectionString(null),
+      string result = ServerSql.RunScript(
         "UPDATE ReceiptHeader SET TotalRecQty = (SELECT SUM(d.Quantity) FROM ReceiptDetail d " +
         "WHERE d.LocationId = ReceiptHeader.LocationId AND d.ReceiptNum = ReceiptHeader.ReceiptNum)");
       return result.Length == 0 ? "Completed" : result;
@@ -56,17 +55,13 @@ namespace Model
     {
       var batch = (cInvPriceUpdate)args[0];
       int done = 0, failed = 0;
-      using (var con = new SqlConnection(ServerSql.ConnectionString(null)))
+      foreach (cInvPriceUpdateItem item in batch.PriceUpdates)
       {
-        con.Open();
-        foreach (cInvPriceUpdateItem item in batch.PriceUpdates)
-        {
-          if (Array.IndexOf(sPriceColumns, item.ColumnName) < 0) { failed++; continue; }
-          int n = ServerSql.Execute(con,
-            "UPDATE Inventory SET " + item.ColumnName + " = @Value, ModifyDate = GETDATE() WHERE CompanyCode = @CompanyCode AND ItemNum = @ItemNum",
-            "@Value", item.NewValue, "@CompanyCode", batch.CompanyCode, "@ItemNum", item.ItemNum);
-          if (n > 0) done++; else failed++;
-        }
+        if (Array.IndexOf(sPriceColumns, item.ColumnName) < 0) { failed++; continue; }
+        int n = ServerSql.Execute(
+          "UPDATE Inventory SET " + item.ColumnName + " = @Value, ModifyDate = GETDATE() WHERE CompanyCode = @CompanyCode AND ItemNum = @ItemNum",
+          "@Value", item.NewValue, "@CompanyCode", batch.CompanyCode, "@ItemNum", item.ItemNum);
+        if (n > 0) done++; else failed++;
       }
       return string.Format("Success. {0}, {1}", done, failed);
     }
@@ -78,21 +73,17 @@ namespace Model
     {
       var batch = (cInvPrefMargin)args[0];
       int done = 0, failed = 0;
-      using (var con = new SqlConnection(ServerSql.ConnectionString(null)))
+      foreach (cInvPrefMarginUpdate item in batch.Updates)
       {
-        con.Open();
-        foreach (cInvPrefMarginUpdate item in batch.Updates)
-        {
-          string cost = item.cType == 1 ? "AvgCost" : item.cType == 2 ? "LastCost" : "Cost";
-          var sql = new System.Text.StringBuilder("UPDATE Inventory SET ModifyDate = GETDATE()");
-          string[] prices = { "Price", "PriceLevel1", "PriceLevel2", "PriceLevel3", "PriceLevel4", "PriceLevel5" };
-          for (int i = 0; i < prices.Length; i++)
-            sql.AppendFormat(", {0} = CASE WHEN PMargin{1} IS NULL THEN {0} WHEN PMarginAsMarkup = 1 THEN {2} * (1 + PMargin{1} / 100) " +
-              "WHEN PMargin{1} < 100 THEN {2} / (1 - PMargin{1} / 100) ELSE {0} END", prices[i], i, cost);
-          sql.Append(" WHERE ItemNum = @ItemNum");
-          int n = ServerSql.Execute(con, sql.ToString(), "@ItemNum", item.ItemNum);
-          if (n > 0) done++; else failed++;
-        }
+        string cost = item.cType == 1 ? "AvgCost" : item.cType == 2 ? "LastCost" : "Cost";
+        var sql = new System.Text.StringBuilder("UPDATE Inventory SET ModifyDate = GETDATE()");
+        string[] prices = { "Price", "PriceLevel1", "PriceLevel2", "PriceLevel3", "PriceLevel4", "PriceLevel5" };
+        for (int i = 0; i < prices.Length; i++)
+          sql.AppendFormat(", {0} = CASE WHEN PMargin{1} IS NULL THEN {0} WHEN PMarginAsMarkup = 1 THEN {2} * (1 + PMargin{1} / 100) " +
+            "WHEN PMargin{1} < 100 THEN {2} / (1 - PMargin{1} / 100) ELSE {0} END", prices[i], i, cost);
+        sql.Append(" WHERE ItemNum = @ItemNum");
+        int n = ServerSql.Execute(sql.ToString(), "@ItemNum", item.ItemNum);
+        if (n > 0) done++; else failed++;
       }
       return string.Format("Success. {0}, {1}", done, failed);
     }

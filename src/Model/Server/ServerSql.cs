@@ -1,10 +1,12 @@
-// The SQL that the model's server methods run: the SQL Server of the connection setting, batch by batch.
+// The SQL that the model's server methods run: the data server's own (in process, over the store of the data
+// folder, through the IdeaBlade stand-in's StoreSql), batch by batch; the local database's through its SQL Server.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Text;
 using System.Text.RegularExpressions;
+using IdeaBlade.Persistence.Rdb;
 
 namespace Model
 {
@@ -26,7 +28,28 @@ namespace Model
       return cs;
     }
 
-    /// <summary>Runs a script whose batches are separated by GO lines; returns "" when all ran, else the error messages.</summary>
+    /// <summary>Runs a script whose batches are separated by GO lines on the data server; returns "" when all ran,
+    /// else the error messages.</summary>
+    internal static string RunScript(string script)
+    {
+      var errors = new StringBuilder();
+      foreach (string batch in Regex.Split(script ?? "", @"^\s*GO\s*;?\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+      {
+        if (batch.Trim().Length == 0) continue;
+        try
+        {
+          StoreSql.Run(batch);
+        }
+        catch (StoreSqlException ex)
+        {
+          if (errors.Length > 0) errors.AppendLine();
+          errors.Append(ex.Message);
+        }
+      }
+      return errors.ToString();
+    }
+
+    /// <summary>Runs a script whose batches are separated by GO lines on the SQL Server of a connection string.</summary>
     internal static string RunScript(string connectionString, string script)
     {
       var errors = new StringBuilder();
@@ -54,15 +77,10 @@ namespace Model
       return errors.ToString();
     }
 
-    /// <summary>Runs one statement with its parameters (name, value pairs); returns the rows it touched.</summary>
-    internal static int Execute(SqlConnection con, string sql, params object[] nameValues)
+    /// <summary>Runs one statement with its parameters (name, value pairs) on the data server; returns the rows it touched.</summary>
+    internal static int Execute(string sql, params object[] nameValues)
     {
-      using (var cmd = new SqlCommand(sql, con))
-      {
-        for (int i = 0; i + 1 < nameValues.Length; i += 2)
-          cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-        return cmd.ExecuteNonQuery();
-      }
+      return StoreSql.Run(sql, nameValues).RecordsAffected;
     }
 
     /// <summary>The first argument of a server call as text (a script or a statement).</summary>

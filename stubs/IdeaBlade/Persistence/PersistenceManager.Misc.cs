@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -158,28 +157,18 @@ namespace IdeaBlade.Persistence
       return q;
     }
 
-    /// <summary>Sends pass-through SQL to the SQL Server named by the connection setting; its rows join
-    /// the cache as entities of the query's type. Without a server this fails through PersistenceServerException.</summary>
+    /// <summary>Runs pass-through SQL in process over the store (StoreSql); its rows join the cache as
+    /// entities of the query's type. A failure comes through PersistenceServerException with the engine's message.</summary>
     internal List<Entity> AnswerPassthru(PassthruRdbQuery query)
     {
-      var result = new DataTable();
-      bool opened = false;
+      DataTable result;
       try
       {
-        string cs = ConnectionString(query.DataSourceKeyName);
-        using (var con = new SqlConnection(cs))
-        using (var cmd = new SqlCommand(query.SqlText, con))
-        {
-          if (query.CommandTimeout > 0) cmd.CommandTimeout = query.CommandTimeout;
-          con.Open();
-          opened = true;
-          using (var da = new SqlDataAdapter(cmd)) da.Fill(result);
-        }
+        result = StoreSql.Run(query.SqlText).Rows;
       }
       catch (Exception ex)
       {
-        var err = ex as PersistenceServerException
-          ?? new PersistenceServerException(ex.Message, ex, opened ? PersistenceFailure.Server : PersistenceFailure.Connection);
+        var err = new PersistenceServerException(ex.Message, ex, PersistenceFailure.Server);
         var args = new PersistenceServerErrorEventArgs(err);
         OnPersistenceServerError(args);
         throw err;
@@ -201,23 +190,6 @@ namespace IdeaBlade.Persistence
         list.Add((Entity)row);
       }
       return list.Distinct().ToList();
-    }
-
-    /// <summary>The connection string of a data source key: the environment variable RETAILSUITE_SQL, else
-    /// the connection string (or app setting) named by the key (with the manager's data source extension).</summary>
-    string ConnectionString(string keyName)
-    {
-      string cs = Environment.GetEnvironmentVariable("RETAILSUITE_SQL");
-      if (string.IsNullOrEmpty(cs))
-      {
-        string name = string.IsNullOrEmpty(keyName) ? "Default" : keyName;
-        if (!string.IsNullOrEmpty(DataSourceExtension)) name += "_" + DataSourceExtension;
-        ConnectionStringSettings s = ConfigurationManager.ConnectionStrings[name] ?? ConfigurationManager.ConnectionStrings[keyName ?? "Default"];
-        cs = s != null ? s.ConnectionString : ConfigurationManager.AppSettings[name];
-      }
-      if (string.IsNullOrEmpty(cs))
-        throw new PersistenceServerException("No SQL Server connection is set for data source key '" + (keyName ?? "Default") + "'.", null, PersistenceFailure.Connection);
-      return cs;
     }
 
     public event EventHandler<GetEntitiesCompletedEventArgs> GetEntitiesCompleted;

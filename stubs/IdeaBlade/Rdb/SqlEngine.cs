@@ -1,0 +1,884 @@
+// Stand-in for the SQL Server behind IdeaBlade DevForce: runs SQL text in process over the store's tables,
+// handed on to SQLite (Microsoft.Data.Sqlite). The tables a batch names are copied into an in-memory
+// SQLite database; what it inserts, updates and deletes goes back into the store's rows and its file.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Data.Sqlite;
+
+namespace IdeaBlade.Persistence.Rdb
+{
+  /// <summary>What a batch of SQL text answered: the rows of its first result set (none where it has
+  /// none) and the rows its last INSERT, UPDATE or DELETE touched.</summary>
+  public sealed class StoreSqlResult
+  {
+    internal StoreSqlResult(DataTable rows, int recordsAffected)
+    {
+      Rows = rows;
+      RecordsAffected = recordsAffected;
+    }
+
+    public DataTable Rows { get; private set; }
+    public int RecordsAffected { get; private set; }
+  }
+
+  /// <summary>The in-process data server's SQL: T-SQL text (batches split at GO) run over the store of
+  /// the data folder. Parameters are name/value pairs ("@Name", value).</summary>
+  public static class StoreSql
+  {
+    public static StoreSqlResult Run(string sql, params object[] nameValues)
+    {
+      var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+      for (int i = 0; i + 1 < (nameValues ?? new object[0]).Length; i += 2)
+      {
+        string name = (string)nameValues[i];
+        vars[name.StartsWith("@") ? name : "@" + name] = nameValues[i + 1];
+      }
+      return SqlEngine.Run(EntityStore.Current, sql, vars);
+    }
+  }
+
+  /// <summary>A failure of SQL text on the in-process data server, with the engine's message.</summary>
+  [Serializable]
+  public class StoreSqlException : Exception
+  {
+    public StoreSqlException(string message, Exception inner)
+      : base(message, inner)
+    {
+    }
+  }
+
+  internal sealed class SqlEngine : IDisposable
+  {
+    static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+    static bool sProviderSet;
+
+    readonly EntityStore mStore;
+    readonly SqliteConnection mCon;
+    readonly Dictionary<string, Loaded> mLoaded = new Dictionary<string, Loaded>(StringComparer.OrdinalIgnoreCase);
+    readonly HashSet<string> mWritten = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, object> mVars;
+    DataTable mResult;
+    int mAffected;
+    bool mSchemaChanged;
+
+    sealed class Loaded
+    {
+      public DataTable Store;
+      public DataRow[] Rows;
+      public string[] Columns;
+    }
+
+    SqlEngine(EntityStore store, Dictionary<string, object> vars)
+    {
+      mStore = store;
+      mVars = vars;
+      lock (typeof(SqlEngine))
+      {
+        if (!sProviderSet)
+        {
+          SQLitePCL.raw.SetProvider(new SQLitePCL.SQLite3Provider_e_sqlite3());
+          sProviderSet = true;
+        }
+      }
+      mCon = new SqliteConnection("Data Source=:memory:");
+      mCon.Open();
+      SqlFunctions.Register(mCon);
+    }
+
+    public void Dispose()
+    {
+      mCon.Dispose();
+    }
+
+    /// <summary>Runs the batches of the text as one unit: its writes reach the store only when all ran.</summary>
+    internal static StoreSqlResult Run(EntityStore store, string sql, Dictionary<string, object> vars)
+    {
+      lock (store.SyncRoot)
+      {
+        using (var engine = new SqlEngine(store, vars))
+        {
+          try
+          {
+            foreach (string batch in SqlText.Batches(sql))
+            {
+              List<SqlTok> t = SqlText.Tokens(batch);
+              try { engine.RunBlock(t, 0, t.Count); }
+              catch (ReturnSignal) { }
+            }
+            engine.WriteBack();
+          }
+          catch (Exception ex)
+          {
+            store.Data.RejectChanges();
+            if (ex is StoreSqlException) throw;
+            string message = ex.Message;
+            if (ex is SqliteException)
+            {
+              System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(message, @"^SQLite Error \d+: '(.*)'\.$", System.Text.RegularExpressions.RegexOptions.Singleline);
+              if (m.Success) message = m.Groups[1].Value;
+            }
+            throw new StoreSqlException(message, ex);
+          }
+          return new StoreSqlResult(engine.mResult ?? new DataTable("Result"), engine.mAffected);
+        }
+      }
+    }
+
+    sealed class ReturnSignal : Exception
+    {
+    }
+
+    void RunBlock(List<SqlTok> t, int from, int to)
+    {
+      int i = from;
+      while (i < to)
+      {
+        int end = Span(t, i, to);
+        RunStatement(t, i, end);
+        i = end;
+      }
+    }
+
+    /// <summary>Where the statement at i ends, with the bodies of IF, ELSE and BEGIN ... END.</summary>
+    static int Span(List<SqlTok> t, int i, int to)
+    {
+      string u = t[i].Up;
+      if (t[i].Is(";")) return i + 1;
+      if (u == "BEGIN")
+      {
+        if (i + 1 < to && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION")) return i + 2;
+        return MatchingEnd(t, i, to) + 1;
+      }
+      if (u == "COMMIT" || u == "ROLLBACK")
+        return i + 1 < to && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION" || t[i + 1].Up == "WORK") ? i + 2 : i + 1;
+      if (u == "IF" || u == "WHILE")
+      {
+        int cond = SqlText.StatementEnd(t, i, to);
+        if (cond >= to) throw new StoreSqlException("Incorrect syntax near '" + u + "'.", null);
+        int then = Span(t, cond, to);
+        if (u == "IF" && then < to && t[then].Up == "ELSE") return Span(t, then + 1, to);
+        return then;
+      }
+      if ((u == "CREATE" || u == "ALTER") && IsModule(t, i, to)) return to;
+      return SqlText.StatementEnd(t, i, to);
+    }
+
+    static bool IsModule(List<SqlTok> t, int i, int to)
+    {
+      int j = i + 1;
+      if (j + 1 < to && t[j].Up == "OR" && t[j + 1].Up == "ALTER") j += 2;
+      if (j >= to) return false;
+      string u = t[j].Up;
+      return u == "PROC" || u == "PROCEDURE" || u == "VIEW" || u == "FUNCTION" || u == "TRIGGER";
+    }
+
+    static int MatchingEnd(List<SqlTok> t, int begin, int to)
+    {
+      int depth = 0;
+      for (int i = begin; i < to; i++)
+      {
+        string u = t[i].Up;
+        if (u == "BEGIN" && !(i + 1 < to && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION"))) depth++;
+        else if (u == "CASE") depth++;
+        else if (u == "END" && --depth == 0) return i;
+      }
+      throw new StoreSqlException("Incorrect syntax: BEGIN without END.", null);
+    }
+
+    void RunStatement(List<SqlTok> t, int i, int end)
+    {
+      SqlTok k = t[i];
+      string u = k.Up;
+      if (k.Is(";")) return;
+      switch (u)
+      {
+        case "BEGIN":
+          if (i + 1 < end && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION")) return;
+          RunBlock(t, i + 1, end - 1);
+          return;
+        case "COMMIT":
+        case "ROLLBACK":
+        case "PRINT":
+        case "USE":
+        case "GO":
+        case "DBCC":
+          return;
+        case "RETURN":
+          throw new ReturnSignal();
+        case "IF":
+        case "WHILE":
+        {
+          int cond = SqlText.StatementEnd(t, i, end);
+          int then = Span(t, cond, end);
+          int guard = 0;
+          while (Condition(t, i + 1, cond))
+          {
+            RunStatement(t, cond, then);
+            if (u == "IF") return;
+            if (++guard > 100000) throw new StoreSqlException("The loop ran too long.", null);
+          }
+          if (u == "IF" && then < end && t[then].Up == "ELSE") RunStatement(t, then + 1, end);
+          return;
+        }
+        case "DECLARE":
+          Declare(t, i + 1, end);
+          return;
+        case "SET":
+          if (i + 1 < end && t[i + 1].Kind == SqlTokKind.Var)
+          {
+            string name = t[i + 1].Text;
+            string op = t[i + 2].Text;
+            if (op == "+" || op == "-")
+              mVars[name] = Combine(mVars.ContainsKey(name) ? mVars[name] : null, Scalar(t, i + 4, end), op);
+            else mVars[name] = Scalar(t, i + 3, end);
+          }
+          return;
+        case "SELECT":
+          if (i + 2 < end && t[i + 1].Kind == SqlTokKind.Var && t[i + 2].Is("="))
+          {
+            AssignSelect(t, i, end);
+            return;
+          }
+          break;
+        case "EXEC":
+        case "EXECUTE":
+          Exec(t, i + 1, end);
+          return;
+        case "CREATE":
+        case "ALTER":
+        case "DROP":
+        case "TRUNCATE":
+          Ddl(t, i, end);
+          return;
+      }
+      RunSql(t, i, end);
+    }
+
+    static object Combine(object a, object b, string op)
+    {
+      if (a is string || b is string) return Convert.ToString(a, Inv) + Convert.ToString(b, Inv);
+      double x = Convert.ToDouble(a ?? 0, Inv), y = Convert.ToDouble(b ?? 0, Inv);
+      return op == "+" ? x + y : x - y;
+    }
+
+    bool Condition(List<SqlTok> t, int from, int to)
+    {
+      object v = Query(t, from, to, "SELECT CASE WHEN ", " THEN 1 ELSE 0 END");
+      return v != null && Convert.ToInt64(v, Inv) == 1;
+    }
+
+    object Scalar(List<SqlTok> t, int from, int to)
+    {
+      return Query(t, from, to, "SELECT ", "");
+    }
+
+    object Query(List<SqlTok> t, int from, int to, string before, string after)
+    {
+      Load(t, from, to);
+      using (SqliteCommand cmd = Command(before + SqlText.ToSqlite(t, from, to, IsTextColumn) + after, t, from, to))
+        return Value(cmd.ExecuteScalar());
+    }
+
+    void Declare(List<SqlTok> t, int from, int to)
+    {
+      foreach (KeyValuePair<int, int> part in SqlText.Split(t, from, to, ","))
+      {
+        int s = part.Key;
+        if (s >= part.Value || t[s].Kind != SqlTokKind.Var) throw new StoreSqlException("Incorrect syntax near 'DECLARE'.", null);
+        string name = t[s].Text;
+        int eq = -1;
+        for (int j = s + 1; j < part.Value; j++)
+          if (t[j].Is("=")) { eq = j; break; }
+        mVars[name] = eq < 0 ? null : Scalar(t, eq + 1, part.Value);
+      }
+    }
+
+    /// <summary>SELECT @a = expr, @b = expr FROM ...: the variables take the last row's values.</summary>
+    void AssignSelect(List<SqlTok> t, int i, int end)
+    {
+      int fromAt = end, depth = 0;
+      for (int j = i + 1; j < end; j++)
+      {
+        if (t[j].Is("(")) depth++;
+        else if (t[j].Is(")")) depth--;
+        else if (depth == 0 && (t[j].Up == "FROM" || t[j].Up == "WHERE" || t[j].Up == "GROUP" || t[j].Up == "ORDER")) { fromAt = j; break; }
+      }
+      List<KeyValuePair<int, int>> items = SqlText.Split(t, i + 1, fromAt, ",");
+      var names = new List<string>();
+      var exprs = new List<string>();
+      foreach (KeyValuePair<int, int> item in items)
+      {
+        if (t[item.Key].Kind != SqlTokKind.Var || !t[item.Key + 1].Is("="))
+          throw new StoreSqlException("A SELECT statement that assigns a value to a variable must not be combined with data-retrieval operations.", null);
+        names.Add(t[item.Key].Text);
+        exprs.Add(SqlText.ToSqlite(t, item.Key + 2, item.Value, IsTextColumn));
+      }
+      Load(t, i, end);
+      string sql = "SELECT " + string.Join(", ", exprs) + " " + SqlText.ToSqlite(t, fromAt, end, IsTextColumn);
+      using (SqliteCommand cmd = Command(sql, t, i, end))
+      using (SqliteDataReader r = cmd.ExecuteReader())
+        while (r.Read())
+          for (int c = 0; c < names.Count; c++) mVars[names[c]] = Value(r.GetValue(c));
+    }
+
+    void Exec(List<SqlTok> t, int from, int to)
+    {
+      if (from + 1 < to && t[from].Kind == SqlTokKind.Var && t[from + 1].Is("=")) from += 2;
+      var name = new System.Text.StringBuilder();
+      int i = from;
+      while (i < to && (t[i].IsName || t[i].Is(".")))
+      {
+        if (!(t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < to && t[i + 1].Is("."))) name.Append(t[i].Text);
+        i++;
+      }
+      string proc = name.ToString().TrimStart('.');
+      if (proc.Equals("sp_msforeachtable", StringComparison.OrdinalIgnoreCase) || proc.Equals("sp_updatestats", StringComparison.OrdinalIgnoreCase))
+      {
+        string command = string.Join(" ", t.Skip(i).Take(to - i).Where(x => x.Kind == SqlTokKind.Str || x.Kind == SqlTokKind.Quoted).Select(x => x.Text));
+        if (proc.Equals("sp_updatestats", StringComparison.OrdinalIgnoreCase) || IsUpkeep(SqlText.Tokens(command.Replace("?", "T"))))
+          return;
+      }
+      throw new StoreSqlException("Could not find stored procedure '" + proc + "'.", null);
+    }
+
+    /// <summary>Commands that only keep a SQL Server in order (constraint checks, indexes, statistics):
+    /// the in-process store always enforces its own constraints, so they have nothing to do.</summary>
+    static bool IsUpkeep(List<SqlTok> t)
+    {
+      if (t.Count == 0) return true;
+      string text = " " + string.Join(" ", t.Select(x => x.Kind == SqlTokKind.Word ? x.Up : x.Kind == SqlTokKind.Op ? x.Text : "X")) + " ";
+      string u = t[0].Up;
+      if (u == "DBCC" || u == "SET" && t.Count > 1 && t[1].Kind == SqlTokKind.Word) return true;
+      if (text.StartsWith(" UPDATE STATISTICS ") || text.StartsWith(" ALTER INDEX ") || text.StartsWith(" DROP INDEX ")
+          || text.StartsWith(" CREATE STATISTICS ") || text.StartsWith(" DROP STATISTICS ")) return true;
+      if (u == "CREATE" && (text.Contains(" INDEX ") && !text.Contains(" TABLE "))) return true;
+      if (text.StartsWith(" ALTER TABLE "))
+        return text.Contains(" CHECK CONSTRAINT ") || text.Contains(" NOCHECK ") || text.Contains(" SET ( ")
+          || text.Contains(" ADD CONSTRAINT ") || text.Contains(" ADD DEFAULT ") || text.Contains(" DROP CONSTRAINT ")
+          || text.Contains(" ADD PRIMARY KEY ") || text.Contains(" ADD FOREIGN KEY ") || text.Contains(" ADD CHECK ")
+          || text.Contains(" ENABLE TRIGGER ") || text.Contains(" DISABLE TRIGGER ") || text.Contains(" REBUILD ");
+      return false;
+    }
+
+    void Ddl(List<SqlTok> t, int i, int end)
+    {
+      List<SqlTok> part = t.Skip(i).Take(end - i).ToList();
+      if (IsUpkeep(part)) return;
+      if (t[i].Up == "TRUNCATE" && i + 2 < end && t[i + 1].Up == "TABLE")
+      {
+        var del = new List<SqlTok> { new SqlTok(SqlTokKind.Word, "DELETE"), new SqlTok(SqlTokKind.Word, "FROM") };
+        del.AddRange(t.Skip(i + 2).Take(end - i - 2));
+        RunSql(del, 0, del.Count);
+        return;
+      }
+      if (t[i].Up == "CREATE" && i + 2 < end && t[i + 1].Up == "TABLE")
+      {
+        CreateTable(t, i + 2, end);
+        return;
+      }
+      if (t[i].Up == "ALTER" && i + 3 < end && t[i + 1].Up == "TABLE")
+      {
+        int j = i + 2;
+        TableName(t, ref j, end);
+        if (j < end && t[j].Up == "ADD")
+        {
+          AddColumns(t, i + 2, end);
+          return;
+        }
+      }
+      if (t[i].Up == "ALTER" && i + 5 < end && t[i + 1].Up == "TABLE" && Enumerable.Range(i + 3, end - i - 3).Any(j => t[j].Up == "ALTER" && j + 1 < end && t[j + 1].Up == "COLUMN"))
+        return; // a column's type is its entity's
+      throw new StoreSqlException("The in-process data server keeps the tables of the entity model: '"
+        + string.Join(" ", part.Take(4).Select(x => x.Text)) + " ...' is not run here.", null);
+    }
+
+    /// <summary>The table name at i (dbo. skipped); i moves past it.</summary>
+    static string TableName(List<SqlTok> t, ref int i, int end)
+    {
+      if (i + 1 < end && t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 1].Is(".")) i += 2;
+      if (i >= end || !t[i].IsName) throw new StoreSqlException("Incorrect syntax: a table name is missing.", null);
+      return t[i++].Text;
+    }
+
+    /// <summary>CREATE TABLE makes the store's table (where it has none): its columns and primary key.</summary>
+    void CreateTable(List<SqlTok> t, int i, int end)
+    {
+      string name = TableName(t, ref i, end);
+      if (i >= end || !t[i].Is("(")) throw new StoreSqlException("Incorrect syntax near '" + name + "'.", null);
+      int close = SqlText.Close(t, i, end);
+      if (StoreTable(name) != null) throw new StoreSqlException("There is already an object named '" + name + "' in the database.", null);
+      var table = new DataTable(name);
+      var keys = new List<string>();
+      foreach (KeyValuePair<int, int> part in SqlText.Split(t, i + 1, close - 1, ","))
+      {
+        int s = part.Key;
+        if (s >= part.Value) continue;
+        string u = t[s].Up;
+        if (u == "CONSTRAINT" || u == "PRIMARY" || u == "UNIQUE" || u == "FOREIGN" || u == "CHECK")
+        {
+          int pk = Enumerable.Range(s, part.Value - s).FirstOrDefault(j => t[j].Up == "KEY" && t[j - 1].Up == "PRIMARY");
+          if (pk > 0)
+          {
+            int open = Enumerable.Range(pk, part.Value - pk).First(j => t[j].Is("("));
+            foreach (KeyValuePair<int, int> k in SqlText.Split(t, open + 1, SqlText.Close(t, open, part.Value) - 1, ",")) keys.Add(t[k.Key].Text);
+          }
+          continue;
+        }
+        table.Columns.Add(t[s].Text, SqlType(t, s + 1, part.Value));
+        for (int j = s + 1; j + 1 < part.Value; j++)
+          if (t[j].Up == "PRIMARY" && t[j + 1].Up == "KEY") keys.Add(t[s].Text);
+      }
+      if (keys.Count > 0) table.PrimaryKey = keys.Select(k => table.Columns[k]).ToArray();
+      mStore.Data.Tables.Add(table);
+      mSchemaChanged = true;
+    }
+
+    /// <summary>ALTER TABLE ... ADD column type[, ...]: the store's table gets the columns it lacks.</summary>
+    void AddColumns(List<SqlTok> t, int i, int end)
+    {
+      string name = TableName(t, ref i, end);
+      DataTable st = StoreTable(name);
+      if (st == null) throw new StoreSqlException("Cannot find the object \"" + name + "\" because it does not exist or you do not have permissions.", null);
+      while (i < end && t[i].Up != "ADD") i++;
+      foreach (KeyValuePair<int, int> part in SqlText.Split(t, i + 1, end, ","))
+      {
+        int s = part.Key;
+        if (s >= part.Value || !t[s].IsName) continue;
+        if (st.Columns.Contains(t[s].Text)) throw new StoreSqlException("Column names in each table must be unique. Column name '" + t[s].Text + "' in table '" + name + "' is specified more than once.", null);
+        st.Columns.Add(t[s].Text, SqlType(t, s + 1, part.Value));
+      }
+      mLoaded.Remove(name);
+      mSchemaChanged = true;
+    }
+
+    /// <summary>The .NET type of a SQL Server column type.</summary>
+    static Type SqlType(List<SqlTok> t, int i, int end)
+    {
+      string u = i < end ? t[i].Text.ToLowerInvariant() : "";
+      switch (u)
+      {
+        case "bigint": return typeof(long);
+        case "int": return typeof(int);
+        case "smallint": return typeof(short);
+        case "tinyint": return typeof(byte);
+        case "bit": return typeof(bool);
+        case "decimal": case "numeric": case "money": case "smallmoney": return typeof(decimal);
+        case "float": return typeof(double);
+        case "real": return typeof(float);
+        case "date": case "datetime": case "datetime2": case "smalldatetime": case "datetimeoffset": return typeof(DateTime);
+        case "uniqueidentifier": return typeof(Guid);
+        case "varbinary": case "binary": case "image": case "timestamp": case "rowversion": return typeof(byte[]);
+        case "time": return typeof(TimeSpan);
+        default: return typeof(string);
+      }
+    }
+
+    void RunSql(List<SqlTok> t, int i, int end)
+    {
+      Load(t, i, end);
+      string sql = SqlText.ToSqlite(t, i, end, IsTextColumn);
+      string u = t[i].Up;
+      using (SqliteCommand cmd = Command(sql, t, i, end))
+      {
+        if (u == "INSERT" || u == "UPDATE" || u == "DELETE" || u == "MERGE")
+        {
+          mAffected = cmd.ExecuteNonQuery();
+          MarkWritten(t, i, end);
+          return;
+        }
+        using (SqliteDataReader r = cmd.ExecuteReader())
+        {
+          if (r.FieldCount == 0) return;
+          DataTable rows = Read(r);
+          if (mResult == null) mResult = rows;
+        }
+      }
+    }
+
+    void MarkWritten(List<SqlTok> t, int i, int end)
+    {
+      int j = i + 1;
+      while (j < end && (t[j].Up == "INTO" || t[j].Up == "FROM" || t[j].Up == "TOP")) j++;
+      if (j + 1 < end && t[j].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[j + 1].Is(".")) j += 2;
+      if (j < end && mLoaded.ContainsKey(t[j].Text))
+      {
+        mWritten.Add(t[j].Text);
+        return;
+      }
+      // UPDATE alias ... FROM: every table the statement names may have changed.
+      foreach (string n in SqlText.Names(t, i, end)) if (mLoaded.ContainsKey(n)) mWritten.Add(n);
+    }
+
+    SqliteCommand Command(string sql, List<SqlTok> t, int from, int to)
+    {
+      SqliteCommand cmd = mCon.CreateCommand();
+      cmd.CommandText = sql;
+      var bound = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+      for (int i = from; i < to; i++)
+      {
+        if (t[i].Kind != SqlTokKind.Var || t[i].Text.StartsWith("@@") || !bound.Add(t[i].Text)) continue;
+        object v;
+        if (!mVars.TryGetValue(t[i].Text, out v))
+          throw new StoreSqlException("Must declare the scalar variable \"" + t[i].Text + "\".", null);
+        cmd.Parameters.AddWithValue(t[i].Text, ToSqlite(v));
+      }
+      return cmd;
+    }
+
+    // ---- tables ----
+
+    static readonly object sTypesLock = new object();
+    static Dictionary<string, Type> sEntityTypes;
+    static int sAssemblyCount;
+
+    /// <summary>The entity types of the loaded assemblies, by name: each is a table of the data server.</summary>
+    static Dictionary<string, Type> EntityTypes()
+    {
+      lock (sTypesLock)
+      {
+        Assembly[] all = AppDomain.CurrentDomain.GetAssemblies();
+        if (sEntityTypes != null && all.Length == sAssemblyCount) return sEntityTypes;
+        var map = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+        Assembly own = typeof(Entity).Assembly;
+        foreach (Assembly a in all)
+        {
+          if (a.IsDynamic || a != own && !a.GetReferencedAssemblies().Any(r => r.Name == own.GetName().Name)) continue;
+          Type[] types;
+          try { types = a.GetTypes(); }
+          catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(x => x != null).ToArray(); }
+          foreach (Type x in types)
+            if (x.IsClass && !x.IsAbstract && typeof(Entity).IsAssignableFrom(x) && !typeof(DynamicEntity).IsAssignableFrom(x)
+                && !x.ContainsGenericParameters && !map.ContainsKey(x.Name))
+              map[x.Name] = x;
+        }
+        sEntityTypes = map;
+        sAssemblyCount = all.Length;
+        return map;
+      }
+    }
+
+    /// <summary>The store's table of the name (widened to its entity type's columns), or null.</summary>
+    DataTable StoreTable(string name)
+    {
+      Type type;
+      DataTable st = mStore.Data.Tables[name];
+      if (EntityTypes().TryGetValue(name, out type) && type.Name.Equals(name, StringComparison.OrdinalIgnoreCase))
+        return mStore.TableFor(new EntityTable(type));
+      return st;
+    }
+
+    /// <summary>Copies each table that t[from, to) names, and not yet copied, into the SQLite database.</summary>
+    void Load(List<SqlTok> t, int from, int to)
+    {
+      foreach (string name in SqlText.Names(t, from, to).Distinct(StringComparer.OrdinalIgnoreCase).ToList())
+      {
+        if (mLoaded.ContainsKey(name)) continue;
+        if (name.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase))
+        {
+          LoadInformationSchema();
+          continue;
+        }
+        DataTable st = StoreTable(name);
+        if (st == null) continue;
+        LoadTable(name, st);
+      }
+    }
+
+    void LoadTable(string name, DataTable st)
+    {
+      DataColumn[] cols = st.Columns.Cast<DataColumn>().ToArray();
+      var ddl = new System.Text.StringBuilder("CREATE TABLE \"" + name + "\" (");
+      ddl.Append(string.Join(", ", cols.Select(c => "\"" + c.ColumnName + "\" " + Decl(c.DataType))));
+      if (st.PrimaryKey.Length > 0)
+        ddl.Append(", PRIMARY KEY (").Append(string.Join(", ", st.PrimaryKey.Select(c => "\"" + c.ColumnName + "\""))).Append(")");
+      ddl.Append(")");
+      DataRow[] rows = st.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+      using (SqliteTransaction tx = mCon.BeginTransaction())
+      {
+        using (SqliteCommand cmd = mCon.CreateCommand())
+        {
+          cmd.Transaction = tx;
+          cmd.CommandText = ddl.ToString();
+          cmd.ExecuteNonQuery();
+        }
+        using (SqliteCommand ins = mCon.CreateCommand())
+        {
+          ins.Transaction = tx;
+          ins.CommandText = "INSERT INTO \"" + name + "\" (rowid" + string.Concat(cols.Select(c => ", \"" + c.ColumnName + "\""))
+            + ") VALUES ($r" + string.Concat(cols.Select((c, x) => ", $p" + x)) + ")";
+          SqliteParameter rowid = ins.Parameters.Add("$r", SqliteType.Integer);
+          SqliteParameter[] ps = cols.Select((c, x) => ins.Parameters.Add("$p" + x, SqliteType.Text)).ToArray();
+          for (int r = 0; r < rows.Length; r++)
+          {
+            rowid.Value = (long)(r + 1);
+            for (int c = 0; c < cols.Length; c++)
+            {
+              object v = ToSqlite(rows[r][cols[c]]);
+              ps[c].SqliteType = v is long ? SqliteType.Integer : v is double ? SqliteType.Real : v is byte[] ? SqliteType.Blob : SqliteType.Text;
+              ps[c].Value = v;
+            }
+            ins.ExecuteNonQuery();
+          }
+        }
+        tx.Commit();
+      }
+      mLoaded[name] = new Loaded { Store = st, Rows = rows, Columns = cols.Select(c => c.ColumnName).ToArray() };
+    }
+
+    static readonly Dictionary<Type, string> sSqlTypeNames = new Dictionary<Type, string>
+    {
+      { typeof(int), "int" }, { typeof(long), "bigint" }, { typeof(short), "smallint" }, { typeof(byte), "tinyint" }, { typeof(bool), "bit" },
+      { typeof(decimal), "decimal" }, { typeof(double), "float" }, { typeof(float), "real" }, { typeof(DateTime), "datetime" },
+      { typeof(Guid), "uniqueidentifier" }, { typeof(byte[]), "varbinary" }, { typeof(TimeSpan), "time" }, { typeof(string), "varchar" }
+    };
+
+    /// <summary>INFORMATION_SCHEMA's TABLES, COLUMNS and TABLE_CONSTRAINTS (primary keys) over the store's
+    /// tables and the entity model's.</summary>
+    void LoadInformationSchema()
+    {
+      mLoaded["INFORMATION_SCHEMA"] = null;
+      var tables = new List<DataTable>();
+      var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+      foreach (DataTable st in mStore.Data.Tables)
+        if (names.Add(st.TableName)) tables.Add(StoreTable(st.TableName) ?? st);
+      foreach (string name in EntityTypes().Keys.ToList())
+        if (names.Add(name)) tables.Add(new EntityTable(EntityTypes()[name]));
+      using (SqliteTransaction tx = mCon.BeginTransaction())
+      {
+        Action<string, object[]> exec = (sql, args) =>
+        {
+          using (SqliteCommand cmd = mCon.CreateCommand())
+          {
+            cmd.Transaction = tx;
+            cmd.CommandText = sql;
+            for (int a = 0; a < args.Length; a++) cmd.Parameters.AddWithValue("$" + a, args[a]);
+            cmd.ExecuteNonQuery();
+          }
+        };
+        string text = " NVARCHAR COLLATE " + SqlFunctions.Collation;
+        exec("ATTACH DATABASE ':memory:' AS INFORMATION_SCHEMA", new object[0]);
+        exec("CREATE TABLE INFORMATION_SCHEMA.TABLES (TABLE_CATALOG" + text + ", TABLE_SCHEMA" + text + ", TABLE_NAME" + text + ", TABLE_TYPE" + text + ")", new object[0]);
+        exec("CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG" + text + ", TABLE_SCHEMA" + text + ", TABLE_NAME" + text + ", COLUMN_NAME" + text
+          + ", ORDINAL_POSITION INT32, IS_NULLABLE" + text + ", DATA_TYPE" + text + ")", new object[0]);
+        exec("CREATE TABLE INFORMATION_SCHEMA.TABLE_CONSTRAINTS (CONSTRAINT_CATALOG" + text + ", CONSTRAINT_SCHEMA" + text + ", CONSTRAINT_NAME" + text
+          + ", TABLE_CATALOG" + text + ", TABLE_SCHEMA" + text + ", TABLE_NAME" + text + ", CONSTRAINT_TYPE" + text + ")", new object[0]);
+        foreach (DataTable st in tables)
+        {
+          exec("INSERT INTO INFORMATION_SCHEMA.TABLES VALUES ('Store', 'dbo', $0, 'BASE TABLE')", new object[] { st.TableName });
+          int pos = 0;
+          foreach (DataColumn c in st.Columns)
+          {
+            string type;
+            sSqlTypeNames.TryGetValue(c.DataType, out type);
+            exec("INSERT INTO INFORMATION_SCHEMA.COLUMNS VALUES ('Store', 'dbo', $0, $1, $2, $3, $4)",
+              new object[] { st.TableName, c.ColumnName, (long)++pos, st.PrimaryKey.Contains(c) ? "NO" : "YES", type ?? "varchar" });
+          }
+          if (st.PrimaryKey.Length > 0)
+            exec("INSERT INTO INFORMATION_SCHEMA.TABLE_CONSTRAINTS VALUES ('Store', 'dbo', $0, 'Store', 'dbo', $1, 'PRIMARY KEY')", new object[] { "PK_" + st.TableName, st.TableName });
+        }
+        tx.Commit();
+      }
+    }
+
+    bool IsTextColumn(string name)
+    {
+      bool text = false;
+      foreach (Loaded l in mLoaded.Values)
+      {
+        if (l == null) continue;
+        DataColumn c = l.Store.Columns[name];
+        if (c == null) continue;
+        if (c.DataType != typeof(string)) return false;
+        text = true;
+      }
+      return text;
+    }
+
+    /// <summary>Puts what the batch changed in the written tables back into the store, then saves it.</summary>
+    void WriteBack()
+    {
+      if (mWritten.Count == 0)
+      {
+        if (mSchemaChanged) mStore.Save();
+        return;
+      }
+      foreach (string name in mWritten)
+      {
+        Loaded l = mLoaded[name];
+        DataTable st = l.Store;
+        var seen = new bool[l.Rows.Length];
+        using (SqliteCommand cmd = mCon.CreateCommand())
+        {
+          cmd.CommandText = "SELECT rowid" + string.Concat(l.Columns.Select(c => ", \"" + c + "\"")) + " FROM \"" + name + "\"";
+          using (SqliteDataReader r = cmd.ExecuteReader())
+            while (r.Read())
+            {
+              long id = r.GetInt64(0);
+              DataRow row;
+              if (id >= 1 && id <= l.Rows.Length)
+              {
+                row = l.Rows[id - 1];
+                seen[id - 1] = true;
+              }
+              else row = st.NewRow();
+              for (int c = 0; c < l.Columns.Length; c++)
+              {
+                DataColumn col = st.Columns[l.Columns[c]];
+                object v = FromSqlite(r.GetValue(c + 1), col.DataType);
+                if (!Equals(row[col], v)) row[col] = v;
+              }
+              if (row.RowState == DataRowState.Detached)
+              {
+                FillKeys(st, row);
+                st.Rows.Add(row);
+              }
+            }
+        }
+        for (int x = 0; x < seen.Length; x++)
+          if (!seen[x]) l.Rows[x].Delete();
+      }
+      mStore.Data.AcceptChanges();
+      mStore.Save();
+    }
+
+    /// <summary>A new row's key left empty gets what the data server would give it: the next id, or a new GUID.</summary>
+    void FillKeys(DataTable st, DataRow row)
+    {
+      foreach (DataColumn k in st.PrimaryKey)
+      {
+        if (row[k] != DBNull.Value) continue;
+        if (k.DataType == typeof(Guid)) row[k] = Guid.NewGuid();
+        else if (QueryEval.IsNumber(Activator.CreateInstance(k.DataType)))
+          row[k] = Convert.ChangeType(mStore.NextId(st, k.ColumnName, 0), k.DataType, Inv);
+        else throw new StoreSqlException("Cannot insert the value NULL into column '" + k.ColumnName + "', table '" + st.TableName + "'; column does not allow nulls. INSERT fails.", null);
+      }
+    }
+
+    // ---- values ----
+
+    static readonly Dictionary<Type, string> sDecl = new Dictionary<Type, string>
+    {
+      { typeof(int), "INT32" }, { typeof(long), "INT64" }, { typeof(short), "INT16" }, { typeof(byte), "TINYINT" },
+      { typeof(bool), "BITINT" }, { typeof(decimal), "DECIMAL_REAL" }, { typeof(double), "DOUBLE" }, { typeof(float), "FLOAT" },
+      { typeof(DateTime), "DATETIME_TEXT" }, { typeof(Guid), "GUID_TEXT" }, { typeof(byte[]), "BLOB" }, { typeof(TimeSpan), "TIME_TEXT" }
+    };
+
+    static string Decl(Type t)
+    {
+      string d;
+      if (sDecl.TryGetValue(t, out d)) return d;
+      return "NVARCHAR COLLATE " + SqlFunctions.Collation;
+    }
+
+    static Type TypeOfDecl(string decl)
+    {
+      if (string.IsNullOrEmpty(decl)) return null;
+      if (decl.Equals("NVARCHAR", StringComparison.OrdinalIgnoreCase)) return typeof(string);
+      foreach (KeyValuePair<Type, string> p in sDecl)
+        if (p.Value.Equals(decl, StringComparison.OrdinalIgnoreCase)) return p.Key;
+      return null;
+    }
+
+    internal static object ToSqlite(object v)
+    {
+      if (v == null || v == DBNull.Value) return DBNull.Value;
+      if (v is DateTime) return SqlText.FormatDate((DateTime)v);
+      if (v is bool) return (bool)v ? 1L : 0L;
+      if (v is Guid) return v.ToString();
+      if (v is decimal || v is float) return Convert.ToDouble(v, Inv);
+      if (v is Enum) return Convert.ToInt64(v, Inv);
+      if (v is int || v is short || v is byte || v is uint || v is ushort || v is sbyte) return Convert.ToInt64(v, Inv);
+      if (v is TimeSpan) return ((TimeSpan)v).ToString();
+      if (v is char) return v.ToString();
+      return v;
+    }
+
+    static object Value(object v)
+    {
+      return v == null || v is DBNull ? null : v;
+    }
+
+    internal static object FromSqlite(object v, Type type)
+    {
+      if (v == null || v is DBNull) return DBNull.Value;
+      if (type == typeof(object) || type.IsInstanceOfType(v) && type != typeof(string)) return v;
+      if (type == typeof(string))
+        return v is double ? ((double)v).ToString("R", Inv) : v is byte[] ? Convert.ToBase64String((byte[])v) : Convert.ToString(v, Inv);
+      if (type == typeof(DateTime)) return SqlFunctions.Date(v).Value;
+      if (type == typeof(Guid)) return v is byte[] ? new Guid((byte[])v) : new Guid(Convert.ToString(v, Inv));
+      if (type == typeof(bool))
+      {
+        string s = v as string;
+        if (s != null && (s.Equals("true", StringComparison.OrdinalIgnoreCase) || s.Equals("false", StringComparison.OrdinalIgnoreCase)))
+          return s.Equals("true", StringComparison.OrdinalIgnoreCase);
+        return Convert.ToDouble(v, Inv) != 0;
+      }
+      if (type == typeof(TimeSpan)) return TimeSpan.Parse(Convert.ToString(v, Inv), Inv);
+      if (type == typeof(byte[])) return v as byte[] ?? System.Text.Encoding.UTF8.GetBytes(Convert.ToString(v, Inv));
+      if (v is string)
+      {
+        decimal d = decimal.Parse((string)v, NumberStyles.Any, Inv);
+        return Convert.ChangeType(d, type, Inv);
+      }
+      if (v is double && (type == typeof(int) || type == typeof(long) || type == typeof(short) || type == typeof(byte)))
+        v = Math.Truncate((double)v);
+      return Convert.ChangeType(v, type, Inv);
+    }
+
+    /// <summary>A result set as a table: a column that comes from a table keeps that column's type; a
+    /// computed one takes the type its values have (whole numbers Int32 where they fit, else Int64;
+    /// other numbers Decimal; text in the stored date form DateTime).</summary>
+    static DataTable Read(SqliteDataReader r)
+    {
+      int n = r.FieldCount;
+      var decls = new string[n];
+      for (int c = 0; c < n; c++)
+      {
+        try { decls[c] = r.GetDataTypeName(c); }
+        catch (Exception) { }
+      }
+      var raw = new List<object[]>();
+      while (r.Read())
+      {
+        var values = new object[n];
+        r.GetValues(values);
+        raw.Add(values);
+      }
+      var table = new DataTable("Result") { Locale = Inv };
+      var types = new Type[n];
+      for (int c = 0; c < n; c++)
+      {
+        Type t = TypeOfDecl(decls[c]) ?? Infer(raw.Select(v => v[c]));
+        types[c] = t;
+        string name = r.GetName(c);
+        if (string.IsNullOrEmpty(name)) name = "Column" + (c + 1);
+        string unique = name;
+        for (int x = 1; table.Columns.Contains(unique); x++) unique = name + x;
+        table.Columns.Add(unique, t);
+      }
+      table.BeginLoadData();
+      foreach (object[] values in raw)
+        table.Rows.Add(values.Select((v, c) => FromSqlite(v, types[c])).ToArray());
+      table.EndLoadData();
+      return table;
+    }
+
+    static readonly System.Text.RegularExpressions.Regex sStoredDate =
+      new System.Text.RegularExpressions.Regex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}(\.\d{1,7})?$");
+
+    static Type Infer(IEnumerable<object> values)
+    {
+      List<object> vs = values.Where(v => v != null && !(v is DBNull)).ToList();
+      if (vs.Count == 0) return typeof(string);
+      if (vs.All(v => v is long)) return vs.All(v => (long)v >= int.MinValue && (long)v <= int.MaxValue) ? typeof(int) : typeof(long);
+      if (vs.All(v => v is long || v is double)) return typeof(decimal);
+      if (vs.All(v => v is string && sStoredDate.IsMatch((string)v))) return typeof(DateTime);
+      if (vs.All(v => v is byte[])) return typeof(byte[]);
+      return typeof(string);
+    }
+  }
+}

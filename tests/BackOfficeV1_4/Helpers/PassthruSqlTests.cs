@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using BackOfficeV1_4;
+using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.Helper_Classes.InvClasses;
+using BackOfficeV1_4.InvForms;
+using IdeaBlade.Persistence;
+using Model;
+using Xunit;
+
+namespace Tests.BackOfficeV1_4.Helpers
+{
+    /// <summary>
+    /// SQL text that the head office sends through the persistence layer runs in process over the
+    /// store: the employee user-name check reads it, the brand list writes it (and makes its table).
+    /// </summary>
+    [Collection("Screens")]
+    public class PassthruSqlTests : OwnDataFolder
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static void WithCompany(Action test)
+        {
+            PersistenceManager oldPersMgr = Form1.mPersMgr;
+            Form1.mPersMgr = new PersistenceManager();
+            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.CompanySettings");
+            object companySettings = settings.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            object oldCompanyCode = settings.GetProperty("CompanyCode").GetValue(companySettings);
+            settings.GetProperty("CompanyCode").SetValue(companySettings, 1L);
+            try { test(); }
+            finally
+            {
+                settings.GetProperty("CompanyCode").SetValue(companySettings, oldCompanyCode);
+                Form1.mPersMgr = oldPersMgr;
+            }
+        }
+
+        [Fact]
+        public void TheUserNameCheckRefusesATakenName()
+        {
+            WithCompany(() =>
+            {
+                PersistenceManager pm = Form1.mPersMgr;
+                foreach (var (id, name) in new[] { (1L, "admin"), (2L, "clerk") })
+                {
+                    Employee emp = pm.CreateEntity<Employee>();
+                    emp.EmployeeId = id; emp.CompanyCode = 1; emp.UserName = name; emp.Inactive = false;
+                    pm.AddEntity(emp);
+                }
+                pm.SaveChanges();
+
+                Assert.True(cEmployee.checkUsernameExists(pm, "Admin", 2));
+                Assert.False(cEmployee.checkUsernameExists(pm, "admin", 1));
+                Assert.False(cEmployee.checkUsernameExists(pm, "o'neil", 2));
+            });
+        }
+
+        [Fact]
+        public void TheBrandListSavesAndListsBrands()
+        {
+            WithCompany(() =>
+            {
+                using (var form = new xInvBrandList())
+                {
+                    MethodInfo load = typeof(xInvBrandList).GetMethod("LoadData", Private);
+                    FieldInfo brands = typeof(xInvBrandList).GetField("mBrands", Private);
+                    Action<string> click = name => typeof(xInvBrandList).GetMethod(name, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                    load.Invoke(form, null);
+                    Assert.Empty((List<cInvBrandItem>)brands.GetValue(form));
+
+                    click("buttonAdd_Click");
+                    click("buttonAdd_Click");
+                    ((List<cInvBrandItem>)brands.GetValue(form))[0].Brand = "Zeta";
+                    ((List<cInvBrandItem>)brands.GetValue(form))[1].Brand = "Kid's Wear";
+                    click("buttonSave_Click");
+
+                    List<cInvBrandItem> saved = (List<cInvBrandItem>)brands.GetValue(form);
+                    Assert.Equal(new[] { "Kid's Wear", "Zeta" }, saved.Select(b => b.Brand));
+                    Assert.All(saved, b => Assert.NotEqual("", b.GUID));
+
+                    saved[0].markDelete = true;
+                    saved[1].Brand = "Zeta Sport";
+                    click("buttonSave_Click");
+
+                    List<cInvBrandItem> after = (List<cInvBrandItem>)brands.GetValue(form);
+                    Assert.Equal(new[] { "Zeta Sport" }, after.Select(b => b.Brand));
+                    Assert.Equal(saved[1].GUID, after[0].GUID);
+                }
+            });
+        }
+    }
+}
