@@ -1091,7 +1091,11 @@ namespace WindowsApplication2
 
         private RdbQuery BuildOldReceiveQuery()
         {
-            RdbQuery qry = BuildOldQuery(typeof(ReceivingHeader), ReceivingHeaderDataRow.ModifyDateEntityColumn, mOldReceiveCutoff, mOldReceiveEnd);
+            // A receiving header holds no company code (its store's LocationId is the company's).
+            RdbQuery qry = new RdbQuery(typeof(ReceivingHeader));
+            qry.AddClause(ReceivingHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.LE, mOldReceiveCutoff);
+            qry.AddClause(ReceivingHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GE, mOldReceiveEnd);
+            qry.AddOrderBy(ReceivingHeaderDataRow.ModifyDateEntityColumn, ListSortDirection.Descending);
             qry.AddSpan(EntityRelations.ReceivingHeader_ReceivingDetail);
             return qry;
         }

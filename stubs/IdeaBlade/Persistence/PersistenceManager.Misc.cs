@@ -164,6 +164,8 @@ namespace IdeaBlade.Persistence
       DataTable result;
       try
       {
+        if (!IsConnected)
+          throw new PersistenceServerException("DataSource fetch strategies are not allowed when disconnected.", null, PersistenceFailure.Connection);
         result = StoreSql.Run(query.SqlText).Rows;
       }
       catch (Exception ex)

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IdeaBlade.Persistence;
@@ -27,17 +28,23 @@ namespace Tests.WindowsApplication2.Start
             pm.AddEntity(emp);
             CommonUser.CurrentUser = emp;
 
+            var errors = new System.Collections.Generic.List<string>();
+            EventHandler<GetEntitiesCompletedEventArgs> watch = (s, e) => { if (e.Error != null) errors.Add(e.UserState + ": " + e.Error.Message); };
             using (var form = new xMainForm())
             {
+                var pms = typeof(xMainForm).GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                    .Where(f => f.FieldType == typeof(PersistenceManager)).Select(f => (PersistenceManager)f.GetValue(form)).Where(p => p != null).Distinct().ToList();
+                foreach (var p in pms) p.GetEntitiesCompleted += watch;
                 typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                Assert.True(CompanySettings.Default.Connected);
+                Assert.True(CompanySettings.Default.Connected, "login: " + string.Join("; ", errors));
 
                 // The background queries answer on the form's thread within a few seconds.
-                var watch = Stopwatch.StartNew();
-                while (watch.ElapsedMilliseconds < 4000 && CompanySettings.Default.Connected) Application.DoEvents();
+                var clock = Stopwatch.StartNew();
+                while (clock.ElapsedMilliseconds < 4000 && CompanySettings.Default.Connected) Application.DoEvents();
 
-                Assert.True(CompanySettings.Default.Connected);
+                Assert.True(CompanySettings.Default.Connected, string.Join("; ", errors));
                 Assert.Equal("Connected", ((Control)typeof(xMainForm).GetField("mConnectionStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text);
+                foreach (var p in pms) p.GetEntitiesCompleted -= watch;
                 form.Close();
             }
             CommonUser.CurrentUser = null;

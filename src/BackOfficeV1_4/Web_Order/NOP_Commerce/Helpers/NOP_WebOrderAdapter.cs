@@ -164,6 +164,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                     tempWebOrderDetail.WebOrderHeaderId = tempWOH?.Id;
                     tempWebOrderDetail.CompanyCode = cCompany.CompanyCode;
                     tempWebOrderDetail.ProductSku = item?.Sku;
+                    tempWebOrderDetail.ItemSku = tempInventory.Sku;
                     tempWebOrderDetail.ProductId = item?.ProductId.ToString();
                     tempWebOrderDetail.Price = Decimal.Parse(item.UnitPrice.Replace("$", "")?? "0");
                     tempWebOrderDetail.InvWebField = tempInvWebField;
