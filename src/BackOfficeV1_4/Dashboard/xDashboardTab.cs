@@ -10,7 +10,7 @@ namespace BackOfficeV1_4.Dashboard
 {
     /// <summary>
     /// The sales dashboard: the last seven days' sales of every active store, grouped as the
-    /// one-week sales report groups them, in a grid that fills the page.
+    /// one-week sales report groups them (by store and department), in a grid that fills the page.
     /// </summary>
     public class xDashboardTab : DevExpress.XtraTab.XtraTabPage
     {
@@ -26,6 +26,7 @@ namespace BackOfficeV1_4.Dashboard
             mTitle.Appearance.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             mGrid = new DevExpress.XtraGrid.GridControl();
             mGrid.Dock = DockStyle.Fill;
+            mGrid.MainView = new DevExpress.XtraGrid.Views.Grid.GridView(mGrid);
             this.Text = "Dashboard";
             this.Controls.Add(mGrid);
             this.Controls.Add(mTitle);
@@ -40,9 +41,18 @@ namespace BackOfficeV1_4.Dashboard
                 cFilters filters = new cFilters(start, DateTime.Today);
                 foreach (InvGroup store in cInvGroup.getActive(mPersMgr))
                     filters.InvGroupIds.Add(((InvGroupDataRow)store).InvGroupId);
+                // grouped by department (the filter's default): every department, as the report
+                // filters take them when none is ticked
+                foreach (Departments dept in cDepartment.getActive(mPersMgr))
+                {
+                    filters.DeptCodes.Add(dept.DepartmentCode);
+                    filters.Departments.Add(dept.Description);
+                }
                 cOneWeekSalesData data = cOneWeekSalesReport.RunReport(mPersMgr, filters);
                 mTitle.Text = "Sales " + data.TimePeriod;
-                mGrid.DataSource = data.mGroupData;
+                // the report's rows: one a store and department
+                mGrid.DataSource = data.mSalesByItem.OrderBy(r => r.StoreName).ThenBy(r => r.DepartmentName)
+                    .Select(r => new { Store = r.StoreName, Department = r.DepartmentName, r.Quantity, Sales = r.ExtPrice, Cost = r.ExtCost, r.Margin, r.OnHand }).ToList();
             }
             catch (Exception ex)
             {

@@ -17,8 +17,9 @@ using Model;
 namespace BackOfficeV1_4.Filters
 {
 	/// <summary>
-	/// Dialog that fills a cFilters with the chosen store ids and vendor codes for a report. No
-	/// ticked stores means all stores, and no ticked vendors means all vendors grouped by vendor.
+	/// Dialog that fills a cFilters with the chosen store ids, vendor codes and employee ids for a
+	/// report. No ticked stores means all stores, no ticked vendors means all vendors grouped by
+	/// vendor, and no ticked employees means all employees.
 	/// </summary>
 	public class xStoreFilter07 : XtraForm
 	{
@@ -35,6 +36,8 @@ namespace BackOfficeV1_4.Filters
 		private List<cCatgSelect> mCatg;
 
 		private List<cVendSelect> mVend;
+
+		private List<cEmpSelect> mEmp;
 
 		private SimpleButton buttonContinue;
 
@@ -85,6 +88,18 @@ namespace BackOfficeV1_4.Filters
 		private SimpleButton btnVendSelectNone;
 
 		private SimpleButton btnVendSelectAll;
+
+		private DevExpress.XtraTab.XtraTabPage tabEmployee;
+
+		private GridControl mEmpSelectGC;
+
+		private BindingSource mEmpSelectBS;
+
+		private GridView mEmpSelectGV;
+
+		private SimpleButton btnEmpSelectAll;
+
+		private SimpleButton btnEmpSelectNone;
 
 		private IContainer components;
 
@@ -143,6 +158,20 @@ namespace BackOfficeV1_4.Filters
 				// set.
 				xStoreFilter07.mReturn.FilterByType = cFilterByType.Vendor;
 			}
+			foreach (cEmpSelect emp in this.mEmp)
+			{
+				if (emp.Selected)
+				{
+					xStoreFilter07.mReturn.EmpCodes.Add(emp.EmployeeId);
+				}
+			}
+			if (xStoreFilter07.mReturn.EmpCodes.Count == 0)
+			{
+				foreach (cEmpSelect emp in this.mEmp)
+				{
+					xStoreFilter07.mReturn.EmpCodes.Add(emp.EmployeeId);
+				}
+			}
 			xStoreFilter07.mReturn.Result = ResultEnum.toReport;
 			this.Close();
 		}
@@ -193,6 +222,15 @@ namespace BackOfficeV1_4.Filters
 			this.mVendSelectGV.RefreshData();
 		}
 
+		private void ChangeEmpSelected(bool status)
+		{
+			foreach (cEmpSelect emp in this.mEmp)
+			{
+				emp.Selected = status;
+			}
+			this.mEmpSelectGV.RefreshData();
+		}
+
 		private void ChangeStoreSelected(bool status)
 		{
 			foreach (cStoreSelect cStoreSelect in this.mInvGroup)
@@ -241,6 +279,12 @@ namespace BackOfficeV1_4.Filters
 			this.mCatgSelectBS = new BindingSource(this.components);
 			this.btnVendSelectNone = new SimpleButton();
 			this.btnVendSelectAll = new SimpleButton();
+			this.tabEmployee = new DevExpress.XtraTab.XtraTabPage();
+			this.mEmpSelectGC = new GridControl();
+			this.mEmpSelectBS = new BindingSource(this.components);
+			this.mEmpSelectGV = new GridView();
+			this.btnEmpSelectAll = new SimpleButton();
+			this.btnEmpSelectNone = new SimpleButton();
 			((ISupportInitialize)this.mInvGroupGC).BeginInit();
 			((ISupportInitialize)this.mInvGroupBS).BeginInit();
 			((ISupportInitialize)this.mInvGroupGV).BeginInit();
@@ -332,10 +376,44 @@ namespace BackOfficeV1_4.Filters
 			this.mGroup_TC.Location = new System.Drawing.Point(5, 23);
 			this.mGroup_TC.Name = "mGroup_TC";
 			this.mGroup_TC.SelectedTabPage = this.tabVendor;
-			this.mGroup_TC.ShowTabHeader = DefaultBoolean.False;
+			this.mGroup_TC.ShowTabHeader = DefaultBoolean.True;
 			this.mGroup_TC.Size = new System.Drawing.Size(485, 456);
 			this.mGroup_TC.TabIndex = 49;
-			this.mGroup_TC.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.tabVendor });
+			this.mGroup_TC.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.tabVendor, this.tabEmployee });
+			this.tabEmployee.Controls.Add(this.btnEmpSelectNone);
+			this.tabEmployee.Controls.Add(this.btnEmpSelectAll);
+			this.tabEmployee.Controls.Add(this.mEmpSelectGC);
+			this.tabEmployee.Name = "tabEmployee";
+			this.tabEmployee.Size = new System.Drawing.Size(479, 450);
+			this.tabEmployee.Text = "Employee";
+			this.mEmpSelectGC.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			this.mEmpSelectGC.DataSource = this.mEmpSelectBS;
+			this.mEmpSelectGC.Location = new System.Drawing.Point(3, 3);
+			this.mEmpSelectGC.MainView = this.mEmpSelectGV;
+			this.mEmpSelectGC.Name = "mEmpSelectGC";
+			this.mEmpSelectGC.Size = new System.Drawing.Size(473, 415);
+			this.mEmpSelectGC.ViewCollection.AddRange(new BaseView[] { this.mEmpSelectGV });
+			this.mEmpSelectGV.Columns.AddRange(new GridColumn[]
+			{
+				new GridColumn { FieldName = "UserName", Caption = "User Name", Visible = true, VisibleIndex = 0, Width = 161, OptionsColumn = { AllowEdit = false } },
+				new GridColumn { FieldName = "Name", Caption = "Name", Visible = true, VisibleIndex = 1, Width = 161, OptionsColumn = { AllowEdit = false } },
+				new GridColumn { FieldName = "Selected", Caption = "Selected", Visible = true, VisibleIndex = 2, Width = 70, MaxWidth = 70, MinWidth = 70 }
+			});
+			this.mEmpSelectGV.GridControl = this.mEmpSelectGC;
+			this.mEmpSelectGV.Name = "mEmpSelectGV";
+			this.mEmpSelectGV.OptionsView.ShowGroupPanel = false;
+			this.btnEmpSelectAll.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.btnEmpSelectAll.Location = new System.Drawing.Point(3, 424);
+			this.btnEmpSelectAll.Name = "btnEmpSelectAll";
+			this.btnEmpSelectAll.Size = new System.Drawing.Size(75, 23);
+			this.btnEmpSelectAll.Text = "Select All";
+			this.btnEmpSelectAll.Click += (s, e) => this.ChangeEmpSelected(true);
+			this.btnEmpSelectNone.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.btnEmpSelectNone.Location = new System.Drawing.Point(84, 424);
+			this.btnEmpSelectNone.Name = "btnEmpSelectNone";
+			this.btnEmpSelectNone.Size = new System.Drawing.Size(75, 23);
+			this.btnEmpSelectNone.Text = "Select None";
+			this.btnEmpSelectNone.Click += (s, e) => this.ChangeEmpSelected(false);
 			this.tabVendor.Controls.Add(this.btnVendSelectNone);
 			this.tabVendor.Controls.Add(this.buttonVendSelectNone);
 			this.tabVendor.Controls.Add(this.btnVendSelectAll);
@@ -507,6 +585,12 @@ namespace BackOfficeV1_4.Filters
 				this.mVend.Add(new cVendSelect(vendor));
 			}
 			this.mVendSelectBS.DataSource = this.mVend;
+			this.mEmp = new List<cEmpSelect>();
+			foreach (Employee employee in cEmployee.getActive())
+			{
+				this.mEmp.Add(new cEmpSelect(employee));
+			}
+			this.mEmpSelectBS.DataSource = this.mEmp;
 			List<object> objs = new List<object>();
 			objs.Add(cCompany.Attribute2Label);
 			objs.Add(cCompany.Description2Label);

@@ -16,6 +16,7 @@ namespace BackOfficeV1_4.Helper_Classes
         public static DateTime ToDateTime(this object pValue) { return cConvert.ToDateTime(pValue); }
         public static DateTime? ToDateTimeVar(this object pValue) { return cConvert.ToDateTimeVar(pValue); }
         public static string ToShortDateString(this DateTime? pValue) { return cConvert.ToShortDateString(pValue); }
-        public static string ToUpperTrim(this object pValue) { return cString.ToUpperTrim(pValue); }
+        /// <summary>A null value (a tender with no offline card type, say) gives an empty string.</summary>
+        public static string ToUpperTrim(this object pValue) { return pValue == null ? string.Empty : cString.ToUpperTrim(pValue); }
     }
 }

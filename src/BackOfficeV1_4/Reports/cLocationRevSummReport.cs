@@ -79,6 +79,9 @@ namespace BackOfficeV1_4.Reports
                 {
                     dLocRevSums[locationId].Update(rHeader);
                 }
+                // its lines: taxable and non-taxable sales, line discounts, cost of goods
+                foreach (ReceiptDetail rDetail in rHeader.ReceiptDetails)
+                    dLocRevSums[locationId].Update(rDetail);
             }
 
             // process receipt tenders

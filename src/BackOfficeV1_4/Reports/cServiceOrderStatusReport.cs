@@ -58,6 +58,23 @@ namespace BackOfficeV1_4.Reports
                 {
                     findOrder = new cServiceOrderStatusData(data);
                     reportData.Add(findOrder);
+                    // the order's parts and labour, in total
+                    foreach (ServiceDetail part in data.ServiceDetails)
+                    {
+                        findOrder.PartsCost += part.ExtCost;
+                        findOrder.PartsPrice += part.ExtPrice ?? 0m;
+                        findOrder.PartsPriceOrig += (part.PriceOriginal ?? 0m) * (part.Quantity ?? 0);
+                    }
+                    foreach (ServiceWork work in data.ServiceWorks)
+                    {
+                        findOrder.LaborCost += work.LaborCostExt;
+                        findOrder.LaborPrice += work.PriceActual;
+                        findOrder.LaborPriceOrig += work.PriceEstimate;
+                    }
+                    findOrder.PartsMargin = findOrder.PartsPrice - findOrder.PartsCost;
+                    findOrder.PartsPriceVar = findOrder.PartsPrice - findOrder.PartsPriceOrig;
+                    findOrder.LaborMargin = findOrder.LaborPrice - findOrder.LaborCost;
+                    findOrder.LaborPriceVar = findOrder.LaborPrice - findOrder.LaborPriceOrig;
                 }
             }
             // Payments only update rows built by the loop above. A tender whose key has no row is

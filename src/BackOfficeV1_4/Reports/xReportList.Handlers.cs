@@ -113,7 +113,6 @@ namespace BackOfficeV1_4.Reports
             // the store choice has no dates of its own: the dates are asked first
             var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
             if (dates == null) return null;
-            if (last != null) dates.InvGroupIds = last.InvGroupIds;
             // a dialog closed without its buttons leaves the last choice; it must not run again
             dates.NextAction = Actions.None;
             var range = xStoreFilter.ShowForm(dates);
@@ -130,12 +129,32 @@ namespace BackOfficeV1_4.Reports
         /// <summary>The filters of a report (dates, stores, grouping); null when the user cancels.</summary>
         private static T Ask<T>(T last, Func<T, T> form) where T : cFilters
         {
-            if (last != null) last.Result = ResultEnum.cancel;
+            if (last != null)
+            {
+                last.Result = ResultEnum.cancel;
+                // the filter forms add the ticked choices to the lists they are given: a new run
+                // starts from empty lists, not from the last run's choices
+                last.InvGroupIds = new List<long>();
+                last.DeptCodes = new List<long>();
+                last.Departments = new List<string>();
+                last.CatgCodes = new List<string>();
+                last.VendCodes = new List<string>();
+                last.StyleDescriptions = new List<string>();
+                last.CustomerList = new List<long>();
+                last.EmpCodes = new List<long>();
+                last.FilterByType = cFilterByType.Department;
+            }
             var filters = form(last);
             return filters != null && filters.Result != ResultEnum.cancel ? filters : null;
         }
 
-        /// <summary>Dates, then the stores and grouping (departments, categories, vendors) of a report.</summary>
+        /// <summary>Dates, stores and the grouping by department, category or vendor (the ticked ones, else all of that kind).</summary>
+        private static cFilters AskGroups(cFilters last)
+        {
+            return Ask(last, xStoreFilter14.ShowForm);
+        }
+
+        /// <summary>Dates, then the stores, vendors and employees of a report.</summary>
         private static cFilters AskFilters(cFilters last)
         {
             var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
@@ -236,12 +255,29 @@ namespace BackOfficeV1_4.Reports
 
         private void tileSalesByDept_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(salesByDeptFilter);
+            var filters = AskGroups(salesByDeptFilter);
             if (filters == null) return;
             salesByDeptFilter = filters;
             bgSalesByDept = RunReport(bgSalesByDept, tileSalesByDept, null,
                 () => cSalesByDeptReport.RunReport2(PersMgr, filters),
-                data => { salesByDeptData = data; Show("Sales By Dept/Vend", Period(filters), data.mGroupData ?? data.mSalesByItem); });
+                data => { salesByDeptData = data; Show("Sales By Dept/Vend", Period(filters), GroupRows(data, filters.FilterByType)); });
+        }
+
+        /// <summary>
+        /// One line per store and department, category or vendor (the loader's item list holds these), then one
+        /// per department, category or vendor over all the stores (its group list): the name and totals, not the
+        /// first item's.
+        /// </summary>
+        private static IList GroupRows(cSalesTopData data, cFilterByType by)
+        {
+            Func<cSalesByItem, string> name = r => by == cFilterByType.Category ? r.CategoryName : by == cFilterByType.Vendor ? r.VendorName : r.DepartmentName;
+            var rows = data.mSalesByItem.OrderBy(r => r.StoreName).ThenBy(name).Select(r => new { r.StoreName, Row = r })
+                .Concat(data.mGroupData.OrderBy(name).Select(r => new { StoreName = "All Stores", Row = r }));
+            if (by == cFilterByType.Category)
+                return rows.Select(x => new { x.StoreName, Category = x.Row.CategoryName, x.Row.Quantity, x.Row.ExtCost, x.Row.ExtPrice, x.Row.Margin, x.Row.MarginPerc }).ToList();
+            if (by == cFilterByType.Vendor)
+                return rows.Select(x => new { x.StoreName, Vendor = x.Row.VendorName, x.Row.Quantity, x.Row.ExtCost, x.Row.ExtPrice, x.Row.Margin, x.Row.MarginPerc }).ToList();
+            return rows.Select(x => new { x.StoreName, Department = x.Row.DepartmentName, x.Row.Quantity, x.Row.ExtCost, x.Row.ExtPrice, x.Row.Margin, x.Row.MarginPerc }).ToList();
         }
 
         private void tileItemizedTaxGroupReport_ItemClick(object sender, TileItemEventArgs e)
@@ -268,7 +304,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileItemPerform_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(itemPerformFilters);
+            var filters = AskGroups(itemPerformFilters);
             if (filters == null) return;
             itemPerformFilters = filters;
             bgItemPerform = RunReport(bgItemPerform, tileItemPerform, timerItemPerform,
@@ -322,7 +358,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileSalesOnHand_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(salesOnHandFilter);
+            var filters = AskGroups(salesOnHandFilter);
             if (filters == null) return;
             salesOnHandFilter = filters;
             bgSalesOnHand = RunReport(bgSalesOnHand, tileSalesOnHand, timerSalesOnHand,
@@ -523,9 +559,10 @@ namespace BackOfficeV1_4.Reports
             xServiceOrderJobCost.ShowForm(PersMgr);
         }
 
+        /// <summary>The open orders' deposits of the chosen stores or customers (the loader reads one or the other).</summary>
         private void tileOpenSODeposits_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = Ask<cFilters>(null, xStoreCustomerFilter.ShowForm);
             if (filters == null) return;
             RunReport<List<cOpenSODepositsData>>(null, tileOpenSODeposits, null,
                 () => cOpenSODepositsReport.RunReport(PersMgr, filters),
@@ -559,12 +596,16 @@ namespace BackOfficeV1_4.Reports
 
         private void tileVendSales_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(filterVendSales);
+            var filters = AskGroups(filterVendSales);
             if (filters == null) return;
+            // the vendors' sales in the chosen departments or categories: every vendor
+            if (filters.VendCodes.Count == 0)
+                foreach (Model.Vendor vendor in cVendor.getActive(false))
+                    filters.VendCodes.Add(vendor.VendorCode);
             filterVendSales = filters;
             bgVendSales = RunReport(bgVendSales, tileVendSales, timerVendSalesByCatgOrDept,
                 () => cVendSalesReport.RunReport(PersMgr, filters),
-                data => { dataVendSales = data; Show("Vend Sales By Cat/Dept", Period(filters), data.mGroupData ?? data.mSalesByItem); });
+                data => { dataVendSales = data; Show("Vend Sales By Cat/Dept", Period(filters), data.mSalesByItem.OrderBy(r => r.VendorName).ThenBy(r => r.StoreName).ToList()); });
         }
 
         private void timerVendSalesByCatgOrDept_Tick(object sender, EventArgs e) { ShowProgress(tileVendSales, cVendSalesReport.getProgressUnit); }
@@ -617,7 +658,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileInvStockLevel_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(invStockFilters);
+            var filters = AskGroups(invStockFilters);
             if (filters == null) return;
             invStockFilters = filters;
             bgInvStockLevel = RunReport(bgInvStockLevel, tileInvStockLevel, timerInvStockLevel,
@@ -633,7 +674,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileLowStock_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(lowStockFilters);
+            var filters = AskGroups(lowStockFilters);
             if (filters == null) return;
             lowStockFilters = filters;
             bgLowStockLevel = RunReport(bgLowStockLevel, tileLowStock, timerInvStockLevel,
@@ -643,7 +684,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileOutOfStock_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(outOfStockFilter);
+            var filters = AskGroups(outOfStockFilter);
             if (filters == null) return;
             outOfStockFilter = filters;
             bgOutOfStock = RunReport(bgOutOfStock, tileOutOfStock, timerInvStockLevel,
@@ -654,7 +695,7 @@ namespace BackOfficeV1_4.Reports
         /// <summary>Stock count: the stock level of the chosen stores and groups, to count against.</summary>
         private void tileStockCount_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(stockCountFilter);
+            var filters = AskGroups(stockCountFilter);
             if (filters == null) return;
             var countFilter = stockCountFilter ?? new cStockCountFilter();
             countFilter.StartDate = filters.StartDate;
@@ -720,7 +761,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileInvProfitMargin_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(invProfitMarginFilter);
+            var filters = AskGroups(invProfitMarginFilter);
             if (filters == null) return;
             invProfitMarginFilter = filters;
             bgInvProfitMargin = RunReport(bgInvProfitMargin, tileInvProfitMargin, timerInvProfitMargin,
@@ -732,7 +773,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileInvStockStyle_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(invStyleFilter);
+            var filters = AskGroups(invStyleFilter);
             if (filters == null) return;
             invStyleFilter = filters;
             bgInvStockStyle = RunReport(bgInvStockStyle, tileInvStockStyle, timerInvStockStyle,
@@ -792,7 +833,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tilePIVariance_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(piVarianceFilter);
+            var filters = AskGroups(piVarianceFilter);
             if (filters == null) return;
             piVarianceFilter = filters;
             piFilterResult = filters.Result;
@@ -1035,7 +1076,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileMarketingByCats_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskGroups(null);
             if (filters == null) return;
             RunReport<List<cMarketingCustomersData>>(null, tileMarketingByCats, null,
                 () => cMarketingCustomersReports.RunReportByCats(PersMgr, filters),
@@ -1084,7 +1125,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileItemSalesByCustomer_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskGroups(null);
             if (filters == null) return;
             RunReport<List<cCustomerSalesInfoData>>(null, tileItemSalesByCustomer, null,
                 () => cCustomerSalesInfoReport.RunReport(PersMgr, filters),
@@ -1145,7 +1186,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileAdvSalesInv_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskGroups(null);
             if (filters == null) return;
             RunReport<List<cAdvSalesInvData>>(null, tileAdvSalesInv, timerAdvSalesInv,
                 () => cAdvSalesInvReport.RunReport(PersMgr, filters),
@@ -1156,7 +1197,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileInvSumm_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskGroups(null);
             if (filters == null) return;
             RunReport<List<cInvSummData>>(null, tileInvSumm, timerInvSumm,
                 () => cInvSummReport.RunReport(PersMgr, filters),
@@ -1178,7 +1219,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileYTDInv_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskGroups(null);
             if (filters == null) return;
             RunReport<List<cRetailYTDInvData>>(null, tileYTDInv, timerRetailYTDInv,
                 () => cRetailYTDInvReport.RunReport(PersMgr, filters),
@@ -1200,7 +1241,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileRetailDeptInv_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskGroups(null);
             if (filters == null) return;
             RunReport<List<cRetailDeptInvData>>(null, tileRetailDeptInv, timerRetailDeptInv,
                 () => cRetailDeptInvReport.RunReport(PersMgr, filters),
@@ -1211,7 +1252,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileRetailBrandInv_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskGroups(null);
             if (filters == null) return;
             RunReport<List<cRetailBrandInventoryData>>(null, tileRetailBrandInv, timerRetailBrandInv,
                 () => cRetailBrandInvReport.RunReport(PersMgr, filters),
@@ -1349,7 +1390,7 @@ namespace BackOfficeV1_4.Reports
             filterOneWeekSales = filters;
             bgOneWeekSales = RunReport(bgOneWeekSales, tileOneWeekSales, timerOneWeekSales,
                 () => cOneWeekSalesReport.RunReport(PersMgr, filters),
-                data => { dataOneWeekSales = data; Show("One Week Sales", data.TimePeriod, data.mGroupData ?? data.mSalesByItem); });
+                data => { dataOneWeekSales = data; Show("One Week Sales", data.TimePeriod, GroupRows(new cSalesTopData(data.mSalesByItem, new List<cSalesByItem>(), filters), filters.FilterByType)); });
         }
 
         private void timerOneWeekSales_Tick(object sender, EventArgs e) { ShowProgress(tileOneWeekSales, cOneWeekSalesReport.getProgressUnit); }

@@ -11,8 +11,9 @@ namespace BackOfficeV1_4.Reports
 {
     /// <summary>
     /// The layout the report list shows a report's rows in: the report's title and period on top,
-    /// one column per value of the row class (in the order the class declares them, as many as
-    /// the landscape page holds), one line per row, and the page number at the foot.
+    /// one column per value of the row class that some row holds (in the order the class declares
+    /// them; where they are more than the landscape page's width holds, a row takes more lines),
+    /// and the page number at the foot.
     /// </summary>
     public class xrListReport : XtraReport
     {
@@ -40,27 +41,34 @@ namespace BackOfficeV1_4.Reports
             ReportHeader.Controls.Add(new XRLabel { Text = title, Font = new Font("Arial", 14f, FontStyle.Bold), LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f), SizeF = new SizeF(width, 24f) });
             ReportHeader.Controls.Add(new XRLabel { Text = subTitle ?? string.Empty, LocationFloat = new DevExpress.Utils.PointFloat(0f, 24f), SizeF = new SizeF(width, LineHeight) });
 
-            var columns = Columns(rowType, (int)(width / MinColumnWidth));
-            float columnWidth = columns.Count == 0 ? width : width / columns.Count;
-            float x = 0f;
-            foreach (var column in columns)
+            // every column that holds a value, in as many lines a row as the page's width needs
+            var columns = Columns(rowType, rows);
+            int perLine = Math.Max(1, (int)(width / MinColumnWidth));
+            int lines = Math.Max(1, (columns.Count + perLine - 1) / perLine);
+            perLine = Math.Max(1, (columns.Count + lines - 1) / lines);
+            float columnWidth = columns.Count == 0 ? width : width / Math.Min(perLine, columns.Count);
+            PageHeader.HeightF = lines * LineHeight + 2f;
+            Detail.HeightF = lines * LineHeight;
+            for (int i = 0; i < columns.Count; i++)
             {
+                var column = columns[i];
+                float x = (i % perLine) * columnWidth, y = (i / perLine) * LineHeight;
                 bool number = IsNumber(column.PropertyType);
                 var align = number ? TextAlignment.TopRight : TextAlignment.TopLeft;
                 PageHeader.Controls.Add(new XRLabel
                 {
                     Text = column.DisplayName,
                     Font = new Font("Arial", 8f, FontStyle.Bold),
-                    LocationFloat = new DevExpress.Utils.PointFloat(x, 0f),
+                    LocationFloat = new DevExpress.Utils.PointFloat(x, y),
                     SizeF = new SizeF(columnWidth - 6f, LineHeight),
-                    Borders = BorderSide.Bottom,
+                    Borders = i / perLine == lines - 1 ? BorderSide.Bottom : BorderSide.None,
                     TextAlignment = align,
                     WordWrap = false,
                     CanGrow = false
                 });
                 var cell = new XRLabel
                 {
-                    LocationFloat = new DevExpress.Utils.PointFloat(x, 0f),
+                    LocationFloat = new DevExpress.Utils.PointFloat(x, y),
                     SizeF = new SizeF(columnWidth - 6f, LineHeight),
                     TextAlignment = align,
                     WordWrap = false,
@@ -68,7 +76,6 @@ namespace BackOfficeV1_4.Reports
                 };
                 cell.DataBindings.Add("Text", null, column.Name, Format(column.PropertyType));
                 Detail.Controls.Add(cell);
-                x += columnWidth;
             }
             PageFooter.Controls.Add(new XRPageInfo { LocationFloat = new DevExpress.Utils.PointFloat(width - 150f, 2f), SizeF = new SizeF(150f, LineHeight), TextAlignment = TextAlignment.TopRight });
 
@@ -110,12 +117,19 @@ namespace BackOfficeV1_4.Reports
             return list.Count > 0 ? list[0].GetType() : typeof(object);
         }
 
-        private static List<PropertyDescriptor> Columns(Type rowType, int max)
+        /// <summary>The row class's value columns; with rows, those that hold a value in at least one of them.</summary>
+        private static List<PropertyDescriptor> Columns(Type rowType, IList rows)
         {
-            return TypeDescriptor.GetProperties(rowType).Cast<PropertyDescriptor>()
+            var columns = TypeDescriptor.GetProperties(rowType).Cast<PropertyDescriptor>()
                 .Where(p => p.IsBrowsable && IsValue(p.PropertyType))
-                .Take(Math.Max(1, max))
                 .ToList();
+            if (rows == null || rows.Count == 0) return columns;
+            return columns.Where(p => rows.Cast<object>().Any(r => HasValue(p.GetValue(r)))).ToList();
+        }
+
+        private static bool HasValue(object value)
+        {
+            return value != null && !(value is string && ((string)value).Trim().Length == 0) && !(value is DateTime && (DateTime)value == default(DateTime));
         }
 
         private static bool IsValue(Type type)

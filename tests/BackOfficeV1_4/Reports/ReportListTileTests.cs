@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BackOfficeV1_4;
+using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.Reports;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using Model;
+using Xunit;
+
+namespace Tests.BackOfficeV1_4.Reports
+{
+    /// <summary>
+    /// Head-office report tiles clicked through the report list's own handlers, a timer playing
+    /// the user: it gives the date dialog May 2024, accepts the store and grouping filters as
+    /// they come (ticking what the test names) and keeps the text of the preview.
+    /// </summary>
+    [Collection("Screens")]
+    public class ReportListTileTests
+    {
+        internal static PersistenceManager TwoStores()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            foreach (var (loc, group, num, name) in new[] { ("R1", 1L, "MAIN", "Main Store"), ("R2", 2L, "MALL", "Mall Store") })
+            {
+                InvGroup store = pm.CreateEntity<InvGroup>();
+                store.InvGroupId = group; store.DisplayName = name; store.CompanyCode = cCompany.CompanyCode; store.IsWarehouse = false;
+                pm.AddEntity(store);
+                CompanyLocation wkst = pm.CreateEntity<CompanyLocation>();
+                wkst.LocationId = loc; wkst.InvGroupId = group; wkst.StoreNum = num; wkst.StoreName = name; wkst.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(wkst);
+            }
+            return pm;
+        }
+
+        /// <summary>Clicks the tile and returns the preview's text (CSV); pTick names rows of the filter's grids to tick.</summary>
+        internal static string ClickTile(string pTile, params string[] pTick)
+        {
+            using (var list = new xReportList())
+                return ClickTile(list, pTile, pTick);
+        }
+
+        internal static string ClickTile(xReportList list, string pTile, params string[] pTick)
+        {
+            string preview = null;
+            var handled = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                int ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.IsDisposed);
+                    if (top == null || ++ticks > 300) { top?.Close(); return; }
+                    if (top is DevExpress.XtraPrinting.Preview.PrintPreviewRibbonFormEx)
+                    {
+                        using (var csv = new MemoryStream())
+                        {
+                            ((DevExpress.XtraPrinting.Preview.PrintPreviewRibbonFormEx)top).PrintingSystem.ExportToCsv(csv);
+                            preview = System.Text.Encoding.UTF8.GetString(csv.ToArray());
+                        }
+                        top.Close();
+                        return;
+                    }
+                    if (!handled.Add(top)) { top.Close(); return; }
+                    var controls = All(top).ToList();
+                    foreach (var field in new[] { "dateStart", "dateEnd" })
+                    {
+                        var date = top.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(top) as DateEdit;
+                        if (date != null) date.DateTime = field == "dateStart" ? new DateTime(2024, 5, 1) : new DateTime(2024, 5, 31);
+                    }
+                    foreach (var grid in controls.OfType<DevExpress.XtraGrid.GridControl>())
+                        foreach (object row in ((grid.DataSource as BindingSource)?.List ?? (System.Collections.IList)new object[0]))
+                            if (pTick.Any(t => row.GetType().GetProperties().Any(p => p.PropertyType == typeof(string) && (string)p.GetValue(row) == t)))
+                                (row.GetType().GetProperty("Selected") ?? row.GetType().GetProperty("isSelected"))?.SetValue(row, true);
+                    Button accept = controls.OfType<Button>().FirstOrDefault(b => b.Text == "OK" || b.Text == "Continue");
+                    if (accept != null) accept.PerformClick(); else top.Close();
+                };
+                timer.Start();
+                var tile = typeof(xReportList).GetField("tile" + pTile, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+                typeof(xReportList).GetMethod("tile" + pTile + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(list, new[] { tile, new TileItemEventArgs((TileItem)tile) });
+                // the report loads in the background, then previews without waiting
+                for (int i = 0; i < 200 && preview == null; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(25);
+                }
+                timer.Stop();
+            }
+            return preview;
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control k in c.Controls) { yield return k; foreach (Control kk in All(k)) yield return kk; }
+        }
+
+        [Fact]
+        public void ATileRunASecondTimeCountsEachStoreOnce()
+        {
+            PersistenceManager pm = TwoStores();
+            Inventory boot = pm.CreateEntity<Inventory>();
+            boot.ItemNum = 101; boot.Sku = "BOOT-T"; boot.IsTaxable = true; boot.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(boot);
+            long id = 0;
+            foreach (var (loc, store, name, num, qty) in new[] { ("R1", 1L, "Main Store", 1L, 1m), ("R2", 2L, "Mall Store", 1L, 2m) })
+            {
+                ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
+                header.Id = ++id; header.LocationId = loc; header.ReceiptNum = num; header.ReceiptType = 0; header.InvGroupId = store; header.StoreName = name;
+                header.ReceiptDateTime = new DateTime(2024, 5, 2, 10, 0, 0); header.SubTotalAdj = qty * 100m; header.Tax = qty * 8m; header.Total = qty * 108m;
+                header.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(header);
+                ReceiptDetail line = pm.CreateEntity<ReceiptDetail>();
+                line.Id = ++id; line.LocationId = loc; line.ReceiptNum = num; line.ItemNum = 101; line.Quantity = qty; line.ExtPrice = qty * 100m; line.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(line);
+            }
+
+            string first, second;
+            using (var list = new xReportList())
+            {
+                first = ClickTile(list, "ItemizedTaxGroupReport", "Main Store", "Mall Store");
+                second = ClickTile(list, "ItemizedTaxGroupReport", "Main Store", "Mall Store");
+            }
+
+            Assert.Contains("Main Store,100.00,8.00", first);
+            Assert.Contains("Mall Store,200.00,16.00", first);
+            Assert.Equal(first, second);
+        }
+
+        [Fact]
+        public void TheListLayoutShowsTheColumnsPastTheFourteenthOfAnOpenServiceOrder()
+        {
+            PersistenceManager pm = TwoStores();
+            ServiceHeader order = pm.CreateEntity<ServiceHeader>();
+            order.Id = 601; order.ServiceNum = "7"; order.LocationId = "R2"; order.StoreName = "Mall Store"; order.InvGroupId = 2; order.CustomerName = "Bob Ray";
+            order.Status = "Open"; order.IsComplete = false; order.IsVoided = false; order.TotalActual = 131; order.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(order);
+            ServiceDetail part = pm.CreateEntity<ServiceDetail>();
+            part.Id = 611; part.ServiceHeaderId = 601; part.Quantity = 1; part.Price = 80m; part.PriceOriginal = 80m; part.ExtPrice = 80m; part.ExtCost = 30m;
+            pm.AddEntity(part);
+            ServiceWork labour = pm.CreateEntity<ServiceWork>();
+            labour.Id = 621; labour.ServiceHeaderId = 601; labour.PriceActual = 45m; labour.PriceEstimate = 45m; labour.LaborCostExt = 20m;
+            pm.AddEntity(labour);
+            ServiceTender deposit = pm.CreateEntity<ServiceTender>();
+            deposit.Id = 631; deposit.ServiceHeaderId = 601; deposit.LocationId = "R2"; deposit.Amount = 30m; deposit.TenderType = "Credit Card"; deposit.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(deposit);
+
+            string preview = ClickTile("OpenServiceOrderSumm");
+
+            Assert.NotNull(preview);
+            var lines = preview.Split('\n').Select(l => l.Trim()).ToList();
+            // parts and labour with their margins, then the order and its customer, on one line; its status,
+            // deposits, amount due and total on the next
+            Assert.Contains(lines, l => l.StartsWith("30.00,50.00,80.00,80.00,0.00,20.00,25.00,45.00,45.00,0.00,") && l.EndsWith("7 MALL,Mall Store,R2,Bob Ray"));
+            Assert.Contains(lines, l => l.StartsWith("Open,") && l.Contains(",30.00,101.00,131.00,"));
+        }
+    }
+}
