@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace WindowsApplication2
@@ -24,7 +25,16 @@ namespace WindowsApplication2
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // A screen that fails (in its Load, a button) is reported and the main window goes on;
+            // without a handler the runtime may end the program.
+            Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
             Application.Run(new xMainForm());
+        }
+
+        static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            Helper_Classes.cDebug.log_ExMessage(e.Exception, "ThreadException");
+            DevExpress.XtraEditors.XtraMessageBox.Show(e.Exception.Message, Settings.CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>

@@ -526,6 +526,8 @@ namespace WindowsApplication2
                         mInventoryListTP.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                         xtraTabControl1.TabPages.Add(mInventoryListTP);
                     }
+                    mInventoryListTP.LoadForm();
+                    mInventoryListTP.CheckSecurity();
                     ShowPage(mInventoryListTP);
                     break;
 
@@ -542,6 +544,7 @@ namespace WindowsApplication2
                         mEmployeeListTP.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                         xtraTabControl1.TabPages.Add(mEmployeeListTP);
                     }
+                    mEmployeeListTP.LoadForm();
                     ShowPage(mEmployeeListTP);
                     break;
 
@@ -586,6 +589,7 @@ namespace WindowsApplication2
                         mReceivingFormTP.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                         xtraTabControl1.TabPages.Add(mReceivingFormTP);
                     }
+                    mReceivingFormTP.LoadForm();
                     ShowPage(mReceivingFormTP);
                     break;
 
@@ -596,6 +600,7 @@ namespace WindowsApplication2
                         mReceiveListTP.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                         xtraTabControl1.TabPages.Add(mReceiveListTP);
                     }
+                    mReceiveListTP.LoadForm();
                     ShowPage(mReceiveListTP);
                     break;
 
@@ -606,6 +611,7 @@ namespace WindowsApplication2
                         mRequestStockListTP.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                         xtraTabControl1.TabPages.Add(mRequestStockListTP);
                     }
+                    mRequestStockListTP.LoadForm();
                     ShowPage(mRequestStockListTP);
                     break;
 
@@ -616,6 +622,7 @@ namespace WindowsApplication2
                         mVendorListTP.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                         xtraTabControl1.TabPages.Add(mVendorListTP);
                     }
+                    mVendorListTP.LoadForm();
                     ShowPage(mVendorListTP);
                     break;
 
@@ -652,6 +659,7 @@ namespace WindowsApplication2
                         mReferalTypeTP.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                         xtraTabControl1.TabPages.Add(mReferalTypeTP);
                     }
+                    mReferalTypeTP.LoadForm();
                     ShowPage(mReferalTypeTP);
                     break;
 

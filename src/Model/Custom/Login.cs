@@ -31,7 +31,9 @@ namespace Model
     }
 
     /// <summary>Checks the user name and password against the company's employees, logs the manager in and makes
-    /// that employee the current user; an unknown user, a wrong password or an inactive employee is refused.</summary>
+    /// that employee the current user; an unknown user, a wrong password or an inactive employee is refused.
+    /// Employees keep the MD5 hash of their password: the password typed in, or the stored hash that the
+    /// background managers log in with, is accepted.</summary>
     public bool Login(PersistenceManager pm, string userName, string password, string domain)
     {
       var query = new RdbQuery(typeof(Employee));
@@ -43,7 +45,8 @@ namespace Model
         .FirstOrDefault(e => string.Equals((e.UserName ?? "").Trim(), name, StringComparison.OrdinalIgnoreCase));
       if (employee == null)
         throw new LoginException("Unable to login: unknown user name '" + name + "'.", LoginExceptionType.UnknownUserName);
-      if ((employee.Password ?? "").Trim() != (password ?? "").Trim())
+      string stored = (employee.Password ?? "").Trim(), given = (password ?? "").Trim();
+      if (stored != given && stored != IdeaBlade.Util.CryptoFns.MD5HashUTF16ToString(given))
         throw new LoginException("Unable to login: wrong password for '" + name + "'.", LoginExceptionType.UnknownPassword);
       if (employee.Inactive == true)
         throw new LoginException("Unable to login: '" + name + "' is inactive.", LoginExceptionType.UnauthorizedAccess);

@@ -105,7 +105,7 @@ namespace WindowsApplication2.User_Controls
         private void mCloseButton_Click(object sender, EventArgs e)
         {
             // The layout is saved after the control-change trigger has been raised.
-            mainFormTrigger_Handler(new evMainForm(eMainFormTrigger.UserControlChange, eUserControlChange.ShowInventoryList));
+            mainFormTrigger_Handler(new evMainForm(eMainFormTrigger.UserControlChange, eUserControlChange.CloseToInvOptions));
             SaveCurrentLayout();
         }
 

@@ -433,10 +433,11 @@ namespace DevExpress.XtraBars
         public void AddRange(BarDockControl[] cs) { foreach (var c in cs) Add(c); }
     }
 
-    // Where the bars of one form side stand: a panel that sizes itself to its strips.
+    // Where the bars of one form side stand: a panel that sizes itself to its strips, hidden while it holds none
+    // (Mono skips a child that shrank to nothing when it restacks the form's children, which breaks the order of the rest).
     public class BarDockControl : Panel
     {
-        public BarDockControl() { CausesValidation = false; AutoSize = true; AutoSizeMode = AutoSizeMode.GrowAndShrink; }
+        public BarDockControl() { CausesValidation = false; AutoSize = true; AutoSizeMode = AutoSizeMode.GrowAndShrink; Visible = false; }
         public BarManager Manager { get; set; }
         public BarDockStyle DockStyle
         {
@@ -447,6 +448,7 @@ namespace DevExpress.XtraBars
             strip.Dock = Dock == System.Windows.Forms.DockStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom : Dock == System.Windows.Forms.DockStyle.Left ? System.Windows.Forms.DockStyle.Left : Dock == System.Windows.Forms.DockStyle.Right ? System.Windows.Forms.DockStyle.Right : System.Windows.Forms.DockStyle.Top;
             Controls.Add(strip);
             strip.BringToFront();
+            Visible = true;
         }
     }
 
