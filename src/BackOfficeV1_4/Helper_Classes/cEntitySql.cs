@@ -38,8 +38,6 @@ namespace BackOfficeV1_4.Helper_Classes
             foreach (T item in items)
             {
                 string sql = cSqlBuilder.ConvertEntity(item, info, eSqlBuilderType.changesOnly);
-                // The change is now queued, so the row goes back to unchanged and is not queued twice.
-                item.RejectChanges();
                 if (!string.IsNullOrEmpty(sql)) sqlList.Add(sql);
             }
             if (sqlList.Count > 0) cSqlQueue.AddToQueue(info.SourceTableName, sqlList);

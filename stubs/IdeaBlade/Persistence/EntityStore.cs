@@ -140,8 +140,8 @@ namespace IdeaBlade.Persistence
         if (idColumn != null && idColumn.AutoIncrement) max = Math.Max(max, idColumn.AutoIncrementSeed - 1);
         foreach (DataRow r in t.Rows)
         {
-          object v = r[column];
-          if (v != DBNull.Value) max = Math.Max(max, Convert.ToInt64(v));
+          long v;
+          if (PersistenceManager.TryId(r[column], out v)) max = Math.Max(max, v);
         }
         string key = cacheTable.TableName + "." + column;
         long last;

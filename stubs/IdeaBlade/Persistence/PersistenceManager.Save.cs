@@ -50,10 +50,11 @@ namespace IdeaBlade.Persistence
         EntityColumn col = pair.Value;
         if (e.RowState == DataRowState.Deleted || e.RowState == DataRowState.Detached && e.Table == null) continue;
         object v = e.ReadValue(col.ColumnName);
-        if (QueryEval.IsNull(v) || Convert.ToInt64(v) >= 0) continue;
+        long temp;
+        if (!TryId(v, out temp) || temp >= 0) continue;
         EntityTable t = GetTable(e.GetType());
         long cacheMax = t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
-          .Select(r => r[col.ColumnName]).Where(x => !QueryEval.IsNull(x)).Select(x => Convert.ToInt64(x)).DefaultIfEmpty(0).Max();
+          .Select(r => { long id; return TryId(r[col.ColumnName], out id) ? id : 0; }).DefaultIfEmpty(0).Max();
         cacheMax = Math.Max(0, cacheMax);
         long real = store.NextId(t, col.ColumnName, cacheMax);
         object newValue = Convert.ChangeType(real, col.StorageType);
@@ -69,8 +70,26 @@ namespace IdeaBlade.Persistence
               child[childCol] = Convert.ChangeType(real, ct.Columns[childCol].DataType);
         }
       }
-      mTempIdEntities.RemoveAll(p => p.Key.RowState == DataRowState.Detached && p.Key.Table == null
-        || QueryEval.IsNull(p.Key.ReadValue(p.Value.ColumnName)) || Convert.ToInt64(p.Key.ReadValue(p.Value.ColumnName)) >= 0);
+      mTempIdEntities.RemoveAll(p =>
+      {
+        long id;
+        return p.Key.RowState == DataRowState.Detached && p.Key.Table == null || !TryId(p.Key.ReadValue(p.Value.ColumnName), out id) || id >= 0;
+      });
+    }
+
+    /// <summary>A key value as a whole number; false for one that is none (a code such as "V1" keeps its own type).</summary>
+    internal static bool TryId(object v, out long id)
+    {
+      id = 0;
+      if (QueryEval.IsNull(v)) return false;
+      if (QueryEval.IsNumber(v))
+      {
+        decimal d = Convert.ToDecimal(v, System.Globalization.CultureInfo.InvariantCulture);
+        if (d != decimal.Truncate(d)) return false;
+        id = (long)d;
+        return true;
+      }
+      return v is string && long.TryParse((string)v, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out id);
     }
 
     public SaveResult SaveChanges()
