@@ -293,7 +293,7 @@ namespace WindowsApplication2
         {
             try
             {
-                Categories tCat = mCategories[mPosition];
+                Categories tCat = bCategory;
                 EntityList<Categories> tListCategs = new EntityList<Categories>();
 
                 // Check Duplicate
@@ -302,14 +302,16 @@ namespace WindowsApplication2
                 tQuery.AddClause("Description", EntityQueryOp.EQ, tCat.Description);
                 tQuery.AddClause(cPersistenceHelper.InactiveFalseClause);
 
-                // Cache-only lookup of active categories in the company with this description. The
-                // edited category matches itself, so a single hit is not a duplicate.
+                // Cache-only lookup of active categories (inactive false or not set) in the company
+                // with this description. The edited category matches itself, so a single hit is not
+                // a duplicate.
                 tListCategs.ReplaceRange(mPersMgr.GetEntities<Categories>( tQuery, QueryStrategy.CacheOnly));
                
                 RdbQuery tQuery2 = new RdbQuery(typeof(Categories));
                 tQuery2.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
                 tQuery2.AddClause("Description", EntityQueryOp.EQ, tCat.Description);
-                tQuery.AddClause(cPersistenceHelper.InactiveNullClause);
+                tQuery2.AddClause(cPersistenceHelper.InactiveNullClause);
+                tListCategs.AddRange(mPersMgr.GetEntities<Categories>(tQuery2, QueryStrategy.CacheOnly));
 
                 // Example: the edited entity plus one other active "Snacks" gives a count of 2,
                 // which is rejected.

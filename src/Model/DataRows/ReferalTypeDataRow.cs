@@ -16,6 +16,7 @@ namespace Model
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReferalType), "Id", typeof(int), true);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReferalType), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReferalType), "CreateDate", typeof(DateTime), false);
+    public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(ReferalType), "Inactive", typeof(bool), false);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReferalType), "ModifyDate", typeof(DateTime), false);
     public static readonly EntityColumn ReferalNameEntityColumn = new EntityColumn(typeof(ReferalType), "ReferalName", typeof(string), false);
 
@@ -35,6 +36,12 @@ namespace Model
     {
       get { return GetColumnValue<DateTime>(CreateDateEntityColumn); }
       set { SetColumnValue(CreateDateEntityColumn, value); }
+    }
+
+    public virtual bool Inactive
+    {
+      get { return GetColumnValue<bool>(InactiveEntityColumn); }
+      set { SetColumnValue(InactiveEntityColumn, value); }
     }
 
     public virtual DateTime ModifyDate

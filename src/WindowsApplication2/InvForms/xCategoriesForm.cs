@@ -10,8 +10,8 @@ using WindowsApplication2.Settings;
 namespace WindowsApplication2.InvForms
 {
     /// <summary>
-    /// The company's categories with their departments; Add and Edit open the category edit
-    /// screen (at the chosen row) and the list is read again when it closes.
+    /// The company's categories with their departments; Add and Edit (of the chosen row) open the
+    /// category edit screen and the list is read again when it closes.
     /// </summary>
     public class xCategoriesForm : XtraForm
     {
@@ -45,7 +45,9 @@ namespace WindowsApplication2.InvForms
         {
             MainFormTrigger(new evMainForm(eMainFormTrigger.AutoLogoff_Reset));
             int position = Math.Max(0, mCategoriesBS.Position);
-            using (xCategoryEditForm mForm = new xCategoryEditForm(mPersMgr, mCompanyCode, position, pIsAdd))
+            // An edit opens on the chosen category itself; the screen's fields show the category it holds.
+            using (xCategoryEditForm mForm = pIsAdd ? new xCategoryEditForm(mPersMgr, mCompanyCode, position, true)
+                : new xCategoryEditForm(mPersMgr, (Categories)mCategoriesBS.Current, false))
             {
                 mForm.MainFormTrigger += new MainFormTrigger(mainFormTrigger_Handler);
                 mForm.ShowDialog();
