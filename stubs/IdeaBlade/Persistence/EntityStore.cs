@@ -128,6 +128,15 @@ namespace IdeaBlade.Persistence
       }
     }
 
+    /// <summary>The rows that queries of an entity type read: its table, or for a view of the model the
+    /// view's rows computed now from their tables (Rdb.SqlEngine).</summary>
+    public DataTable ReadTableFor(DataTable cacheTable)
+    {
+      if (IdeaBlade.Persistence.Rdb.SqlEngine.IsView(cacheTable.TableName))
+        return IdeaBlade.Persistence.Rdb.SqlEngine.ViewRows(this, cacheTable);
+      return TableFor(cacheTable);
+    }
+
     /// <summary>The next id for a column: above every id in the store, in the cache and already given out, and not below the column's identity seed.</summary>
     public long NextId(DataTable cacheTable, string column, long cacheMax)
     {

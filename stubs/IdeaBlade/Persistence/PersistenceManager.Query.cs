@@ -115,8 +115,8 @@ namespace IdeaBlade.Persistence
       lock (store.SyncRoot)
       {
         EntityTable cache = GetTable(eq.EntityType);
-        DataTable st = store.TableFor(cache);
-        Func<DataRow, bool> test = eq.BuildPredicate(t => store.TableFor(GetTable(t)));
+        DataTable st = store.ReadTableFor(cache);
+        Func<DataRow, bool> test = eq.BuildPredicate(t => store.ReadTableFor(GetTable(t)));
         List<DataRow> hits = eq.OrderAndTop(st.Rows.Cast<DataRow>().Where(test)).ToList();
         List<Entity> merged = Merge(cache, hits, merge);
         foreach (EntityRelation span in eq.mSpans) FetchSpan(store, span, eq.EntityType, hits, merge);
@@ -132,7 +132,7 @@ namespace IdeaBlade.Persistence
       string[] toCols = (fromParent ? span.ChildColumns : span.ParentColumns).Select(c => c.ColumnName).ToArray();
       var keys = new HashSet<string>(fromRows.Select(r => QueryEval.KeyOf(fromCols.Select(c => r[c]))));
       EntityTable cache = GetTable(toType);
-      DataTable st = store.TableFor(cache);
+      DataTable st = store.ReadTableFor(cache);
       Merge(cache, st.Rows.Cast<DataRow>().Where(r => keys.Contains(QueryEval.KeyOf(toCols.Select(c => r[c])))).ToList(), merge);
     }
 

@@ -200,6 +200,8 @@ namespace IdeaBlade.Persistence
     static string ApplyToStore(EntityStore store, Entity e)
     {
       DataTable cache = e.Table;
+      // A view of the model is read-only: its rows come from its tables.
+      if (IdeaBlade.Persistence.Rdb.SqlEngine.IsView(cache.TableName)) return null;
       DataTable st = store.TableFor(cache);
       DataColumn[] pk = cache.PrimaryKey;
       if (pk.Length == 0) return "Entity type " + cache.TableName + " has no primary key.";
@@ -274,7 +276,7 @@ namespace IdeaBlade.Persistence
         foreach (Entity e in entities.OfType<Entity>().Where(x => !x.IsNullEntity && x.Table != null && x.RowState != DataRowState.Added && x.RowState != DataRowState.Detached).ToList())
         {
           var t = (EntityTable)e.Table;
-          DataRow sr = store.TableFor(t).Rows.Find(t.PrimaryKey.Select(c => e[c, e.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]).ToArray());
+          DataRow sr = store.ReadTableFor(t).Rows.Find(t.PrimaryKey.Select(c => e[c, e.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]).ToArray());
           if (sr == null)
           {
             if (strategy == MergeStrategy.OverwriteChanges || e.RowState == DataRowState.Unchanged) RemoveEntity(e);

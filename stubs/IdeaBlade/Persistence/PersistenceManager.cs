@@ -150,7 +150,7 @@ namespace IdeaBlade.Persistence
       EntityStore store = Store;
       lock (store.SyncRoot)
       {
-        DataTable st = store.TableFor(t);
+        DataTable st = store.ReadTableFor(t);
         string key = QueryEval.KeyOf(keys);
         Merge(t, st.Rows.Cast<DataRow>().Where(r => QueryEval.KeyOf(cols.Select(c => r[c])) == key).ToList(), MergeStrategy.PreserveChanges);
       }

@@ -582,10 +582,83 @@ namespace IdeaBlade.Persistence.Rdb
           LoadInformationSchema();
           continue;
         }
+        string view = ViewText(name);
+        if (view != null)
+        {
+          LoadView(name, view);
+          continue;
+        }
         DataTable st = StoreTable(name);
         if (st == null) continue;
         LoadTable(name, st);
       }
+    }
+
+    // ---- views ----
+
+    static readonly Dictionary<string, string> sViews = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+    static int sViewAssemblyCount;
+
+    /// <summary>The definition (one SELECT) of a view of the entity model: a resource "Views.Name.sql" of
+    /// an assembly that uses the stand-in; null for a name that is no view.</summary>
+    internal static string ViewText(string name)
+    {
+      lock (sViews)
+      {
+        Assembly[] all = AppDomain.CurrentDomain.GetAssemblies();
+        if (all.Length != sViewAssemblyCount)
+        {
+          sViewAssemblyCount = all.Length;
+          string own = typeof(Entity).Assembly.GetName().Name;
+          foreach (Assembly a in all)
+          {
+            if (a.IsDynamic || !a.GetReferencedAssemblies().Any(r => r.Name == own)) continue;
+            foreach (string res in a.GetManifestResourceNames())
+            {
+              if (!res.StartsWith("Views.", StringComparison.Ordinal) || !res.EndsWith(".sql", StringComparison.OrdinalIgnoreCase)) continue;
+              string viewName = res.Substring(6, res.Length - 10);
+              if (sViews.ContainsKey(viewName)) continue;
+              using (var reader = new System.IO.StreamReader(a.GetManifestResourceStream(res))) sViews[viewName] = reader.ReadToEnd();
+            }
+          }
+        }
+        string text;
+        return sViews.TryGetValue(name, out text) ? text : null;
+      }
+    }
+
+    internal static bool IsView(string name)
+    {
+      return ViewText(name) != null;
+    }
+
+    void LoadView(string name, string text)
+    {
+      mLoaded[name] = null;
+      List<SqlTok> t = SqlText.Tokens(text);
+      Load(t, 0, t.Count);
+      using (SqliteCommand cmd = mCon.CreateCommand())
+      {
+        cmd.CommandText = "CREATE TEMP VIEW \"" + name + "\" AS " + SqlText.ToSqlite(t, 0, t.Count, IsTextColumn);
+        cmd.ExecuteNonQuery();
+      }
+    }
+
+    /// <summary>A view's rows now, as a table with the columns (and key) of the entity type's cache table.</summary>
+    internal static DataTable ViewRows(EntityStore store, DataTable cacheTable)
+    {
+      DataTable rows = Run(store, "SELECT * FROM \"" + cacheTable.TableName + "\"", new Dictionary<string, object>()).Rows;
+      var view = new DataTable(cacheTable.TableName) { Locale = Inv };
+      foreach (DataColumn c in cacheTable.Columns) view.Columns.Add(c.ColumnName, c.DataType);
+      int[] map = view.Columns.Cast<DataColumn>().Select(c => rows.Columns.IndexOf(c.ColumnName)).ToArray();
+      view.BeginLoadData();
+      foreach (DataRow r in rows.Rows)
+        view.Rows.Add(map.Select((m, i) => m < 0 ? DBNull.Value : FromSqlite(ToSqlite(r[m]), view.Columns[i].DataType)).ToArray());
+      view.EndLoadData();
+      try { view.PrimaryKey = cacheTable.PrimaryKey.Select(k => view.Columns[k.ColumnName]).ToArray(); }
+      catch (DataException) { }
+      view.AcceptChanges();
+      return view;
     }
 
     void LoadTable(string name, DataTable st)
@@ -709,6 +782,7 @@ namespace IdeaBlade.Persistence.Rdb
       foreach (string name in mWritten)
       {
         Loaded l = mLoaded[name];
+        if (l == null) continue;
         DataTable st = l.Store;
         var seen = new bool[l.Rows.Length];
         using (SqliteCommand cmd = mCon.CreateCommand())

@@ -6,6 +6,7 @@ using BackOfficeV1_4;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Helper_Classes.InvClasses;
 using BackOfficeV1_4.InvForms;
+using BackOfficeV1_4.ViewModel;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
@@ -15,6 +16,7 @@ namespace Tests.BackOfficeV1_4.Helpers
     /// <summary>
     /// SQL text that the head office sends through the persistence layer runs in process over the
     /// store: the employee user-name check reads it, the brand list writes it (and makes its table).
+    /// The model's views are computed from their tables: an item saved shows in the inventory search list.
     /// </summary>
     [Collection("Screens")]
     public class PassthruSqlTests : OwnDataFolder
@@ -88,6 +90,32 @@ namespace Tests.BackOfficeV1_4.Helpers
                     Assert.Equal(new[] { "Zeta Sport" }, after.Select(b => b.Brand));
                     Assert.Equal(saved[1].GUID, after[0].GUID);
                 }
+            });
+        }
+
+        [Fact]
+        public void AnItemSavedShowsInTheInventorySearchList()
+        {
+            WithCompany(() =>
+            {
+                PersistenceManager pm = Form1.mPersMgr;
+                Departments dept = pm.CreateEntity<Departments>();
+                dept.DepartmentCode = 3; dept.CompanyCode = 1; dept.Description = "Shirts";
+                pm.AddEntity(dept);
+                Inventory inv = pm.CreateEntity<Inventory>();
+                inv.ItemNum = 12; inv.CompanyCode = 1; inv.Sku = "TEE1"; inv.Description = "Tee"; inv.Price = 9.5m; inv.DepartmentCode = 3;
+                pm.AddEntity(inv);
+                Inventory other = pm.CreateEntity<Inventory>();
+                other.ItemNum = 13; other.CompanyCode = 2; other.Sku = "HAT1";
+                pm.AddEntity(other);
+                pm.SaveChanges();
+
+                var vm = new InventorySearchViewModel(pm);
+                Assert.Equal(1, vm.Initialize(false).Result);
+                InvSearchView row = Assert.Single(vm.GetList(false, null));
+                Assert.Equal("TEE1", row.Sku);
+                Assert.Equal("Shirts", row.Department);
+                Assert.Equal(9.5m, row.Price);
             });
         }
     }
