@@ -838,7 +838,7 @@ namespace IdeaBlade.Persistence.Rdb
     {
       { typeof(int), "INT32" }, { typeof(long), "INT64" }, { typeof(short), "INT16" }, { typeof(byte), "TINYINT" },
       { typeof(bool), "BITINT" }, { typeof(decimal), "DECIMAL_REAL" }, { typeof(double), "DOUBLE" }, { typeof(float), "FLOAT" },
-      { typeof(DateTime), "DATETIME_TEXT" }, { typeof(Guid), "GUID_TEXT" }, { typeof(byte[]), "BLOB" }, { typeof(TimeSpan), "TIME_TEXT" }
+      { typeof(DateTime), "DATETIME_TEXT" }, { typeof(Guid), "GUID_TEXT" }, { typeof(byte[]), "VARBINARY_BLOB" }, { typeof(TimeSpan), "TIME_TEXT" }
     };
 
     static string Decl(Type t)

@@ -259,8 +259,36 @@ namespace IdeaBlade.Persistence.Rdb
     public static string ToSqlite(List<SqlTok> t, int from, int to, Func<string, bool> isTextColumn)
     {
       var sb = new StringBuilder();
-      Write(t, from, to, sb, isTextColumn);
+      List<SqlTok> part = AliasFirst(t.GetRange(from, to - from));
+      Write(part, 0, part.Count, sb, isTextColumn);
       return sb.ToString();
+    }
+
+    /// <summary>T-SQL's "alias = expression" in a SELECT list becomes "expression AS alias".</summary>
+    static List<SqlTok> AliasFirst(List<SqlTok> t)
+    {
+      for (int i = 0; i < t.Count; i++)
+      {
+        if (t[i].Up != "SELECT") continue;
+        int end = t.Count, depth = 0;
+        for (int j = i + 1; j < t.Count; j++)
+        {
+          if (t[j].Is("(")) depth++;
+          else if (t[j].Is(")")) { if (depth == 0) { end = j; break; } depth--; }
+          else if (depth == 0 && (t[j].Up == "FROM" || t[j].Up == "WHERE" || t[j].Up == "UNION" || t[j].Up == "INTO")) { end = j; break; }
+        }
+        List<KeyValuePair<int, int>> items = Split(t, i + 1, end, ",");
+        for (int x = items.Count - 1; x >= 0; x--)
+        {
+          int a = items[x].Key, b = items[x].Value;
+          if (b - a < 3 || !t[a].IsName || !t[a + 1].Is("=")) continue;
+          SqlTok alias = t[a];
+          t.RemoveRange(a, 2);
+          t.Insert(b - 2, alias);
+          t.Insert(b - 2, new SqlTok(SqlTokKind.Word, "AS"));
+        }
+      }
+      return t;
     }
 
     static void Write(List<SqlTok> t, int from, int to, StringBuilder sb, Func<string, bool> isText)
