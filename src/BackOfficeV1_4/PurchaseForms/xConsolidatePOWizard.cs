@@ -90,6 +90,9 @@ namespace BackOfficeV1_4.PurchaseForms
             combined.VendorCode = chosen[0].VendorCode;
             combined.VendorName = chosen[0].VendorName;
             combined.Status = cPoHelper.Status_Planned;
+            // The combined PO gets its real id before the lines are pointed at it (the lines' SQL
+            // update is queued with the id they hold before the save).
+            mPersMgr.ForceIdFixup();
             var toSave = new List<Entity> { combined };
             var byItem = new Dictionary<long, PODetail>();
             foreach (POHeader old in chosen)

@@ -1,0 +1,134 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BackOfficeV1_4;
+using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.PurchaseForms;
+using IdeaBlade.Persistence;
+using Model;
+using Xunit;
+
+namespace Tests.BackOfficeV1_4.Screens
+{
+    /// <summary>
+    /// Purchasing: receiving against a PO (Receive w/ PO, "Rcv Partial") and the consolidated PO
+    /// (Create Consolidated PO), read back from the data store after they save.
+    /// </summary>
+    [Collection("Screens")]
+    public class PurchasingTests
+    {
+        // The test data store is kept between runs, so each test's rows get keys of their own.
+        static long sNext = DateTime.UtcNow.Ticks / 10000 % 1000000000 * 10 + 3;
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        long n;
+        PersistenceManager pm;
+
+        void NewStore()
+        {
+            n = Interlocked.Add(ref sNext, 10);
+            pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            InvGroup store = pm.CreateEntity<InvGroup>();
+            store.InvGroupId = n; store.DisplayName = "Store " + n; store.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(store);
+            CompanyLocation wkst = pm.CreateEntity<CompanyLocation>();
+            wkst.LocationId = "R" + n; wkst.StoreNum = "R" + n; wkst.StoreName = "Store " + n; wkst.InvGroupId = n; wkst.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(wkst);
+            Vendor vendor = pm.CreateEntity<Vendor>();
+            vendor.VendorCode = "V" + n; vendor.Company = "Acme " + n; vendor.CompanyCode = cCompany.CompanyCode; vendor.Inactive = false;
+            pm.AddEntity(vendor);
+            foreach (long item in new[] { n, n + 1 })
+            {
+                Inventory inv = pm.CreateEntity<Inventory>();
+                inv.ItemNum = item; inv.Sku = "TEE" + item; inv.Description = "Tee"; inv.CompanyCode = cCompany.CompanyCode; inv.Cost = 5m;
+                inv.VendorCode = "V" + n; inv.Inactive = false; inv.IsUOMSubItem = false;
+                pm.AddEntity(inv);
+                InvStoreQuantity qty = pm.CreateEntity<InvStoreQuantity>();
+                qty.Id = item; qty.ItemNum = item; qty.InvGroupId = n; qty.LocationId = "R" + n; qty.LocationOHQty = 3; qty.OnOrderQty = 10;
+                qty.CompanyCode = cCompany.CompanyCode; qty.Inactive = false;
+                pm.AddEntity(qty);
+            }
+        }
+
+        POHeader Po(string status, params (long item, decimal qty)[] lines)
+        {
+            POHeader po = cPOHeader.CreateNew("R" + n);
+            po.VendorCode = "V" + n; po.Status = status; po.Inactive = false;
+            foreach (var (item, qty) in lines)
+                cPoDetail.CreateNew(po, pm.GetEntities<Inventory>().Single(x => x.ItemNum == item), qty);
+            Assert.True(pm.SaveChanges().Ok);
+            return po;
+        }
+
+        /// <summary>The saved lines of an order, read from the data store by a new manager.</summary>
+        static PODetail[] SavedLines(long poId)
+        {
+            return new PersistenceManager(true).GetEntities<PODetail>(QueryStrategy.DataSourceOnly).Where(x => x.POId == poId).OrderBy(x => x.ItemNum).ToArray();
+        }
+
+        [Fact]
+        public void ReceivingAgainstAPoKeepsWhatWasReceivedAndWhatIsStillDueOnItsLines()
+        {
+            NewStore();
+            POHeader po = Po(cPoHelper.Status_Open, (n, 10m), (n + 1, 3m));
+
+            using (var screen = new xPurchaseEdit(po, true, true, true))
+            {
+                screen.Show();
+                var lines = (EntityList<PODetail>)typeof(xPurchaseEdit).GetField("mPoDetail", Private).GetValue(screen);
+                lines.Single(x => x.ItemNum == n).TempQty = 4m;
+                typeof(xPurchaseEdit).GetMethod("ProcessReceive", Private).Invoke(screen, null);
+            }
+
+            PODetail[] saved = SavedLines(po.Id);
+            Assert.Equal(new decimal?[] { 4m, 0m }, saved.Select(x => x.QtyFullfiled));
+            Assert.Equal(new decimal?[] { 6m, 3m }, saved.Select(x => x.QtyDue));
+            Assert.Equal(7, pm.GetEntities<InvStoreQuantity>().Single(x => x.Id == n).LocationOHQty);
+        }
+
+        [Fact]
+        public void AConsolidatedPoHoldsTheLinesOfThePosCombinedAndTheyAreMarkedCombined()
+        {
+            NewStore();
+            POHeader first = Po(cPoHelper.Status_Planned, (n, 2m), (n + 1, 1m));
+            POHeader second = Po(cPoHelper.Status_Planned, (n, 5m));
+            CompanyLocation oldWkst = cCompany.currentWkst;
+            cCompany.currentWkst = pm.GetEntities<CompanyLocation>().Single(x => x.LocationId == "R" + n);
+            int linesShown = -1;
+            try
+            {
+                using (var wizard = new xConsolidatePOWizard(pm))
+                using (var closer = new System.Windows.Forms.Timer { Interval = 500 })
+                {
+                    wizard.Show();
+                    ((DevExpress.XtraEditors.LookUpEdit)typeof(xConsolidatePOWizard).GetField("lookupVendor", Private).GetValue(wizard)).EditValue = "V" + n;
+                    // The combined PO opens in the PO screen: its lines are counted and the screen closed.
+                    closer.Tick += (s, e) =>
+                    {
+                        xPurchaseEdit edit = Application.OpenForms.OfType<xPurchaseEdit>().FirstOrDefault();
+                        if (edit == null) return;
+                        linesShown = ((EntityList<PODetail>)typeof(xPurchaseEdit).GetField("mPoDetail", Private).GetValue(edit)).Count;
+                        edit.Close();
+                    };
+                    closer.Start();
+                    typeof(xConsolidatePOWizard).GetMethod("buttonCombine_Click", Private).Invoke(wizard, new object[] { null, EventArgs.Empty });
+                }
+            }
+            finally
+            {
+                cCompany.currentWkst = oldWkst;
+            }
+
+            var store = new PersistenceManager(true);
+            POHeader[] olds = store.GetEntities<POHeader>(QueryStrategy.DataSourceOnly).Where(x => x.Id == first.Id || x.Id == second.Id).ToArray();
+            Assert.All(olds, x => Assert.Equal(cPoHelper.Status_Combined, x.Status));
+            POHeader combined = store.GetEntities<POHeader>(QueryStrategy.DataSourceOnly).Single(x => x.VendorCode == "V" + n && x.Status == cPoHelper.Status_Planned);
+            PODetail[] lines = SavedLines(combined.Id);
+            Assert.Equal(2, linesShown);
+            Assert.Equal(new decimal?[] { 7m, 1m }, lines.Select(x => x.Quantity));
+            Assert.Empty(SavedLines(first.Id).Concat(SavedLines(second.Id)));
+        }
+    }
+}
