@@ -56,9 +56,7 @@ namespace BackOfficeV1_4.Reports
                     {
                         customerData.SubTotal += receiptHeader.SubTotalAdj;
                         customerData.Tax += cConvert.ToDecimal(receiptHeader.Tax);
-                        // Assigned, not added, so Receipts ends up holding the total of the last
-                        // receipt iterated.
-                        customerData.Receipts = receiptHeader.Total;
+                        customerData.Receipts = cConvert.ToDecimal(customerData.Receipts) + receiptHeader.Total;
 
                         foreach (var receiptDetail in receiptHeader.ReceiptDetails)
                         { 

@@ -227,7 +227,7 @@ namespace BackOfficeV1_4.Reports
                 {
                     Predicate<cInvSummData> predByVendor = delegate (cInvSummData pItem)
                     {
-                        return pItem.VendorName.Equals(vDetail.Inventory.VendorName);
+                        return pItem.VendName == vDetail.Inventory.VendorName;
                     };
                     List<cInvSummData> filtered = displayItems.FindAll(predByVendor);
                     if (filtered.Count > 0)
@@ -304,7 +304,7 @@ namespace BackOfficeV1_4.Reports
                 {
                     Predicate<cInvSummData> predByVendor = delegate (cInvSummData pItem)
                     {
-                        return pItem.VendorName.Equals(vDetail.Inventory.VendorName);
+                        return pItem.VendName == vDetail.Inventory.VendorName;
                     };
                     List<cInvSummData> filtered = displayItems.FindAll(predByVendor);
                     if (filtered.Count > 0)

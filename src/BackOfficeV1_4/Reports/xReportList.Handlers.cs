@@ -16,6 +16,7 @@ using BackOfficeV1_4.Reports.SalesReports;
 using BackOfficeV1_4.Reports.SalesReports.ServiceOrder;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 
 namespace BackOfficeV1_4.Reports
 {
@@ -165,12 +166,17 @@ namespace BackOfficeV1_4.Reports
             return Ask(last, xStoreFilter07.ShowForm);
         }
 
-        /// <summary>Dates, stores and the chosen customers, as the customer reports take them.</summary>
+        /// <summary>
+        /// Dates, then the stores or the chosen customers, as the customer reports take them: with stores, the
+        /// customers who bought there. (The customer filter's own date is the open orders' "as of" date.)
+        /// </summary>
         private static cCustomerDateRange AskCustomers(cFilters last)
         {
-            var filters = Ask(last, xStoreCustomerFilter.ShowForm);
+            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            if (dates == null) return null;
+            var filters = Ask(new cFilters(dates.StartDate, dates.EndDate), xStoreCustomerFilter.ShowForm);
             if (filters == null) return null;
-            return new cCustomerDateRange(filters.StartDate, filters.EndDate)
+            var range = new cCustomerDateRange(dates.StartDate, dates.EndDate)
             {
                 InvGroupIds = filters.InvGroupIds,
                 LocationIds = filters.LocationIds,
@@ -178,11 +184,12 @@ namespace BackOfficeV1_4.Reports
                 CustIds = filters.CustomerList ?? new List<long>(),
                 Result = filters.Result
             };
-        }
-
-        private void NotInThisProgram(string report)
-        {
-            XtraMessageBox.Show("The " + report + " screen is not part of this program.", "Reports", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (filters.FilterByType == cFilterByType.Store)
+            {
+                var locations = filters.InvGroupIds.SelectMany(id => cCompanyLocation.getLocationIds(PersMgr, id)).ToList();
+                range.CustIds = cCustomer.getList_Active(PersMgr, locations).Select(c => c.CustomerCode).ToList();
+            }
+            return range;
         }
 
         #endregion
@@ -619,19 +626,42 @@ namespace BackOfficeV1_4.Reports
                 data => { dataLocationSumm = data; Show("Location Revenue Summary", Period(range), data); });
         }
 
+        /// <summary>The company's documents of a type whose date column falls in the period.</summary>
+        private static IList Documents<T>(EntityColumn pCompany, EntityColumn pDate, DateTime pStart, DateTime pEnd) where T : Entity
+        {
+            RdbQuery query = new RdbQuery(typeof(T));
+            query.AddClause(pCompany, EntityQueryOp.EQ, cCompany.CompanyCode);
+            query.AddClause(pDate, EntityQueryOp.Between, pStart, pEnd);
+            query.AddOrderBy(pDate, ListSortDirection.Ascending);
+            return PersMgr.GetEntities<T>(query, QueryStrategy.Normal).ToList();
+        }
+
+        /// <summary>The estimates written in the period.</summary>
         private void tileReviewEstimates_ItemClick(object sender, TileItemEventArgs e)
         {
-            NotInThisProgram("estimate list");
+            xReviewList.ShowForm("Review Estimates",
+                (start, end) => Documents<Model.EstimateHeader>(Model.EstimateHeader.CompanyCodeEntityColumn, Model.EstimateHeader.EstimateDateEntityColumn, start, end),
+                new[,] { { "EstimateNum_Full", "Estimate #" }, { "EstimateDate", "Date" }, { "ExpireDate", "Expires" }, { "CustomerLast_FirstName", "Customer" },
+                    { "EmployeeUserName", "Employee" }, { "SubTotal", "Sub Total" }, { "Tax", "Tax" }, { "Total", "Total" }, { "IsConverted", "Converted" } }, "Total");
         }
 
+        /// <summary>The service orders started in the period.</summary>
         private void tileReviewServiceOrder_ItemClick(object sender, TileItemEventArgs e)
         {
-            NotInThisProgram("service order list");
+            xReviewList.ShowForm("Review Service Orders",
+                (start, end) => Documents<Model.ServiceHeader>(Model.ServiceHeader.CompanyCodeEntityColumn, Model.ServiceHeader.StartDateEntityColumn, start, end),
+                new[,] { { "ServiceNum_Wkst", "Service #" }, { "StoreName", "Store" }, { "StartDate", "Started" }, { "CustomerName", "Customer" }, { "TechnicianName", "Technician" },
+                    { "Status", "Status" }, { "IsComplete", "Complete" }, { "TotalActual", "Total" }, { "TotalPayments", "Payments" }, { "TotalDue", "Due" } }, "TotalPayments");
         }
 
+        /// <summary>The card transactions of the period (those of a document), with their total.</summary>
         private void tileEpsTransLog_ItemClick(object sender, TileItemEventArgs e)
         {
-            NotInThisProgram("EPS transaction log");
+            xReviewList.ShowForm("EPS Transaction Log",
+                (start, end) => Documents<Model.ReceiptCharge>(Model.ReceiptCharge.CompanyCodeEntityColumn, Model.ReceiptCharge.TimeStampEntityColumn, start, end)
+                    .Cast<Model.ReceiptCharge>().Where(c => c.DocumentNum != "").ToList(),
+                new[,] { { "StoreName", "Store" }, { "DocumentNum", "Document" }, { "CardType", "Card Type" }, { "CardHolderName", "Card Holder" }, { "MaskedCardNumber", "Card #" },
+                    { "ApprovalCode", "Approval" }, { "Amount", "Amount" }, { "TimeStamp", "Time" }, { "Voided", "Voided" } }, "Amount");
         }
 
         private void tileGiftCardHistory_ItemClick(object sender, TileItemEventArgs e)
@@ -856,20 +886,45 @@ namespace BackOfficeV1_4.Reports
 
         private void timerBarcodeList_Tick(object sender, EventArgs e) { ShowProgress(tileBarcodeList, cBarcodeListReport.getProgressUnit); }
 
+        /// <summary>Labels for the items picked, as many of each as its quantity says (one when none is given).</summary>
         private void tileCustomLabel_ItemClick(object sender, TileItemEventArgs e)
         {
-            NotInThisProgram("custom label list");
+            var picked = xInvSelectList.ShowForm();
+            if (picked == null || picked.Count == 0) return;
+            var labels = new List<cItemLabel>();
+            foreach (cInvSelect pick in picked)
+            {
+                Model.Inventory item = cInventory.getItemByNum(pick.ItemNum);
+                if (cInventory.isNullEntity(item)) continue;
+                var label = new cItemLabel
+                {
+                    Sku = item.Sku,
+                    Description = item.Description,
+                    SizeAttribute = string.Join(" ", new[] { item.Size, item.Attribute }.Where(x => !string.IsNullOrWhiteSpace(x))),
+                    Price = (item.Price ?? 0m).ToString("C")
+                };
+                labels.AddRange(Enumerable.Repeat(label, Math.Max(1, (int)(pick.Qty ?? 0m))));
+            }
+            if (labels.Count > 0)
+                new xrItemLabel(labels).ShowPreviewDialog();
         }
 
+        /// <summary>The stores' stock as it was on the first of the start date's month.</summary>
         private void tileInvPastStock_ItemClick(object sender, TileItemEventArgs e)
         {
-            NotInThisProgram("past stock");
+            var range = AskRange(null);
+            if (range == null) return;
+            RunReport<List<Helper_Classes.InvClasses.cInvPastStock>>(null, tileInvPastStock, null,
+                () => Helper_Classes.InvClasses.cInvPastStock.getList(range.InvGroupIds, range.StartDate),
+                data => Show("Past Stock", "As of " + new DateTime(range.StartDate.Year, range.StartDate.Month, 1).ToShortDateString(), data));
         }
 
-        /// <summary>The items of every sale that has ended, to find promotion items left over.</summary>
+        /// <summary>The items of the sales and coupons that ended in the period, to find promotion items left over.</summary>
         private void tileDeadPromoItems_ItemClick(object sender, TileItemEventArgs e)
         {
-            Setup.Coupons_And_Sales.xSaleCouponPreviewItems.ShowForm(PersMgr, new List<Setup.Coupons_And_Sales.cSaleCouponFilter>(), "Dead Promo Items", true, false);
+            var dates = AskDates(null, null);
+            if (dates == null) return;
+            Setup.Coupons_And_Sales.xSaleCouponPreviewItems.ShowDeadPromoItems(PersMgr, dates.StartDate, dates.getEndDate);
         }
 
         #endregion
@@ -942,7 +997,7 @@ namespace BackOfficeV1_4.Reports
             var range = AskRange(null);
             if (range == null) return;
             RunReport<List<cReceivingDetailData>>(null, tileReceivingByDept, timerReceivingByDepartment,
-                () => cReceivingByDept.RunReport(PersMgr, range, "Department"),
+                () => cReceivingByDept.RunReport(PersMgr, range, "Dept"),
                 data =>
                 {
                     var report = new xrReceiveDeptVend();
@@ -958,7 +1013,7 @@ namespace BackOfficeV1_4.Reports
             var range = AskRange(null);
             if (range == null) return;
             RunReport<List<cReceivingDetailData>>(null, tileReceivingByVendor, timerReceivingByVendor,
-                () => cReceivingByDept.RunReport(PersMgr, range, "Vendor"),
+                () => cReceivingByDept.RunReport(PersMgr, range, "Vend"),
                 data =>
                 {
                     var report = new xrReceiveDeptVend();
@@ -1044,14 +1099,18 @@ namespace BackOfficeV1_4.Reports
 
         private void timerCustomerHistory_Tick(object sender, EventArgs e) { ShowProgress(tileCustomerHistory, cCustomerHistoryReport.getProgressUnit); }
 
-        /// <summary>The detail report holds three lists; all their lines are shown, one after the other.</summary>
+        /// <summary>
+        /// The detail report holds three lists: a line for each receipt and sales order (Item1, for the loyalty
+        /// printout), the receipts (Item2) and the sales orders (Item3). Each customer's receipts and orders are
+        /// shown, in date order.
+        /// </summary>
         private void tileCustomerHistoryDetail_ItemClick(object sender, TileItemEventArgs e)
         {
             var range = AskRange(null);
             if (range == null) return;
             RunReport<Tuple<List<cCustomerData>, List<cCustomerData>, List<cCustomerData>>>(null, tileCustomerHistoryDetail, timerCustomerHisotryDetail,
                 () => cCustomerHistoryReport.RunReportDetail(PersMgr, range),
-                data => Show("Customer History Detail", Period(range), data.Item1.Concat(data.Item2).Concat(data.Item3).ToList()));
+                data => Show("Customer History Detail", Period(range), data.Item2.Concat(data.Item3).OrderBy(c => c.LastName).ThenBy(c => c.FirstName).ThenBy(c => c.TimeStamp ?? c.SOOrderDate).ToList()));
         }
 
         private void timerCustomerHisotryDetail_Tick(object sender, EventArgs e) { ShowProgress(tileCustomerHistoryDetail, cCustomerHistoryReport.getProgressUnit); }
@@ -1083,17 +1142,17 @@ namespace BackOfficeV1_4.Reports
                 data => Show("Marketing By Dept/Catg/Vend", Period(filters), data));
         }
 
-        /// <summary>Dates and stores for the referral reports; every referral type is included.</summary>
+        /// <summary>Dates for the referral reports; every referral type is included.</summary>
         private static cReferralDateRange AskReferral()
         {
-            var filters = AskFilters(null);
-            if (filters == null) return null;
-            return new cReferralDateRange(filters.StartDate, filters.EndDate)
-            {
-                InvGroupIds = filters.InvGroupIds,
-                LocationIds = filters.LocationIds,
-                Result = filters.Result
-            };
+            var dates = AskDates(null, null);
+            if (dates == null) return null;
+            var filters = new cReferralDateRange(dates.StartDate, dates.EndDate);
+            RdbQuery types = new RdbQuery(typeof(Model.ReferalType));
+            types.AddClause(Model.ReferalType.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            foreach (Model.ReferalType type in PersMgr.GetEntities<Model.ReferalType>(types, QueryStrategy.Normal))
+                filters.ReferralCodes.Add(type.Id);
+            return filters;
         }
 
         private void tileReferralByType_ItemClick(object sender, TileItemEventArgs e)
@@ -1120,7 +1179,7 @@ namespace BackOfficeV1_4.Reports
             if (filters == null) return;
             RunReport<List<cCustomerSalesInfoData>>(null, tileCustomerItemSales, null,
                 () => cCustomerSalesInfoReport.RunReport(PersMgr, filters),
-                data => Show("Customer Item Sales", Period(filters), data));
+                data => Show("Customer Item Sales", Period(filters), data.OrderBy(r => r.LastName).ThenBy(r => r.FirstName).ThenBy(r => r.ItemNumber).ToList()));
         }
 
         private void tileItemSalesByCustomer_ItemClick(object sender, TileItemEventArgs e)
@@ -1129,7 +1188,7 @@ namespace BackOfficeV1_4.Reports
             if (filters == null) return;
             RunReport<List<cCustomerSalesInfoData>>(null, tileItemSalesByCustomer, null,
                 () => cCustomerSalesInfoReport.RunReport(PersMgr, filters),
-                data => Show("Item Sales By Customer", Period(filters), data));
+                data => Show("Item Sales By Customer", Period(filters), data.OrderBy(r => r.ItemNumber).ThenBy(r => r.LastName).ThenBy(r => r.FirstName).ToList()));
         }
 
         private void tileARReport_ItemClick(object sender, TileItemEventArgs e)
@@ -1175,9 +1234,13 @@ namespace BackOfficeV1_4.Reports
                 data => Show("AR History Detail w Doc Notes", Period(filters), data));
         }
 
+        /// <summary>The account audit records of the period: the customer picked, or every customer when none is.</summary>
         private void tileAccountAudit_ItemClick(object sender, TileItemEventArgs e)
         {
-            xAccountAuditList.ShowForm();
+            var dates = AskDates(null, null);
+            if (dates == null) return;
+            Model.Customer customer = CustForms.xCustPick.ShowForm(PersMgr, 0);
+            xAccountAuditList.ShowForm(customer == null ? (long?)null : customer.CustomerCode, dates.StartDate, dates.EndDate);
         }
 
         #endregion

@@ -159,5 +159,69 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Contains(lines, l => l.StartsWith("30.00,50.00,80.00,80.00,0.00,20.00,25.00,45.00,45.00,0.00,") && l.EndsWith("7 MALL,Mall Store,R2,Bob Ray"));
             Assert.Contains(lines, l => l.StartsWith("Open,") && l.Contains(",30.00,101.00,131.00,"));
         }
+
+        [Fact]
+        public void EmployeeSalesListsOnlyTheEmployeesTicked()
+        {
+            PersistenceManager pm = TwoStores();
+            foreach (var (id, name) in new[] { (4L, "pat"), (5L, "sam") })
+            {
+                Employee emp = pm.CreateEntity<Employee>();
+                emp.EmployeeId = id; emp.UserName = name; emp.CompanyCode = cCompany.CompanyCode; emp.Inactive = false;
+                pm.AddEntity(emp);
+            }
+            int line = 0;
+            foreach (var (emp, name, num, amount) in new[] { (4L, "pat", 1L, 115m), (5L, "sam", 2L, 160m), (4L, "pat", 3L, 30m) })
+            {
+                _viewReceiptsView row = pm.CreateEntity<_viewReceiptsView>();
+                row.Id = ++line; row.CompanyCode = cCompany.CompanyCode; row.LocationId = "R1"; row.InvGroupId = 1; row.StoreName = "Main Store";
+                row.ReceiptNum = num; row.RecNumFull = "MAIN-" + num; row.ReceiptType = 0; row.ReceiptDateTime = new DateTime(2024, 5, (int)num + 1, 10, 0, 0);
+                row.EmployeeId = emp; row.CreatedBy = emp; row.UserName = name; row.Quantity = 1; row.ExtPrice = amount; row.ExtPriceAdj = amount;
+                pm.AddEntity(row);
+            }
+
+            string preview = ClickTile("EmployeeSales", "pat");
+
+            Assert.NotNull(preview);
+            Assert.Contains("MAIN-1", preview);
+            Assert.Contains("MAIN-3", preview);
+            Assert.DoesNotContain("MAIN-2", preview);
+            Assert.DoesNotContain("sam", preview);
+        }
+
+        [Fact]
+        public void CustomerHistoryDetailListsEachReceiptAndOrderOnce()
+        {
+            PersistenceManager pm = TwoStores();
+            foreach (var (code, first, last) in new[] { (31L, "Ann", "Lee"), (32L, "Bob", "Ray") })
+            {
+                Customer customer = pm.CreateEntity<Customer>();
+                customer.CustomerCode = code; customer.CustomerId = "C" + code; customer.FirstName = first; customer.LastName = last; customer.CompanyCode = cCompany.CompanyCode; customer.Inactive = false;
+                pm.AddEntity(customer);
+            }
+            long id = 0;
+            foreach (var (loc, store, num, cust, day, total) in new[] { ("R1", "Main Store", 1L, 31L, 2, 123m), ("R2", "Mall Store", 5L, 31L, 4, 101.4m), ("R1", "Main Store", 2L, 32L, 3, 172.8m) })
+            {
+                ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
+                header.Id = ++id; header.LocationId = loc; header.ReceiptNum = num; header.ReceiptNumFull = loc == "R1" ? "MAIN-" + num : "MALL-" + num; header.ReceiptType = 0;
+                header.StoreName = store; header.CustomerCode = cust; header.ReceiptDateTime = new DateTime(2024, 5, day, 11, 0, 0);
+                header.SubTotal = total; header.Total = total; header.Tax = 0m; header.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(header);
+            }
+            SOHeader order = pm.CreateEntity<SOHeader>();
+            order.Id = 501; order.SONum = 1; order.SoNumFull = "MAIN-SO1"; order.LocationId = "R1"; order.CustomerCode = 31; order.CustomerName = "Ann Lee";
+            order.OrderDate = new DateTime(2024, 5, 11); order.Total = 216m; order.TotalDeposits = 50m; order.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(order);
+
+            string preview = ClickTile("CustomerHistoryDetail");
+
+            Assert.NotNull(preview);
+            var lines = preview.Split('\n');
+            foreach (var receipt in new[] { "MAIN-1", "MALL-5", "MAIN-2" })
+                Assert.Single(lines, l => l.Contains("," + receipt + ","));
+            Assert.Single(lines, l => l.EndsWith(",216.00"));    // the order's total, its deposit on the row's next line
+            // Ann's receipts and her order come before Bob's receipt
+            Assert.True(Array.FindIndex(lines, l => l.Contains(",MALL-5,")) < Array.FindIndex(lines, l => l.Contains(",MAIN-2,")));
+        }
     }
 }

@@ -47,6 +47,21 @@ namespace BackOfficeV1_4.Reports.CustomerReports
             vForm.Dispose();
         }
 
+        /// <summary>Opens on the given dates with the records already loaded.</summary>
+        public static void ShowForm(long? pCustomerCode, DateTime pStart, DateTime pEnd)
+        {
+            using (var vForm = new xAccountAuditList(pCustomerCode))
+            {
+                vForm.Shown += (s, e) =>
+                {
+                    vForm.dateStart.DateTime = pStart;
+                    vForm.dateEnd.DateTime = pEnd;
+                    vForm.buttonLoadData_Click(vForm, EventArgs.Empty);
+                };
+                vForm.ShowDialog();
+            }
+        }
+
         string viewType;
 
         private void buttonLoadData_Click(object sender, EventArgs e)
