@@ -155,6 +155,21 @@ namespace BackOfficeV1_4.Reports
             return Ask(last, xStoreFilter14.ShowForm);
         }
 
+        /// <summary>Dates, then the stores and the grouping by department, category, vendor, style or the orders' status and dates.</summary>
+        private static cFilters AskStyles(cFilters last)
+        {
+            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            if (dates == null) return null;
+            return Ask(new cFilters(dates.StartDate, dates.EndDate), xStoreFilter11.ShowForm);
+        }
+
+        /// <summary>The dates of a report that reads nothing else.</summary>
+        private static cFilters AskPeriod(cFilters last)
+        {
+            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            return dates == null ? null : new cFilters(dates.StartDate, dates.EndDate);
+        }
+
         /// <summary>Dates, then the stores, vendors and employees of a report.</summary>
         private static cFilters AskFilters(cFilters last)
         {
@@ -851,7 +866,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tilePriceChangeHistory_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(priceChangeHistoryFilter);
+            var filters = AskPeriod(priceChangeHistoryFilter);
             if (filters == null) return;
             priceChangeHistoryFilter = filters;
             bgPriceChangeHistory = RunReport(bgPriceChangeHistory, tilePriceChangeHistory, timerPriceChangeHistory,
@@ -1271,7 +1286,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileMDST_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskStyles(null);
             if (filters == null) return;
             RunReport<List<cMarkDownSellThruData>>(null, tileMDST, timerMDST,
                 () => cMarkDownSellThruReport.RunReport(PersMgr, filters),
@@ -1335,7 +1350,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileOODetail_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskStyles(null);
             if (filters == null) return;
             RunReport<List<cOnOrderDetailData>>(null, tileOODetail, timerOODetail,
                 () => cOnOrderDetailReport.RunReport(PersMgr, filters),
@@ -1346,7 +1361,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileOnOrderSummary_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskStyles(null);
             if (filters == null) return;
             RunReport<List<cOnOrderDetailData>>(null, tileOnOrderSummary, timerOOSummary,
                 () => cOnOrderDetailSummaryReport.RunReport(PersMgr, filters),
@@ -1357,7 +1372,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileBOReport_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskStyles(null);
             if (filters == null) return;
             RunReport<List<cOnOrderDetailData>>(null, tileBOReport, timerBODetial,
                 () => cOnOrderDetailReport.RunReportBackOrder(PersMgr, filters),
@@ -1368,7 +1383,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileBackOrderSummary_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskStyles(null);
             if (filters == null) return;
             RunReport<List<cOnOrderDetailData>>(null, tileBackOrderSummary, timerBOSummary,
                 () => cOnOrderDetailSummaryReport.RunReportBackOrder(PersMgr, filters),
@@ -1403,6 +1418,7 @@ namespace BackOfficeV1_4.Reports
         {
             var filters = AskFilters(null);
             if (filters == null) return;
+            filters.ReportBy = "Style Description";
             RunReport<List<cSalesSummaryData>>(null, tileSalesSummByStyle, timerSalesSummByStyle,
                 () => cSalesSummByStyleReport.RunReport(PersMgr, filters),
                 data => Show("Sales Summary By Style", Period(filters), data));
@@ -1460,7 +1476,7 @@ namespace BackOfficeV1_4.Reports
 
         private void tileOTB_ItemClick(object sender, TileItemEventArgs e)
         {
-            var filters = AskFilters(null);
+            var filters = AskPeriod(null);
             if (filters == null) return;
             RunReport<List<cOTBDataClass>>(null, tileOTB, null,
                 () => cOTBReport.RunReport(PersMgr, filters),
