@@ -13,6 +13,10 @@ namespace Model
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      // A new order is unassigned, not shipped and has no carrier, as the table's defaults give it.
+      entity.SetColumnValue(IsAssignedEntityColumn, false);
+      entity.SetColumnValue(IsShippedEntityColumn, false);
+      entity.SetColumnValue(ShippedViaEntityColumn, "");
       entity.AddToManager();
       return entity;
     }

@@ -157,7 +157,7 @@ namespace BackOfficeV1_4.AWS.S3
                 // since.
                 if (!File.Exists(newName))                
                 {
-                    await client.DownloadToFilePathAsync(bucket, s3Image.s3ImageKey, newName, new Dictionary<string, object>());
+                    await client.DownloadToFilePathAsync(bucket, s3Image.s3ImageKey, newName, new Dictionary<string, object>()).ConfigureAwait(false);
 
 
                 }
@@ -237,7 +237,9 @@ namespace BackOfficeV1_4.AWS.S3
 
 
 
-                await amazonS3.UploadObjectFromFilePathAsync(bucketName, s3Key, filePath, new Dictionary<string, object>());
+                // The rest of the upload doesn't wait for the caller's thread, so a caller that
+                // waits on the task from the UI thread (the item editor) isn't blocked forever.
+                await amazonS3.UploadObjectFromFilePathAsync(bucketName, s3Key, filePath, new Dictionary<string, object>()).ConfigureAwait(false);
 
 
                 Console.WriteLine(string.Format("{0}ms upload time", (int)(DateTime.Now - timestamp).TotalMilliseconds));

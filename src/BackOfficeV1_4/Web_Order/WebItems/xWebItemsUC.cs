@@ -188,7 +188,7 @@ namespace BackOfficeV1_4.Web_Order.WebItems
                             else if (createNew)
                             {
                                 //Create a new Web Item
-                                vField = InvWebField.Create(Form1.mPersMgr);
+                                vField = InvWebField.Create(Form1.mPersMgr, cCompany.CompanyCode);
                                 newEntities++;
 
                                 vField.WebId = tProd.id;

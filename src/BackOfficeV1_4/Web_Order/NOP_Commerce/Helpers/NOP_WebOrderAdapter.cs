@@ -716,7 +716,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                     }
                     foreach (var tempWebField in webItems)
                     {
-                        var tempProduct = allWebItems.FirstOrDefault();
+                        var tempProduct = allWebItems.FirstOrDefault(i => i.Sku?.Trim() == tempWebField.WebSku?.Trim());
                         if (tempProduct == null)
                             continue;
                         result = UpdatePriceOnProduct(tempWebField, tempProduct);
