@@ -113,6 +113,10 @@ namespace BackOfficeV1_4.BIForms
         protected override string PivotName { get { return "InventoryScorecard"; } }
         protected override string[] DefaultRowFields { get { return new[] { "DeptName", "CatgName" }; } }
         protected override string[] DefaultDataFields { get { return new[] { "SoldQty", "GMROI" }; } }
-        protected override IList LoadRows(DateTime? start, DateTime? end) { return scorecard; }
+        /// <summary>The scorecard of every item (the loader's style choice adds no condition).</summary>
+        protected override IList LoadRows(DateTime? start, DateTime? end)
+        {
+            return cScorecard.RunScorecard(scSelectedFilter.Style, null, start ?? DateTime.Today, end ?? DateTime.Today);
+        }
     }
 }

@@ -2240,7 +2240,7 @@ namespace BackOfficeV1_4.Settings {
         public static Queries Default { get { return defaultInstance; } }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT [InvQtyAudit].[Id], [InvQtyAudit].[ItemNum], [InvQtyAudit].[InvGroupId], [InvQtyAudit].[QtyOld] FROM [InvQtyAudit] WHERE [InvQtyAudit].[CompanyCode] = {0} AND [InvQtyAudit].[TimeStamp] >= '{1:yyyy-MM-dd HH:mm:ss}' AND [InvQtyAudit].[TimeStamp] < '{2:yyyy-MM-dd HH:mm:ss}' ORDER BY [InvQtyAudit].[TimeStamp] DESC")]
         public string BeginOhQuery {
             get { return ((string)(this["BeginOhQuery"])); }
             set { this["BeginOhQuery"] = value; }
@@ -2254,7 +2254,7 @@ namespace BackOfficeV1_4.Settings {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT [Inventory].[Attribute], [Inventory].[CategoryCode], [Categories].[Description], [Inventory].[Cost], [Inventory].[DepartmentCode], [Departments].[Description], [Inventory].[Description], [InvStoreQuantity].[InvGroupId], [Inventory].[ItemNum], [InvStoreQuantity].[LocationOHQty], [Inventory].[Size], [Inventory].[Sku], [InvGroup].[DisplayName], [Inventory].[VendorCode], [Vendor].[Company] FROM [InvStoreQuantity] INNER JOIN [Inventory] ON [Inventory].[ItemNum] = [InvStoreQuantity].[ItemNum] INNER JOIN [InvGroup] ON [InvGroup].[InvGroupId] = [InvStoreQuantity].[InvGroupId] LEFT OUTER JOIN [Departments] ON [Departments].[DepartmentCode] = [Inventory].[DepartmentCode] LEFT OUTER JOIN [Categories] ON [Categories].[CategoryCode] = [Inventory].[CategoryCode] LEFT OUTER JOIN [Vendor] ON [Vendor].[VendorCode] = [Inventory].[VendorCode] WHERE [Inventory].[CompanyCode] = {0} AND ([Inventory].[Inactive] = 0 OR [Inventory].[Inactive] IS NULL)")]
         public string ScorecardData {
             get { return ((string)(this["ScorecardData"])); }
             set { this["ScorecardData"] = value; }

@@ -381,17 +381,16 @@ namespace BackOfficeV1_4.UserControls {
 
     /// <summary>
     /// Tab page for the inventory scorecard. Unlike the other pivot pages, the control is built
-    /// without the persistence manager and gets no load call here, so the start and end arguments
-    /// go unused. The page offers no RefreshData, layout, filter or GetRowCount members, so callers
-    /// must not treat it like the other pivot pages.
+    /// without the persistence manager (its loader uses the program's own). The page offers no
+    /// RefreshData, layout, filter or GetRowCount members, so callers must not treat it like the
+    /// other pivot pages.
     /// </summary>
     internal class cTabPageInvScorecard : XtraTabPage {
         private cPivotInventoryScorecard_UC mPivotUC;
 
         public cTabPageInvScorecard(IdeaBlade.Persistence.PersistenceManager pPersMgr, DateTime start, DateTime end) {
-            // The control is created with no arguments and no date range; any data it shows comes
-            // from the control itself.
             mPivotUC = new cPivotInventoryScorecard_UC();
+            mPivotUC.LoadDataWithIdeaBladeRdbQuery(start, end);
             mPivotUC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(mPivotUC);
         }

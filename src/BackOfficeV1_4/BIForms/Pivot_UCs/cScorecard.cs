@@ -10,8 +10,8 @@ using IdeaBlade.Persistence;
 namespace BackOfficeV1_4.BIForms.Pivot_UCs
 {
     /// <summary>
-    /// Builds per-item, per-store scorecard rows from pass-through SQL. Results stay in local
-    /// variables and nothing is returned.
+    /// Builds per-item, per-store scorecard rows from pass-through SQL: the rows of the
+    /// ScorecardData query, their begin-of-month on-hand from the BeginOhQuery.
     /// </summary>
     public class cScorecard
     {
@@ -22,7 +22,7 @@ namespace BackOfficeV1_4.BIForms.Pivot_UCs
         /// <param name="filterValue">string</param>
         /// <param name="startDate">DateTime</param>
         /// <param name="endDate">DateTime</param>
-        public static void RunScorecard(scSelectedFilter selectedFilter, string filterValue, DateTime startDate, DateTime endDate)
+        public static List<cScorecardData> RunScorecard(scSelectedFilter selectedFilter, string filterValue, DateTime startDate, DateTime endDate)
         {
             // Keyed by "ItemNum-InvGroupId", so each item and inventory group pair holds one row.
             Dictionary<string, cScorecardData> scorecardData = new Dictionary<string, cScorecardData>();
@@ -102,6 +102,8 @@ namespace BackOfficeV1_4.BIForms.Pivot_UCs
                                 if (((DataRow)entity1).ItemArray.Count() > 0)
                                 {
                                     cScorecardBOH scBOH = new cScorecardBOH(((DataRow)entity1).ItemArray);
+                                    if (scorecardData.ContainsKey(scBOH.key))
+                                        scorecardData[scBOH.key].Update(scBOH);
                                 }
                             }
                         }
@@ -110,6 +112,7 @@ namespace BackOfficeV1_4.BIForms.Pivot_UCs
                 #endregion
             }
             #endregion
+            return scorecardData.Values.ToList();
         }
 
         /// <summary>
