@@ -145,7 +145,7 @@ namespace OutsideServices
                 mail.Append(line.StartsWith("..") ? line.Substring(1) : line).Append("\r\n");
             string name = DateTime.Now.ToString("yyyyMMdd-HHmmss-fff", CultureInfo.InvariantCulture) + "-" + Interlocked.Increment(ref count) + ".eml";
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, name), mail.ToString(), Encoding.UTF8);
+            File.WriteAllText(Path.Combine(folder, name), mail.ToString(), new UTF8Encoding(false));
             return name;
         }
     }
