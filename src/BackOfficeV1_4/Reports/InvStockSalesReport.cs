@@ -134,8 +134,9 @@ namespace BackOfficeV1_4.Reports
             foreach (Model.InvStoreQuantity item in InvStoreQuantities)
             {
                 count += 1;
-                storeName = item.StoreName;
-                itemSku = item.Barcode;
+                // a quantity row that carries no store name or SKU of its own has its store's and item's
+                storeName = item.StoreName ?? item.InvGroup.DisplayName;
+                itemSku = item.Barcode ?? item.Inventory.Sku;
 
                 // List.Find is a linear scan, so this merge is quadratic in the number of rows. On
                 // a duplicate store and SKU pair, the first row wins and its on-hand quantity is
@@ -144,6 +145,9 @@ namespace BackOfficeV1_4.Reports
                 if (cItem == null)
                 {
                     cItem = new cInvStockSalesData(item);
+                    cItem.StoreName = storeName;
+                    cItem.ItemSku = itemSku;
+                    cItem.Description = cItem.Description ?? item.Inventory.Description;
                     pData.Add(cItem);
                 }
             }
