@@ -382,6 +382,11 @@ namespace BackOfficeV1_4.Reports
         {
             var filters = AskGroups(salesOnHandFilter);
             if (filters == null) return;
+            // the loader keeps the lines of the departments chosen, whatever the grouping: grouped
+            // otherwise, every department
+            if (filters.DeptCodes.Count == 0)
+                foreach (Model.Departments dept in cDepartment.getActive(PersMgr))
+                    filters.DeptCodes.Add(dept.DepartmentCode);
             salesOnHandFilter = filters;
             bgSalesOnHand = RunReport(bgSalesOnHand, tileSalesOnHand, timerSalesOnHand,
                 () => cSalesOnHand.RunReport2(PersMgr, filters),
