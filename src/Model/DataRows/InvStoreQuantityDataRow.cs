@@ -36,6 +36,7 @@ namespace Model
     public static readonly EntityColumn ItemLoc5EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemLoc5", typeof(string), false);
     public static readonly EntityColumn ItemLoc6EntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemLoc6", typeof(string), false);
     public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemNum", typeof(long), false);
+    public static readonly EntityColumn IsWebOnlyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "IsWebOnly", typeof(bool), false);
     public static readonly EntityColumn ItemNum_DescriptionEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "ItemNum_Description", typeof(string), false);
     public static readonly EntityColumn LastRcvdEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LastRcvd", typeof(DateTime), false);
     public static readonly EntityColumn LastRcvdQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantity), "LastRcvdQty", typeof(long), false);
@@ -191,6 +192,12 @@ namespace Model
     {
       get { return GetColumnValue<long>(ItemNumEntityColumn); }
       set { SetColumnValue(ItemNumEntityColumn, value); }
+    }
+
+    public virtual bool IsWebOnly
+    {
+      get { return GetColumnValue<bool>(IsWebOnlyEntityColumn); }
+      set { SetColumnValue(IsWebOnlyEntityColumn, value); }
     }
 
     public virtual string ItemNum_Description
