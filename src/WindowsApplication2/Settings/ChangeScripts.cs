@@ -702,5 +702,181 @@ FROM            dbo.POHeader INNER JOIN
             }
         }
 
+        // Scripts the start runs by name (cChangeScript.RunScript) whose text no file holds: empty, so they are skipped.
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_AutoAction {
+            get { return ((string)(this["db2020_01_13_AutoAction"])); }
+            set { this["db2020_01_13_AutoAction"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_AutoActionAudit {
+            get { return ((string)(this["db2020_01_13_AutoActionAudit"])); }
+            set { this["db2020_01_13_AutoActionAudit"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_CompanyInfo {
+            get { return ((string)(this["db2020_01_13_CompanyInfo"])); }
+            set { this["db2020_01_13_CompanyInfo"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_InvStateCustom {
+            get { return ((string)(this["db2020_01_13_InvStateCustom"])); }
+            set { this["db2020_01_13_InvStateCustom"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_InvWebField {
+            get { return ((string)(this["db2020_01_13_InvWebField"])); }
+            set { this["db2020_01_13_InvWebField"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_Inventory {
+            get { return ((string)(this["db2020_01_13_Inventory"])); }
+            set { this["db2020_01_13_Inventory"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_Inventory_2 {
+            get { return ((string)(this["db2020_01_13_Inventory_2"])); }
+            set { this["db2020_01_13_Inventory_2"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_Inventory_3 {
+            get { return ((string)(this["db2020_01_13_Inventory_3"])); }
+            set { this["db2020_01_13_Inventory_3"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_SaleCouponFilter {
+            get { return ((string)(this["db2020_01_13_SaleCouponFilter"])); }
+            set { this["db2020_01_13_SaleCouponFilter"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_TransferDetail {
+            get { return ((string)(this["db2020_01_13_TransferDetail"])); }
+            set { this["db2020_01_13_TransferDetail"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_13_TransferHeader {
+            get { return ((string)(this["db2020_01_13_TransferHeader"])); }
+            set { this["db2020_01_13_TransferHeader"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_20_POHeader {
+            get { return ((string)(this["db2020_01_20_POHeader"])); }
+            set { this["db2020_01_20_POHeader"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_20_ServiceHeader {
+            get { return ((string)(this["db2020_01_20_ServiceHeader"])); }
+            set { this["db2020_01_20_ServiceHeader"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_01_20_TransferHeader {
+            get { return ((string)(this["db2020_01_20_TransferHeader"])); }
+            set { this["db2020_01_20_TransferHeader"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_03_27_Inventory {
+            get { return ((string)(this["db2020_03_27_Inventory"])); }
+            set { this["db2020_03_27_Inventory"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_07_30_SqlEntityHistory {
+            get { return ((string)(this["db2020_07_30_SqlEntityHistory"])); }
+            set { this["db2020_07_30_SqlEntityHistory"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_09_04_CompanyInfo {
+            get { return ((string)(this["db2020_09_04_CompanyInfo"])); }
+            set { this["db2020_09_04_CompanyInfo"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_09_04_Customer {
+            get { return ((string)(this["db2020_09_04_Customer"])); }
+            set { this["db2020_09_04_Customer"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_09_08_Customer {
+            get { return ((string)(this["db2020_09_08_Customer"])); }
+            set { this["db2020_09_08_Customer"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_11_20_CompanyInfo {
+            get { return ((string)(this["db2020_11_20_CompanyInfo"])); }
+            set { this["db2020_11_20_CompanyInfo"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2020_11_27_CompanyInfo {
+            get { return ((string)(this["db2020_11_27_CompanyInfo"])); }
+            set { this["db2020_11_27_CompanyInfo"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string db2021_04_16_ArPaymentInfo {
+            get { return ((string)(this["db2021_04_16_ArPaymentInfo"])); }
+            set { this["db2021_04_16_ArPaymentInfo"] = value; }
+        }
     }
 }

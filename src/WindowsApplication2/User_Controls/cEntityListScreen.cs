@@ -281,7 +281,7 @@ namespace WindowsApplication2.User_Controls
         {
         }
 
-        /// <summary>With true only the orders made at the stores (workstations without head-office rights) are listed.</summary>
+        /// <summary>With true only the orders made at the stores (at a workstation other than this one) are listed.</summary>
         public void SetStoreCreated(bool pStoreCreated)
         {
             sStoreCreated = pStoreCreated;
@@ -297,8 +297,7 @@ namespace WindowsApplication2.User_Controls
             EntityList<POHeader> store = new EntityList<POHeader>();
             foreach (POHeader order in orders)
             {
-                CompanyLocation loc = order.CompanyLocation;
-                if (loc != null && !loc.IsNullEntity && !((CompanyLocationDataRow)loc).AllowHeadOffice) store.Add(order);
+                if (cString.Trim(order.LocationId) != cString.Trim(cCompany.LocationId)) store.Add(order);
             }
             return store;
         }
