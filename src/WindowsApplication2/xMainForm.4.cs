@@ -1021,8 +1021,7 @@ namespace WindowsApplication2 {
                         }
                     } catch { }
 
-                    // Merges only when _asyncAlt is true, unlike the daily and monthly totals.
-                    if (_asyncAlt) {
+                    if (!_asyncAlt) {
                         var tempEntityList = new EntityList<Entity>();
                         tempEntityList.ReplaceRange(asyncPersMgr18.GetEntities<Model.WkstWeeklyTotal>(QueryStrategy.CacheOnly));
 

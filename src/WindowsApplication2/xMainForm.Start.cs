@@ -934,6 +934,8 @@ namespace WindowsApplication2
             RunAsyncRequestStockQuery();
             RunAsyncSubCategoryQuery();
             RunAsyncWkstDailyTotalQuery();
+            RunAsyncWkstWeeklyTotalQuery();
+            RunAsyncWkstMonthlyTotalQuery();
             RunOldQueries();
         }
 
