@@ -27,7 +27,7 @@ namespace BackOfficeV1_4.CustForms
         }
         private void LoadFields_Totals()
         {
-            textTotalItemsReturned.Text = mCustomer.TotalItemsReturned.ToString();
+            textTotalItemsReturned.Text = mCustomer.TotalItemsReturned;
             textTotalItemsSold.Text = mCustomer.TotalItemsSold.ToString();
             textTotalReceiptAmt.Text = mCustomer.TotalReceipts.ToString();
             textTotalReceiptCount.Text = mCustomer.TotalReceiptsCount.ToString();

@@ -196,7 +196,7 @@ namespace BackOfficeV1_4.Helper_Classes
             {
                 if (item.Inactive == true)
                     continue;
-                if (pFilters.Any(f => MatchesSaleFilter(item, f.FilterDescription, f.FilterField)))
+                if (pFilters.Any(f => MatchesSaleFilter(item, f.FilterField, f.FilterDescription)))
                     ret.Add(item);
             }
             return ret;

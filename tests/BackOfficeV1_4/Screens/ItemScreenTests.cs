@@ -112,8 +112,8 @@ namespace Tests.BackOfficeV1_4.Screens
             PersistenceManager pm = Seed();
             var filters = new List<cSaleCouponFilter>
             {
-                new cSaleCouponFilter { FilterDescription = "Department", FilterField = "Shirts" + n },
-                new cSaleCouponFilter { FilterDescription = "Item Number", FilterField = "CAP" + n }
+                new cSaleCouponFilter { FilterField = "Department", FilterDescription = "Shirts" + n },
+                new cSaleCouponFilter { FilterField = "Item Number", FilterDescription = "CAP" + n }
             };
 
             var items = cInventory.GetSaleCouponEligable(pm, filters);
