@@ -123,6 +123,10 @@ namespace WindowsApplication2
                 entry.EmployeeId = CompanySettings.Default.mTimeEmployeeId;
                 entry.LocationId = cCompany.LocationId;
                 entry.StoreName = cCompany.GetStoreName(mPersMgr, cCompany.InvGroupId);
+                // A new entry is active and paid at the employee's hourly rate, as the clock-ins are.
+                entry.Inactive = false;
+                Employee employee = mPersMgr.GetEntity<Employee>(new PrimaryKey(typeof(Employee), entry.EmployeeId));
+                entry.PayRate = employee == null || employee.IsNullEntity ? 0m : cConvert.ToDecimal(employee.HourlyPayRate);
                 entry.AddToManager();
             }
             entry.CheckIn = mCheckIn.Value;

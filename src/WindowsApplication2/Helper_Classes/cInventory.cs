@@ -33,21 +33,23 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         #region Lists
-        /// <summary>The company's items; inactive ones only when pIncludeInactive.</summary>
-        public static EntityList<Inventory> getAll(QueryStrategy queryStrategy, bool pIncludeInactive)
+        /// <summary>
+        /// All the company's items, active and inactive (getActive leaves the inactive ones out). The callers
+        /// pass a flag whose meaning no caller shows (the company statistics count "All" with false); it
+        /// changes nothing here.
+        /// </summary>
+        public static EntityList<Inventory> getAll(QueryStrategy queryStrategy, bool pFlag)
         {
             RdbQuery query = CompanyQuery();
-            EntityList<Inventory> list = xMainForm.mPersMgr.GetEntities<Inventory>(query, queryStrategy);
-            if (pIncludeInactive) return list;
-            EntityList<Inventory> active = new EntityList<Inventory>();
-            active.ReplaceRange(list.Where(i => i.Inactive != true));
-            return active;
+            return xMainForm.mPersMgr.GetEntities<Inventory>(query, queryStrategy);
         }
 
         /// <summary>The company's items that are not marked inactive (a null Inactive counts as active).</summary>
         public static EntityList<Inventory> getActive(QueryStrategy queryStrategy)
         {
-            return getAll(queryStrategy, false);
+            EntityList<Inventory> active = new EntityList<Inventory>();
+            active.ReplaceRange(getAll(queryStrategy, false).Where(i => i.Inactive != true));
+            return active;
         }
 
         /// <summary>The active items, with their vendor rows loaded alongside.</summary>

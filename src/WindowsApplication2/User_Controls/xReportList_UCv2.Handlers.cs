@@ -153,7 +153,7 @@ namespace WindowsApplication2.User_Controls
         /// <summary>Asks for one of the company's active items: a list by description that the typed text narrows.</summary>
         Inventory PickItem(string pTitle)
         {
-            List<Inventory> items = new List<Inventory>(cInventory.getAll(QueryStrategy.Normal, false));
+            List<Inventory> items = new List<Inventory>(cInventory.getActive(QueryStrategy.Normal));
             items.Sort((a, b) => string.Compare(a.Description, b.Description, StringComparison.OrdinalIgnoreCase));
             using (XtraForm form = new XtraForm { Text = pTitle, Width = 500, Height = 500, StartPosition = FormStartPosition.CenterParent })
             {
