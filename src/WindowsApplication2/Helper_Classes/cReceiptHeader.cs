@@ -503,7 +503,8 @@ namespace WindowsApplication2.Helper_Classes
             query.AddClause(cPersistenceHelper.CompanyCodeClause);
             query.AddClause(Model.ReceiptHeader.CustomerCodeEntityColumn, EntityQueryOp.EQ, pCustomerCode);
             query.AddClause(cPersistenceHelper.ReceiptTypeClause);
-            query.AddClause(Model.ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            // The customer screen gives its range latest first (now, then the period's start).
+            query.AddClause(Model.ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart < pEnd ? pStart : pEnd, pStart < pEnd ? pEnd : pStart);
             query.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 
             return xMainForm.mPersMgr.GetEntities<ReceiptHeader>(query, queryStrategy);
@@ -614,7 +615,8 @@ namespace WindowsApplication2.Helper_Classes
             query.AddClause(cPersistenceHelper.CompanyCodeClause);
             query.AddClause(Model.ReceiptHeader.CustomerCodeEntityColumn, EntityQueryOp.EQ, pCustomerCode);
             query.AddClause(cPersistenceHelper.ReceiptTypeClause);
-            query.AddClause(Model.ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart, pEnd);
+            // The customer screen gives its range latest first (now, then the period's start).
+            query.AddClause(Model.ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, pStart < pEnd ? pStart : pEnd, pStart < pEnd ? pEnd : pStart);
             query.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 
             RdbSubquery subquery = query.AddSubquery(EntityRelations.ReceiptHeader_ReceiptTender);

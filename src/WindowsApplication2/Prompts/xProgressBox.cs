@@ -114,7 +114,8 @@ namespace WindowsApplication2.Prompts
         public void CustomerStatement_Multi(PersistenceManager pPersMgr)
         {
             mPersMgr = pPersMgr;
-            string reportFolder = "C:\\ProgramData\\DaldaRix\\Statements\\";
+            // Under the user's application data, as the program's other folders (the first commit wrote to the Windows program data folder).
+            string reportFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DaldaRix", "Statements") + Path.DirectorySeparatorChar;
             if (PromptForDateRange())
             {
                 DateTime timer = DateTime.Now;

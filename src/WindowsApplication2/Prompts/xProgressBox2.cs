@@ -103,7 +103,8 @@ namespace WindowsApplication2.Prompts {
         public void CustomerStatement_Multi(PersistenceManager pPersMgr) {
             mPersMgr = pPersMgr;
 
-            string PDFPath = "C:\\ProgramData\\DaldaRix\\Statements\\";
+            // Under the user's application data, as the program's other folders (the first commit wrote to the Windows program data folder).
+            string PDFPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DaldaRix", "Statements") + Path.DirectorySeparatorChar;
 
             if (PromptForDateRange()) {
                 int i = 0;
