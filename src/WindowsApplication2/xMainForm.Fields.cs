@@ -167,8 +167,9 @@ namespace WindowsApplication2
         private int mAsyncUseLastTime = 0;
         private ArrayList mLocIds = new ArrayList();
 
-        private DateTime historyCutoffTemp = DateTime.Today.AddDays(-CompanySettings.Default.HistoryCutoffDays);
-        private DateTime historyCutoffCurrent = DateTime.Today.AddDays(-CompanySettings.Default.HistoryCutoffDays);
+        /// <summary>Days of history the cache keeps (company setup's history cutoff): the wanted count, which company setup sets, and the current one.</summary>
+        public static int historyCutoffTemp = CompanySettings.Default.HistoryCutoffDays;
+        private int historyCutoffCurrent = CompanySettings.Default.HistoryCutoffDays;
 
         private PersistenceManager asyncPersMgr01 = new PersistenceManager(false);
         private PersistenceManager asyncPersMgr02 = new PersistenceManager(false);

@@ -905,7 +905,7 @@ namespace WindowsApplication2
             DateTime now = DateTime.Now;
             mOldReceiptCutoff = now; mOldReceiptChargeCutoff = now; mOldSalesOrderCutoff = now; mOldTransferCutoff = now;
             mOldReceiveCutoff = now; mOldPoCutoff = now; mOldSaleCouponCutoff = now; mOldApPaymentCutoff = now;
-            SetOldDocumentEnd(historyCutoffCurrent);
+            SetOldDocumentEnd(HistoryCutoffDate(historyCutoffCurrent));
             GetLocationIdsCache();
             AsyncQueriesRunAll();
         }
@@ -975,8 +975,9 @@ namespace WindowsApplication2
         /// The history cutoff moved further back: the old-document queries run again down to the
         /// new cutoff.
         /// </summary>
-        private void AsyncQueriesRunAllAlt(DateTime pCutoff)
+        private void AsyncQueriesRunAllAlt(int pDays)
         {
+            DateTime pCutoff = HistoryCutoffDate(pDays);
             DateTime start = HistoryStart();
             mOldReceiptCutoff = start; mOldReceiptChargeCutoff = start; mOldSalesOrderCutoff = start; mOldTransferCutoff = start;
             mOldReceiveCutoff = start; mOldPoCutoff = start; mOldSaleCouponCutoff = start; mOldApPaymentCutoff = start;
@@ -989,7 +990,13 @@ namespace WindowsApplication2
         /// <summary>The old documents are loaded back from the previous history cutoff.</summary>
         private DateTime HistoryStart()
         {
-            return historyCutoffCurrent > new DateTime(2009, 1, 1) ? historyCutoffCurrent : DateTime.Now;
+            return HistoryCutoffDate(historyCutoffCurrent);
+        }
+
+        /// <summary>The oldest day of a history of so many days.</summary>
+        private static DateTime HistoryCutoffDate(int pDays)
+        {
+            return DateTime.Today.AddDays(-pDays);
         }
 
         private void SetOldDocumentEnd(DateTime pEnd)
@@ -1002,8 +1009,9 @@ namespace WindowsApplication2
         /// The history cutoff moved forward: documents older than it are dropped from the cache
         /// (unsaved ones are kept).
         /// </summary>
-        private void ClearOldEntities(DateTime pCutoff)
+        private void ClearOldEntities(int pDays)
         {
+            DateTime pCutoff = HistoryCutoffDate(pDays);
             int removed = 0;
             removed += RemoveOlder<ReceiptHeader>(ReceiptHeaderDataRow.ModifyDateEntityColumn.ColumnName, pCutoff);
             removed += RemoveOlder<ReceiptCharge>(ReceiptChargeDataRow.ModifyDateEntityColumn.ColumnName, pCutoff);
@@ -1026,7 +1034,7 @@ namespace WindowsApplication2
                 object value = item[pDateColumn];
                 if (value is DateTime && (DateTime)value < pCutoff) old.Add(item);
             }
-            if (old.Count > 0) cEntity.RemoveEntities_Basic(mPersMgr, old);
+            foreach (Entity item in old) item.RemoveFromManager();
             return old.Count;
         }
 

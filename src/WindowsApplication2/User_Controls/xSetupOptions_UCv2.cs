@@ -26,7 +26,13 @@ namespace WindowsApplication2.User_Controls
             mPersMgr = pPersMgr;
             cOptionButtonPanel panel = new cOptionButtonPanel();
             GroupControl groupLinks = panel.AddGroup("Company");
-            buttonCompanySetup = panel.AddButton(groupLinks, "Company Setup", (s, e) => RunDialog(() => xCompanySetup.ShowForm(mPersMgr)));
+            buttonCompanySetup = panel.AddButton(groupLinks, "Company Setup", (s, e) => RunDialog(() =>
+            {
+                xCompanySetup.ShowForm(mPersMgr);
+                if (!xMainForm.historyCutoffUpdated) return;
+                xMainForm.historyCutoffUpdated = false;
+                MainFormTrigger(new evMainForm(eMainFormTrigger.historyCutoffUpdated));
+            }));
             buttonQbSetup = panel.AddButton(groupLinks, "QuickBooks Link", (s, e) => RunDialog(() => xQBSetup.ShowForm()));
             buttonPromotions = panel.AddButton(groupLinks, "Manage Promotions", (s, e) => RunDialog(() => { using (Promotions.ManagePromotions frm = new Promotions.ManagePromotions(mPersMgr)) frm.ShowDialog(); }));
             GroupControl groupWeb = panel.AddGroup("Web Store");
