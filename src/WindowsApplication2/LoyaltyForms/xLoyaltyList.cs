@@ -503,6 +503,7 @@ namespace WindowsApplication2.LoyaltyForms
         private void buttonAdd_Click(object sender, EventArgs e)
         {
             xLoyaltyEdit.ShowForm(mPersMgr, null);
+            LoadData();
         }
 
         #region Windows Form Designer generated code
