@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using Model;
@@ -7,8 +8,9 @@ using Model;
 namespace BackOfficeV1_4.BIForms
 {
     /// <summary>
-    /// Sales pivot: the receipts of the dates, by store, with their sales, discounts and tax. The
-    /// pivot itself is a docked sales view; this control passes the tab's actions on to it.
+    /// Sales pivot: the sale and return receipts of the dates, by store, with their sales,
+    /// discounts and tax. The pivot itself is a docked sales view; this control passes the tab's
+    /// actions on to it.
     /// </summary>
     public partial class cPivotSales_UC
     {
@@ -45,7 +47,8 @@ namespace BackOfficeV1_4.BIForms
         protected override string[] DefaultDataFields { get { return new[] { "SubTotal", "ReceiptDiscAmt", "Tax" }; } }
         protected override IList LoadRows(DateTime? start, DateTime? end)
         {
-            return Query<ReceiptHeader>(ReceiptHeaderDataRow.CompanyCodeEntityColumn, ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, start, end);
+            return Query<ReceiptHeader>(ReceiptHeaderDataRow.CompanyCodeEntityColumn, ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, start, end)
+                .Cast<ReceiptHeader>().Where(r => r.ReceiptType == 0 || r.ReceiptType == 1).ToList();
         }
     }
 }

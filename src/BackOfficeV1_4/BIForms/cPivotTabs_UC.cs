@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.BIForms.Pivot_UCs;
 using IdeaBlade.Persistence;
 using Model;
@@ -113,10 +115,23 @@ namespace BackOfficeV1_4.BIForms
         protected override string PivotName { get { return "InventoryScorecard"; } }
         protected override string[] DefaultRowFields { get { return new[] { "DeptName", "CatgName" }; } }
         protected override string[] DefaultDataFields { get { return new[] { "SoldQty", "GMROI" }; } }
-        /// <summary>The scorecard of every item (the loader's style choice adds no condition).</summary>
+        /// <summary>
+        /// The scorecard of every item (the loader's style choice adds no condition); the loader reads
+        /// stock only, so each row's sales and returns of the dates at its store are added here.
+        /// </summary>
         protected override IList LoadRows(DateTime? start, DateTime? end)
         {
-            return cScorecard.RunScorecard(scSelectedFilter.Style, null, start ?? DateTime.Today, end ?? DateTime.Today);
+            DateTime from = start ?? DateTime.Today, to = end ?? DateTime.Today;
+            List<cScorecardData> rows = cScorecard.RunScorecard(scSelectedFilter.Style, null, from, to);
+            foreach (_viewReceiptsView line in cReceiptView.getListReceiptsView(rows.Select(r => r.InvGroupId).Distinct().ToList(), from, to))
+                foreach (cScorecardData row in rows.Where(r => r.ItemNum == line.ItemNum && r.InvGroupId == line.InvGroupId))
+                {
+                    row.SoldQty += line.Quantity ?? 0;
+                    row.SoldPrice += line.ExtPrice ?? 0;
+                    row.SoldCost += (line.RecCost ?? 0) * (line.Quantity ?? 0);
+                }
+            rows.ForEach(r => r.DaysInMonth = (to.Date - from.Date).Days + 1);
+            return rows;
         }
     }
 }

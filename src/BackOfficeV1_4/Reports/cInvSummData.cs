@@ -346,12 +346,12 @@ namespace BackOfficeV1_4.Reports
             CostOnOrder = CostOnOrder + cConvert.ToDecimal(vItem.OnOrderQty) * cConvert.ToDecimal(vItem.Cost);
         }
         /// <summary>
-        /// Adds another sales record. Unlike the constructor, CostSold grows by the record's Cost
-        /// value directly, without multiplying by Quantity. PriceSold always uses ExtPriceAdj here.
+        /// Adds another sales record: its cost times its quantity, as the constructor does.
+        /// PriceSold always uses ExtPriceAdj here.
         /// </summary>
         public void Update(_viewReceiptsView vItem)
         {
-            CostSold = CostSold + vItem.Cost;
+            CostSold = CostSold + vItem.Cost * cConvert.ToDecimal(vItem.Quantity);
             QtySold = QtySold + vItem.Quantity;
             PriceSold = PriceSold + vItem.ExtPriceAdj;
         }
@@ -360,23 +360,22 @@ namespace BackOfficeV1_4.Reports
         /// </summary>
         public void Update(ReceiptsView vItem)
         {
-            CostSold = CostSold + vItem.Cost;
+            CostSold = CostSold + vItem.Cost * cConvert.ToDecimal(vItem.Quantity);
             QtySold = QtySold + vItem.Quantity;
             PriceSold = PriceSold + vItem.ExtPriceAdj;
         }
         /// <summary>
-        /// Adds another receiving line. CostRcvd grows by the record's Cost value directly, without
-        /// multiplying by Quantity.
+        /// Adds another receiving line: its cost times its quantity, as the constructor does.
         /// </summary>
         public void Update(ReceivingDetail vItem)
         {
             QtyRcvd = QtyRcvd + vItem.Quantity;
-            CostRcvd = CostRcvd + vItem.Cost;
+            CostRcvd = CostRcvd + vItem.Cost * cConvert.ToDecimal(vItem.Quantity);
         }
         public void Update(ReceivingViewInvSumm vItem)
         {
             QtyRcvd = QtyRcvd + vItem.Quantity;
-            CostRcvd = CostRcvd + vItem.Cost;
+            CostRcvd = CostRcvd + vItem.Cost * cConvert.ToDecimal(vItem.Quantity);
         }
         /// <summary>
         /// Adds another purchase order line. The back-order cost is Cost times QtyDue, the same as

@@ -184,64 +184,6 @@ namespace BackOfficeV1_4.Reports
                     dispData.Update(vDetail);
                 }
 
-                // After the item-level merge, the received line is also applied to the first row
-                // whose category, department or vendor matches that of its inventory item.
-                if (eFilterByType == cFilterByType.Category)
-                {
-                    Predicate<cInvSummData> predByCategory = delegate (cInvSummData pItem)
-                    {
-                        return pItem.CatgCode.Equals(vDetail.Inventory.CategoryCode);
-                    };
-                    List<cInvSummData> filtered = displayItems.FindAll(predByCategory);
-                    if (filtered.Count > 0)
-                    {
-                        cInvSummData data = filtered[0];
-                        data.Update(vDetail);
-                    }
-                    else
-                    {
-                        cInvSummData data = new cInvSummData(vDetail);
-                        displayItems.Add(dispData);
-                    }
-                }
-                else if (eFilterByType == cFilterByType.Department)
-                {
-                    Predicate<cInvSummData> predByDepartment = delegate (cInvSummData pItem)
-                    {
-                        return pItem.DeptCode.Equals(vDetail.Inventory.DepartmentCode);
-                    };
-                    List<cInvSummData> filtered = displayItems.FindAll(predByDepartment);
-                    if (filtered.Count > 0)
-                    {
-                        cInvSummData data = filtered[0];
-                        data.Update(vDetail);
-                    }
-                    else
-                    {
-                        cInvSummData data = new cInvSummData(vDetail);
-                        displayItems.Add(dispData);
-
-                    }
-                }
-                else if (eFilterByType == cFilterByType.Vendor)
-                {
-                    Predicate<cInvSummData> predByVendor = delegate (cInvSummData pItem)
-                    {
-                        return pItem.VendName == vDetail.Inventory.VendorName;
-                    };
-                    List<cInvSummData> filtered = displayItems.FindAll(predByVendor);
-                    if (filtered.Count > 0)
-                    {
-                        cInvSummData data = filtered[0];
-                        data.Update(vDetail);
-                    }
-                    else
-                    {
-                        cInvSummData data = new cInvSummData(vDetail);
-                        displayItems.Add(dispData);
-                    }
-                }
-
                 count++;
             }
 
@@ -261,62 +203,6 @@ namespace BackOfficeV1_4.Reports
                 else
                 {
                     dispData.Update(vDetail);
-                }
-
-                if (eFilterByType == cFilterByType.Category)
-                {
-                    Predicate<cInvSummData> predByCategory = delegate (cInvSummData pItem)
-                    {
-                        return pItem.CatgCode.Equals(vDetail.Inventory.CategoryCode);
-                    };
-                    List<cInvSummData> filtered = displayItems.FindAll(predByCategory);
-                    if (filtered.Count > 0)
-                    {
-                        cInvSummData data = filtered[0];
-                        data.Update(vDetail);
-                    }
-                    else
-                    {
-                        cInvSummData data = new cInvSummData(vDetail);
-                        displayItems.Add(dispData);
-                    }
-                }
-                else if (eFilterByType == cFilterByType.Department)
-                {
-                    Predicate<cInvSummData> predByDepartment = delegate (cInvSummData pItem)
-                    {
-                        return pItem.DeptCode.Equals(vDetail.Inventory.DepartmentCode);
-                    };
-                    List<cInvSummData> filtered = displayItems.FindAll(predByDepartment);
-                    if (filtered.Count > 0)
-                    {
-                        cInvSummData data = filtered[0];
-                        data.Update(vDetail);
-                    }
-                    else
-                    {
-                        cInvSummData data = new cInvSummData(vDetail);
-                        displayItems.Add(dispData);
-
-                    }
-                }
-                else if (eFilterByType == cFilterByType.Vendor)
-                {
-                    Predicate<cInvSummData> predByVendor = delegate (cInvSummData pItem)
-                    {
-                        return pItem.VendName == vDetail.Inventory.VendorName;
-                    };
-                    List<cInvSummData> filtered = displayItems.FindAll(predByVendor);
-                    if (filtered.Count > 0)
-                    {
-                        cInvSummData data = filtered[0];
-                        data.Update(vDetail);
-                    }
-                    else
-                    {
-                        cInvSummData data = new cInvSummData(vDetail);
-                        displayItems.Add(dispData);
-                    }
                 }
 
                 count++;

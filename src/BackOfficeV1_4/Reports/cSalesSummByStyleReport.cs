@@ -77,8 +77,6 @@ namespace BackOfficeV1_4.Reports
             progressString = "Cycling InvStoreQty";
             count = 0;
             countTotal = invStoreQtyList.Count;
-            // invStoreQtyList is only reset by InitializeLists and is never filled by GetData.
-            // This loop therefore runs over an empty list unless something else has filled it.
             foreach (InvStoreQuantity item in invStoreQtyList)
             {
                 string str = "";
@@ -506,9 +504,9 @@ namespace BackOfficeV1_4.Reports
         private static void GetData(PersistenceManager pPersMgr, List<long> invGroupIds, DateTime dateStart, DateTime dateEnd)
         {
             progressString = "Getting InvStoreQty";
+            // the stores' stock (RunReportByStore loads its own again later)
+            invStoreQtyList.ReplaceRange(cInvStoreQuantity.getActive(pPersMgr, invGroupIds, dateStart, dateEnd));
 
-            // The "Getting InvStoreQty" text above is replaced at once, because GetData does not
-            // load stock. RunReportByStore loads stock itself later.
             progressString = "Getting Receipt Details";
             recDetailList.ReplaceRange(cReceiptView.getListAll(pPersMgr, invGroupIds, dateStart, dateEnd));
 

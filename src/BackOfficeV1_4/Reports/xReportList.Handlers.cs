@@ -1150,7 +1150,8 @@ namespace BackOfficeV1_4.Reports
             if (filters == null) return;
             RunReport<List<cMarketingCustomersData>>(null, tileMarketingBySalesHist, null,
                 () => cMarketingCustomersReports.RunReportSalesHist(PersMgr, filters),
-                data => Show("Marketing By Sales History", Period(filters), data));
+                // the period of the customers' last sales, when that is what was asked for
+                data => Show("Marketing By Sales History", filters.FilterType == cCustomerHistFilterByType.BySalesHistory ? xrListReport.Period(filters.LastSaleFrom, filters.LastSaleTo) : string.Empty, data));
         }
 
         private void tileMarketingByCats_ItemClick(object sender, TileItemEventArgs e)

@@ -12,12 +12,11 @@ namespace BackOfficeV1_4.Reports
     /// <summary>
     /// The layout the report list shows a report's rows in: the report's title and period on top,
     /// one column per value of the row class that some row holds (in the order the class declares
-    /// them; where they are more than the landscape page's width holds, a row takes more lines),
-    /// and the page number at the foot.
+    /// them, each as wide as its heading and widest value; where they are more than the landscape
+    /// page's width holds, a row takes more lines), and the page number at the foot.
     /// </summary>
     public class xrListReport : XtraReport
     {
-        private const float MinColumnWidth = 70f;
         private const float LineHeight = 18f;
 
         private ReportHeaderBand ReportHeader;
@@ -41,18 +40,22 @@ namespace BackOfficeV1_4.Reports
             ReportHeader.Controls.Add(new XRLabel { Text = title, Font = new Font("Arial", 14f, FontStyle.Bold), LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f), SizeF = new SizeF(width, 24f) });
             ReportHeader.Controls.Add(new XRLabel { Text = subTitle ?? string.Empty, LocationFloat = new DevExpress.Utils.PointFloat(0f, 24f), SizeF = new SizeF(width, LineHeight) });
 
-            // every column that holds a value, in as many lines a row as the page's width needs
+            // every column that holds a value, as wide as its heading and values need, in as many
+            // lines a row as the page's width needs (each line's columns widened to fill it)
             var columns = Columns(rowType, rows);
-            int perLine = Math.Max(1, (int)(width / MinColumnWidth));
-            int lines = Math.Max(1, (columns.Count + perLine - 1) / perLine);
-            perLine = Math.Max(1, (columns.Count + lines - 1) / lines);
-            float columnWidth = columns.Count == 0 ? width : width / Math.Min(perLine, columns.Count);
+            var needed = columns.Select(c => Math.Min(width, Needed(c, rows))).ToList();
+            int lines = 1, perLine = Math.Max(1, columns.Count);
+            while (perLine > 1 && Enumerable.Range(0, lines).Any(l => needed.Skip(l * perLine).Take(perLine).Sum() > width))
+                perLine = (columns.Count + ++lines - 1) / lines;
+            lines = Math.Max(1, (columns.Count + perLine - 1) / perLine);
             PageHeader.HeightF = lines * LineHeight + 2f;
             Detail.HeightF = lines * LineHeight;
+            float x = 0f;
             for (int i = 0; i < columns.Count; i++)
             {
                 var column = columns[i];
-                float x = (i % perLine) * columnWidth, y = (i / perLine) * LineHeight;
+                if (i % perLine == 0) x = 0f;
+                float columnWidth = needed[i] * width / needed.Skip(i / perLine * perLine).Take(perLine).Sum(), y = (i / perLine) * LineHeight;
                 bool number = IsNumber(column.PropertyType);
                 var align = number ? TextAlignment.TopRight : TextAlignment.TopLeft;
                 PageHeader.Controls.Add(new XRLabel
@@ -76,6 +79,7 @@ namespace BackOfficeV1_4.Reports
                 };
                 cell.DataBindings.Add("Text", null, column.Name, Format(column.PropertyType));
                 Detail.Controls.Add(cell);
+                x += columnWidth;
             }
             PageFooter.Controls.Add(new XRPageInfo { LocationFloat = new DevExpress.Utils.PointFloat(width - 150f, 2f), SizeF = new SizeF(150f, LineHeight), TextAlignment = TextAlignment.TopRight });
 
@@ -125,6 +129,26 @@ namespace BackOfficeV1_4.Reports
                 .ToList();
             if (rows == null || rows.Count == 0) return columns;
             return columns.Where(p => rows.Cast<object>().Any(r => HasValue(p.GetValue(r)))).ToList();
+        }
+
+        /// <summary>The width (hundredths of an inch) the column's heading and widest value take, with the gap to the next.</summary>
+        private static float Needed(PropertyDescriptor column, IList rows)
+        {
+            string format = Format(column.PropertyType);
+            using (var bitmap = new Bitmap(1, 1))
+            using (var graphics = Graphics.FromImage(bitmap))
+            using (var font = new Font("Arial", 8f))
+            using (var bold = new Font("Arial", 8f, FontStyle.Bold))
+            {
+                float widest = graphics.MeasureString(column.DisplayName, bold).Width;
+                foreach (object row in rows)
+                {
+                    object value = column.GetValue(row);
+                    if (value != null)
+                        widest = Math.Max(widest, graphics.MeasureString(format == null ? value.ToString() : string.Format(format, value), font).Width);
+                }
+                return widest * 100f / graphics.DpiX + 8f;
+            }
         }
 
         private static bool HasValue(object value)

@@ -153,11 +153,11 @@ namespace Tests.BackOfficeV1_4.Reports
             string preview = ClickTile("OpenServiceOrderSumm");
 
             Assert.NotNull(preview);
-            var lines = preview.Split('\n').Select(l => l.Trim()).ToList();
-            // parts and labour with their margins, then the order and its customer, on one line; its status,
-            // deposits, amount due and total on the next
-            Assert.Contains(lines, l => l.StartsWith("30.00,50.00,80.00,80.00,0.00,20.00,25.00,45.00,45.00,0.00,") && l.EndsWith("7 MALL,Mall Store,R2,Bob Ray"));
-            Assert.Contains(lines, l => l.StartsWith("Open,") && l.Contains(",30.00,101.00,131.00,"));
+            // the row's values, over as many lines as the page needs: parts and labour with their margins,
+            // the order and its customer, its status, deposits, amount due and total
+            string values = string.Join(",", preview.Split('\n').Select(l => l.Trim()));
+            Assert.Contains(",30.00,50.00,80.00,80.00,0.00,20.00,25.00,45.00,45.00,0.00,7 MALL,Mall Store,R2,Bob Ray,Open,", values);
+            Assert.Contains(",30.00,101.00,131.00,", values);
         }
 
         [Fact]
@@ -219,7 +219,7 @@ namespace Tests.BackOfficeV1_4.Reports
             var lines = preview.Split('\n');
             foreach (var receipt in new[] { "MAIN-1", "MALL-5", "MAIN-2" })
                 Assert.Single(lines, l => l.Contains("," + receipt + ","));
-            Assert.Single(lines, l => l.EndsWith(",216.00"));    // the order's total, its deposit on the row's next line
+            Assert.Single(lines, l => (l + ",").Contains(",216.00,"));    // the order's total
             // Ann's receipts and her order come before Bob's receipt
             Assert.True(Array.FindIndex(lines, l => l.Contains(",MALL-5,")) < Array.FindIndex(lines, l => l.Contains(",MAIN-2,")));
         }
