@@ -129,6 +129,12 @@ namespace BackOfficeV1_4.BIForms
                     if (!(type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)))
                         continue;
                     var field = new PivotGridField(p.Name, PivotArea.FilterArea) { Caption = p.DisplayName, Visible = false };
+                    // amounts and ratios show two decimals
+                    if (type == typeof(decimal) || type == typeof(double) || type == typeof(float))
+                    {
+                        field.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                        field.CellFormat.FormatString = "n2";
+                    }
                     if (DefaultRowFields.Contains(p.Name))
                     {
                         field.Area = PivotArea.RowArea; field.AreaIndex = rowIndex++; field.Visible = true;

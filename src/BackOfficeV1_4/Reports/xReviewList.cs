@@ -14,7 +14,7 @@ namespace BackOfficeV1_4.Reports
     /// A review list of the report list (estimates, service orders, card transactions): the
     /// documents of a period in a grid, as the review sales order list shows its orders. It opens
     /// on the last month; "Change Dates" picks another period. When a column is named for a total,
-    /// the sum of the listed rows shows under the grid.
+    /// the sum of the listed rows shows under the grid with the column's caption.
     /// </summary>
     public class xReviewList : XtraForm
     {
@@ -46,8 +46,8 @@ namespace BackOfficeV1_4.Reports
             for (int i = 0; i < pColumns.GetLength(0); i++)
                 mView.Columns.Add(new GridColumn { FieldName = pColumns[i, 0], Caption = pColumns[i, 1], Visible = true, VisibleIndex = i });
 
-            var buttonClose = new SimpleButton { Name = "buttonClose", Text = "Close", Location = new System.Drawing.Point(808, 12), Size = new System.Drawing.Size(80, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-            var buttonFilter = new SimpleButton { Name = "buttonFilter", Text = "Change Dates", Location = new System.Drawing.Point(808, 41), Size = new System.Drawing.Size(80, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            var buttonClose = new SimpleButton { Name = "buttonClose", Text = "Close", Location = new System.Drawing.Point(804, 12), Size = new System.Drawing.Size(88, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            var buttonFilter = new SimpleButton { Name = "buttonFilter", Text = "Change Dates", Location = new System.Drawing.Point(804, 41), Size = new System.Drawing.Size(88, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right };
             buttonClose.Click += (s, e) => Close();
             buttonFilter.Click += buttonFilter_Click;
             mRangeLabel.Location = new System.Drawing.Point(12, 14);
@@ -69,9 +69,10 @@ namespace BackOfficeV1_4.Reports
             {
                 IList rows = mLoad(mRange.StartDate, mRange.getEndDate);
                 mGrid.DataSource = rows;
+                mView.BestFitColumns();
                 mRangeLabel.Text = xrListReport.Period(mRange.StartDate, mRange.EndDate) + "   (" + rows.Count + ")";
                 if (mTotalField != null)
-                    mTotalLabel.Text = "Total: " + rows.Cast<object>().Sum(r => cConvert.ToDecimal(r.GetType().GetProperty(mTotalField).GetValue(r))).ToString("#,0.00");
+                    mTotalLabel.Text = mView.Columns.ColumnByFieldName(mTotalField).Caption + ": " + rows.Cast<object>().Sum(r => cConvert.ToDecimal(r.GetType().GetProperty(mTotalField).GetValue(r))).ToString("#,0.00");
             }
             catch (Exception ex)
             {
