@@ -184,14 +184,13 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// The filter works on the cached inventory only (CacheOnly), so items not already in the
-        /// cache are never reported. The match is by display name (department, category or vendor
-        /// description), not by id.
+        /// The items come from the data server when online (from the cache when offline). The match
+        /// is by display name (department, category or vendor description), not by id.
         /// </summary>
         public void LoadInventory()
         {
             EntityList<Inventory> invAll = new EntityList<Inventory>();
-            invAll.ReplaceRange(cInventory.getAll(QueryStrategy.CacheOnly, false));
+            invAll.ReplaceRange(cInventory.getAll(cCompany.StrategyVar(mPersMgr), false));
 
             String vGroup = FilterSettings.Default.GroupBy;
             // If GroupBy matches none of the known values, mInventory stays empty. Every later

@@ -113,6 +113,9 @@ namespace WindowsApplication2.User_Controls
         /// <summary>The stock/sales pivot grid opens in a window of its own, loaded with the stores' stock and this year's sales.</summary>
         private void tileStockSales_ItemClick(object sender, TileItemEventArgs e)
         {
+            // The pivot takes its rows from this manager's cache: online, the items and their store
+            // quantities are fetched into it first.
+            if (!cCompany.IsOffline(mPersMgr)) { mPersMgr.GetEntities<Inventory>(); mPersMgr.GetEntities<InvStoreQuantity>(); }
             using (XtraForm form = new XtraForm { Text = e.Item.Text, Width = 1100, Height = 700, StartPosition = FormStartPosition.CenterParent })
             {
                 Pivot_UserControls.cPivotInventory_UC pivot = new Pivot_UserControls.cPivotInventory_UC(mPersMgr) { Dock = DockStyle.Fill };
