@@ -110,6 +110,7 @@ namespace WindowsApplication2 {
         }
 
         public static void RemoveEntities_Basic(PersistenceManager pPersMgr, System.Collections.IEnumerable entityList) {
+            pPersMgr.RemoveEntities(entityList);
         }
 
 

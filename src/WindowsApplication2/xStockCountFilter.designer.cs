@@ -113,9 +113,9 @@ namespace WindowsApplication2
 
 			private void LoadData()
 			{
-				mInvGroup.ReplaceRange(cPersistenceHelper.GetInvGroups_All(mPersMgr, QueryStrategy.CacheOnly));
+				mInvGroup.ReplaceRange(cPersistenceHelper.GetInvGroups_All(mPersMgr, cCompany.StrategyVar(mPersMgr)));
 
-				mDepartment.ReplaceRange(cDepartment.getInactive(false));
+				mDepartment.ReplaceRange(cDepartment.getInactive(mPersMgr, false));
 				foreach (Departments department in mDepartment)
 				{
 					departmentList.Add(new cDepartmentSelector(department));

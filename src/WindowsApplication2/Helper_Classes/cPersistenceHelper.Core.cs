@@ -301,7 +301,7 @@ namespace WindowsApplication2.Helper_Classes
         public static void GenPrimaryKey_EpsSignature(PersistenceManager pPersMgr, EpsSignature pItem) { pPersMgr.GenerateId(pItem, EpsSignatureDataRow.IdEntityColumn); }
         public static void GenPrimaryKey_ServiceHeader(PersistenceManager pPersMgr, ServiceHeader pItem) { pPersMgr.GenerateId(pItem, ServiceHeaderDataRow.IdEntityColumn); }
         public static void GenPrimaryKey_SoHeader(PersistenceManager pPersMgr, SOHeader pItem) { pPersMgr.GenerateId(pItem, SOHeaderDataRow.IdEntityColumn); }
-        public static void GenPrimaryKey_TransferHeader(PersistenceManager pPersMgr, TransferHeader pItem) { pPersMgr.GenerateId(pItem, TransferHeaderDataRow.IdEntityColumn); }
+        public static void GenPrimaryKey_TransferHeader(PersistenceManager pPersMgr, TransferHeader pItem) { pPersMgr.GenerateId(pItem, TransferHeaderDataRow.TransferIdEntityColumn); }
         #endregion
 
         #region Getters

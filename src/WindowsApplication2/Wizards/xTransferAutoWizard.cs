@@ -182,7 +182,7 @@ namespace WindowsApplication2.Wizards
             // stay as they were.
             if (mStoreSource.Count == 0)
             {
-                mStoreSource.ReplaceRange(cPersistenceHelper.GetInvGroups_All(mPersMgr, QueryStrategy.CacheOnly));
+                mStoreSource.ReplaceRange(cPersistenceHelper.GetInvGroups_All(mPersMgr, cCompany.StrategyVar(mPersMgr)));
 
             }
         }
@@ -191,17 +191,17 @@ namespace WindowsApplication2.Wizards
         {
             // The chosen source store is excluded so it cannot also be a destination. This needs
             // storeSource to be set first.
-            mStoreDest.ReplaceRange(cPersistenceHelper.GetInvGroups_ExcludeStore(mPersMgr, storeSource.InvGroupId, QueryStrategy.CacheOnly));
+            mStoreDest.ReplaceRange(cPersistenceHelper.GetInvGroups_ExcludeStore(mPersMgr, storeSource.InvGroupId, cCompany.StrategyVar(mPersMgr)));
         }
 
         private void LoadDepartment()
         {
-            mDepartment.ReplaceRange(cDepartment.getInactive(false, QueryStrategy.CacheOnly));
+            mDepartment.ReplaceRange(cDepartment.getInactive(false, cCompany.StrategyVar(mPersMgr)));
         }
 
         private void LoadVendor()
         {
-            mVendor.ReplaceRange(cVendor.getInactive(mPersMgr, false, QueryStrategy.CacheOnly));
+            mVendor.ReplaceRange(cVendor.getInactive(mPersMgr, false, cCompany.StrategyVar(mPersMgr)));
         }
 
         // Store Function
@@ -661,7 +661,7 @@ namespace WindowsApplication2.Wizards
                     // Item List
                     cProgressBox.UpdateProgress(counter, counterMax, "Loading Inventory");
                     EntityList<Inventory> items = new EntityList<Inventory>();
-                    items.ReplaceRange(cInventory.getActive(QueryStrategy.CacheOnly));
+                    items.ReplaceRange(cInventory.getActive(cCompany.StrategyVar(mPersMgr)));
                     // Inventory is reduced to distinct item numbers, so an item listed more than
                     // once is only processed once per store.
                     List<long> itemNumList = items.GroupBy(x => x.ItemNum).Select(g => g.First().ItemNum).ToList();
@@ -672,7 +672,7 @@ namespace WindowsApplication2.Wizards
                     // Get Source Quantities
                     cProgressBox.UpdateProgress(counter, counterMax, "Loading Source Store Quantities");
                     EntityList<InvStoreQuantity> invStoreQtysSource = new EntityList<InvStoreQuantity>();
-                    invStoreQtysSource.ReplaceRange(cInvStoreQuantity.getItemStore(new ArrayList(itemNumList), storeSource.InvGroupId, QueryStrategy.CacheOnly, "Loading Source Store Quantities", true));
+                    invStoreQtysSource.ReplaceRange(cInvStoreQuantity.getItemStore(new ArrayList(itemNumList), storeSource.InvGroupId, cCompany.StrategyVar(mPersMgr), "Loading Source Store Quantities", true));
                     // A source quantity is kept only when its item's department and its vendor are
                     // both among the selected codes. ArrayList.Contains compares with Equals, so
                     // boxed codes match by value.
@@ -702,7 +702,7 @@ namespace WindowsApplication2.Wizards
                     cProgressBox.UpdateProgress(counter, counterMax, "Loading Destination Quantities");
                     // Quantities for every store except the source are loaded here; the store
                     // filter below narrows them to the chosen destinations.
-                    invStoreQtysDest.ReplaceRange(cInvStoreQuantity.getItemExcludeStore(new ArrayList(itemNumList2), storeSource.InvGroupId, QueryStrategy.CacheOnly, "Loading Destination Quantities", true));
+                    invStoreQtysDest.ReplaceRange(cInvStoreQuantity.getItemExcludeStore(new ArrayList(itemNumList2), storeSource.InvGroupId, cCompany.StrategyVar(mPersMgr), "Loading Destination Quantities", true));
 
                     storeDestLoadTime = storeDestLoadTime.Add(System.DateTime.Now.Subtract(addToTime));
                     addToTime = System.DateTime.Now;
