@@ -1,6 +1,7 @@
 // Entity model (generated style): the company's options that the store program's company setup edits
 // (xCompanySetup: employee store restriction, commission type, web dashboard, estimate validity, receipt
-// printing, service statuses, the PO e-mail text, customer track-date, vendor UDF and service-object labels).
+// printing, service statuses, the PO e-mail text, customer track-date, vendor UDF and service-object labels) and the AR finance charge settings that
+// cArFinance reads and writes through SQL text.
 using System;
 using IdeaBlade.Persistence;
 
@@ -35,6 +36,11 @@ namespace Model
     public static readonly EntityColumn ItemDescriptor3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemDescriptor3Label", typeof(string), false);
     public static readonly EntityColumn ItemDescriptor4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemDescriptor4Label", typeof(string), false);
     public static readonly EntityColumn ItemDescriptor5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemDescriptor5Label", typeof(string), false);
+    public static readonly EntityColumn ArFinancePeriodEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArFinancePeriod", typeof(int?), false);
+    public static readonly EntityColumn ArFinanceRateEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArFinanceRate", typeof(decimal?), false);
+    public static readonly EntityColumn ArGracePeriodEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArGracePeriod", typeof(int?), false);
+    public static readonly EntityColumn ArGracePeriodTypeEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArGracePeriodType", typeof(int?), false);
+    public static readonly EntityColumn ArMinPaymentPercEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArMinPaymentPerc", typeof(decimal?), false);
 
     public virtual bool EmpRestrictStore
     {
@@ -196,6 +202,36 @@ namespace Model
     {
       get { return GetColumnValue<string>(ItemDescriptor5LabelEntityColumn); }
       set { SetColumnValue(ItemDescriptor5LabelEntityColumn, value); }
+    }
+
+    public virtual int? ArFinancePeriod
+    {
+      get { return GetColumnValue<int?>(ArFinancePeriodEntityColumn); }
+      set { SetColumnValue(ArFinancePeriodEntityColumn, value); }
+    }
+
+    public virtual decimal? ArFinanceRate
+    {
+      get { return GetColumnValue<decimal?>(ArFinanceRateEntityColumn); }
+      set { SetColumnValue(ArFinanceRateEntityColumn, value); }
+    }
+
+    public virtual int? ArGracePeriod
+    {
+      get { return GetColumnValue<int?>(ArGracePeriodEntityColumn); }
+      set { SetColumnValue(ArGracePeriodEntityColumn, value); }
+    }
+
+    public virtual int? ArGracePeriodType
+    {
+      get { return GetColumnValue<int?>(ArGracePeriodTypeEntityColumn); }
+      set { SetColumnValue(ArGracePeriodTypeEntityColumn, value); }
+    }
+
+    public virtual decimal? ArMinPaymentPerc
+    {
+      get { return GetColumnValue<decimal?>(ArMinPaymentPercEntityColumn); }
+      set { SetColumnValue(ArMinPaymentPercEntityColumn, value); }
     }
   }
 }

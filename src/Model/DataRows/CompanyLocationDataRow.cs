@@ -6,6 +6,7 @@ using IdeaBlade.Persistence;
 namespace Model
 {
   [Serializable]
+  [SourceTable("CompanyAddress")]
   public abstract partial class CompanyLocationDataRow : Entity
   {
     protected CompanyLocationDataRow(DataRowBuilder rowBuilder)

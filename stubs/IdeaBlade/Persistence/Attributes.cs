@@ -23,6 +23,18 @@ namespace IdeaBlade.Persistence
     public QueryDirection QueryDirection { get; private set; }
   }
 
+  /// <summary>Names the data source's table of an entity type where it differs from the type's name.</summary>
+  [AttributeUsage(AttributeTargets.Class, Inherited = true)]
+  public class SourceTableAttribute : Attribute
+  {
+    public SourceTableAttribute(string sourceTableName)
+    {
+      SourceTableName = sourceTableName;
+    }
+
+    public string SourceTableName { get; private set; }
+  }
+
   /// <summary>A server method: the manager that calls it and the caller's arguments.</summary>
   public delegate object ServerRpcPersistenceDelegate(PersistenceManager persistenceManager, params object[] args);
 

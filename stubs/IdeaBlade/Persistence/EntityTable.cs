@@ -54,13 +54,20 @@ namespace IdeaBlade.Persistence
     public Type EntityType { get; private set; }
     public PersistenceManager Manager { get; internal set; }
 
-    /// <summary>How the table maps to its SQL Server table: same table name, each column to the column of the same name.</summary>
+    /// <summary>How the table maps to its SQL Server table: the type's name (or its SourceTable), each column to the column of the same name.</summary>
     public TableMappingInfo CreateTableMappingInfo()
     {
-      var info = new IdeaBlade.Persistence.Rdb.RdbTableMappingInfo(EntityType.Name);
+      var info = new IdeaBlade.Persistence.Rdb.RdbTableMappingInfo(SourceTableName(EntityType));
       info.TableMapping.DataSetTable = TableName;
       foreach (DataColumn c in Columns) info.TableMapping.ColumnMappings.Add(c.ColumnName, c.ColumnName);
       return info;
+    }
+
+    /// <summary>The name of the entity type's table in the data source.</summary>
+    internal static string SourceTableName(Type entityType)
+    {
+      var a = (SourceTableAttribute)Attribute.GetCustomAttribute(entityType, typeof(SourceTableAttribute), true);
+      return a != null ? a.SourceTableName : entityType.Name;
     }
 
     protected override Type GetRowType()

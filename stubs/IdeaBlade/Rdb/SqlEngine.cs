@@ -535,7 +535,8 @@ namespace IdeaBlade.Persistence.Rdb
     static Dictionary<string, Type> sEntityTypes;
     static int sAssemblyCount;
 
-    /// <summary>The entity types of the loaded assemblies, by name: each is a table of the data server.</summary>
+    /// <summary>The entity types of the loaded assemblies, by name and by their data source table's name
+    /// (SourceTable): each is a table of the data server.</summary>
     static Dictionary<string, Type> EntityTypes()
     {
       lock (sTypesLock)
@@ -553,7 +554,11 @@ namespace IdeaBlade.Persistence.Rdb
           foreach (Type x in types)
             if (x.IsClass && !x.IsAbstract && typeof(Entity).IsAssignableFrom(x) && !typeof(DynamicEntity).IsAssignableFrom(x)
                 && !x.ContainsGenericParameters && !map.ContainsKey(x.Name))
+            {
               map[x.Name] = x;
+              string source = EntityTable.SourceTableName(x);
+              if (!map.ContainsKey(source)) map[source] = x;
+            }
         }
         sEntityTypes = map;
         sAssemblyCount = all.Length;
@@ -566,7 +571,7 @@ namespace IdeaBlade.Persistence.Rdb
     {
       Type type;
       DataTable st = mStore.Data.Tables[name];
-      if (EntityTypes().TryGetValue(name, out type) && type.Name.Equals(name, StringComparison.OrdinalIgnoreCase))
+      if (EntityTypes().TryGetValue(name, out type))
         return mStore.TableFor(new EntityTable(type));
       return st;
     }
@@ -714,12 +719,15 @@ namespace IdeaBlade.Persistence.Rdb
     void LoadInformationSchema()
     {
       mLoaded["INFORMATION_SCHEMA"] = null;
-      var tables = new List<DataTable>();
-      var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+      var tables = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
       foreach (DataTable st in mStore.Data.Tables)
-        if (names.Add(st.TableName)) tables.Add(StoreTable(st.TableName) ?? st);
-      foreach (string name in EntityTypes().Keys.ToList())
-        if (names.Add(name)) tables.Add(new EntityTable(EntityTypes()[name]));
+      {
+        Type type;
+        string name = EntityTypes().TryGetValue(st.TableName, out type) ? EntityTable.SourceTableName(type) : st.TableName;
+        if (!tables.ContainsKey(name)) tables[name] = StoreTable(st.TableName) ?? st;
+      }
+      foreach (KeyValuePair<string, Type> e in EntityTypes().ToList())
+        if (e.Key == EntityTable.SourceTableName(e.Value) && !tables.ContainsKey(e.Key)) tables[e.Key] = new EntityTable(e.Value);
       using (SqliteTransaction tx = mCon.BeginTransaction())
       {
         Action<string, object[]> exec = (sql, args) =>
@@ -739,19 +747,20 @@ namespace IdeaBlade.Persistence.Rdb
           + ", ORDINAL_POSITION INT32, IS_NULLABLE" + text + ", DATA_TYPE" + text + ")", new object[0]);
         exec("CREATE TABLE INFORMATION_SCHEMA.TABLE_CONSTRAINTS (CONSTRAINT_CATALOG" + text + ", CONSTRAINT_SCHEMA" + text + ", CONSTRAINT_NAME" + text
           + ", TABLE_CATALOG" + text + ", TABLE_SCHEMA" + text + ", TABLE_NAME" + text + ", CONSTRAINT_TYPE" + text + ")", new object[0]);
-        foreach (DataTable st in tables)
+        foreach (KeyValuePair<string, DataTable> e in tables)
         {
-          exec("INSERT INTO INFORMATION_SCHEMA.TABLES VALUES ('Store', 'dbo', $0, 'BASE TABLE')", new object[] { st.TableName });
+          DataTable st = e.Value;
+          exec("INSERT INTO INFORMATION_SCHEMA.TABLES VALUES ('Store', 'dbo', $0, 'BASE TABLE')", new object[] { e.Key });
           int pos = 0;
           foreach (DataColumn c in st.Columns)
           {
             string type;
             sSqlTypeNames.TryGetValue(c.DataType, out type);
             exec("INSERT INTO INFORMATION_SCHEMA.COLUMNS VALUES ('Store', 'dbo', $0, $1, $2, $3, $4)",
-              new object[] { st.TableName, c.ColumnName, (long)++pos, st.PrimaryKey.Contains(c) ? "NO" : "YES", type ?? "varchar" });
+              new object[] { e.Key, c.ColumnName, (long)++pos, st.PrimaryKey.Contains(c) ? "NO" : "YES", type ?? "varchar" });
           }
           if (st.PrimaryKey.Length > 0)
-            exec("INSERT INTO INFORMATION_SCHEMA.TABLE_CONSTRAINTS VALUES ('Store', 'dbo', $0, 'Store', 'dbo', $1, 'PRIMARY KEY')", new object[] { "PK_" + st.TableName, st.TableName });
+            exec("INSERT INTO INFORMATION_SCHEMA.TABLE_CONSTRAINTS VALUES ('Store', 'dbo', $0, 'Store', 'dbo', $1, 'PRIMARY KEY')", new object[] { "PK_" + e.Key, e.Key });
         }
         tx.Commit();
       }
