@@ -399,13 +399,26 @@ namespace WindowsApplication2
                 XtraTabControl biTabs = new XtraTabControl();
                 biTabs.Dock = DockStyle.Fill;
                 biTabs.TabPages.AddRange(new XtraTabPage[] { mSalesBiTP, mInvViewBiTP, mPurViewBiTP, mRcvdViewBiTP });
+                biTabs.SelectedPageChanged += (s, ev) => LoadBiPage(ev.Page);
                 XtraTabPage biPage = new XtraTabPage();
                 biPage.Text = "BI";
                 biPage.Controls.Add(biTabs);
                 xtraTabControl1.TabPages.Add(biPage);
                 mSalesBiTP.LoadDefault();
+                LoadBiPage(mSalesBiTP);
             }
             ShowPage((XtraTabPage)mSalesBiTP.Parent.Parent);
+        }
+
+        /// <summary>A BI view loads its rows the first time its tab shows, from the history cutoff on.</summary>
+        private void LoadBiPage(XtraTabPage page)
+        {
+            if (page == null || page.Tag != null) return;
+            page.Tag = true;
+            if (page == mSalesBiTP) mSalesBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
+            else if (page == mInvViewBiTP) mInvViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
+            else if (page == mPurViewBiTP) mPurViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
+            else if (page == mRcvdViewBiTP) mRcvdViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
         }
 
         private void SetupBarButton_ItemClick_1(object sender, ItemClickEventArgs e)

@@ -337,6 +337,27 @@ namespace IdeaBlade.Persistence.Rdb
           i = j - 1;
           continue;
         }
+        if (k.Up == "OFFSET")
+        {
+          // OFFSET n ROWS [FETCH NEXT m ROWS ONLY] becomes LIMIT m OFFSET n.
+          int r = i + 1;
+          while (r < to && t[r].Up != "ROWS" && t[r].Up != "ROW") r++;
+          if (r < to)
+          {
+            string skip = ToSqlite(t, i + 1, r, isText), take = "-1";
+            int e = r + 1;
+            if (e + 1 < to && t[e].Up == "FETCH")
+            {
+              int f = e + 2;
+              while (f < to && t[f].Up != "ROWS" && t[f].Up != "ROW") f++;
+              take = ToSqlite(t, e + 2, f, isText);
+              e = Math.Min(f + 2, to);
+            }
+            sb.Append("LIMIT ").Append(take).Append(" OFFSET ").Append(skip).Append(' ');
+            i = e - 1;
+            continue;
+          }
+        }
         if (k.Kind == SqlTokKind.Word && next != null && next.Is("(") && (i == from || !t[i - 1].Is(".")))
         {
           int close = Close(t, i + 1, to);
