@@ -19,6 +19,8 @@ namespace Model
     public static readonly EntityColumn Address2EntityColumn = new EntityColumn(typeof(Customer), "Address2", typeof(string), false);
     public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(Customer), "AddressId", typeof(long?), false);
     public static readonly EntityColumn AllowOnAccountEntityColumn = new EntityColumn(typeof(Customer), "AllowOnAccount", typeof(bool?), false);
+    public static readonly EntityColumn ArFinanceAllowedEntityColumn = new EntityColumn(typeof(Customer), "ArFinanceAllowed", typeof(bool?), false);
+    public static readonly EntityColumn ArFirstDateEntityColumn = new EntityColumn(typeof(Customer), "ArFirstDate", typeof(DateTime?), false);
     public static readonly EntityColumn BillingTermsEntityColumn = new EntityColumn(typeof(Customer), "BillingTerms", typeof(string), false);
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(Customer), "City", typeof(string), false);
     public static readonly EntityColumn CompanyEntityColumn = new EntityColumn(typeof(Customer), "Company", typeof(string), false);
