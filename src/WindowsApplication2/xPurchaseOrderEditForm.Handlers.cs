@@ -379,7 +379,7 @@ namespace WindowsApplication2
                     existing.Quantity = cConvert.ToDecimal(existing.Quantity) + pQty;
                     existing.QtyDue = cConvert.ToDecimal(existing.QtyDue) + pQty;
                     CalculateTotals();
-                    mPODetailBS.ResetBindings(false);
+                    ShowLines();
                     return;
                 }
             }
@@ -395,7 +395,14 @@ namespace WindowsApplication2
             detail.QtyDue = pQty;
             detail.InvGroupId = cPoHelper.GetInvGroupId(mPOHeader);
             CalculateTotals();
-            mPODetailBS.ResetBindings(false);
+            ShowLines();
+        }
+
+        /// <summary>Shows the order's lines as they are now: the relation gives a new list each time it is read.</summary>
+        void ShowLines()
+        {
+            mPODetailBS.DataMember = "";
+            mPODetailBS.DataMember = "PODetails";
         }
 
         private void mRemoveItemButton_Click(object sender, EventArgs e)
@@ -410,7 +417,7 @@ namespace WindowsApplication2
             if (detail.RowState == DataRowState.Added) detail.RemoveFromManager();
             else detail.Delete();
             CalculateTotals();
-            mPODetailBS.ResetBindings(false);
+            ShowLines();
         }
 
         /// <summary>The item list: the items picked there are added with their quantities.</summary>

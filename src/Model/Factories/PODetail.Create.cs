@@ -1,4 +1,5 @@
-// Factories of the PODetail entity: a new PODetail, added to the manager, its columns set from the arguments.
+// Factories of the PODetail entity: a new PODetail, added to the manager, its columns set from the arguments
+// (nothing of it received yet).
 using System;
 using IdeaBlade.Persistence;
 
@@ -18,6 +19,7 @@ namespace Model
       entity.SetColumnValue(LastCostEntityColumn, last);
       entity.SetColumnValue(AvgCostEntityColumn, avg);
       entity.SetColumnValue(QuantityEntityColumn, ordered);
+      entity.SetColumnValue(QtyFullfiledEntityColumn, 0m);
       entity.SetColumnValue(POIdEntityColumn, header);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
