@@ -570,8 +570,6 @@ namespace IdeaBlade.Persistence.Rdb
     DataTable StoreTable(string name)
     {
       Type type;
-      // The data server's table of the workstations (the CompanyLocation entities) is CompanyAddress.
-      if (name.Equals("CompanyAddress", StringComparison.OrdinalIgnoreCase)) name = "CompanyLocation";
       DataTable st = mStore.Data.Tables[name];
       if (EntityTypes().TryGetValue(name, out type))
         return mStore.TableFor(new EntityTable(type));
