@@ -121,9 +121,15 @@ namespace DevExpress.XtraPrinting.Native
                 if (!string.IsNullOrEmpty(b.Text))
                     using (var br = new SolidBrush(b.ForeColor)) using (var f = Format(b.Alignment, b.WordWrap))
                     {
-                        var state = g.Save();
+                        var state = g.Save(); var font = b.Font ?? Control.DefaultFont; float q;
                         if (b.Angle != 0) { g.TranslateTransform(r.X + r.Width / 2, r.Y + r.Height / 2); g.RotateTransform(-b.Angle); }
-                        g.DrawString(b.Text, b.Font ?? Control.DefaultFont, br, Turn(r, b.Angle), f);
+                        // text at the size it was measured at (100 dpi), scaled as the page (a device may draw a point at another size
+                        // than its resolution says), and clipped to its box as in the PDF
+                        lock (measure) q = font.GetHeight(measure) / font.GetHeight(g);
+                        var t = Turn(r, b.Angle); g.ScaleTransform(k * q, ky * q);
+                        var box = new RectangleF(t.X / (k * q), t.Y / (ky * q), t.Width / (k * q), t.Height / (ky * q));
+                        g.IntersectClip(RectangleF.Inflate(box, 1, 1));
+                        g.DrawString(b.Text, font, br, box, f);
                         g.Restore(state);
                     }
                 if (b.Borders != BorderSide.None)
