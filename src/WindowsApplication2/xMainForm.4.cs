@@ -698,9 +698,7 @@ namespace WindowsApplication2 {
 
                     if (!_asyncAlt) {
                         var tempEntityList = new EntityList<Entity>();
-                        // The token and cutoff are for categories, but what is merged is the
-                        // InvStoreQuantity cache of asyncPersMgr11.
-                        tempEntityList.ReplaceRange(asyncPersMgr11.GetEntities<Model.InvStoreQuantity>(QueryStrategy.CacheOnly));
+                        tempEntityList.ReplaceRange(asyncPersMgr11.GetEntities<Model.Categories>(QueryStrategy.CacheOnly));
 
                         this.mPersMgr_ImportEntities(tempEntityList, MergeStrategy.PreserveChangesAndMarkAsUnchanged);
                         cEntity.RemoveEntities_Basic(asyncPersMgr11, tempEntityList);

@@ -410,15 +410,18 @@ namespace WindowsApplication2
             ShowPage((XtraTabPage)mSalesBiTP.Parent.Parent);
         }
 
-        /// <summary>A BI view loads its rows the first time its tab shows, from the history cutoff on.</summary>
+        /// <summary>
+        /// A BI view loads its rows the first time its tab shows, from the history cutoff on, laid out
+        /// in its default fields (no layout is picked yet).
+        /// </summary>
         private void LoadBiPage(XtraTabPage page)
         {
             if (page == null || page.Tag != null) return;
             page.Tag = true;
-            if (page == mSalesBiTP) mSalesBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
-            else if (page == mInvViewBiTP) mInvViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
-            else if (page == mPurViewBiTP) mPurViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
-            else if (page == mRcvdViewBiTP) mRcvdViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now);
+            if (page == mSalesBiTP) { mSalesBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now); mSalesBiTP.SetDefaultLayout(); }
+            else if (page == mInvViewBiTP) { mInvViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now); mInvViewBiTP.SetDefaultLayout(); }
+            else if (page == mPurViewBiTP) { mPurViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now); mPurViewBiTP.SetDefaultLayout(); }
+            else if (page == mRcvdViewBiTP) { mRcvdViewBiTP.LoadData2(mPersMgr, HistoryStart(), DateTime.Now); mRcvdViewBiTP.SetDefaultLayout(); }
         }
 
         private void SetupBarButton_ItemClick_1(object sender, ItemClickEventArgs e)

@@ -1,4 +1,5 @@
-// The ServiceHeader entity: its constructor; columns and navigation are on its data row.
+// The ServiceHeader entity: its constructor, and the names of its store, customer, employee and technician that
+// the service order lists show (read from the order's store, customer, employee and technician when it has them).
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -12,5 +13,10 @@ namespace Model
       : base(rowBuilder)
     {
     }
+
+    public override string StoreName { get { InvGroup s = InvGroup; return s == null || s.IsNullEntity ? base.StoreName : s.DisplayName; } }
+    public override string CustomerLast_FirstName { get { Customer c = Customer; return c == null || c.IsNullEntity ? base.CustomerLast_FirstName : c.LastName + ", " + c.FirstName; } }
+    public string EmployeeUserName { get { Employee e = Employee; return e == null || e.IsNullEntity ? null : e.UserName; } }
+    public string TechnicianUsername { get { Employee t = GetParent<Employee>(EntityRelations.Employee_ServiceHeader_1); return t == null || t.IsNullEntity ? TechnicianName : t.UserName; } }
   }
 }

@@ -488,6 +488,27 @@ namespace WindowsApplication2.BiForms
         }
 
 
+        /// <summary>
+        /// The layout the view opens with while none is picked, the first preset's (whose resource is not
+        /// in this build): each department's stock on hand and on order.
+        /// </summary>
+        public void SetDefaultLayout()
+        {
+            pivotGridControl1.BeginUpdate();
+            ShowField(fieldDepartment, PivotArea.RowArea, 0);
+            ShowField(fieldLocationOHQty, PivotArea.DataArea, 0);
+            ShowField(fieldOnOrderQty, PivotArea.DataArea, 1);
+            pivotGridControl1.EndUpdate();
+            mLayoutName.Text = "Default";
+        }
+
+        static void ShowField(PivotGridField field, PivotArea area, int index)
+        {
+            field.Area = area;
+            field.AreaIndex = index;
+            field.Visible = true;
+        }
+
         //Factory Layouts
         private void SetupFactoryLayoutList()
         {

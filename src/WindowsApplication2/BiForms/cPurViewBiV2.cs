@@ -469,6 +469,28 @@ namespace WindowsApplication2.BiForms
         {
         }
 
+        /// <summary>
+        /// The layout the view opens with while none is picked, the first preset's (whose resource is not
+        /// in this build): each category's quantity ordered and still on order, and its ordered cost.
+        /// </summary>
+        public void SetDefaultLayout()
+        {
+            pivotGridControl1.BeginUpdate();
+            ShowField(fieldCategory, PivotArea.RowArea, 0);
+            ShowField(fieldQuantity, PivotArea.DataArea, 0);
+            ShowField(fieldQtyDue, PivotArea.DataArea, 1);
+            if (cEmployee.SeeItemCost) ShowField(fieldExtCost, PivotArea.DataArea, 2);
+            pivotGridControl1.EndUpdate();
+            this.mLayoutName.Text = "Default";
+        }
+
+        static void ShowField(PivotGridField field, PivotArea area, int index)
+        {
+            field.Area = area;
+            field.AreaIndex = index;
+            field.Visible = true;
+        }
+
         private void SetupFactoryLayoutList()
         {
             // The order here is the order the picker lists the built-in layouts. Each entry needs

@@ -118,8 +118,13 @@ namespace WindowsApplication2.BiForms
 
         #region layout
 
-        /// <summary>The default layout: received cost by vendor and receiving date.</summary>
+        /// <summary>The received view has no field defaults of its own.</summary>
         public void LoadDefault()
+        {
+        }
+
+        /// <summary>The layout the view opens with while none is picked: received quantity and cost by vendor and receiving date.</summary>
+        public void SetDefaultLayout()
         {
             ClearLayout();
             Show("Vendor", PivotArea.RowArea, 0);

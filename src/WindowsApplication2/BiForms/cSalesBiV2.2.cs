@@ -560,6 +560,29 @@ namespace WindowsApplication2.BiForms
             fieldRecDetTax.ValueFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             fieldRecDetTax.ValueFormat.FormatString = "c";
         }
+
+        /// <summary>
+        /// The layout the view opens with while none is picked, the default preset's, sales by location
+        /// (whose resource is not in this build): each store's units, net sales and sales with tax.
+        /// </summary>
+        public void SetDefaultLayout()
+        {
+            pivotGridControl1.BeginUpdate();
+            ShowField(fieldStoreName, PivotArea.RowArea, 0);
+            ShowField(fieldRecQty, PivotArea.DataArea, 0);
+            ShowField(fieldRecExtPriceAdj, PivotArea.DataArea, 1);
+            ShowField(fieldRecExtPriceWTax, PivotArea.DataArea, 2);
+            pivotGridControl1.EndUpdate();
+            mLayoutName.Text = "Default";
+            InitializeComboBoxes();
+        }
+
+        static void ShowField(PivotGridField field, PivotArea area, int index)
+        {
+            field.Area = area;
+            field.AreaIndex = index;
+            field.Visible = true;
+        }
         #endregion storelayouts
     }
 }

@@ -50,6 +50,12 @@ namespace WindowsApplication2.BiForms
             // Defaults are loaded first, and then the layout is cleared on top of them.
             mPivotUC.ClearLayout();
         }
+        /// <summary>Lays out the view's default fields (while no layout is picked).</summary>
+        public void SetDefaultLayout()
+        {
+            mPivotUC.SetDefaultLayout();
+        }
+
         public void ShowFieldList()
         {
             mPivotUC.ShowFieldList();

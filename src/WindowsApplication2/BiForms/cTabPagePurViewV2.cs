@@ -60,6 +60,11 @@ namespace WindowsApplication2.BiForms {
             this.mPivotUC.ClearLayout();
         }
 
+        /// <summary>Lays out the view's default fields (while no layout is picked).</summary>
+        public void SetDefaultLayout() {
+            this.mPivotUC.SetDefaultLayout();
+        }
+
         public void ShowFieldList() {
             this.mPivotUC.ShowFieldList();
         }

@@ -44,6 +44,12 @@ namespace WindowsApplication2.BiForms
             mPivotUC.LoadDefault();
             mPivotUC.ClearLayout();
         }
+        /// <summary>Lays out the view's default fields (while no layout is picked).</summary>
+        public void SetDefaultLayout()
+        {
+            mPivotUC.SetDefaultLayout();
+        }
+
         public void ShowFieldList()
         {
             mPivotUC.ShowFieldList();

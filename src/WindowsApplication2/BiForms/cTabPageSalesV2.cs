@@ -73,6 +73,12 @@ namespace WindowsApplication2.BiForms
             mPivotUC.ClearLayout();
         }
 
+        /// <summary>Lays out the view's default fields (while no layout is picked).</summary>
+        public void SetDefaultLayout()
+        {
+            mPivotUC.SetDefaultLayout();
+        }
+
         public void ShowFieldList()
         {
             mPivotUC.ShowFieldList();

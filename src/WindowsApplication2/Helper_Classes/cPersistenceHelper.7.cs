@@ -109,9 +109,7 @@ namespace WindowsApplication2.Helper_Classes
         {
             RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
             rdbQuery_dept.AddClause(CompanyCodeClause);
-            // CacheOnly never goes to the database, so this only returns categories already loaded
-            // into this manager.
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, QueryStrategy.CacheOnly);
+            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, QueryStrategy.Normal);
         }
 
         public static EntityList<Categories> GetCategories_ActiveOnly(PersistenceManager pPersMgr)

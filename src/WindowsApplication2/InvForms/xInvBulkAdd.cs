@@ -82,7 +82,7 @@ namespace WindowsApplication2.InvForms
                 item.IsTaxable = true;
                 if (dept != null) { item.DepartmentCode = dept.DepartmentCode; item.DepartmentName = dept.Description; }
                 if (catg != null) { item.CategoryCode = catg.CategoryCode; item.CategoryName = catg.Description; }
-                if (vend != null) { item.VendorCode = vend.VendorCode; item.VendorName = vend.VendorAbvName; }
+                if (vend != null) { item.VendorCode = vend.VendorCode; item.VendorName = vend.Company; }
                 created.Add(item);
                 entities.Add(item);
                 InvStoreQuantity qty = cInvStoreQuantity.createNew(mPersMgr, cCompany.CurrentLocationId(mPersMgr), cCompany.InvGroupId, item.ItemNum, 0, cCompany.CompanyCode, 0, 0);

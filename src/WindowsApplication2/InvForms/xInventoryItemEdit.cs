@@ -131,7 +131,7 @@ namespace WindowsApplication2.InvForms
             mItem.CategoryName = catg == null ? null : catg.Description;
             Vendor vend = mVendors.FirstOrDefault(v => v.VendorAbvName == comboVendor.Text);
             mItem.VendorCode = vend == null ? null : vend.VendorCode;
-            mItem.VendorName = vend == null ? null : vend.VendorAbvName;
+            mItem.VendorName = vend == null ? null : vend.Company;
             mItem.IsTaxable = checkTaxable.Checked;
             mItem.Inactive = checkInactive.Checked;
             mItem.ModifyDate = DateTime.Now;

@@ -115,13 +115,15 @@ namespace WindowsApplication2.User_Controls
             repositoryItemLookUpEdit2.DataSource = mCurrentAttributes;
         }
 
-        /// <summary>Fills each listed item's department and category names from their codes.</summary>
+        /// <summary>Fills each listed item's department, category and vendor names from their codes.</summary>
         private void SetDepartmentName2()
         {
             Dictionary<long, string> depts = new Dictionary<long, string>();
             foreach (Departments d in mDepartment) depts[d.DepartmentCode] = d.Description;
             Dictionary<string, string> catgs = new Dictionary<string, string>();
             foreach (Categories c in mCategory) if (c.CategoryCode != null) catgs[c.CategoryCode] = c.Description;
+            Dictionary<string, string> vends = new Dictionary<string, string>();
+            foreach (Vendor v in mVendor) if (v.VendorCode != null) vends[v.VendorCode] = v.Company;
             foreach (Inventory item in mInventory)
             {
                 string dept;
@@ -130,6 +132,9 @@ namespace WindowsApplication2.User_Controls
                 string catg;
                 if (item.CategoryCode != null && catgs.TryGetValue(item.CategoryCode, out catg) && item.CategoryName != catg)
                     item.CategoryName = catg;
+                string vend;
+                if (item.VendorCode != null && vends.TryGetValue(item.VendorCode, out vend) && item.VendorName != vend)
+                    item.VendorName = vend;
             }
             textItemCount.Text = mInventory.Count.ToString();
         }

@@ -390,10 +390,11 @@ namespace WindowsApplication2.User_Controls {
             // than querying for companies.
             mCompanyList.Add(mCompanyInfo);
             LookupSizes();
-            LoadInventory();
-            LoadBarcodes();
+            // Departments, categories and vendors are loaded first: the items take their names from them.
             LoadCategories();
             LoadVendors();
+            LoadInventory();
+            LoadBarcodes();
             LoadEmployeeSimple();
 
         }

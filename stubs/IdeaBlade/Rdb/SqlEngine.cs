@@ -243,6 +243,7 @@ namespace IdeaBlade.Persistence.Rdb
             AssignSelect(t, i, end);
             return;
           }
+          if (IsUpkeep(t.Skip(i).Take(end - i).ToList())) return;
           break;
         case "EXEC":
         case "EXECUTE":
@@ -345,8 +346,9 @@ namespace IdeaBlade.Persistence.Rdb
       throw new StoreSqlException("Could not find stored procedure '" + proc + "'.", null);
     }
 
-    /// <summary>Commands that only keep a SQL Server in order (constraint checks, indexes, statistics):
-    /// the in-process store always enforces its own constraints, so they have nothing to do.</summary>
+    /// <summary>Commands that only keep a SQL Server in order (constraint checks, indexes, statistics, the
+    /// list of its disabled check constraints): the in-process store always enforces its own constraints,
+    /// so they have nothing to do.</summary>
     static bool IsUpkeep(List<SqlTok> t)
     {
       if (t.Count == 0) return true;
@@ -356,6 +358,7 @@ namespace IdeaBlade.Persistence.Rdb
       if (text.StartsWith(" UPDATE STATISTICS ") || text.StartsWith(" ALTER INDEX ") || text.StartsWith(" DROP INDEX ")
           || text.StartsWith(" CREATE STATISTICS ") || text.StartsWith(" DROP STATISTICS ")) return true;
       if (u == "CREATE" && (text.Contains(" INDEX ") && !text.Contains(" TABLE "))) return true;
+      if (u == "SELECT" && text.Contains(" FROM SYS . CHECK_CONSTRAINTS ")) return true;
       if (text.StartsWith(" ALTER TABLE "))
         return text.Contains(" CHECK CONSTRAINT ") || text.Contains(" NOCHECK ") || text.Contains(" SET ( ")
           || text.Contains(" ADD CONSTRAINT ") || text.Contains(" ADD DEFAULT ") || text.Contains(" DROP CONSTRAINT ")
