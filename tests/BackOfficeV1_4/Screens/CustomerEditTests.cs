@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BackOfficeV1_4;
+using BackOfficeV1_4.CustForms;
+using BackOfficeV1_4.Helper_Classes;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using Model;
+using Xunit;
+
+namespace Tests.BackOfficeV1_4.Screens
+{
+    /// <summary>
+    /// The customer screen the customer list's Edit opens: an existing customer (one with no
+    /// running totals yet) opens with its fields, Edit unlocks them and Save keeps the change.
+    /// </summary>
+    [Collection("Screens")]
+    public class CustomerEditTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        [Fact]
+        public void AnExistingCustomerIsEditedAndSaved()
+        {
+            long code = DateTime.UtcNow.Ticks / 10000 % 1000000000;
+            PersistenceManager pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            Customer customer = pm.CreateEntity<Customer>();
+            customer.CustomerCode = code; customer.CustomerId = "C" + code; customer.FirstName = "Bob"; customer.LastName = "Smith";
+            customer.CompanyCode = cCompany.CompanyCode; customer.Inactive = false;
+            pm.AddEntity(customer);
+            Assert.True(pm.SaveChanges().Ok);
+            Employee admin = pm.CreateEntity<Employee>(); admin.EmployeeId = 78; admin.CompanyCode = cCompany.CompanyCode; admin.IsSysadmin = true;
+            cEmployee.currentUser = admin;
+
+            var errors = new List<Exception>();
+            ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
+            try
+            {
+                using (var screen = new xCustEdit(customer))
+                {
+                    screen.Show();
+                    Assert.Empty(errors.Select(x => x.ToString()));
+                    Assert.Equal("Bob", Field<TextEdit>(screen, "textFirstName").Text);
+                    Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                    Field<TextEdit>(screen, "textFirstName").Text = "Robert";
+                    Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                    screen.Close();
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+            }
+
+            Customer saved = new PersistenceManager(true).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(x => x.CustomerCode == code);
+            Assert.Equal("Robert", saved.FirstName);
+        }
+
+        static T Field<T>(object pObject, string pName)
+        {
+            return (T)pObject.GetType().GetField(pName, Private).GetValue(pObject);
+        }
+    }
+}
