@@ -2208,7 +2208,7 @@ namespace BackOfficeV1_4.Settings {
         public static PromotionSettings Default { get { return defaultInstance; } }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("[]")]
         public string promotions {
             get { return ((string)(this["promotions"])); }
             set { this["promotions"] = value; }

@@ -15,7 +15,8 @@ namespace Tests.BackOfficeV1_4.Helpers
 {
     /// <summary>
     /// The web-order poll with NOP Commerce as the web store, through the local replacement: the
-    /// store's paid orders become web orders with their lines, and a second poll doesn't double them.
+    /// store's paid orders become web orders with their lines, and a second poll doesn't double them
+    /// (an order of an item already on file gets its own line on that poll, not the first order's).
     /// </summary>
     [Collection("Screens")]
     public class NopOrderImportTests : OwnDataFolder
@@ -29,12 +30,12 @@ namespace Tests.BackOfficeV1_4.Helpers
             return old;
         }
 
-        private static string Order(int id, string sku, int productId) =>
+        private static string Order(int id, string sku, int productId, int qty = 2) =>
             "{\"Id\":" + id + ",\"CustomOrderNumber\":" + (1000 + id) + ",\"CreatedOn\":\"2024-05-0" + id + " 10:00:00\",\"PaymentMethodStatus\":\"Paid\","
             + "\"ShippingStatus\":\"Not Shipped Yet\",\"ShippingMethodName\":\"Ground\",\"OrderSubtotal\":\"$20.00\",\"Tax\":\"$1.50\",\"OrderTotal\":\"$21.50\","
             + "\"ShippingAddress\":{\"FirstName\":\"Ann\",\"LastName\":\"Lee" + id + "\",\"Address1\":\"" + id + " Main St\",\"City\":\"Harbor\"},"
             + "\"BillingAddress\":{\"FirstName\":\"Ann\",\"LastName\":\"Lee\",\"Address1\":\"" + id + " Main St\",\"City\":\"Harbor\"},\"OrderNotes\":[],"
-            + "\"Items\":[{\"Id\":" + (10 + id) + ",\"Sku\":\"" + sku + "\",\"ProductId\":" + productId + ",\"ProductName\":\"Boot\",\"UnitPrice\":\"$10.00\",\"SubTotal\":\"$20.00\",\"Quantity\":2}]}";
+            + "\"Items\":[{\"Id\":" + (10 + id) + ",\"Sku\":\"" + sku + "\",\"ProductId\":" + productId + ",\"ProductName\":\"Boot\",\"UnitPrice\":\"$10.00\",\"SubTotal\":\"$20.00\",\"Quantity\":" + qty + "}]}";
 
         [Fact]
         public void PaidOrdersOfTheStoreBecomeWebOrdersOnce()
@@ -43,7 +44,7 @@ namespace Tests.BackOfficeV1_4.Helpers
             Directory.CreateDirectory(Path.Combine(folder, "nop", "orders"));
             Directory.CreateDirectory(Path.Combine(folder, "nop", "products"));
             File.WriteAllText(Path.Combine(folder, "nop", "orders", "1.json"), Order(1, "BOOT-9", 5));
-            File.WriteAllText(Path.Combine(folder, "nop", "orders", "2.json"), Order(2, "HAT-2", 6));
+            File.WriteAllText(Path.Combine(folder, "nop", "orders", "2.json"), Order(2, "BOOT-9", 5, 3));
             File.WriteAllText(Path.Combine(folder, "nop", "orders", "3.json"), Order(3, "HAT-2", 6).Replace("\"Paid\"", "\"Pending\""));
             foreach (var (id, sku) in new[] { (5, "BOOT-9"), (6, "HAT-2") })
                 File.WriteAllText(Path.Combine(folder, "nop", "products", id + ".json"),
@@ -83,8 +84,8 @@ namespace Tests.BackOfficeV1_4.Helpers
                 Assert.Equal(21.50m, headers[0].Total);
                 Assert.Equal("Ann Lee1", headers[0].CustomerName);
                 var lines = Form1.mPersMgr.GetEntities<WebOrderDetail>().ToList();
-                Assert.Equal(new[] { "BOOT-9", "HAT-2" }, lines.Select(d => d.ProductSku).OrderBy(s => s));
-                Assert.All(lines, d => Assert.Equal(2m, d.Quantity));
+                Assert.Equal(new[] { "1001 BOOT-9 2", "1002 BOOT-9 3" }, lines.Select(d => headers.Single(h => h.Id == d.WebOrderHeaderId).OrderNumber
+                    + " " + d.ProductSku + " " + d.Quantity.Value.ToString("0")).OrderBy(s => s));
             }
             finally
             {

@@ -550,6 +550,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                             tempWebOrderDetail.ItemNum = invTemp?.ItemNum;
                             tempWebOrderDetail.Description = iwfTemp2?.WebDescription;
                             tempWebOrderDetail.ProductSku = iwfTemp2?.WebSku;
+                            tempWebOrderDetail.ItemSku = invTemp.Sku;
                             tempWebOrderDetail.ProductId = item.ProductId.ToString();
                             tempWebOrderDetail.WebName = iwfTemp2?.WebName;
                             tempWebOrderDetail.InvWebFieldId = iwfTemp2.Id;
@@ -559,7 +560,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                         }
                         else
                         {
-                            var tempWebOrderDetail = persMgr.GetEntities<WebOrderDetail>()?.Where(o => o.CompanyCode == cCompany.CompanyCode && o.ItemSku?.Trim() == item.Sku?.Trim())?.FirstOrDefault();
+                            var tempWebOrderDetail = persMgr.GetEntities<WebOrderDetail>()?.Where(o => o.CompanyCode == cCompany.CompanyCode && o.WebOrderHeaderId == woh.Id && o.ItemSku?.Trim() == item.Sku?.Trim())?.FirstOrDefault();
                             if (tempWebOrderDetail == null)
                             {
                                 tempWebOrderDetail = WebOrderDetail.Create(Form1.mPersMgr, CompanyCode ?? 0, woh.Id, (long?)item.Id);
@@ -567,6 +568,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                                 tempWebOrderDetail.Description = iwfTemp.WebDescription;
                                 tempWebOrderDetail.WebName = iwfTemp.WebName;
                                 tempWebOrderDetail.ProductSku = iwfTemp.WebSku;
+                                tempWebOrderDetail.ItemSku = invTemp.Sku;
                                 tempWebOrderDetail.ProductId = item.ProductId.ToString();
                                 tempWebOrderDetail.InvWebFieldId = iwfTemp.Id;
                                 tempWebOrderDetail.Price = iwfTemp.WebPrice;
@@ -625,7 +627,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                         }
                         else
                         {
-                            var tempWebOrderDetail = persMgr.GetEntities<WebOrderDetail>()?.Where(o => o.CompanyCode == cCompany.CompanyCode && o.ItemSku?.Trim() == item.ItemSku?.Trim())?.FirstOrDefault();
+                            var tempWebOrderDetail = persMgr.GetEntities<WebOrderDetail>()?.Where(o => o.CompanyCode == cCompany.CompanyCode && o.WebOrderHeaderId == woh.Id && o.ItemSku?.Trim() == item.ItemSku?.Trim())?.FirstOrDefault();
                             if (tempWebOrderDetail == null)
                             {
                                 tempWebOrderDetail = WebOrderDetail.Create(Form1.mPersMgr, CompanyCode ?? 0, woh.Id, (long?)item.Id);
