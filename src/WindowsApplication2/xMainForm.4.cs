@@ -91,14 +91,12 @@ namespace WindowsApplication2 {
                 _asyncUpdateLogging001((string)e.UserState);
 
                 if (e.Entities.Count > 0) {
-                    // Takes the cutoff from InvGroupDataRow rows, but merges the CompanyLocation
-                    // and SaleCouponFilter caches below.
                     DateTime temp = Helper_Classes.cConvert.ToDateTime(((Model.InvGroupDataRow)e.Entities[0]).ModifyDate);
                     if (temp > mAsyncInvGroupCutoff) mAsyncInvGroupCutoff = temp;
 
                     if (!_asyncAlt) {
                         var tempEntityList = new EntityList<Entity>();
-                        tempEntityList.ReplaceRange(asyncPersMgr01.GetEntities<Model.CompanyLocation>(QueryStrategy.CacheOnly));
+                        tempEntityList.ReplaceRange(asyncPersMgr01.GetEntities<Model.InvGroup>(QueryStrategy.CacheOnly));
                         tempEntityList.AddRange(asyncPersMgr01.GetEntities<Model.SaleCouponFilter>(QueryStrategy.CacheOnly));
 
                         this.mPersMgr_ImportEntities(tempEntityList, MergeStrategy.PreserveChangesAndMarkAsUnchanged);

@@ -931,7 +931,11 @@ namespace WindowsApplication2
         {
             if (TestSettings.Default.DisableAsyncs || timerControlIsStopped || mClosing) return;
             if (!CompanySettings.Default.Connected) return;
-            asyncLastTime = DateTime.Now;
+            // The first queries of a run reach back to the last connection that the licence check handed
+            // over (on a first start, none: they fetch everything); a query's own cutoff takes over once it
+            // brings rows. The count lets each timer group's queries run once or more.
+            asyncLastTime = AuthSettings.Default.LastConnectionTime;
+            mAsyncUseLastTime = 100;
             RunAsyncCompanyLocationQuery();
             RunAsyncEmployeeQuery();
             RunAsyncTransferQuery();
