@@ -15,6 +15,17 @@ namespace Model
       entity.SetColumnValue(QuantityEntityColumn, quantity);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      // The line shows its item's particulars, as Create Transfer fills them.
+      Inventory item = pm.GetEntity<Inventory>(new EntityQuery(typeof(Inventory), InventoryDataRow.ItemNumEntityColumn, EntityQueryOp.EQ, itemNum));
+      if (itemNum != null && !item.IsNullEntity)
+      {
+        entity.SetColumnValue(SkuEntityColumn, item.Sku);
+        entity.SetColumnValue(DescriptionEntityColumn, item.Description);
+        entity.SetColumnValue(SizeEntityColumn, item.Size);
+        entity.SetColumnValue(AttributeEntityColumn, item.Attribute);
+        entity.SetColumnValue(CostEntityColumn, item.Cost);
+        entity.SetColumnValue(PriceEntityColumn, item.Price ?? 0m);
+      }
       entity.AddToManager();
       return entity;
     }

@@ -83,9 +83,12 @@ namespace Model
       return entity;
     }
 
-    /// <summary>What the database gives a new transfer: its key (TransferId, which the lines carry), the date and unset flags.</summary>
+    /// <summary>What the database gives a new transfer: its key (TransferId, which the lines carry), the date and unset flags;
+    /// and the source store's name, as Create Transfer gives it.</summary>
     static void SetNewDefaults(PersistenceManager pm, TransferHeader entity)
     {
+      InvGroup source = pm.GetEntity<InvGroup>(new EntityQuery(typeof(InvGroup), InvGroupDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, entity.InvGroupIdSource));
+      if (!source.IsNullEntity) entity.SetColumnValue(StoreNameSourceEntityColumn, source.DisplayName);
       pm.GenerateId(entity, TransferIdEntityColumn);
       entity.SetColumnValue(TransferDateTimeEntityColumn, DateTime.Now);
       entity.SetColumnValue(IsShippedEntityColumn, false);
