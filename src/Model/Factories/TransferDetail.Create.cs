@@ -25,6 +25,7 @@ namespace Model
         entity.SetColumnValue(AttributeEntityColumn, item.Attribute);
         entity.SetColumnValue(CostEntityColumn, item.Cost);
         entity.SetColumnValue(PriceEntityColumn, item.Price ?? 0m);
+        entity.SetColumnValue(ExtCostEntityColumn, (item.Cost ?? 0m) * quantity);
       }
       entity.AddToManager();
       return entity;

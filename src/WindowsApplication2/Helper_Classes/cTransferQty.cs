@@ -37,16 +37,17 @@ namespace WindowsApplication2.Helper_Classes
             query.AddClause(TransferHeaderDataRow.IsCanceledEntityColumn, EntityQueryOp.EQ, false);
             EntityList<TransferHeader> headers = pPersMgr.GetEntities<TransferHeader>(query, cCompany.StrategyVar(pPersMgr));
 
-            List<TransferDetail> details = new List<TransferDetail>();
+            // Each line with its transfer, whose stores and number it shows (lines the wizards make carry none of their own).
+            var details = new List<(TransferHeader Header, TransferDetail Line)>();
             foreach (TransferHeader header in headers)
             {
                 RdbQuery detailQuery = new RdbQuery(typeof(TransferDetail));
                 detailQuery.AddClause(TransferDetailDataRow.TransferIdEntityColumn, EntityQueryOp.EQ, (long)header.TransferId);
-                details.AddRange(pPersMgr.GetEntities<TransferDetail>(detailQuery, cCompany.StrategyVar(pPersMgr)));
+                details.AddRange(pPersMgr.GetEntities<TransferDetail>(detailQuery, cCompany.StrategyVar(pPersMgr)).Select(d => (header, d)));
             }
 
             return details
-                .GroupBy(d => new { d.ItemNum, Source = cString.Trim(d.StoreNameSource), Dest = cString.Trim(d.StoreNameDestination) })
+                .GroupBy(x => new { x.Line.ItemNum, Source = cString.Trim(x.Header.StoreNameSource), Dest = cString.Trim(x.Header.StoreNameDestination) }, x => x.Line)
                 .Select(g => new cTransferQty
                 {
                     ItemNum = g.Key.ItemNum,
@@ -57,7 +58,7 @@ namespace WindowsApplication2.Helper_Classes
                     StoreNameSource = g.Key.Source,
                     StoreNameDestination = g.Key.Dest,
                     Quantity = g.Sum(d => d.Quantity ?? 0),
-                    TransferNums = string.Join(", ", g.Select(d => cString.Trim(d.TransferNum)).Distinct()),
+                    TransferNums = string.Join(", ", g.Select(d => cString.Trim(d.TransferHeader.TransferNum)).Distinct()),
                 })
                 .Where(r => r.Quantity != 0)
                 .OrderBy(r => r.Sku).ThenBy(r => r.StoreNameSource).ThenBy(r => r.StoreNameDestination)
