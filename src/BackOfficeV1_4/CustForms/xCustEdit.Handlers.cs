@@ -62,6 +62,7 @@ namespace BackOfficeV1_4.CustForms
             }
             SaveFields();
             SaveFields_Address();
+            mCustomer.FullName = (mCustomer.FirstName + " " + mCustomer.LastName).Trim();
             // The customer's own address columns (what the list and this screen show) follow its
             // address record, as the database keeps them.
             mCustomer.Address1 = mAddress.Address1;

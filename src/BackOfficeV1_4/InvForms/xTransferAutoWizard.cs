@@ -160,6 +160,7 @@ namespace BackOfficeV1_4.InvForms
                 TransferHeader header = TransferHeader.Create(mPersMgr, cCompany.LocationId, companyCode, cEmployee.EmployeeId, source.InvGroupId, perStore.Key.InvGroupId);
                 header.TransferNum = cTransfers.GetNewTransferNum(mPersMgr, source.InvGroupId);
                 header.TransferDateTime = DateTime.Now;
+                header.CurrentStatus = "Open";
                 header.StoreNameSource = source.DisplayName;
                 toSave.Add(header);
                 foreach (cTransferAuto row in perStore)

@@ -391,12 +391,13 @@ namespace BackOfficeV1_4.PurchaseForms
         /// <summary>
         /// Recomputes the header totals from each line's ExtCost and refreshes QtyDue as Quantity
         /// minus QtyFullfiled. ItemCost and Total are both set to the line cost sum, and freight is
-        /// not included.
+        /// not included; QtyTotal and QtyDue to the lines' quantities and quantities due.
         /// </summary>
         private void CalcTotals()
         {
             decimal totalDec = 0;
             decimal totalQty = 0;
+            decimal totalDue = 0;
             int totalItem = 0;
 
             foreach (PODetail pDetail in mPoDetail)
@@ -406,9 +407,12 @@ namespace BackOfficeV1_4.PurchaseForms
                 totalItem++;
 
                 pDetail.QtyDue = pDetail.Quantity - pDetail.QtyFullfiled;
+                totalDue += cConvert.ToDecimal(pDetail.QtyDue);
             }
             mPoHeader.ItemCost = totalDec;
             mPoHeader.Total = totalDec;
+            mPoHeader.QtyTotal = totalQty;
+            mPoHeader.QtyDue = totalDue;
             mHeaderItem.Total = totalDec;
             textTotal.Text = totalDec.ToString();
             textItemCount.Text = totalQty.ToString();
@@ -744,6 +748,7 @@ namespace BackOfficeV1_4.PurchaseForms
                         mPoHeader.Status = "Closed    ";
                         mPoHeader.Inactive = true;
                     }
+                    CalcTotals();
                     // The header is forced to Modified so that SaveChanges_base writes it even
                     // when only its details changed.
                     if (mPoHeader.RowState == DataRowState.Unchanged)

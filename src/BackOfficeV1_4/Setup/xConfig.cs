@@ -410,8 +410,16 @@ namespace BackOfficeV1_4.Setup
             // The load method fills the finance controls either way, so checking the flag alone
             // would not be enough. Checking both keeps hidden controls from overwriting stored
             // values.
-            if(TestSettings.Default.EnableArFinance && groupArFinance.Visible)
+            // The company record, saved after this, holds the same three columns: it takes the same
+            // values, so its save doesn't put the old ones back.
+            eArFinancePeriod period;
+            if(TestSettings.Default.EnableArFinance && groupArFinance.Visible && Enum.TryParse(textArFinancePeriod.Text, out period))
+            {
                 cArFinance.SetAll(textArFinancePeriod.Text, spinArFinanceRate.Value, spinArGracePeriod.Value.ToInt());
+                cCompany.aCurrentCompany.ArFinancePeriod = (int)period;
+                cCompany.aCurrentCompany.ArFinanceRate = spinArFinanceRate.Value;
+                cCompany.aCurrentCompany.ArGracePeriod = spinArGracePeriod.Value.ToInt();
+            }
 
         }//end save general fields
 

@@ -15,6 +15,7 @@ namespace Model
       entity.SetColumnValue(DisplayNameEntityColumn, displayName);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(IsSaleEntityColumn, isSale);
+      entity.SetColumnValue(IsAutoApplyEntityColumn, isSale);
       entity.SetColumnValue(IsWholeReceiptEntityColumn, isWholeReceipt);
       entity.SetColumnValue(DiscAmtEntityColumn, discAmt);
       entity.SetColumnValue(DiscIsPercEntityColumn, discIsPerc);
