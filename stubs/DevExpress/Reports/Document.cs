@@ -83,9 +83,9 @@ namespace DevExpress.XtraPrinting.Native
         static Graphics CreateMeasure() { var b = new Bitmap(1, 1); b.SetResolution(100, 100); var g = Graphics.FromImage(b); g.PageUnit = GraphicsUnit.Pixel; return g; }
 
         /// <summary>Size of text in hundredths of an inch, wrapped at a width (0: no wrap).</summary>
-        public static SizeF Measure(string text, Font font, float width)
+        public static SizeF Measure(string text, Font font, float width, StringFormat format = null)
         {
-            lock (measure) return measure.MeasureString(text ?? "", font, width > 0 ? (int)Math.Ceiling(width) : int.MaxValue);
+            lock (measure) return measure.MeasureString(text ?? "", font, width > 0 ? (int)Math.Ceiling(width) : int.MaxValue, format);
         }
 
         public static StringFormat Format(TextAlignment a, bool wrap)
@@ -324,14 +324,14 @@ namespace DevExpress.XtraPrinting.Native
             PdfFonts.Install();
             var doc = new PdfSharp.Pdf.PdfDocument();
             if (!string.IsNullOrEmpty(title)) doc.Info.Title = title;
+            const double k = 0.72; // hundredths of an inch to points (fonts too are sized in hundredths of an inch, as the page is drawn)
             var fonts = new Dictionary<Font, PdfSharp.Drawing.XFont>();
             Func<Font, PdfSharp.Drawing.XFont> xfont = f =>
             {
                 f = f ?? Control.DefaultFont;
-                if (!fonts.TryGetValue(f, out var x)) fonts[f] = x = new PdfSharp.Drawing.XFont(f.FontFamily.Name, f.SizeInPoints, (PdfSharp.Drawing.XFontStyleEx)(int)(f.Style & (FontStyle.Bold | FontStyle.Italic | FontStyle.Underline | FontStyle.Strikeout)));
+                if (!fonts.TryGetValue(f, out var x)) fonts[f] = x = new PdfSharp.Drawing.XFont(f.FontFamily.Name, f.SizeInPoints / k, (PdfSharp.Drawing.XFontStyleEx)(int)(f.Style & (FontStyle.Bold | FontStyle.Italic | FontStyle.Underline | FontStyle.Strikeout)));
                 return x;
             };
-            const double k = 0.72; // hundredths of an inch to points
             if (pages.Count == 0) doc.AddPage();
             foreach (var p in pages)
             {
@@ -379,6 +379,9 @@ namespace DevExpress.XtraPrinting.Native
 
         static void PdfText(PdfSharp.Drawing.XGraphics g, Brick b, RectangleF r, PdfSharp.Drawing.XFont f)
         {
+            // lines broken, spaced and as wide as the page draws them (its font's widths can differ from the PDF font's), so they keep to the label
+            var font = b.Font ?? Control.DefaultFont; var typo = Render.Format(TextAlignment.TopLeft, false);
+            Func<string, double> width = s => Render.Measure(s, font, 0, typo).Width;
             var lines = new List<string>();
             foreach (var para in b.Text.Replace("\r\n", "\n").Split('\n'))
             {
@@ -387,21 +390,23 @@ namespace DevExpress.XtraPrinting.Native
                 foreach (var word in para.Split(' '))
                 {
                     string next = cur.Length == 0 ? word : cur + " " + word;
-                    if (cur.Length > 0 && g.MeasureString(next, f).Width > r.Width) { lines.Add(cur); cur = word; } else cur = next;
+                    if (cur.Length > 0 && width(next) > r.Width) { lines.Add(cur); cur = word; } else cur = next;
+                    while (cur.Length > 1 && width(cur) > r.Width) { int n = cur.Length - 1; while (n > 1 && width(cur.Substring(0, n)) > r.Width) n--; lines.Add(cur.Substring(0, n)); cur = cur.Substring(n); }
                 }
                 lines.Add(cur);
             }
-            double lh = f.GetHeight();
+            double lh = Render.Measure("X", font, 0, typo).Height;
             double total = lh * lines.Count;
             string a = b.Alignment.ToString();
             double y = a.StartsWith("Middle") ? r.Y + (r.Height - total) / 2 : a.StartsWith("Bottom") ? r.Bottom - total : r.Y;
             var brush = new PdfSharp.Drawing.XSolidBrush(XC(b.ForeColor));
-            g.Save(); g.IntersectClip(new PdfSharp.Drawing.XRect(r.X - 1, r.Y - 1, r.Width + 2, r.Height + 2));
+            g.Save(); g.IntersectClip(new PdfSharp.Drawing.XRect(r.X - 1, r.Y, r.Width + 2, r.Height));
             foreach (var line in lines)
             {
-                double w = g.MeasureString(line, f).Width;
+                double w = width(line), pw = g.MeasureString(line, f).Width;
                 double x = a.EndsWith("Center") ? r.X + (r.Width - w) / 2 : a.EndsWith("Right") ? r.Right - w : r.X;
-                g.DrawString(line, f, brush, new PdfSharp.Drawing.XPoint(x, y), PdfSharp.Drawing.XStringFormats.TopLeft);
+                g.Save(); g.TranslateTransform(x, y); if (pw > 0) g.ScaleTransform(w / pw, 1);
+                g.DrawString(line, f, brush, new PdfSharp.Drawing.XPoint(0, 0), PdfSharp.Drawing.XStringFormats.TopLeft); g.Restore();
                 y += lh;
             }
             g.Restore();
