@@ -978,7 +978,7 @@ namespace BackOfficeV1_4.Settings {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1000")]
         public long mStartingTransferNum {
             get { return ((long)(this["mStartingTransferNum"])); }
             set { this["mStartingTransferNum"] = value; }

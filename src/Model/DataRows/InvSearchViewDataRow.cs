@@ -14,13 +14,11 @@ namespace Model
     }
 
     public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvSearchView), "Id", typeof(int), true);
-    public static readonly EntityColumn _priceModifiedEntityColumn = new EntityColumn(typeof(InvSearchView), "_priceModified", typeof(bool), false);
     public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(InvSearchView), "Attribute", typeof(string), false);
     public static readonly EntityColumn Attribute2EntityColumn = new EntityColumn(typeof(InvSearchView), "Attribute2", typeof(string), false);
     public static readonly EntityColumn CategoryEntityColumn = new EntityColumn(typeof(InvSearchView), "Category", typeof(string), false);
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSearchView), "CompanyCode", typeof(long?), false);
     public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(InvSearchView), "Cost", typeof(decimal?), false);
-    public static readonly EntityColumn CostTempEntityColumn = new EntityColumn(typeof(InvSearchView), "CostTemp", typeof(decimal?), false);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(InvSearchView), "CreateDate", typeof(DateTime), false);
     public static readonly EntityColumn DepartmentEntityColumn = new EntityColumn(typeof(InvSearchView), "Department", typeof(string), false);
     public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(InvSearchView), "Description", typeof(string), false);
@@ -41,16 +39,10 @@ namespace Model
     public static readonly EntityColumn PMarginEntityColumn = new EntityColumn(typeof(InvSearchView), "PMargin", typeof(decimal), false);
     public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvSearchView), "Price", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel1EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel1TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel1Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel2EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel2TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel2Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel3EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel3TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel3Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel4EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel4", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel4TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel4Temp", typeof(decimal?), false);
     public static readonly EntityColumn PriceLevel5EntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel5", typeof(decimal), false);
-    public static readonly EntityColumn PriceLevel5TempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceLevel5Temp", typeof(decimal?), false);
-    public static readonly EntityColumn PriceTempEntityColumn = new EntityColumn(typeof(InvSearchView), "PriceTemp", typeof(decimal?), false);
     public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(InvSearchView), "Size", typeof(string), false);
     public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(InvSearchView), "Sku", typeof(string), false);
     public static readonly EntityColumn Udf1EntityColumn = new EntityColumn(typeof(InvSearchView), "Udf1", typeof(string), false);
@@ -67,11 +59,6 @@ namespace Model
       set { SetColumnValue(IdEntityColumn, value); }
     }
 
-    public virtual bool _priceModified
-    {
-      get { return GetColumnValue<bool>(_priceModifiedEntityColumn); }
-      set { SetColumnValue(_priceModifiedEntityColumn, value); }
-    }
 
     public virtual string Attribute
     {
@@ -103,11 +90,6 @@ namespace Model
       set { SetColumnValue(CostEntityColumn, value); }
     }
 
-    public virtual decimal? CostTemp
-    {
-      get { return GetColumnValue<decimal?>(CostTempEntityColumn); }
-      set { SetColumnValue(CostTempEntityColumn, value); }
-    }
 
     public virtual DateTime CreateDate
     {
@@ -229,11 +211,6 @@ namespace Model
       set { SetColumnValue(PriceLevel1EntityColumn, value); }
     }
 
-    public virtual decimal? PriceLevel1Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel1TempEntityColumn); }
-      set { SetColumnValue(PriceLevel1TempEntityColumn, value); }
-    }
 
     public virtual decimal PriceLevel2
     {
@@ -241,11 +218,6 @@ namespace Model
       set { SetColumnValue(PriceLevel2EntityColumn, value); }
     }
 
-    public virtual decimal? PriceLevel2Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel2TempEntityColumn); }
-      set { SetColumnValue(PriceLevel2TempEntityColumn, value); }
-    }
 
     public virtual decimal PriceLevel3
     {
@@ -253,11 +225,6 @@ namespace Model
       set { SetColumnValue(PriceLevel3EntityColumn, value); }
     }
 
-    public virtual decimal? PriceLevel3Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel3TempEntityColumn); }
-      set { SetColumnValue(PriceLevel3TempEntityColumn, value); }
-    }
 
     public virtual decimal PriceLevel4
     {
@@ -265,11 +232,6 @@ namespace Model
       set { SetColumnValue(PriceLevel4EntityColumn, value); }
     }
 
-    public virtual decimal? PriceLevel4Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel4TempEntityColumn); }
-      set { SetColumnValue(PriceLevel4TempEntityColumn, value); }
-    }
 
     public virtual decimal PriceLevel5
     {
@@ -277,17 +239,7 @@ namespace Model
       set { SetColumnValue(PriceLevel5EntityColumn, value); }
     }
 
-    public virtual decimal? PriceLevel5Temp
-    {
-      get { return GetColumnValue<decimal?>(PriceLevel5TempEntityColumn); }
-      set { SetColumnValue(PriceLevel5TempEntityColumn, value); }
-    }
 
-    public virtual decimal? PriceTemp
-    {
-      get { return GetColumnValue<decimal?>(PriceTempEntityColumn); }
-      set { SetColumnValue(PriceTempEntityColumn, value); }
-    }
 
     public virtual string Size
     {

@@ -48,9 +48,10 @@ namespace Model
 
   public partial class Inventory
   {
-    static readonly string[] sPriceColumns = { "Price", "PriceLevel1", "PriceLevel2", "PriceLevel3", "PriceLevel4", "PriceLevel5", "MSRP", "MinPrice" };
+    static readonly string[] sPriceColumns = { "Cost", "Price", "PriceLevel1", "PriceLevel2", "PriceLevel3", "PriceLevel4", "PriceLevel5", "MSRP", "MinPrice" };
 
-    /// <summary>Writes a batch of price changes (a cInvPriceUpdate); returns "Success. updated, failed".</summary>
+    /// <summary>Writes a batch of price changes (a cInvPriceUpdate), each with its row of the item's change (price)
+    /// history; returns "Success. updated, failed".</summary>
     public static object UpdatePrice(PersistenceManager pm, params object[] args)
     {
       var batch = (cInvPriceUpdate)args[0];
@@ -58,6 +59,12 @@ namespace Model
       foreach (cInvPriceUpdateItem item in batch.PriceUpdates)
       {
         if (Array.IndexOf(sPriceColumns, item.ColumnName) < 0) { failed++; continue; }
+        ServerSql.Execute(
+          "INSERT INTO InvChangeHistory (CompanyCode, EmployeeId, ItemNum, FieldName, OldValue, NewValue, TimeStamp, ModifyDate) " +
+          "SELECT CompanyCode, @EmployeeId, ItemNum, @FieldName, CAST(" + item.ColumnName + " AS varchar(50)), @NewValue, GETDATE(), GETDATE() " +
+          "FROM Inventory WHERE CompanyCode = @CompanyCode AND ItemNum = @ItemNum",
+          "@EmployeeId", item.EmployeeId, "@FieldName", item.ColumnName, "@NewValue", item.NewValue.ToString(System.Globalization.CultureInfo.InvariantCulture),
+          "@CompanyCode", batch.CompanyCode, "@ItemNum", item.ItemNum);
         int n = ServerSql.Execute(
           "UPDATE Inventory SET " + item.ColumnName + " = @Value, ModifyDate = GETDATE() WHERE CompanyCode = @CompanyCode AND ItemNum = @ItemNum",
           "@Value", item.NewValue, "@CompanyCode", batch.CompanyCode, "@ItemNum", item.ItemNum);
