@@ -37,9 +37,6 @@ namespace OutsideServices
             byte[] body = Encoding.UTF8.GetBytes(text ?? "");
             context.Response.StatusCode = status;
             context.Response.ContentType = contentType;
-            // One request a connection: a kept-alive connection that the client reuses at once
-            // stalled the next call under Mono until its timeout.
-            context.Response.KeepAlive = false;
             context.Response.ContentLength64 = body.Length;
             context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
@@ -104,6 +101,9 @@ namespace OutsideServices
         {
             try
             {
+                // One request a connection, whatever the service answers: a kept-alive connection
+                // that the client reuses at once stalled the next call under Mono until its timeout.
+                context.Response.KeepAlive = false;
                 HttpService service = services[context.Request.Url.Port];
                 lock (service)
                     service.Handle(context);
