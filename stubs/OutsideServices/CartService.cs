@@ -110,9 +110,7 @@ namespace OutsideServices
             if (string.IsNullOrWhiteSpace(apiKey) || string.IsNullOrWhiteSpace(storeKey) || storeKey.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
                 return null;
             string site = Path.Combine(Folder, storeKey);
-            if (!Directory.Exists(site)) return null;
-            string keyFile = Path.Combine(site, "api-key");
-            return !File.Exists(keyFile) || File.ReadAllText(keyFile).Trim() == apiKey ? site : null;
+            return Directory.Exists(site) && KeyFileAllows(site, "api-key", apiKey) ? site : null;
         }
 
         private static DateTime ModifiedAt(JObject order)

@@ -32,6 +32,16 @@ namespace OutsideServices
                 return reader.ReadToEnd();
         }
 
+        /// <summary>
+        /// Whether the secret sent is the one the folder's file of this name holds (its text,
+        /// trimmed); with no such file any secret is taken.
+        /// </summary>
+        protected static bool KeyFileAllows(string folder, string fileName, string sent)
+        {
+            string file = Path.Combine(folder, fileName);
+            return !File.Exists(file) || File.ReadAllText(file).Trim() == sent;
+        }
+
         protected static void Reply(HttpListenerContext context, int status, string contentType, string text)
         {
             byte[] body = Encoding.UTF8.GetBytes(text ?? "");

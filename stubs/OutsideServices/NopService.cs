@@ -29,9 +29,7 @@ namespace OutsideServices
         private bool Authorized(HttpListenerRequest request)
         {
             string sent = request.Headers["Authorization"];
-            if (string.IsNullOrWhiteSpace(sent)) return false;
-            string file = System.IO.Path.Combine(Folder, "access-token");
-            return !System.IO.File.Exists(file) || System.IO.File.ReadAllText(file).Trim() == sent.Trim();
+            return !string.IsNullOrWhiteSpace(sent) && KeyFileAllows(Folder, "access-token", sent.Trim());
         }
 
         public override void Handle(HttpListenerContext context)

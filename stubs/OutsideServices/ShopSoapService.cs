@@ -42,8 +42,7 @@ namespace OutsideServices
             Func<string, string> arg = name => call.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name)?.InnerText;
             if (call.LocalName == "login")
             {
-                string keyFile = Path.Combine(Folder, "api-key");
-                if (string.IsNullOrWhiteSpace(arg("username")) || (File.Exists(keyFile) && File.ReadAllText(keyFile).Trim() != arg("apiKey")))
+                if (string.IsNullOrWhiteSpace(arg("username")) || !KeyFileAllows(Folder, "api-key", arg("apiKey")))
                 {
                     Fault(context, "Access denied.");
                     return;

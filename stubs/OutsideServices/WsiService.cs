@@ -42,8 +42,7 @@ namespace OutsideServices
             }
             string email = call.SelectSingleNode("w:AuthenticationEMail", ns)?.InnerText;
             string password = call.SelectSingleNode("w:AuthenticationPassword", ns)?.InnerText;
-            string passwordFile = Path.Combine(Folder, "password");
-            if (string.IsNullOrWhiteSpace(email) || (File.Exists(passwordFile) && File.ReadAllText(passwordFile).Trim() != password))
+            if (string.IsNullOrWhiteSpace(email) || !KeyFileAllows(Folder, "password", password))
             {
                 Fault(context, "Authentication failed.");
                 return;
