@@ -87,22 +87,24 @@ namespace OutsideServices
                             answer.AppendChild(result.ImportNode(row, true));
                     return answer;
                 case "Set":
-                    XmlDocument setRow = Load(command.GetAttribute("Table"), command.GetAttribute("ID"));
+                    XmlFiles setTable = Table(command.GetAttribute("Table"));
+                    XmlDocument setRow = setTable.Get(command.GetAttribute("ID"));
                     if (setRow == null) return Status(answer, "Error", "No such row");
                     foreach (XmlElement value in command.ChildNodes.OfType<XmlElement>())
                         SetValue(setRow.DocumentElement, value.Name, value.InnerText);
-                    Save(command.GetAttribute("Table"), command.GetAttribute("ID"), setRow);
+                    setTable.Save(command.GetAttribute("ID"), setRow);
                     return Status(answer, "OK", null);
                 case "Product":
                     return Product(answer, command);
                 case "OrderManagement":
-                    XmlDocument order = Load("Orders", command.GetAttribute("OrderNumber"));
+                    XmlFiles orders = Table("Orders");
+                    XmlDocument order = orders.Get(command.GetAttribute("OrderNumber"));
                     if (order == null) return Status(answer, "Error", "No such order");
                     if (command.GetAttribute("Action") != "MarkAsShipped") return Status(answer, "Error", "Action not supported");
                     SetValue(order.DocumentElement, "ShippedOn", DateTime.Now.ToString("s", CultureInfo.InvariantCulture));
                     SetValue(order.DocumentElement, "ShippingTrackingNumber", command.GetAttribute("TrackingNumber"));
                     SetValue(order.DocumentElement, "ShippedVIA", command.GetAttribute("ShippedCarrier"));
-                    Save("Orders", command.GetAttribute("OrderNumber"), order);
+                    orders.Save(command.GetAttribute("OrderNumber"), order);
                     return Status(answer, "OK", null);
                 case "ResetCache":
                     return Status(answer, "OK", null);
@@ -117,11 +119,12 @@ namespace OutsideServices
         /// </summary>
         private XmlElement Product(XmlElement answer, XmlElement command)
         {
+            XmlFiles products = Table("Product");
             string id = command.GetAttribute("ID");
             XmlDocument row;
             if (command.GetAttribute("Action") == "Add")
             {
-                id = NextKey("Product");
+                id = products.NextId().ToString();
                 row = new XmlDocument();
                 row.AppendChild(row.CreateElement("Product"));
                 SetValue(row.DocumentElement, "ProductID", id);
@@ -129,11 +132,11 @@ namespace OutsideServices
             }
             else
             {
-                row = Load("Product", id);
+                row = products.Get(id);
                 if (row == null && command.HasAttribute("GUID"))
                 {
                     XmlElement match = Rows("Product").FirstOrDefault(r => r["ProductGUID"]?.InnerText == command.GetAttribute("GUID"));
-                    if (match != null) { id = match["ProductID"].InnerText; row = Load("Product", id); }
+                    if (match != null) { id = match["ProductID"].InnerText; row = products.Get(id); }
                 }
                 if (row == null) return Status(answer, "Error", "No such product");
             }
@@ -151,7 +154,7 @@ namespace OutsideServices
                 foreach (XmlElement field in sent.ChildNodes.OfType<XmlElement>().Where(f => !f.ChildNodes.OfType<XmlElement>().Any()))
                     SetValue(variant, field.Name, field.InnerText);
             }
-            Save("Product", id, row);
+            products.Save(id, row);
             answer.SetAttribute("ID", id);
             return Status(answer, "OK", null);
         }
@@ -176,41 +179,16 @@ namespace OutsideServices
             return answer;
         }
 
-        private string TableFolder(string table)
+        /// <summary>The table's rows; a table name that can't name a folder is kept as "_".</summary>
+        private XmlFiles Table(string table)
         {
             if (string.IsNullOrEmpty(table) || table.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) table = "_";
-            string folder = Path.Combine(Folder, table);
-            Directory.CreateDirectory(folder);
-            return folder;
+            return new XmlFiles(Path.Combine(Folder, table));
         }
 
         private XmlElement[] Rows(string table)
         {
-            return Directory.GetFiles(TableFolder(table), "*.xml").OrderBy(f => Path.GetFileName(f).Length).ThenBy(f => f)
-                .Select(f => { XmlDocument d = new XmlDocument(); d.Load(f); return d.DocumentElement; }).ToArray();
-        }
-
-        private XmlDocument Load(string table, string key)
-        {
-            if (string.IsNullOrEmpty(key) || key.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return null;
-            string file = Path.Combine(TableFolder(table), key + ".xml");
-            if (!File.Exists(file)) return null;
-            XmlDocument row = new XmlDocument();
-            row.Load(file);
-            return row;
-        }
-
-        private void Save(string table, string key, XmlDocument row)
-        {
-            row.Save(Path.Combine(TableFolder(table), key + ".xml"));
-        }
-
-        private string NextKey(string table)
-        {
-            int max = 0, id;
-            foreach (string file in Directory.GetFiles(TableFolder(table), "*.xml"))
-                if (int.TryParse(Path.GetFileNameWithoutExtension(file), out id) && id > max) max = id;
-            return (max + 1).ToString();
+            return Table(table).All().Select(d => d.DocumentElement).ToArray();
         }
 
         private static void Fault(HttpListenerContext context, string message)
