@@ -4,14 +4,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Security;
 using System.Text;
 using System.Threading;
+using System.Xml;
 
 namespace OutsideServices
 {
     /// <summary>One service answered over HTTP; Handle writes the whole reply.</summary>
     public abstract class HttpService
     {
+        private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
+
         protected HttpService(string folder)
         {
             Folder = folder;
@@ -30,6 +34,34 @@ namespace OutsideServices
         {
             using (StreamReader reader = new StreamReader(request.InputStream, request.ContentEncoding ?? Encoding.UTF8))
                 return reader.ReadToEnd();
+        }
+
+        /// <summary>The call a SOAP 1.1 request's body holds (its first element), or null.</summary>
+        protected static XmlElement SoapCall(HttpListenerRequest request)
+        {
+            XmlDocument envelope = new XmlDocument();
+            envelope.LoadXml(ReadBody(request));
+            XmlNamespaceManager ns = new XmlNamespaceManager(envelope.NameTable);
+            ns.AddNamespace("s", SoapNs);
+            return envelope.SelectSingleNode("/s:Envelope/s:Body/*", ns) as XmlElement;
+        }
+
+        /// <summary>A SOAP 1.1 reply whose body holds this XML.</summary>
+        protected static void SoapReply(HttpListenerContext context, string body)
+        {
+            SoapReply(context, 200, body);
+        }
+
+        /// <summary>A SOAP 1.1 client fault with this message.</summary>
+        protected static void SoapFault(HttpListenerContext context, string message)
+        {
+            SoapReply(context, 500, "<s:Fault><faultcode>s:Client</faultcode><faultstring>" + SecurityElement.Escape(message) + "</faultstring></s:Fault>");
+        }
+
+        private static void SoapReply(HttpListenerContext context, int status, string body)
+        {
+            Reply(context, status, "text/xml; charset=utf-8", "<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"" + SoapNs + "\"><s:Body>"
+                + body + "</s:Body></s:Envelope>");
         }
 
         /// <summary>

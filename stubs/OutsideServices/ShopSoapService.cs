@@ -19,7 +19,6 @@ namespace OutsideServices
 {
     public class ShopSoapService : HttpService
     {
-        private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         private const string ShopNs = "urn:Magento";
         private readonly HashSet<string> sessions = new HashSet<string>();
 
@@ -29,14 +28,10 @@ namespace OutsideServices
 
         public override void Handle(HttpListenerContext context)
         {
-            XmlDocument envelope = new XmlDocument();
-            envelope.LoadXml(ReadBody(context.Request));
-            XmlNamespaceManager ns = new XmlNamespaceManager(envelope.NameTable);
-            ns.AddNamespace("s", SoapNs);
-            XmlElement call = envelope.SelectSingleNode("/s:Envelope/s:Body/*", ns) as XmlElement;
+            XmlElement call = SoapCall(context.Request);
             if (call == null)
             {
-                Fault(context, "Invalid request.");
+                SoapFault(context, "Invalid request.");
                 return;
             }
             Func<string, string> arg = name => call.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name)?.InnerText;
@@ -44,7 +39,7 @@ namespace OutsideServices
             {
                 if (string.IsNullOrWhiteSpace(arg("username")) || !KeyFileAllows(Folder, "api-key", arg("apiKey")))
                 {
-                    Fault(context, "Access denied.");
+                    SoapFault(context, "Access denied.");
                     return;
                 }
                 string session = Guid.NewGuid().ToString("N");
@@ -54,7 +49,7 @@ namespace OutsideServices
             }
             if (!sessions.Contains(arg("sessionId") ?? ""))
             {
-                Fault(context, "Session expired. Try to relogin.");
+                SoapFault(context, "Session expired. Try to relogin.");
                 return;
             }
             JsonFiles orders = new JsonFiles(Path.Combine(Folder, "orders"));
@@ -76,13 +71,13 @@ namespace OutsideServices
                     JObject shipped = orders.Get(arg("orderIncrementId"));
                     if (shipped == null)
                     {
-                        Fault(context, "Requested order not exists.");
+                        SoapFault(context, "Requested order not exists.");
                         break;
                     }
                     JArray shipments = shipped["Shipments"] as JArray ?? new JArray();
                     if (shipments.Count > 0)
                     {
-                        Fault(context, "Cannot do shipment for the order.");
+                        SoapFault(context, "Cannot do shipment for the order.");
                         break;
                     }
                     string shipment = (string)shipped["OrderNo"] + "-1";
@@ -98,7 +93,7 @@ namespace OutsideServices
                     Answer(context, "salesOrderShipmentCreate", SecurityElement.Escape(shipment));
                     break;
                 default:
-                    Fault(context, "Method " + call.LocalName + " is not answered here.");
+                    SoapFault(context, "Method " + call.LocalName + " is not answered here.");
                     break;
             }
         }
@@ -110,17 +105,8 @@ namespace OutsideServices
 
         private static void Answer(HttpListenerContext context, string operation, string result)
         {
-            string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"" + SoapNs + "\"><s:Body>"
-                + "<" + operation + "Response xmlns=\"" + ShopNs + "\"><" + operation + "Result xmlns:a=\"" + ShopNs + "\">" + result
-                + "</" + operation + "Result></" + operation + "Response></s:Body></s:Envelope>";
-            Reply(context, 200, "text/xml; charset=utf-8", reply);
-        }
-
-        private static void Fault(HttpListenerContext context, string message)
-        {
-            string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"" + SoapNs + "\"><s:Body><s:Fault>"
-                + "<faultcode>s:Client</faultcode><faultstring>" + SecurityElement.Escape(message) + "</faultstring></s:Fault></s:Body></s:Envelope>";
-            Reply(context, 500, "text/xml; charset=utf-8", reply);
+            SoapReply(context, "<" + operation + "Response xmlns=\"" + ShopNs + "\"><" + operation + "Result xmlns:a=\"" + ShopNs + "\">" + result
+                + "</" + operation + "Result></" + operation + "Response>");
         }
     }
 }

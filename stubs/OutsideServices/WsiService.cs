@@ -20,7 +20,6 @@ namespace OutsideServices
 {
     public class WsiService : HttpService
     {
-        private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         private const string ServiceNs = "http://www.aspdotnetstorefront.com/";
 
         public WsiService(string folder) : base(folder) { }
@@ -29,26 +28,21 @@ namespace OutsideServices
 
         public override void Handle(HttpListenerContext context)
         {
-            XmlDocument envelope = new XmlDocument();
-            envelope.LoadXml(ReadBody(context.Request));
-            XmlNamespaceManager ns = new XmlNamespaceManager(envelope.NameTable);
-            ns.AddNamespace("s", SoapNs);
-            ns.AddNamespace("w", ServiceNs);
-            XmlNode call = envelope.SelectSingleNode("/s:Envelope/s:Body/w:DoItUsernamePwd", ns);
-            if (call == null)
+            XmlElement call = SoapCall(context.Request);
+            if (call == null || call.LocalName != "DoItUsernamePwd" || call.NamespaceURI != ServiceNs)
             {
-                Fault(context, "Only DoItUsernamePwd is answered here.");
+                SoapFault(context, "Only DoItUsernamePwd is answered here.");
                 return;
             }
-            string email = call.SelectSingleNode("w:AuthenticationEMail", ns)?.InnerText;
-            string password = call.SelectSingleNode("w:AuthenticationPassword", ns)?.InnerText;
+            string email = call["AuthenticationEMail", ServiceNs]?.InnerText;
+            string password = call["AuthenticationPassword", ServiceNs]?.InnerText;
             if (string.IsNullOrWhiteSpace(email) || !KeyFileAllows(Folder, "password", password))
             {
-                Fault(context, "Authentication failed.");
+                SoapFault(context, "Authentication failed.");
                 return;
             }
             XmlDocument request = new XmlDocument();
-            request.LoadXml(call.SelectSingleNode("w:XmlInputRequestString", ns)?.InnerText ?? "");
+            request.LoadXml(call["XmlInputRequestString", ServiceNs]?.InnerText ?? "");
 
             XmlDocument result = new XmlDocument();
             XmlElement root = result.CreateElement("AspDotNetStorefrontImportResult");
@@ -56,10 +50,8 @@ namespace OutsideServices
             foreach (XmlElement command in request.DocumentElement.ChildNodes.OfType<XmlElement>())
                 root.AppendChild(Run(result, command));
 
-            string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body>"
-                + "<DoItUsernamePwdResponse xmlns=\"" + ServiceNs + "\"><DoItUsernamePwdResult>" + SecurityElement.Escape(result.OuterXml)
-                + "</DoItUsernamePwdResult></DoItUsernamePwdResponse></soap:Body></soap:Envelope>";
-            Reply(context, 200, "text/xml; charset=utf-8", reply);
+            SoapReply(context, "<DoItUsernamePwdResponse xmlns=\"" + ServiceNs + "\"><DoItUsernamePwdResult>" + SecurityElement.Escape(result.OuterXml)
+                + "</DoItUsernamePwdResult></DoItUsernamePwdResponse>");
         }
 
         /// <summary>Runs one command of the request; answers its part of the result.</summary>
@@ -189,13 +181,6 @@ namespace OutsideServices
         private XmlElement[] Rows(string table)
         {
             return Table(table).All().Select(d => d.DocumentElement).ToArray();
-        }
-
-        private static void Fault(HttpListenerContext context, string message)
-        {
-            string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body><soap:Fault>"
-                + "<faultcode>soap:Client</faultcode><faultstring>" + SecurityElement.Escape(message) + "</faultstring></soap:Fault></soap:Body></soap:Envelope>";
-            Reply(context, 500, "text/xml; charset=utf-8", reply);
         }
     }
 }
