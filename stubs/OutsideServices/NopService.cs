@@ -46,9 +46,10 @@ namespace OutsideServices
                 Answer(context, 404, "Not Found", null, null);
                 return;
             }
-            JsonFiles records = new JsonFiles(System.IO.Path.Combine(Folder, parts[1].ToLowerInvariant()));
+            string collection = parts[1].ToLowerInvariant();
+            JsonFiles records = new JsonFiles(System.IO.Path.Combine(Folder, collection));
             if (request.HttpMethod == "GET" && parts.Length == 2)
-                List(context, parts[1].ToLowerInvariant(), records);
+                List(context, records);
             else if (request.HttpMethod == "GET" && parts.Length == 3)
             {
                 JObject record = records.Get(parts[2]);
@@ -56,14 +57,14 @@ namespace OutsideServices
                 else Answer(context, 200, "OK", new JArray(record), null);
             }
             else if (request.HttpMethod == "POST" && parts.Length == 4 && parts[2] == "update")
-                Update(context, parts[1].ToLowerInvariant(), records, parts[3]);
+                Update(context, collection, records, parts[3]);
             else if (request.HttpMethod == "POST" && parts.Length == 3 && parts[2] == "create")
-                Create(context, parts[1].ToLowerInvariant(), records);
+                Create(context, collection, records);
             else
                 Answer(context, 404, "Not Found", null, null);
         }
 
-        private void List(HttpListenerContext context, string collection, JsonFiles records)
+        private void List(HttpListenerContext context, JsonFiles records)
         {
             var query = context.Request.QueryString;
             var all = records.All().AsEnumerable();
