@@ -105,7 +105,8 @@ namespace WindowsApplication2.ApiClasses
         /// Ships web orders from the stores they were assigned to: each order's lines are taken
         /// from that store's stock (written to the quantity audit with the order number), the order
         /// is marked shipped today, and, when the web store gets stock levels, the new levels are
-        /// queued for it. With pSave the changes are saved at once.
+        /// queued for it. With pSave the changes are saved at once. A Magento web store is told
+        /// of each order shipped.
         /// </summary>
         public static void ProcessShipWebHeader(PersistenceManager pPersMgr, EntityList<WebOrderHeader> pHeaders, bool pSave)
         {
@@ -133,6 +134,8 @@ namespace WindowsApplication2.ApiClasses
             }
             if (pSave && changed.Count > 0) cPersistenceHelper.SaveChanges_Catch(pPersMgr, changed);
             if (sendStockUpdates) StockUpdateMulti_Add(pPersMgr, changed);
+            if (provider == "Magento")
+                foreach (WebOrderHeader header in pHeaders) cMagento.ShipOrder(header.OrderNumber);
         }
     }
 

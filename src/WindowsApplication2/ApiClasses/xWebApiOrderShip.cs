@@ -97,9 +97,6 @@ namespace WindowsApplication2.ApiClasses {
             xx.ReplaceRange(lList);
 
             cWebApi.ProcessShipWebHeader(mPersMgr, xx, true);
-            // The web shop is told of each order shipped here.
-            if (cWebApi.provider == "Magento")
-                foreach (WebOrderHeader header in xx) cMagento.ShipOrder(header.OrderNumber);
             this.Close();
         }
 
