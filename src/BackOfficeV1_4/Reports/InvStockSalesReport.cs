@@ -134,9 +134,8 @@ namespace BackOfficeV1_4.Reports
             foreach (Model.InvStoreQuantity item in InvStoreQuantities)
             {
                 count += 1;
-                // a quantity row that carries no store name or SKU of its own has its store's and item's
-                storeName = item.StoreName ?? item.InvGroup.DisplayName;
-                itemSku = item.Barcode ?? item.Inventory.Sku;
+                storeName = item.StoreName;
+                itemSku = item.Barcode;
 
                 // List.Find is a linear scan, so this merge is quadratic in the number of rows. On
                 // a duplicate store and SKU pair, the first row wins and its on-hand quantity is
@@ -145,9 +144,6 @@ namespace BackOfficeV1_4.Reports
                 if (cItem == null)
                 {
                     cItem = new cInvStockSalesData(item);
-                    cItem.StoreName = storeName;
-                    cItem.ItemSku = itemSku;
-                    cItem.Description = cItem.Description ?? item.Inventory.Description;
                     pData.Add(cItem);
                 }
             }
