@@ -109,15 +109,12 @@ namespace BackOfficeV1_4.Helper_Classes
             return list;
         }
 
-        /// <summary>
-        /// The active quantity rows of the stores for the listed item numbers (the sales summary passes those) or
-        /// departments (the retail YTD inventory passes its department codes, and keeps its departments' rows).
-        /// </summary>
+        /// <summary>The active quantity rows of the stores for the listed item numbers.</summary>
         public static EntityList<InvStoreQuantity> getActive(PersistenceManager pPersMgr, List<long> pInvGroupIds, List<long> pItemNums)
         {
-            EntityList<InvStoreQuantity> list = new EntityList<InvStoreQuantity>();
-            list.ReplaceRange(getActive(pPersMgr, pInvGroupIds).Where(x => pItemNums.Contains(x.ItemNum) || pItemNums.Contains(x.Inventory.DepartmentCode ?? -1)));
-            return list;
+            RdbQuery query = newRdbQuery(pInvGroupIds);
+            query.AddClause(InvStoreQuantityDataRow.ItemNumEntityColumn, EntityQueryOp.In, pItemNums.Cast<object>().ToArray());
+            return pPersMgr.GetEntities<InvStoreQuantity>(query, cCompany.StrategyVar);
         }
 
         /// <summary>The inventory view rows of the stores for the listed vendors.</summary>

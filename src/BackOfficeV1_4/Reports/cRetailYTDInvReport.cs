@@ -100,7 +100,8 @@ namespace BackOfficeV1_4.Reports
                 locationIds.AddRange(cCompanyLocation.getLocationIds(item));
             }
             progressString = "Loading Data";
-            InvStoreQty.ReplaceRange(cInvStoreQuantity.getActive(pPersMgr, invGroupIds, deptCodes));
+            // the stores' rows: those of the departments are kept below
+            InvStoreQty.ReplaceRange(cInvStoreQuantity.getActive(pPersMgr, invGroupIds));
             ReceiptsView.ReplaceRange(cReceiptView.getList_Dept(pPersMgr, deptCodes, vStartDate, vEndDate));
             ReceiptsView.AddRange(cReceiptView.getList_Dept(pPersMgr, deptCodes, vStartDateLY, vEndDateLY));
             SOList.ReplaceRange(cSoDetail.getList(pPersMgr,locationIds, vStartDate, vEndDate));
