@@ -53,7 +53,6 @@ namespace BackOfficeV1_4.Helper_Classes
             PODetail item = PODetail.Create(pHeader.PersistenceManager, pHeader.LocationId, pHeader.PONum, pItem.ItemNum, pItem.Description,
                 pItem.Cost ?? 0, pItem.LastCost ?? 0, pItem.AvgCost ?? 0, pQuantity, pHeader.Id);
             item.ItemNumber = pItem.Sku;
-            item.QtyFullfiled = 0;
             item.QtyDue = pQuantity;
             item.InvGroupId = cPOHeader.getInvGroupId(pHeader);
             item.ExtCost = (pItem.Cost ?? 0) * pQuantity;
@@ -66,7 +65,6 @@ namespace BackOfficeV1_4.Helper_Classes
             PODetail item = PODetail.Create(pHeader.PersistenceManager, pHeader.LocationId, pHeader.PONum, pItem.ItemNum, pItem.Description,
                 pItem.Cost ?? 0, pItem.LastCost ?? 0, pItem.AvgCost ?? 0, pQuantity, pHeader.Id);
             item.ItemNumber = pItem.Sku;
-            item.QtyFullfiled = 0;
             item.QtyDue = pQuantity;
             item.InvGroupId = cPOHeader.getInvGroupId(pHeader);
             item.ExtCost = (pItem.Cost ?? 0) * pQuantity;
