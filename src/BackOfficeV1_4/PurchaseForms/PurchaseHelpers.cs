@@ -40,12 +40,8 @@ namespace BackOfficeV1_4.Helper_Classes
 
                 InvQtyAudit audit = InvQtyAudit.Create(pm, qty.Id, oldQty, pQtyDelta, cConvert.ToInt64(cCompany.CompanyCode));
                 audit.ItemNum = pItemNum;
-                Inventory item = cInventory.getSingle(pm, pItemNum, QueryStrategy.Normal);
-                if (!cInventory.isNullEntity(item))
-                {
-                    audit.ItemNumber = item.Sku;
-                    audit.ItemDescription = item.Description;
-                }
+                audit.ItemNumber = qty.Barcode;
+                audit.ItemDescription = qty.Description;
                 audit.InvGroupId = pInvGroupId;
                 audit.QtyNew = oldQty + pQtyDelta;
                 audit.DocumentNumFull = pDocument;
