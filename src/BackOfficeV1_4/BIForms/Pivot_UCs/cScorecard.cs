@@ -83,34 +83,31 @@ namespace BackOfficeV1_4.BIForms.Pivot_UCs
             string typeName1 = "scorecardBOHtype";
             Type scorecardBOHtype = null;
             scorecardBOHtype = cDynamicEntity.CreateType(scorecardBOHtype, typeName1);
-            // Runs 13 passes.
-            for (int i = 0; i < 13; i++)
+            // Read once: the query is the same company and month each time, and a row only sets its item's on-hand.
+            #region begin OH
+            // create query
+            string selectQueryOH = string.Format(Settings.Queries.Default.BeginOhQuery, cCompany.CompanyCode, soldQtyDate, date01);
+            IEntityQuery query1 = new PassthruRdbQuery(scorecardBOHtype, selectQueryOH);
+            IList<DynamicEntity> beginOhRecs = cPersMgr.mPersMgr.GetEntities<DynamicEntity>(query1);
+            if (beginOhRecs != null)
             {
-                #region begin OH
-                // create query
-                string selectQueryOH = string.Format(Settings.Queries.Default.BeginOhQuery, cCompany.CompanyCode, soldQtyDate, date01);
-                IEntityQuery query1 = new PassthruRdbQuery(scorecardBOHtype, selectQueryOH);
-                IList<DynamicEntity> beginOhRecs = cPersMgr.mPersMgr.GetEntities<DynamicEntity>(query1);
-                if (beginOhRecs != null)
+                if (beginOhRecs.Count > 0)
                 {
-                    if (beginOhRecs.Count > 0)
+                    foreach (DynamicEntity entity1 in beginOhRecs)
                     {
-                        foreach (DynamicEntity entity1 in beginOhRecs)
+                        if (((DataRow)entity1).ItemArray != null)
                         {
-                            if (((DataRow)entity1).ItemArray != null)
+                            if (((DataRow)entity1).ItemArray.Count() > 0)
                             {
-                                if (((DataRow)entity1).ItemArray.Count() > 0)
-                                {
-                                    cScorecardBOH scBOH = new cScorecardBOH(((DataRow)entity1).ItemArray);
-                                    if (scorecardData.ContainsKey(scBOH.key))
-                                        scorecardData[scBOH.key].Update(scBOH);
-                                }
+                                cScorecardBOH scBOH = new cScorecardBOH(((DataRow)entity1).ItemArray);
+                                if (scorecardData.ContainsKey(scBOH.key))
+                                    scorecardData[scBOH.key].Update(scBOH);
                             }
                         }
                     }
                 }
-                #endregion
             }
+            #endregion
             #endregion
             return scorecardData.Values.ToList();
         }
