@@ -123,8 +123,9 @@ namespace BackOfficeV1_4.BIForms
         {
             DateTime from = start ?? DateTime.Today, to = end ?? DateTime.Today;
             List<cScorecardData> rows = cScorecard.RunScorecard(scSelectedFilter.Style, null, from, to);
+            var byItemAndStore = rows.ToLookup(r => Tuple.Create(r.ItemNum, (long?)r.InvGroupId));
             foreach (_viewReceiptsView line in cReceiptView.getListReceiptsView(rows.Select(r => r.InvGroupId).Distinct().ToList(), from, to))
-                foreach (cScorecardData row in rows.Where(r => r.ItemNum == line.ItemNum && r.InvGroupId == line.InvGroupId))
+                foreach (cScorecardData row in byItemAndStore[Tuple.Create(line.ItemNum, line.InvGroupId)])
                 {
                     row.SoldQty += line.Quantity ?? 0;
                     row.SoldPrice += line.ExtPrice ?? 0;
