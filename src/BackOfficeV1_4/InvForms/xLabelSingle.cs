@@ -17,6 +17,18 @@ namespace BackOfficeV1_4.InvForms
         public string Description { get; set; }
         public string SizeAttribute { get; set; }
         public string Price { get; set; }
+
+        /// <summary>The label of the item: its SKU, description, size and attribute, and price.</summary>
+        public static cItemLabel For(Inventory pItem)
+        {
+            return new cItemLabel
+            {
+                Sku = pItem.Sku,
+                Description = pItem.Description,
+                SizeAttribute = string.Join(" ", new[] { pItem.Size, pItem.Attribute }.Where(x => !string.IsNullOrWhiteSpace(x))),
+                Price = (pItem.Price ?? 0m).ToString("C")
+            };
+        }
     }
 
     /// <summary>A sheet of item labels, one label a row: barcode of the SKU, description, size and colour, price.</summary>
@@ -85,14 +97,7 @@ namespace BackOfficeV1_4.InvForms
         {
             int count = (int)spinCount.Value;
             if (count <= 0) { XtraMessageBox.Show("Print at least one label.", Text); return null; }
-            var label = new cItemLabel
-            {
-                Sku = mItem.Sku,
-                Description = mItem.Description,
-                SizeAttribute = string.Join(" ", new[] { mItem.Size, mItem.Attribute }.Where(x => !string.IsNullOrWhiteSpace(x))),
-                Price = (mItem.Price ?? 0m).ToString("C")
-            };
-            return Enumerable.Repeat(label, count).ToList();
+            return Enumerable.Repeat(cItemLabel.For(mItem), count).ToList();
         }
 
         private void buttonPrint_Click(object sender, EventArgs e)

@@ -257,13 +257,7 @@ namespace BackOfficeV1_4.Labels
         /// <summary>Every label to print, a line's label repeated by its count.</summary>
         public List<InvForms.cItemLabel> LabelList()
         {
-            return mLines.SelectMany(x => Enumerable.Repeat(new InvForms.cItemLabel
-            {
-                Sku = x.Item.Sku,
-                Description = x.Item.Description,
-                SizeAttribute = string.Join(" ", new[] { x.Item.Size, x.Item.Attribute }.Where(a => !string.IsNullOrWhiteSpace(a))),
-                Price = (x.Item.Price ?? 0m).ToString("C")
-            }, Math.Max(0, x.Labels))).ToList();
+            return mLines.SelectMany(x => Enumerable.Repeat(InvForms.cItemLabel.For(x.Item), Math.Max(0, x.Labels))).ToList();
         }
 
         private void buttonPrint_Click(object sender, EventArgs e)

@@ -916,14 +916,7 @@ namespace BackOfficeV1_4.Reports
             {
                 Model.Inventory item = cInventory.getItemByNum(pick.ItemNum);
                 if (cInventory.isNullEntity(item)) continue;
-                var label = new cItemLabel
-                {
-                    Sku = item.Sku,
-                    Description = item.Description,
-                    SizeAttribute = string.Join(" ", new[] { item.Size, item.Attribute }.Where(x => !string.IsNullOrWhiteSpace(x))),
-                    Price = (item.Price ?? 0m).ToString("C")
-                };
-                labels.AddRange(Enumerable.Repeat(label, Math.Max(1, (int)(pick.Qty ?? 0m))));
+                labels.AddRange(Enumerable.Repeat(cItemLabel.For(item), Math.Max(1, (int)(pick.Qty ?? 0m))));
             }
             if (labels.Count > 0)
                 new xrItemLabel(labels).ShowPreviewDialog();
