@@ -127,6 +127,12 @@ namespace BackOfficeV1_4.Reports
             return dates != null && dates.NextAction == Actions.ToReport ? dates : null;
         }
 
+        /// <summary>The start and end date of a report, beginning from the last filters' dates.</summary>
+        private static cDateRange AskDates(cFilters last)
+        {
+            return AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+        }
+
         /// <summary>The filters of a report (dates, stores, grouping); null when the user cancels.</summary>
         private static T Ask<T>(T last, Func<T, T> form) where T : cFilters
         {
@@ -158,22 +164,21 @@ namespace BackOfficeV1_4.Reports
         /// <summary>Dates, then the stores and the grouping by department, category, vendor, style or the orders' status and dates.</summary>
         private static cFilters AskStyles(cFilters last)
         {
-            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
-            if (dates == null) return null;
-            return Ask(new cFilters(dates.StartDate, dates.EndDate), xStoreFilter11.ShowForm);
+            var period = AskPeriod(last);
+            return period == null ? null : Ask(period, xStoreFilter11.ShowForm);
         }
 
         /// <summary>The dates of a report that reads nothing else.</summary>
         private static cFilters AskPeriod(cFilters last)
         {
-            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            var dates = AskDates(last);
             return dates == null ? null : new cFilters(dates.StartDate, dates.EndDate);
         }
 
         /// <summary>Dates, then the stores, vendors and employees of a report.</summary>
         private static cFilters AskFilters(cFilters last)
         {
-            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            var dates = AskDates(last);
             if (dates == null) return null;
             if (last == null) last = new cFilters(dates.StartDate, dates.EndDate);
             last.StartDate = dates.StartDate;
@@ -187,7 +192,7 @@ namespace BackOfficeV1_4.Reports
         /// </summary>
         private static cCustomerDateRange AskCustomers(cFilters last)
         {
-            var dates = AskDates(last == null ? null : (DateTime?)last.StartDate, last == null ? null : (DateTime?)last.EndDate);
+            var dates = AskDates(last);
             if (dates == null) return null;
             var filters = Ask(new cFilters(dates.StartDate, dates.EndDate), xStoreCustomerFilter.ShowForm);
             if (filters == null) return null;
