@@ -56,86 +56,54 @@ namespace WindowsApplication2
         #region Async Wkst Daily Total Query
         private void RunAsyncWkstDailyTotalQuery()
         {
-            try
-            {
-                // The totals of the company changed since the newest one already fetched.
-                mAsyncWkstDailyToken = "asyncWkstDaily" + DateTime.Now.Ticks.ToString();
-                RdbQuery q = new RdbQuery(typeof(WkstDailyTotal));
-                q.AddClause(Helper_Classes.cPersistenceHelper.CompanyCodeClause);
-                q.AddClause(WkstDailyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, Settings.AsyncSettings.Default.WkstDailyLastAsync);
-                if (_asyncAlt)
-                {
-                    mPersMgr.GetEntitiesAsync<WkstDailyTotal>(q, mQueryStrategy2, mAsyncWkstDailyToken, mAsyncPeriod1);
-                }
-                else
-                {
-                    if (asyncPersMgr18.IsConnected & !asyncPersMgr18.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr18, Helper_Classes.cEmployee.Username,
-                        Helper_Classes.cEmployee.Password, Helper_Classes.cEmployee.Domain);
-                    asyncPersMgr18.GetEntitiesAsync<WkstDailyTotal>(q, mQueryStrategy, mAsyncWkstDailyToken, mAsyncPeriod1);
-                }
-            }
-            catch (Exception ex)
-            {
-                HandleAsyncException(ex, mAsyncWkstDailyToken);
-            }
+            mAsyncWkstDailyToken = "asyncWkstDaily" + DateTime.Now.Ticks.ToString();
+            RunAsyncWkstTotalQuery<WkstDailyTotal>(WkstDailyTotalDataRow.ModifyDateEntityColumn, Settings.AsyncSettings.Default.WkstDailyLastAsync, mAsyncWkstDailyToken);
         }   // end of RunAsyncWkstDailyTotalQuery
         #endregion Async Wkst Daily Total Query
 
         #region Async Wkst Weekly Total Query
         private void RunAsyncWkstWeeklyTotalQuery()
         {
-            try
-            {
-                // The totals of the company changed since the newest one already fetched.
-                mAsyncWkstWeeklyToken = "asyncWkstWeekly" + DateTime.Now.Ticks.ToString();
-                RdbQuery q = new RdbQuery(typeof(WkstWeeklyTotal));
-                q.AddClause(Helper_Classes.cPersistenceHelper.CompanyCodeClause);
-                q.AddClause(WkstWeeklyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, Settings.AsyncSettings.Default.WkstWeeklyLastAsync);
-                if (_asyncAlt)
-                {
-                    mPersMgr.GetEntitiesAsync<WkstWeeklyTotal>(q, mQueryStrategy2, mAsyncWkstWeeklyToken, mAsyncPeriod1);
-                }
-                else
-                {
-                    if (asyncPersMgr18.IsConnected & !asyncPersMgr18.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr18, Helper_Classes.cEmployee.Username,
-                        Helper_Classes.cEmployee.Password, Helper_Classes.cEmployee.Domain);
-                    asyncPersMgr18.GetEntitiesAsync<WkstWeeklyTotal>(q, mQueryStrategy, mAsyncWkstWeeklyToken, mAsyncPeriod1);
-                }
-            }
-            catch (Exception ex)
-            {
-                HandleAsyncException(ex, mAsyncWkstWeeklyToken);
-            }
+            mAsyncWkstWeeklyToken = "asyncWkstWeekly" + DateTime.Now.Ticks.ToString();
+            RunAsyncWkstTotalQuery<WkstWeeklyTotal>(WkstWeeklyTotalDataRow.ModifyDateEntityColumn, Settings.AsyncSettings.Default.WkstWeeklyLastAsync, mAsyncWkstWeeklyToken);
         }   // end of RunAsyncWkstWeeklyTotalQuery
         #endregion Async Wkst Weekly Total Query
 
         #region Async Wkst Monthly Total Query
         private void RunAsyncWkstMonthlyTotalQuery()
         {
+            mAsyncWkstMonthlyToken = "asyncWkstMonthly" + DateTime.Now.Ticks.ToString();
+            RunAsyncWkstTotalQuery<WkstMothlyTotal>(WkstMothlyTotalDataRow.ModifyDateEntityColumn, Settings.AsyncSettings.Default.WkstMonthlyLastAsync, mAsyncWkstMonthlyToken);
+        }   // end of RunAsyncWkstMonthlyTotalQuery
+        #endregion Async Wkst Monthly Total Query
+
+        /// <summary>
+        /// The daily, weekly and monthly totals' query: the totals of the company changed since the newest
+        /// one already fetched (pLastAsync), sent under pToken through this timer group's manager.
+        /// </summary>
+        private void RunAsyncWkstTotalQuery<T>(EntityColumn pModifyDate, DateTime pLastAsync, string pToken) where T : Entity
+        {
             try
             {
-                // The totals of the company changed since the newest one already fetched.
-                mAsyncWkstMonthlyToken = "asyncWkstMonthly" + DateTime.Now.Ticks.ToString();
-                RdbQuery q = new RdbQuery(typeof(WkstMothlyTotal));
+                RdbQuery q = new RdbQuery(typeof(T));
                 q.AddClause(Helper_Classes.cPersistenceHelper.CompanyCodeClause);
-                q.AddClause(WkstMothlyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, Settings.AsyncSettings.Default.WkstMonthlyLastAsync);
+                q.AddClause(pModifyDate, EntityQueryOp.GT, pLastAsync);
                 if (_asyncAlt)
                 {
-                    mPersMgr.GetEntitiesAsync<WkstMothlyTotal>(q, mQueryStrategy2, mAsyncWkstMonthlyToken, mAsyncPeriod1);
+                    mPersMgr.GetEntitiesAsync<T>(q, mQueryStrategy2, pToken, mAsyncPeriod1);
                 }
                 else
                 {
                     if (asyncPersMgr18.IsConnected & !asyncPersMgr18.IsLoggedIn) LoginClientCore.Instance.LoginAsync(asyncPersMgr18, Helper_Classes.cEmployee.Username,
                         Helper_Classes.cEmployee.Password, Helper_Classes.cEmployee.Domain);
-                    asyncPersMgr18.GetEntitiesAsync<WkstMothlyTotal>(q, mQueryStrategy, mAsyncWkstMonthlyToken, mAsyncPeriod1);
+                    asyncPersMgr18.GetEntitiesAsync<T>(q, mQueryStrategy, pToken, mAsyncPeriod1);
                 }
             }
             catch (Exception ex)
             {
-                HandleAsyncException(ex, mAsyncWkstMonthlyToken);
+                HandleAsyncException(ex, pToken);
             }
-        }   // end of RunAsyncWkstMonthlyTotalQuery
-        #endregion Async Wkst Monthly Total Query
+        }
 
     }
 }
