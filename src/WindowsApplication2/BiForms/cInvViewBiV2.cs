@@ -495,18 +495,11 @@ namespace WindowsApplication2.BiForms
         public void SetDefaultLayout()
         {
             pivotGridControl1.BeginUpdate();
-            ShowField(fieldDepartment, PivotArea.RowArea, 0);
-            ShowField(fieldLocationOHQty, PivotArea.DataArea, 0);
-            ShowField(fieldOnOrderQty, PivotArea.DataArea, 1);
+            cPivotLayoutHelper.ShowField(fieldDepartment, PivotArea.RowArea, 0);
+            cPivotLayoutHelper.ShowField(fieldLocationOHQty, PivotArea.DataArea, 0);
+            cPivotLayoutHelper.ShowField(fieldOnOrderQty, PivotArea.DataArea, 1);
             pivotGridControl1.EndUpdate();
             mLayoutName.Text = "Default";
-        }
-
-        static void ShowField(PivotGridField field, PivotArea area, int index)
-        {
-            field.Area = area;
-            field.AreaIndex = index;
-            field.Visible = true;
         }
 
         //Factory Layouts

@@ -476,19 +476,12 @@ namespace WindowsApplication2.BiForms
         public void SetDefaultLayout()
         {
             pivotGridControl1.BeginUpdate();
-            ShowField(fieldCategory, PivotArea.RowArea, 0);
-            ShowField(fieldQuantity, PivotArea.DataArea, 0);
-            ShowField(fieldQtyDue, PivotArea.DataArea, 1);
-            if (cEmployee.SeeItemCost) ShowField(fieldExtCost, PivotArea.DataArea, 2);
+            cPivotLayoutHelper.ShowField(fieldCategory, PivotArea.RowArea, 0);
+            cPivotLayoutHelper.ShowField(fieldQuantity, PivotArea.DataArea, 0);
+            cPivotLayoutHelper.ShowField(fieldQtyDue, PivotArea.DataArea, 1);
+            if (cEmployee.SeeItemCost) cPivotLayoutHelper.ShowField(fieldExtCost, PivotArea.DataArea, 2);
             pivotGridControl1.EndUpdate();
             this.mLayoutName.Text = "Default";
-        }
-
-        static void ShowField(PivotGridField field, PivotArea area, int index)
-        {
-            field.Area = area;
-            field.AreaIndex = index;
-            field.Visible = true;
         }
 
         private void SetupFactoryLayoutList()

@@ -137,7 +137,7 @@ namespace WindowsApplication2.BiForms
         void Show(string fieldName, PivotArea area, int index)
         {
             foreach (PivotGridField field in pivotGridControl1.Fields)
-                if (field.FieldName == fieldName) { field.Area = area; field.AreaIndex = index; field.Visible = true; }
+                if (field.FieldName == fieldName) cPivotLayoutHelper.ShowField(field, area, index);
         }
 
         public void SaveLayout()

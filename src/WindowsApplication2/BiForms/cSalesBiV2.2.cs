@@ -21,6 +21,7 @@ using WindowsApplication2.Settings;
 using CompanySettings = WindowsApplication2.Settings.CompanySettings;
 using System.Transactions;
 using WindowsApplication2.Helper_Classes.BiClasses;
+using WindowsApplication2.Pivot_UserControls;
 
 namespace WindowsApplication2.BiForms
 {
@@ -568,20 +569,13 @@ namespace WindowsApplication2.BiForms
         public void SetDefaultLayout()
         {
             pivotGridControl1.BeginUpdate();
-            ShowField(fieldStoreName, PivotArea.RowArea, 0);
-            ShowField(fieldRecQty, PivotArea.DataArea, 0);
-            ShowField(fieldRecExtPriceAdj, PivotArea.DataArea, 1);
-            ShowField(fieldRecExtPriceWTax, PivotArea.DataArea, 2);
+            cPivotLayoutHelper.ShowField(fieldStoreName, PivotArea.RowArea, 0);
+            cPivotLayoutHelper.ShowField(fieldRecQty, PivotArea.DataArea, 0);
+            cPivotLayoutHelper.ShowField(fieldRecExtPriceAdj, PivotArea.DataArea, 1);
+            cPivotLayoutHelper.ShowField(fieldRecExtPriceWTax, PivotArea.DataArea, 2);
             pivotGridControl1.EndUpdate();
             mLayoutName.Text = "Default";
             InitializeComboBoxes();
-        }
-
-        static void ShowField(PivotGridField field, PivotArea area, int index)
-        {
-            field.Area = area;
-            field.AreaIndex = index;
-            field.Visible = true;
         }
         #endregion storelayouts
     }

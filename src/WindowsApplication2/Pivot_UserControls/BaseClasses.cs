@@ -42,6 +42,18 @@ namespace WindowsApplication2.Pivot_UserControls
         }
     }
 
+    /// <summary>Pivot layouts set in code, such as a view's default layout while no saved one is picked.</summary>
+    public static class cPivotLayoutHelper
+    {
+        /// <summary>Shows the field in the area, at the place given.</summary>
+        public static void ShowField(PivotGridField pField, PivotArea pArea, int pIndex)
+        {
+            pField.Area = pArea;
+            pField.AreaIndex = pIndex;
+            pField.Visible = true;
+        }
+    }
+
     public class cPivotPrintHelper
     {
         public static PageHeaderFooter BuildPivotHeaderFooter(PageHeaderFooter phf, string pLayoutName)

@@ -569,27 +569,22 @@ namespace WindowsApplication2.Pivot_UserControls {
         }
 
         /// <summary>
-        /// Hides every field, leaving all rows in the data source. The layout name goes back to
-        /// Untitled.
-        /// </summary>
-        /// <summary>
         /// The layout the pivot opens with until one is picked, the first preset's (whose resource
         /// is not in this build): each department's units sold this year, on hand and on order.
         /// </summary>
         public void SetDefaultLayout() {
             pivotGridControl1.BeginUpdate();
-            fieldDepartment.Area = PivotArea.RowArea;
-            fieldDepartment.AreaIndex = 0;
-            fieldDepartment.Visible = true;
-            PivotGridField[] data = { fieldSalesYTDQty, fieldQuantity, fieldOnOrderQty };
-            for (int i = 0; i < data.Length; i++) {
-                data[i].Area = PivotArea.DataArea;
-                data[i].AreaIndex = i;
-                data[i].Visible = true;
-            }
+            cPivotLayoutHelper.ShowField(fieldDepartment, PivotArea.RowArea, 0);
+            cPivotLayoutHelper.ShowField(fieldSalesYTDQty, PivotArea.DataArea, 0);
+            cPivotLayoutHelper.ShowField(fieldQuantity, PivotArea.DataArea, 1);
+            cPivotLayoutHelper.ShowField(fieldOnOrderQty, PivotArea.DataArea, 2);
             pivotGridControl1.EndUpdate();
         }
 
+        /// <summary>
+        /// Hides every field, leaving all rows in the data source. The layout name goes back to
+        /// Untitled.
+        /// </summary>
         public void ClearLayout() {
             foreach (PivotGridField field in pivotGridControl1.Fields) {
                 field.Visible = false;
