@@ -11,6 +11,7 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Reports
 {
@@ -93,11 +94,6 @@ namespace Tests.BackOfficeV1_4.Reports
                 timer.Stop();
             }
             return preview;
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control k in c.Controls) { yield return k; foreach (Control kk in All(k)) yield return kk; }
         }
 
         [Fact]

@@ -11,6 +11,7 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Screens
 {
@@ -21,8 +22,6 @@ namespace Tests.BackOfficeV1_4.Screens
     [Collection("Screens")]
     public class CustomerEditTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
         [Fact]
         public void AnExistingCustomerIsEditedAndSaved()
         {
@@ -60,11 +59,6 @@ namespace Tests.BackOfficeV1_4.Screens
 
             Customer saved = new PersistenceManager(true).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(x => x.CustomerCode == code);
             Assert.Equal("Robert", saved.FirstName);
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, Private).GetValue(pObject);
         }
     }
 }

@@ -12,6 +12,7 @@ using IdeaBlade.Persistence;
 using Model;
 using Tests.BackOfficeV1_4.Helpers;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Screens
 {
@@ -22,13 +23,6 @@ namespace Tests.BackOfficeV1_4.Screens
     [Collection("Screens")]
     public class InventoryPriceEditTests : OwnDataFolder
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Private).GetValue(form);
-        }
-
         static void Until(Func<bool> done)
         {
             for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }

@@ -11,6 +11,7 @@ using IdeaBlade.Persistence;
 using Model;
 using Tests.BackOfficeV1_4.Helpers;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Screens
 {
@@ -22,11 +23,6 @@ namespace Tests.BackOfficeV1_4.Screens
     public class ListRefreshTests : OwnDataFolder
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Private).GetValue(form);
-        }
 
         static void WithCompany(Action<PersistenceManager> test)
         {

@@ -10,6 +10,7 @@ using DevExpress.XtraWizard;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Screens
 {
@@ -55,16 +56,6 @@ namespace Tests.BackOfficeV1_4.Screens
                 Assert.Equal(new[] { "pageQty01 shut", "pageQty01 open", "pageQty02 shut", "pageQty02 open", "page05SetName" }, seen);
                 wizard.Close();
             }
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control k in c.Controls) { yield return k; foreach (var kk in All(k)) yield return kk; }
         }
     }
 }

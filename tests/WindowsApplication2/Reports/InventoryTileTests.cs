@@ -8,6 +8,7 @@ using Model;
 using WindowsApplication2.InvForms;
 using WindowsApplication2.User_Controls;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Reports
 {
@@ -219,11 +220,6 @@ namespace Tests.WindowsApplication2.Reports
             var row = Assert.Single(rows);
             Assert.Equal("0123456789012", row.Barcode);
             Assert.Equal("BOOT1", row.Sku);
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control k in c.Controls) { yield return k; foreach (Control kk in All(k)) yield return kk; }
         }
     }
 }

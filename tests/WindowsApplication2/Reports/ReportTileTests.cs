@@ -10,6 +10,7 @@ using Model;
 using WindowsApplication2;
 using WindowsApplication2.User_Controls;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Reports
 {
@@ -82,11 +83,6 @@ namespace Tests.WindowsApplication2.Reports
                 timer.Stop();
             }
             return preview;
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control k in c.Controls) { yield return k; foreach (Control kk in All(k)) yield return kk; }
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Reports
 {
@@ -54,11 +55,6 @@ namespace Tests.WindowsApplication2.Reports
             Assert.Contains("03/08/2024 08:00:00,03/08/2024 19:00:00,11,220.00,3.00,30.00", lines);
             Assert.Contains("Total Hours:,43.00,860.00,3.00,30.00", lines);
             Assert.Contains("Total Hours:,4.00,80.00,.00,.00", lines);
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
         }
     }
 }

@@ -6,6 +6,7 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2.Wizards;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -45,11 +46,6 @@ namespace Tests.WindowsApplication2.Screens
                 Assert.Equal(new[] { "pageStart", "pageStoreSource", "pageStoreDest" }, names);
                 wizard.Close();
             }
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            foreach (Control k in c.Controls) { yield return k; foreach (var kk in All(k)) yield return kk; }
         }
     }
 }

@@ -14,6 +14,7 @@ using WindowsApplication2.Filter_Forms;
 using WindowsApplication2.Helper_Classes;
 using Xunit;
 using CompanySettings = global::WindowsApplication2.Settings.CompanySettings;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -25,11 +26,6 @@ namespace Tests.WindowsApplication2.Screens
     [Collection("Screens")]
     public class CompanySetupTests
     {
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
-        }
-
         static void Call(object pObject, string pName)
         {
             pObject.GetType().GetMethod(pName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, EventArgs.Empty });

@@ -5,6 +5,7 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -110,11 +111,6 @@ namespace Tests.WindowsApplication2.Screens
                 pForm.GetType().GetMethod("mSaveButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new object[] { null, null });
             }
             return shown;
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
         }
     }
 }

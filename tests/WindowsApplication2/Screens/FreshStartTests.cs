@@ -13,6 +13,7 @@ using WindowsApplication2.User_Controls;
 using WindowsApplication2.Wizards;
 using Xunit;
 using Settings = global::WindowsApplication2.Settings;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -185,11 +186,6 @@ namespace Tests.WindowsApplication2.Screens
                 if (File.Exists(path)) return path;
             }
             throw new FileNotFoundException("Store.xml");
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            foreach (Control k in c.Controls) { yield return k; foreach (var kk in All(k)) yield return kk; }
         }
     }
 }

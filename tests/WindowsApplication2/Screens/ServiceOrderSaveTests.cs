@@ -7,6 +7,7 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -64,11 +65,6 @@ namespace Tests.WindowsApplication2.Screens
             {
                 global::WindowsApplication2.Settings.CompanySettings.Default.Connected = connected;
             }
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
         }
     }
 }

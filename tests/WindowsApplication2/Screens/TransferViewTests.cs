@@ -6,6 +6,7 @@ using Model;
 using WindowsApplication2;
 using Xunit;
 using Settings = global::WindowsApplication2.Settings;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -149,16 +150,6 @@ namespace Tests.WindowsApplication2.Screens
         {
             Settings.CompanySettings.Default.Connected = true;
             if (!pPersMgr.IsConnected) pPersMgr.Connect();
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
-        }
-
-        static void Invoke(object pObject, string pName)
-        {
-            pObject.GetType().GetMethod(pName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
         }
     }
 }

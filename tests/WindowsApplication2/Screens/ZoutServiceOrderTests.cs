@@ -7,6 +7,7 @@ using IdeaBlade.Util;
 using Model;
 using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -136,16 +137,6 @@ namespace Tests.WindowsApplication2.Screens
                 Invoke(pEditor, "mSaveButton_Click");
             }
             return shown;
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
-        }
-
-        static void Invoke(object pObject, string pName)
-        {
-            pObject.GetType().GetMethod(pName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
         }
     }
 }

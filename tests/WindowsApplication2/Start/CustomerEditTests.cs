@@ -4,6 +4,7 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Start
 {
@@ -43,11 +44,6 @@ namespace Tests.WindowsApplication2.Start
                 Assert.Equal("Save", Field<Control>(form, "mSaveButton").Text);
                 form.Close();
             }
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
         }
     }
 }

@@ -5,6 +5,7 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Start
 {
@@ -39,11 +40,6 @@ namespace Tests.WindowsApplication2.Start
             Assert.True(global::WindowsApplication2.Settings.CompanySettings.Default.UserLoggedIn);
             Assert.Equal(DialogResult.OK, global::WindowsApplication2.Settings.TempSettings.Default.SwitchUserResult);
             Assert.Contains(eMainFormTrigger.LoginUserClosed, triggers);
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
         }
     }
 }

@@ -8,6 +8,7 @@ using Model;
 using WindowsApplication2;
 using WindowsApplication2.User_Controls;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Start
 {
@@ -130,16 +131,6 @@ namespace Tests.WindowsApplication2.Start
             emp.EmployeeId = pCompany * 100; emp.CompanyCode = pCompany; emp.UserName = "admin"; emp.IsSysadmin = true; emp.Inactive = false;
             pPm.AddEntity(emp);
             return emp;
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
-        }
-
-        static void Invoke(object pObject, string pName)
-        {
-            pObject.GetType().GetMethod(pName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
         }
     }
 }

@@ -5,6 +5,7 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Start
 {
@@ -45,16 +46,6 @@ namespace Tests.WindowsApplication2.Start
             Assert.Equal(3L, stock.LocationOHQty);
             Assert.Equal(4m, item.LastCost);
             Assert.Equal(22m, vendor.APBalance);
-        }
-
-        static T Field<T>(object pObject, string pName)
-        {
-            return (T)pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
-        }
-
-        static void Invoke(object pObject, string pName)
-        {
-            pObject.GetType().GetMethod(pName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
         }
     }
 }
