@@ -23,28 +23,11 @@ namespace Tests.BackOfficeV1_4.Helpers
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static void WithCompany(Action test)
-        {
-            PersistenceManager oldPersMgr = Form1.mPersMgr;
-            Form1.mPersMgr = new PersistenceManager();
-            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.CompanySettings");
-            object companySettings = settings.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-            object oldCompanyCode = settings.GetProperty("CompanyCode").GetValue(companySettings);
-            settings.GetProperty("CompanyCode").SetValue(companySettings, 1L);
-            try { test(); }
-            finally
-            {
-                settings.GetProperty("CompanyCode").SetValue(companySettings, oldCompanyCode);
-                Form1.mPersMgr = oldPersMgr;
-            }
-        }
-
         [Fact]
         public void TheUserNameCheckRefusesATakenName()
         {
-            WithCompany(() =>
+            HeadOfficeCompany.With(pm =>
             {
-                PersistenceManager pm = Form1.mPersMgr;
                 foreach (var (id, name) in new[] { (1L, "admin"), (2L, "clerk") })
                 {
                     Employee emp = pm.CreateEntity<Employee>();
@@ -62,7 +45,7 @@ namespace Tests.BackOfficeV1_4.Helpers
         [Fact]
         public void TheBrandListSavesAndListsBrands()
         {
-            WithCompany(() =>
+            HeadOfficeCompany.With(pm =>
             {
                 using (var form = new xInvBrandList())
                 {
@@ -96,9 +79,8 @@ namespace Tests.BackOfficeV1_4.Helpers
         [Fact]
         public void AnItemSavedShowsInTheInventorySearchList()
         {
-            WithCompany(() =>
+            HeadOfficeCompany.With(pm =>
             {
-                PersistenceManager pm = Form1.mPersMgr;
                 Departments dept = pm.CreateEntity<Departments>();
                 dept.DepartmentCode = 3; dept.CompanyCode = 1; dept.Description = "Shirts";
                 pm.AddEntity(dept);

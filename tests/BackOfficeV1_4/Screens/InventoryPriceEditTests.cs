@@ -34,13 +34,7 @@ namespace Tests.BackOfficeV1_4.Screens
         [Fact]
         public void PricesEditedInTheListAreSavedToTheItemsWithTheirHistory()
         {
-            PersistenceManager oldPersMgr = Form1.mPersMgr;
-            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.CompanySettings");
-            object companySettings = settings.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-            object oldCompanyCode = settings.GetProperty("CompanyCode").GetValue(companySettings);
-            settings.GetProperty("CompanyCode").SetValue(companySettings, 1L);
-            PersistenceManager pm = Form1.mPersMgr = new PersistenceManager();
-            try
+            HeadOfficeCompany.With(pm =>
             {
                 foreach (var (num, cost, price) in new[] { (7L, 5m, 9m), (8L, 6m, 12m) })
                 {
@@ -78,12 +72,7 @@ namespace Tests.BackOfficeV1_4.Screens
                 var history = new PersistenceManager(true).GetEntities<InvChangeHistory>(QueryStrategy.DataSourceOnly)
                     .Select(x => x.ItemNum + " " + x.FieldName + " " + Amount(x.OldValue) + " " + Amount(x.NewValue)).OrderBy(x => x);
                 Assert.Equal(new[] { "7 Price 9 10", "8 Cost 6 6.5" }, history);
-            }
-            finally
-            {
-                settings.GetProperty("CompanyCode").SetValue(companySettings, oldCompanyCode);
-                Form1.mPersMgr = oldPersMgr;
-            }
+            });
         }
     }
 }

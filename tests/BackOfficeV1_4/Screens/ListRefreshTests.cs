@@ -26,13 +26,7 @@ namespace Tests.BackOfficeV1_4.Screens
 
         static void WithCompany(Action<PersistenceManager> test)
         {
-            PersistenceManager oldPersMgr = Form1.mPersMgr;
-            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.CompanySettings");
-            object companySettings = settings.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-            object oldCompanyCode = settings.GetProperty("CompanyCode").GetValue(companySettings);
-            settings.GetProperty("CompanyCode").SetValue(companySettings, 1L);
-            PersistenceManager pm = Form1.mPersMgr = new PersistenceManager();
-            try
+            HeadOfficeCompany.With(pm =>
             {
                 Inventory item = pm.CreateEntity<Inventory>();
                 item.ItemNum = 7; item.CompanyCode = 1; item.Sku = "TEE7"; item.Description = "Red tee"; item.Cost = 5m; item.Price = 9m; item.Inactive = false;
@@ -41,12 +35,7 @@ namespace Tests.BackOfficeV1_4.Screens
                 code.Id = 7; code.Barcode = "TEE7"; code.ItemNum = 7; code.CompanyCode = 1; code.Inactive = false;
                 pm.AddEntity(code);
                 test(pm);
-            }
-            finally
-            {
-                settings.GetProperty("CompanyCode").SetValue(companySettings, oldCompanyCode);
-                Form1.mPersMgr = oldPersMgr;
-            }
+            });
         }
 
         [Fact]
