@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -6,7 +8,8 @@ namespace Tests
 {
     /// <summary>
     /// How the tests reach into the screens they drive: a private field, a private event handler,
-    /// every control under a control. Test classes take these with "using static Tests.FormAccess".
+    /// every control under a control, a message box an action brings up. Test classes take these
+    /// with "using static Tests.FormAccess".
     /// </summary>
     internal static class FormAccess
     {
@@ -26,6 +29,23 @@ namespace Tests
         internal static IEnumerable<Control> All(Control c)
         {
             foreach (Control k in c.Controls) { yield return k; foreach (Control kk in All(k)) yield return kk; }
+        }
+
+        /// <summary>Runs the action; true when a message box came up (it is closed again, so the run goes on).</summary>
+        internal static bool ShowsAMessage(Action pAction)
+        {
+            bool shown = false;
+            using (var guard = new Timer { Interval = 300 })
+            {
+                guard.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                        if (f.Modal) { shown = true; f.Close(); }
+                };
+                guard.Start();
+                pAction();
+            }
+            return shown;
         }
     }
 }

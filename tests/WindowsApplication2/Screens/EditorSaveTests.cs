@@ -99,18 +99,7 @@ namespace Tests.WindowsApplication2.Screens
         /// <summary>Presses Save; a message box it shows is closed again, so the run goes on, and reported.</summary>
         static bool SaveShowsAMessage(Form pForm)
         {
-            bool shown = false;
-            using (var guard = new Timer { Interval = 300 })
-            {
-                guard.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        if (f.Modal && f != pForm) { shown = true; f.Close(); }
-                };
-                guard.Start();
-                pForm.GetType().GetMethod("mSaveButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new object[] { null, null });
-            }
-            return shown;
+            return ShowsAMessage(() => Invoke(pForm, "mSaveButton_Click"));
         }
     }
 }

@@ -100,23 +100,6 @@ namespace Tests.WindowsApplication2.Start
             return ShowsAMessage(() => Invoke(pPage, "mLogin_Click"));
         }
 
-        /// <summary>Runs the action; true when a message box came up (it is closed again, so the run goes on).</summary>
-        static bool ShowsAMessage(System.Action pAction)
-        {
-            bool shown = false;
-            using (var guard = new Timer { Interval = 300 })
-            {
-                guard.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        if (f.Modal) { shown = true; f.Close(); }
-                };
-                guard.Start();
-                pAction();
-            }
-            return shown;
-        }
-
         /// <summary>Shows the main window without its Load (the licence check), as the start goes on after it.</summary>
         static void ShowBehindTheLicenceCheck(xMainForm pForm)
         {
