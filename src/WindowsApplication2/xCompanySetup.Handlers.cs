@@ -455,12 +455,8 @@ namespace WindowsApplication2
                 option.Settings[option.Name] = option.Check.Checked;
 
             CompanySettings.Default.InventoryImageFolder = textImagesFolder.Text;
-            if (CompanySettings.Default.HistoryCutoffDays != (int)spinHistoryCutoff.Value)
-            {
-                // The main window brings its cache to the new history once the screen closes.
-                xMainForm.historyCutoffTemp = (int)spinHistoryCutoff.Value;
-                xMainForm.historyCutoffUpdated = true;
-            }
+            // The main window brings its cache to the new history once the screen closes.
+            if (CompanySettings.Default.HistoryCutoffDays != (int)spinHistoryCutoff.Value) xMainForm.historyCutoffUpdated = true;
             CompanySettings.Default.HistoryCutoffDays = (int)spinHistoryCutoff.Value;
             CompanySettings.Default.BiPageSize_Sales = (int)spinBiPageSizeSales.Value;
             TestSettings.Default.AsyncUsePagedQueriesPageSize = (int)spinAsyncUsePagedQueryPageSize.Value;

@@ -863,17 +863,18 @@ namespace WindowsApplication2
 
                 case eMainFormTrigger.historyCutoffUpdated:
 
-                    //Compare current and the new one to decide on action
-                    if (historyCutoffTemp > historyCutoffCurrent)
+                    //Compare current and the new one (company setup saved it) to decide on action
+                    int historyCutoffNew = CompanySettings.Default.HistoryCutoffDays;
+                    if (historyCutoffNew > historyCutoffCurrent)
                     {
                         AsyncQueriesStopAll();
-                        AsyncQueriesRunAllAlt(historyCutoffTemp);
+                        AsyncQueriesRunAllAlt(historyCutoffNew);
                     }
                     else
                     {
-                        ClearOldEntities(historyCutoffTemp);
+                        ClearOldEntities(historyCutoffNew);
                     }
-                    historyCutoffCurrent = historyCutoffTemp;
+                    historyCutoffCurrent = historyCutoffNew;
 
                     break;
 

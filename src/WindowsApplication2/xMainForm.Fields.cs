@@ -167,8 +167,7 @@ namespace WindowsApplication2
         private int mAsyncUseLastTime = 0;
         private ArrayList mLocIds = new ArrayList();
 
-        /// <summary>Days of history the cache keeps (company setup's history cutoff): the wanted count, which company setup sets, and the current one.</summary>
-        public static int historyCutoffTemp = CompanySettings.Default.HistoryCutoffDays;
+        /// <summary>Days of history the cache keeps now: company setup's history cutoff as last brought in.</summary>
         private int historyCutoffCurrent = CompanySettings.Default.HistoryCutoffDays;
 
         private PersistenceManager asyncPersMgr01 = new PersistenceManager(false);
