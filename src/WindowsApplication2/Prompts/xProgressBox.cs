@@ -114,8 +114,7 @@ namespace WindowsApplication2.Prompts
         public void CustomerStatement_Multi(PersistenceManager pPersMgr)
         {
             mPersMgr = pPersMgr;
-            // Under the user's application data, as the program's other folders (the first commit wrote to the Windows program data folder).
-            string reportFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DaldaRix", "Statements") + Path.DirectorySeparatorChar;
+            string reportFolder = cFolder.StatementsFolder;
             if (PromptForDateRange())
             {
                 DateTime timer = DateTime.Now;
