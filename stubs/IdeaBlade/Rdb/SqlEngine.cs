@@ -534,23 +534,41 @@ namespace IdeaBlade.Persistence.Rdb
 
     // ---- tables ----
 
-    static readonly object sTypesLock = new object();
-    static Dictionary<string, Type> sEntityTypes;
-    static int sAssemblyCount;
+    /// <summary>The loaded assemblies of the model: those that use the stand-in (and the stand-in itself). Each
+    /// call answers the ones loaded since the last, so each is read once.</summary>
+    sealed class ModelAssemblies
+    {
+      readonly HashSet<Assembly> mSeen = new HashSet<Assembly>();
+      int mCount;
+
+      public List<Assembly> New()
+      {
+        var found = new List<Assembly>();
+        Assembly[] all = AppDomain.CurrentDomain.GetAssemblies();
+        if (all.Length == mCount) return found;
+        mCount = all.Length;
+        Assembly own = typeof(Entity).Assembly;
+        string ownName = own.GetName().Name;
+        foreach (Assembly a in all)
+          if (mSeen.Add(a) && !a.IsDynamic && (a == own || a.GetReferencedAssemblies().Any(r => r.Name == ownName))) found.Add(a);
+        return found;
+      }
+    }
+
+    static readonly ModelAssemblies sTypeAssemblies = new ModelAssemblies();
+    static Dictionary<string, Type> sEntityTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 
     /// <summary>The entity types of the loaded assemblies, by name and by their data source table's name
-    /// (SourceTable): each is a table of the data server.</summary>
+    /// (SourceTable): each is a table of the data server. The map answered is not changed afterwards.</summary>
     static Dictionary<string, Type> EntityTypes()
     {
-      lock (sTypesLock)
+      lock (sTypeAssemblies)
       {
-        Assembly[] all = AppDomain.CurrentDomain.GetAssemblies();
-        if (sEntityTypes != null && all.Length == sAssemblyCount) return sEntityTypes;
-        var map = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
-        Assembly own = typeof(Entity).Assembly;
-        foreach (Assembly a in all)
+        List<Assembly> added = sTypeAssemblies.New();
+        if (added.Count == 0) return sEntityTypes;
+        var map = new Dictionary<string, Type>(sEntityTypes, StringComparer.OrdinalIgnoreCase);
+        foreach (Assembly a in added)
         {
-          if (a.IsDynamic || a != own && !a.GetReferencedAssemblies().Any(r => r.Name == own.GetName().Name)) continue;
           Type[] types;
           try { types = a.GetTypes(); }
           catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(x => x != null).ToArray(); }
@@ -564,7 +582,6 @@ namespace IdeaBlade.Persistence.Rdb
             }
         }
         sEntityTypes = map;
-        sAssemblyCount = all.Length;
         return map;
       }
     }
@@ -604,8 +621,8 @@ namespace IdeaBlade.Persistence.Rdb
 
     // ---- views ----
 
+    static readonly ModelAssemblies sViewAssemblies = new ModelAssemblies();
     static readonly Dictionary<string, string> sViews = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-    static int sViewAssemblyCount;
 
     /// <summary>The definition (one SELECT) of a view of the entity model: a resource "Views.Name.sql" of
     /// an assembly that uses the stand-in; null for a name that is no view.</summary>
@@ -613,23 +630,14 @@ namespace IdeaBlade.Persistence.Rdb
     {
       lock (sViews)
       {
-        Assembly[] all = AppDomain.CurrentDomain.GetAssemblies();
-        if (all.Length != sViewAssemblyCount)
-        {
-          sViewAssemblyCount = all.Length;
-          string own = typeof(Entity).Assembly.GetName().Name;
-          foreach (Assembly a in all)
+        foreach (Assembly a in sViewAssemblies.New())
+          foreach (string res in a.GetManifestResourceNames())
           {
-            if (a.IsDynamic || !a.GetReferencedAssemblies().Any(r => r.Name == own)) continue;
-            foreach (string res in a.GetManifestResourceNames())
-            {
-              if (!res.StartsWith("Views.", StringComparison.Ordinal) || !res.EndsWith(".sql", StringComparison.OrdinalIgnoreCase)) continue;
-              string viewName = res.Substring(6, res.Length - 10);
-              if (sViews.ContainsKey(viewName)) continue;
-              using (var reader = new System.IO.StreamReader(a.GetManifestResourceStream(res))) sViews[viewName] = reader.ReadToEnd();
-            }
+            if (!res.StartsWith("Views.", StringComparison.Ordinal) || !res.EndsWith(".sql", StringComparison.OrdinalIgnoreCase)) continue;
+            string viewName = res.Substring(6, res.Length - 10);
+            if (sViews.ContainsKey(viewName)) continue;
+            using (var reader = new System.IO.StreamReader(a.GetManifestResourceStream(res))) sViews[viewName] = reader.ReadToEnd();
           }
-        }
         string text;
         return sViews.TryGetValue(name, out text) ? text : null;
       }
