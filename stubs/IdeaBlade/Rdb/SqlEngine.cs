@@ -1,12 +1,14 @@
 // Stand-in for the SQL Server behind IdeaBlade DevForce: runs SQL text in process over the store's tables,
-// handed on to SQLite (Microsoft.Data.Sqlite). The tables a batch names are copied into an in-memory
-// SQLite database; what it inserts, updates and deletes goes back into the store's rows and its file.
+// handed on to SQLite (Microsoft.Data.Sqlite). The tables a batch names are copied into the store's in-memory
+// SQLite database, where they stay until their store tables change; what it inserts, updates and deletes goes
+// back into the store's rows and its file.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Microsoft.Data.Sqlite;
 
 namespace IdeaBlade.Persistence.Rdb
@@ -51,13 +53,15 @@ namespace IdeaBlade.Persistence.Rdb
     }
   }
 
-  internal sealed class SqlEngine : IDisposable
+  internal sealed class SqlEngine
   {
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
     static bool sProviderSet;
 
     readonly EntityStore mStore;
+    readonly Mirror mMirror;
     readonly SqliteConnection mCon;
+    /// <summary>The tables (and views, as null) this run has named, each brought up to date in the SQLite database once.</summary>
     readonly Dictionary<string, Loaded> mLoaded = new Dictionary<string, Loaded>(StringComparer.OrdinalIgnoreCase);
     readonly HashSet<string> mWritten = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<string, object> mVars;
@@ -65,33 +69,105 @@ namespace IdeaBlade.Persistence.Rdb
     int mAffected;
     bool mSchemaChanged;
 
+    /// <summary>A store table's copy in the SQLite database: its rows in rowid order (rowid 1 is Rows[0]) and its
+    /// columns. Changed is set once the store table changes (a row, a column or its key) or a run writes the copy.</summary>
     sealed class Loaded
     {
       public DataTable Store;
       public DataRow[] Rows;
       public string[] Columns;
-    }
+      public bool Changed;
 
-    SqlEngine(EntityStore store, Dictionary<string, object> vars)
-    {
-      mStore = store;
-      mVars = vars;
-      lock (typeof(SqlEngine))
+      public void Watch(bool on)
       {
-        if (!sProviderSet)
+        if (on)
         {
-          SQLitePCL.raw.SetProvider(new SQLitePCL.SQLite3Provider_e_sqlite3());
-          sProviderSet = true;
+          Store.RowChanged += OnRow;
+          Store.RowDeleted += OnRow;
+          Store.TableCleared += OnCleared;
+          Store.Columns.CollectionChanged += OnSchema;
+          Store.Constraints.CollectionChanged += OnSchema;
+        }
+        else
+        {
+          Store.RowChanged -= OnRow;
+          Store.RowDeleted -= OnRow;
+          Store.TableCleared -= OnCleared;
+          Store.Columns.CollectionChanged -= OnSchema;
+          Store.Constraints.CollectionChanged -= OnSchema;
         }
       }
-      mCon = new SqliteConnection("Data Source=:memory:");
-      mCon.Open();
-      SqlFunctions.Register(mCon);
+
+      // Accepting changes leaves the rows' values as they are.
+      void OnRow(object sender, DataRowChangeEventArgs e)
+      {
+        if (e.Action != DataRowAction.Commit) Changed = true;
+      }
+
+      void OnCleared(object sender, DataTableClearEventArgs e)
+      {
+        Changed = true;
+      }
+
+      void OnSchema(object sender, System.ComponentModel.CollectionChangeEventArgs e)
+      {
+        Changed = true;
+      }
     }
 
-    public void Dispose()
+    /// <summary>A store's in-memory SQLite database, kept from run to run: the copies of its tables (made again
+    /// once Changed), and its views as created (their SQLite text).</summary>
+    sealed class Mirror : IDisposable
     {
-      mCon.Dispose();
+      public readonly SqliteConnection Con;
+      public readonly Dictionary<string, Loaded> Tables = new Dictionary<string, Loaded>(StringComparer.OrdinalIgnoreCase);
+      public readonly Dictionary<string, string> Views = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+      public bool SchemaAttached;
+
+      public Mirror()
+      {
+        lock (typeof(SqlEngine))
+        {
+          if (!sProviderSet)
+          {
+            SQLitePCL.raw.SetProvider(new SQLitePCL.SQLite3Provider_e_sqlite3());
+            sProviderSet = true;
+          }
+        }
+        Con = new SqliteConnection("Data Source=:memory:");
+        Con.Open();
+        SqlFunctions.Register(Con);
+      }
+
+      /// <summary>Drops the copy of the table, if any.</summary>
+      public void Drop(string name)
+      {
+        Loaded l;
+        if (!Tables.TryGetValue(name, out l)) return;
+        l.Watch(false);
+        Tables.Remove(name);
+        using (SqliteCommand cmd = Con.CreateCommand())
+        {
+          cmd.CommandText = "DROP TABLE \"" + name + "\"";
+          cmd.ExecuteNonQuery();
+        }
+      }
+
+      public void Dispose()
+      {
+        foreach (Loaded l in Tables.Values) l.Watch(false);
+        Con.Dispose();
+      }
+    }
+
+    static readonly ConditionalWeakTable<EntityStore, Mirror> sMirrors = new ConditionalWeakTable<EntityStore, Mirror>();
+
+    SqlEngine(EntityStore store, Mirror mirror, Dictionary<string, object> vars)
+    {
+      mStore = store;
+      mMirror = mirror;
+      mCon = mirror.Con;
+      mVars = vars;
     }
 
     /// <summary>Runs the batches of the text as one unit: its writes reach the store only when all ran.</summary>
@@ -99,32 +175,34 @@ namespace IdeaBlade.Persistence.Rdb
     {
       lock (store.SyncRoot)
       {
-        using (var engine = new SqlEngine(store, vars))
+        Mirror mirror = sMirrors.GetValue(store, s => new Mirror());
+        var engine = new SqlEngine(store, mirror, vars);
+        try
         {
-          try
+          foreach (string batch in SqlText.Batches(sql))
           {
-            foreach (string batch in SqlText.Batches(sql))
-            {
-              List<SqlTok> t = SqlText.Tokens(batch);
-              try { engine.RunBlock(t, 0, t.Count); }
-              catch (ReturnSignal) { }
-            }
-            engine.WriteBack();
+            List<SqlTok> t = SqlText.Tokens(batch);
+            try { engine.RunBlock(t, 0, t.Count); }
+            catch (ReturnSignal) { }
           }
-          catch (Exception ex)
-          {
-            store.Data.RejectChanges();
-            if (ex is StoreSqlException) throw;
-            string message = ex.Message;
-            if (ex is SqliteException)
-            {
-              System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(message, @"^SQLite Error \d+: '(.*)'\.$", System.Text.RegularExpressions.RegexOptions.Singleline);
-              if (m.Success) message = m.Groups[1].Value;
-            }
-            throw new StoreSqlException(message, ex);
-          }
-          return new StoreSqlResult(engine.mResult ?? new DataTable("Result"), engine.mAffected);
+          engine.WriteBack();
         }
+        catch (Exception ex)
+        {
+          store.Data.RejectChanges();
+          // What the failed text changed in the SQLite database is in no store table: it is made anew.
+          sMirrors.Remove(store);
+          mirror.Dispose();
+          if (ex is StoreSqlException) throw;
+          string message = ex.Message;
+          if (ex is SqliteException)
+          {
+            System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(message, @"^SQLite Error \d+: '(.*)'\.$", System.Text.RegularExpressions.RegexOptions.Singleline);
+            if (m.Success) message = m.Groups[1].Value;
+          }
+          throw new StoreSqlException(message, ex);
+        }
+        return new StoreSqlResult(engine.mResult ?? new DataTable("Result"), engine.mAffected);
       }
     }
 
@@ -440,21 +518,32 @@ namespace IdeaBlade.Persistence.Rdb
       mSchemaChanged = true;
     }
 
-    /// <summary>ALTER TABLE ... ADD column type[, ...]: the store's table gets the columns it lacks.</summary>
+    /// <summary>ALTER TABLE ... ADD column type[, ...]: the store's table gets the columns it lacks, and so does its
+    /// copy where this run has read it already.</summary>
     void AddColumns(List<SqlTok> t, int i, int end)
     {
       string name = TableName(t, ref i, end);
       DataTable st = StoreTable(name);
       if (st == null) throw new StoreSqlException("Cannot find the object \"" + name + "\" because it does not exist or you do not have permissions.", null);
+      Loaded copy;
+      mLoaded.TryGetValue(name, out copy);
       while (i < end && t[i].Up != "ADD") i++;
       foreach (KeyValuePair<int, int> part in SqlText.Split(t, i + 1, end, ","))
       {
         int s = part.Key;
         if (s >= part.Value || !t[s].IsName) continue;
-        if (st.Columns.Contains(t[s].Text)) throw new StoreSqlException("Column names in each table must be unique. Column name '" + t[s].Text + "' in table '" + name + "' is specified more than once.", null);
-        st.Columns.Add(t[s].Text, SqlType(t, s + 1, part.Value));
+        string column = t[s].Text;
+        if (st.Columns.Contains(column)) throw new StoreSqlException("Column names in each table must be unique. Column name '" + column + "' in table '" + name + "' is specified more than once.", null);
+        Type type = SqlType(t, s + 1, part.Value);
+        st.Columns.Add(column, type);
+        if (copy == null) continue;
+        using (SqliteCommand cmd = mCon.CreateCommand())
+        {
+          cmd.CommandText = "ALTER TABLE \"" + name + "\" ADD COLUMN \"" + column + "\" " + Decl(type);
+          cmd.ExecuteNonQuery();
+        }
+        copy.Columns = copy.Columns.Concat(new[] { column }).ToArray();
       }
-      mLoaded.Remove(name);
       mSchemaChanged = true;
     }
 
@@ -495,9 +584,19 @@ namespace IdeaBlade.Persistence.Rdb
         }
         using (SqliteDataReader r = cmd.ExecuteReader())
         {
-          if (r.FieldCount == 0) return;
-          DataTable rows = Read(r);
-          if (mResult == null) mResult = rows;
+          if (r.FieldCount > 0)
+          {
+            DataTable rows = Read(r);
+            if (mResult == null) mResult = rows;
+          }
+          // What a statement of another form wrote (SQLite's REPLACE, say) is not written back: the copies it
+          // names are made again from their store tables next time.
+          if (r.RecordsAffected >= 0)
+            foreach (string n in SqlText.Names(t, i, end))
+            {
+              Loaded l;
+              if (mLoaded.TryGetValue(n, out l) && l != null) l.Changed = true;
+            }
         }
       }
     }
@@ -596,7 +695,8 @@ namespace IdeaBlade.Persistence.Rdb
       return st;
     }
 
-    /// <summary>Copies each table that t[from, to) names, and not yet copied, into the SQLite database.</summary>
+    /// <summary>Brings each table that t[from, to) names, and this run has not yet read, into the SQLite database:
+    /// its copy from an earlier run where its store table is unchanged, else a new copy.</summary>
     void Load(List<SqlTok> t, int from, int to)
     {
       foreach (string name in SqlText.Names(t, from, to).Distinct(StringComparer.OrdinalIgnoreCase).ToList())
@@ -614,8 +714,14 @@ namespace IdeaBlade.Persistence.Rdb
           continue;
         }
         DataTable st = StoreTable(name);
+        Loaded copy;
+        if (mMirror.Tables.TryGetValue(name, out copy) && (copy.Changed || copy.Store != st))
+        {
+          mMirror.Drop(name);
+          copy = null;
+        }
         if (st == null) continue;
-        LoadTable(name, st);
+        mLoaded[name] = copy ?? LoadTable(name, st);
       }
     }
 
@@ -648,16 +754,20 @@ namespace IdeaBlade.Persistence.Rdb
       return ViewText(name) != null;
     }
 
+    /// <summary>Brings the view's tables up to date and creates the view, where it is not made yet in that form.</summary>
     void LoadView(string name, string text)
     {
       mLoaded[name] = null;
       List<SqlTok> t = SqlText.Tokens(text);
       Load(t, 0, t.Count);
+      string sql = SqlText.ToSqlite(t, 0, t.Count, IsTextColumn), made;
+      if (mMirror.Views.TryGetValue(name, out made) && made == sql) return;
       using (SqliteCommand cmd = mCon.CreateCommand())
       {
-        cmd.CommandText = "CREATE TEMP VIEW \"" + name + "\" AS " + SqlText.ToSqlite(t, 0, t.Count, IsTextColumn);
+        cmd.CommandText = (made != null ? "DROP VIEW \"" + name + "\"; " : "") + "CREATE TEMP VIEW \"" + name + "\" AS " + sql;
         cmd.ExecuteNonQuery();
       }
+      mMirror.Views[name] = sql;
     }
 
     /// <summary>A view's rows now, as a table with the columns (and key) of the entity type's cache table.</summary>
@@ -677,7 +787,8 @@ namespace IdeaBlade.Persistence.Rdb
       return view;
     }
 
-    void LoadTable(string name, DataTable st)
+    /// <summary>Copies the store table into the SQLite database under the name, and watches it for changes.</summary>
+    Loaded LoadTable(string name, DataTable st)
     {
       DataColumn[] cols = st.Columns.Cast<DataColumn>().ToArray();
       var ddl = new System.Text.StringBuilder("CREATE TABLE \"" + name + "\" (");
@@ -715,7 +826,10 @@ namespace IdeaBlade.Persistence.Rdb
         }
         tx.Commit();
       }
-      mLoaded[name] = new Loaded { Store = st, Rows = rows, Columns = cols.Select(c => c.ColumnName).ToArray() };
+      var copy = new Loaded { Store = st, Rows = rows, Columns = cols.Select(c => c.ColumnName).ToArray() };
+      copy.Watch(true);
+      mMirror.Tables[name] = copy;
+      return copy;
     }
 
     static readonly Dictionary<Type, string> sSqlTypeNames = new Dictionary<Type, string>
@@ -730,6 +844,12 @@ namespace IdeaBlade.Persistence.Rdb
     void LoadInformationSchema()
     {
       mLoaded["INFORMATION_SCHEMA"] = null;
+      if (mMirror.SchemaAttached)
+        using (SqliteCommand cmd = mCon.CreateCommand())
+        {
+          cmd.CommandText = "DETACH DATABASE INFORMATION_SCHEMA";
+          cmd.ExecuteNonQuery();
+        }
       var tables = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
       foreach (DataTable st in mStore.Data.Tables)
       {
@@ -775,6 +895,7 @@ namespace IdeaBlade.Persistence.Rdb
         }
         tx.Commit();
       }
+      mMirror.SchemaAttached = true;
     }
 
     bool IsTextColumn(string name)
@@ -834,6 +955,8 @@ namespace IdeaBlade.Persistence.Rdb
         }
         for (int x = 0; x < seen.Length; x++)
           if (!seen[x]) l.Rows[x].Delete();
+        // The copy's rowids and value forms are no longer the store table's: it is made again next time.
+        l.Changed = true;
       }
       mStore.Data.AcceptChanges();
       mStore.Save();
