@@ -228,11 +228,11 @@ namespace IdeaBlade.Persistence.Rdb
       if (t[i].Is(";")) return i + 1;
       if (u == "BEGIN")
       {
-        if (i + 1 < to && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION")) return i + 2;
+        if (NamesTransaction(t, i + 1, to)) return i + 2;
         return MatchingEnd(t, i, to) + 1;
       }
       if (u == "COMMIT" || u == "ROLLBACK")
-        return i + 1 < to && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION" || t[i + 1].Up == "WORK") ? i + 2 : i + 1;
+        return NamesTransaction(t, i + 1, to) || i + 1 < to && t[i + 1].Up == "WORK" ? i + 2 : i + 1;
       if (u == "IF" || u == "WHILE")
       {
         int cond = SqlText.StatementEnd(t, i, to);
@@ -243,6 +243,12 @@ namespace IdeaBlade.Persistence.Rdb
       }
       if ((u == "CREATE" || u == "ALTER") && IsModule(t, i, to)) return to;
       return SqlText.StatementEnd(t, i, to);
+    }
+
+    /// <summary>Whether t[i] is TRAN or TRANSACTION (BEGIN TRAN starts no block).</summary>
+    static bool NamesTransaction(List<SqlTok> t, int i, int to)
+    {
+      return i < to && (t[i].Up == "TRAN" || t[i].Up == "TRANSACTION");
     }
 
     static bool IsModule(List<SqlTok> t, int i, int to)
@@ -260,7 +266,7 @@ namespace IdeaBlade.Persistence.Rdb
       for (int i = begin; i < to; i++)
       {
         string u = t[i].Up;
-        if (u == "BEGIN" && !(i + 1 < to && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION"))) depth++;
+        if (u == "BEGIN" && !NamesTransaction(t, i + 1, to)) depth++;
         else if (u == "CASE") depth++;
         else if (u == "END" && --depth == 0) return i;
       }
@@ -275,7 +281,7 @@ namespace IdeaBlade.Persistence.Rdb
       switch (u)
       {
         case "BEGIN":
-          if (i + 1 < end && (t[i + 1].Up == "TRAN" || t[i + 1].Up == "TRANSACTION")) return;
+          if (NamesTransaction(t, i + 1, end)) return;
           RunBlock(t, i + 1, end - 1);
           return;
         case "COMMIT":
