@@ -280,7 +280,7 @@ namespace IdeaBlade.Persistence.Rdb
           return Text(v);
         default:
           string text;
-          DateTime? d = v is string ? null : (DateTime?)null;
+          DateTime? d;
           if (style != null && !IsNull(style) && v is string && (d = TryDate(v)) != null)
             text = DateStyle(d.Value, (int)Long(style));
           else text = Text(v);
