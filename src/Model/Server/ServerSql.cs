@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using IdeaBlade.Persistence.Rdb;
@@ -28,14 +29,20 @@ namespace Model
       return cs;
     }
 
+    /// <summary>The batches of a script, split at lines that hold only GO; blank ones left out.</summary>
+    static IEnumerable<string> Batches(string script)
+    {
+      return Regex.Split(script ?? "", @"^\s*GO\s*;?\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase)
+        .Where(batch => batch.Trim().Length > 0);
+    }
+
     /// <summary>Runs a script whose batches are separated by GO lines on the data server; returns "" when all ran,
     /// else the error messages.</summary>
     internal static string RunScript(string script)
     {
       var errors = new StringBuilder();
-      foreach (string batch in Regex.Split(script ?? "", @"^\s*GO\s*;?\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+      foreach (string batch in Batches(script))
       {
-        if (batch.Trim().Length == 0) continue;
         try
         {
           StoreSql.Run(batch);
@@ -56,9 +63,8 @@ namespace Model
       using (var con = new SqlConnection(connectionString))
       {
         con.Open();
-        foreach (string batch in Regex.Split(script ?? "", @"^\s*GO\s*;?\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+        foreach (string batch in Batches(script))
         {
-          if (batch.Trim().Length == 0) continue;
           try
           {
             using (var cmd = new SqlCommand(batch, con))
