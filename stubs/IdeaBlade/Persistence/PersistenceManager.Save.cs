@@ -273,10 +273,14 @@ namespace IdeaBlade.Persistence
       EntityStore store = Store;
       lock (store.SyncRoot)
       {
+        // Each type's rows are read once (a view's are computed from its tables).
+        var read = new Dictionary<EntityTable, DataTable>();
         foreach (Entity e in entities.OfType<Entity>().Where(x => !x.IsNullEntity && x.Table != null && x.RowState != DataRowState.Added && x.RowState != DataRowState.Detached).ToList())
         {
           var t = (EntityTable)e.Table;
-          DataRow sr = store.ReadTableFor(t).Rows.Find(t.PrimaryKey.Select(c => e[c, e.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]).ToArray());
+          DataTable st;
+          if (!read.TryGetValue(t, out st)) read[t] = st = store.ReadTableFor(t);
+          DataRow sr = st.Rows.Find(t.PrimaryKey.Select(c => e[c, e.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]).ToArray());
           if (sr == null)
           {
             if (strategy == MergeStrategy.OverwriteChanges || e.RowState == DataRowState.Unchanged) RemoveEntity(e);
