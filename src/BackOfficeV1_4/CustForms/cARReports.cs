@@ -48,7 +48,7 @@ namespace BackOfficeV1_4.Reports
             using (Attachment attachment = new Attachment(file))
             {
                 bool sent = cEmail.SendEmail("Account Statement", "Please find your account statement attached.", cCompany.CompanyName,
-                    "", pCustomer.Email, false, "", attachment);
+                    Settings.EmailSettings.Default.SmtpEmailAddress, pCustomer.Email, false, "", attachment);
                 XtraMessageBox.Show(sent ? "The statement was sent to " + pCustomer.Email + "." : "The statement could not be sent.");
             }
         }

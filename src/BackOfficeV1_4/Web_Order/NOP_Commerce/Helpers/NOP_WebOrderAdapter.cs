@@ -739,6 +739,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
         //use with datasourcethencache.
         public static bool UpdateSiteQuantities_All()
         {
+            bool result = true;
             try
             {
                 var webItems = GetInvWebFields();
@@ -758,7 +759,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                     var tempProduct = allWebItems.FirstOrDefault(i => i.ProductGuid.Trim() == webItem.WebGUID?.Trim());
 
                     // A null on-hand quantity is sent as 0.
-                    return UpdateQtyOnProduct(Form1.mPersMgr, int.Parse(webInvQty.LocationOHQty?.ToString() ?? "0"), tempProduct.Id ?? 0);
+                    result &= UpdateQtyOnProduct(Form1.mPersMgr, int.Parse(webInvQty.LocationOHQty?.ToString() ?? "0"), tempProduct.Id ?? 0);
                 }
 
             }
@@ -769,7 +770,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
             }
 
 
-            return true;
+            return result;
         }
 
         //update the inv web price field to a new typed in price.
