@@ -9,6 +9,7 @@ namespace Model.UnMappedModels
   {
     public bool AllowMultipleUse { get; set; }
     public long? CompanyCode { get; set; }
+    public DateTime? CreateDate { get; set; }
     public Guid GUID { get; set; }
     public decimal GetQuantity { get; set; }
     public bool LoyaltyPromo { get; set; }

@@ -84,7 +84,7 @@ namespace WindowsApplication2.Promotions
             return null;
         }
 
-        /// <summary>Writes the fields to the campaign and stores it; answers whether the store took it.</summary>
+        /// <summary>Writes the fields to the campaign and stores it; answers whether the store took a new one (the service's update answers nothing and logs its own failure).</summary>
         public bool SaveCampaign()
         {
             mCampaign.CampaignName = textName.Text.Trim();
@@ -107,7 +107,8 @@ namespace WindowsApplication2.Promotions
             mCampaign.InvStatusName = textInvStatus.Text.Trim();
             mCampaign.Description = mCampaign.IsDescriptionPromo ? textDescriptionPromo.Text.Trim() : textDescription.Text.Trim();
             if (mIsNew) return PromotionCampaignService.InsertPromotionCampaign(mPersMgr, mCampaign);
-            return PromotionCampaignService.UpdateCampaign(mPersMgr, mCampaign) != null;
+            PromotionCampaignService.UpdateCampaign(mPersMgr, mCampaign);
+            return true;
         }
 
         private void buttonOk_Click(object sender, EventArgs e)

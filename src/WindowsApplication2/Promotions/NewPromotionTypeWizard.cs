@@ -21,8 +21,8 @@ namespace WindowsApplication2.Promotions
         private readonly bool mIsNew;
         private readonly PromotionType mType;
 
-        private TextEdit textName, textCode, textMaxAllowed, textTotalItems;
-        private SpinEdit spinBuy, spinGet, spinPercent;
+        private TextEdit textName, textCode;
+        private SpinEdit spinBuy, spinGet, spinPercent, spinMaxAllowed, spinTotalItems;
         private CheckEdit checkMultiple, checkLoyalty, checkWholeReceipt;
 
         /// <summary>The type written, or null when nothing was saved.</summary>
@@ -42,14 +42,14 @@ namespace WindowsApplication2.Promotions
             spinBuy.Value = mType.RequiredBuyQuantity;
             spinGet.Value = mType.GetQuantity;
             spinPercent.Value = mType.PercentOffPrice;
-            textMaxAllowed.Text = mType.MaxAllowed;
-            textTotalItems.Text = mType.TotalItemsInPromo;
+            spinMaxAllowed.Value = cConvert.ToDecimal(mType.MaxAllowed);
+            spinTotalItems.Value = cConvert.ToDecimal(mType.TotalItemsInPromo);
             checkMultiple.Checked = mType.AllowMultipleUse;
             checkLoyalty.Checked = mType.LoyaltyPromo;
             checkWholeReceipt.Checked = mType.WholeReceipt;
         }
 
-        /// <summary>Writes the fields to the type and stores it; answers whether the store took it.</summary>
+        /// <summary>Writes the fields to the type and stores it; answers whether the store took a new one (the service's update answers nothing and logs its own failure).</summary>
         public bool SaveType()
         {
             mType.Promotion_Name = textName.Text.Trim();
@@ -57,13 +57,14 @@ namespace WindowsApplication2.Promotions
             mType.RequiredBuyQuantity = spinBuy.Value;
             mType.GetQuantity = spinGet.Value;
             mType.PercentOffPrice = spinPercent.Value;
-            mType.MaxAllowed = textMaxAllowed.Text.Trim();
-            mType.TotalItemsInPromo = textTotalItems.Text.Trim();
+            mType.MaxAllowed = spinMaxAllowed.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            mType.TotalItemsInPromo = spinTotalItems.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             mType.AllowMultipleUse = checkMultiple.Checked;
             mType.LoyaltyPromo = checkLoyalty.Checked;
             mType.WholeReceipt = checkWholeReceipt.Checked;
             if (mIsNew) return PromotionCampaignService.InsertPromotionType(mPersMgr, mType);
-            return PromotionCampaignService.UpdatePromotionType(mPersMgr, mType) != null;
+            PromotionCampaignService.UpdatePromotionType(mPersMgr, mType);
+            return true;
         }
 
         private void buttonOk_Click(object sender, EventArgs e)
@@ -100,8 +101,8 @@ namespace WindowsApplication2.Promotions
             spinBuy = Field("Quantity to buy", new SpinEdit(), 2);
             spinGet = Field("Quantity got", new SpinEdit(), 3);
             spinPercent = Field("Percent off", new SpinEdit(), 4);
-            textMaxAllowed = Field("Most allowed", new TextEdit(), 5);
-            textTotalItems = Field("Items in promotion", new TextEdit(), 6);
+            spinMaxAllowed = Field("Most allowed", new SpinEdit(), 5);
+            spinTotalItems = Field("Items in promotion", new SpinEdit(), 6);
             checkMultiple = new CheckEdit { Text = "May be used more than once", Location = new Point(150, 222), Size = new Size(200, 20) };
             checkLoyalty = new CheckEdit { Text = "Loyalty promotion", Location = new Point(150, 246), Size = new Size(200, 20) };
             checkWholeReceipt = new CheckEdit { Text = "Whole receipt", Location = new Point(150, 270), Size = new Size(200, 20) };
