@@ -165,9 +165,13 @@ namespace Tests.WindowsApplication2.Reports
             AddItem(pm, 11, "HAT1", "Wool Hat", 4);
             AddQuantity(pm, 1, 10, 4, 10m, 20m);
             AddQuantity(pm, 2, 11, 12, 10m, 20m);
-            ReceiptDetail sale = pm.CreateEntity<ReceiptDetail>();
-            sale.Id = 1; sale.ItemNum = 10; sale.InvGroupId = 1; sale.Quantity = 3m; sale.ReceiptDateTime = new DateTime(2024, 12, 20);
-            pm.AddEntity(sale);
+            // A sale of 3 counts; a lost sale (receipt type 6) of 2 does not.
+            foreach (var line in new[] { new { Id = 1L, Type = 0L, Qty = 3m }, new { Id = 2L, Type = 6L, Qty = 2m } })
+            {
+                ReceiptDetail sale = pm.CreateEntity<ReceiptDetail>();
+                sale.Id = line.Id; sale.ItemNum = 10; sale.InvGroupId = 1; sale.ReceiptType = line.Type; sale.Quantity = line.Qty; sale.ReceiptDateTime = new DateTime(2024, 12, 20);
+                pm.AddEntity(sale);
+            }
 
             string preview = ReportTileTests.ClickTile("SuggestedOrder");
 
@@ -175,7 +179,8 @@ namespace Tests.WindowsApplication2.Reports
             Assert.Contains("Trail Boot", preview);
             Assert.DoesNotContain("Wool Hat", preview);
             // 4 on hand, none on order, min 10 and max 20: 6 to reach the minimum, 16 to reach the
-            // maximum; 3 sold in the month, the year and the twelve months to the filter's end date.
+            // maximum; 3 sold in the month, the year and the twelve months to the filter's end date
+            // (sales and returns only).
             Assert.Contains("Trail Boot,4,0,10,20,6,16,3,3,3", preview);
         }
 

@@ -11,8 +11,8 @@ namespace WindowsApplication2.Helper_Classes.Reporting
     /// <summary>
     /// Suggested order: the stores' active items with less on hand than their minimum, for the
     /// items the filter chose, with what it takes to reach the minimum and the maximum, and the
-    /// units sold in the month, the year and the twelve months up to the day given (the filter's
-    /// end date, which starts as today).
+    /// units of sale and return lines in the month, the year and the twelve months up to the day
+    /// given (the filter's end date, which starts as today).
     /// </summary>
     public class cSuggestedOrderData
     {
@@ -72,10 +72,11 @@ namespace WindowsApplication2.Helper_Classes.Reporting
             }
             if (rows.Count == 0) return new List<cSuggestedOrderData>();
 
-            // The items' sales in those stores over the twelve months to the end of the day given.
+            // The items' sales and returns in those stores over the twelve months to the end of the day given.
             DateTime asOf = pAsOf.Date;
             RdbQuery sales = new RdbQuery(typeof(ReceiptDetail));
             sales.AddClause(ReceiptDetail.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, asOf.AddMonths(-12), asOf.AddDays(1).AddMilliseconds(-1));
+            sales.AddClause(ReceiptDetail.ReceiptTypeEntityColumn, EntityQueryOp.In, new long[] { 0, 1 });
             if (pStores != null && pStores.Count > 0)
                 sales.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, pStores);
             foreach (ReceiptDetail line in pPersMgr.GetEntities<ReceiptDetail>(sales))
