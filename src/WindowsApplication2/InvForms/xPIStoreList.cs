@@ -15,8 +15,9 @@ namespace WindowsApplication2.InvForms
 {
     /// <summary>
     /// Reviews the physical-count (PI) imports of a store: each quantity change a PI import made
-    /// (the audit rows the import writes with source "ImportPI"), with the old and new quantity and
-    /// the difference. Rows are ticked off as reviewed; "Show reviewed" lists those too.
+    /// (the audit rows the import writes with source "ImportPI", whose store quantity row is the
+    /// store's), with the item, the old and new quantity and the difference. Rows are ticked off as
+    /// reviewed; "Show reviewed" lists those too.
     /// </summary>
     public class xPIStoreList : XtraForm
     {
@@ -50,7 +51,7 @@ namespace WindowsApplication2.InvForms
             mAuditGC.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             mAuditGV.OptionsBehavior.AutoPopulateColumns = false;
             mAuditGV.Columns.AddVisible("IsReviewed", "Reviewed");
-            foreach (var c in new[] { "TimeStamp:Imported", "ItemNumber:Item", "ItemDescription:Description", "QtyOld:Old Qty", "QtyNew:Counted", "QtyDelta:Difference" })
+            foreach (var c in new[] { "TimeStamp:Imported", "InvStoreQuantity.Barcode:Item", "InvStoreQuantity.Description:Description", "QtyOld:Old Qty", "QtyNew:Counted", "QtyDelta:Difference" })
                 mAuditGV.Columns.AddVisible(c.Split(':')[0], c.Split(':')[1]).OptionsColumn.AllowEdit = false;
             var buttonAll = new SimpleButton { Text = "Mark All", Location = new Point(535, 430), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonAll.Click += (s, e) => { foreach (InvQtyAudit a in mAudit) a.IsReviewed = true; mAuditGC.RefreshDataSource(); };
@@ -85,7 +86,7 @@ namespace WindowsApplication2.InvForms
         {
             long? store = lookupStore.EditValue == null ? (long?)null : Convert.ToInt64(lookupStore.EditValue);
             mAudit = mPersMgr.GetEntities<InvQtyAudit>()
-                .Where(a => a.InvGroupId == store && a.Source == "ImportPI" && (checkShowReviewed.Checked || a.IsReviewed != true))
+                .Where(a => a.Source == "ImportPI" && a.InvStoreQuantity.InvGroupId == store && (checkShowReviewed.Checked || a.IsReviewed != true))
                 .OrderByDescending(a => a.TimeStamp).ToList();
             mAuditGC.DataSource = mAudit;
         }
