@@ -1,4 +1,4 @@
-// Factories of the Customer entity: a new Customer, added to the manager, its columns set from the arguments and its totals at zero.
+// Factories of the Customer entity: a new Customer, added to the manager, its columns set from the arguments, active and its totals at zero.
 using System;
 using IdeaBlade.Persistence;
 
@@ -13,6 +13,7 @@ namespace Model
       pm.GenerateId(entity, CustomerCodeEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       StartTotals(entity);
       entity.AddToManager();
       return entity;
@@ -26,6 +27,7 @@ namespace Model
       pm.GenerateId(entity, CustomerCodeEntityColumn);
       entity.SetColumnValue(CreateDateEntityColumn, DateTime.Now);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       StartTotals(entity);
       entity.AddToManager();
       return entity;

@@ -100,7 +100,7 @@ namespace WindowsApplication2.User_Controls
 			// This becomes the lower bound for the next incremental refresh. Rows with a
 			// ModifyDate equal to it are not fetched again, because UpdateCustomers uses a strict
 			// greater-than.
-			modifyDate = _customerList.Max(c => c.ModifyDate);
+			modifyDate = _customerList.Max(c => (DateTime?)c.ModifyDate);
 			startTime = cDebug.log_CustomerList("Finalize Customers", startTime);
 		}
 		/// <summary>
@@ -141,7 +141,7 @@ namespace WindowsApplication2.User_Controls
 
 
 			// Advances the mark so the same changes are not merged again on the next call.
-			modifyDate = _customerList.Max(c => c.ModifyDate);  
+			modifyDate = _customerList.Max(c => (DateTime?)c.ModifyDate);  
 		}
 
 		private void InitializePersistanceManager()
@@ -301,6 +301,7 @@ namespace WindowsApplication2.User_Controls
 					CompanySettings.Default.SelectedCustomer = ((CustomerLookup)mCustomerBS.Current).CustomerCode;
 				}
 				mDialogResult = show_CustomerEdit(mPersMgr, true);
+				GetCustomers();
 				LoadData();
 				this.Refresh();
 			}

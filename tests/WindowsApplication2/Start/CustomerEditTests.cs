@@ -9,8 +9,8 @@ using static Tests.FormAccess;
 namespace Tests.WindowsApplication2.Start
 {
     /// <summary>
-    /// The customer screen opens on the customer picked in the list and shows its fields; its
-    /// checks refuse a customer id another customer of the company has.
+    /// The customer screen opens on the customer picked in the list and shows its fields; adding a
+    /// customer with an id another customer of the company has is refused with a message and nothing is saved.
     /// </summary>
     [Collection("Screens")]
     public class CustomerEditTests
@@ -43,6 +43,43 @@ namespace Tests.WindowsApplication2.Start
                 Assert.False(id.Properties.ReadOnly);
                 Assert.Equal("Save", Field<Control>(form, "mSaveButton").Text);
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void AddRefusesACustomerIdAnotherCustomerHas()
+        {
+            // The test data store is shared and kept between runs: the company and its customer have keys of their own.
+            long n = System.DateTime.UtcNow.Ticks / 10000 % 100000000 + 700000000;
+            PersistenceManager saved = xMainForm.mPersMgr;
+            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+            try
+            {
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
+                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
+                Customer ann = Customer.Create(pm, n);
+                ann.CustomerId = "C" + n; ann.FirstName = "Ann"; ann.LastName = "Lee"; ann.FullName = "Ann Lee";
+                pm.SaveChanges(new[] { ann });
+                global::WindowsApplication2.Settings.CompanySettings.Default.SelectedCustomer = ann.CustomerCode;
+
+                using (var form = new xCustomerEdit(pm, true))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Field<Control>(form, "mCustomerId_TE").Text = "c" + n;
+                    Field<Control>(form, "mFirstName_TE").Text = "Bob";
+                    Assert.True(ShowsAMessage(() => Invoke(form, "mSaveButton_Click")));
+                    Assert.True(form.Visible);
+                    form.Close();
+                }
+                Assert.Single(new PersistenceManager(true).GetEntities<Customer>(), c => c.CompanyCode == n);
+            }
+            finally
+            {
+                xMainForm.mPersMgr = saved;
+                CommonUser.CurrentUser = null;
             }
         }
     }
