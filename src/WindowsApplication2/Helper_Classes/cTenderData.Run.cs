@@ -11,7 +11,7 @@ namespace WindowsApplication2.Helper_Classes
     /// <summary>
     /// The custom tenders report's entry point: the payments taken over the filter's dates in the
     /// filter's stores with the company's own tender types (the tender type list), on receipts and
-    /// sales orders, under each tender type.
+    /// sales orders, under each tender type, with the customer each tender was taken from.
     /// </summary>
     public partial class cTenderData
     {
@@ -46,7 +46,13 @@ namespace WindowsApplication2.Helper_Classes
             tenders.AddClause(ReceiptTender.TenderTypeEntityColumn, EntityQueryOp.In, types);
             if (!allStores) tenders.AddClause(ReceiptTender.InvGroupIdEntityColumn, EntityQueryOp.In, pStores);
             foreach (ReceiptTender tender in pPersMgr.GetEntities<ReceiptTender>(tenders))
-                if (tender.ReceiptHeader != null) rows.Add(new cTenderData(tender));
+            {
+                if (tender.ReceiptHeader == null) continue;
+                cTenderData row = new cTenderData(tender);
+                // The customer the register rang the tender up for, as the tender carries it.
+                if (cString.Trim(tender.ReceiptCustomerName) != "") row.CustomerName = cString.Trim(tender.ReceiptCustomerName);
+                rows.Add(row);
+            }
 
             RdbQuery payments = new RdbQuery(typeof(SOPayment));
             payments.AddClause(SOPayment.PaymentDateEntityColumn, EntityQueryOp.Between, pStart, pEnd);

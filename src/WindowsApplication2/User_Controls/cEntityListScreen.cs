@@ -160,6 +160,8 @@ namespace WindowsApplication2.User_Controls
         public xEmployeeList_UC(PersistenceManager pPersMgr)
             : base(pPersMgr, "Employees", eUserControlChange.ExitingEmployeeList, () => cPersistenceHelper.GetEmployee_All(pPersMgr))
         {
+            ShowColumns("FirstName:First Name", "LastName:Last Name", "UserName:User Name", "CurrentLocationId:Store", "HomePhone:Home Phone",
+                "MobilePhone:Mobile Phone", "HireDate:Hired", "IsSysadmin:Sys Admin", "Inactive:Inactive");
         }
     }
 
