@@ -8,10 +8,11 @@ using System.Linq;
 
 namespace IdeaBlade.Persistence
 {
-  /// <summary>The data source every PersistenceManager of the process fetches from and saves to.
+  /// <summary>The data source the PersistenceManagers of the process fetch from and save to.
   /// It is read from, and written on each save to, Store.xml in the data folder: the environment
   /// variable RETAILSUITE_DATA, else the app setting "DataFolder", else
-  /// ApplicationData/RetailSuite/Data.</summary>
+  /// ApplicationData/RetailSuite/Data. A manager made with a data source extension ("Local") has a
+  /// store of its own beside it, Store_Local.xml.</summary>
   internal sealed class EntityStore
   {
     public const string FileName = "Store.xml";
@@ -49,20 +50,25 @@ namespace IdeaBlade.Persistence
 
     public static EntityStore Current
     {
-      get
+      get { return For(null); }
+    }
+
+    /// <summary>The store of a data source extension: none (or "Default") is the data server's.</summary>
+    public static EntityStore For(string dataSourceExtension)
+    {
+      string name = string.IsNullOrEmpty(dataSourceExtension) || dataSourceExtension == "Default" ? FileName
+        : Path.GetFileNameWithoutExtension(FileName) + "_" + dataSourceExtension + Path.GetExtension(FileName);
+      string path = Path.GetFullPath(Path.Combine(DataFolder, name));
+      lock (sStores)
       {
-        string path = Path.GetFullPath(Path.Combine(DataFolder, FileName));
-        lock (sStores)
+        EntityStore store;
+        if (!sStores.TryGetValue(path, out store))
         {
-          EntityStore store;
-          if (!sStores.TryGetValue(path, out store))
-          {
-            store = new EntityStore(path);
-            sStores[path] = store;
-          }
-          store.ReloadIfChanged();
-          return store;
+          store = new EntityStore(path);
+          sStores[path] = store;
         }
+        store.ReloadIfChanged();
+        return store;
       }
     }
 

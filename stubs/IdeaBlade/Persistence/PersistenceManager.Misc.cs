@@ -157,8 +157,8 @@ namespace IdeaBlade.Persistence
       return q;
     }
 
-    /// <summary>Runs pass-through SQL in process over the store (StoreSql); its rows join the cache as
-    /// entities of the query's type. A failure comes through PersistenceServerException with the engine's message.</summary>
+    /// <summary>Runs pass-through SQL in process over the manager's store (SqlEngine), with the values of its
+    /// parameters; its rows join the cache as entities of the query's type. A failure comes through PersistenceServerException with the engine's message.</summary>
     internal List<Entity> AnswerPassthru(PassthruRdbQuery query)
     {
       DataTable result;
@@ -166,7 +166,14 @@ namespace IdeaBlade.Persistence
       {
         if (!IsConnected)
           throw new PersistenceServerException("DataSource fetch strategies are not allowed when disconnected.", null, PersistenceFailure.Connection);
-        result = StoreSql.Run(query.SqlText).Rows;
+        var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        IDbDataParameter[] parameters = query.ParameterizedSql == null ? new IDbDataParameter[0] : query.ParameterizedSql.Parameters;
+        foreach (IDbDataParameter p in parameters)
+          vars[p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName] = p.Value is DBNull ? null : p.Value;
+        result = SqlEngine.Run(Store, query.SqlText, vars).Rows;
+        foreach (IDbDataParameter p in parameters)
+          if (p.Direction != ParameterDirection.Input)
+            p.Value = vars[p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName] ?? DBNull.Value;
       }
       catch (Exception ex)
       {
@@ -182,6 +189,9 @@ namespace IdeaBlade.Persistence
         .Select(c => map != null && map.Contains(c.ColumnName) ? map[c.ColumnName].DataSetColumn : c.ColumnName).ToArray();
       for (int i = 0; i < names.Length; i++)
         if (!t.Columns.Contains(names[i])) t.Columns.Add(names[i], result.Columns[i].DataType);
+      // A dynamic type that answers queries of other columns too: its values start with this query's columns, in order.
+      if (typeof(DynamicEntity).IsAssignableFrom(query.EntityType))
+        for (int i = 0; i < names.Length; i++) t.Columns[names[i]].SetOrdinal(i);
       var list = new List<Entity>(result.Rows.Count);
       foreach (DataRow r in result.Rows)
       {

@@ -43,7 +43,7 @@ namespace IdeaBlade.Persistence
 
     internal EntityStore Store
     {
-      get { return EntityStore.Current; }
+      get { return EntityStore.For(DataSourceExtension); }
     }
 
     /// <summary>The cache table of an entity type, made on first use.</summary>

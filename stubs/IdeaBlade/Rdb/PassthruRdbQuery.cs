@@ -20,7 +20,15 @@ namespace IdeaBlade.Persistence.Rdb
       DataSourceKeyName = dataSourceKeyName;
     }
 
+    /// <summary>SQL text with parameters (ParameterizedSql's values are bound to its @names).</summary>
+    public PassthruRdbQuery(Type entityType, IdeaBlade.Rdb.ParameterizedSql parameterizedSql)
+      : this(entityType, parameterizedSql.SqlText)
+    {
+      ParameterizedSql = parameterizedSql;
+    }
+
     public Type EntityType { get; private set; }
+    public IdeaBlade.Rdb.ParameterizedSql ParameterizedSql { get; private set; }
     public string SqlText { get; set; }
     public string DataSourceKeyName { get; set; }
     public int CommandTimeout { get; set; }

@@ -64,7 +64,10 @@ namespace IdeaBlade.Persistence.Rdb
     /// <summary>The tables (and views, as null) this run has named, each brought up to date in the SQLite database once.</summary>
     readonly Dictionary<string, Loaded> mLoaded = new Dictionary<string, Loaded>(StringComparer.OrdinalIgnoreCase);
     readonly HashSet<string> mWritten = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-    readonly Dictionary<string, object> mVars;
+    /// <summary>The variables in scope: the batch's, or while a stored procedure runs, its own.</summary>
+    Dictionary<string, object> mVars;
+    /// <summary>The text of the batch that runs (a stored procedure's definition is its batch).</summary>
+    string mBatch;
     DataTable mResult;
     int mAffected;
     bool mSchemaChanged;
@@ -182,6 +185,7 @@ namespace IdeaBlade.Persistence.Rdb
           foreach (string batch in SqlText.Batches(sql))
           {
             List<SqlTok> t = SqlText.Tokens(batch);
+            engine.mBatch = batch;
             try { engine.RunBlock(t, 0, t.Count); }
             catch (ReturnSignal) { }
           }
@@ -253,11 +257,23 @@ namespace IdeaBlade.Persistence.Rdb
 
     static bool IsModule(List<SqlTok> t, int i, int to)
     {
-      int j = i + 1;
-      if (j + 1 < to && t[j].Up == "OR" && t[j + 1].Up == "ALTER") j += 2;
+      int j = ModuleWord(t, i, to);
       if (j >= to) return false;
       string u = t[j].Up;
       return u == "PROC" || u == "PROCEDURE" || u == "VIEW" || u == "FUNCTION" || u == "TRIGGER";
+    }
+
+    /// <summary>Where the kind of object (PROCEDURE, VIEW, ...) stands in CREATE [OR ALTER] or ALTER at i.</summary>
+    static int ModuleWord(List<SqlTok> t, int i, int to)
+    {
+      int j = i + 1;
+      if (j + 1 < to && t[j].Up == "OR" && t[j + 1].Up == "ALTER") j += 2;
+      return j;
+    }
+
+    static bool IsProcedure(List<SqlTok> t, int j, int to)
+    {
+      return j < to && (t[j].Up == "PROC" || t[j].Up == "PROCEDURE");
     }
 
     static int MatchingEnd(List<SqlTok> t, int begin, int to)
@@ -412,7 +428,12 @@ namespace IdeaBlade.Persistence.Rdb
 
     void Exec(List<SqlTok> t, int from, int to)
     {
-      if (from + 1 < to && t[from].Kind == SqlTokKind.Var && t[from + 1].Is("=")) from += 2;
+      string returnVar = null;
+      if (from + 1 < to && t[from].Kind == SqlTokKind.Var && t[from + 1].Is("="))
+      {
+        returnVar = t[from].Text;
+        from += 2;
+      }
       var name = new System.Text.StringBuilder();
       int i = from;
       while (i < to && (t[i].IsName || t[i].Is(".")))
@@ -427,7 +448,124 @@ namespace IdeaBlade.Persistence.Rdb
         if (proc.Equals("sp_updatestats", StringComparison.OrdinalIgnoreCase) || IsUpkeep(SqlText.Tokens(command.Replace("?", "T"))))
           return;
       }
-      throw new StoreSqlException("Could not find stored procedure '" + proc + "'.", null);
+      DataRow kept = Procedure(proc);
+      if (kept == null) throw new StoreSqlException("Could not find stored procedure '" + proc + "'.", null);
+      RunProcedure(proc, (string)kept["definition"], t, i, to);
+      if (returnVar != null) mVars[returnVar] = 0L;
+    }
+
+    // ---- stored procedures ----
+
+    /// <summary>The store's table of the stored procedures created on it (name, and the text of the batch that
+    /// created it), made on first use where make is set; else null while there is none.</summary>
+    DataTable Procedures(bool make)
+    {
+      DataTable procs = mStore.Data.Tables[ProceduresTable];
+      if (procs != null || !make) return procs;
+      procs = mStore.Data.Tables.Add(ProceduresTable);
+      procs.PrimaryKey = new[] { procs.Columns.Add("name", typeof(string)) };
+      procs.Columns.Add("definition", typeof(string));
+      return procs;
+    }
+
+    const string ProceduresTable = "sys.procedures";
+
+    DataRow Procedure(string name)
+    {
+      DataTable procs = Procedures(false);
+      return procs == null ? null : procs.Rows.Find(name);
+    }
+
+    /// <summary>CREATE [OR ALTER] or ALTER PROCEDURE: keeps the procedure's batch under its name.</summary>
+    void KeepProcedure(List<SqlTok> t, int i, int end)
+    {
+      int j = ModuleWord(t, i, end) + 1;
+      string name = TableName(t, ref j, end);
+      DataTable procs = Procedures(true);
+      DataRow row = procs.Rows.Find(name);
+      bool create = t[i].Up == "CREATE", alter = t[i].Up == "ALTER" || t[i + 1].Up == "OR";
+      if (row != null && !alter) throw new StoreSqlException("There is already an object named '" + name + "' in the database.", null);
+      if (row == null && !create) throw new StoreSqlException("Cannot alter '" + name + "' because it does not exist.", null);
+      if (row == null) procs.Rows.Add(name, mBatch);
+      else row["definition"] = mBatch;
+      mSchemaChanged = true;
+    }
+
+    /// <summary>Runs a kept procedure: its parameters take the arguments of EXEC (t[from, to): by name or in order,
+    /// else their defaults), its body runs with them as its variables, and each argument marked OUTPUT takes back
+    /// its parameter's value.</summary>
+    void RunProcedure(string name, string definition, List<SqlTok> t, int from, int to)
+    {
+      List<SqlTok> p = SqlText.Tokens(definition);
+      int start = 0;
+      while (start < p.Count && !((p[start].Up == "CREATE" || p[start].Up == "ALTER") && IsProcedure(p, ModuleWord(p, start, p.Count), p.Count))) start++;
+      int j = ModuleWord(p, start, p.Count) + 1;
+      TableName(p, ref j, p.Count);
+      int body = j, depth = 0;
+      for (; body < p.Count; body++)
+      {
+        if (p[body].Is("(")) depth++;
+        else if (p[body].Is(")")) depth--;
+        else if (depth == 0 && p[body].Up == "AS") break;
+      }
+      int last = body;
+      if (j < last && p[j].Is("(") && p[last - 1].Is(")")) { j++; last--; }
+      var parameters = new List<string>();
+      var values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+      var defaults = new Dictionary<string, KeyValuePair<int, int>>(StringComparer.OrdinalIgnoreCase);
+      foreach (KeyValuePair<int, int> part in SqlText.Split(p, j, last, ","))
+      {
+        if (part.Key >= part.Value || p[part.Key].Kind != SqlTokKind.Var) continue;
+        parameters.Add(p[part.Key].Text);
+        int eq = Enumerable.Range(part.Key, part.Value - part.Key).FirstOrDefault(x => p[x].Is("="));
+        int stop = part.Value;
+        while (stop > eq + 1 && (p[stop - 1].Up == "OUTPUT" || p[stop - 1].Up == "OUT" || p[stop - 1].Up == "READONLY")) stop--;
+        if (eq > 0) defaults[p[part.Key].Text] = new KeyValuePair<int, int>(eq + 1, stop);
+      }
+      var outputs = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+      int position = 0;
+      foreach (KeyValuePair<int, int> arg in SqlText.Split(t, from, to, ","))
+      {
+        int s = arg.Key, e = arg.Value;
+        if (s >= e) continue;
+        string param;
+        if (t[s].Kind == SqlTokKind.Var && s + 1 < e && t[s + 1].Is("="))
+        {
+          param = t[s].Text;
+          s += 2;
+          if (!parameters.Contains(param, StringComparer.OrdinalIgnoreCase))
+            throw new StoreSqlException(param + " is not a parameter for procedure " + name + ".", null);
+        }
+        else if (position < parameters.Count) param = parameters[position];
+        else throw new StoreSqlException("Procedure or function " + name + " has too many arguments specified.", null);
+        position++;
+        bool output = e > s + 1 && (t[e - 1].Up == "OUTPUT" || t[e - 1].Up == "OUT");
+        if (output) e--;
+        if (output && e == s + 1 && t[s].Kind == SqlTokKind.Var) outputs[param] = t[s].Text;
+        if (e == s + 1 && t[s].Up == "DEFAULT") continue;
+        values[param] = e == s + 1 && t[s].Kind == SqlTokKind.Var ? VarValue(t[s].Text) : Scalar(t, s, e);
+      }
+      foreach (string param in parameters)
+      {
+        if (values.ContainsKey(param)) continue;
+        KeyValuePair<int, int> d;
+        if (!defaults.TryGetValue(param, out d))
+          throw new StoreSqlException("Procedure or function '" + name + "' expects parameter '" + param + "', which was not supplied.", null);
+        values[param] = Scalar(p, d.Key, d.Value);
+      }
+      Dictionary<string, object> caller = mVars;
+      mVars = values;
+      try { RunBlock(p, body + 1, p.Count); }
+      catch (ReturnSignal) { }
+      finally { mVars = caller; }
+      foreach (KeyValuePair<string, string> o in outputs) mVars[o.Value] = values[o.Key];
+    }
+
+    object VarValue(string name)
+    {
+      object v;
+      if (!mVars.TryGetValue(name, out v)) throw new StoreSqlException("Must declare the scalar variable \"" + name + "\".", null);
+      return v;
     }
 
     /// <summary>Commands that only keep a SQL Server in order (constraint checks, indexes, statistics, the
@@ -453,8 +591,25 @@ namespace IdeaBlade.Persistence.Rdb
 
     void Ddl(List<SqlTok> t, int i, int end)
     {
+      if (t[i].Up != "DROP" && IsProcedure(t, ModuleWord(t, i, end), end))
+      {
+        KeepProcedure(t, i, end);
+        return;
+      }
       List<SqlTok> part = t.Skip(i).Take(end - i).ToList();
       if (IsUpkeep(part)) return;
+      if (t[i].Up == "DROP" && IsProcedure(t, i + 1, end))
+      {
+        int j = i + 2;
+        bool ifExists = j + 1 < end && t[j].Up == "IF" && t[j + 1].Up == "EXISTS";
+        if (ifExists) j += 2;
+        string name = TableName(t, ref j, end);
+        DataRow row = Procedure(name);
+        if (row == null && !ifExists) throw new StoreSqlException("Cannot drop the procedure '" + name + "', because it does not exist or you do not have permission.", null);
+        if (row != null) row.Delete();
+        mSchemaChanged = true;
+        return;
+      }
       if (t[i].Up == "TRUNCATE" && i + 2 < end && t[i + 1].Up == "TABLE")
       {
         var del = new List<SqlTok> { new SqlTok(SqlTokKind.Word, "DELETE"), new SqlTok(SqlTokKind.Word, "FROM") };
@@ -859,6 +1014,7 @@ namespace IdeaBlade.Persistence.Rdb
       var tables = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
       foreach (DataTable st in mStore.Data.Tables)
       {
+        if (st.TableName == ProceduresTable) continue;
         Type type;
         string name = EntityTypes().TryGetValue(st.TableName, out type) ? EntityTable.SourceTableName(type) : st.TableName;
         if (!tables.ContainsKey(name)) tables[name] = StoreTable(st.TableName) ?? st;
@@ -923,7 +1079,9 @@ namespace IdeaBlade.Persistence.Rdb
     {
       if (mWritten.Count == 0)
       {
-        if (mSchemaChanged) mStore.Save();
+        if (!mSchemaChanged) return;
+        mStore.Data.AcceptChanges();
+        mStore.Save();
         return;
       }
       foreach (string name in mWritten)
