@@ -67,6 +67,8 @@ namespace BackOfficeV1_4
             this.bgWebApiProcess = new System.ComponentModel.BackgroundWorker();
             this.bgwVoucherStartupCleanup = new System.ComponentModel.BackgroundWorker();
             this.bgwLayawaySyncService = new System.ComponentModel.BackgroundWorker();
+            this.timerTransferSyncInterval = new System.Windows.Forms.Timer(this.components);
+            this.bgwTransfersSync = new System.ComponentModel.BackgroundWorker();
             this.defaultLookAndFeel1 = new DevExpress.LookAndFeel.DefaultLookAndFeel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
@@ -552,6 +554,16 @@ namespace BackOfficeV1_4
             this.bgwLayawaySyncService.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgwLayawaySyncService_DoWork);
             this.bgwLayawaySyncService.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgwLayawaySyncService_RunWorkerCompleted);
             // 
+            // timerTransferSyncInterval
+            // 
+            this.timerTransferSyncInterval.Interval = 300000;
+            this.timerTransferSyncInterval.Tick += new System.EventHandler(this.timerTransferSyncInterval_Tick);
+            // 
+            // bgwTransfersSync
+            // 
+            this.bgwTransfersSync.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgwTransfersSync_DoWork);
+            this.bgwTransfersSync.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgwTransfersSync_RunWorkerCompleted);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -589,5 +601,8 @@ namespace BackOfficeV1_4
         }
 
         #endregion
+
+        private System.Windows.Forms.Timer timerTransferSyncInterval;
+        private System.ComponentModel.BackgroundWorker bgwTransfersSync;
     }
 }

@@ -131,6 +131,7 @@ namespace BackOfficeV1_4
                 mPersMgr = new PersistenceManager(true);
             if (remotePersMgr == null)
                 remotePersMgr = mPersMgr;
+            Services.GlobalPM.Instance.PersistenceManager = mPersMgr;
 
             ValidateDataServerInfo();
 
@@ -146,7 +147,8 @@ namespace BackOfficeV1_4
         }
         /// <summary>
         /// On a first start the data folder holds no data file yet; the one shipped beside the
-        /// program (Data/Store.xml: one company, store, workstation and employee) is copied there.
+        /// program (Data/Store.xml: one company, store, workstation and employee) is copied there,
+        /// and so is the local database's (Data/Store_Local.xml).
         /// The folder is the one the persistence layer reads: RETAILSUITE_DATA, else the
         /// DataFolder app setting, else the user's application data.
         /// </summary>
@@ -158,12 +160,15 @@ namespace BackOfficeV1_4
                 if (string.IsNullOrEmpty(folder)) folder = System.Configuration.ConfigurationManager.AppSettings["DataFolder"];
                 if (string.IsNullOrEmpty(folder))
                     folder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RetailSuite", "Data");
-                string target = System.IO.Path.Combine(folder, "Store.xml");
-                string shipped = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Store.xml");
-                if (!System.IO.File.Exists(target) && System.IO.File.Exists(shipped))
+                foreach (string file in new[] { "Store.xml", "Store_Local.xml" })
                 {
-                    System.IO.Directory.CreateDirectory(folder);
-                    System.IO.File.Copy(shipped, target);
+                    string target = System.IO.Path.Combine(folder, file);
+                    string shipped = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", file);
+                    if (!System.IO.File.Exists(target) && System.IO.File.Exists(shipped))
+                    {
+                        System.IO.Directory.CreateDirectory(folder);
+                        System.IO.File.Copy(shipped, target);
+                    }
                 }
             }
             catch (Exception ex)
@@ -266,7 +271,7 @@ namespace BackOfficeV1_4
         #region Background work
         /// <summary>
         /// Starts the timers and workers of a logged-in session: auto actions, the web-order poll,
-        /// the layaway sync, the voucher clean-up, the local-database sync and, when switched on, the
+        /// the layaway and transfer syncs, the voucher clean-up, the local-database sync and, when switched on, the
         /// async listener.
         /// </summary>
         private void StartBackgroundWork()
@@ -274,6 +279,7 @@ namespace BackOfficeV1_4
             timerAutoAction.Start();
             webOrderSetNewTimer();
             layawaySyncInterval.Start();
+            timerTransferSyncInterval.Start();
             if (!bgwVoucherStartupCleanup.IsBusy)
                 bgwVoucherStartupCleanup.RunWorkerAsync();
             async_Start();
@@ -301,6 +307,7 @@ namespace BackOfficeV1_4
             timerAutoAction.Stop();
             _WebApiTimer.Stop();
             layawaySyncInterval.Stop();
+            timerTransferSyncInterval.Stop();
             async_Stop();
             keepAsyncsOpen = false;
             try

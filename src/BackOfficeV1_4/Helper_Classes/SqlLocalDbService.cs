@@ -1,24 +1,42 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using BackOfficeV1_4.Services.Results;
 using BackOfficeV2.Database.INFORMATIONSCHEMA;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Rdb;
 using RTModels.Interface;
 
 namespace BackOfficeV1_4
 {
     /// <summary>
-    /// Runs SQL against the local database (the connection string of the company settings). A
-    /// failure, such as no local database on this machine, is logged: scripts then report a failed
-    /// result and queries give no rows.
+    /// Runs SQL against the local database: the local data source of the persistence layer (the one
+    /// the main form's local persistence manager names, "Local"), as pass-through SQL. A failure is
+    /// logged: scripts then report a failed result and queries give no rows.
     /// </summary>
     public static class SqlLocalDbService
     {
-        private static SqlConnection open()
+        /// <summary>
+        /// The rows of the SQL on the local database, each as its column values in column order. Each
+        /// call has a manager of its own, so its rows have the columns of this query alone.
+        /// </summary>
+        private static List<DynamicEntity> run(ParameterizedSql pSql, out DataTable pColumns)
         {
-            SqlConnection con = new SqlConnection(cCompany.LocalDBConnectionString);
-            con.Open();
-            return con;
+            PersistenceManager pm = new PersistenceManager(false, "Local", PersistenceServiceOption.UseLocalService);
+            pm.Connect();
+            Type type = cDynamicEntity.CreateType("SqlLocalDbService");
+            List<DynamicEntity> rows = pm.GetEntities<DynamicEntity>(new PassthruRdbQuery(type, pSql)).ToList();
+            pColumns = pm.DataSet.Tables[type.Name];
+            return rows;
+        }
+
+        private static List<DynamicEntity> run(string pSql, params IDbDataParameter[] pParameters)
+        {
+            DataTable columns;
+            return run(new ParameterizedSql(pSql, pParameters), out columns);
         }
 
         /// <summary>The rows of the query, each as its column values in column order.</summary>
@@ -27,17 +45,8 @@ namespace BackOfficeV1_4
             List<object[]> rows = new List<object[]>();
             try
             {
-                using (SqlConnection con = open())
-                using (SqlCommand command = new SqlCommand(pSql, con))
-                using (SqlDataReader reader = command.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        object[] row = new object[reader.FieldCount];
-                        reader.GetValues(row);
-                        rows.Add(row);
-                    }
-                }
+                foreach (DynamicEntity row in run(pSql))
+                    rows.Add(row.ItemArray);
             }
             catch (Exception ex)
             {
@@ -46,15 +55,24 @@ namespace BackOfficeV1_4
             return rows;
         }
 
+        /// <summary>The rows of the query as a table, with its columns also when it has no rows; a failure is thrown.</summary>
+        public static DataTable RunTable_Local(string pSql)
+        {
+            DataTable columns;
+            List<DynamicEntity> rows = run(new ParameterizedSql(pSql), out columns);
+            DataTable table = new DataTable("Result");
+            foreach (DataColumn c in columns.Columns)
+                table.Columns.Add(c.ColumnName, c.DataType);
+            foreach (DynamicEntity row in rows)
+                table.Rows.Add(row.ItemArray);
+            return table;
+        }
+
         public static IRTModelDbResult RunScript_Local(string pSql)
         {
             try
             {
-                using (SqlConnection con = open())
-                using (SqlCommand command = new SqlCommand(pSql, con))
-                {
-                    command.ExecuteNonQuery();
-                }
+                run(pSql);
                 return new GenericSQLResult("Script ran on the local database", true);
             }
             catch (Exception ex)
@@ -84,13 +102,8 @@ namespace BackOfficeV1_4
             List<TableMemo> tables = new List<TableMemo>();
             try
             {
-                using (SqlConnection con = open())
-                using (SqlCommand command = new SqlCommand("SELECT TABLE_CATALOG, TABLE_SCHEMA, TABLE_NAME, TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES", con))
-                using (SqlDataReader reader = command.ExecuteReader())
-                {
-                    while (reader.Read())
-                        tables.Add(new TableMemo { Table_Catalog = reader.GetString(0), Table_Schema = reader.GetString(1), Table_Name = reader.GetString(2), Table_Type = reader.GetString(3) });
-                }
+                foreach (DynamicEntity row in run("SELECT TABLE_CATALOG, TABLE_SCHEMA, TABLE_NAME, TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES"))
+                    tables.Add(new TableMemo { Table_Catalog = (string)row[0], Table_Schema = (string)row[1], Table_Name = (string)row[2], Table_Type = (string)row[3] });
             }
             catch (Exception ex)
             {
@@ -99,16 +112,11 @@ namespace BackOfficeV1_4
             return tables;
         }
 
-        private static int scalarCount(string pSql, params SqlParameter[] pParameters)
+        private static int scalarCount(string pSql, params IDbDataParameter[] pParameters)
         {
             try
             {
-                using (SqlConnection con = open())
-                using (SqlCommand command = new SqlCommand(pSql, con))
-                {
-                    command.Parameters.AddRange(pParameters);
-                    return Convert.ToInt32(command.ExecuteScalar());
-                }
+                return Convert.ToInt32(run(pSql, pParameters).Select(row => row[0]).FirstOrDefault());
             }
             catch (Exception ex)
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -8,7 +7,7 @@ namespace BackOfficeV1_4.Layaway.Setup
 {
     /// <summary>
     /// Shows the layaway settings that the layaway sync keeps in the local database (table
-    /// LayawaySettings). Without a local database the form says so.
+    /// LayawaySettings). When they can't be read the form says so.
     /// </summary>
     public class frmLayawaySetup : XtraForm
     {
@@ -31,12 +30,7 @@ namespace BackOfficeV1_4.Layaway.Setup
         {
             try
             {
-                DataTable table = new DataTable("LayawaySettings");
-                using (SqlConnection con = new SqlConnection(cCompany.LocalDBConnectionString))
-                using (SqlDataAdapter adapter = new SqlDataAdapter("SELECT * FROM LayawaySettings", con))
-                {
-                    adapter.Fill(table);
-                }
+                DataTable table = SqlLocalDbService.RunTable_Local("SELECT * FROM LayawaySettings");
                 grid.DataSource = table;
                 labelStatus.Text = string.Format("{0} layaway setting(s)", table.Rows.Count);
             }

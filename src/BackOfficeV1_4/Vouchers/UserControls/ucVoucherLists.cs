@@ -22,6 +22,7 @@ namespace BackOfficeV1_4.Vouchers.UserControls
             mGC.MainView = mGV;
             mGC.ViewCollection.Add(mGV);
             mGC.Dock = DockStyle.Fill;
+            Dock = DockStyle.Fill;
             mGV.OptionsBehavior.Editable = false;
             if (columns.Length > 0)
             {
@@ -56,6 +57,6 @@ namespace BackOfficeV1_4.Vouchers.UserControls
     /// <summary>The voucher providers the company takes vouchers from.</summary>
     public class ucVoucherProviders : ucVoucherGrid<CustomerVoucherProvider>
     {
-        public ucVoucherProviders() : base() { }
+        public ucVoucherProviders() : base("ProviderName:Provider") { }
     }
 }
