@@ -6,9 +6,10 @@ using BackOfficeV1_4.Settings;
 namespace BackOfficeV1_4.Helper_Classes
 {
     /// <summary>
-    /// Puts the views that the reports read onto the data server. Each view script is kept as a
-    /// StoredProc setting that begins "[*TYPE*] VIEW"; [*TYPE*] becomes CREATE OR ALTER, so a
-    /// script both creates a missing view and updates an existing one.
+    /// Puts the views that the reports read, and the stored procedures, onto the data server. Each
+    /// script is kept as a StoredProc setting that begins "[*TYPE*] VIEW" or "[*TYPE*] PROCEDURE";
+    /// [*TYPE*] becomes CREATE OR ALTER, so a script both creates a missing object and updates an
+    /// existing one.
     /// </summary>
     public class cStoredProc
     {
@@ -17,7 +18,8 @@ namespace BackOfficeV1_4.Helper_Classes
             foreach (SettingsProperty property in StoredProc.Default.Properties)
             {
                 string script = StoredProc.Default[property.Name] as string;
-                if (string.IsNullOrWhiteSpace(script) || !script.TrimStart().StartsWith("[*TYPE*] VIEW", StringComparison.OrdinalIgnoreCase))
+                if (string.IsNullOrWhiteSpace(script) || !script.TrimStart().StartsWith("[*TYPE*] VIEW", StringComparison.OrdinalIgnoreCase)
+                    && !script.TrimStart().StartsWith("[*TYPE*] PROCEDURE", StringComparison.OrdinalIgnoreCase))
                     continue;
                 try
                 {

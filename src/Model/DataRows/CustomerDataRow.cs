@@ -21,6 +21,7 @@ namespace Model
     public static readonly EntityColumn AllowOnAccountEntityColumn = new EntityColumn(typeof(Customer), "AllowOnAccount", typeof(bool?), false);
     public static readonly EntityColumn ArFinanceAllowedEntityColumn = new EntityColumn(typeof(Customer), "ArFinanceAllowed", typeof(bool?), false);
     public static readonly EntityColumn ArFirstDateEntityColumn = new EntityColumn(typeof(Customer), "ArFirstDate", typeof(DateTime?), false);
+    public static readonly EntityColumn ArLastFinanceDateEntityColumn = new EntityColumn(typeof(Customer), "ArLastFinanceDate", typeof(DateTime?), false);
     public static readonly EntityColumn BillingTermsEntityColumn = new EntityColumn(typeof(Customer), "BillingTerms", typeof(string), false);
     public static readonly EntityColumn CityEntityColumn = new EntityColumn(typeof(Customer), "City", typeof(string), false);
     public static readonly EntityColumn CompanyEntityColumn = new EntityColumn(typeof(Customer), "Company", typeof(string), false);
@@ -41,6 +42,8 @@ namespace Model
     public static readonly EntityColumn FullNameEntityColumn = new EntityColumn(typeof(Customer), "FullName", typeof(string), false);
     public static readonly EntityColumn GlobalDiscPercEntityColumn = new EntityColumn(typeof(Customer), "GlobalDiscPerc", typeof(decimal?), false);
     public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(Customer), "Inactive", typeof(bool?), false);
+    public static readonly EntityColumn InvGroupIdCreateEntityColumn = new EntityColumn(typeof(Customer), "InvGroupIdCreate", typeof(long?), false);
+    public static readonly EntityColumn InvGroupIdLastEntityColumn = new EntityColumn(typeof(Customer), "InvGroupIdLast", typeof(long?), false);
     public static readonly EntityColumn IsCatgDiscEntityColumn = new EntityColumn(typeof(Customer), "IsCatgDisc", typeof(bool), false);
     public static readonly EntityColumn IsGlobalDiscEntityColumn = new EntityColumn(typeof(Customer), "IsGlobalDisc", typeof(bool), false);
     public static readonly EntityColumn isSelectedEntityColumn = new EntityColumn(typeof(Customer), "isSelected", typeof(bool), false);

@@ -1,9 +1,9 @@
 using System;
-using System.Configuration;
-using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Rdb;
 using Model;
 using WindowsApplication2.Settings;
 
@@ -11,8 +11,9 @@ namespace WindowsApplication2.Helper_Classes
 {
     /// <summary>
     /// On-hand quantity changes made by the data server's stored procedure
-    /// procInvStoreQtyOnHandUpdate (which writes the quantity audit too), when the store has
-    /// chosen that way; otherwise the screens change InvStoreQuantity rows themselves.
+    /// procInvStoreQtyOnHandUpdate (which writes the quantity audit too), run through the
+    /// persistence manager, when the store has chosen that way; otherwise the screens change
+    /// InvStoreQuantity rows themselves.
     /// </summary>
     public static class cQtyUpdate
     {
@@ -42,7 +43,7 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>Changes an item's on-hand quantity in a store by pQtyChange (signed); pDocNum, pSource and this workstation go to the audit.</summary>
         public static bool UpdateQty(PersistenceManager pPersMgr, long pItemNum, long? pInvGroupId, long pQtyChange, string pDocNum, string pSource)
         {
-            return RunUpdate(pItemNum, cConvert.ToInt64(pInvGroupId), pQtyChange, xMainForm.mWkstName, pDocNum, pSource);
+            return RunUpdate(pPersMgr, pItemNum, cConvert.ToInt64(pInvGroupId), pQtyChange, xMainForm.mWkstName, pDocNum, pSource);
         }
 
         /// <summary>The same for a transfer line: its transfer number is the audit's document number.</summary>
@@ -51,26 +52,23 @@ namespace WindowsApplication2.Helper_Classes
             return UpdateQty(pPersMgr, pItemNum, pInvGroupId, pQtyChange, cConvert.ToString(pDetail.TransferNum), pSource);
         }
 
-        static bool RunUpdate(long pItemNum, long pInvGroupId, long pQtyChange, string pLocationId, string pDocNum, string pSource)
+        static bool RunUpdate(PersistenceManager pPersMgr, long pItemNum, long pInvGroupId, long pQtyChange, string pLocationId, string pDocNum, string pSource)
         {
             try
             {
-                using (SqlConnection connection = new SqlConnection(ConnectionString()))
-                using (SqlCommand command = new SqlCommand("dbo.procInvStoreQtyOnHandUpdate", connection))
-                {
-                    command.CommandType = CommandType.StoredProcedure;
-                    command.Parameters.AddWithValue("@pCompanyCode", cConvert.ToInt64(cCompany.CompanyCode));
-                    command.Parameters.AddWithValue("@pValueChange", pQtyChange);
-                    command.Parameters.AddWithValue("@pItemN", pItemNum);
-                    command.Parameters.AddWithValue("@pInvGroup", pInvGroupId);
-                    command.Parameters.AddWithValue("@locId", pLocationId ?? "");
-                    command.Parameters.AddWithValue("@pUserId", cConvert.ToInt64(CompanySettings.Default.CurrentEmployeeId));
-                    command.Parameters.AddWithValue("@source", pSource ?? "");
-                    command.Parameters.AddWithValue("@pProgName", CompanySettings.Default.ProgramName ?? "");
-                    command.Parameters.AddWithValue("@docNum", pDocNum ?? "");
-                    connection.Open();
-                    command.ExecuteNonQuery();
-                }
+                ParameterizedSql sql = new ParameterizedSql(
+                    "EXEC dbo.procInvStoreQtyOnHandUpdate @pCompanyCode = @pCompanyCode, @pValueChange = @pValueChange, @pItemN = @pItemN, " +
+                    "@pInvGroup = @pInvGroup, @locId = @locId, @pUserId = @pUserId, @source = @source, @pProgName = @pProgName, @docNum = @docNum",
+                    new SqlParameter("@pCompanyCode", cConvert.ToInt64(cCompany.CompanyCode)),
+                    new SqlParameter("@pValueChange", pQtyChange),
+                    new SqlParameter("@pItemN", pItemNum),
+                    new SqlParameter("@pInvGroup", pInvGroupId),
+                    new SqlParameter("@locId", pLocationId ?? ""),
+                    new SqlParameter("@pUserId", cConvert.ToInt64(CompanySettings.Default.CurrentEmployeeId)),
+                    new SqlParameter("@source", pSource ?? ""),
+                    new SqlParameter("@pProgName", CompanySettings.Default.ProgramName ?? ""),
+                    new SqlParameter("@docNum", pDocNum ?? ""));
+                pPersMgr.GetEntities<DynamicEntity>(new PassthruRdbQuery(cDynamicEntity.CreateType("QtyUpdate"), sql));
                 return true;
             }
             catch (Exception ex)
@@ -78,15 +76,6 @@ namespace WindowsApplication2.Helper_Classes
                 cDebug.log_ExMessage(ex, "cQtyUpdate.UpdateQty()");
                 return false;
             }
-        }
-
-        /// <summary>The data server's connection: RETAILSUITE_SQL, else the Default connection string.</summary>
-        static string ConnectionString()
-        {
-            string cs = Environment.GetEnvironmentVariable("RETAILSUITE_SQL");
-            if (String.IsNullOrEmpty(cs) && ConfigurationManager.ConnectionStrings["Default"] != null)
-                cs = ConfigurationManager.ConnectionStrings["Default"].ConnectionString;
-            return cs ?? "";
         }
     }
 }

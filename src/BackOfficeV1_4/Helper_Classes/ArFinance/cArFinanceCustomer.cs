@@ -227,7 +227,7 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
             sqlQuery += @"IF @count <= 0 BEGIN ";
             // The new audit Id is taken inside the same batch, just before the insert that uses
             // @nextId.
-            sqlQuery += @"DECLARE @nextId bigint EXEC procGetNextId @pName = 'ACCOUNTAUDIT', @pOutput = @nextId OUTPUT ";
+            sqlQuery += @"DECLARE @nextId bigint EXEC procNextIdGet @pName = 'ACCOUNTAUDIT', @pOutput = @nextId OUTPUT ";
             sqlQuery += @"INSERT INTO AccountAudit (" + sqlString1 + ") VALUES(" + sqlString2 + ") ";
             // The balance is set to the absolute valueNew worked out by the caller, not raised by
             // an increment, so the stored result depends on the balance that was read before

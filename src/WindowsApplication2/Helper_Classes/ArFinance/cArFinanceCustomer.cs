@@ -279,7 +279,7 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
                 "IF @count <= 0 BEGIN " +
                 // create the transaction
                 "DECLARE @nextId bigint " +
-                "EXEC procGetNextId @pName = 'ACCOUNTAUDIT', @pOutput = @nextId OUTPUT " +
+                "EXEC procNextIdGet @pName = 'ACCOUNTAUDIT', @pOutput = @nextId OUTPUT " +
                 "INSERT INTO AccountAudit (" + insertString + ") VALUES(" + valueString + ") " +
                 // update the credit balance
                 string.Format("UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate(), ", valueNew) +
