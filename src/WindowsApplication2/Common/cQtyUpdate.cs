@@ -11,9 +11,9 @@ namespace WindowsApplication2.Helper_Classes
 {
     /// <summary>
     /// On-hand quantity changes made by the data server's stored procedure
-    /// procInvStoreQtyOnHandUpdate (which writes the quantity audit too), run through the
-    /// persistence manager, when the store has chosen that way; otherwise the screens change
-    /// InvStoreQuantity rows themselves.
+    /// procInvStoreQtyOnHandUpdate (which writes the quantity audit too), run through a manager
+    /// with the settings of the one passed (so that a failure is this update's alone), when the
+    /// store has chosen that way; otherwise the screens change InvStoreQuantity rows themselves.
     /// </summary>
     public static class cQtyUpdate
     {
@@ -68,7 +68,7 @@ namespace WindowsApplication2.Helper_Classes
                     new SqlParameter("@source", pSource ?? ""),
                     new SqlParameter("@pProgName", CompanySettings.Default.ProgramName ?? ""),
                     new SqlParameter("@docNum", pDocNum ?? ""));
-                pPersMgr.GetEntities<DynamicEntity>(new PassthruRdbQuery(cDynamicEntity.CreateType("QtyUpdate"), sql));
+                new PersistenceManager(pPersMgr).GetEntities<DynamicEntity>(new PassthruRdbQuery(cDynamicEntity.CreateType("QtyUpdate"), sql));
                 return true;
             }
             catch (Exception ex)
