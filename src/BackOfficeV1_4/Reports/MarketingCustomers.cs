@@ -423,8 +423,9 @@ namespace BackOfficeV1_4.Reports
                 foreach (LoyaltyAudit audit in loyalty.LoyaltyAudits)
                 {
                     var  val = audit.ValueChange;
-                    // Only audit entries with a positive change are listed.
-                    if (val > 0)
+                    // Only audit entries with a positive change, in the period, at the chosen
+                    // stores' workstations are listed.
+                    if (val > 0 && audit.TimeStamp >= startDate && audit.TimeStamp <= endDate && locds.Contains(audit.LocationId))
                     {
                         var cust = new cLoyaltyHist(audit);
 

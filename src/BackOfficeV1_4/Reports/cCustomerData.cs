@@ -290,8 +290,9 @@ namespace BackOfficeV1_4.Reports
             SubTotal = pData.SubTotal;
             Tax = pData.Tax;
             Receipts = pData.Total;
+            ReceiptCount = 1;
 
-            Quantity = 0;
+            Quantity = pData.TotalRecQty ?? 0;
             // service header
             SONum = 0;
             SOSubtotal = 0;
@@ -400,6 +401,8 @@ namespace BackOfficeV1_4.Reports
             SubTotal = SubTotal + pData.SubTotalAdj;
             Tax = Tax + pData.Tax;
             Receipts = Receipts + pData.Total;
+            ReceiptCount += 1;
+            Quantity = Quantity + (pData.TotalRecQty ?? 0);
         }
 
         public void Update(SOHeader pData)

@@ -964,9 +964,9 @@ namespace BackOfficeV1_4.Reports
             {
                 // This runs after OnHand has been increased above, so the beginning quantity is
                 // current stock plus units sold. For example, 12 on hand and 8 sold gives 20.
-                // Calling this twice adds the running totals again, so it should be called once
-                // per item line.
-                BeginQty += (OnHand + Quantity);
+                // Each call sets it again from the running totals, so an item's stock rows of
+                // several stores give its whole stock plus its units sold.
+                BeginQty = (OnHand + Quantity);
                 // Initial markup is (price - average cost) / price, taken from the item record and
                 // not from sales. For example, price 10.00 and cost 6.00 give 0.40. A zero or
                 // missing price gives 0 rather than dividing by zero.

@@ -192,6 +192,7 @@ namespace BackOfficeV1_4.Reports
             cSalesComparisonReport.countTotal = cSalesComparisonReport.countTotal + receiptsView.Count;
             foreach (var rpViewsData in receiptsView)
             {
+                storeName = rpViewsData.StoreName;
                 receiptNum = cConvert.ToInt64(rpViewsData.ReceiptNum);
                 var receiptDateTime = cConvert.ToDateTime(rpViewsData.ReceiptDateTime); // ToDateTime
                 decimal CostSold;

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BackOfficeV1_4.Filters;
+using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.Reports;
+using IdeaBlade.Persistence;
+using Model;
+using Xunit;
+
+namespace Tests.BackOfficeV1_4.Reports
+{
+    /// <summary>
+    /// Report list loaders over two stores (Main Store, workstation R1; Mall Store, R2): the sales
+    /// comparison's last-year figures, best sellers over all stores and the loyalty history.
+    /// </summary>
+    [Collection("Screens")]
+    public class HeadOfficeReportTests
+    {
+        private static void Line(PersistenceManager pm, long id, string loc, long store, string name, long num, DateTime when, decimal qty, decimal ext)
+        {
+            _viewReceiptsView row = pm.CreateEntity<_viewReceiptsView>();
+            row.Id = id; row.CompanyCode = cCompany.CompanyCode; row.LocationId = loc; row.StoreNum = loc; row.InvGroupId = store; row.StoreName = name;
+            row.ReceiptNum = num; row.ReceiptType = 0; row.ReceiptDateTime = when; row.ItemNum = 101; row.Sku = "BOOT-T"; row.DepartmentCode = 10;
+            row.Quantity = qty; row.ExtPrice = ext; row.ExtPriceAdj = ext; row.Cost = 10m;
+            pm.AddEntity(row);
+        }
+
+        [Fact]
+        public void SalesComparisonPutsEachStoresLastYearUnderThatStore()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            DateTime lastYear = DateTime.Today.AddYears(-1).AddHours(10);
+            Line(pm, 1, "R1", 1, "Main Store", 1, lastYear, 1, 70m);
+            Line(pm, 2, "R1", 1, "Main Store", 2, lastYear, 1, 50m);
+            Line(pm, 3, "R2", 2, "Mall Store", 1, lastYear, 2, 30m);
+
+            var rows = cSalesComparisonReport.RunReport(pm, new cDateRange(DateTime.Today, DateTime.Today) { InvGroupIds = new List<long> { 1, 2 } });
+
+            var main = rows.Single(r => r.StoreName == "Main Store");
+            var mall = rows.Single(r => r.StoreName == "Mall Store");
+            Assert.Equal(120m, main.WTDTotalLY);
+            Assert.Equal(2, main.WTDReceiptCountLY);
+            Assert.Equal(30m, mall.WTDTotalLY);
+            Assert.Equal(2m, mall.WTDQtyCountLY);
+        }
+
+        [Fact]
+        public void BestSellersOverAllStoresBeginWithTheWholeStockPlusTheUnitsSold()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Line(pm, 1, "R1", 1, "Main Store", 1, new DateTime(2024, 5, 2, 10, 0, 0), 2, 40m);
+            Line(pm, 2, "R2", 2, "Mall Store", 1, new DateTime(2024, 5, 3, 10, 0, 0), 1, 20m);
+            foreach (var (id, store, name, onHand) in new[] { (1L, 1L, "Main Store", 10L), (2L, 2L, "Mall Store", 4L) })
+            {
+                InvStoreQuantity qty = pm.CreateEntity<InvStoreQuantity>();
+                qty.Id = id; qty.ItemNum = 101; qty.InvGroupId = store; qty.StoreName = name; qty.LocationOHQty = onHand; qty.Inactive = false;
+                qty.CompanyCode = cCompany.CompanyCode; qty.LastSold = new DateTime(2024, 5, 3);
+                pm.AddEntity(qty);
+            }
+
+            var data = cBestSellersReport.RunReport(pm, new cFilters(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1, 2 } }, false);
+
+            var boot = Assert.Single(data.mSalesByItem);
+            Assert.Equal(3m, boot.Quantity);
+            Assert.Equal(14m, boot.OnHand);
+            Assert.Equal(17m, boot.BeginQty);
+        }
+
+        [Fact]
+        public void LoyaltyHistoryListsOnlyThePeriodsEntriesOfTheChosenStores()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Loyalty card = pm.CreateEntity<Loyalty>();
+            card.Id = 1; card.LookupId = "L-31"; card.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(card);
+            int id = 0;
+            foreach (var (loc, store, doc, when, change) in new[] { ("R1", 1L, "MAIN-1", new DateTime(2024, 5, 2), 5L), ("R2", 2L, "MALL-1", new DateTime(2024, 5, 3), 7L), ("R1", 1L, "MAIN-0", new DateTime(2024, 3, 2), 4L) })
+            {
+                LoyaltyAudit audit = pm.CreateEntity<LoyaltyAudit>();
+                audit.Id = ++id; audit.LoyaltyId = 1; audit.LocationId = loc; audit.InvGroupId = store; audit.DocNumFull = doc; audit.TimeStamp = when;
+                audit.ValueOld = 10L; audit.ValueNew = 10L + change; audit.ValueChange = change;
+                pm.AddEntity(audit);
+            }
+
+            var rows = cLoyaltyHistReport.RunReport(pm, new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } });
+
+            var entry = Assert.Single(rows);
+            Assert.Equal("MAIN-1", entry.DocNum);
+            Assert.Equal(5m, entry.Earned);
+        }
+    }
+}
