@@ -68,7 +68,7 @@ namespace BackOfficeV1_4.Filters
 
     /// <summary>
     /// Full report filter set. Lists start empty, strings start as "", and the Result defaults to
-    /// toReport.
+    /// cancel, so a dialog closed without a choice leaves the filters cancelled.
     /// </summary>
     public class cFilters
     {
@@ -77,7 +77,7 @@ namespace BackOfficeV1_4.Filters
             StartDate = start;
             EndDate = end;
             InvGroupIds = new List<long>();
-            Result = ResultEnum.toReport;
+            Result = ResultEnum.cancel;
             LocationIds = new List<string>();
             StyleDescriptions = new List<string>();
             CatgCodes = new List<string>();
