@@ -191,7 +191,7 @@ namespace BackOfficeV1_4.InvForms
             if (cEmployee.IsSysAdmin)
             {
                 if (cCompany.IsOffline_Notify(Form1.mPersMgr)) return;
-                xInvDemoAdjust.ShowForm(Form1.mPersMgr);
+                xInvDemoQtyAdjust.ShowForm();
             }
         }
         #endregion
