@@ -249,7 +249,8 @@ namespace BackOfficeV1_4.Reports
         /// <summary>Sales by item, ordered by units sold: most first for top sellers, fewest first for bottom sellers.</summary>
         private void ShowSalesByItem(string title, cSalesTopData data, bool? mostFirst)
         {
-            if (data == null || data.dataFilters == null) return;
+            // a filter window cancelled or closed leaves the filters' Result at cancel: no preview
+            if (data == null || data.dataFilters == null || data.dataFilters.Result != ResultEnum.toReport) return;
             IEnumerable<cSalesByItem> rows = data.mSalesByItem ?? new List<cSalesByItem>();
             if (mostFirst == true) rows = rows.OrderByDescending(r => r.Quantity);
             if (mostFirst == false) rows = rows.OrderBy(r => r.Quantity);
