@@ -457,11 +457,12 @@ namespace DevExpress.XtraPrinting.Native
         }
     }
 
-    /// <summary>Prints pages through System.Drawing.Printing.</summary>
+    /// <summary>Prints pages through System.Drawing.Printing; where no printer is installed, writes them as a PDF file into the printouts folder.</summary>
     internal static class Printer
     {
         public static DialogResult Print(IList<Page> pages, string printerName, string title, bool dialog)
         {
+            if (PrinterSettings.InstalledPrinters.Count == 0) { Exporter.Pdf(pages, PrintoutFile(title), title); return DialogResult.OK; }
             using (var doc = new PrintDocument())
             {
                 doc.DocumentName = title ?? "Document";
@@ -484,6 +485,17 @@ namespace DevExpress.XtraPrinting.Native
                 doc.Print();
                 return DialogResult.OK;
             }
+        }
+
+        /// <summary>A new file in RetailSuite/Printouts under the user's application data, named after the document and the time.</summary>
+        static string PrintoutFile(string title)
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RetailSuite", "Printouts");
+            Directory.CreateDirectory(folder);
+            string name = string.Concat((string.IsNullOrWhiteSpace(title) ? "Document" : title).Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c)) + " " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+            string path = Path.Combine(folder, name + ".pdf");
+            for (int i = 2; File.Exists(path); i++) path = Path.Combine(folder, name + " (" + i + ").pdf");
+            return path;
         }
     }
 }
