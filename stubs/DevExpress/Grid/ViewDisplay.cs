@@ -33,6 +33,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellBeginEdit += OnCellBeginEdit;
             dgv.CellValidating += OnCellValidating;
             dgv.CurrentCellDirtyStateChanged += OnDirtyStateChanged;
+            dgv.CellContentClick += OnCellContentClick;
             dgv.EditingControlShowing += OnEditingControlShowing;
             dgv.Scroll += OnScroll;
             dgv.RowValidating += OnRowValidating;
@@ -60,6 +61,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CellBeginEdit -= OnCellBeginEdit;
             dgv.CellValidating -= OnCellValidating;
             dgv.CurrentCellDirtyStateChanged -= OnDirtyStateChanged;
+            dgv.CellContentClick -= OnCellContentClick;
             dgv.EditingControlShowing -= OnEditingControlShowing;
             dgv.Scroll -= OnScroll;
             dgv.RowValidating -= OnRowValidating;
@@ -93,8 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dgv.Columns.Clear();
                 foreach (var c in shown)
                 {
-                    var t = PropertyType(c);
-                    bool check = t == typeof(bool) || (c.ColumnEdit?.GetType().Name.Contains("CheckEdit") ?? false);
+                    bool check = IsCheck(c);
                     DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = false } : new DataGridViewTextBoxColumn();
                     dc.HeaderText = c.GetTextCaption(); dc.Name = c.Name; dc.Tag = c;
                     dc.Width = Math.Max(c.Width, Math.Max(c.MinWidth, 20)); dc.MinimumWidth = Math.Max(2, c.MinWidth);
@@ -114,8 +115,13 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { syncing = false; }
         }
 
+        /// <summary>A column of true/false values (or with a check editor) shows check boxes.</summary>
+        bool IsCheck(GridColumn c) { return PropertyType(c) == typeof(bool) || (c.ColumnEdit?.GetType().Name.Contains("CheckEdit") ?? false); }
+
         void SyncGrid()
         {
+            // the columns were made before their fields were known (a list or field name given later): made again
+            if (dgv != null && shown.Where((c, i) => i < dgv.ColumnCount && IsCheck(c) != dgv.Columns[i] is DataGridViewCheckBoxColumn).Any()) BuildGridColumns();
             if (GridControl != null && isMain)
             {
                 GridControl.footer.Visible = Columns.Any(c => c.Summary.Any(s => s.SummaryType != DevExpress.Data.SummaryItemType.None));
@@ -264,6 +270,10 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnDirtyStateChanged(object s, EventArgs e)
         {   // a check box writes its value at once
             if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+        void OnCellContentClick(object s, DataGridViewCellEventArgs e)
+        {   // Mono ticks a check box without marking its cell dirty: the click ends the edit, which writes the value
+            if (dgv.CurrentCell is DataGridViewCheckBoxCell && dgv.IsCurrentCellInEditMode) dgv.EndEdit();
         }
         void OnScroll(object s, ScrollEventArgs e) { CloseInplaceEditor(true); }
         void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs e) { if (HandleOf(dgv.CurrentCell.RowIndex) >= 0) ShownEditor?.Invoke(this, EventArgs.Empty); }
