@@ -95,7 +95,17 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public bool IsLoading => !IsHandleCreated;
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // a form shown without an owner is centred over the window it opened from, as on Windows (Mono leaves it at the screen's top left)
+            if (StartPosition != FormStartPosition.CenterParent || Owner != null || !TopLevel || IsMdiChild) return;
+            Form over = ActiveForm != null && ActiveForm != this && ActiveForm.Visible ? ActiveForm : null;
+            if (over == null) foreach (Form f in Application.OpenForms) if (f != this && f.Visible) over = f;   // else the last one opened
+            if (over != null) Location = new Point(over.Left + (over.Width - Width) / 2, over.Top + (over.Height - Height) / 2);
+        }
     }
+
 
     public class XtraUserControl : UserControl, ISupportLookAndFeel
     {
