@@ -72,8 +72,8 @@ namespace BackOfficeV1_4.InvForms
                 lookup.Properties.NullText = "[Select a store]";
             }
             var labelComment = new LabelControl { Text = "Comment", Location = new Point(12, 68) };
-            memoComment.Location = new Point(60, 65);
-            memoComment.Size = new Size(450, 40);
+            memoComment.Location = new Point(70, 65);
+            memoComment.Size = new Size(440, 40);
 
             var labelSku = new LabelControl { Text = "SKU / Barcode", Location = new Point(12, 118) };
             textSku.Location = new Point(100, 115);

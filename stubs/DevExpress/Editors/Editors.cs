@@ -106,7 +106,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-
     public class XtraUserControl : UserControl, ISupportLookAndFeel
     {
         public XtraUserControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
@@ -286,18 +285,22 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
-        // Fonts under Mono run wider than the designer's, so an auto-sized label can grow over the edit beside it:
-        // it goes behind any input that it overlaps, so that it never covers one.
+        // Fonts under Mono run wider than the designer's (and forms scale with them), so an auto-sized label can grow over
+        // the edit beside it, or a transparent tile bar over it: it goes behind any input that it overlaps, so that it never
+        // covers one, and in front of a transparent tile bar, which hid its text.
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             if (!AutoSize || Dock != DockStyle.None || Parent == null) return;
             var siblings = Parent.Controls;
-            int mine = siblings.GetChildIndex(this), behind = mine;
+            int mine = siblings.GetChildIndex(this), behind = mine, front = mine;
             foreach (Control c in siblings)
                 if (c != this && c.Visible && (c is BaseEdit || c is ButtonBase || c is TextBoxBase || c is ListControl) && c.Bounds.IntersectsWith(Bounds))
                     behind = Math.Max(behind, siblings.GetChildIndex(c));
+                else if (c != this && c.Visible && c is TileControl && c.BackColor == Color.Transparent && c.Bounds.IntersectsWith(Bounds))
+                    front = Math.Min(front, siblings.GetChildIndex(c));
             if (behind > mine) siblings.SetChildIndex(this, behind);
+            else if (front < mine) siblings.SetChildIndex(this, front);
         }
         protected override void OnClick(EventArgs e)
         {
@@ -1204,6 +1207,20 @@ namespace DevExpress.XtraEditors
             set => EditValue = Properties.GetValueByState(value);
         }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
+        // Fonts under Mono run wider than the designer's: a check edit too narrow to show its caption on one line grows.
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (InplaceType || Dock != DockStyle.None || string.IsNullOrEmpty(Properties.Caption) || !(InnerControl is ButtonBase b)) return;
+            using (var fit = (ButtonBase)Activator.CreateInstance(b.GetType()))
+            {
+                fit.Text = b.Text; fit.Font = b.Font; fit.AutoSize = true;
+                int more = fit.PreferredSize.Width - Width;
+                if (more <= 0) return;
+                if ((Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == AnchorStyles.Right) Left -= more;   // one kept to the right grows to the left
+                Width += more;
+            }
+        }
         protected override void OnEditValueChanged()
         {
             ShowState();
