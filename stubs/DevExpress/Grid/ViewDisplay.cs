@@ -154,7 +154,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColAt(e.ColumnIndex); if (c == null) return;
             int h = HandleOf(e.RowIndex);
-            if (h == GridControl.AutoFilterRowHandle) { e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(c.FilterInfo.Value is bool b && b) : Convert.ToString(c.FilterInfo.Value); return; }
+            if (h == GridControl.AutoFilterRowHandle) { e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(Convert.ToString(c.FilterInfo.Value) == bool.TrueString) : Convert.ToString(c.FilterInfo.Value); return; }
             if (h == GridControl.NewItemRowHandle) { e.Value = dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)false : null; return; }
             if (h < 0) { e.Value = e.ColumnIndex == 0 ? GetGroupRowDisplayText(h) : null; return; }
             var v = Norm(GetRowCellValue(h, c));
@@ -166,7 +166,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColAt(e.ColumnIndex); if (c == null) return;
             int h = HandleOf(e.RowIndex);
-            if (h == GridControl.AutoFilterRowHandle || h == GridControl.NewItemRowHandle) { e.CellStyle.BackColor = Color.FromArgb(240, 240, 255); return; }
+            if (h == GridControl.AutoFilterRowHandle) { e.CellStyle.BackColor = e.CellStyle.SelectionBackColor = dgv.ColumnHeadersDefaultCellStyle.BackColor; e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor; return; }
+            if (h == GridControl.NewItemRowHandle) { e.CellStyle.BackColor = Color.FromArgb(240, 240, 255); return; }
             if (h < 0) { e.CellStyle.BackColor = Color.FromArgb(230, 230, 230); e.CellStyle.Font = new Font(dgv.Font, FontStyle.Bold); e.CellStyle.WrapMode = DataGridViewTriState.False; return; }
             if (!(dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(dgv.IsCurrentCellInEditMode && dgv.CurrentCell.RowIndex == e.RowIndex && dgv.CurrentCell.ColumnIndex == e.ColumnIndex))
             { e.Value = CellText(h, c, e.Value, GetDataSourceRowIndex(h)); e.FormattingApplied = true; }
@@ -296,7 +297,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColAt(e.ColumnIndex); if (c == null) return;
             int h = HandleOf(e.RowIndex);
-            if (h == GridControl.AutoFilterRowHandle) { SetAutoFilter(c, e.Value); return; }
+            // the filter (which rebuilds the rows) is set once the grid has left the cell: Mono fails moving into a row rebuilt meanwhile
+            if (h == GridControl.AutoFilterRowHandle) { var text = e.Value; BeginInvoke(() => SetAutoFilter(c, text)); return; }
             if (h < 0 && h != GridControl.NewItemRowHandle) return;
             var v = ParseEdit(c, e.Value);
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(h, c, v));
@@ -386,10 +388,24 @@ namespace DevExpress.XtraGrid.Views.Base
             var r = new Rectangle(e.RowBounds.X + left + 4 + 12 * GetRowLevel(h), e.RowBounds.Y, e.RowBounds.Width - left - 4, e.RowBounds.Height);
             using (var f = new Font(dgv.Font, FontStyle.Bold)) TextRenderer.DrawText(e.Graphics, (IsExpanded(h) ? "[-]  " : "[+]  ") + GetGroupRowDisplayText(h), f, r, Color.Black, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
         }
+        /// <summary>The auto-filter row reads as a line of the column headers, not as an empty first row: header colours,
+        /// a funnel in its indicator, and no tick in a check column that filters nothing.</summary>
+        void PaintAutoFilterCell(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.ColumnIndex >= 0 && !(dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && ColAt(e.ColumnIndex)?.FilterInfo.Type == ColumnFilterType.None)) return;
+            e.PaintBackground(e.CellBounds, false);
+            if (e.ColumnIndex < 0)
+            {
+                int x = e.CellBounds.X + e.CellBounds.Width / 2, y = e.CellBounds.Y + e.CellBounds.Height / 2;
+                e.Graphics.FillPolygon(Brushes.DimGray, new[] { new Point(x - 5, y - 4), new Point(x + 5, y - 4), new Point(x + 1, y), new Point(x + 1, y + 4), new Point(x - 1, y + 4), new Point(x - 1, y) });
+            }
+            e.Handled = true;
+        }
         void OnCellPainting(object s, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex < 0) return;
             int h = HandleOf(e.RowIndex);
+            if (h == GridControl.AutoFilterRowHandle) { PaintAutoFilterCell(e); return; }
             if (e.ColumnIndex < 0) return;
             if (h < 0 && h != GridControl.AutoFilterRowHandle && h != GridControl.InvalidRowHandle && h != GridControl.NewItemRowHandle)
             {   // a group row: its text spans the row (drawn after the row's cells)
