@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using AppHelper;
 using Model;
 using BackOfficeV1_4.Helper_Classes;
@@ -292,7 +293,8 @@ namespace BackOfficeV1_4.Reports
             Receipts = pData.Total;
             ReceiptCount = 1;
 
-            Quantity = pData.TotalRecQty ?? 0;
+            // the receipt's items, from its lines (a register leaves the header's item count empty)
+            Quantity = pData.ReceiptDetails.Sum(d => d.Quantity ?? 0);
             // service header
             SONum = 0;
             SOSubtotal = 0;
@@ -402,7 +404,7 @@ namespace BackOfficeV1_4.Reports
             Tax = Tax + pData.Tax;
             Receipts = Receipts + pData.Total;
             ReceiptCount += 1;
-            Quantity = Quantity + (pData.TotalRecQty ?? 0);
+            Quantity = Quantity + pData.ReceiptDetails.Sum(d => d.Quantity ?? 0);
         }
 
         public void Update(SOHeader pData)

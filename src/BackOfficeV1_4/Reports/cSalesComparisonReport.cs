@@ -185,6 +185,7 @@ namespace BackOfficeV1_4.Reports
 
             long receiptNumTemp = 0;
             long receiptNum = 0;
+            string locationTemp = null;
 
             cSalesComparisonReport.count = 0;
             // The receipt rows are added to the count already set from wkstMonthlyTotalLYTD, so
@@ -193,6 +194,9 @@ namespace BackOfficeV1_4.Reports
             foreach (var rpViewsData in receiptsView)
             {
                 storeName = rpViewsData.StoreName;
+                // another workstation's receipt may carry the same number as the row before
+                if (locationTemp != rpViewsData.LocationId) receiptNumTemp = 0;
+                locationTemp = rpViewsData.LocationId;
                 receiptNum = cConvert.ToInt64(rpViewsData.ReceiptNum);
                 var receiptDateTime = cConvert.ToDateTime(rpViewsData.ReceiptDateTime); // ToDateTime
                 decimal CostSold;

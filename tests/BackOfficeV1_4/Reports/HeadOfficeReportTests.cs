@@ -33,7 +33,7 @@ namespace Tests.BackOfficeV1_4.Reports
             DateTime lastYear = DateTime.Today.AddYears(-1).AddHours(10);
             Line(pm, 1, "R1", 1, "Main Store", 1, lastYear, 1, 70m);
             Line(pm, 2, "R1", 1, "Main Store", 2, lastYear, 1, 50m);
-            Line(pm, 3, "R2", 2, "Mall Store", 1, lastYear, 2, 30m);
+            Line(pm, 3, "R2", 2, "Mall Store", 2, lastYear, 2, 30m);     // the same number as the row before, at another workstation
 
             var rows = cSalesComparisonReport.RunReport(pm, new cDateRange(DateTime.Today, DateTime.Today) { InvGroupIds = new List<long> { 1, 2 } });
 
@@ -42,6 +42,7 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Equal(120m, main.WTDTotalLY);
             Assert.Equal(2, main.WTDReceiptCountLY);
             Assert.Equal(30m, mall.WTDTotalLY);
+            Assert.Equal(1, mall.WTDReceiptCountLY);
             Assert.Equal(2m, mall.WTDQtyCountLY);
         }
 

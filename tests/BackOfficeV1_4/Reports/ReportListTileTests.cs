@@ -204,6 +204,13 @@ namespace Tests.BackOfficeV1_4.Reports
                 header.SubTotal = total; header.Total = total; header.Tax = 0m; header.CompanyCode = cCompany.CompanyCode;
                 pm.AddEntity(header);
             }
+            // the first receipt's lines, as a register writes them (its header holds no item count)
+            foreach (var (lineId, qty) in new[] { (11L, 2m), (12L, 3m) })
+            {
+                ReceiptDetail line = pm.CreateEntity<ReceiptDetail>();
+                line.Id = lineId; line.LocationId = "R1"; line.ReceiptNum = 1; line.Quantity = qty; line.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(line);
+            }
             SOHeader order = pm.CreateEntity<SOHeader>();
             order.Id = 501; order.SONum = 1; order.SoNumFull = "MAIN-SO1"; order.LocationId = "R1"; order.CustomerCode = 31; order.CustomerName = "Ann Lee";
             order.OrderDate = new DateTime(2024, 5, 11); order.Total = 216m; order.TotalDeposits = 50m; order.CompanyCode = cCompany.CompanyCode;
@@ -216,6 +223,8 @@ namespace Tests.BackOfficeV1_4.Reports
             foreach (var receipt in new[] { "MAIN-1", "MALL-5", "MAIN-2" })
                 Assert.Single(lines, l => l.Contains("," + receipt + ","));
             Assert.Single(lines, l => (l + ",").Contains(",216.00,"));    // the order's total
+            // the first receipt's row counts it once with its 5 items
+            Assert.Contains(",MAIN-1,Main Store,R1,123.00,0.00,123.00,1.00,5.00,", string.Join(",", lines.Select(l => l.Trim())));
             // Ann's receipts and her order come before Bob's receipt
             Assert.True(Array.FindIndex(lines, l => l.Contains(",MALL-5,")) < Array.FindIndex(lines, l => l.Contains(",MAIN-2,")));
         }
