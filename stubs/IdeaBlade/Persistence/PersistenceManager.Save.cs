@@ -244,7 +244,7 @@ namespace IdeaBlade.Persistence
       if (h != null) h(this, e);
     }
 
-    /// <summary>Takes entities out of the cache (their unsaved changes with them).</summary>
+    /// <summary>Takes entities out of the cache (their unsaved changes with them); a relation that named them is read again.</summary>
     public void RemoveEntities(System.Collections.IEnumerable entities)
     {
       if (entities == null) return;
@@ -257,6 +257,7 @@ namespace IdeaBlade.Persistence
       if (entity.RowState == DataRowState.Detached) return;
       if (entity.RowState == DataRowState.Deleted) entity.RejectChanges();
       entity.Table.Rows.Remove(entity);
+      mFetchedRelations.Clear();
     }
 
     public void RemoveUnchangedEntities()
