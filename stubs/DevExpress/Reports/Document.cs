@@ -324,6 +324,9 @@ namespace DevExpress.XtraPrinting.Native
             PdfFonts.Install();
             var doc = new PdfSharp.Pdf.PdfDocument();
             if (!string.IsNullOrEmpty(title)) doc.Info.Title = title;
+            // PDFsharp's deflate leaves off the zlib stream's Adler-32 checksum, which readers report as broken data: pages and fonts
+            // are written uncompressed, and the images (compressed as they are added) get their checksum before the file is saved
+            doc.Options.NoCompression = true; doc.Options.CompressContentStreams = false;
             const double k = 0.72; // hundredths of an inch to points (fonts too are sized in hundredths of an inch, as the page is drawn)
             var fonts = new Dictionary<Font, PdfSharp.Drawing.XFont>();
             Func<Font, PdfSharp.Drawing.XFont> xfont = f =>
@@ -373,9 +376,12 @@ namespace DevExpress.XtraPrinting.Native
                     }
                 }
             }
+            foreach (var o in doc.Internals.GetAllObjects().OfType<PdfSharp.Pdf.PdfDictionary>().Where(o => o.Stream != null && o.Elements.GetName("/Filter") == "/FlateDecode"))
+                o.Stream.Value = o.Stream.Value.Concat(Adler32(o.Stream.UnfilteredValue)).ToArray(); // images, compressed as they were added
             doc.Save(stream, false);
         }
         static PdfSharp.Drawing.XColor XC(Color c) { return PdfSharp.Drawing.XColor.FromArgb(c.A, c.R, c.G, c.B); }
+        static byte[] Adler32(byte[] data) { uint a = 1, b = 0; foreach (byte x in data) { a = (a + x) % 65521; b = (b + a) % 65521; } return new[] { (byte)(b >> 8), (byte)b, (byte)(a >> 8), (byte)a }; }
 
         static void PdfText(PdfSharp.Drawing.XGraphics g, Brick b, RectangleF r, PdfSharp.Drawing.XFont f)
         {
