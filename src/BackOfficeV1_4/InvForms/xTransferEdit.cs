@@ -84,6 +84,7 @@ namespace BackOfficeV1_4.InvForms
             buttonAddItem.Click += (s, e) => AddItem();
             buttonRemoveItem.Text = "Remove Item";
             buttonRemoveItem.Location = new Point(351, 113);
+            buttonRemoveItem.Size = new Size(90, 23);
             buttonRemoveItem.Click += buttonRemoveItem_Click;
 
             mDetailGC.MainView = mDetailGV;
