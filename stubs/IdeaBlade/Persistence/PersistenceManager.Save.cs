@@ -226,8 +226,10 @@ namespace IdeaBlade.Persistence
         if (target == null)
           return "Concurrency violation: the " + cache.TableName + " row (" + string.Join(", ", key) + ") is no longer in the data source.";
       }
+      // A changed row writes the columns it changed, as an UPDATE of them: what SQL text wrote to its other columns stays.
       foreach (DataColumn c in cache.Columns)
-        target[c.ColumnName] = e[c];
+        if (e.RowState == DataRowState.Added || !Equals(e[c], e[c, DataRowVersion.Original]))
+          target[c.ColumnName] = e[c];
       if (target.RowState == DataRowState.Detached) st.Rows.Add(target);
       return null;
     }

@@ -11,13 +11,15 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
+using Tests.BackOfficeV1_4.Helpers;
 using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Screens
 {
     /// <summary>
     /// The customer screen the customer list's Edit opens: an existing customer (one with no
-    /// running totals yet) opens with its fields, Edit unlocks them and Save keeps the change.
+    /// running totals yet) opens with its fields, Edit unlocks them and Save keeps the change;
+    /// "allow finance charges" (written with SQL text before the customer is saved) stays on.
     /// </summary>
     [Collection("Screens")]
     public class CustomerEditTests
@@ -59,6 +61,33 @@ namespace Tests.BackOfficeV1_4.Screens
 
             Customer saved = new PersistenceManager(true).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(x => x.CustomerCode == code);
             Assert.Equal("Robert", saved.FirstName);
+        }
+
+        [Fact]
+        public void AllowingFinanceChargesStaysOnAfterTheCustomerIsSaved()
+        {
+            long code = DateTime.UtcNow.Ticks / 10000 % 1000000000 + 1;
+            HeadOfficeCompany.With(pm =>
+            {
+                Customer customer = pm.CreateEntity<Customer>();
+                customer.CustomerCode = code; customer.FirstName = "Ann"; customer.CompanyCode = 1;
+                pm.AddEntity(customer);
+                Assert.True(pm.SaveChanges().Ok);
+                Employee admin = pm.CreateEntity<Employee>(); admin.EmployeeId = 79; admin.CompanyCode = 1; admin.IsSysadmin = true;
+                cEmployee.currentUser = admin;
+
+                using (var screen = new xCustEdit(customer))
+                {
+                    screen.Show();
+                    Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                    Field<CheckEdit>(screen, "checkAllowFinanceCharges").Checked = true;
+                    Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                    screen.Close();
+                }
+            });
+
+            Customer saved = new PersistenceManager(true).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(x => x.CustomerCode == code);
+            Assert.Equal(true, saved["ArFinanceAllowed"]);
         }
     }
 }
