@@ -323,7 +323,8 @@ namespace BackOfficeV1_4.Vouchers.Forms
 
                 // No sync is started here, and the next sync replaces the whole list from the
                 // service.
-                _voucherTypes.Add(resp);
+                if (d == DialogResult.OK)
+                    _voucherTypes.Add(resp);
                 _ucVoucherTypes.UpdateCache(_voucherTypes?.ToList());
             }
         }
