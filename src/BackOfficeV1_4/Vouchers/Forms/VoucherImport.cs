@@ -323,8 +323,7 @@ namespace BackOfficeV1_4.Vouchers.Forms
 
                 // No sync is started here, and the next sync replaces the whole list from the
                 // service.
-                if (d == DialogResult.OK)
-                    _voucherTypes.Add(resp);
+                _voucherTypes.Add(resp);
                 _ucVoucherTypes.UpdateCache(_voucherTypes?.ToList());
             }
         }

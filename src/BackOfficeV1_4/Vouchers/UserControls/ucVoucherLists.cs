@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -35,7 +36,8 @@ namespace BackOfficeV1_4.Vouchers.UserControls
         public void UpdateCache(List<T> items)
         {
             if (InvokeRequired) { BeginInvoke(new MethodInvoker(() => UpdateCache(items))); return; }
-            mGC.DataSource = items ?? new List<T>();
+            // A dialog that made nothing hands back null, which is no row.
+            mGC.DataSource = items?.Where(i => i != null).ToList() ?? new List<T>();
             mGC.RefreshDataSource();
         }
     }
