@@ -169,11 +169,11 @@ namespace IdeaBlade.Persistence
         var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         IDbDataParameter[] parameters = query.ParameterizedSql == null ? new IDbDataParameter[0] : query.ParameterizedSql.Parameters;
         foreach (IDbDataParameter p in parameters)
-          vars[p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName] = p.Value is DBNull ? null : p.Value;
+          vars[SqlEngine.VarName(p.ParameterName)] = p.Value is DBNull ? null : p.Value;
         result = SqlEngine.Run(Store, query.SqlText, vars).Rows;
         foreach (IDbDataParameter p in parameters)
           if (p.Direction != ParameterDirection.Input)
-            p.Value = vars[p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName] ?? DBNull.Value;
+            p.Value = vars[SqlEngine.VarName(p.ParameterName)] ?? DBNull.Value;
       }
       catch (Exception ex)
       {

@@ -37,7 +37,7 @@ namespace IdeaBlade.Persistence.Rdb
       for (int i = 0; i + 1 < (nameValues ?? new object[0]).Length; i += 2)
       {
         string name = (string)nameValues[i];
-        vars[name.StartsWith("@") ? name : "@" + name] = nameValues[i + 1];
+        vars[SqlEngine.VarName(name)] = nameValues[i + 1];
       }
       return SqlEngine.Run(EntityStore.Current, sql, vars);
     }
@@ -561,6 +561,12 @@ namespace IdeaBlade.Persistence.Rdb
       foreach (KeyValuePair<string, string> o in outputs) mVars[o.Value] = values[o.Key];
     }
 
+    /// <summary>A parameter's name as the text names its variable: with its leading @.</summary>
+    internal static string VarName(string name)
+    {
+      return name.StartsWith("@") ? name : "@" + name;
+    }
+
     object VarValue(string name)
     {
       object v;
@@ -784,10 +790,7 @@ namespace IdeaBlade.Persistence.Rdb
       for (int i = from; i < to; i++)
       {
         if (t[i].Kind != SqlTokKind.Var || t[i].Text.StartsWith("@@") || !bound.Add(t[i].Text)) continue;
-        object v;
-        if (!mVars.TryGetValue(t[i].Text, out v))
-          throw new StoreSqlException("Must declare the scalar variable \"" + t[i].Text + "\".", null);
-        cmd.Parameters.AddWithValue(t[i].Text, ToSqlite(v));
+        cmd.Parameters.AddWithValue(t[i].Text, ToSqlite(VarValue(t[i].Text)));
       }
       return cmd;
     }
