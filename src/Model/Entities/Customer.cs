@@ -1,4 +1,5 @@
-// The Customer entity: its constructor; columns and navigation are on its data row.
+// The Customer entity: its constructor, and the "Last, First" name that the data server computes from the
+// customer's own last and first name; other columns and navigation are on its data row.
 using System;
 using System.Data;
 using IdeaBlade.Persistence;
@@ -12,5 +13,7 @@ namespace Model
       : base(rowBuilder)
     {
     }
+
+    public override string Last_FirstName { get { return LastName + ", " + FirstName; } }
   }
 }
