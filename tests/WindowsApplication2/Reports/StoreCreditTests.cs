@@ -17,7 +17,7 @@ namespace Tests.WindowsApplication2.Reports
         {
             PersistenceManager pm = new PersistenceManager(false);
             Customer customer = pm.CreateEntity<Customer>();
-            customer.CustomerCode = 9; customer.Last_FirstName = "Doe, Pat";
+            customer.CustomerCode = 9; customer.LastName = "Doe"; customer.FirstName = "Pat";
             pm.AddEntity(customer);
             ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
             header.Id = 1; header.LocationId = "L1"; header.ReceiptNum = 1042; header.WkstName = "POS1 ";

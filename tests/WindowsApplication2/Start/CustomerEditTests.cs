@@ -1,8 +1,13 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.User_Controls;
 using Xunit;
 using static Tests.FormAccess;
 
@@ -10,7 +15,8 @@ namespace Tests.WindowsApplication2.Start
 {
     /// <summary>
     /// The customer screen opens on the customer picked in the list and shows its fields; adding a
-    /// customer with an id another customer of the company has is refused with a message and nothing is saved.
+    /// customer with an id another customer of the company has is refused with a message and nothing is saved;
+    /// a customer added on it is named "Last, First" in the QuickBooks account list.
     /// </summary>
     [Collection("Screens")]
     public class CustomerEditTests
@@ -75,6 +81,47 @@ namespace Tests.WindowsApplication2.Start
                     form.Close();
                 }
                 Assert.Single(new PersistenceManager(true).GetEntities<Customer>(), c => c.CompanyCode == n);
+            }
+            finally
+            {
+                xMainForm.mPersMgr = saved;
+                CommonUser.CurrentUser = null;
+            }
+        }
+
+        [Fact]
+        public void AddedCustomerIsNamedLastFirstInTheQuickBooksAccountList()
+        {
+            long n = System.DateTime.UtcNow.Ticks / 10000 % 100000000 + 500000000;
+            PersistenceManager saved = xMainForm.mPersMgr;
+            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+            try
+            {
+                // The employee stays out of the data store (the screen saves all that its manager has added).
+                Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n;
+                CommonUser.CurrentUser = emp;
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
+                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
+
+                using (var form = new xCustomerEdit(pm, true))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Field<Control>(form, "mCustomerId_TE").Text = "D" + n;
+                    Field<Control>(form, "mFirstName_TE").Text = "Dee";
+                    Field<Control>(form, "mLastName_TE").Text = "New";
+                    Field<global::DevExpress.XtraEditors.CheckEdit>(form, "mAllowOnAccount_CE").Checked = true;
+                    Assert.False(ShowsAMessage(() => Invoke(form, "mSaveButton_Click")));
+                }
+
+                // Customer List, Import Acc Nums from QB: QuickBooks' customers follow the "[No Account]" choice.
+                var quickBooks = new ArrayList { new cQBCustomer { AccountNumber = "[No Account]" }, new cQBCustomer { Name = "New, Dee", AccountNumber = "QB-7" } };
+                using (var list = new xCustomerQBImport(new PersistenceManager(true), quickBooks))
+                {
+                    xCustomerQBImport.cAssignRow row = Field<List<xCustomerQBImport.cAssignRow>>(list, "mRows").Single();
+                    Assert.Equal("New, Dee", row.Name);
+                    Assert.Equal("QB-7", row.AccountNumber);
+                }
             }
             finally
             {
