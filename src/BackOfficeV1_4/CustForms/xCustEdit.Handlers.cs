@@ -34,6 +34,9 @@ namespace BackOfficeV1_4.CustForms
             foreach (DevExpress.XtraTab.XtraTabPage page in new[] { tabGeneral, tabSettings, tabAddresses })
                 foreach (Control c in page.Controls)
                     if (!(c is LabelControl)) c.Enabled = enabled;
+            // The designer leaves the finance check (in a panel of the settings tab) disabled. Save
+            // writes it with SQL to the customer's saved row, so a new customer gets it once saved.
+            checkAllowFinanceCharges.Enabled = enabled && mCustomer.RowState != System.Data.DataRowState.Added;
             buttonEditSave.Text = enabled ? "Save" : "Edit";
         }
 

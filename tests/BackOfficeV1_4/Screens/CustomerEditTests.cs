@@ -19,7 +19,8 @@ namespace Tests.BackOfficeV1_4.Screens
     /// <summary>
     /// The customer screen the customer list's Edit opens: an existing customer (one with no
     /// running totals yet) opens with its fields, Edit unlocks them and Save keeps the change;
-    /// "allow finance charges" (written with SQL text before the customer is saved) stays on.
+    /// "allow finance charges" is ticked in Edit (written with SQL text before the customer is
+    /// saved, with the AR first date) and unticked again.
     /// </summary>
     [Collection("Screens")]
     public class CustomerEditTests
@@ -64,30 +65,49 @@ namespace Tests.BackOfficeV1_4.Screens
         }
 
         [Fact]
-        public void AllowingFinanceChargesStaysOnAfterTheCustomerIsSaved()
+        public void FinanceChargesAreAllowedInEditAndClearedAgain()
         {
             long code = DateTime.UtcNow.Ticks / 10000 % 1000000000 + 1;
-            HeadOfficeCompany.With(pm =>
+            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.TestSettings");
+            object testSettings = settings.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            settings.GetProperty("EnableArFinance").SetValue(testSettings, true);
+            Func<Customer> saved = () => new PersistenceManager(true).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(x => x.CustomerCode == code);
+            try
             {
-                Customer customer = pm.CreateEntity<Customer>();
-                customer.CustomerCode = code; customer.FirstName = "Ann"; customer.CompanyCode = 1;
-                pm.AddEntity(customer);
-                Assert.True(pm.SaveChanges().Ok);
-                Employee admin = pm.CreateEntity<Employee>(); admin.EmployeeId = 79; admin.CompanyCode = 1; admin.IsSysadmin = true;
-                cEmployee.currentUser = admin;
-
-                using (var screen = new xCustEdit(customer))
+                HeadOfficeCompany.With(pm =>
                 {
-                    screen.Show();
-                    Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
-                    Field<CheckEdit>(screen, "checkAllowFinanceCharges").Checked = true;
-                    Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
-                    screen.Close();
-                }
-            });
+                    Customer customer = pm.CreateEntity<Customer>();
+                    customer.CustomerCode = code; customer.FirstName = "Ann"; customer.CompanyCode = 1; customer.AllowOnAccount = true;
+                    pm.AddEntity(customer);
+                    AccountAudit charge = pm.CreateEntity<AccountAudit>();
+                    charge.Id = (int)code; charge.CustomerCode = code; charge.CompanyCode = 1; charge.TimeStamp = new DateTime(2024, 5, 2);
+                    pm.AddEntity(charge);
+                    Assert.True(pm.SaveChanges().Ok);
+                    Employee admin = pm.CreateEntity<Employee>(); admin.EmployeeId = 79; admin.CompanyCode = 1; admin.IsSysadmin = true;
+                    cEmployee.currentUser = admin;
 
-            Customer saved = new PersistenceManager(true).GetEntities<Customer>(QueryStrategy.DataSourceOnly).Single(x => x.CustomerCode == code);
-            Assert.Equal(true, saved["ArFinanceAllowed"]);
+                    // Each pass: Edit, click the check, Save; the check is off outside Edit.
+                    foreach (bool allow in new[] { true, false })
+                        using (var screen = new xCustEdit(customer))
+                        {
+                            screen.Show();
+                            CheckEdit check = Field<CheckEdit>(screen, "checkAllowFinanceCharges");
+                            Assert.Equal(!allow, check.Checked);
+                            Assert.False(check.Enabled);
+                            Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                            check.Toggle();
+                            Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                            Assert.False(check.Enabled);
+                            screen.Close();
+                            Assert.Equal(allow, saved()["ArFinanceAllowed"]);
+                            Assert.Equal(new DateTime(2024, 5, 2), saved()["ArFirstDate"]);
+                        }
+                });
+            }
+            finally
+            {
+                settings.GetProperty("EnableArFinance").SetValue(testSettings, false);
+            }
         }
     }
 }
