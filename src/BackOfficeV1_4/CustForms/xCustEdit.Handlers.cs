@@ -52,7 +52,8 @@ namespace BackOfficeV1_4.CustForms
                 SetFieldsEnabled(true);
                 return;
             }
-            if (SaveCustomer()) SetFieldsEnabled(false);
+            // The finance flag and first date were written with SQL: read back, the next Save compares with them.
+            if (SaveCustomer()) { SetFieldsEnabled(false); LoadFields_ArFinance(); }
         }
 
         /// <summary>Copies the fields to the customer and saves it with its address record and addresses; false when nothing was saved.</summary>

@@ -20,7 +20,7 @@ namespace Tests.BackOfficeV1_4.Screens
     /// The customer screen the customer list's Edit opens: an existing customer (one with no
     /// running totals yet) opens with its fields, Edit unlocks them and Save keeps the change;
     /// "allow finance charges" is ticked in Edit (written with SQL text before the customer is
-    /// saved, with the AR first date) and unticked again.
+    /// saved, with the AR first date) and unticked again, also in the same window.
     /// </summary>
     [Collection("Screens")]
     public class CustomerEditTests
@@ -102,6 +102,19 @@ namespace Tests.BackOfficeV1_4.Screens
                             Assert.Equal(allow, saved()["ArFinanceAllowed"]);
                             Assert.Equal(new DateTime(2024, 5, 2), saved()["ArFirstDate"]);
                         }
+                    // Ticked and unticked again in one window: the second Save compares with what the first stored.
+                    using (var screen = new xCustEdit(customer))
+                    {
+                        screen.Show();
+                        foreach (bool allow in new[] { true, false })
+                        {
+                            Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                            Field<CheckEdit>(screen, "checkAllowFinanceCharges").Toggle();
+                            Field<SimpleButton>(screen, "buttonEditSave").PerformClick();
+                            Assert.Equal(allow, saved()["ArFinanceAllowed"]);
+                        }
+                        screen.Close();
+                    }
                 });
             }
             finally
