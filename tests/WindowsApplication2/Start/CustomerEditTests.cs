@@ -55,16 +55,9 @@ namespace Tests.WindowsApplication2.Start
         [Fact]
         public void AddRefusesACustomerIdAnotherCustomerHas()
         {
-            // The test data store is shared and kept between runs: the company and its customer have keys of their own.
             long n = System.DateTime.UtcNow.Ticks / 10000 % 100000000 + 700000000;
-            PersistenceManager saved = xMainForm.mPersMgr;
-            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
-            try
+            InOwnCompany(n, pm =>
             {
-                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n; pm.AddEntity(emp);
-                CommonUser.CurrentUser = emp;
-                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
-                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
                 Customer ann = Customer.Create(pm, n);
                 ann.CustomerId = "C" + n; ann.FirstName = "Ann"; ann.LastName = "Lee"; ann.FullName = "Ann Lee";
                 pm.SaveChanges(new[] { ann });
@@ -81,28 +74,15 @@ namespace Tests.WindowsApplication2.Start
                     form.Close();
                 }
                 Assert.Single(new PersistenceManager(true).GetEntities<Customer>(), c => c.CompanyCode == n);
-            }
-            finally
-            {
-                xMainForm.mPersMgr = saved;
-                CommonUser.CurrentUser = null;
-            }
+            });
         }
 
         [Fact]
         public void AddedCustomerIsNamedLastFirstInTheQuickBooksAccountList()
         {
             long n = System.DateTime.UtcNow.Ticks / 10000 % 100000000 + 500000000;
-            PersistenceManager saved = xMainForm.mPersMgr;
-            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
-            try
+            InOwnCompany(n, pm =>
             {
-                // The employee stays out of the data store (the screen saves all that its manager has added).
-                Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n;
-                CommonUser.CurrentUser = emp;
-                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
-                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
-
                 using (var form = new xCustomerEdit(pm, true))
                 {
                     form.Show();
@@ -122,6 +102,25 @@ namespace Tests.WindowsApplication2.Start
                     Assert.Equal("New, Dee", row.Name);
                     Assert.Equal("QB-7", row.AccountNumber);
                 }
+            });
+        }
+
+        /// <summary>
+        /// Runs the body on a new main-window manager, as an employee of company n, online (the test data store is
+        /// shared and kept between runs: the company has a key of its own). The employee stays out of the data
+        /// store, since the customer screen saves all that its manager has added.
+        /// </summary>
+        static void InOwnCompany(long n, System.Action<PersistenceManager> body)
+        {
+            PersistenceManager saved = xMainForm.mPersMgr;
+            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+            try
+            {
+                Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n;
+                CommonUser.CurrentUser = emp;
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
+                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
+                body(pm);
             }
             finally
             {
