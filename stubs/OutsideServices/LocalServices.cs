@@ -87,7 +87,7 @@ namespace OutsideServices
 
     /// <summary>
     /// Starts the services on consecutive ports from the first one: NOP Commerce, API2Cart, WSI,
-    /// the web shop's SOAP service, S3, then SMTP; each service's files go in a sub-folder of the
+    /// the web shop's SOAP service, S3, SMTP, then PrestaShop; each service's files go in a sub-folder of the
     /// data folder named after it.
     /// </summary>
     public class LocalServices : IDisposable
@@ -106,6 +106,7 @@ namespace OutsideServices
             services[firstPort + 3] = new ShopSoapService(Path.Combine(folder, "shop"));
             services[firstPort + 4] = new S3Service(Path.Combine(folder, "s3"));
             smtp = new SmtpServer(Path.Combine(folder, "smtp"), firstPort + 5);
+            services[firstPort + 6] = new PrestashopService(Path.Combine(folder, "prestashop"));
             foreach (int port in services.Keys)
             {
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/");

@@ -1,6 +1,7 @@
 // Stand-in for the outside services the two programs call, all in one program on this machine:
 // the head office's three web-order services (NOP Commerce REST, API2Cart, the web-store import
-// service WSI), the store program's web shop SOAP service, an SMTP server and the S3 object calls.
+// service WSI), the store program's web shop SOAP service and PrestaShop calls, an SMTP server and
+// the S3 object calls.
 // Each keeps its data as files under one data folder.
 using System;
 using System.IO;
@@ -13,7 +14,7 @@ namespace OutsideServices
         /// <summary>
         /// OutsideServices.exe [data folder] [first port]: the data folder defaults to
         /// $RETAILSUITE_SERVICES, else RetailSuite/Services under the user's application data;
-        /// the services take the first port and the five after it (default 8601 to 8606).
+        /// the services take the first port and the six after it (default 8601 to 8607).
         /// Runs until the process is ended.
         /// </summary>
         public static int Main(string[] args)

@@ -1,9 +1,11 @@
 // Stand-in for the web shop's SOAP service (urn:Magento) as the store program's client calls it
 // (MagentoSoap/PortTypeClient through ApiClasses/cMagento.cs, at the magento_Url setting): login,
-// endSession, apiCustomorderInfo (the shop's orders) and salesOrderShipmentCreate (marks an order
-// shipped). Orders are JSON files under shop/orders named by their order number (OrderNo,
-// PaymentMethod, GrandTotalAmount, Status, Shipments); a file api-key, when there is one, holds the
-// API key the shop takes. Replies are SOAP 1.1 in the form the client's data contracts read.
+// endSession, apiCustomorderInfo (the shop's orders), salesOrderShipmentCreate (marks an order
+// shipped) and catalogInventoryStockItemUpdate (sets a product's stock). Orders are JSON files under
+// shop/orders named by their order number (OrderNo, PaymentMethod, GrandTotalAmount, Status,
+// Shipments), products JSON files under shop/products named by their SKU (sku, qty); a file api-key,
+// when there is one, holds the API key the shop takes. Replies are SOAP 1.1 in the form the client's
+// data contracts read.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -91,6 +93,19 @@ namespace OutsideServices
                     shipped["Status"] = "complete";
                     orders.Save((string)shipped["OrderNo"], shipped);
                     Answer(context, "salesOrderShipmentCreate", SecurityElement.Escape(shipment));
+                    break;
+                case "catalogInventoryStockItemUpdate":
+                    JsonFiles products = new JsonFiles(Path.Combine(Folder, "products"));
+                    JObject product = products.Get(arg("product"));
+                    if (product == null)
+                    {
+                        SoapFault(context, "Product not exists.");
+                        break;
+                    }
+                    XmlElement data = call.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "data");
+                    product["qty"] = data?.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "qty")?.InnerText;
+                    products.Save(arg("product"), product);
+                    Answer(context, "catalogInventoryStockItemUpdate", "1");
                     break;
                 default:
                     SoapFault(context, "Method " + call.LocalName + " is not answered here.");

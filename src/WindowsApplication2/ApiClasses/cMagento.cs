@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
+using System.Threading;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
@@ -12,8 +14,8 @@ namespace WindowsApplication2.ApiClasses
     /// <summary>
     /// The link to a Magento web store: its address, API user and key, the date new orders are
     /// read from and the size of a stock-update batch (kept in the user's settings), the login
-    /// test, the new orders read from it, orders marked shipped there, and the state of the
-    /// stock-level queue.
+    /// test, the new orders read from it, orders marked shipped there, and the stock levels sent
+    /// to it.
     /// </summary>
     public static class cMagento
     {
@@ -53,7 +55,9 @@ namespace WindowsApplication2.ApiClasses
         public static bool stockUpdateRunning { get; set; }
 
         /// <summary>Stock levels waiting to be sent.</summary>
-        public static int updateListCount { get; set; }
+        public static int updateListCount { get { lock (updateList) return updateList.Count; } }
+
+        private static readonly List<cMagentoStockUpdate> updateList = new List<cMagentoStockUpdate>();
 
         private static PortTypeClient NewClient()
         {
@@ -131,6 +135,58 @@ namespace WindowsApplication2.ApiClasses
             {
                 cDebug.log_ExMessage(ex, "Magento ShipOrder " + pOrderNo);
                 return null;
+            }
+        }
+
+        /// <summary>
+        /// Queues the stock levels (a newer level of a SKU replaces one still waiting) and, unless a
+        /// run is sending already, sends the queue on a thread of its own until it is empty: one login
+        /// per batch of updateBatchSize, each level taken off the queue once sent. A level the store
+        /// refuses is logged and dropped; when the store can't be reached the run stops (logged) and
+        /// the rest waits for the next run.
+        /// </summary>
+        public static void UpdateStock(List<cMagentoStockUpdate> pUpdates)
+        {
+            lock (updateList)
+            {
+                foreach (cMagentoStockUpdate update in pUpdates)
+                {
+                    updateList.RemoveAll(u => u.Sku == update.Sku);
+                    updateList.Add(update);
+                }
+                if (stockUpdateRunning) return;
+                stockUpdateRunning = true;
+            }
+            new Thread(UpdateStock_Run) { IsBackground = true }.Start();
+        }
+
+        private static void UpdateStock_Run()
+        {
+            try
+            {
+                while (true)
+                {
+                    List<cMagentoStockUpdate> batch;
+                    lock (updateList)
+                    {
+                        if (updateList.Count == 0) { stockUpdateRunning = false; return; }
+                        batch = updateList.GetRange(0, Math.Min(Math.Max(1, updateBatchSize), updateList.Count));
+                    }
+                    PortTypeClient client = NewClient();
+                    string session = client.login(Username, ApiKey);
+                    foreach (cMagentoStockUpdate update in batch)
+                    {
+                        try { client.catalogInventoryStockItemUpdate(session, update.Sku, new catalogInventoryStockItemUpdateEntity { qty = cConvert.ToString(update.Quantity) }); }
+                        catch (FaultException ex) { cDebug.log_ExMessage(ex, "Magento stock update " + update.Sku); }
+                        lock (updateList) updateList.Remove(update);
+                    }
+                    client.endSession(session);
+                }
+            }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, "Magento stock update");
+                stockUpdateRunning = false;
             }
         }
     }

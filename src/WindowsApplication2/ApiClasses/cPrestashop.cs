@@ -115,9 +115,9 @@ namespace WindowsApplication2.ApiClasses
 
             try
             {
-                // Each run takes only the first queued entry, removes it from the shared list and
-                // sends it. Any other entries stay queued for a later run.
-                if (updateList.Count >0)
+                // Each run takes the first queued entry, removes it from the shared list and sends
+                // it, until the list is empty.
+                while (updateList.Count >0)
                 {
                     cMagentoStockUpdate updStk = updateList[0];
                     updateList.Remove(updStk);
@@ -313,11 +313,15 @@ namespace WindowsApplication2.ApiClasses
             try
             {
                 System.Net.WebRequest request = System.Net.WebRequest.Create(url);
-                System.Net.WebResponse response = request.GetResponse();
-                Stream stream = response.GetResponseStream();
-                StreamReader reader = new StreamReader(stream);
-                string htmlText = reader.ReadToEnd();
-                return htmlText;
+                // The response is closed once read: left open it holds its connection, and the
+                // calls after the first two to the same shop wait for one.
+                using (System.Net.WebResponse response = request.GetResponse())
+                {
+                    Stream stream = response.GetResponseStream();
+                    StreamReader reader = new StreamReader(stream);
+                    string htmlText = reader.ReadToEnd();
+                    return htmlText;
+                }
 
             }
             catch (Exception e)

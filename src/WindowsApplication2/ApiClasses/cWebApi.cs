@@ -96,6 +96,10 @@ namespace WindowsApplication2.ApiClasses
                 cPrestashop.UpdateStockThread_Add(updates);
                 if (!cPrestashop.stockUpdateRunning) cPrestashop.UpdateStockThread(updates);
             }
+            else if (provider == "Magento")
+            {
+                cMagento.UpdateStock(updates);
+            }
             else
             {
                 cDebug.log_General(String.Format("Web stock update: {0} item(s) not sent, no web store service is set", updates.Count));

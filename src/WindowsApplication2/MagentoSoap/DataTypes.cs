@@ -66,6 +66,8 @@ namespace WindowsApplication2.MagentoSoap {
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="urn:Magento")]
     public partial class catalogInventoryStockItemUpdateEntity {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string qty { get; set; }
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="urn:Magento")]
