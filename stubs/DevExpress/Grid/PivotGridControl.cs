@@ -41,6 +41,7 @@ namespace DevExpress.XtraPivotGrid
         {
             Fields = new PivotGridFieldCollection(this);
             Prefilter = new Prefilter(this);
+            OptionsView.grid = this;
             Controls.Add(grid); Controls.Add(fieldHeaders);
             grid.CellDoubleClick += (s, e) => OnCellDoubleClick(e);
             grid.MouseUp += OnGridMouseUp;

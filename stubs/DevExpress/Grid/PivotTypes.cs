@@ -186,12 +186,15 @@ namespace DevExpress.XtraPivotGrid
         public AppearanceObject Empty { get; } = new AppearanceObject();
     }
 
+    /// <summary>What the grid shows; a change of the totals lays the grid out again.</summary>
     public class PivotGridOptionsView
     {
-        public bool ShowColumnGrandTotals { get; set; } = true;
-        public bool ShowColumnTotals { get; set; } = true;
-        public bool ShowRowGrandTotals { get; set; } = true;
-        public bool ShowRowTotals { get; set; } = true;
+        internal PivotGridControl grid;
+        bool columnGrandTotals = true, columnTotals = true, rowGrandTotals = true, rowTotals = true;
+        public bool ShowColumnGrandTotals { get { return columnGrandTotals; } set { columnGrandTotals = value; grid?.LayoutChanged(); } }
+        public bool ShowColumnTotals { get { return columnTotals; } set { columnTotals = value; grid?.LayoutChanged(); } }
+        public bool ShowRowGrandTotals { get { return rowGrandTotals; } set { rowGrandTotals = value; grid?.LayoutChanged(); } }
+        public bool ShowRowTotals { get { return rowTotals; } set { rowTotals = value; grid?.LayoutChanged(); } }
         public bool ShowRowGrandTotalHeader { get; set; } = true;
         public bool ShowFilterHeaders { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
