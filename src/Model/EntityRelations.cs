@@ -54,6 +54,10 @@ namespace Model
       new[] { CategoriesDataRow.CategoryCodeEntityColumn },
       new[] { InventoryDataRow.CategoryCodeEntityColumn });
 
+    public static readonly EntityRelation Categories_SubCategory = new EntityRelation("Categories_SubCategory",
+      new[] { CategoriesDataRow.CategoryCodeEntityColumn },
+      new[] { SubCategoryDataRow.CategoryCodeEntityColumn });
+
     public static readonly EntityRelation ChartOfAccounts_COAExport = new EntityRelation("ChartOfAccounts_COAExport",
       new[] { ChartOfAccountsDataRow.IdEntityColumn },
       new[] { COAExportDataRow.COAIdEntityColumn });
@@ -193,6 +197,10 @@ namespace Model
     public static readonly EntityRelation Customer_ServiceObject = new EntityRelation("Customer_ServiceObject",
       new[] { CustomerDataRow.CustomerCodeEntityColumn },
       new[] { ServiceObjectDataRow.CustomerCodeEntityColumn });
+
+    public static readonly EntityRelation Departments_Categories = new EntityRelation("Departments_Categories",
+      new[] { DepartmentsDataRow.DepartmentCodeEntityColumn },
+      new[] { CategoriesDataRow.DepartmentCodeEntityColumn });
 
     public static readonly EntityRelation Departments_Inventory = new EntityRelation("Departments_Inventory",
       new[] { DepartmentsDataRow.DepartmentCodeEntityColumn },
@@ -877,6 +885,10 @@ namespace Model
     public static readonly EntityRelation Vendor_ReceivingHeader = new EntityRelation("Vendor_ReceivingHeader",
       new[] { VendorDataRow.VendorCodeEntityColumn },
       new[] { ReceivingHeaderDataRow.VendorCodeEntityColumn });
+
+    public static readonly EntityRelation Vendor_VendorContacts = new EntityRelation("Vendor_VendorContacts",
+      new[] { VendorDataRow.VendorCodeEntityColumn },
+      new[] { VendorContactsDataRow.VendorCodeEntityColumn });
 
     public static readonly EntityRelation WebOrderHeader_POHeader = new EntityRelation("WebOrderHeader_POHeader",
       new[] { WebOrderHeaderDataRow.IdEntityColumn },

@@ -136,8 +136,6 @@ namespace WindowsApplication2.Wizards
             foreach (cDataImportConvert aData in mConfirmData)
             {
                 ProcessCreateItem_Single(aData);
-                if (aData.CreateSuccessful || aData.addAltBarcode) mImported.Add(aData);
-                else mImportErrorList.Add(aData);
             }
             SaveAllChanges();
         }

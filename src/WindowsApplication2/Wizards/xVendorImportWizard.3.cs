@@ -144,6 +144,7 @@ namespace WindowsApplication2.Wizards
             {
                 VendorContacts row = mPersMgr.CreateEntity<VendorContacts>();
                 mPersMgr.GenerateId(row, VendorContacts.IdEntityColumn);
+                row.VendorCode = contact.VendorCode;
                 row.Contact = contact.Contact;
                 row.Phone = contact.Phone;
                 row.PhoneExt = contact.PhoneExt;

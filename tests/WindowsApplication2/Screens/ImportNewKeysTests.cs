@@ -1,0 +1,124 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Wizards;
+using Xunit;
+using static Tests.FormAccess;
+
+namespace Tests.WindowsApplication2.Screens
+{
+    /// <summary>
+    /// Setup, Import Tools, past the daily code: the inventory import lists the categories it
+    /// creates under the department it creates with them (and a subcategory under its category),
+    /// each row once in its results; the vendor import's contacts carry their new vendor's code.
+    /// </summary>
+    [Collection("Screens")]
+    public class ImportNewKeysTests
+    {
+        [Fact]
+        public void InventoryImportListsNewCategoriesUnderTheirNewDepartment()
+        {
+            long n = System.DateTime.UtcNow.Ticks / 10000 % 100000000 + 300000000;
+            InOwnCompany(n, pm =>
+            {
+                var lines = new List<cDataImportData> { Line("Item Number", "Description", "Department", "Category", "SubCategory"),
+                    Line("B" + n, "Boot", "Shoes", "Boots", "Winter"), Line("S" + n, "Sandal", "Shoes", "Sandals", "") };
+                List<cDataImportConvert> imported;
+                using (var wizard = new xInvImportWizard(pm, lines))
+                {
+                    RunToResults(wizard);
+                    imported = Field<List<cDataImportConvert>>(wizard, "mImported");
+                }
+                Assert.Equal(2, imported.Count);
+
+                var check = new PersistenceManager(true);
+                Departments shoes = check.GetEntities<Departments>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == n);
+                var boots = cPersistenceHelper.GetCategories_Department(check, shoes.DepartmentCode);
+                Assert.Equal(new[] { "Boots", "Sandals" }, boots.Select(c => c.Description).ToArray());
+                Assert.Single(check.GetEntities<SubCategory>(QueryStrategy.DataSourceOnly), s => s.Description == "Winter" && s.CategoryCode == boots[0].CategoryCode);
+
+                // The shared data store keeps no item or barcode of this test: another test leaves its offline manager as the
+                // main window's, holding unsaved ones of keys 1 to 3 that a later test saves.
+                var mine = check.GetEntities<Inventory>(QueryStrategy.DataSourceOnly).Where(i => i.CompanyCode == n).Cast<Entity>()
+                    .Concat(check.GetEntities<Barcodes>(QueryStrategy.DataSourceOnly).Where(b => b.CompanyCode == n)).ToList();
+                mine.ForEach(e => e.Delete());
+                check.SaveChanges(mine);
+            });
+        }
+
+        [Fact]
+        public void VendorImportContactsCarryTheirVendorCode()
+        {
+            long n = System.DateTime.UtcNow.Ticks / 10000 % 100000000 + 400000000;
+            InOwnCompany(n, pm =>
+            {
+                var lines = new List<cDataImportData> { Line("Description", "Abv Name", "Contact", "Phone"),
+                    Line("Acme " + n, "ACME", "Ann Lee", "555-0101"), Line("Bolt " + n, "BOLT", "Bob Ray", "555-0102") };
+                using (var wizard = new xVendorImportWizard(pm, lines))
+                    RunToResults(wizard);
+
+                var check = new PersistenceManager(true);
+                var contacts = check.GetEntities<VendorContacts>(QueryStrategy.DataSourceOnly);
+                var byVendor = check.GetEntities<Vendor>(QueryStrategy.DataSourceOnly).Where(v => v.CompanyCode == n).OrderBy(v => v.Company)
+                    .Select(v => string.Join(",", contacts.Where(c => c.VendorCode == v.VendorCode).Select(c => c.Contact))).ToArray();
+                Assert.Equal(new[] { "Ann Lee", "Bob Ray" }, byVendor);
+            });
+        }
+
+        /// <summary>Opens the wizard as the import tool does, ticks the file's header row, presses Next on each page and answers Yes to go on.</summary>
+        static void RunToResults(Form wizard)
+        {
+            wizard.Show();
+            Application.DoEvents();
+            Field<DevExpress.XtraEditors.CheckEdit>(wizard, "mHeaderRow").Checked = true;
+            Invoke(wizard, "buttonNext_Click");
+            Invoke(wizard, "buttonNext_Preview_Click");
+            using (var answer = new Timer { Interval = 200 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    box?.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+                };
+                answer.Start();
+                Invoke(wizard, "buttonNext_Confirm_Click");
+            }
+            wizard.Close();
+        }
+
+        static cDataImportData Line(params string[] cols)
+        {
+            var row = new cDataImportData();
+            for (int i = 0; i < 35; i++)
+                typeof(cDataImportData).GetProperty("Col" + (i + 1).ToString("00")).SetValue(row, i < cols.Length ? cols[i] : "", null);
+            return row;
+        }
+
+        /// <summary>
+        /// Runs the body on a new main-window manager, as an employee of company n, online (the test data store is
+        /// shared and kept between runs: the company has a key of its own).
+        /// </summary>
+        static void InOwnCompany(long n, System.Action<PersistenceManager> body)
+        {
+            PersistenceManager saved = xMainForm.mPersMgr;
+            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+            try
+            {
+                Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n;
+                CommonUser.CurrentUser = emp;
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
+                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
+                body(pm);
+            }
+            finally
+            {
+                xMainForm.mPersMgr = saved;
+                CommonUser.CurrentUser = null;
+            }
+        }
+    }
+}
