@@ -272,12 +272,13 @@ namespace WindowsApplication2
                     try
                     {
 
-                        // Only entities in the Modified or Added state are sent to the save; rows
-                        // marked for deletion are not collected here.
+                        // Entities in the Modified, Added or Deleted state are sent to the save, so
+                        // an address deleted in the address dialog is deleted in the data too.
                         IdeaBlade.Persistence.EntityList<Entity> vLocalChanges = new EntityList<Entity>();
                         //get pending changes
                         vLocalChanges.ReplaceRange(mPersMgr.GetEntities(DataRowState.Modified));
                         vLocalChanges.AddRange(mPersMgr.GetEntities(DataRowState.Added));
+                        vLocalChanges.AddRange(mPersMgr.GetEntities(DataRowState.Deleted));
                         vResult = cPersistenceHelper.SaveChanges_Basic(mPersMgr, vLocalChanges, true);
 
                         if (vResult.EntitiesWithErrors != null)
@@ -517,6 +518,11 @@ namespace WindowsApplication2
             if (vEdited)
             {
                 ((Customer)bCustomer).ModifyDate = DateTime.Now;
+                // Save writes the grid's copies back onto the addresses, so the copies are made
+                // again from the addresses as the dialog left them (deleted ones gone, renames kept).
+                LoadCustomerAddress();
+                lCustAddrDisp.Clear();
+                ProcessCustomerAddressess();
             }
         }
         private void mPrintReceiptButton_Click(object sender, EventArgs e)

@@ -536,10 +536,12 @@ namespace WindowsApplication2
             buttonFinanceCharge.Visible = true;
         }
 
-        /// <summary>Checks that the paid-off AR charges add up to the customer's AR payments and marks them so.</summary>
+        /// <summary>Marks the customer's AR charges paid off from the oldest, as the balance shows (as Verify AR Charges All does), and shows the open ones again.</summary>
         private void buttonVerifyArCharges_Click(object sender, EventArgs e)
         {
             Helper_Classes.ArFinance.cArFinanceCustomer.VerifyArFirstDate(bCustomer.CustomerCode);
+            List<AccountAudit> changed = cAccountAudit.VerifyInvoices(mPersMgr, bCustomer);
+            if (changed.Count > 0) cPersistenceHelper.SaveAllChanges_General(mPersMgr, changed, 3);
             LoadOpenAr();
         }
 
@@ -580,12 +582,12 @@ namespace WindowsApplication2
             LoyaltyForms.xrLoyaltyHistory.RunReport(mPersMgr, bCustomer.Loyalty);
         }
 
-        /// <summary>Links the customer to another loyalty account picked from the list.</summary>
+        /// <summary>Links the customer to another loyalty account picked from the list, or to none on Clear (-1).</summary>
         private void buttonChangeLoyalty_Click(object sender, EventArgs e)
         {
             long? id = LoyaltyForms.xLoyaltyList.SelectLoyalty(mPersMgr);
             if (!id.HasValue) return;
-            bCustomer.Loyaltyid = (int)id.Value;
+            bCustomer.Loyaltyid = id.Value == -1 ? (int?)null : (int)id.Value;
             LoadLoyaltyInfo();
         }
 

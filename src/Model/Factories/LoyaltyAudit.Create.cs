@@ -12,6 +12,7 @@ namespace Model
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       if (loyalty != null) entity.SetColumnValue(CompanyCodeEntityColumn, loyalty.CompanyCode);
+      if (loyalty != null) entity.SetColumnValue(LoyaltyIdEntityColumn, loyalty.Id);
       if (wkst != null) entity.SetColumnValue(LocationIdEntityColumn, wkst.LocationId);
       if (wkst != null) entity.SetColumnValue(CompanyCodeEntityColumn, wkst.CompanyCode);
       if (wkst != null) entity.SetColumnValue(InvGroupIdEntityColumn, wkst.InvGroupId);

@@ -50,16 +50,25 @@ namespace WindowsApplication2.Helper_Classes
             List<AccountAudit> changed = new List<AccountAudit>();
             foreach (Customer customer in customers)
             {
-                RdbQuery query = new RdbQuery(typeof(AccountAudit));
-                query.AddClause(cPersistenceHelper.CompanyCodeClause);
-                query.AddClause(AccountAuditDataRow.AccountTypeEntityColumn, EntityQueryOp.EQ, "AR Charge");
-                query.AddClause(AccountAuditDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, customer.CustomerCode);
-                query.AddClause(AccountAuditDataRow.ValueChangeEntityColumn, EntityQueryOp.GT, 0m);
-                List<AccountAudit> charges = pPersMgr.GetEntities<AccountAudit>(query, cCompany.StrategyVar(pPersMgr))
-                    .OrderByDescending(a => a.TimeStamp ?? DateTime.MinValue).ToList();
-                changed.AddRange(VerifyInvoices(charges, customer.OnAccountBalance ?? 0m));
+                changed.AddRange(VerifyInvoices(pPersMgr, customer));
             }
             if (changed.Count > 0) cPersistenceHelper.SaveAllChanges_General(pPersMgr, changed, 3);
+        }
+
+        /// <summary>
+        /// Marks one customer's AR charges paid off from the current on-account balance (see
+        /// VerifyInvoices_All); returns the charges it changed, unsaved.
+        /// </summary>
+        public static List<AccountAudit> VerifyInvoices(PersistenceManager pPersMgr, Customer customer)
+        {
+            RdbQuery query = new RdbQuery(typeof(AccountAudit));
+            query.AddClause(cPersistenceHelper.CompanyCodeClause);
+            query.AddClause(AccountAuditDataRow.AccountTypeEntityColumn, EntityQueryOp.EQ, "AR Charge");
+            query.AddClause(AccountAuditDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, customer.CustomerCode);
+            query.AddClause(AccountAuditDataRow.ValueChangeEntityColumn, EntityQueryOp.GT, 0m);
+            List<AccountAudit> charges = pPersMgr.GetEntities<AccountAudit>(query, cCompany.StrategyVar(pPersMgr))
+                .OrderByDescending(a => a.TimeStamp ?? DateTime.MinValue).ToList();
+            return VerifyInvoices(charges, customer.OnAccountBalance ?? 0m);
         }
 
         /// <summary>

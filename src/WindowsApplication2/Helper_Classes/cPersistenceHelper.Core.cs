@@ -396,17 +396,22 @@ namespace WindowsApplication2.Helper_Classes
             return pPersMgr.GetEntities<InvKitItems>(query, pStrategy);
         }
 
-        public static Loyalty GetLoyalty_Single(PersistenceManager pPersMgr, object pLoyaltyId, QueryStrategy pStrategy)
+        /// <summary>The company's account with this lookup id (the id a customer or an import file gives).</summary>
+        public static Loyalty GetLoyalty_Single(PersistenceManager pPersMgr, string pLookupId, QueryStrategy pStrategy)
+        {
+            RdbQuery query = new RdbQuery(typeof(Loyalty));
+            query.AddClause(CompanyCodeClause);
+            query.AddClause(LoyaltyDataRow.LookupIdEntityColumn, EntityQueryOp.EQ, pLookupId);
+            return pPersMgr.GetEntity<Loyalty>(query, pStrategy);
+        }
+
+        /// <summary>The company's account with this Id (a customer's Loyaltyid).</summary>
+        public static Loyalty GetLoyalty_Single(PersistenceManager pPersMgr, object pLoyaltyId)
         {
             RdbQuery query = new RdbQuery(typeof(Loyalty));
             query.AddClause(CompanyCodeClause);
             query.AddClause(LoyaltyDataRow.IdEntityColumn, EntityQueryOp.EQ, cConvert.ToInt(pLoyaltyId));
-            return pPersMgr.GetEntity<Loyalty>(query, pStrategy);
-        }
-
-        public static Loyalty GetLoyalty_Single(PersistenceManager pPersMgr, object pLoyaltyId)
-        {
-            return GetLoyalty_Single(pPersMgr, pLoyaltyId, cCompany.StrategyVar(pPersMgr));
+            return pPersMgr.GetEntity<Loyalty>(query, cCompany.StrategyVar(pPersMgr));
         }
 
         public static EntityList<ZipCodes> GetZipCodes(PersistenceManager pPersMgr, string pCity, string pState, string pZip, QueryStrategy pStrategy)
