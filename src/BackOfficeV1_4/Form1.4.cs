@@ -49,12 +49,13 @@ namespace BackOfficeV1_4
                 CompanyInfo company = localPersMgr.GetEntity<CompanyInfo>(query, QueryStrategy.Normal);
 
 
-                if (company.CompanyCode == 0)
+                // A local database with no company yet (its company code is empty) takes the data server's.
+                if ((company.CompanyCode ?? 0) == 0)
                 {
                     company = cCompanyInfo.getCurrent().FirstOrDefault();
                 }
 
-                if (company.CompanyCode > 1)
+                if (company.CompanyCode > 0)
                 {
                     isLocalConnected = true;
 

@@ -135,6 +135,14 @@ namespace BackOfficeV1_4
 
             ValidateDataServerInfo();
 
+            // The local database runs in process (the persistence layer's "Local" data source, the
+            // file EnsureFirstStartData put in the data folder): the start joins it when it is there.
+            if (CheckLocalDBExists())
+            {
+                localPersMgr = new PersistenceManager(false, "Local", PersistenceServiceOption.UseLocalService);
+                TryConnectToLocalDB(1);
+            }
+
             checkEnableLocalDB.Checked = AsyncSettings.Default.UseLocalDB;
             labelLocalDatabaseEnabledStatus.Text = AsyncSettings.Default.UseLocalDB ? "Yes" : "No";
             labelLocalDatabaseFillStatus.Text = CompanySettings.Default.isDoneWithLocalDBFill ? "Yes" : "No";
@@ -148,7 +156,7 @@ namespace BackOfficeV1_4
         /// <summary>
         /// On a first start the data folder holds no data file yet; the one shipped beside the
         /// program (Data/Store.xml: one company, store, workstation and employee) is copied there,
-        /// and so is the local database's (Data/Store_Local.xml).
+        /// and so is the local database's (Data/Store_Local.xml), which the LocalDBPath setting names.
         /// The folder is the one the persistence layer reads: RETAILSUITE_DATA, else the
         /// DataFolder app setting, else the user's application data.
         /// </summary>
@@ -170,6 +178,7 @@ namespace BackOfficeV1_4
                         System.IO.File.Copy(shipped, target);
                     }
                 }
+                CompanySettings.Default.LocalDBPath = System.IO.Path.Combine(folder, "Store_Local.xml");
             }
             catch (Exception ex)
             {

@@ -114,9 +114,9 @@ namespace BackOfficeV1_4.AddressEntry
             // to the customer.
             saveCustomer = new List<Entity>();
 
-            // Besides the enum checks, any result whose text contains "Save failed" counts as a
-            // failure.
-            if (result != SaveResult.Cancelled && result != SaveResult.NoOperation &&
+            // Besides the cancelled check, any result whose text contains "Save failed" counts as a
+            // failure; nothing to save (an address already on file, reused) goes on to the link.
+            if (result != SaveResult.Cancelled &&
                 !result.ToString().Contains("Save failed"))
             {
                 string type = String.Empty;
@@ -188,7 +188,7 @@ namespace BackOfficeV1_4.AddressEntry
             q.AddClause(AddressesDataRow.CountryEntityColumn, EntityQueryOp.EQ, address.Country);
 
             EntityList<Addresses> ent = new EntityList<Addresses>();
-            ent.ReplaceRange(cPersMgr.GetEntities<Addresses>(q, QueryStrategy.Normal));
+            ent.ReplaceRange(cPersMgr.GetEntities<Addresses>(q, QueryStrategy.DataSourceOnly));
             if (ent.Any())
             {
                 return ent.FirstOrDefault();

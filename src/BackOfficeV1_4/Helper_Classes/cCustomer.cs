@@ -74,14 +74,14 @@ namespace BackOfficeV1_4.Helper_Classes
             return pPersMgr.GetEntities<Customer>(query, cCompany.StrategyVar).Count;
         }
 
-        /// <summary>Company name and numeric id of each customer code, for the account audit rows.</summary>
+        /// <summary>Company name and id of each customer code, for the account audit rows.</summary>
         public static Dictionary<long, cCustomerIdCompany> getCustomerId_Company(List<long?> pCustomerCodes)
         {
             List<long> codes = pCustomerCodes.Where(x => x.HasValue).Select(x => x.Value).ToList();
             Dictionary<long, cCustomerIdCompany> result = new Dictionary<long, cCustomerIdCompany>();
             if (codes.Count == 0) return result;
             foreach (Customer item in getCustomerCode(cPersMgr.mPersMgr, codes))
-                result[item.CustomerCode] = new cCustomerIdCompany(item.Company, cConvert.ToInt(item.CustomerId));
+                result[item.CustomerCode] = new cCustomerIdCompany(item.Company, item.CustomerId);
             return result;
         }
         #endregion
@@ -333,16 +333,16 @@ namespace BackOfficeV1_4.Helper_Classes
         }
     }
 
-    /// <summary>A customer's company name and numeric id, as the account audit rows show them.</summary>
+    /// <summary>A customer's company name and id, as the account audit rows show them.</summary>
     public class cCustomerIdCompany
     {
-        public cCustomerIdCompany(string pCompany, int pCustomerId)
+        public cCustomerIdCompany(string pCompany, string pCustomerId)
         {
             CustomerCompany = pCompany;
             CustomerId = pCustomerId;
         }
 
         public string CustomerCompany { get; set; }
-        public int CustomerId { get; set; }
+        public string CustomerId { get; set; }
     }
 }

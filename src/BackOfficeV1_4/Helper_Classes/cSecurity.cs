@@ -23,13 +23,14 @@ namespace BackOfficeV1_4.Helper_Classes
         }
     }
 
-    /// <summary>The roles given to an employee.</summary>
+    /// <summary>The roles given to an employee (its active links; an unassigned one is kept inactive).</summary>
     public partial class cEmployeeRole
     {
         public static EntityList<EmployeeRole> getList(long pEmployeeId)
         {
             RdbQuery query = new RdbQuery(typeof(EmployeeRole));
             query.AddClause(EmployeeRoleDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, pEmployeeId);
+            query.AddClause(EmployeeRoleDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
             EntityList<EmployeeRole> list = new EntityList<EmployeeRole>();
             list.ReplaceRange(cPersMgr.mPersMgr.GetEntities<EmployeeRole>(query, cCompany.DefaultStrategy));
             return list;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Threading;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -58,7 +59,18 @@ namespace BackOfficeV1_4.Technician
             Interlocked.Increment(ref running);
             try
             {
-                Form1.localPersMgr.ImportEntities(rows, MergeStrategy.OverwriteChanges);
+                // The rows come marked modified, which saves as an update of rows the local database
+                // already holds (one it lacks fails the save, and one it holds has no changed value to
+                // write): each row's values go onto the local copy, made new where it has none.
+                PersistenceManager local = Form1.localPersMgr;
+                var held = local.GetEntities<T>(QueryStrategy.DataSourceOnly).ToDictionary(x => x.PrimaryKey);
+                foreach (T row in rows)
+                {
+                    T copy;
+                    if (!held.TryGetValue(row.PrimaryKey, out copy)) copy = local.CreateEntity<T>();
+                    foreach (DataColumn c in copy.Table.Columns) copy[c.ColumnName] = row[c.ColumnName];
+                    if (copy.RowState == DataRowState.Detached) local.AddEntity(copy);
+                }
                 SaveResult result = cPersMgr.SaveChanges_LOCAL(Form1.localPersMgr.GetEntities<T>(DataRowState.Modified | DataRowState.Added));
                 return result != null && result.Ok;
             }

@@ -20,7 +20,7 @@ namespace Model
     public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(AccountAudit), "CustomerCode", typeof(long?), false);
     public static readonly EntityColumn CustomerCompanyEntityColumn = new EntityColumn(typeof(AccountAudit), "CustomerCompany", typeof(string), false);
     public static readonly EntityColumn CustomerFullNameEntityColumn = new EntityColumn(typeof(AccountAudit), "CustomerFullName", typeof(string), false);
-    public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(AccountAudit), "CustomerId", typeof(int), false);
+    public static readonly EntityColumn CustomerIdEntityColumn = new EntityColumn(typeof(AccountAudit), "CustomerId", typeof(string), false);
     public static readonly EntityColumn DocNameFullEntityColumn = new EntityColumn(typeof(AccountAudit), "DocNameFull", typeof(string), false);
     public static readonly EntityColumn DocTypeEntityColumn = new EntityColumn(typeof(AccountAudit), "DocType", typeof(string), false);
     public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(AccountAudit), "EmployeeId", typeof(long), false);
@@ -85,9 +85,9 @@ namespace Model
       set { SetColumnValue(CustomerFullNameEntityColumn, value); }
     }
 
-    public virtual int CustomerId
+    public virtual string CustomerId
     {
-      get { return GetColumnValue<int>(CustomerIdEntityColumn); }
+      get { return GetColumnValue<string>(CustomerIdEntityColumn); }
       set { SetColumnValue(CustomerIdEntityColumn, value); }
     }
 
