@@ -506,7 +506,7 @@ namespace WindowsApplication2.Helper_Classes
             return pPersMgr.GetEntities<InvQtyAudit>(query, cCompany.StrategyVar(pPersMgr));
         }
 
-        /// <summary>The quantity change of the store quantity nearest the time: the first after it (ascending) or the last before it (descending).</summary>
+        /// <summary>The quantity change of the store quantity nearest the time: the first after it (ascending) or the last before it (descending); null when there is none.</summary>
         public static InvQtyAudit GetInvQtyAudit_Date(PersistenceManager pPersMgr, long pInvQtyId, DateTime pTime, ListSortDirection pDirection, QueryStrategy pStrategy)
         {
             RdbQuery query = new RdbQuery(typeof(InvQtyAudit));
@@ -514,7 +514,7 @@ namespace WindowsApplication2.Helper_Classes
             query.AddClause(InvQtyAuditDataRow.TimeStampEntityColumn, pDirection == ListSortDirection.Ascending ? EntityQueryOp.GE : EntityQueryOp.LE, pTime);
             query.AddOrderBy(InvQtyAuditDataRow.TimeStampEntityColumn, pDirection);
             EntityList<InvQtyAudit> list = pPersMgr.GetEntities<InvQtyAudit>(query, pStrategy);
-            return list.Count > 0 ? list[0] : pPersMgr.GetNullEntity<InvQtyAudit>();
+            return list.Count > 0 ? list[0] : null;
         }
 
         public static EntityList<InvQtyAudit> GetInvQtyAudit(PersistenceManager pPersMgr, long? pInvQtyId, DateTime pStart, DateTime pEnd)

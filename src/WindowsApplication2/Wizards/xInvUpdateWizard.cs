@@ -629,7 +629,7 @@ namespace WindowsApplication2.Wizards {
                                 }
 
                             }
-                            if (updateField == "Vendor Abv Name")
+                            if (updateField == "Vendor ItemNum")
                             {
                                 // When checked, VendorItemNum is written even if it is null or
                                 // empty, which clears the item's value and the matching primary
