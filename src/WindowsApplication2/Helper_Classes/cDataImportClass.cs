@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
+using Model;
 using WindowsApplication2.Settings;
 
 namespace WindowsApplication2.Helper_Classes
@@ -12,7 +13,7 @@ namespace WindowsApplication2.Helper_Classes
     /// <summary>
     /// The technician's import tools: each reads a comma-separated file the user picks (thirty-five
     /// columns a line, quoted fields may hold commas, a doubled quote is one quote) and hands its
-    /// lines to the import or update wizard. Each needs the inventory import right and the daily
+    /// lines to the import or update wizard (the quantity import sets the quantities itself). Each needs the inventory import right and the daily
     /// security code.
     /// </summary>
     public class cDataImportClass
@@ -41,10 +42,33 @@ namespace WindowsApplication2.Helper_Classes
             InventoryUpdate(pPersMgr);
         }
 
-        /// <summary>No quantity import screen is part of this program; quantities are adjusted from the inventory screens.</summary>
+        /// <summary>Sets the on-hand quantities at this store from a file of items (column one) and counted quantities (column two).</summary>
         public static void QuantityImport(PersistenceManager pPersMgr)
         {
-            XtraMessageBox.Show("Quantity import is not available in this program. Adjust quantities from Inventory.", "Quantity Import");
+            if (!Allowed()) return;
+            List<cDataImportData> data = SelectFile();
+            if (data.Count == 0) return;
+            SetQuantities(pPersMgr, data);
+        }
+
+        /// <summary>
+        /// Each line's item (matched by Sku, as the update wizard matches column one) gets the
+        /// difference between its count and its on-hand here through cQtyUpdate, which audits it.
+        /// Unknown items and lines without a whole number are skipped.
+        /// </summary>
+        private static void SetQuantities(PersistenceManager pPersMgr, List<cDataImportData> pData)
+        {
+            EntityList<Inventory> items = cInventory.getAll(QueryStrategy.CacheOnly, false);
+            int count = 0;
+            foreach (cDataImportData line in pData)
+            {
+                long counted;
+                Inventory item = items.Find(i => i.Sku != null && i.Sku.Trim() == line.Col01.Trim());
+                if (item == null || !long.TryParse(line.Col02.Trim(), out counted)) continue;
+                InvStoreQuantity store = cInvStoreQuantity.GetInvStoreQuantity_ItemStoreSingle(pPersMgr, item.ItemNum, cCompany.InvGroupId, QueryStrategy.DataSourceThenCache);
+                if (cQtyUpdate.UpdateQty(pPersMgr, item.ItemNum, cCompany.InvGroupId, counted - cInvStoreQuantity.Get_LocationOHQty(store), "", "Quantity Import")) count++;
+            }
+            XtraMessageBox.Show(String.Format("{0} item quantities set.", count), "Quantity Import");
         }
 
         public static void CustomerImport(PersistenceManager pPersMgr)

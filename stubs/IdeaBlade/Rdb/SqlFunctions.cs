@@ -253,6 +253,7 @@ namespace IdeaBlade.Persistence.Rdb
         case "bigint":
         case "smallint":
         case "tinyint":
+          if (v is byte[]) return BinaryNumber((byte[])v, t == "bigint" ? 8 : t == "int" ? 4 : t == "smallint" ? 2 : 1);
           if (v is string && Text(v).Contains('.') == false)
           {
             long l;
@@ -278,6 +279,12 @@ namespace IdeaBlade.Persistence.Rdb
           return Double(v);
         case "uniqueidentifier":
           return Text(v);
+        case "varbinary":
+        case "binary":
+          // A uniqueidentifier's 16 bytes, in the order SQL Server keeps them (Guid.ToByteArray's).
+          Guid g;
+          if (v is string && Guid.TryParse((string)v, out g)) return g.ToByteArray();
+          goto default;
         default:
           string text;
           DateTime? d;
@@ -287,6 +294,14 @@ namespace IdeaBlade.Persistence.Rdb
           if (size >= 0 && text.Length > size) text = text.Substring(0, size);
           return text;
       }
+    }
+
+    /// <summary>A binary value cast to a whole number, as SQL Server does: its last size bytes, big-endian, signed (tinyint not).</summary>
+    static long BinaryNumber(byte[] b, int size)
+    {
+      long n = 0;
+      for (int i = Math.Max(0, b.Length - size); i < b.Length; i++) n = (n << 8) | b[i];
+      return size == 4 ? (int)n : size == 2 ? (short)n : n;
     }
 
     static DateTime? TryDate(object v)
