@@ -306,6 +306,7 @@ namespace IdeaBlade.Persistence.Rdb
         case "USE":
         case "GO":
         case "DBCC":
+        case "END":
           return;
         case "RETURN":
           throw new ReturnSignal();
@@ -739,6 +740,8 @@ namespace IdeaBlade.Persistence.Rdb
     void RunSql(List<SqlTok> t, int i, int end)
     {
       Load(t, i, end);
+      List<SqlTok> named = t[i].Up == "INSERT" ? NameValuesColumns(t, i, end) : null;
+      if (named != null) { t = named; i = 0; end = named.Count; }
       string sql = SqlText.ToSqlite(t, i, end, IsTextColumn);
       string u = t[i].Up;
       using (SqliteCommand cmd = Command(sql, t, i, end))
@@ -766,6 +769,22 @@ namespace IdeaBlade.Persistence.Rdb
             }
         }
       }
+    }
+
+    /// <summary>INSERT INTO name VALUES (...) naming no columns, with fewer values than the table has columns: the
+    /// statement naming the table's first columns, in the data file's order (the model's further columns, which the data
+    /// server computes or reads through views, come after them); else null.</summary>
+    List<SqlTok> NameValuesColumns(List<SqlTok> t, int i, int end)
+    {
+      int j = i + 1 < end && t[i + 1].Up == "INTO" ? i + 2 : i + 1;
+      if (j + 1 < end && t[j].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[j + 1].Is(".")) j += 2;
+      Loaded l;
+      if (j + 2 >= end || t[j + 1].Up != "VALUES" || !t[j + 2].Is("(") || !mLoaded.TryGetValue(t[j].Text, out l) || l == null) return null;
+      int count = SqlText.Split(t, j + 3, SqlText.Close(t, j + 2, end) - 1, ",").Count;
+      if (count >= l.Columns.Length) return null;
+      List<SqlTok> named = t.GetRange(i, end - i);
+      named.InsertRange(j + 1 - i, SqlText.Tokens("(" + string.Join(", ", l.Columns.Take(count).Select(c => "[" + c + "]")) + ")"));
+      return named;
     }
 
     void MarkWritten(List<SqlTok> t, int i, int end)

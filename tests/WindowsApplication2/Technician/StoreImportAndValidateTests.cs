@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,8 +19,10 @@ namespace Tests.WindowsApplication2.Technician
     /// <summary>
     /// Setup's technician tools past the daily security code: Vendor Item Import's update wizard sets
     /// the vendor item numbers of the items on file (and their primary vendor links) and skips an
-    /// unknown item; Validate Qty Audit Records keeps the on-hand of a quantity with no audit and
-    /// replays one whose only audit is before the period from that audit.
+    /// unknown item; Quantity Import sets the on-hand of the items of a file, each with its quantity
+    /// audit, and skips an unknown item and a line without a number; Validate Qty Audit Records keeps
+    /// the on-hand of a quantity with no audit and replays one whose only audit is before the period
+    /// from that audit.
     /// </summary>
     [Collection("Screens")]
     public class StoreImportAndValidateTests
@@ -60,6 +63,61 @@ namespace Tests.WindowsApplication2.Technician
                 Assert.Equal(2, pm.GetEntities<Inventory>().Count);
             }
             finally { xMainForm.mPersMgr = saved; }
+        }
+
+        [Fact]
+        public void QuantityImportSetsTheKnownItemsOnHandWithTheirAudits()
+        {
+            string previous = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
+            PersistenceManager saved = xMainForm.mPersMgr;
+            string folder = Path.Combine(Path.GetTempPath(), "wa2-qtyimport-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(SourceFolder(), "src", "WindowsApplication2", "Data", "Store.xml"), Path.Combine(folder, "Store.xml"));
+            try
+            {
+                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", folder);
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 1;
+                global::WindowsApplication2.Settings.CompanySettings.Default.InvGroupId = 1;
+                PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+                // The start brings the data server in line, which puts the stored procedures onto it, from the
+                // program's own scripts (under Mono a saved user.config holds them blank).
+                var scripts = global::WindowsApplication2.Settings.StoredProc.Default;
+                foreach (System.Configuration.SettingsProperty p in scripts.Properties)
+                    if (p.PropertyType == typeof(string)) scripts[p.Name] = p.DefaultValue;
+                using (var form = new xMainForm())
+                    typeof(xMainForm).GetMethod("ValidateDataServerInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                foreach (var i in new[] { new { N = 1L, OnHand = 4L }, new { N = 2L, OnHand = 10L } })
+                {
+                    Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = i.N; item.CompanyCode = 1; item.Sku = "SKU" + i.N; pm.AddEntity(item);
+                    InvStoreQuantity q = pm.CreateEntity<InvStoreQuantity>(); q.Id = i.N; q.CompanyCode = 1; q.ItemNum = i.N; q.InvGroupId = 1; q.LocationOHQty = i.OnHand; pm.AddEntity(q);
+                }
+                pm.SaveChanges();
+
+                // Past the security code and the file prompt: the lines of the chosen file.
+                File.WriteAllText(Path.Combine(folder, "counts.csv"), "SKU1,12\r\nSKU2,3\r\nNOPE,5\r\nSKU1,twelve\r\n");
+                List<cDataImportData> lines = cDataImportClass.ReadFile(Path.Combine(folder, "counts.csv"));
+                Assert.True(ShowsAMessage(() => typeof(cDataImportClass).GetMethod("SetQuantities", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { pm, lines })));
+
+                var server = new PersistenceManager(true);
+                Assert.Equal(new long?[] { 12, 3 }, server.GetEntities<InvStoreQuantity>().OrderBy(q => q.Id).Select(q => q.LocationOHQty).ToArray());
+                var audits = server.GetEntities<InvQtyAudit>().OrderBy(a => a.InvQtyId).ToList();
+                Assert.Equal(new long?[] { 1, 2 }, audits.Select(a => a.InvQtyId).ToArray());
+                Assert.Equal(new long?[] { 8, -7 }, audits.Select(a => a.QtyDelta).ToArray());
+                Assert.All(audits, a => Assert.Equal("Quantity Import", a.Source));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", previous);
+                xMainForm.mPersMgr = saved;
+                try { Directory.Delete(folder, true); } catch (IOException) { }
+            }
+        }
+
+        static string SourceFolder()
+        {
+            var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(StoreImportAndValidateTests).Assembly.Location));
+            while (!File.Exists(Path.Combine(dir.FullName, "Enterprise.sln"))) dir = dir.Parent;
+            return dir.FullName;
         }
 
         [Fact]
