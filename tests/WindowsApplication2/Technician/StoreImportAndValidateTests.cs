@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Technician;
+using WindowsApplication2.Wizards;
+using Xunit;
+using static Tests.FormAccess;
+
+namespace Tests.WindowsApplication2.Technician
+{
+    /// <summary>
+    /// Setup's technician tools past the daily security code: Vendor Item Import's update wizard sets
+    /// the vendor item numbers of the items on file (and their primary vendor links) and skips an
+    /// unknown item; Quantity Import sets the on-hand of the items of a file, each with its quantity
+    /// audit, and skips an unknown item and a line without a number; Validate Qty Audit Records keeps
+    /// the on-hand of a quantity with no audit and replays one whose only audit is before the period
+    /// from that audit.
+    /// </summary>
+    [Collection("Screens")]
+    public class StoreImportAndValidateTests
+    {
+        static cDataImportData Line(params string[] cols)
+        {
+            var row = new cDataImportData();
+            for (int i = 0; i < 35; i++)
+                typeof(cDataImportData).GetProperty("Col" + (i + 1).ToString("00")).SetValue(row, i < cols.Length ? cols[i] : "", null);
+            return row;
+        }
+
+        [Fact]
+        public void VendorItemNumSetsTheItemsAndTheirVendorLinks()
+        {
+            PersistenceManager saved = xMainForm.mPersMgr;
+            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(false);
+            try
+            {
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 48;
+                foreach (long n in new[] { 1L, 2L })
+                {
+                    Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = n; item.CompanyCode = 48; item.Sku = "SKU" + n; item.VendorCode = "V1"; pm.AddEntity(item);
+                    InvVend link = pm.CreateEntity<InvVend>(); link.Id = (int)n; link.CompanyCode = 48; link.ItemNum = n; link.VendorCode = "V1"; pm.AddEntity(link);
+                }
+                var lines = new List<cDataImportData> { Line("SKU1", "VN-100"), Line("SKU2", "VN-200"), Line("NOPE", "VN-900") };
+                using (var wizard = new xInvUpdateWizard(pm, lines))
+                {
+                    wizard.Show();
+                    Application.DoEvents();
+                    ((DevExpress.XtraEditors.BaseEdit)typeof(xInvUpdateWizard).GetField("mCol02Edit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard)).EditValue = "Vendor ItemNum";
+                    foreach (string step in new[] { "CreateConvertTable", "UpdateExistingItems" })
+                        typeof(xInvUpdateWizard).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wizard, null);
+                    wizard.Close();
+                }
+                Assert.Equal(new[] { "VN-100", "VN-200" }, pm.GetEntities<Inventory>().OrderBy(i => i.ItemNum).Select(i => i.VendorItemNum).ToArray());
+                Assert.Equal(new[] { "VN-100", "VN-200" }, pm.GetEntities<InvVend>().OrderBy(v => v.ItemNum).Select(v => v.VendorItemName).ToArray());
+                Assert.Equal(2, pm.GetEntities<Inventory>().Count);
+            }
+            finally { xMainForm.mPersMgr = saved; }
+        }
+
+        [Fact]
+        public void QuantityImportSetsTheKnownItemsOnHandWithTheirAudits()
+        {
+            string previous = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
+            PersistenceManager saved = xMainForm.mPersMgr;
+            string folder = Path.Combine(Path.GetTempPath(), "wa2-qtyimport-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(SourceFolder(), "src", "WindowsApplication2", "Data", "Store.xml"), Path.Combine(folder, "Store.xml"));
+            try
+            {
+                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", folder);
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 1;
+                global::WindowsApplication2.Settings.CompanySettings.Default.InvGroupId = 1;
+                PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+                // The start brings the data server in line, which puts the stored procedures onto it, from the
+                // program's own scripts (under Mono a saved user.config holds them blank).
+                var scripts = global::WindowsApplication2.Settings.StoredProc.Default;
+                foreach (System.Configuration.SettingsProperty p in scripts.Properties)
+                    if (p.PropertyType == typeof(string)) scripts[p.Name] = p.DefaultValue;
+                using (var form = new xMainForm())
+                    typeof(xMainForm).GetMethod("ValidateDataServerInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                foreach (var i in new[] { new { N = 1L, OnHand = 4L }, new { N = 2L, OnHand = 10L } })
+                {
+                    Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = i.N; item.CompanyCode = 1; item.Sku = "SKU" + i.N; pm.AddEntity(item);
+                    InvStoreQuantity q = pm.CreateEntity<InvStoreQuantity>(); q.Id = i.N; q.CompanyCode = 1; q.ItemNum = i.N; q.InvGroupId = 1; q.LocationOHQty = i.OnHand; pm.AddEntity(q);
+                }
+                pm.SaveChanges();
+
+                // Past the security code and the file prompt: the lines of the chosen file.
+                File.WriteAllText(Path.Combine(folder, "counts.csv"), "SKU1,12\r\nSKU2,3\r\nNOPE,5\r\nSKU1,twelve\r\n");
+                List<cDataImportData> lines = cDataImportClass.ReadFile(Path.Combine(folder, "counts.csv"));
+                Assert.True(ShowsAMessage(() => typeof(cDataImportClass).GetMethod("SetQuantities", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { pm, lines })));
+
+                var server = new PersistenceManager(true);
+                Assert.Equal(new long?[] { 12, 3 }, server.GetEntities<InvStoreQuantity>().OrderBy(q => q.Id).Select(q => q.LocationOHQty).ToArray());
+                var audits = server.GetEntities<InvQtyAudit>().OrderBy(a => a.InvQtyId).ToList();
+                Assert.Equal(new long?[] { 1, 2 }, audits.Select(a => a.InvQtyId).ToArray());
+                Assert.Equal(new long?[] { 8, -7 }, audits.Select(a => a.QtyDelta).ToArray());
+                Assert.All(audits, a => Assert.Equal("Quantity Import", a.Source));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", previous);
+                xMainForm.mPersMgr = saved;
+                try { Directory.Delete(folder, true); } catch (IOException) { }
+            }
+        }
+
+        static string SourceFolder()
+        {
+            var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(StoreImportAndValidateTests).Assembly.Location));
+            while (!File.Exists(Path.Combine(dir.FullName, "Enterprise.sln"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        [Fact]
+        public void QtyAuditKeepsAnUnauditedOnHandAndReplaysFromTheAuditBeforeThePeriod()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            DateTime periodStart = DateTime.Today.AddDays(-7);
+            var quantities = new EntityList<InvStoreQuantity>();
+            foreach (var q in new[] { new { Id = 1L, OnHand = 7L }, new { Id = 2L, OnHand = 9L } })
+            {
+                InvStoreQuantity row = pm.CreateEntity<InvStoreQuantity>(); row.Id = q.Id; row.CompanyCode = 48; row.ItemNum = q.Id; row.InvGroupId = 1; row.LocationOHQty = q.OnHand; pm.AddEntity(row);
+                quantities.Add(row);
+            }
+            InvQtyAudit before = pm.CreateEntity<InvQtyAudit>(); before.Id = 10; before.CompanyCode = 48; before.InvQtyId = 2; before.TimeStamp = periodStart.AddDays(-10); before.QtyOld = 3; before.QtyDelta = 2; before.QtyNew = 5; pm.AddEntity(before);
+
+            try
+            {
+                // Past the security code and the date prompt: the chosen period's quantities, starting
+                // from the first audit's old quantity (the recalc prompt's first choice).
+                typeof(xValidateData).Assembly.GetType("WindowsApplication2.Technician.cTechnician").GetMethod("ProcessQuantityList", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { pm, quantities, 1, periodStart });
+            }
+            finally { global::WindowsApplication2.Prompts.cProgressBox.Close(); }
+
+            Assert.Equal(new long?[] { 7, 5 }, pm.GetEntities<InvStoreQuantity>().OrderBy(q => q.Id).Select(q => q.LocationOHQty).ToArray());
+        }
+    }
+}
