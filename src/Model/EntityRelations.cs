@@ -897,5 +897,9 @@ namespace Model
     public static readonly EntityRelation ZipCodes_Addresses = new EntityRelation("ZipCodes_Addresses",
       new[] { ZipCodesDataRow.IdEntityColumn },
       new[] { AddressesDataRow.ZipIdEntityColumn });
+
+    public static readonly EntityRelation InvGroup_SaleCouponStore = new EntityRelation("InvGroup_SaleCouponStore",
+      new[] { InvGroupDataRow.InvGroupIdEntityColumn },
+      new[] { SaleCouponStoreDataRow.InvGroupIdEntityColumn });
   }
 }

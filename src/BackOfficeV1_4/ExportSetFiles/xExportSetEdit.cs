@@ -330,7 +330,8 @@ namespace BackOfficeV1_4.ExportSetFiles
             {
                 // An existing export row just takes the new Include flag. A new row is created
                 // only for stores that are included, so excluded stores never get a row.
-                ExportStores vExpStore = mExportStores.FirstOrDefault(x => x.InvGroupId == vStore.InvGroupId);
+                // (mExportStores was emptied when the grid's list was made, so the set's rows are searched.)
+                ExportStores vExpStore = vExpStores.FirstOrDefault(x => x.InvGroupId == vStore.InvGroupId);
                 if (vExpStore == null)
                 {
                     if (vStore.Include)
@@ -341,7 +342,8 @@ namespace BackOfficeV1_4.ExportSetFiles
                     vExpStore.Include = vStore.Include;
                 }
             }
-            return vExpStores;
+            // The set's rows as they are now, the ones just made among them.
+            return LoadExportStores(nExportSet);
         }
 
         private ExportStores CreateNewExportStore(cExportStoreTemp vStore)

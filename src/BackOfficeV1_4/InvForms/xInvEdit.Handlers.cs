@@ -213,7 +213,8 @@ namespace BackOfficeV1_4.InvForms
 
             mappings = string.IsNullOrEmpty(mInvItem.Mappings) ? new List<cMapping>() : cMapping.Parse(mInvItem.Mappings);
             mappingsBS.DataSource = mappings;
-            mappingSelBS.DataSource = cInvMapTemplate.getAddEligible(pm, QueryStrategy.Normal);
+            // The template lookup (repoMapping) shows and picks a template's mapping text ("Mapping").
+            mappingSelBS.DataSource = cInvMapTemplate.getAddEligible(pm, QueryStrategy.Normal).Select(t => new cMapping(t.Mappings, t.Id, t.Name)).ToList();
 
             try
             {
@@ -840,17 +841,17 @@ namespace BackOfficeV1_4.InvForms
             }
         }
 
-        /// <summary>Adds the mapping of the template chosen in the grid's focused row, or the first eligible one.</summary>
+        /// <summary>Adds a row with the first eligible template's mapping; its lookup picks another template's.</summary>
         private void buttonMapUseTemplate_Click(object sender, EventArgs e)
         {
-            var templates = mappingSelBS.DataSource as EntityList<InvMapTemplate>;
+            var templates = mappingSelBS.DataSource as List<cMapping>;
             if (templates == null || templates.Count == 0)
             {
                 XtraMessageBox.Show("There are no mapping templates to use.");
                 return;
             }
-            InvMapTemplate template = templates[0];
-            mappings.Add(new cMapping(template.Id.ToString(), template.Id));
+            cMapping template = templates[0];
+            mappings.Add(new cMapping(template.Mapping, template.templateId, template.templateName));
             mappingsBS.ResetBindings(false);
         }
 

@@ -136,6 +136,12 @@ namespace BackOfficeV1_4.Setup
         /// <summary>False when the rows may not be saved (a message says why).</summary>
         protected virtual bool ValidateRows(IList rows) { return true; }
 
+        /// <summary>Takes a row made or changed beside the listed ones (by an edit screen) into what Save writes and Close takes back.</summary>
+        protected void KeepRow(Entity row)
+        {
+            mSeen.Add(row);
+        }
+
         protected Entity FocusedEntity
         {
             get { return mListGV.GetFocusedRow() as Entity; }

@@ -17,7 +17,7 @@ namespace Model
     public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportStores), "CompanyCode", typeof(long), false);
     public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportStores), "ExportSetId", typeof(long), false);
     public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportStores), "Include", typeof(bool), false);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ExportStores), "InvGroupId", typeof(int), false);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ExportStores), "InvGroupId", typeof(long?), false);
 
     public virtual int Id
     {
@@ -43,9 +43,9 @@ namespace Model
       set { SetColumnValue(IncludeEntityColumn, value); }
     }
 
-    public virtual int InvGroupId
+    public virtual long? InvGroupId
     {
-      get { return GetColumnValue<int>(InvGroupIdEntityColumn); }
+      get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
       set { SetColumnValue(InvGroupIdEntityColumn, value); }
     }
   }

@@ -48,5 +48,10 @@ namespace Model
       get { return GetColumnValue<long>(SaleCouponIdEntityColumn); }
       set { SetColumnValue(SaleCouponIdEntityColumn, value); }
     }
+
+    public InvGroup InvGroup
+    {
+      get { return GetParent<InvGroup>(EntityRelations.InvGroup_SaleCouponStore); }
+    }
   }
 }

@@ -1,4 +1,5 @@
-// Factories of the SaleCouponStore entity: a new SaleCouponStore, added to the manager, its columns set from the arguments.
+// Factories of the SaleCouponStore entity: a new SaleCouponStore, added to the manager, its columns set from the arguments;
+// a new store link is active (the sale's store list reads the active ones).
 using System;
 using IdeaBlade.Persistence;
 
@@ -13,6 +14,7 @@ namespace Model
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(InvGroupIdEntityColumn, invGroupId);
       entity.SetColumnValue(SaleCouponIdEntityColumn, saleCouponId);
+      entity.SetColumnValue(ActiveEntityColumn, true);
       entity.AddToManager();
       return entity;
     }

@@ -11,8 +11,8 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
     /// <summary>
     /// The sales (or, from the coupon tile, the coupons) of the company: name, dates and discount.
     /// Add opens the sale/coupon wizard; Stores chooses the stores one applies at; Items previews the
-    /// items it covers. Name and dates can be changed in the grid and saved; ended ones show when
-    /// asked for.
+    /// items it covers. Name and dates can be changed in the grid and saved (with the stores chosen);
+    /// ended ones show when asked for.
     /// </summary>
     public class xSaleCouponList : xEntityListForm
     {
@@ -75,6 +75,9 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
         {
             if (!MayEdit()) return false;
             xSaleCouponStore.ShowForm(mPersMgr, (SaleCouponHeader)row);
+            // The sale's store links (those added too) are saved with it.
+            foreach (SaleCouponStore store in mPersMgr.GetEntities<SaleCouponStore>(QueryStrategy.CacheOnly).Where(x => x.SaleCouponId == ((SaleCouponHeader)row).Id))
+                KeepRow(store);
             return true;
         }
 
