@@ -1,4 +1,4 @@
-// Factories of the EmployeeRole entity: a new EmployeeRole, added to the manager, its columns set from the arguments.
+// Factories of the EmployeeRole entity: a new EmployeeRole, added to the manager, its columns set from the arguments; a new link is active.
 using System;
 using IdeaBlade.Persistence;
 
@@ -12,6 +12,7 @@ namespace Model
       pm.GenerateId(entity, IdEntityColumn);
       entity.SetColumnValue(EmployeeIdEntityColumn, employeeId);
       entity.SetColumnValue(RoleIdEntityColumn, roleId);
+      entity.SetColumnValue(InactiveEntityColumn, false);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -112,7 +112,7 @@ namespace Tests.BackOfficeV1_4.Screens
         }
 
         [Fact]
-        public void AnUnassignedRoleShowsUnassignedOnReopening()
+        public void AnUnassignedRoleAndAnAssignedOneShowSoOnReopening()
         {
             long code = NewCode() + 2;
             HeadOfficeCompany.With(pm =>
@@ -125,9 +125,9 @@ namespace Tests.BackOfficeV1_4.Screens
                 {
                     Role role = pm.CreateEntity<Role>(); role.Id = id; role.CompanyCode = 1; role.Name = "Role " + id; role.PriorityLevel = 5;
                     pm.AddEntity(role);
-                    EmployeeRole link = pm.CreateEntity<EmployeeRole>(); link.Id = (int)id; link.EmployeeId = code; link.RoleId = id; link.Inactive = false;
-                    pm.AddEntity(link);
                 }
+                EmployeeRole link = pm.CreateEntity<EmployeeRole>(); link.Id = (int)code; link.EmployeeId = code; link.RoleId = code; link.Inactive = false;
+                pm.AddEntity(link);
                 Assert.True(pm.SaveChanges().Ok);
 
                 using (var screen = new xEmpEdit(emp))
@@ -136,6 +136,9 @@ namespace Tests.BackOfficeV1_4.Screens
                     GridView roles = Field<GridView>(screen, "mRoleGV");
                     roles.FocusedRowHandle = Enumerable.Range(0, roles.DataRowCount).Single(h => ((Role)roles.GetRow(h)).Id == code);
                     Invoke(screen, "buttonRoleUnassign_Click");
+                    GridView available = Field<GridView>(screen, "mRoleAvailableGV");
+                    available.FocusedRowHandle = Enumerable.Range(0, available.DataRowCount).Single(h => ((Role)available.GetRow(h)).Id == code + 1);
+                    Invoke(screen, "buttonRoleAssign_Click");
                     SimpleButton save = Field<SimpleButton>(screen, "buttonSave");
                     if (save.Text == "Edit") save.PerformClick();
                     save.PerformClick();
