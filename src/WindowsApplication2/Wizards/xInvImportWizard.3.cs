@@ -230,6 +230,7 @@ namespace WindowsApplication2.Wizards
                                 if (createEntity)
                                 {
                                     var subCateg = Model.SubCategory.Create(mPersMgr, vData.SubCategory);
+                                    subCateg.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
                                     // The subcategory takes the CategoryCode resolved above, so
                                     // the category step must run before it.
                                     subCateg.CategoryCode = vData.CategoryCode;

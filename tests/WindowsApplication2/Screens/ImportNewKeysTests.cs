@@ -13,7 +13,7 @@ namespace Tests.WindowsApplication2.Screens
 {
     /// <summary>
     /// Setup, Import Tools, past the daily code: the inventory import lists the categories it
-    /// creates under the department it creates with them (and a subcategory under its category),
+    /// creates under the department it creates with them (and a subcategory of two rows once under its category, in the company),
     /// each row once in its results; the vendor import's contacts carry their new vendor's code.
     /// </summary>
     [Collection("Screens")]
@@ -26,20 +26,23 @@ namespace Tests.WindowsApplication2.Screens
             InOwnCompany(n, pm =>
             {
                 var lines = new List<cDataImportData> { Line("Item Number", "Description", "Department", "Category", "SubCategory"),
-                    Line("B" + n, "Boot", "Shoes", "Boots", "Winter"), Line("S" + n, "Sandal", "Shoes", "Sandals", "") };
+                    Line("B" + n, "Boot", "Shoes", "Boots", "Winter"), Line("S" + n, "Sandal", "Shoes", "Sandals", ""), Line("W" + n, "Welly", "Shoes", "Boots", "Winter") };
                 List<cDataImportConvert> imported;
                 using (var wizard = new xInvImportWizard(pm, lines))
                 {
                     RunToResults(wizard);
                     imported = Field<List<cDataImportConvert>>(wizard, "mImported");
                 }
-                Assert.Equal(2, imported.Count);
+                Assert.Equal(3, imported.Count);
 
                 var check = new PersistenceManager(true);
                 Departments shoes = check.GetEntities<Departments>(QueryStrategy.DataSourceOnly).Single(d => d.CompanyCode == n);
                 var boots = cPersistenceHelper.GetCategories_Department(check, shoes.DepartmentCode);
                 Assert.Equal(new[] { "Boots", "Sandals" }, boots.Select(c => c.Description).ToArray());
-                Assert.Single(check.GetEntities<SubCategory>(QueryStrategy.DataSourceOnly), s => s.Description == "Winter" && s.CategoryCode == boots[0].CategoryCode);
+                // Through the company's subcategories, as the Subcategories screen reads them: made once for its two rows.
+                var subQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(SubCategory));
+                subQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
+                Assert.Single(check.GetEntities<SubCategory>(subQuery), s => s.Description == "Winter" && s.CategoryCode == boots[0].CategoryCode);
 
                 // The shared data store keeps no item or barcode of this test: another test leaves its offline manager as the
                 // main window's, holding unsaved ones of keys 1 to 3 that a later test saves.
