@@ -436,6 +436,24 @@ namespace WindowsApplication2
 			}
 		}
 
+		/// <summary>
+		/// Builds the company's audit query once, newest modified first, and fetches its current page;
+		/// each completion moves on to the next page until the last.
+		/// </summary>
+		private void LoadInvQtyAuditPaged()
+		{
+			if (pagedInvQtyAudit == null)
+			{
+				RdbQuery qry = new RdbQuery(typeof(InvQtyAudit));
+				qry.AddClause(cPersistenceHelper.CompanyCodeClause);
+				qry.AddOrderBy(InvQtyAudit.ModifyDateEntityColumn, ListSortDirection.Descending);
+				pagedInvQtyAudit = new PagedRdbQuery(qry);
+				pagedInvQtyAudit.PageSize = 1000;
+				pagedInvQtyAudit.PagesShouldOverlap = false;
+			}
+			RunOldInvQtyAuditQuery();
+		}
+
 		private RdbQuery BuildCompanyLocationQuery()
 		{
 			// Get all changes since last time - downloads changes only and not system dates - sent back with timestamp generated on server

@@ -969,6 +969,7 @@ namespace WindowsApplication2
             RunOldPoQuery();
             RunOldSaleCouponQuery();
             RunOldApPaymentQuery();
+            LoadInvQtyAuditPaged();
         }
 
         /// <summary>Stops every timer group, so no further query starts until they are run again.</summary>

@@ -123,26 +123,49 @@ namespace Tests.WindowsApplication2.Technician
         [Fact]
         public void QtyAuditKeepsAnUnauditedOnHandAndReplaysFromTheAuditBeforeThePeriod()
         {
-            PersistenceManager pm = new PersistenceManager(false);
+            // The test data store is shared and kept between runs: the rows get a company and keys of their own.
+            long n = DateTime.UtcNow.Ticks / 10000 % 100000000 + 700000000;
             DateTime periodStart = DateTime.Today.AddDays(-7);
-            var quantities = new EntityList<InvStoreQuantity>();
-            foreach (var q in new[] { new { Id = 1L, OnHand = 7L }, new { Id = 2L, OnHand = 9L } })
+            PersistenceManager server = new PersistenceManager(true);
+            foreach (var q in new[] { new { Id = n, OnHand = 7L }, new { Id = n + 1, OnHand = 9L } })
             {
-                InvStoreQuantity row = pm.CreateEntity<InvStoreQuantity>(); row.Id = q.Id; row.CompanyCode = 48; row.ItemNum = q.Id; row.InvGroupId = 1; row.LocationOHQty = q.OnHand; pm.AddEntity(row);
-                quantities.Add(row);
+                InvStoreQuantity row = server.CreateEntity<InvStoreQuantity>(); row.Id = q.Id; row.CompanyCode = n; row.ItemNum = q.Id; row.InvGroupId = 1; row.LocationOHQty = q.OnHand; server.AddEntity(row);
             }
-            InvQtyAudit before = pm.CreateEntity<InvQtyAudit>(); before.Id = 10; before.CompanyCode = 48; before.InvQtyId = 2; before.TimeStamp = periodStart.AddDays(-10); before.QtyOld = 3; before.QtyDelta = 2; before.QtyNew = 5; pm.AddEntity(before);
+            InvQtyAudit before = server.CreateEntity<InvQtyAudit>(); before.Id = n; before.CompanyCode = n; before.InvQtyId = n + 1; before.TimeStamp = periodStart.AddDays(-10);
+            before.ModifyDate = before.TimeStamp; before.QtyOld = 3; before.QtyDelta = 2; before.QtyNew = 5; server.AddEntity(before);
+            server.SaveChanges();
 
+            PersistenceManager pm = xMainForm.mPersMgr;
+            if (!pm.IsConnected) pm.Connect();
+            global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
+            global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
+            Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n; emp.UserName = "admin"; emp.IsSysadmin = true;
+            CommonUser.CurrentUser = emp;
             try
             {
-                // Past the security code and the date prompt: the chosen period's quantities, starting
-                // from the first audit's old quantity (the recalc prompt's first choice).
-                typeof(xValidateData).Assembly.GetType("WindowsApplication2.Technician.cTechnician").GetMethod("ProcessQuantityList", BindingFlags.NonPublic | BindingFlags.Static)
-                    .Invoke(null, new object[] { pm, quantities, 1, periodStart });
-            }
-            finally { global::WindowsApplication2.Prompts.cProgressBox.Close(); }
+                // The main window's start after login: its background queries bring the company's audits into the cache.
+                using (var form = new xMainForm())
+                {
+                    typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                    var clock = System.Diagnostics.Stopwatch.StartNew();
+                    while (clock.ElapsedMilliseconds < 5000 && !pm.GetEntities<InvQtyAudit>(QueryStrategy.CacheOnly).Any(a => a.Id == n)) Application.DoEvents();
 
-            Assert.Equal(new long?[] { 7, 5 }, pm.GetEntities<InvStoreQuantity>().OrderBy(q => q.Id).Select(q => q.LocationOHQty).ToArray());
+                    // Past the security code and the date prompt: the chosen period's quantities, starting
+                    // from the first audit's old quantity (the recalc prompt's first choice).
+                    var quantities = new EntityList<InvStoreQuantity>();
+                    quantities.AddRange(pm.GetEntities<InvStoreQuantity>().Where(q => q.CompanyCode == n).OrderBy(q => q.Id));
+                    try
+                    {
+                        typeof(xValidateData).Assembly.GetType("WindowsApplication2.Technician.cTechnician").GetMethod("ProcessQuantityList", BindingFlags.NonPublic | BindingFlags.Static)
+                            .Invoke(null, new object[] { pm, quantities, 1, periodStart });
+                    }
+                    finally { global::WindowsApplication2.Prompts.cProgressBox.Close(); }
+                    form.Close();
+                }
+            }
+            finally { CommonUser.CurrentUser = null; }
+
+            Assert.Equal(new long?[] { 7, 5 }, pm.GetEntities<InvStoreQuantity>(QueryStrategy.CacheOnly).Where(q => q.CompanyCode == n).OrderBy(q => q.Id).Select(q => q.LocationOHQty).ToArray());
         }
     }
 }
