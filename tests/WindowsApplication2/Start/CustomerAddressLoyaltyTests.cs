@@ -167,6 +167,8 @@ namespace Tests.WindowsApplication2.Start
         /// <summary>Runs open, closing its message box and picking the file in its file dialog.</summary>
         static void PickFile(Action open, string file)
         {
+            // Mono's file dialog falls back to the desktop folder when the last folder it remembers is gone.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
