@@ -322,10 +322,12 @@ namespace WindowsApplication2.User_Controls
 		private void EditCustomer()
 		{
 			// _selectedCustomer is only assigned in gridView1_FocusedRowChanged. The customer is
-			// reloaded with the company's query strategy before editing.
+			// reloaded with the company's query strategy before editing, and its code is passed
+			// through CompanySettings as for Add (the screen loads its secondary addresses by it).
 			if (mCustomer.Count > 0)
 			{
 				var item = ModelHelpers.cCustomer.getSingle( _selectedCustomer.CustomerCode, cCompany.StrategyVar(mPersMgr) );
+				CompanySettings.Default.SelectedCustomer = item.CustomerCode;
 				mDialogResult = show_CustomerEdit(mPersMgr, false, item);
 				var reloadedItem = ModelHelpers.cCustomer.getSingle( item.CustomerCode, cCompany.StrategyVar(mPersMgr) );
 

@@ -14,8 +14,9 @@ namespace Tests.WindowsApplication2.Start
 {
     /// <summary>
     /// The store customer screen's secondary addresses (the address dialog's delete and rename are
-    /// saved), its loyalty Change (Select, then Clear leaves no link) and
-    /// Verify AR Charges Paid, and the loyalty list's Import List (accounts on file are updated).
+    /// saved; opened by the customer list's Edit, its grid lists them), its loyalty Change (Select,
+    /// then Clear leaves no link) and Verify AR Charges Paid, and the loyalty list's Import List
+    /// (accounts on file are updated).
     /// </summary>
     [Collection("Screens")]
     public class CustomerAddressLoyaltyTests
@@ -45,6 +46,30 @@ namespace Tests.WindowsApplication2.Start
                     Invoke(form, "mSaveButton_Click");
                 }
                 Assert.Equal(new[] { "Lake" }, new PersistenceManager(true).GetEntities<CustomerAddress>().Where(a => a.CustomerCode == lee.CustomerCode).Select(a => a.Nickname));
+            });
+        }
+
+        [Fact]
+        public void EditFromTheCustomerListListsTheSecondaryAddresses()
+        {
+            InOwnCompany((pm, data, n) =>
+            {
+                Customer lee = LeeWithTwoAddresses(data, n);
+                global::WindowsApplication2.Settings.CompanySettings.Default.SelectedCustomer = 0;
+                using (var host = new Form())
+                {
+                    var list = new global::WindowsApplication2.User_Controls.xCustomerList_UC(pm) { Dock = DockStyle.Fill };
+                    host.Controls.Add(list);
+                    host.Show();
+                    list.LoadForm();
+                    Application.DoEvents();
+                    GridView customers = Field<GridView>(list, "gridView1");
+                    customers.FocusedRowHandle = -1;
+                    customers.FocusedRowHandle = Enumerable.Range(0, customers.RowCount).First(i => (long)customers.GetRowCellValue(i, "CustomerCode") == lee.CustomerCode);
+                    int rows = -1;
+                    OnDialog<xCustomerEdit>(() => Invoke(list, "mEditButton_Click"), d => { rows = Field<GridView>(d, "mSecAddress_GV").RowCount; d.Close(); });
+                    Assert.Equal(2, rows);
+                }
             });
         }
 
