@@ -13,7 +13,7 @@ using static Tests.FormAccess;
 namespace Tests.WindowsApplication2.Start
 {
     /// <summary>
-    /// The store customer screen's secondary addresses (the address dialog's delete and rename are
+    /// The store customer screen's secondary addresses (a row typed into its grid is saved; the address dialog's delete and rename are
     /// saved; opened by the customer list's Edit, its grid lists them), its loyalty Change (Select,
     /// then Clear leaves no link) and Verify AR Charges Paid, and the loyalty list's Import List
     /// (accounts on file are updated).
@@ -46,6 +46,25 @@ namespace Tests.WindowsApplication2.Start
                     Invoke(form, "mSaveButton_Click");
                 }
                 Assert.Equal(new[] { "Lake" }, new PersistenceManager(true).GetEntities<CustomerAddress>().Where(a => a.CustomerCode == lee.CustomerCode).Select(a => a.Nickname));
+            });
+        }
+
+        [Fact]
+        public void AnAddressTypedIntoTheGridIsSaved()
+        {
+            InOwnCompany((pm, data, n) =>
+            {
+                Customer lee = LeeWithTwoAddresses(data, n);
+                using (var form = new xCustomerEdit(pm, false))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Invoke(form, "mSaveButton_Click");
+                    var row = (global::WindowsApplication2.Helper_Classes.cCustomerAddress)Field<BindingSource>(form, "mCustAddrDispBS").AddNew();
+                    row.Nickname = "Shop"; row.Address1 = "5 Elm St"; row.City = "Dayton"; row.State = "OH"; row.Zip = "45402";
+                    Invoke(form, "mSaveButton_Click");
+                }
+                Assert.Equal(new[] { "Cabin", "Shop", "Work" }, new PersistenceManager(true).GetEntities<CustomerAddress>().Where(a => a.CustomerCode == lee.CustomerCode).Select(a => a.Nickname).OrderBy(x => x));
             });
         }
 
