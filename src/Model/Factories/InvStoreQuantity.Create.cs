@@ -1,4 +1,4 @@
-// Factories of the InvStoreQuantity entity: a new InvStoreQuantity, added to the manager, its columns set from the arguments.
+// Factories of the InvStoreQuantity entity: a new InvStoreQuantity, added to the manager, its columns set from the arguments; a new row is not web-only.
 using System;
 using IdeaBlade.Persistence;
 
@@ -16,6 +16,7 @@ namespace Model
       entity.SetColumnValue(MinEntityColumn, min);
       entity.SetColumnValue(CompanyCodeEntityColumn, companyCode);
       entity.SetColumnValue(InactiveEntityColumn, false);
+      entity.SetColumnValue(IsWebOnlyEntityColumn, false);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;
@@ -33,6 +34,7 @@ namespace Model
       entity.SetColumnValue(MinEntityColumn, min);
       entity.SetColumnValue(MaxEntityColumn, max);
       entity.SetColumnValue(InactiveEntityColumn, inactive);
+      entity.SetColumnValue(IsWebOnlyEntityColumn, false);
       entity.SetColumnValue(ModifyDateEntityColumn, DateTime.Now);
       entity.AddToManager();
       return entity;

@@ -127,10 +127,8 @@ namespace Tests.WindowsApplication2.Technician
             long n = DateTime.UtcNow.Ticks / 10000 % 100000000 + 700000000;
             DateTime periodStart = DateTime.Today.AddDays(-7);
             PersistenceManager server = new PersistenceManager(true);
-            foreach (var q in new[] { new { Id = n, OnHand = 7L }, new { Id = n + 1, OnHand = 9L } })
-            {
-                InvStoreQuantity row = server.CreateEntity<InvStoreQuantity>(); row.Id = q.Id; row.CompanyCode = n; row.ItemNum = q.Id; row.InvGroupId = 1; row.LocationOHQty = q.OnHand; server.AddEntity(row);
-            }
+            foreach (var q in new[] { new { Id = n, OnHand = 7m }, new { Id = n + 1, OnHand = 9m } })
+                InvStoreQuantity.Create(server, "", 1, q.Id, q.OnHand, n, 0, 0, false).Id = q.Id;
             InvQtyAudit before = server.CreateEntity<InvQtyAudit>(); before.Id = n; before.CompanyCode = n; before.InvQtyId = n + 1; before.TimeStamp = periodStart.AddDays(-10);
             before.ModifyDate = before.TimeStamp; before.QtyOld = 3; before.QtyDelta = 2; before.QtyNew = 5; server.AddEntity(before);
             server.SaveChanges();
@@ -143,17 +141,18 @@ namespace Tests.WindowsApplication2.Technician
             CommonUser.CurrentUser = emp;
             try
             {
-                // The main window's start after login: its background queries bring the company's audits into the cache.
+                // The main window's start after login: its background queries bring the company's quantities and audits into the cache.
                 using (var form = new xMainForm())
                 {
                     typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                     var clock = System.Diagnostics.Stopwatch.StartNew();
-                    while (clock.ElapsedMilliseconds < 5000 && !pm.GetEntities<InvQtyAudit>(QueryStrategy.CacheOnly).Any(a => a.Id == n)) Application.DoEvents();
+                    while (clock.ElapsedMilliseconds < 5000 && !(pm.GetEntities<InvQtyAudit>(QueryStrategy.CacheOnly).Any(a => a.Id == n)
+                        && pm.GetEntities<InvStoreQuantity>(QueryStrategy.CacheOnly).Count(q => q.CompanyCode == n) == 2)) Application.DoEvents();
 
                     // Past the security code and the date prompt: the chosen period's quantities, starting
                     // from the first audit's old quantity (the recalc prompt's first choice).
                     var quantities = new EntityList<InvStoreQuantity>();
-                    quantities.AddRange(pm.GetEntities<InvStoreQuantity>().Where(q => q.CompanyCode == n).OrderBy(q => q.Id));
+                    quantities.AddRange(pm.GetEntities<InvStoreQuantity>(QueryStrategy.CacheOnly).Where(q => q.CompanyCode == n).OrderBy(q => q.Id));
                     try
                     {
                         typeof(xValidateData).Assembly.GetType("WindowsApplication2.Technician.cTechnician").GetMethod("ProcessQuantityList", BindingFlags.NonPublic | BindingFlags.Static)
