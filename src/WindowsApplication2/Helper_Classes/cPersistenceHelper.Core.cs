@@ -399,19 +399,21 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>The company's account with this lookup id (the id a customer or an import file gives).</summary>
         public static Loyalty GetLoyalty_Single(PersistenceManager pPersMgr, string pLookupId, QueryStrategy pStrategy)
         {
-            RdbQuery query = new RdbQuery(typeof(Loyalty));
-            query.AddClause(CompanyCodeClause);
-            query.AddClause(LoyaltyDataRow.LookupIdEntityColumn, EntityQueryOp.EQ, pLookupId);
-            return pPersMgr.GetEntity<Loyalty>(query, pStrategy);
+            return GetLoyalty_Single(pPersMgr, LoyaltyDataRow.LookupIdEntityColumn, pLookupId, pStrategy);
         }
 
         /// <summary>The company's account with this Id (a customer's Loyaltyid).</summary>
         public static Loyalty GetLoyalty_Single(PersistenceManager pPersMgr, object pLoyaltyId)
         {
+            return GetLoyalty_Single(pPersMgr, LoyaltyDataRow.IdEntityColumn, cConvert.ToInt(pLoyaltyId), cCompany.StrategyVar(pPersMgr));
+        }
+
+        private static Loyalty GetLoyalty_Single(PersistenceManager pPersMgr, EntityColumn pColumn, object pValue, QueryStrategy pStrategy)
+        {
             RdbQuery query = new RdbQuery(typeof(Loyalty));
             query.AddClause(CompanyCodeClause);
-            query.AddClause(LoyaltyDataRow.IdEntityColumn, EntityQueryOp.EQ, cConvert.ToInt(pLoyaltyId));
-            return pPersMgr.GetEntity<Loyalty>(query, cCompany.StrategyVar(pPersMgr));
+            query.AddClause(pColumn, EntityQueryOp.EQ, pValue);
+            return pPersMgr.GetEntity<Loyalty>(query, pStrategy);
         }
 
         public static EntityList<ZipCodes> GetZipCodes(PersistenceManager pPersMgr, string pCity, string pState, string pZip, QueryStrategy pStrategy)
