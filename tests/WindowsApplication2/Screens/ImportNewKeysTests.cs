@@ -8,6 +8,7 @@ using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Wizards;
 using Xunit;
 using static Tests.FormAccess;
+using static Tests.WindowsApplication2.Helpers.StoreSetup;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -91,37 +92,6 @@ namespace Tests.WindowsApplication2.Screens
                 Invoke(wizard, "buttonNext_Confirm_Click");
             }
             wizard.Close();
-        }
-
-        static cDataImportData Line(params string[] cols)
-        {
-            var row = new cDataImportData();
-            for (int i = 0; i < 35; i++)
-                typeof(cDataImportData).GetProperty("Col" + (i + 1).ToString("00")).SetValue(row, i < cols.Length ? cols[i] : "", null);
-            return row;
-        }
-
-        /// <summary>
-        /// Runs the body on a new main-window manager, as an employee of company n, online (the test data store is
-        /// shared and kept between runs: the company has a key of its own).
-        /// </summary>
-        static void InOwnCompany(long n, System.Action<PersistenceManager> body)
-        {
-            PersistenceManager saved = xMainForm.mPersMgr;
-            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
-            try
-            {
-                Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n;
-                CommonUser.CurrentUser = emp;
-                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
-                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
-                body(pm);
-            }
-            finally
-            {
-                xMainForm.mPersMgr = saved;
-                CommonUser.CurrentUser = null;
-            }
         }
     }
 }

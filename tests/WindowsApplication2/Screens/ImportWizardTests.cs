@@ -7,6 +7,7 @@ using Model;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Wizards;
 using Xunit;
+using static Tests.WindowsApplication2.Helpers.StoreSetup;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -36,14 +37,6 @@ namespace Tests.WindowsApplication2.Screens
         static void Call(object form, string method, params object[] args)
         {
             form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        static cDataImportData Line(params string[] cols)
-        {
-            var row = new cDataImportData();
-            for (int i = 0; i < 35; i++)
-                typeof(cDataImportData).GetProperty("Col" + (i + 1).ToString("00")).SetValue(row, i < cols.Length ? cols[i] : "", null);
-            return row;
         }
 
         [Fact]

@@ -9,6 +9,7 @@ using WindowsApplication2;
 using WindowsApplication2.LoyaltyForms;
 using Xunit;
 using static Tests.FormAccess;
+using Tests.WindowsApplication2.Helpers;
 
 namespace Tests.WindowsApplication2.Start
 {
@@ -236,21 +237,11 @@ namespace Tests.WindowsApplication2.Start
         static void InOwnCompany(Action<PersistenceManager, PersistenceManager, long> body)
         {
             long n = System.Threading.Interlocked.Add(ref sNext, 10);
-            PersistenceManager saved = xMainForm.mPersMgr;
-            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
-            try
+            StoreSetup.InOwnCompany(n, pm =>
             {
-                Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n; emp.IsSysadmin = true;
-                CommonUser.CurrentUser = emp;
-                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
-                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
+                CommonUser.CurrentUser.IsSysadmin = true;
                 body(pm, new PersistenceManager(true), n);
-            }
-            finally
-            {
-                xMainForm.mPersMgr = saved;
-                CommonUser.CurrentUser = null;
-            }
+            });
         }
     }
 }

@@ -10,6 +10,7 @@ using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.User_Controls;
 using Xunit;
 using static Tests.FormAccess;
+using static Tests.WindowsApplication2.Helpers.StoreSetup;
 
 namespace Tests.WindowsApplication2.Start
 {
@@ -103,30 +104,6 @@ namespace Tests.WindowsApplication2.Start
                     Assert.Equal("QB-7", row.AccountNumber);
                 }
             });
-        }
-
-        /// <summary>
-        /// Runs the body on a new main-window manager, as an employee of company n, online (the test data store is
-        /// shared and kept between runs: the company has a key of its own). The employee stays out of the data
-        /// store, since the customer screen saves all that its manager has added.
-        /// </summary>
-        static void InOwnCompany(long n, System.Action<PersistenceManager> body)
-        {
-            PersistenceManager saved = xMainForm.mPersMgr;
-            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
-            try
-            {
-                Employee emp = new PersistenceManager(false).CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = n;
-                CommonUser.CurrentUser = emp;
-                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = n;
-                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
-                body(pm);
-            }
-            finally
-            {
-                xMainForm.mPersMgr = saved;
-                CommonUser.CurrentUser = null;
-            }
         }
     }
 }

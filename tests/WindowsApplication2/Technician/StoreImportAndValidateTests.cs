@@ -13,6 +13,7 @@ using WindowsApplication2.Technician;
 using WindowsApplication2.Wizards;
 using Xunit;
 using static Tests.FormAccess;
+using static Tests.WindowsApplication2.Helpers.StoreSetup;
 
 namespace Tests.WindowsApplication2.Technician
 {
@@ -27,13 +28,6 @@ namespace Tests.WindowsApplication2.Technician
     [Collection("Screens")]
     public class StoreImportAndValidateTests
     {
-        static cDataImportData Line(params string[] cols)
-        {
-            var row = new cDataImportData();
-            for (int i = 0; i < 35; i++)
-                typeof(cDataImportData).GetProperty("Col" + (i + 1).ToString("00")).SetValue(row, i < cols.Length ? cols[i] : "", null);
-            return row;
-        }
 
         [Fact]
         public void VendorItemNumSetsTheItemsAndTheirVendorLinks()
