@@ -593,6 +593,7 @@ namespace WindowsApplication2.Wizards {
                                         // mSubCategory so that later rows with the same name reuse
                                         // it instead of creating a duplicate.
                                         SubCategory aSub = SubCategory.Create(mPersMgr, vData.SubCategory);
+                                        aSub.CompanyCode = cCompany.CompanyCode;
                                         aSub.CategoryCode = found.CategoryCode;
                                         vData.SubCatgCode = aSub.Id;
                                         found.SubCategoryId = aSub.Id;
@@ -621,6 +622,7 @@ namespace WindowsApplication2.Wizards {
                                     if (rt1)
                                     {
                                         SubCategory aSub = SubCategory.Create(mPersMgr, vData.SubCategory);
+                                        aSub.CompanyCode = cCompany.CompanyCode;
                                         aSub.CategoryCode = found.CategoryCode;
                                         vData.SubCatgCode = aSub.Id;
                                         found.SubCategoryId = aSub.Id;
