@@ -158,22 +158,14 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>Runs pass-through SQL in process over the manager's store (SqlEngine), with the values of its
-    /// parameters; its rows join the cache as entities of the query's type. A failure comes through PersistenceServerException with the engine's message.</summary>
-    internal List<Entity> AnswerPassthru(PassthruRdbQuery query)
+    /// parameters; its rows join the cache as entities of the query's type. A failure comes through PersistenceServerException with the engine's message.
+    /// ranAway, where given, answers what RunPassthru gave on an asynchronous query's worker.</summary>
+    internal List<Entity> AnswerPassthru(PassthruRdbQuery query, Func<object> ranAway = null)
     {
       DataTable result;
       try
       {
-        if (!IsConnected)
-          throw new PersistenceServerException("DataSource fetch strategies are not allowed when disconnected.", null, PersistenceFailure.Connection);
-        var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-        IDbDataParameter[] parameters = query.ParameterizedSql == null ? new IDbDataParameter[0] : query.ParameterizedSql.Parameters;
-        foreach (IDbDataParameter p in parameters)
-          vars[SqlEngine.VarName(p.ParameterName)] = p.Value is DBNull ? null : p.Value;
-        result = SqlEngine.Run(Store, query.SqlText, vars).Rows;
-        foreach (IDbDataParameter p in parameters)
-          if (p.Direction != ParameterDirection.Input)
-            p.Value = vars[SqlEngine.VarName(p.ParameterName)] ?? DBNull.Value;
+        result = ranAway != null ? (DataTable)ranAway() : RunPassthru(query);
       }
       catch (Exception ex)
       {
@@ -204,10 +196,63 @@ namespace IdeaBlade.Persistence
       return list.Distinct().ToList();
     }
 
+    /// <summary>The rows of the query's SQL run over the store; its output parameters take their values.</summary>
+    DataTable RunPassthru(PassthruRdbQuery query)
+    {
+      if (!IsConnected)
+        throw new PersistenceServerException("DataSource fetch strategies are not allowed when disconnected.", null, PersistenceFailure.Connection);
+      var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+      IDbDataParameter[] parameters = query.ParameterizedSql == null ? new IDbDataParameter[0] : query.ParameterizedSql.Parameters;
+      foreach (IDbDataParameter p in parameters)
+        vars[SqlEngine.VarName(p.ParameterName)] = p.Value is DBNull ? null : p.Value;
+      DataTable result = SqlEngine.Run(Store, query.SqlText, vars).Rows;
+      foreach (IDbDataParameter p in parameters)
+        if (p.Direction != ParameterDirection.Input)
+          p.Value = vars[SqlEngine.VarName(p.ParameterName)] ?? DBNull.Value;
+      return result;
+    }
+
+    /// <summary>An asynchronous query's work on the store, done on a worker under the store's lock (the SQL of a
+    /// pass-through query; the store rows, copied, of an entity query and its spans): Answer takes it on the caller's
+    /// thread, where the rows join the cache. A failure is thrown there.</summary>
+    Func<object> FetchAway(IEntityQuery query, QueryStrategy strategy)
+    {
+      try
+      {
+        var paged = query as PagedRdbQuery;
+        if (paged != null) return FetchAway(paged.Query, strategy);
+        var passthru = query as PassthruRdbQuery;
+        var eq = query as EntityQuery;
+        object found = null;
+        if (passthru != null) found = RunPassthru(passthru);
+        else if (eq != null && ShouldFetch(strategy))
+        {
+          EntityStore store = Store;
+          lock (store.SyncRoot)
+            found = StoreRows(store, eq, false).Select(f => Tuple.Create(f.Item1, CopyRows(f.Item2))).ToList();
+        }
+        return () => found;
+      }
+      catch (Exception ex)
+      {
+        var error = System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex);
+        return () => { error.Throw(); return null; };
+      }
+    }
+
+    /// <summary>Store rows copied into a table of their own, to be read after the store's lock is let go.</summary>
+    static List<DataRow> CopyRows(List<DataRow> rows)
+    {
+      if (rows.Count == 0) return rows;
+      DataTable copy = rows[0].Table.Clone();
+      foreach (DataRow r in rows) copy.ImportRow(r);
+      return copy.Rows.Cast<DataRow>().ToList();
+    }
+
     public event EventHandler<GetEntitiesCompletedEventArgs> GetEntitiesCompleted;
 
-    /// <summary>Runs the query later on the caller's thread (its synchronization context), or on a worker,
-    /// and reports through GetEntitiesCompleted with the user state.</summary>
+    /// <summary>Runs the query's work on the store on a worker; its rows join the cache, and GetEntitiesCompleted
+    /// reports with the user state, on the caller's thread (its synchronization context; with none, on the worker).</summary>
     public void GetEntitiesAsync<T>(IEntityQuery query, QueryStrategy strategy, object userState) where T : Entity
     {
       RunAsync(query, strategy, userState, 0);
@@ -223,50 +268,61 @@ namespace IdeaBlade.Persistence
     void RunAsync(IEntityQuery query, QueryStrategy strategy, object userState, int interval)
     {
       SynchronizationContext ctx = SynchronizationContext.Current;
-      SendOrPostCallback run = null;
+      WaitCallback run = null;
       run = _ =>
       {
-        GetEntitiesCompletedEventArgs args;
-        try
+        Func<object> fetched = FetchAway(query, strategy);
+        SendOrPostCallback complete = __ =>
         {
-          List<Entity> found;
-          lock (DataSet) found = Answer(query, strategy);
-          args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(found), null, false, userState);
-        }
-        catch (Exception ex)
-        {
-          args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(), ex, false, userState);
-        }
-        args.TimerInterval = interval;
-        EventHandler<GetEntitiesCompletedEventArgs> h = GetEntitiesCompleted;
-        if (h != null) h(this, args);
-        if (args.TimerInterval > 0)
-        {
-          Timer timer = null;
-          timer = new Timer(__ =>
+          GetEntitiesCompletedEventArgs args;
+          try
           {
-            timer.Dispose();
-            if (ctx != null) ctx.Post(run, null);
-            else run(null);
-          }, null, args.TimerInterval, Timeout.Infinite);
-        }
+            List<Entity> found;
+            lock (DataSet) found = Answer(query, strategy, fetched);
+            args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(found), null, false, userState);
+          }
+          catch (Exception ex)
+          {
+            args = new GetEntitiesCompletedEventArgs(new EntityList<Entity>(), ex, false, userState);
+          }
+          args.TimerInterval = interval;
+          EventHandler<GetEntitiesCompletedEventArgs> h = GetEntitiesCompleted;
+          if (h != null) h(this, args);
+          if (args.TimerInterval > 0)
+          {
+            Timer timer = null;
+            timer = new Timer(___ =>
+            {
+              timer.Dispose();
+              run(null);
+            }, null, args.TimerInterval, Timeout.Infinite);
+          }
+        };
+        if (ctx != null) ctx.Post(complete, null);
+        else complete(null);
       };
-      if (ctx != null) ctx.Post(run, null);
-      else ThreadPool.QueueUserWorkItem(s => run(s));
+      ThreadPool.QueueUserWorkItem(run);
     }
 
-    /// <summary>Calls the server method later (as InvokeServerMethod does); a failure is reported
-    /// through PersistenceServerError.</summary>
+    /// <summary>Calls the server method on a worker, as on a server: with a manager of its own (this one's
+    /// settings, its own cache); a failure is reported through this manager's PersistenceServerError, on the caller's thread.</summary>
     public void InvokeServerMethodAsync(ServerRpcPersistenceDelegate serverMethod, params object[] args)
     {
+      if (serverMethod == null) throw new ArgumentNullException("serverMethod");
       SynchronizationContext ctx = SynchronizationContext.Current;
-      SendOrPostCallback run = _ =>
+      var server = new PersistenceManager(this);
+      ThreadPool.QueueUserWorkItem(_ =>
       {
-        try { InvokeServerMethod(serverMethod, args); }
+        try { serverMethod(server, args ?? new object[0]); }
         catch (PersistenceServerException) { }
-      };
-      if (ctx != null) ctx.Post(run, null);
-      else ThreadPool.QueueUserWorkItem(s => run(s));
+        catch (Exception ex)
+        {
+          var err = new PersistenceServerException(ex.Message, ex, PersistenceFailure.Server);
+          SendOrPostCallback report = __ => OnPersistenceServerError(new PersistenceServerErrorEventArgs(err));
+          if (ctx != null) ctx.Post(report, null);
+          else report(null);
+        }
+      });
     }
 
     /// <summary>Calls the server method in this process.</summary>

@@ -66,14 +66,15 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>Answers a query: fetches from the store unless the strategy says cache only,
-    /// merges into the cache, then answers from the cache (or, for DataSourceOnly, the fetched rows).</summary>
-    internal List<Entity> Answer(IEntityQuery query, QueryStrategy strategy)
+    /// merges into the cache, then answers from the cache (or, for DataSourceOnly, the fetched rows).
+    /// fetchedAway, where given, answers what FetchAway read of the store on a worker.</summary>
+    internal List<Entity> Answer(IEntityQuery query, QueryStrategy strategy, Func<object> fetchedAway = null)
     {
       strategy = strategy ?? DefaultQueryStrategy;
       var passthru = query as IdeaBlade.Persistence.Rdb.PassthruRdbQuery;
-      if (passthru != null) return AnswerPassthru(passthru);
+      if (passthru != null) return AnswerPassthru(passthru, fetchedAway);
       var paged = query as IdeaBlade.Persistence.Rdb.PagedRdbQuery;
-      if (paged != null) return paged.Page(Answer(paged.Query, strategy));
+      if (paged != null) return paged.Page(Answer(paged.Query, strategy, fetchedAway));
       var eq = query as EntityQuery;
       if (eq == null) throw new NotSupportedException("Query type " + query.GetType().Name + " is not supported here.");
       EntityTable cache = GetTable(eq.EntityType);
@@ -84,7 +85,7 @@ namespace IdeaBlade.Persistence
         OnFetching(args);
         if (!args.Cancel)
         {
-          fetched = Fetch(eq, strategy.MergeStrategy == MergeStrategy.NotApplicable ? MergeStrategy.PreserveChanges : strategy.MergeStrategy);
+          fetched = Fetch(eq, strategy.MergeStrategy == MergeStrategy.NotApplicable ? MergeStrategy.PreserveChanges : strategy.MergeStrategy, fetchedAway);
           OnFetched(new EntityFetchedEventArgs(query, fetched));
         }
       }
@@ -109,31 +110,43 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>Brings the store's rows that pass the query (and their spans) into the cache.</summary>
-    List<Entity> Fetch(EntityQuery eq, MergeStrategy merge)
+    List<Entity> Fetch(EntityQuery eq, MergeStrategy merge, Func<object> fetchedAway)
     {
+      var found = fetchedAway == null ? null : (List<Tuple<Type, List<DataRow>>>)fetchedAway();
       EntityStore store = Store;
-      lock (store.SyncRoot)
-      {
-        EntityTable cache = GetTable(eq.EntityType);
-        DataTable st = store.ReadTableFor(cache);
-        Func<DataRow, bool> test = eq.BuildPredicate(t => store.ReadTableFor(GetTable(t)));
-        List<DataRow> hits = eq.OrderAndTop(st.Rows.Cast<DataRow>().Where(test)).ToList();
-        List<Entity> merged = Merge(cache, hits, merge);
-        foreach (EntityRelation span in eq.mSpans) FetchSpan(store, span, eq.EntityType, hits, merge);
-        return merged;
-      }
+      if (found == null)
+        lock (store.SyncRoot) return MergeFound(StoreRows(store, eq, true), merge);
+      return MergeFound(found, merge);
     }
 
-    void FetchSpan(EntityStore store, EntityRelation span, Type fromType, List<DataRow> fromRows, MergeStrategy merge)
+    /// <summary>The store's rows that pass the query, then those of each of its spans, with their entity types
+    /// (read under the store's lock; add as for GetTable).</summary>
+    List<Tuple<Type, List<DataRow>>> StoreRows(EntityStore store, EntityQuery eq, bool add)
+    {
+      DataTable st = store.ReadTableFor(GetTable(eq.EntityType, add));
+      Func<DataRow, bool> test = eq.BuildPredicate(t => store.ReadTableFor(GetTable(t, add)));
+      List<DataRow> hits = eq.OrderAndTop(st.Rows.Cast<DataRow>().Where(test)).ToList();
+      var found = new List<Tuple<Type, List<DataRow>>> { Tuple.Create(eq.EntityType, hits) };
+      foreach (EntityRelation span in eq.mSpans) found.Add(SpanRows(store, span, eq.EntityType, hits, add));
+      return found;
+    }
+
+    List<Entity> MergeFound(List<Tuple<Type, List<DataRow>>> found, MergeStrategy merge)
+    {
+      List<Entity> merged = Merge(GetTable(found[0].Item1), found[0].Item2, merge);
+      foreach (Tuple<Type, List<DataRow>> span in found.Skip(1)) Merge(GetTable(span.Item1), span.Item2, merge);
+      return merged;
+    }
+
+    Tuple<Type, List<DataRow>> SpanRows(EntityStore store, EntityRelation span, Type fromType, List<DataRow> fromRows, bool add)
     {
       bool fromParent = span.ParentType == fromType;
       Type toType = fromParent ? span.ChildType : span.ParentType;
       string[] fromCols = (fromParent ? span.ParentColumns : span.ChildColumns).Select(c => c.ColumnName).ToArray();
       string[] toCols = (fromParent ? span.ChildColumns : span.ParentColumns).Select(c => c.ColumnName).ToArray();
       var keys = new HashSet<string>(fromRows.Select(r => QueryEval.KeyOf(fromCols.Select(c => r[c]))));
-      EntityTable cache = GetTable(toType);
-      DataTable st = store.ReadTableFor(cache);
-      Merge(cache, st.Rows.Cast<DataRow>().Where(r => keys.Contains(QueryEval.KeyOf(toCols.Select(c => r[c])))).ToList(), merge);
+      DataTable st = store.ReadTableFor(GetTable(toType, add));
+      return Tuple.Create(toType, st.Rows.Cast<DataRow>().Where(r => keys.Contains(QueryEval.KeyOf(toCols.Select(c => r[c])))).ToList());
     }
 
     /// <summary>Copies entities (from another manager, or made by one) into this manager's cache.</summary>

@@ -46,16 +46,20 @@ namespace IdeaBlade.Persistence
       get { return EntityStore.For(DataSourceExtension); }
     }
 
-    /// <summary>The cache table of an entity type, made on first use.</summary>
-    internal EntityTable GetTable(Type entityType)
+    /// <summary>The cache table of an entity type, made on first use (an asynchronous query's worker, which
+    /// only reads the store, is given one apart from the cache: add false).</summary>
+    internal EntityTable GetTable(Type entityType, bool add = true)
     {
-      var t = DataSet.Tables[entityType.Name] as EntityTable;
-      if (t != null && t.EntityType == entityType) return t;
-      if (t != null)
-        throw new InvalidOperationException("Two entity types are named " + entityType.Name + ".");
-      t = new EntityTable(entityType, this);
-      DataSet.Tables.Add(t);
-      return t;
+      lock (DataSet.Tables)
+      {
+        var t = DataSet.Tables[entityType.Name] as EntityTable;
+        if (t != null && t.EntityType == entityType) return t;
+        if (t != null)
+          throw new InvalidOperationException("Two entity types are named " + entityType.Name + ".");
+        t = new EntityTable(entityType, this);
+        if (add) DataSet.Tables.Add(t);
+        return t;
+      }
     }
 
     /// <summary>A new entity of the type, not yet in the manager (AddToManager or AddEntity adds it).</summary>
