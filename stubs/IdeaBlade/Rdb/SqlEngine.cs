@@ -233,7 +233,11 @@ namespace IdeaBlade.Persistence.Rdb
       if (u == "BEGIN")
       {
         if (NamesTransaction(t, i + 1, to)) return i + 2;
-        return MatchingEnd(t, i, to) + 1;
+        int end = MatchingEnd(t, i, to) + 1;
+        // BEGIN TRY ... END TRY BEGIN CATCH ... END CATCH is one statement.
+        if (t[i + 1].Up == "TRY" && end + 2 < to && t[end + 1].Up == "BEGIN" && t[end + 2].Up == "CATCH")
+          return MatchingEnd(t, end + 1, to) + 2;
+        return end;
       }
       if (u == "COMMIT" || u == "ROLLBACK")
         return NamesTransaction(t, i + 1, to) || i + 1 < to && t[i + 1].Up == "WORK" ? i + 2 : i + 1;
@@ -298,6 +302,14 @@ namespace IdeaBlade.Persistence.Rdb
       {
         case "BEGIN":
           if (NamesTransaction(t, i + 1, end)) return;
+          if (t[i + 1].Up == "TRY" && t[end - 1].Up == "CATCH")
+          {
+            // A failure in the TRY block runs the CATCH block, as SQL Server does.
+            int endTry = MatchingEnd(t, i, end);
+            try { RunBlock(t, i + 2, endTry); }
+            catch (Exception ex) when (!(ex is ReturnSignal)) { RunBlock(t, endTry + 4, end - 2); }
+            return;
+          }
           RunBlock(t, i + 1, end - 1);
           return;
         case "COMMIT":
