@@ -369,6 +369,8 @@ namespace BackOfficeV1_4
                 async_ServiceHeader_getCutoff();
             if (typeName == async_ServiceItem)
                 async_ServiceItem_getCutoff();
+            if (typeName == async_ServiceObject)
+                async_ServiceObject_getCutoff();
             if (typeName == async_SODetail)
                 async_SODetail_getCutoff();
             if (typeName == async_SOHeader)
