@@ -565,8 +565,7 @@ namespace WindowsApplication2.Wizards {
                                 // With "Update Field even if Blank" checked, the subcategory is
                                 // looked up or created even when the imported name is blank, so a
                                 // blank value can create a blank-named subcategory. Without the
-                                // check, only rows with a name and no code already resolved in
-                                // CreateConvertTable are handled.
+                                // check, only rows with a name are handled.
                                 if (checkUpdateBlank.Checked)
                                 {
                                     Predicate<SubCategory> matchSub = delegate(SubCategory pSub)
@@ -600,7 +599,7 @@ namespace WindowsApplication2.Wizards {
                                         mSubCategory.Add(aSub);
                                     }
                                 }
-                                else if (vData.SubCatgCode == null & vData.SubCategory != "")
+                                else if (vData.SubCategory != "")
                                 {
                                     Predicate<SubCategory> matchSub = delegate(SubCategory pSub)
                                     {
