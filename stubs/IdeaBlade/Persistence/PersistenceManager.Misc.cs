@@ -189,7 +189,10 @@ namespace IdeaBlade.Persistence
       {
         // A row whose key is already in the cache is the same entity: its values are replaced.
         object[] values = t.Columns.Cast<DataColumn>().Select(c => (object)DBNull.Value).ToArray();
-        for (int i = 0; i < names.Length; i++) values[t.Columns.IndexOf(names[i])] = r[i];
+        // A date into a text column (typed by an earlier answer of only NULLs) keeps the store's date form, to the millisecond.
+        for (int i = 0; i < names.Length; i++)
+          values[t.Columns.IndexOf(names[i])] = r[i] is DateTime && t.Columns[names[i]].DataType == typeof(string)
+            ? ((DateTime)r[i]).ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) : r[i];
         DataRow row = t.LoadDataRow(values, LoadOption.OverwriteChanges);
         list.Add((Entity)row);
       }
