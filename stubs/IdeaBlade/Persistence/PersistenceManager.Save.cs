@@ -227,9 +227,10 @@ namespace IdeaBlade.Persistence
           return "Concurrency violation: the " + cache.TableName + " row (" + string.Join(", ", key) + ") is no longer in the data source.";
       }
       // A changed row writes the columns it changed, as an UPDATE of them: what SQL text wrote to its other columns stays.
+      // A date is kept to the millisecond, as the SQL text's stored date form and a datetime column keep it.
       foreach (DataColumn c in cache.Columns)
         if (e.RowState == DataRowState.Added || !Equals(e[c], e[c, DataRowVersion.Original]))
-          target[c.ColumnName] = e[c];
+          target[c.ColumnName] = e[c] is DateTime ? ((DateTime)e[c]).AddTicks(-(((DateTime)e[c]).Ticks % TimeSpan.TicksPerMillisecond)) : e[c];
       if (target.RowState == DataRowState.Detached) st.Rows.Add(target);
       return null;
     }

@@ -85,6 +85,19 @@ namespace Tests.BackOfficeV1_4.Start
                     Assert.True(other.SaveChanges().Ok);
                     Assert.True(syncUntil(() => localHolds("Synced")
                         && local.GetEntities<Inventory>(new RdbQuery(typeof(Inventory)), QueryStrategy.DataSourceOnly).Any(x => x.Sku == "SYNC-1")));
+
+                    // Rounds after that find nothing newer than the local database's cutoff: the customer is not sent again.
+                    int rounds = 0, resent = 0;
+                    Form1.localPersMgr.GetEntitiesCompleted += (s, e) =>
+                    {
+                        string token = (string)e.UserState;
+                        if (token.StartsWith("async_Customer_") && token.EndsWith("_cutoff")) rounds++;
+                        if (token.StartsWith("async_Customer_") && token.Contains("_update")) resent++;
+                    };
+                    login();
+                    for (DateTime until = DateTime.Now.AddSeconds(30); rounds < 3 && DateTime.Now < until; System.Threading.Thread.Sleep(20)) Application.DoEvents();
+                    Assert.True(rounds >= 3);
+                    Assert.Equal(0, resent);
                 }
                 finally
                 {
