@@ -566,7 +566,7 @@ namespace WindowsApplication2.Wizards {
                                 // looked up or created even when the imported name is blank, so a
                                 // blank value can create a blank-named subcategory. Without the
                                 // check, only rows with a name are handled.
-                                if (checkUpdateBlank.Checked)
+                                if (checkUpdateBlank.Checked || vData.SubCategory != "")
                                 {
                                     Predicate<SubCategory> matchSub = delegate(SubCategory pSub)
                                     {
@@ -591,35 +591,6 @@ namespace WindowsApplication2.Wizards {
                                         // item's current category. It is also added to
                                         // mSubCategory so that later rows with the same name reuse
                                         // it instead of creating a duplicate.
-                                        SubCategory aSub = SubCategory.Create(mPersMgr, vData.SubCategory);
-                                        aSub.CompanyCode = cCompany.CompanyCode;
-                                        aSub.CategoryCode = found.CategoryCode;
-                                        vData.SubCatgCode = aSub.Id;
-                                        found.SubCategoryId = aSub.Id;
-                                        mSubCategory.Add(aSub);
-                                    }
-                                }
-                                else if (vData.SubCategory != "")
-                                {
-                                    Predicate<SubCategory> matchSub = delegate(SubCategory pSub)
-                                    {
-                                        if (pSub.Description.Trim() == vData.SubCategory.Trim()) return true;
-                                        return false;
-                                    };
-
-                                    bool rt1 = true;
-
-                                    SubCategory found1 = mSubCategory.Find(matchSub);
-                                    if (found1 != null)
-                                        if (found1.CompanyCode != null)
-                                        {
-                                            rt1 = false;
-                                            vData.SubCatgCode = found1.Id;
-
-                                            found.SubCategoryId = found1.Id;
-                                        }
-                                    if (rt1)
-                                    {
                                         SubCategory aSub = SubCategory.Create(mPersMgr, vData.SubCategory);
                                         aSub.CompanyCode = cCompany.CompanyCode;
                                         aSub.CategoryCode = found.CategoryCode;
