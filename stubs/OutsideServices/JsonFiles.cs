@@ -42,9 +42,12 @@ namespace OutsideServices
             return file != null && File.Exists(file) ? Read(file) : null;
         }
 
+        /// <summary>Writes the record beside its file and moves it into place, so a reader never meets it half-written.</summary>
         public void Save(string key, T record)
         {
-            Write(FileOf(key), record);
+            string file = FileOf(key), part = Path.ChangeExtension(file, ".part");
+            Write(part, record);
+            if (File.Exists(file)) File.Replace(part, file, null); else File.Move(part, file);
         }
 
         /// <summary>One more than the highest numeric key (1 for an empty folder).</summary>

@@ -114,8 +114,7 @@ namespace Tests.WindowsApplication2.Screens
             var stocks = new JsonFiles(Path.Combine(folder, "prestashop", "stocks"));
             using (var form = Press("Prestashop", "Prestashop", "buttonPrestashopPushQty_Click"))
             {
-                // A record the service is still writing reads as empty text.
-                Until(() => { try { return stocks.All().Count == 4; } catch (Newtonsoft.Json.JsonReaderException) { return false; } });
+                Until(() => stocks.All().Count == 4);
                 form.Close();
             }
             Assert.Equal(new[] { 5m, 6m, 7m, 8m }, stocks.All().Select(s => (decimal)s["quantity"]));
