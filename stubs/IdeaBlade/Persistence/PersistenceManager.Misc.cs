@@ -192,7 +192,7 @@ namespace IdeaBlade.Persistence
         // A date into a text column (typed by an earlier answer of only NULLs) keeps the store's date form, to the millisecond.
         for (int i = 0; i < names.Length; i++)
           values[t.Columns.IndexOf(names[i])] = r[i] is DateTime && t.Columns[names[i]].DataType == typeof(string)
-            ? ((DateTime)r[i]).ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) : r[i];
+            ? SqlText.FormatDate((DateTime)r[i]) : r[i];
         DataRow row = t.LoadDataRow(values, LoadOption.OverwriteChanges);
         list.Add((Entity)row);
       }
