@@ -87,7 +87,7 @@ namespace BackOfficeV1_4.AWS.Forms
                                     image: imgs,
                                     amazonS3: amazonCustomerS3,
                                     bucketName: AWSS3.Default.S3BucketName
-                                );
+                                ) ?? throw new Exception("the upload failed.");
 
                                 // The preview changes only after the upload returns, so it shows
                                 // the uploaded image.
@@ -108,7 +108,7 @@ namespace BackOfficeV1_4.AWS.Forms
                                     image: imgs,
                                     amazonS3: amazonS3,
                                     bucketName: AWSS3.Default.S3BucketName
-                                );//uploaded
+                                ) ?? throw new Exception("the upload failed.");//uploaded
 
                                 picPromotionalImage.Image = Image.FromFile(imagePath);
                             }
@@ -119,6 +119,7 @@ namespace BackOfficeV1_4.AWS.Forms
                             // preview is unchanged.
                             Console.Write(ex.Message);
                             //unable to upload image to s3 storage
+                            MessageBox.Show(this, "The image could not be uploaded: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
