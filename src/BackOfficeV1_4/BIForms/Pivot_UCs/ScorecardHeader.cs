@@ -48,13 +48,13 @@ namespace BackOfficeV1_4.BIForms.Pivot_UCs
             this.Details.Add(detail);
         }
         /// <summary>
-        /// A sales order adds to sold totals and raises OnHandChange.
+        /// A sales order adds to sold totals and lowers OnHandChange by the quantity.
         /// </summary>
         public void Update(viewInvScoreCardSalesOrd data, ScorecardDetail detail)
         {
             decimal? cost;
             SoldQty = SoldQty + data.Quantity;
-            OnHandChange = OnHandChange + data.Quantity;
+            OnHandChange = OnHandChange - data.Quantity;
             cost = data.Cost * data.Quantity;
             SoldCost = SoldCost + cost;
             SoldPrice = SoldPrice + data.ExtPrice;
