@@ -468,8 +468,9 @@ namespace BackOfficeV1_4.BIForms
         public decimal receiptHeaderTotal { get; set; }
         /// <summary>
         /// A per-line detail tax takes priority when it is nonzero. Otherwise the header tax share
-        /// is used. The absolute quantity is used, so a return line with quantity -2 still gets a
-        /// positive tax of twice the share.
+        /// is used. A sales-order share already covers the whole line. For other rows the absolute
+        /// quantity is used, so a return line with quantity -2 still gets a positive tax of twice
+        /// the share.
         /// </summary>
         public decimal Tax
         {
@@ -477,6 +478,7 @@ namespace BackOfficeV1_4.BIForms
             {
 
                 if (this.RecDetailTax != 0) return this.RecDetailTax;
+                if (this.SaleType == "Sales Order") return this.avgReceiptTax;
                 decimal quantity = this.Quantity;
                 if (quantity < 0) quantity = 0 - quantity;
                 return this.avgReceiptTax * quantity;
