@@ -61,6 +61,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 
@@ -180,6 +181,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 
@@ -281,6 +283,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 
@@ -383,6 +386,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 
@@ -484,6 +488,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 
@@ -585,6 +590,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 
@@ -686,6 +692,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 
@@ -788,6 +795,7 @@ namespace BackOfficeV1_4 {
             " COMMIT" +
             " END TRY" +
             " BEGIN CATCH " +
+            " IF @@TRANCOUNT > 0 ROLLBACK" +
             " SELECT 'ERROR HAPPENED'" +
             "END CATCH ";
 

@@ -465,6 +465,7 @@ namespace IdeaBlade.Persistence.Rdb
           break;
         case SqlTokKind.Var:
           if (k.Text.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase)) sb.Append("changes() ");
+          else if (k.Text.Equals("@@TRANCOUNT", StringComparison.OrdinalIgnoreCase)) sb.Append("0 ");
           else sb.Append(k.Text).Append(' ');
           break;
         default:
