@@ -129,7 +129,7 @@ namespace BackOfficeV1_4.Common
           if( keyVal != "" ) keyVal += ", ";
           keyVal += sqlValue;
 
-          if( changeType == eSqlBuilderType.changesOnly || changeType == eSqlBuilderType.changesDelta )
+          if( ( changeType == eSqlBuilderType.changesOnly || changeType == eSqlBuilderType.changesDelta ) && ( ( DataRow )entity ).HasVersion( DataRowVersion.Original ) )
           {
             object lastValue01 = ( ( DataRow )entity )[ dataColumn, DataRowVersion.Original ];
             string lastSqlValue = ValidateColValue( dCol, dataColumn, sourceColumn, lastValue01 );
@@ -226,7 +226,8 @@ namespace BackOfficeV1_4.Common
       {
         if( colName == "LogoFile" )
         {
-          sqlValue = value01.ToString();
+          byte[] bytes = value01 as byte[];
+          sqlValue = bytes != null ? "0x" + BitConverter.ToString( bytes ).Replace( "-", "" ) : value01.ToString();
         }
       }
 
@@ -301,7 +302,8 @@ namespace BackOfficeV1_4.Common
       {
         if( colName == "LogoFile" )
         {
-          sqlValue = value01.ToString();
+          byte[] bytes = value01 as byte[];
+          sqlValue = bytes != null ? "0x" + BitConverter.ToString( bytes ).Replace( "-", "" ) : value01.ToString();
         }
       }
 
