@@ -67,6 +67,7 @@ namespace BackOfficeV1_4.Common
         try
         {
           EntityList<DynamicEntity> dE = cDynamicEntity.GetEntities( script , "runSqlUpdateLocal", false );
+          ret = true;
         }
         catch( Exception ex )
         {
