@@ -116,6 +116,7 @@ namespace BackOfficeV1_4.Common
               batchSql += " ";
             }
             batchSql += item;
+            if( item0.Contains( "SELECT 'Success'" ) ) sqlList02.Add( item0 );
           }
 
           if( batchCounter >= batchSize2 )
@@ -129,7 +130,7 @@ namespace BackOfficeV1_4.Common
               queueSaveCount += batchCounter;
             }
             int retCount = cConvert.ToInt( ret1 );
-            if( retCount != batchCounter )
+            if( retCount != sqlList02.Count )
             {
               sqlListError.AddRange( sqlList02 );
             }
@@ -155,7 +156,7 @@ namespace BackOfficeV1_4.Common
           queueSaveCount += batchCounter;
         }
         int retCount = cConvert.ToInt( ret1 );
-        if( retCount != batchCounter )
+        if( retCount != sqlList02.Count )
         {
           sqlListError.AddRange( sqlList02 );
         }
@@ -240,6 +241,8 @@ namespace BackOfficeV1_4.Common
               batchSql_History += q2;
 
             }
+            else
+              batchSql += " " + item.Replace( "SELECT 'Success'" , "SELECT @countSuccess = @countSuccess + 1" );
 
             if( batchSql00 != "" )
             {
@@ -268,6 +271,8 @@ namespace BackOfficeV1_4.Common
               queueSaveCount += batchCounter;
             }
 
+            batchSql = "DECLARE @countSuccess bigint = 0";
+            batchSql_History = "";
             batchSql00 = "";
             batchCounter = 0;
           }
@@ -280,6 +285,9 @@ namespace BackOfficeV1_4.Common
       if( batchCounter > 0 )
       {
         DateTime dt1 = DateTime.Now;
+        batchSql00 = batchSql;
+        if( batchSql_History != "" )
+          batchSql00 += " IF (EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_SCHEMA = \'dbo\' AND TABLE_NAME = \'SqlEntityHistory\')) BEGIN " + batchSql_History + " END";
         string ret1 = cSqlConnection.RunSQlRemote( batchSql00 );
         lock( _timespanLock )
         {
