@@ -261,9 +261,9 @@ namespace BackOfficeV1_4.CustForms
         #endregion
 
         /// <summary>
-        /// Resets the text fields to empty, unchecked and "Starts With" directly on the filter,
-        /// without updating the controls. It then closes straight away, so the controls are never
-        /// read.
+        /// Resets the text fields to empty, unchecked and "Starts With" and unchecks the other
+        /// criteria directly on the filter, without updating the controls. It then closes straight
+        /// away, so the controls are never read.
         /// </summary>
         private void buttonClear_Click(object sender, EventArgs e)
         {
@@ -314,6 +314,11 @@ namespace BackOfficeV1_4.CustForms
             bFilter.Company = "";
             bFilter.Company_Check = false;
             bFilter.Company_Type = "Starts With";
+
+            bFilter.Inactive_Check = false;
+            bFilter.InvGroupIdCreate_Check = false;
+            bFilter.InvGroupIdLast_Check = false;
+            bFilter.LastSaleDate_Check = false;
             
             // True here, so the caller goes on with the cleared filter instead of treating Clear
             // Filters as a cancel.
