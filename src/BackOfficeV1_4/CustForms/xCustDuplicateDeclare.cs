@@ -227,7 +227,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colAddress1.FilterInfo != null)
-                        strValue = colAddress1.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colAddress1.FilterInfo.Value);
 
                     invFilter.Address1 = strValue;
                     invFilter.Address1_Check = (strValue != "");
@@ -237,7 +237,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colAddress2.FilterInfo != null)
-                        strValue = colAddress2.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colAddress2.FilterInfo.Value);
 
                     invFilter.Address2 = strValue;
                     invFilter.Address2_Check = (strValue != "");
@@ -247,7 +247,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colCity.FilterInfo != null)
-                        strValue = colCity.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colCity.FilterInfo.Value);
 
                     invFilter.City = strValue;
                     invFilter.City_Check = (strValue != "");
@@ -257,7 +257,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colCountry.FilterInfo != null)
-                        strValue = colCountry.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colCountry.FilterInfo.Value);
 
                     invFilter.Country = strValue;
                     invFilter.Country_Check = (strValue != "");
@@ -267,7 +267,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colCustomerId.FilterInfo != null)
-                        strValue = colCustomerId.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colCustomerId.FilterInfo.Value);
 
                     invFilter.CustomerId = strValue;
                     invFilter.CustomerId_Check = (strValue != "");
@@ -277,7 +277,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colEmail.FilterInfo != null)
-                        strValue = colEmail.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colEmail.FilterInfo.Value);
 
                     invFilter.Email = strValue;
                     invFilter.Email_Check = (strValue != "");
@@ -287,7 +287,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colFirstName.FilterInfo != null)
-                        strValue = colFirstName.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colFirstName.FilterInfo.Value);
 
                     invFilter.FirstName = strValue;
                     invFilter.FirstName_Check = (strValue != "");
@@ -297,7 +297,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colLastName.FilterInfo != null)
-                        strValue = colLastName.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colLastName.FilterInfo.Value);
 
                     invFilter.LastName = strValue;
                     invFilter.LastName_Check = (strValue != "");
@@ -307,7 +307,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colPhone.FilterInfo != null)
-                        strValue = colPhone.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colPhone.FilterInfo.Value);
 
                     invFilter.Phone = strValue;
                     invFilter.Phone_Check = (strValue != "");
@@ -317,7 +317,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colState.FilterInfo != null)
-                        strValue = colState.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colState.FilterInfo.Value);
 
                     invFilter.State = strValue;
                     invFilter.State_Check = (strValue != "");
@@ -327,7 +327,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colZip.FilterInfo != null)
-                        strValue = colZip.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colZip.FilterInfo.Value);
 
                     invFilter.Zip = strValue;
                     invFilter.Zip_Check = (strValue != "");
@@ -337,7 +337,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colTrackDate1.FilterInfo != null)
-                        strValue = colTrackDate1.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colTrackDate1.FilterInfo.Value);
 
                     // An empty value still goes through the conversion, but _Check below is false,
                     // so the date is not used.
@@ -349,7 +349,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colTrackDate2.FilterInfo != null)
-                        strValue = colTrackDate2.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colTrackDate2.FilterInfo.Value);
 
                     invFilter.TrackDate2 = cConvert.ToDateTimeVar(strValue);
                     invFilter.TrackDate2_Check = (strValue != "");
@@ -359,7 +359,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colTrackDate3.FilterInfo != null)
-                        strValue = colTrackDate3.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colTrackDate3.FilterInfo.Value);
 
                     invFilter.TrackDate3 = cConvert.ToDateTimeVar(strValue);
                     invFilter.TrackDate3_Check = (strValue != "");
@@ -369,7 +369,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colTrackDate4.FilterInfo != null)
-                        strValue = colTrackDate4.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colTrackDate4.FilterInfo.Value);
 
                     invFilter.TrackDate4 = cConvert.ToDateTimeVar(strValue);
                     invFilter.TrackDate4_Check = (strValue != "");
@@ -379,7 +379,7 @@ namespace BackOfficeV1_4.CustForms
                 {
                     String strValue = "";
                     if (colTrackDate5.FilterInfo != null)
-                        strValue = colTrackDate5.FilterInfo.Value.ToString();
+                        strValue = Convert.ToString(colTrackDate5.FilterInfo.Value);
 
                     invFilter.TrackDate5 = cConvert.ToDateTimeVar(strValue);
                     invFilter.TrackDate5_Check = (strValue != "");
