@@ -49,7 +49,7 @@ namespace BackOfficeV1_4.CustForms
 
             if (checkRecMtd.Checked)
             {
-                start = new DateTime(end.Year, end.Month, 1);
+                start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             }
 
             else if (checkRec60Days.Checked)
@@ -100,7 +100,7 @@ namespace BackOfficeV1_4.CustForms
 
                 if (checkSOMTD.Checked)
                 {
-                    start = new DateTime(end.Year, end.Month, 1);
+                    start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
                 }
 
                 else if (checkLast60Days.Checked)
@@ -352,7 +352,7 @@ namespace BackOfficeV1_4.CustForms
 
                 if (checkServiceMTD.Checked)
                 {
-                    start = new DateTime(end.Year, end.Month, 1);
+                    start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
                 }
 
                 else if (checkServiceLast60Days.Checked)
