@@ -942,7 +942,7 @@ namespace BackOfficeV1_4.CustForms
                         if (s1 != s2)
                         {
                             //row handles can change on updates, for sorting - refresh only the edited row
-                            listItem.Update(customer);
+                            listItem?.Update(customer);
                             // The grid row is found through its list index. A sort changes row
                             // handles, so only this one row is refreshed and the whole grid is not
                             // rebuilt.
