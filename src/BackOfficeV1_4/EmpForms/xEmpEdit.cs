@@ -307,6 +307,12 @@ namespace BackOfficeV1_4.EmpForms
                 // address, role links and store assignments.
                 SaveResult result = cPersMgr.SaveChanges_base(saveList, false);
                 cDebug.log_SavingDebug($"EmployeeEdit SaveResult: {result}");
+                if (result == null || !result.Ok)
+                {
+                    XtraMessageBox.Show("The employee could not be saved.");
+                    xEmpListUC._timerUpdateDictionary.Remove(mEmployee.EmployeeId);
+                    return;
+                }
                 mReturn = true;
                 Close();
             }
