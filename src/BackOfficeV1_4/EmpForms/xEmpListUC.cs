@@ -256,8 +256,11 @@ namespace BackOfficeV1_4.EmpForms
 
                         // An entry is removed only when a differing value is seen. Otherwise it
                         // stays queued and is checked again on the next tick.
-                        if (oldValue != newValue)
+                        if (!Equals(oldValue, newValue))
                         {
+                            // Removed first, so an employee the list doesn't show (an inactive
+                            // one while only active ones are listed) doesn't hold up the queue.
+                            _timerUpdateDictionary.Remove(id);
                             cEmpListItem emp = mEmpList.Find(x => x.EmployeeId == item.EmployeeId);
                             int index = mEmpList.IndexOf(emp);
                             // The row handle is taken before the item is updated, so the correct
@@ -266,8 +269,6 @@ namespace BackOfficeV1_4.EmpForms
 
                             emp.Update(item);
                             mEmpList[index] = emp;
-
-                            _timerUpdateDictionary.Remove(id);
 
                             mEmployeeGV.RefreshRow(handle);
                         }
