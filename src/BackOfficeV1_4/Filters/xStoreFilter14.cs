@@ -67,8 +67,8 @@ namespace BackOfficeV1_4.Filters
             if (range == null)
                 range = new cFilters(DateTime.Today, DateTime.Today);
 
-            xStoreFilter02 filterForm = new xStoreFilter02(
-                range, showDisplayCount, showBrandFilter);
+            xStoreFilter14 filterForm = new xStoreFilter14(
+                range, showDisplayCount);
             filterForm.ShowDialog();
             filterForm.Dispose();
 
