@@ -65,7 +65,7 @@ namespace BackOfficeV1_4
 					// batch's statements stay in sqlTemp so they can be retried one by one.
 					mySQLCommand += "SELECT @insertCount, @updateCount " +
 									"COMMIT " +
-									"END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'" +
+									"END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'" +
 									"END CATCH ";
 
 					string methodName = "async_SpeedPage_update";
@@ -190,7 +190,7 @@ namespace BackOfficeV1_4
 				{
 					mySQLCommand += "SELECT @insertCount, @updateCount " +
 									"COMMIT " +
-									"END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'" +
+									"END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'" +
 									"END CATCH ";
 
 					string methodName = "async_StyleTemplate_update";
@@ -308,7 +308,7 @@ namespace BackOfficeV1_4
 				{
 					mySQLCommand += "SELECT @insertCount, @updateCount " +
 									"COMMIT " +
-									"END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'" +
+									"END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'" +
 									"END CATCH ";
 
 					string methodName = "async_SubCategory_update";
@@ -430,7 +430,7 @@ namespace BackOfficeV1_4
 				{
 					mySQLCommand += "SELECT @insertCount, @updateCount " +
 									"COMMIT " +
-									"END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'" +
+									"END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'" +
 									"END CATCH ";
 
 					string methodName = "async_TaxGroups_update";
@@ -545,7 +545,7 @@ namespace BackOfficeV1_4
 				{
 					mySQLCommand += "SELECT @insertCount, @updateCount " +
 									"COMMIT " +
-									"END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'" +
+									"END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'" +
 									"END CATCH ";
 
 					string methodName = "async_TenderType_update";
@@ -660,7 +660,7 @@ namespace BackOfficeV1_4
 				{
 					mySQLCommand += "SELECT @insertCount, @updateCount " +
 									"COMMIT " +
-									"END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'" +
+									"END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'" +
 									"END CATCH ";
 
 					string methodName = "async_TimeClock_update";
@@ -775,7 +775,7 @@ namespace BackOfficeV1_4
 				{
 					mySQLCommand += "SELECT @insertCount, @updateCount " +
 									"COMMIT " +
-									"END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'" +
+									"END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'" +
 									"END CATCH ";
 
 					string methodName = "async_TransferDefectHeader_update";
