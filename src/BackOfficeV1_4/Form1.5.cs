@@ -142,9 +142,9 @@ namespace BackOfficeV1_4
                 var aCompanyLocations = vWkst.FindAll(x => (((CompanyLocationDataRow)x).LocationId.Trim() == (Settings.CompanySettings.Default.CurrentStoreNum)));
                 if (aCompanyLocations.Count > 0)
                 {
-                    Nullable<long> aCompanyCode = ((CompanyLocationDataRow)vWkst[0]).CompanyCode;
-                    string aStoreNum = ((CompanyLocationDataRow)vWkst[0]).StoreNum;
-                    string aLocationId = ((CompanyLocationDataRow)vWkst[0]).LocationId;
+                    Nullable<long> aCompanyCode = ((CompanyLocationDataRow)aCompanyLocations[0]).CompanyCode;
+                    string aStoreNum = ((CompanyLocationDataRow)aCompanyLocations[0]).StoreNum;
+                    string aLocationId = ((CompanyLocationDataRow)aCompanyLocations[0]).LocationId;
                     EntityList<CompanyLocation> aWkstList = new EntityList<CompanyLocation>();
 
                     IdeaBlade.Persistence.Rdb.RdbQuery aLocQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(CompanyLocation));
@@ -163,7 +163,7 @@ namespace BackOfficeV1_4
                     {
                         // The HO validation key is read before the import, so it can be put back
                         // after RejectChanges below restores the row's original values.
-                        string aHoKey = ((CompanyLocationDataRow)vWkst[0]).ValidationKeyHO;
+                        string aHoKey = ((CompanyLocationDataRow)aCompanyLocations[0]).ValidationKeyHO;
                         mPersMgr.ImportEntities(vWkst, MergeStrategy.OverwriteChanges);
                         try
                         {
@@ -185,7 +185,7 @@ namespace BackOfficeV1_4
                                     aWkstList[0].SetAdded();
                                 }
                             }
-                            ((CompanyLocationDataRow)vWkst[0]).AddressId = vAddressId;
+                            ((CompanyLocationDataRow)aCompanyLocations[0]).AddressId = vAddressId;
                             var res = mPersMgr.SaveChanges(aWkstList);
                         }
                         catch (Exception ex)
@@ -287,9 +287,9 @@ namespace BackOfficeV1_4
                 // DataSourceOnly skips the cache, so the list holds only tender types that really
                 // exist on the server.
                 aTenderTypeList.ReplaceRange(mPersMgr.GetEntities<TenderType>(aTenderTypesQuery, QueryStrategy.DataSourceOnly));
-                // Except is evaluated lazily, so the foreach, the import, Count() and SaveChanges
+                // The filter is evaluated lazily, so the foreach, the import, Count() and SaveChanges
                 // below each run the comparison against aTenderTypeList again.
-                var aTenderTypeListUpdate = vTenderType.Except(aTenderTypeList);
+                var aTenderTypeListUpdate = vTenderType.Where(x => !aTenderTypeList.Any(y => ((TenderTypeDataRow)y).Id == ((TenderTypeDataRow)x).Id));
                 foreach (Model.TenderType aTenderTypeRow in aTenderTypeListUpdate)
                 {
                     try
