@@ -519,7 +519,7 @@ namespace BackOfficeV1_4
                 {
                     // The SELECT returns the insert and update totals, and COMMIT follows. On
                     // error, the CATCH returns the 'ERROR HAPPENED' text instead.
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_AccountAudit_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AccountAudit, async_AccountAudit_countUpdate, asyncSuffix_update });
@@ -633,7 +633,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_Addresses_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Addresses, async_Addresses_countUpdate, asyncSuffix_update });
@@ -741,7 +741,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_AutoAction_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoAction, async_AutoAction_countUpdate, asyncSuffix_update });
@@ -849,7 +849,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_AutoActionAudit_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoActionAudit, async_AutoActionAudit_countUpdate, asyncSuffix_update });
