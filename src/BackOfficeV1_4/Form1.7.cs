@@ -164,7 +164,7 @@ namespace BackOfficeV1_4
                     // On success the batch returns the insert and update totals. If any statement
                     // fails, the CATCH block returns the text 'ERROR HAPPENED' instead, and the
                     // reply handler can tell the two outcomes apart from that.
-                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string method = MethodBase.GetCurrentMethod().Name;
                     // The token is built from the counter before the counter is incremented. With
                     // a counter of 3, this request gets token "<prefix>_<table>_3_<update suffix>"
@@ -294,7 +294,7 @@ namespace BackOfficeV1_4
 
                 if (count > 0)
                 {
-                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string method = MethodBase.GetCurrentMethod().Name;
                     string token = $"{asyncPrefix_token}_{async_InvQtyAudit}_{async_InvQtyAudit_countUpdate}_{asyncSuffix_update}";
                     async_InvQtyAudit_countUpdate++;
@@ -414,7 +414,7 @@ namespace BackOfficeV1_4
 
                 if (count > 0)
                 {
-                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string method = MethodBase.GetCurrentMethod().Name;
                     string token = $"{asyncPrefix_token}_{async_InvSN}_{async_InvSN_countUpdate}_{asyncSuffix_update}";
                     async_InvSN_countUpdate++;
@@ -538,7 +538,7 @@ namespace BackOfficeV1_4
                 {
                     // The totals row or the error text is the only result the handler receives for
                     // the whole batch.
-                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string method = MethodBase.GetCurrentMethod().Name;
                     string token = $"{asyncPrefix_token}_{async_InvStateCustom}_{async_InvStateCustom_countUpdate}_{asyncSuffix_update}";
                     async_InvStateCustom_countUpdate++;
@@ -660,7 +660,7 @@ namespace BackOfficeV1_4
 
                 if (count > 0)
                 {
-                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string method = MethodBase.GetCurrentMethod().Name;
                     string token = $"{asyncPrefix_token}_{async_InvStoreQuantity}_{async_InvStoreQuantity_countUpdate}_{asyncSuffix_update}";
                     async_InvStoreQuantity_countUpdate++;
@@ -780,7 +780,7 @@ namespace BackOfficeV1_4
 
                 if (count > 0)
                 {
-                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string method = MethodBase.GetCurrentMethod().Name;
                     string token = $"{asyncPrefix_token}_{async_InvWebField}_{async_InvWebField_countUpdate}_{asyncSuffix_update}";
                     async_InvWebField_countUpdate++;
@@ -900,7 +900,7 @@ namespace BackOfficeV1_4
 
                 if (count > 0)
                 {
-                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string method = MethodBase.GetCurrentMethod().Name;
                     string token = $"{asyncPrefix_token}_{async_InvVend}_{async_InvVend_countUpdate}_{asyncSuffix_update}";
                     async_InvVend_countUpdate++;
