@@ -142,7 +142,7 @@ namespace BackOfficeV1_4
 	                // still parses because the quote ends the literal.
 	                sqlUpdate += "SELECT @insertCount, @updateCount " +
 					    "COMMIT END TRY BEGIN CATCH " +
-					    " SELECT 'ERROR HAPPENED'" +
+					    " IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'" +
 					    "END CATCH ";
 	                string dataKey = "async_PackagesGroup_update";
 		            // The callback tag is built from the token prefix, the table name, a running
@@ -287,7 +287,7 @@ namespace BackOfficeV1_4
 	            {
 	                sqlUpdate += "SELECT @insertCount, @updateCount " +
 					    "COMMIT END TRY BEGIN CATCH " +
-					    " SELECT 'ERROR HAPPENED'" +
+					    " IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'" +
 					    "END CATCH ";
 	                string dataKey = "async_PODetail_update";
 		            string param = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_PODetail, async_PODetail_countUpdate, asyncSuffix_update);
@@ -403,7 +403,7 @@ namespace BackOfficeV1_4
 	            {
 	                sqlUpdate += "SELECT @insertCount, @updateCount " +
 					    "COMMIT END TRY BEGIN CATCH " +
-					    " SELECT 'ERROR HAPPENED'" +
+					    " IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'" +
 					    "END CATCH ";
 	                string dataKey = "async_POHeader_update";
 		            string param = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_POHeader, async_POHeader_countUpdate, asyncSuffix_update);
@@ -520,7 +520,7 @@ namespace BackOfficeV1_4
 	            {
 	                sqlUpdate += "SELECT @insertCount, @updateCount " +
 					    "COMMIT END TRY BEGIN CATCH " +
-					    " SELECT 'ERROR HAPPENED'" +
+					    " IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'" +
 					    "END CATCH ";
 	                string dataKey = "async_ReceiptCharge_update";
 		            string param = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ReceiptCharge, async_ReceiptCharge_countUpdate, asyncSuffix_update);
@@ -633,7 +633,7 @@ namespace BackOfficeV1_4
 	            {
 	                sqlUpdate += "SELECT @insertCount, @updateCount " +
 					    "COMMIT END TRY BEGIN CATCH " +
-					    " SELECT 'ERROR HAPPENED'" +
+					    " IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'" +
 					    "END CATCH ";
 	                string dataKey = "async_ReceiptDetail_update";
 		            string param = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ReceiptDetail, async_ReceiptDetail_countUpdate, asyncSuffix_update);
@@ -752,7 +752,7 @@ namespace BackOfficeV1_4
 	            {
 	                sqlUpdate += "SELECT @insertCount, @updateCount " +
 					    "COMMIT END TRY BEGIN CATCH " +
-					    " SELECT 'ERROR HAPPENED'" +
+					    " IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'" +
 					    "END CATCH ";
 	                string dataKey = "async_ReceiptHeader_update";
 		            string param = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ReceiptHeader, async_ReceiptHeader_countUpdate, asyncSuffix_update);
@@ -761,9 +761,9 @@ namespace BackOfficeV1_4
 	            }
 	            else
 	            {
-	                // When the ReceiptHeader queue is empty, this passes the ReceiptDetail
+	                // When the ReceiptHeader queue is empty, this passes the ReceiptHeader
 	                // identifier to the cutoff switch.
-	                async_switch_cutoff_1(async_ReceiptDetail);
+	                async_switch_cutoff_1(async_ReceiptHeader);
 	            }
             }
 	        catch (Exception ex)
@@ -874,7 +874,7 @@ namespace BackOfficeV1_4
 	            {
 	                sqlUpdate += "SELECT @insertCount, @updateCount " +
 					    "COMMIT END TRY BEGIN CATCH " +
-					    " SELECT 'ERROR HAPPENED'" +
+					    " IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'" +
 					    "END CATCH ";
 	                string dataKey = "async_ReceiptTender_update";
 		            string param = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ReceiptTender, async_ReceiptTender_countUpdate, asyncSuffix_update);
