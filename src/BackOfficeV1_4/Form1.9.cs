@@ -91,7 +91,7 @@ namespace BackOfficeV1_4 {
                     // error jumps to CATCH, which returns the 'ERROR HAPPENED' marker instead of
                     // the totals. The response handler can use that marker to start the
                     // single-statement retry.
-                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'END CATCH ";
                     string desc = "async_ServiceHeader_update";
                     // The token is prefix, entity, sequence number and suffix, which lets the
                     // async completion handler tell which entity and which kind of request a
@@ -198,7 +198,7 @@ namespace BackOfficeV1_4 {
 
                 if (list_count > 0)
                 {
-                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'END CATCH ";
                     string desc = "async_ServiceItem_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceItem, async_ServiceItem_countUpdate, asyncSuffix_update);
                     async_ServiceItem_countUpdate++;
@@ -293,7 +293,7 @@ namespace BackOfficeV1_4 {
 
                 if (list_count > 0)
                 {
-                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'END CATCH ";
                     string desc = "async_ServiceObject_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceObject, async_ServiceObject_countUpdate, asyncSuffix_update);
                     async_ServiceObject_countUpdate++;
@@ -388,7 +388,7 @@ namespace BackOfficeV1_4 {
 
                 if (list_count > 0)
                 {
-                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'END CATCH ";
                     string desc = "async_SODetail_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SODetail, async_SODetail_countUpdate, asyncSuffix_update);
                     async_SODetail_countUpdate++;
@@ -484,7 +484,7 @@ namespace BackOfficeV1_4 {
 
                 if (list_count > 0)
                 {
-                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'END CATCH ";
                     string desc = "async_SOHeader_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOHeader, async_SOHeader_countUpdate, asyncSuffix_update);
                     async_SOHeader_countUpdate++;
@@ -581,7 +581,7 @@ namespace BackOfficeV1_4 {
 
                 if (list_count > 0)
                 {
-                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'END CATCH ";
                     string desc = "async_SOPayment_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOPayment, async_SOPayment_countUpdate, asyncSuffix_update);
                     async_SOPayment_countUpdate++;
@@ -676,7 +676,7 @@ namespace BackOfficeV1_4 {
 
                 if (list_count > 0)
                 {
-                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    bulk += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION; SELECT 'ERROR HAPPENED'END CATCH ";
                     string desc = "async_SpeedMenu_update";
                     string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedMenu, async_SpeedMenu_countUpdate, asyncSuffix_update);
                     async_SpeedMenu_countUpdate++;
