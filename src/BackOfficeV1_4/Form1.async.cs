@@ -95,9 +95,9 @@ namespace BackOfficeV1_4
                 if (i > 0)
                 {
                     // COMMIT runs only if no statement threw. Any error jumps to the CATCH block,
-                    // which returns the literal 'ERROR HAPPENED' in place of the count row, and
-                    // the result handler has to recognise that string.
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    // which rolls back and returns the literal 'ERROR HAPPENED' in place of the
+                    // count row, and the result handler has to recognise that string.
+                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     var part2 = "async_ReceivingHeader_update";
                     // This has the same token scheme as the delta fetch, with its own counter and
                     // the update suffix, so batch results are never mistaken for query or
@@ -220,7 +220,7 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     var part2 = "async_ReferalType_update";
                     var part3 = $"{asyncPrefix_token}_{async_ReferalType}_{async_ReferalType_countUpdate}_{asyncSuffix_update}";
                     async_ReferalType_countUpdate++;
@@ -330,7 +330,7 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     var part2 = "async_RequestStockHeader_update";
                     var part3 = $"{asyncPrefix_token}_{async_RequestStockHeader}_{async_RequestStockHeader_countUpdate}_{asyncSuffix_update}";
                     async_RequestStockHeader_countUpdate++;
@@ -436,7 +436,7 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     var part2 = "async_Role_update";
                     var part3 = $"{asyncPrefix_token}_{async_Role}_{async_Role_countUpdate}_{asyncSuffix_update}";
                     async_Role_countUpdate++;
@@ -541,7 +541,7 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     var part2 = "async_RoleRights_update";
                     var part3 = $"{asyncPrefix_token}_{async_RoleRights}_{async_RoleRights_countUpdate}_{asyncSuffix_update}";
                     async_RoleRights_countUpdate++;
@@ -652,7 +652,7 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     var part2 = "async_SaleCouponHeader_update";
                     var part3 = $"{asyncPrefix_token}_{async_SaleCouponHeader}_{async_SaleCouponHeader_countUpdate}_{asyncSuffix_update}";
                     async_SaleCouponHeader_countUpdate++;
@@ -757,7 +757,7 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     var part2 = "async_SecurityRights_update";
                     var part3 = $"{asyncPrefix_token}_{async_SecurityRights}_{async_SecurityRights_countUpdate}_{asyncSuffix_update}";
                     async_SecurityRights_countUpdate++;
