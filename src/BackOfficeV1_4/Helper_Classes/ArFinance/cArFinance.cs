@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace BackOfficeV1_4.Helper_Classes.ArFinance
@@ -139,7 +140,7 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
         {
 			try
             {
-				string qString = string.Format("UPDATE CompanyInfo SET ArFinanceRate = {0} WHERE CompanyCode = {1}"
+				string qString = string.Format(CultureInfo.InvariantCulture, "UPDATE CompanyInfo SET ArFinanceRate = {0} WHERE CompanyCode = {1}"
 											, value, cCompany.CompanyCode);
 
 				var retval = cDynamicEntity.GetEntities(qString, "setArFinanceRate", true);
@@ -240,7 +241,7 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
 				if (parsed)
 				{
 					string sqlQuery = string.Format("UPDATE CompanyInfo SET ArFinancePeriod = {0}, ", (int)eValue);
-					sqlQuery += string.Format("ArFinanceRate = {0}, ", fRate);
+					sqlQuery += string.Format(CultureInfo.InvariantCulture, "ArFinanceRate = {0}, ", fRate);
 					sqlQuery += string.Format("ArGracePeriod = {0} ", gPeriod);
 					sqlQuery += string.Format("WHERE CompanyCode = {0}", cCompany.CompanyCode);
 
