@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using IdeaBlade.Persistence;
 
 namespace BackOfficeV1_4.Helper_Classes.ArFinance
@@ -188,7 +189,7 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
             sqlString1 += @", ValueChange";
             sqlString1 += @", ValueNew";
 
-            string sqlString2 = string.Format(@"@nextId, {0}, {1}, '{2}', {3}, {4}, {5}",
+            string sqlString2 = string.Format(CultureInfo.InvariantCulture, @"@nextId, {0}, {1}, '{2}', {3}, {4}, {5}",
                                     cCompany.CompanyCode, customerCode, _customerName.Replace("'", "''"), valueOld, amount, valueNew);
 
             sqlString1 += @", ModifyDate";
@@ -197,7 +198,7 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
             sqlString1 += @", StoreName";
 
             sqlString2 += string.Format(", GetDate(), '{0}', {1}, '{2}'",
-                                    TimeStamp, cCompany.currentInvGroupId, cInvGroup.getStoreName(cCompany.currentInvGroupId));
+                                    TimeStamp, cCompany.currentInvGroupId, (cInvGroup.getStoreName(cCompany.currentInvGroupId) ?? "").Replace("'", "''"));
 
 
             sqlString1 += @", LocationId";
@@ -232,7 +233,7 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
             // The balance is set to the absolute valueNew worked out by the caller, not raised by
             // an increment, so the stored result depends on the balance that was read before
             // queuing.
-            sqlQuery += string.Format(@"UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate(), ", valueNew);
+            sqlQuery += string.Format(CultureInfo.InvariantCulture, @"UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate(), ", valueNew);
             sqlQuery += string.Format(@"ArLastFinanceDate = '{0}' ", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"));
             sqlQuery += string.Format(@"WHERE CompanyCode = {0} AND CustomerCode = {1} ", cCompany.CompanyCode, customerCode);
             sqlQuery += @"END";
@@ -400,6 +401,8 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
         {
             int updateCount = 0;
 
+            lock (_queryLock)
+            {
             // GetArInfo fills the shared static fields that every check below reads, so it has to
             // run first for this customer.
             GetArInfo(customerCode);
@@ -504,6 +507,7 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
 
                 }
             }
+            }
             return updateCount;
         }
 
@@ -576,13 +580,13 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
 
                 // Numbers each customer's audit rows from newest to oldest by TimeStamp, so rn = 1
                 // is the latest audit row.
-                string sqlQry = @"WITH audits AS (SELECT aa.*, ROW_NUMBER() OVER (PARTITION BY CustomerCode ORDER BY aa.TimeStamp DESC) AS rn";
+                string sqlQry = @"WITH audits AS (SELECT aa.*, ROW_NUMBER() OVER (PARTITION BY aa.CompanyCode, aa.CustomerCode ORDER BY aa.TimeStamp DESC) AS rn";
                 sqlQry += @" FROM AccountAudit as aa)";
-                sqlQry += @" SELECT cu.CustomerCode, ValueNew, OnAccountBalance FROM Customer cu";
+                sqlQry += @" SELECT cu.CustomerCode, ValueNew, OnAccountBalance, cu.CompanyCode FROM Customer cu";
                 sqlQry += @" LEFT OUTER JOIN audits";
                 // Filtering on rn = 1 in the WHERE clause drops customers that have no audit rows,
                 // so only customers with audit history are compared.
-                sqlQry += @" ON audits.CustomerCode = cu.CustomerCode WHERE rn = 1";
+                sqlQry += @" ON audits.CompanyCode = cu.CompanyCode AND audits.CustomerCode = cu.CustomerCode WHERE rn = 1";
                 var retVal = cDynamicEntity.GetEntities(sqlQry, "verifyArBalance", true);
                 if (retVal != null)
                 {
@@ -593,12 +597,13 @@ namespace BackOfficeV1_4.Helper_Classes.ArFinance
                             long customerCode = cConvert.ToInt64(cItemArray.getItem(de, 0));
                             decimal audValueNew = cConvert.ToDecimal(cItemArray.getItem(de, 1));
                             decimal custAcctBal = cConvert.ToDecimal(cItemArray.getItem(de, 2));
+                            long companyCode = cConvert.ToInt64(cItemArray.getItem(de, 3));
                             // The latest audit ValueNew is taken as the true balance, and the
                             // stored balance is overwritten whenever the two differ.
                             if (audValueNew != custAcctBal)
                             {
-                                string updQry = string.Format(@"UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate() WHERE CustomerCode = {1}", 
-                                                                audValueNew, customerCode);
+                                string updQry = string.Format(CultureInfo.InvariantCulture, @"UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate() WHERE CompanyCode = {2} AND CustomerCode = {1}", 
+                                                                audValueNew, customerCode, companyCode);
                                 sqlQryList.Add(updQry);
                             }
                         }
