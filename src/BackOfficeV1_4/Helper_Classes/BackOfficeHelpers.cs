@@ -797,13 +797,14 @@ namespace BackOfficeV1_4.Helper_Classes
 
         /// <summary>
         /// Spreads the receipt-level discount evenly over every unit on the receipt, e.g. 10.00
-        /// over 4 units gives 2.50. A TotalRecQty of 0 throws DivideByZeroException because nothing
-        /// catches it here.
+        /// over 4 units gives 2.50. A TotalRecQty of 0 gives 0.
         /// </summary>
         public decimal? DiscountAmount
         {
             get
             {
+                if (TotalRecQty == 0)
+                    return (decimal)0.00;
                 return ReceiptDiscAmt / TotalRecQty;
             }
         }
