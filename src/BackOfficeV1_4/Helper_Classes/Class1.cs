@@ -38,7 +38,7 @@ namespace BackOfficeV1_4.Helper_Classes
                 iQu.AddClause(InvPiTemplateDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 iQu.AddClause(InvPiTemplateDataRow.InactiveEntityColumn, EntityQueryOp.EQ, Inactive);
                 // templist starts empty, so after ReplaceRange it holds exactly the query results.
-                templist.ReplaceRange(cPersMgr.mPersMgr.GetEntities<InvPiTemplate>(iQu, cCompany.DefaultStrategy));
+                templist.ReplaceRange(pPersMgr.GetEntities<InvPiTemplate>(iQu, cCompany.DefaultStrategy));
             }
             catch (Exception Exp)
             {
