@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
@@ -93,13 +94,13 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 
 				foreach(long id in invGroupIds) {
 
-					// startDate is embedded through its default string form, so the server must
-					// parse that text as a date.
-					string script = $"DECLARE @start DateTime = '{startDate}'";
-					// The opening quantity is QtyOld from an audit row stamped after the first of
-					// startDate's month; a startDate of 15 March gives a 1 March cutoff. With no
-					// such row, the current LocationOHQty is used.
-					script += @" SELECT isq.ItemNum, ISNULL((SELECT TOP(1) ia.QtyOld FROM InvQtyAudit ia WHERE ia.InvQtyId = isq.ID AND ia.TimeStamp > DATEFROMPARTS(DATEPART(YEAR, @start), DATEPART(MONTH, @start), 1)), isq.LocationOHQty) AS BeginOhHand, inv.Sku, inv.Description, ig.DisplayName, inv.Size, inv.Attribute, dp.Description, ct.Description, vn.Company, inv.Description2, inv.Description3, inv.Description4, inv.Cost, inv.AvgCost, inv.Price FROM InvStoreQuantity isq INNER JOIN Inventory inv ON inv.ItemNum = isq.ItemNum INNER JOIN InvGroup ig ON ig.InvGroupId = isq.InvGroupId LEFT OUTER JOIN Departments dp ON dp.DepartmentCode = inv.DepartmentCode LEFT OUTER JOIN Categories ct ON ct.CategoryCode = inv.CategoryCode LEFT OUTER JOIN Vendor vn ON vn.VendorCode = inv.VendorCode"
+					// startDate is embedded as culture-invariant ISO 8601 text, so the server
+					// parses that text as a date regardless of its settings.
+					string script = $"DECLARE @start DateTime = '{startDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)}'";
+					// The opening quantity is QtyOld from the earliest audit row stamped after the
+					// first of startDate's month; a startDate of 15 March gives a 1 March cutoff. With
+					// no such row, the current LocationOHQty is used.
+					script += @" SELECT isq.ItemNum, ISNULL((SELECT TOP(1) ia.QtyOld FROM InvQtyAudit ia WHERE ia.InvQtyId = isq.ID AND ia.TimeStamp > DATEFROMPARTS(DATEPART(YEAR, @start), DATEPART(MONTH, @start), 1) ORDER BY ia.TimeStamp ASC), isq.LocationOHQty) AS BeginOhHand, inv.Sku, inv.Description, ig.DisplayName, inv.Size, inv.Attribute, dp.Description, ct.Description, vn.Company, inv.Description2, inv.Description3, inv.Description4, inv.Cost, inv.AvgCost, inv.Price FROM InvStoreQuantity isq INNER JOIN Inventory inv ON inv.ItemNum = isq.ItemNum INNER JOIN InvGroup ig ON ig.InvGroupId = isq.InvGroupId LEFT OUTER JOIN Departments dp ON dp.DepartmentCode = inv.DepartmentCode LEFT OUTER JOIN Categories ct ON ct.CategoryCode = inv.CategoryCode LEFT OUTER JOIN Vendor vn ON vn.VendorCode = inv.VendorCode"
 						+ $" WHERE isq.InvGroupId = {id}";
 
 					IEntityQuery qry = new PassthruRdbQuery(tType, script);
