@@ -21,11 +21,14 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 		private static int _batchSize = 50;
 		private static System.ComponentModel.BackgroundWorker _bgPriceChange;
 		private static List<cInvPriceUpdateItem> _priceChanges;
+		private static readonly object _priceChangesLock = new object();
 
 		public static void AddToQueue(List<cInvPriceUpdateItem> items) {
-			if (_priceChanges == null) _priceChanges = new List<cInvPriceUpdateItem>();
+			lock (_priceChangesLock) {
+				if (_priceChanges == null) _priceChanges = new List<cInvPriceUpdateItem>();
 
-			_priceChanges.AddRange(items);
+				_priceChanges.AddRange(items);
+			}
 
 			if (_bgPriceChange == null) {
 				_bgPriceChange = new System.ComponentModel.BackgroundWorker();
@@ -39,7 +42,8 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 		private static void _bgPriceChange_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e) {
 			bool result = true;
 
-			var toProcess = _priceChanges.Take(_batchSize);
+			List<cInvPriceUpdateItem> toProcess;
+			lock (_priceChangesLock) toProcess = _priceChanges.Take(_batchSize).ToList();
 			if (toProcess.Count() > 0) {
 				cInvPriceUpdate items = new cInvPriceUpdate(cCompany.CompanyCode ?? 0);
 				foreach (var item in toProcess) {
@@ -73,7 +77,7 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 					int batchSize = _batchSize;
 					if (toProcess.Count() < _batchSize) batchSize = toProcess.Count();
 
-					_priceChanges.RemoveRange(0, batchSize);
+					lock (_priceChangesLock) _priceChanges.RemoveRange(0, batchSize);
 				}
 			}
 
@@ -81,8 +85,8 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 		}
 
 		/// <summary>
-		/// The worker reference is cleared on every completion, so the next AddToQueue creates a
-		/// new worker.
+		/// The worker reference is cleared when the worker finishes without restarting, so the next
+		/// AddToQueue creates a new worker.
 		/// </summary>
 		private static void _bgPriceChange_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
 			if (e.Result != null) {
@@ -91,6 +95,7 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 				if (result) {
 					if (_priceChanges.Count > 0) {
 						_bgPriceChange.RunWorkerAsync();
+						return;
 					}
 				}
 			}
