@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace BackOfficeV1_4.Helper_Classes
 {
@@ -18,8 +19,8 @@ namespace BackOfficeV1_4.Helper_Classes
             // 2020-12-31 23:59:59.999, which covers the whole last day.
             endDate = endDate.AddDays(1);
 
-            // The dates are inserted using the current culture's default DateTime format.
-            return string.Format(final, lScript, startDate, endDate.AddMilliseconds(-1));
+            // The dates are inserted in an unambiguous ISO 8601 format with milliseconds.
+            return string.Format(final, lScript, startDate.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture), endDate.AddMilliseconds(-1).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture));
         }
         /// <summary>
         /// Applies the same year-range clause as SalesViewYTD to the daily sales view script.
@@ -34,7 +35,7 @@ namespace BackOfficeV1_4.Helper_Classes
             var endDate = new DateTime(endYear, 12, 31);
             endDate = endDate.AddDays(1);
 
-            return string.Format(final, lScript, startDate, endDate.AddMilliseconds(-1)); ;
+            return string.Format(final, lScript, startDate.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture), endDate.AddMilliseconds(-1).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture)); ;
         }
         /// <summary>
         /// Applies the same year-range clause to the receipts view script.
@@ -49,7 +50,7 @@ namespace BackOfficeV1_4.Helper_Classes
             var endDate = new DateTime(endYear, 12, 31);
             endDate = endDate.AddDays(1);
 
-            return string.Format(final, lScript, startDate, endDate.AddMilliseconds(-1)); ;
+            return string.Format(final, lScript, startDate.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture), endDate.AddMilliseconds(-1).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture)); ;
         }
     }
 }
