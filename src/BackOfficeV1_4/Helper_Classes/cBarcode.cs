@@ -285,7 +285,7 @@ namespace BackOfficeV1_4.Helper_Classes
             // Falls back to the local cache only when the server lookup found nothing and local DB
             // use is both enabled and available.
             if (isNullEntity(bc) && Form1.useLocalDB && Form1.localPersMgr != null && BackOfficeV1_4.Settings.AsyncSettings.Default.UseLocalDB)
-                bc = Form1.mPersMgr.GetEntity<Barcodes>(rQuery, QueryStrategy.CacheOnly);
+                bc = Form1.localPersMgr.GetEntity<Barcodes>(rQuery, QueryStrategy.CacheOnly);
 
             if (!isNullEntity(bc))
                 return bc;
@@ -531,7 +531,7 @@ namespace BackOfficeV1_4.Helper_Classes
         }
 
         /// <summary>
-        /// For each duplicate entry, loads every active barcode of that entry's ItemNum, keeps the
+        /// For each duplicate entry, loads every active row holding that entry's barcode, keeps the
         /// first returned and marks the rest inactive. Changes are saved once after the loop, so
         /// anything collected before an exception is still saved.
         /// </summary>
@@ -549,10 +549,10 @@ namespace BackOfficeV1_4.Helper_Classes
                 {
                     progVal++;
                     Prompts.cProgressBox.UpdateProgress(progVal, progMax, "Handling Duplicates");
-                    pItemArray.ReplaceRange(getList(item.ItemNum));
+                    pItemArray.ReplaceRange(getList(cPersMgr.mPersMgr, item.Barcode));
                     if (pItemArray.Count > 1)
                     {
-                        // The first row is the one kept active; every other row for the item is
+                        // The first row is the one kept active; every other row with that code is
                         // deactivated.
                         pItemArray.RemoveAt(0);
                         foreach (Barcodes bc in pItemArray)
