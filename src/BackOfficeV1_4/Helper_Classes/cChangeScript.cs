@@ -83,10 +83,12 @@ namespace BackOfficeV1_4.Helper_Classes
 
             }
 
-            // The returned result comes only from the local upgrade; the remote result is
-            // overwritten.
-            xResult = DB_Upgrade.UpdateSchemaLocally(script);
-            return xResult;
+            // The local result is returned only when the remote upgrade was accepted; otherwise
+            // the remote result is returned.
+            string xLocalResult = DB_Upgrade.UpdateSchemaLocally(script);
+            if (!isValidResponse(xResult))
+                return xResult;
+            return xLocalResult;
         }
 
         /// <summary>
