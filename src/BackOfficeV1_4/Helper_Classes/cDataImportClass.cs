@@ -257,10 +257,17 @@ namespace BackOfficeV1_4.Helper_Classes
 
         public static void VendorImport(IdeaBlade.Persistence.PersistenceManager pPersMgr)
         {
-            if (Prompts.xDailySecurityCodePrompt.ShowForm())
+            if (cEmployee.secRights.Contains(cSecRights.Inv_InventoryImport))
             {
-                cDataImportClass aImportClass = new cDataImportClass();
-                aImportClass.StartVendorImport(pPersMgr);
+                if (Prompts.xDailySecurityCodePrompt.ShowForm())
+                {
+                    cDataImportClass aImportClass = new cDataImportClass();
+                    aImportClass.StartVendorImport(pPersMgr);
+                }
+            }
+            else
+            {
+                XtraMessageBox.Show("User cannot run this function");
             }
         }
 
