@@ -84,7 +84,7 @@ namespace BackOfficeV1_4.Helper_Classes
                 string itemName = "checkUsernameExists";
                 Type lType = null;
                 lType = cDynamicEntity.CreateType(lType, itemName);
-                string lSqlQuery = string.Format("SELECT COUNT(*) FROM [Employee] WHERE [CompanyCode] = {0} AND [UserName] = '{1}' AND [EmployeeId] <> {2} AND Inactive <> 1", cCompany.CompanyCode, SqlText(username), excludeId);
+                string lSqlQuery = string.Format("SELECT COUNT(*) FROM [Employee] WHERE [CompanyCode] = {0} AND [UserName] = '{1}'{2} AND Inactive <> 1", cCompany.CompanyCode, SqlText(username), excludeId.HasValue ? " AND [EmployeeId] <> " + excludeId.Value : "");
 
                 IEntityQuery lQuery = new PassthruRdbQuery(lType, lSqlQuery);
                 IList<DynamicEntity> lRetVar = pPersMgr.GetEntities<DynamicEntity>(lQuery);
