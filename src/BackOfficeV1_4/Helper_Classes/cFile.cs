@@ -66,11 +66,14 @@ namespace BackOfficeV1_4.Helper_Classes
                         else
                         {
                             // Rows lacking a barcode or quantity go to cImportedData as the raw
-                            // line with the template's column numbers.
+                            // line with the template's column numbers, or as read with today's
+                            // date when the template has no date-time column.
                             if (selectedTemplate.ColNumDate != null && selectedTemplate.ColNumTime != null)
-                                rtnValue.Add(new cImportedData(line, (int)selectedTemplate.ColNumDate, (int)selectedTemplate.ColNumTime, (int)selectedTemplate.ColNumBarcode, (int)selectedTemplate.ColNumQty, delimiter));
+                                rtnValue.Add(new cImportedData(line, colDate, colTime, colBarCode, colQty, delimiter));
+                            else if (selectedTemplate.ColNumDateTime != null)
+                                rtnValue.Add(new cImportedData(line, colBarCode, colQty, colDateTime, delimiter));
                             else
-                                rtnValue.Add(new cImportedData(line, (int)selectedTemplate.ColNumBarcode, (int)selectedTemplate.ColNumQty, (int)selectedTemplate.ColNumDateTime, delimiter));
+                                rtnValue.Add(new cImportedData(barCode, cConvert.ToInt(qty), DateTime.Today));
                         }
                     }
                 }
