@@ -48,6 +48,16 @@ namespace BackOfficeV1_4.Helper_Classes
 			ReceiptHeaders = new List<ReceiptHeader>();
 			Quantity = pDetail.Quantity.ToDecimal();
 			ExtPrice = pDetail.ExtPrice.ToDecimal();
+			try
+			{
+				ExtCost = pDetail.Cost.ToDecimal() * pDetail.Quantity.ToDecimal();
+			}
+			catch { }
+
+			if (Quantity >= 0)
+				QuantitySold = Quantity;
+			else
+				QuantityReturned = Quantity;
 		}
 		public cCustomerItemsSold(ReceiptDetail pDetail, ReceiptHeader pHeader)
 		{
