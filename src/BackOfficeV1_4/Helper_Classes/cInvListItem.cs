@@ -154,9 +154,9 @@ namespace BackOfficeV1_4.Helper_Classes
             }
             try
             {
-                // The lookup key is CategoryCode, but the outer test is on CategoryName. A null
-                // CategoryName gives "" even when the code is in the dictionary.
-                CategoryName = pItem.CategoryName != null ? catgNames.ContainsKey(pItem.CategoryCode ?? "") ? cString.Trim(catgNames[pItem.CategoryCode ?? ""]) : "" : "";
+                // The lookup key is CategoryCode, and the outer test is on CategoryCode too. A null
+                // CategoryCode gives "".
+                CategoryName = pItem.CategoryCode != null ? catgNames.ContainsKey(pItem.CategoryCode ?? "") ? cString.Trim(catgNames[pItem.CategoryCode ?? ""]) : "" : "";
             }
             catch
             {
@@ -164,9 +164,9 @@ namespace BackOfficeV1_4.Helper_Classes
             }
             try
             {
-                // The lookup key is VendorCode, but the outer test is on VendorName. A null
-                // VendorName gives "" even when the code is in the dictionary.
-                VendorName = pItem.VendorName != null ? vendNames.ContainsKey(pItem.VendorCode ?? "") ? cString.Trim(vendNames[pItem.VendorCode ?? ""]) : "" : "";
+                // The lookup key is VendorCode, and the outer test is on VendorCode too. A null
+                // VendorCode gives "".
+                VendorName = pItem.VendorCode != null ? vendNames.ContainsKey(pItem.VendorCode ?? "") ? cString.Trim(vendNames[pItem.VendorCode ?? ""]) : "" : "";
             }
             catch
             {
