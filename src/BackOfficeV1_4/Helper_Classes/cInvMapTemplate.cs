@@ -37,9 +37,7 @@ namespace BackOfficeV1_4.Helper_Classes
                 xItem.AppendChild(cXml.MakeSimpleElem(doc, "CreateDate", item.CreateDate.ToString()));
                 xItem.AppendChild(cXml.MakeSimpleElem(doc, "ModifyDate", item.ModifyDate.ToString()));
                 xItem.AppendChild(cXml.MakeSimpleElem(doc, "Active", item.Active.ToString()));
-                // Calling ToString on Name throws if Name is null, ending the export of the whole
-                // list.
-                xItem.AppendChild(cXml.MakeSimpleElem(doc, "Name", item.Name.ToString()));
+                xItem.AppendChild(cXml.MakeSimpleElem(doc, "Name", item.Name));
                 xItem.AppendChild(cXml.MakeSimpleElem(doc, "Mappings", item.Mappings));
                 xItem.AppendChild(cXml.MakeSimpleElem(doc, "TemplateIdList", item.TemplateIdList));
             }
