@@ -385,8 +385,8 @@ namespace BackOfficeV1_4.Helper_Classes
             if (siteData.Count <= 1)
             {
                 List<a2cProductId> qry = Api2CartProdIds_get(invItem);
-                // This throws when the item has no saved entries.
-                return qry[0];
+                // When the item has no saved entries, the default entry is returned.
+                return qry.Count > 0 ? qry[0] : defaultValue;
             }
             else
             {
@@ -525,7 +525,7 @@ namespace BackOfficeV1_4.Helper_Classes
                     if (product.product_variants != null)
                     {
                         // A product with an empty variant list counts as consolidated.
-                        if (product.product_variants.Length == 0) apiProductId.isConsolidated = true;
+                        if (product.product_variants.Length == 0 && apiProductId != null) apiProductId.isConsolidated = true;
                         foreach( var pVariant1 in product.product_variants)
                         {
                             if (pVariant1.product_variant != null)
@@ -539,10 +539,10 @@ namespace BackOfficeV1_4.Helper_Classes
                             }
                         }
                     }
-                    else { apiProductId.isConsolidated = true; }
+                    else if (apiProductId != null) { apiProductId.isConsolidated = true; }
                     // The updated store entry replaces any earlier entry for the same store key on
                     // the field.
-                    field = Api2CartProdIds_update(field, apiProductId);
+                    if (apiProductId != null) field = Api2CartProdIds_update(field, apiProductId);
                 }
                 ;
             }
