@@ -264,9 +264,11 @@ namespace BackOfficeV1_4.Helper_Classes
             this.Udf2 = pItem.Udf2;
             this.Udf3 = pItem.Udf3;
             this.Udf4 = pItem.Udf4;
-            // Unlike the Inventory constructor, this copies neither MSRP/MSRP_Orig nor
-            // IsNonInventory and Notes, so those keep their earlier values.
+            // Unlike the Inventory constructor, this copies neither IsNonInventory nor Notes,
+            // so those keep their earlier values.
             this.Udf5 = pItem.Udf5;
+            this.MSRP = pItem.Msrp;
+            this.MSRP_Orig = pItem.Msrp;
             this.Inactive = pItem.Inactive;
             this.IsKit = pItem.IsKit;
             this.IsPackage = pItem.IsPackage;
