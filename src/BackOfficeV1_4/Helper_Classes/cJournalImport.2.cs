@@ -81,9 +81,9 @@ namespace BackOfficeV1_4.Helper_Classes
                         pTender.CardType, mCompanyAddress[0].LocationId,pTender.Token,pTender.TextResponse,pTender.AcqRefData,pTender.ProcessData,Convert.ToString(pTender.InvoiceNumber));
                     charge.SOPaymentId = tSOPayment.Id;
                     charge.TimeStamp = receiptDateTime;
-                    // TimeStamp keeps the receipt time, while TimeStampUTC takes the local clock
-                    // at import, not a UTC value.
-                    charge.TimeStampUTC = System.DateTime.Now;
+                    // TimeStamp keeps the receipt time, while TimeStampUTC takes the UTC clock
+                    // at import.
+                    charge.TimeStampUTC = System.DateTime.UtcNow;
                     mImportCharge.Add(charge);
                 }
             }
