@@ -456,7 +456,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
                                                     List<SOHeader> m = mSoHeader.FindAll(localFind);
                                                     if (m.Count > 0)
-                                                        vFlag = true;
+                                                        vFlag = false;
                                                 }
                                                 //
                                                 if (vFlag)
