@@ -54,8 +54,8 @@ namespace BackOfficeV1_4.Helper_Classes
                     var OrigVal = cConvert.ToDecimal(customerX.OnAccountBalance);
                     var change = decimal.Zero - cConvert.ToDecimal((decimal?)vDetail.ExtPrice);
                     var newVal = OrigVal + change;
-                    // An audit row with the same customer, receipt, time and old, change and new
-                    // values marks this payment as already applied. Re-importing the same journal
+                    // An audit row with the same customer, receipt, time and change marks this
+                    // payment as already applied. Re-importing the same journal
                     // then leaves the balance unchanged.
                     var audit = new RdbQuery(typeof(AccountAudit));
                     audit.AddClause(AccountAudit.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -63,8 +63,6 @@ namespace BackOfficeV1_4.Helper_Classes
                     audit.AddClause(AccountAudit.DocNameFullEntityColumn, EntityQueryOp.EQ, bHeader.ReceiptNumFull);
                     audit.AddClause(AccountAudit.TimeStampEntityColumn, EntityQueryOp.EQ, bHeader.ReceiptDateTime);
                     audit.AddClause(AccountAudit.ValueChangeEntityColumn, EntityQueryOp.EQ, change);
-                    audit.AddClause(AccountAudit.ValueNewEntityColumn, EntityQueryOp.EQ, newVal);
-                    audit.AddClause(AccountAudit.ValueOldEntityColumn, EntityQueryOp.EQ, OrigVal);
 
 
                     // QueryStrategy.Normal lets the lookup reach the database, so rows saved by an
@@ -283,7 +281,7 @@ namespace BackOfficeV1_4.Helper_Classes
                      );
                     charge1.TenderID = detail1.Id;
                     charge1.TimeStamp = receiptDateTime;
-                    charge1.TimeStampUTC = System.DateTime.Now;
+                    charge1.TimeStampUTC = System.DateTime.UtcNow;
                     mImportCharge.Add(charge1);
                 }
             }
@@ -305,8 +303,6 @@ namespace BackOfficeV1_4.Helper_Classes
                     audit.AddClause(AccountAudit.DocNameFullEntityColumn, EntityQueryOp.EQ, bHeader.ReceiptNumFull);
                     audit.AddClause(AccountAudit.TimeStampEntityColumn, EntityQueryOp.EQ, bHeader.ReceiptDateTime);
                     audit.AddClause(AccountAudit.ValueChangeEntityColumn, EntityQueryOp.EQ, change);
-                    audit.AddClause(AccountAudit.ValueNewEntityColumn, EntityQueryOp.EQ, newVal);
-                    audit.AddClause(AccountAudit.ValueOldEntityColumn, EntityQueryOp.EQ, OrigVal);
 
 
                     var entIsAlreadyCreated = mPersMgr.GetEntity<AccountAudit>(audit, QueryStrategy.Normal);
@@ -354,8 +350,6 @@ namespace BackOfficeV1_4.Helper_Classes
                     audit.AddClause(AccountAudit.DocNameFullEntityColumn, EntityQueryOp.EQ, bHeader.ReceiptNumFull);
                     audit.AddClause(AccountAudit.TimeStampEntityColumn, EntityQueryOp.EQ, bHeader.ReceiptDateTime);
                     audit.AddClause(AccountAudit.ValueChangeEntityColumn, EntityQueryOp.EQ, change);
-                    audit.AddClause(AccountAudit.ValueNewEntityColumn, EntityQueryOp.EQ, newVal);
-                    audit.AddClause(AccountAudit.ValueOldEntityColumn, EntityQueryOp.EQ, OrigVal);
 
 
                     var entIsAlreadyCreated = mPersMgr.GetEntity<AccountAudit>(audit, QueryStrategy.Normal);
