@@ -10,8 +10,8 @@ namespace BackOfficeV1_4.Helper_Classes
     public class cMissingIndexes
     {
         /// <summary>
-        /// Runs the script on the server and then on the local database. The result reflects only
-        /// the local run, because the server result is overwritten. Any exception returns false.
+        /// Runs the script on the server and then on the local database. The result is true only
+        /// when both runs succeed. Any exception returns false.
         /// </summary>
         public static bool RunIndexScript(string script)
         {
@@ -26,7 +26,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
                 String resultLocal = Model.DB_Upgrade.UpdateSchemaLocally(script);
 
-                ret = resultLocal == String.Empty;
+                ret = ret && resultLocal == String.Empty;
 
                 return ret;
             }
