@@ -908,7 +908,8 @@ namespace BackOfficeV1_4.Helper_Classes
         public static SaveResult SaveChanges_base(IEnumerable<Entity> aList, bool showError = false)
         {
             // Pauses the SQL queue and marks cEntity as updating before the save. The queue is
-            // unpaused on both the success path and the save-exception path.
+            // unpaused however the save ends; an exception other than the save exception is
+            // passed on.
             SaveResult result = null;
 
             {
@@ -998,6 +999,11 @@ namespace BackOfficeV1_4.Helper_Classes
                     cSqlQueue.UnpauseQueue();
 
                     return ex.SaveResult; // Return Failed Result
+                }
+                catch (Exception)
+                {
+                    cSqlQueue.UnpauseQueue();
+                    throw;
                 }
 
                 cSqlQueue.UnpauseQueue();
@@ -1215,6 +1221,7 @@ namespace BackOfficeV1_4.Helper_Classes
                         SaveResult sr = cPersMgr.SaveChanges_base(entities);
                         // Handle SaveResulting Exceptions
                         cDebug.log_SavingDebug(string.Format("SaveResult = {0}", sr));
+                        result = true;
                         if (sr != null)
                         {
                             if(sr.EntitiesWithErrors != null)
@@ -1262,7 +1269,6 @@ namespace BackOfficeV1_4.Helper_Classes
 
 
 
-                        result = true;
                     }
                     catch (PersistenceManagerSaveException ex)
                     {
