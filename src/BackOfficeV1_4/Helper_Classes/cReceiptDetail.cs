@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 
 namespace BackOfficeV1_4.Helper_Classes
@@ -435,7 +436,7 @@ namespace BackOfficeV1_4.Helper_Classes
             ArrayList barcodes = new ArrayList() { "*GC Activate", "*GC Add Value*" };
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            query.AddClause(ReceiptDetail.LocationIdEntityColumn, EntityQueryOp.In, locationIDsMem);
+            query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, locationIDsMem);
             query.AddClause(ReceiptDetail.BarcodeEntityColumn, EntityQueryOp.In, barcodes);
             if (minId != null)
                 query.AddClause(ReceiptDetail.IdEntityColumn, EntityQueryOp.GT, minId);
@@ -680,6 +681,7 @@ namespace BackOfficeV1_4.Helper_Classes
             // And joins the two spiff clauses just before it, so the item must have an EmpSpiffAmt
             // that is set and above zero.
             invSub.AddOperator(EntityBooleanOp.And);
+            query.AddOrderBy(ReceiptDetail.IdEntityColumn, System.ComponentModel.ListSortDirection.Ascending);
             short pagesize = 2000;
             PagedRdbQuery pqry = new PagedRdbQuery(query);
             // Set the page size.
@@ -1215,7 +1217,7 @@ namespace BackOfficeV1_4.Helper_Classes
             // The placeholders are {0} company, {1} and {2} the date bounds, {3} the row cap, and
             // {4} the ID that results must exceed.
             string strSQL =
-                string.Format(m_strSQL, cCompany.CompanyCode, start, end, maxTransactions, minId);
+                string.Format(m_strSQL, cCompany.CompanyCode, start.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture), maxTransactions, minId);
             PassthruRdbQuery srqQuery = new PassthruRdbQuery(type, strSQL);
 
             var queryResult = pPersMgr.GetEntities<DynamicEntity>(srqQuery);
@@ -1281,7 +1283,7 @@ namespace BackOfficeV1_4.Helper_Classes
             @"AND [ReceiptDetail].[ID] > {4}";
 
             string strSQL =
-                string.Format(m_strSQL, cCompany.CompanyCode, start, end, maxTransactions, minId);
+                string.Format(m_strSQL, cCompany.CompanyCode, start.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture), maxTransactions, minId);
             PassthruRdbQuery srqQuery = new PassthruRdbQuery(type, strSQL);
 
             var queryResult = pPersMgr.GetEntities<DynamicEntity>(srqQuery);
