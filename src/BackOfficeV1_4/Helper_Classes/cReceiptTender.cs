@@ -489,11 +489,12 @@ namespace BackOfficeV1_4.Helper_Classes
       PagedRdbQuery paged = new PagedRdbQuery(query)
       { PageSize = maxRows, PagesShouldOverlap = false };
 
+      int countBeforeRead = result.Count;
       result.AddRange(pPersMgr.GetEntities<Model.ReceiptTender>(paged, cCompany.DefaultStrategy));
 
       // A read that fills maxRows may have more rows after it. The call repeats with the last
       // row's Id as minId. For example, 500 rows ending at Id 9041 lead to a read of Id > 9041.
-      if (result.Count >= maxRows)
+      if (result.Count - countBeforeRead >= maxRows)
       {
         // Last() is the final row added by the read above, because batch results were appended
         // before it.
@@ -734,11 +735,12 @@ namespace BackOfficeV1_4.Helper_Classes
       PagedRdbQuery paged = new PagedRdbQuery(query);
       paged.PageSize = 500;
       paged.PagesShouldOverlap = false;
+      int countBeforeRead = result.Count;
       result.AddRange(pPersMgr.GetEntities<Model.ReceiptTender>(paged, queryStrategy));
       // A full read of 500 leads to a call for Id greater than the last one. For example, rows up
-      // to Id 7300 lead to a read of Id > 7300. Any exception from that call is swallowed, and the
-      // rows gathered so far are returned.
-      if (result.Count >= 500)
+      // to Id 7300 lead to a read of Id > 7300. Any exception from that call is passed on to the
+      // caller.
+      if (result.Count - countBeforeRead >= 500)
       {
         Nullable<long> tenderId_last = new Nullable<long>();
         try
@@ -748,6 +750,7 @@ namespace BackOfficeV1_4.Helper_Classes
         }
         catch
         {
+          throw;
         }
       }
       return result;
