@@ -129,12 +129,14 @@ namespace BackOfficeV1_4.Helper_Classes
                 EntityList<DynamicEntity> rolesList = cDynamicEntity.GetEntities(stmt, "cRole_getCurrent2", false);
 
                 // On a null result the employee's rights list is left as it was. MaxDiscPerc is
-                // only raised, never reset, and PriorityLevel is not touched.
+                // reset and then raised to the largest value found, and PriorityLevel is not
+                // touched.
                 if (rolesList != null)
                 {
                     if (cEmployee.secRights == null)
                         cEmployee.secRights = new List<String>();
                     cEmployee.secRights.Clear();
+                    cEmployee.MaxDiscPerc = 0;
                     if (rolesList.Count > 0)
                     {
                         foreach (DynamicEntity roleItem in rolesList)
