@@ -171,10 +171,10 @@ namespace BackOfficeV1_4.Helper_Classes
             while (!query.IsLastPage)
             {
                 query.NextPage();
-                // Each later page is fetched with tQuery, not the paged query, after NextPage has
+                // Each later page is fetched with the paged query, after NextPage has
                 // moved the paged query on.
                 boEntities.AddRange(
-                    pPersMgr.GetEntities<ServiceDetail>(tQuery, cCompany.DefaultStrategy)
+                    pPersMgr.GetEntities<ServiceDetail>(query, cCompany.DefaultStrategy)
                     );
             }
 
