@@ -196,6 +196,7 @@ namespace BackOfficeV1_4.Helper_Classes
             rdbQuery.AddSpan(EntityRelations.ServiceTender_ReceiptCharge);
             var invGroupIdsQuery = rdbQuery.AddSubquery(EntityRelations.ServiceHeader_ServiceTender);
             invGroupIdsQuery.AddClause(ServiceHeaderDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, query);
+            rdbQuery.AddOrderBy(ServiceTenderDataRow.IdEntityColumn);
 
             // Pages are requested in blocks of pageSize rows with no overlap, so one row should
             // not appear in two consecutive pages.
