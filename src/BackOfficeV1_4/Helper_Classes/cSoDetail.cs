@@ -80,6 +80,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
             var subquery = rdbQuery.AddSubquery(EntityRelations.SOHeader_SODetail);
             subquery.AddClause(SOHeaderDataRow.OrderCompleteDateEntityColumn, EntityQueryOp.Between, startDate, endDate);
+            subquery.AddClause(SOHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.In, locId);
 
             entityList.ReplaceRange(pPersMgr.GetEntities<SODetail>(rdbQuery, cCompany.DefaultStrategy));
             return entityList;
@@ -303,8 +304,8 @@ namespace BackOfficeV1_4.Helper_Classes
         }
 
         /// <summary>
-        /// Reads the local reporting view for the current company and date range. Rows come back as
-        /// SalesOrderView records, not tracked entities.
+        /// Reads the local reporting view for the current company, the given inventory groups and
+        /// the date range. Rows come back as SalesOrderView records, not tracked entities.
         /// </summary>
         public static IEnumerable<SalesOrderView> getList(List<long> invGroupIds,
                                                           System.DateTime startDate,
@@ -314,12 +315,13 @@ namespace BackOfficeV1_4.Helper_Classes
             sql += "CompanyCode = @CompanyCode ";
             // SQL BETWEEN includes both ends, so rows completed exactly at EndDate are returned.
             sql += "AND OrderCompleteDate BETWEEN @StartDate AND @EndDate ";
+            sql += "AND InvGroupId IN @InvGroupIds ";
 
             // Dapper's Query buffers by default, so all rows are read into memory before the using
             // block disposes the connection.
             using (SqlConnection con = new SqlConnection("Data Source=(localdb)\\MSSQLLocalDB;Initial Catalog=Realtime_HO"))
             {
-                return con.Query<SalesOrderView>(sql, new { CompanyCode = cCompany.CompanyCode, StartDate = startDate, EndDate = endDate });
+                return con.Query<SalesOrderView>(sql, new { CompanyCode = cCompany.CompanyCode, StartDate = startDate, EndDate = endDate, InvGroupIds = invGroupIds });
             }
         }
 
