@@ -160,9 +160,10 @@ namespace BackOfficeV1_4.Helper_Classes
             qrySoP.AddClause(SOPaymentDataRow.PaymentDateEntityColumn, EntityQueryOp.Between, new object[] {dateStart, dateEnd});
             qrySoP.AddClause(SOPaymentDataRow.TenderTypeEntityColumn, EntityQueryOp.EQ, tenderType);
             // minId sets a cursor so a repeat call only returns rows past the last Id already
-            // fetched. That assumes the rows come back in ascending Id order.
+            // fetched. The rows are ordered by ascending Id for that.
             if (minId.HasValue)
                 qrySoP.AddClause(SOPaymentDataRow.IdEntityColumn, EntityQueryOp.GT, minId);
+            qrySoP.AddOrderBy(SOPaymentDataRow.IdEntityColumn, ListSortDirection.Ascending);
             RdbSubquery rdbSq = qrySoP.AddSubquery(EntityRelations.SOHeader_SOPayment);
             rdbSq.AddClause(SOHeaderDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroups);
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP) {PageSize = pageSize, PagesShouldOverlap = false};
@@ -523,7 +524,7 @@ namespace BackOfficeV1_4.Helper_Classes
                         // The refund is larger in magnitude than the tax held over, so it takes
                         // back that tax first and the rest comes off subTotal. Example: 10 held
                         // over, refund -25 leaves -15 for the principal.
-                        if (tenderAmount < runningRefundTotal)
+                        if (tenderAmount < (runningRefundTotal > 0 ? 0 - runningRefundTotal : runningRefundTotal))
                         {
                             if (vRow.Id == vSOPayment.Id)
                             {
