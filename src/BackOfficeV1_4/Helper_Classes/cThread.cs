@@ -29,10 +29,11 @@ namespace BackOfficeV1_4.Helper_Classes
         #endregion
 
         static Thread cacheThread;
+        static readonly object cacheLock = new object();
 
         /// <summary>
         /// Starts a new save thread on every call. Overlapping saves are turned away by the
-        /// ThreadLock flag, not by waiting.
+        /// ThreadLock flag and the cache lock, not by waiting.
         /// </summary>
         public static void SavePersistenceCacheFile2(PersistenceManager pPersMgr)
         {
@@ -65,12 +66,14 @@ namespace BackOfficeV1_4.Helper_Classes
 
         public static void UpdateSecondaryPM(PersistenceManager pPersMgr, EntityList<Entity> pEntities)
         {
-            if (CacheSettings.Default.ThreadLock == true)
+            if (CacheSettings.Default.ThreadLock == true || !Monitor.TryEnter(cacheLock))
             {
                 cDebug.log(TestSettings.Default.CacheAltSave, "Cannot Save Cache File, Thread Busy");
             }
             else
             {
+                try
+                {
                 #region Variables
 
                 if (mPersMgr == null)
@@ -128,13 +131,13 @@ namespace BackOfficeV1_4.Helper_Classes
                     if (importedEntities == null)
                         importedEntities = new EntityList<Entity>();
 
-                    // Only entities already recorded as imported are imported again; new ones in
-                    // pEntities are left out.
-                    IEnumerable<Entity> tmpAdd = pEntities.Where(x => importedEntities.Contains(x));
+                    // Every entity is imported, the ones already imported again so the mirror
+                    // takes their latest changes; only the new ones are recorded as imported.
+                    IEnumerable<Entity> tmpAdd = pEntities.Where(x => !importedEntities.Contains(x)).ToList();
                     IEnumerable<Entity> tmpModified = pEntities.Where(x => x.RowState == DataRowState.Added || x.RowState == DataRowState.Modified);
                     IEnumerable<Entity> tmpRemaining = pEntities.Where(x => x.RowState == DataRowState.Added || x.RowState == DataRowState.Modified ? false : true);
                     
-                    mPersMgr.ImportEntities(tmpAdd, MergeStrategy.OverwriteChanges);
+                    mPersMgr.ImportEntities(pEntities, MergeStrategy.OverwriteChanges);
 
                     // Runs only when no entity in the list is Added or Modified, meaning all of
                     // them are saved or unchanged.
@@ -147,6 +150,11 @@ namespace BackOfficeV1_4.Helper_Classes
                 }
 
                 #endregion
+                }
+                finally
+                {
+                    Monitor.Exit(cacheLock);
+                }
             }
         }
 
@@ -182,16 +190,18 @@ namespace BackOfficeV1_4.Helper_Classes
         
         static void SaveCacheFile()
         {
-            if (CacheSettings.Default.ThreadLock == true)
+            if (CacheSettings.Default.ThreadLock == true || !Monitor.TryEnter(cacheLock))
             {
                 cDebug.log(TestSettings.Default.CacheAltSave, "Cannot Save Cache File, Thread Busy");
             }
             else
             {
+                try
+                {
                 cDebug.log_SavingDebug("Saving Receipt to Cache File");
 
-                // The flag is a user setting rather than a lock, so two threads can both see it as
-                // false before either sets it.
+                // The flag is a user setting; the cache lock taken above keeps threads from
+                // overlapping.
                 CacheSettings.Default.ThreadLock = true;
                 string key = CompanySettings.Default.CacheKey;
                 string filepath = cFolder.DataFolder;
@@ -214,6 +224,11 @@ namespace BackOfficeV1_4.Helper_Classes
                 // Cleared whether or not the save succeeded, because the catch above handles every
                 // exception.
                 CacheSettings.Default.ThreadLock = false;
+                }
+                finally
+                {
+                    Monitor.Exit(cacheLock);
+                }
             }
         }
 
