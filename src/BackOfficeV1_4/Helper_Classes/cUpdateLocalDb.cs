@@ -46,7 +46,7 @@ namespace BackOfficeV1_4.Helper_Classes
 							{
 								var tblName = reader.GetString(0);
 								var fKeyName = reader.GetString(1);
-								fKeys.Add(tblName, fKeyName);
+								fKeys.Add(fKeyName, tblName);
 							}
 						}
 						else
@@ -73,7 +73,7 @@ namespace BackOfficeV1_4.Helper_Classes
 				var sb = new StringBuilder();
 				foreach (var key in keysToReMove)
 				{
-					sb.AppendLine($@"ALTER TABLE [{key.Key.Replace("]", "]]")}] DROP CONSTRAINT [{key.Value.Replace("]", "]]")}]");
+					sb.AppendLine($@"ALTER TABLE [{key.Value.Replace("]", "]]")}] DROP CONSTRAINT [{key.Key.Replace("]", "]]")}]");
 				}
 				var query = sb.ToString();
 				using (SqlConnection conn = new SqlConnection(ChangeSettings.ViewKey()))
@@ -181,6 +181,7 @@ namespace BackOfficeV1_4.Helper_Classes
 							rtn += "File Not Found";
 						}
 						cDebug.log_Exception(We);
+						return false;
 					}
 					if (result != "") result += Environment.NewLine;
 					result += rtn;
