@@ -56,14 +56,14 @@ namespace BackOfficeV1_4.Helper_Classes
             string query = @"SELECT * FROM WkstWeeklyTotal WHERE ";
             query += "CompanyCode = " + cCompany.CompanyCode + " ";
             query += "AND InvGroupId IN(" + string.Join(",", invGroupIds) + ") ";
-            // weekStart is written as culture-formatted text, so it must match the stored
-            // WeekStart exactly, including time of day.
-            query += "AND WeekStart = '" + weekStart + "' ";
+            // weekStart goes as a date parameter and must match the stored WeekStart exactly,
+            // including time of day.
+            query += "AND WeekStart = @weekStart ";
 
             using (var conn = new SqlConnection(cCompany.LocalDBConnectionString))
             {
                 return conn.Query<WkstWeeklyTotalWithoutIdeaBlade>(
-                    sql: query, commandType: System.Data.CommandType.Text
+                    sql: query, param: new { weekStart }, commandType: System.Data.CommandType.Text
                 );
             }
         }
@@ -75,14 +75,12 @@ namespace BackOfficeV1_4.Helper_Classes
             string query = @"SELECT * FROM WkstMothlyTotal WHERE ";
             query += "CompanyCode = " + cCompany.CompanyCode + " ";
             query += "AND InvGroupId IN(" + string.Join(",", invGroupIds) + ") ";
-            // Null start or end dates become empty strings inside the quotes, which the server
-            // then has to convert to dates.
-            query += "AND MonthStart BETWEEN '" + startDate + "' AND '" + endDate + "' ";
+            query += "AND MonthStart BETWEEN @startDate AND @endDate ";
 
             using (var conn = new SqlConnection(cCompany.LocalDBConnectionString))
             {
                 return conn.Query<WkstMonthlyTotalWithoutIdeaBlade>(
-                    sql: query, commandType: System.Data.CommandType.Text
+                    sql: query, param: new { startDate, endDate }, commandType: System.Data.CommandType.Text
                 );
             }
         }
