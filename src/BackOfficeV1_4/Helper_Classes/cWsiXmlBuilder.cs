@@ -1391,8 +1391,7 @@ namespace BackOfficeV1_4.Helper_Classes
 				XmlElement eVt = doc.CreateElement("Variants");
 				eProd.AppendChild(eVt);
 
-				// The variant is addressed by VariantId here, unlike the price-level overloads,
-				// which pass an empty id.
+				// The variant is addressed by VariantId here.
 				XmlElement eV = this.MakeComplexElem(doc, "Variant", "Update", wItem.VariantId);
 				eVt.AppendChild(eV);
 				if (wItem.WebPriceChanged)
@@ -1516,8 +1515,8 @@ namespace BackOfficeV1_4.Helper_Classes
 				XmlElement eVt = doc.CreateElement("Variants");
 				eProd.AppendChild(eVt);
 
-				// An empty id still produces an ID="" attribute on the Variant element.
-				XmlElement eV = this.MakeComplexElem(doc, "Variant", "Update", "");
+				// The Variant element carries the item's VariantId as its ID attribute.
+				XmlElement eV = this.MakeComplexElem(doc, "Variant", "Update", wItem.VariantId);
 				eVt.AppendChild(eV);
 
 				// Price is always written in this overload, whether or not WebPriceChanged is set;
@@ -1630,7 +1629,7 @@ namespace BackOfficeV1_4.Helper_Classes
 			{ // Update Price and Price for each Level
 				XmlElement eVt = doc.CreateElement("Variants");
 				eProd.AppendChild(eVt);
-				XmlElement eV = this.MakeComplexElem(doc, "Variant", "Update", "");
+				XmlElement eV = this.MakeComplexElem(doc, "Variant", "Update", wItem.VariantId);
 				eVt.AppendChild(eV);
 
 				// Price is written unconditionally, as in the two-list overload above.
