@@ -532,9 +532,9 @@ namespace BackOfficeV1_4.Helper_Classes
             this.SalesTotal += pData.SalesTotal;
             this.StoreCreditSum += pData.StoreCreditSum;
             this.StoreCreditTax += pData.StoreCreditTax;
-            // The incoming store name is appended directly to the current one with no separator.
-            // Combining "A" then "B" yields "AB".
-            this.StoreName += pData.StoreName;
+            // The incoming store name replaces the current one.
+            // Combining "A" then "B" yields "B".
+            this.StoreName = pData.StoreName;
             this.TaxSum += pData.TaxSum;
             this.UnitsSold += pData.UnitsSold;
             this.VisaCount += pData.VisaCount;
