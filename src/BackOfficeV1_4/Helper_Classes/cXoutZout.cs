@@ -810,9 +810,9 @@ namespace BackOfficeV1_4.Helper_Classes
                                     if (noTax)
                                         mNonTaxable = cConvert.ToDecimal(r.SubTotalAdj);
 
-                                    data.Net = cConvert.ToDecimal(r.SubTotalAdj);
+                                    data.Net = cConvert.ToDecimal(r.SubTotalAdj) - data.ArChargeTotal;
                                     data.TaxSum = r.Tax.ToDecimal();
-                                    data.SalesTotal = cConvert.ToDecimal(r.Total);
+                                    data.SalesTotal = cConvert.ToDecimal(r.Total) - data.ArChargeTotal;
 
                                     DateTime itemTime = DateTime.Now;
                                     decimal val3 = r.Amount.ToDecimal();
@@ -882,9 +882,9 @@ namespace BackOfficeV1_4.Helper_Classes
                                     if (noTax)
                                         mNonTaxable = cConvert.ToDecimal(r.SubTotalAdj);
 
-                                    data.Net = cConvert.ToDecimal(r.SubTotalAdj);
+                                    data.Net = cConvert.ToDecimal(r.SubTotalAdj) - data.ArChargeTotal;
                                     data.TaxSum = r.Tax.ToDecimal();
-                                    data.SalesTotal = cConvert.ToDecimal(r.Total);
+                                    data.SalesTotal = cConvert.ToDecimal(r.Total) - data.ArChargeTotal;
                                     data.RefundSum = cConvert.ToDecimal(r.Total);
 
                                     DateTime val2 = DateTime.Now;
@@ -1020,11 +1020,11 @@ namespace BackOfficeV1_4.Helper_Classes
 
                         // Order payments are bucketed by location and payment Id, one bucket per
                         // payment, and merge only in the final roll-up by group and day.
-                        Tuple<string, long> tupleKey = new Tuple<string, long>(locationId, so.Id);
+                        Tuple<string, long> tupleKey = new Tuple<string, long>(locationId + "|SOPayment", so.Id);
                         cXZdata data = null;
 
                         if (!resultsDict.ContainsKey(tupleKey)) {
-                            resultsDict.Add(tupleKey, new cXZdata(itemDate, so.SOHeader.InvGroupId, so.StoreName));
+                            resultsDict.Add(tupleKey, new cXZdata(itemDate, so.SOHeader.InvGroupId ?? 0, so.StoreName));
                         }
                         data = resultsDict[tupleKey];
                             if(!data.LocationIds.Contains(storeName))
@@ -1289,7 +1289,7 @@ namespace BackOfficeV1_4.Helper_Classes
                             invGroupId = serviceTender.ServiceHeader.InvGroupId ?? 0;
                             itemDate = serviceTender.TimeStamp.ToDateTime().Date;
 
-                            Tuple<string, long> tupleKey = new Tuple<string, long>(locationId, serviceTender.Id);
+                            Tuple<string, long> tupleKey = new Tuple<string, long>(locationId + "|ServiceTender", serviceTender.Id);
                             cXZdata data = null;
 
                             if (!resultsDict.ContainsKey(tupleKey)) {
@@ -1427,15 +1427,15 @@ namespace BackOfficeV1_4.Helper_Classes
                                 if (serviceTender.TenderType == "AR Charge")
                                     arTax = 0;
 
-                                // Assigns rather than adds. Each service tender has its own
+                                // Adds to what the tender branch above set. Each service tender has its own
                                 // dictionary bucket, keyed by location and tender Id, so the
                                 // bucket holds exactly this payment's split.
-                                data.TaxSum = (runningTotal2);
-                                data.Net = serviceTender.Amount.ToDecimal() - runningTotal2;
+                                data.TaxSum += (runningTotal2);
+                                data.Net += serviceTender.Amount.ToDecimal() - runningTotal2;
 
-                                // SalesTotal for a service bucket is the header's full
-                                // TotalActual, not this payment's amount.
-                                data.SalesTotal = (serviceTender.ServiceHeader.TotalActual.ToDecimal());
+                                // SalesTotal for a service bucket adds this payment's amount,
+                                // as order payments do.
+                                data.SalesTotal += (serviceTender.Amount.ToDecimal());
                             } catch {
                             }
                         }
@@ -1477,7 +1477,7 @@ namespace BackOfficeV1_4.Helper_Classes
             try {
                 progressString = "Initializing";
                 string storeName = "";
-                Dictionary<Tuple<long, long>, cXZdata> resultsDict = new Dictionary<Tuple<long, long>, cXZdata>();
+                Dictionary<Tuple<string, long>, cXZdata> resultsDict = new Dictionary<Tuple<string, long>, cXZdata>();
 
                 if (filters.NextAction == Actions.ToReport) {
                     DateTime startMsg = DateTime.Now;
@@ -1590,7 +1590,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
                         // Groups rows by inventory group and receipt number. Header totals are
                         // assigned and tender amounts added, as in BuildReport2.
-                        Tuple<long, long> tupleKey = new Tuple<long, long>(invGroupId, r.ReceiptNum);
+                        Tuple<string, long> tupleKey = new Tuple<string, long>(invGroupId.ToString(), r.ReceiptNum);
                         cXZdata data = null;
 
                         if (!resultsDict.ContainsKey(tupleKey)) {
@@ -1612,9 +1612,9 @@ namespace BackOfficeV1_4.Helper_Classes
                                 if (noTax)
                                     mNonTaxable = cConvert.ToDecimal(r.SubTotalAdj);
 
-                                data.Net = cConvert.ToDecimal(r.SubTotalAdj);
+                                data.Net = cConvert.ToDecimal(r.SubTotalAdj) - data.ArChargeTotal;
                                 data.TaxSum = r.Tax.ToDecimal();
-                                data.SalesTotal = cConvert.ToDecimal(r.Total);
+                                data.SalesTotal = cConvert.ToDecimal(r.Total) - data.ArChargeTotal;
                                 DateTime itemTime = DateTime.Now;
                                 decimal amt = r.Amount.ToDecimal();
                                 if (r.TenderType == "Cash") {
@@ -1694,9 +1694,9 @@ namespace BackOfficeV1_4.Helper_Classes
                                 if (noTax)
                                     mNonTaxable = cConvert.ToDecimal(r.SubTotalAdj);
 
-                                data.Net = cConvert.ToDecimal(r.SubTotalAdj);
+                                data.Net = cConvert.ToDecimal(r.SubTotalAdj) - data.ArChargeTotal;
                                 data.TaxSum = r.Tax.ToDecimal();
-                                data.SalesTotal = cConvert.ToDecimal(r.Total);
+                                data.SalesTotal = cConvert.ToDecimal(r.Total) - data.ArChargeTotal;
                                 data.RefundSum = cConvert.ToDecimal(r.Total);
 
                                 DateTime itemTime = DateTime.Now;
@@ -1788,9 +1788,9 @@ namespace BackOfficeV1_4.Helper_Classes
                         invGroupId = so.SOHeader.InvGroupId ?? 0;
                         itemDate = so.PaymentDate.ToDateTime().Date;
 
-                        // Order payments are keyed by group and payment Id. The key is a pair of
-                        // longs, like the receipt keys.
-                        Tuple<long, long> tupleKey = new Tuple<long, long>(invGroupId, so.Id);
+                        // Order payments are keyed by group and payment Id. The key names the
+                        // source, so a payment Id equal to a receipt number gets its own bucket.
+                        Tuple<string, long> tupleKey = new Tuple<string, long>(invGroupId + "|SOPayment", so.Id);
                         cXZdata data = null;
 
                         if (!resultsDict.ContainsKey(tupleKey)) {
@@ -2023,7 +2023,7 @@ namespace BackOfficeV1_4.Helper_Classes
                             invGroupId = serviceTender.ServiceHeader.InvGroupId ?? 0;
                             itemDate = serviceTender.TimeStamp.ToDateTime().Date;
 
-                            Tuple<long, long> tupleKey = new Tuple<long, long>(invGroupId, serviceTender.Id);
+                            Tuple<string, long> tupleKey = new Tuple<string, long>(invGroupId + "|ServiceTender", serviceTender.Id);
                             cXZdata data = null;
 
 
