@@ -49,6 +49,8 @@ namespace BackOfficeV1_4.InvForms
 
         bool _overrideExit;
 
+        private bool _reloadPending;
+
         DateTime? modifyDate = null;
         DateTime? modifyDateInactive = null;
 
@@ -101,6 +103,12 @@ namespace BackOfficeV1_4.InvForms
 
         private async void DoLoad(bool showInactive)
         {
+            // A reload requested while pages are still loading runs once the current load ends.
+            if (bgwLoadingInventory.IsBusy)
+            {
+                _reloadPending = true;
+                return;
+            }
             try
             {
                 int tc = await _vm.Initialize(showInactive);
@@ -316,7 +324,7 @@ namespace BackOfficeV1_4.InvForms
             // Keep paging while the loaded list has not outgrown the view model's count and the
             // last page was not empty. Each page uses the ItemNum of the last loaded row as its
             // cursor, so the next query continues after it.
-            if (_invVMList.Count <= _vm.ListCount && _overrideExit == false)
+            if (_invVMList.Count <= _vm.ListCount && _overrideExit == false && e.Error == null && !e.Cancelled)
             {
                 maxId = _invVMList.LastOrDefault().ItemNum;
 
@@ -329,14 +337,25 @@ namespace BackOfficeV1_4.InvForms
                 pcSmallLoad.Visible = false;
                 btnCancelQuery.Visible = false;
 
+                if (e.Error != null) cDebug.log_Exception(e.Error);
+
                 // After a full pass, the newest ModifyDate is kept so the next load asks only for
                 // rows changed since then, and the cursor is reset to 0 so that query starts from
                 // the beginning.
-                if (_showInactive)
-                    modifyDateInactive = _invInactive.Max(x => x.ModifyDate);
-                modifyDate = _invVMList.Max(x => x.ModifyDate);
-                maxId = 0;
-                cDebug.log_InvList("Total Entity Load", start001, "bgwLoadingInventory_RunWorkerCompleted");
+                if (e.Error == null && !e.Cancelled)
+                {
+                    if (_showInactive)
+                        modifyDateInactive = _invInactive.Max(x => x.ModifyDate);
+                    modifyDate = _invVMList.Max(x => x.ModifyDate);
+                    maxId = 0;
+                    cDebug.log_InvList("Total Entity Load", start001, "bgwLoadingInventory_RunWorkerCompleted");
+                }
+
+                if (_reloadPending)
+                {
+                    _reloadPending = false;
+                    DoLoad(_showInactive);
+                }
             }
 
 
@@ -396,6 +415,7 @@ namespace BackOfficeV1_4.InvForms
             // An empty page ends the paging loop in RunWorkerCompleted. Without this flag the
             // worker would be restarted forever once every row is loaded.
             _overrideExit = v.Count == 0 ? true : false;
+            e.Cancel = bgwLoadingInventory.CancellationPending;
         }
 
         private void btnExportExcel_Click(object sender, EventArgs e)
