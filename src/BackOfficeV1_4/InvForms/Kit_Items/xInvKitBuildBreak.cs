@@ -97,7 +97,7 @@ namespace BackOfficeV1_4.InvForms.Kit_Items
                         {
                             // The component has no active record at this store, so a new one is
                             // created holding the released quantity.
-                            CreateInvStoreQuantity(mInvGroup, kitItemQty, cConvert.ToInt64 (itm.ItemNum));
+                            CreateInvStoreQuantity(mInvGroup, kitItemQty, mInv.ItemNum);
                         }
                     }
                     InvStoreQuantity mKitItemQty = cInvStoreQuantity.getActive(mInvItem.ItemNum, mInvGroup.InvGroupId);
@@ -105,7 +105,10 @@ namespace BackOfficeV1_4.InvForms.Kit_Items
                     {
                         cQtyUpdate.UpdateQty(mInvItem.ItemNum, mQtyControl, 0 - mToBreak, "BreakKits", "BreakKits");
                     }
-                    CreateInvStoreQuantity(mInvGroup, mToBreak, mInvItem.ItemNum);
+                    else
+                    {
+                        CreateInvStoreQuantity(mInvGroup, mToBreak, mInvItem.ItemNum);
+                    }
                 }
                 else
                 {
