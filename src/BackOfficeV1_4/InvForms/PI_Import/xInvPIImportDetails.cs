@@ -321,13 +321,19 @@ namespace BackOfficeV1_4.InvForms.PI_Import
 		}
 
 		/// <summary>
-		/// Stops the refresh timer and shows the done state with the final counts. The OK button
-		/// only appears here.
+		/// Stops the refresh timer and shows the done state with the final counts, or the error when
+		/// the import stopped early. The OK button only appears here.
 		/// </summary>
 		private void ImportPIWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			timerRefresh.Stop();
 			UpdateProgress(true);
+			if (e.Error != null)
+			{
+				lblImportDone.Visible = false;
+				cDebug.DefaultExceptionLogging(e.Error);
+				XtraMessageBox.Show("The import stopped before it finished." + Environment.NewLine + e.Error.Message, "Import");
+			}
 		}
 
 
