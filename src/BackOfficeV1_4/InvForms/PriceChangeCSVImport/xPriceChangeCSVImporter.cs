@@ -348,8 +348,8 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 						this.btnReset.Visible = true;
 						this.btnCompare.Visible = false;
 						this.btnPreviewInventory.Visible = true;
-						// Deltas are rebuilt each time this page is shown. The confirm and reject
-						// counters and the change list keep growing across visits because they are
+						// Deltas and the change list are rebuilt each time this page is shown. The
+						// confirm and reject counters keep growing across visits because they are
 						// not cleared here.
 						_priceImportDeltas = GetImportDeltas();
 						bsCompare.DataSource = _priceImportDeltas;
@@ -386,6 +386,7 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 			itemsQuery.AddClause(InventoryDataRow.InactiveEntityColumn, EntityQueryOp.LT, 1);
 			EntityList<Inventory> inventoryItems = cPersMgr.GetEntities<Inventory>(itemsQuery, cCompany.DefaultStrategy);
 			List<PriceImportDeltas> rtnList = new List<PriceImportDeltas>();
+			_changes = new List<ChangeObject>();
 			foreach(var record in _priceChangeImportRecords) {
 				try {
 					Inventory currentItem = null;
@@ -797,9 +798,9 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 
 		private void btnSelectAll_Click(object sender, EventArgs e) {
 			foreach(var deltas in _priceImportDeltas) {
-				// Select All confirms only rows that actually have changes. Rows without changes
+				// Select All confirms only matched rows that actually have changes. Other rows
 				// stay unconfirmed.
-				deltas.ConfirmChange = deltas.ImportHasChanges;
+				deltas.ConfirmChange = deltas.ImportHasChanges && deltas.Id != 0;
 			}
 			gridView3.RefreshData();
 		}
@@ -866,12 +867,13 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 					}
 				}
 
-				// Inventory is saved before history. The history list comes from the compare step,
-				// not from the confirmed rows, so it can include entries for rows that were later
-				// unconfirmed.
+				// Inventory is saved before history. The history list comes from the compare step
+				// and only entries for items on confirmed rows are saved.
 				var result = cPersMgr.SaveChanges_base(inventory, false);
 				var history = new EntityList<Entity>();
 				foreach(var change in _changes) {
+					if(!_priceImportDeltas.Any(d => d.ConfirmChange && d.Id == change.ItemNum))
+						continue;
 					var hist = InvChangeHistory.Create(Form1.mPersMgr, cCompany.CompanyCode,
 						cEmployee.currentUser.EmployeeId, change.ItemNum, change.FieldName, change.FieldValue_Old.ToString(),
 						change.FieldValue_New.ToString(), DateTime.Now);
@@ -879,13 +881,16 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 					history.Add(hist);
 				}
 				var result2 = cPersMgr.SaveChanges_base(history,true);
-				// Only NoOperation and Cancelled from the history save are treated as failure. The
-				// inventory save result is not checked.
-				if(result2 != SaveResult.NoOperation && result2 != SaveResult.Cancelled) {
+				// A failed, cancelled or empty inventory save, and NoOperation or Cancelled from the
+				// history save, are treated as failure.
+				if(result.Ok && result != SaveResult.NoOperation && result2 != SaveResult.NoOperation && result2 != SaveResult.Cancelled) {
 					XtraMessageBox.Show("Import Completed Successfully!");
 					Close();
 				} else {
 					var errors = string.Empty;
+					foreach(var entityWithError in result.EntitiesWithErrors) {
+						errors += $"{entityWithError}\r\n";
+					}
 					foreach(var entityWithError in result2.EntitiesWithErrors) {
 						errors += $"{entityWithError}\r\n";
 					}
