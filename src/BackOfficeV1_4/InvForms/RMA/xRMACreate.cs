@@ -20,6 +20,7 @@ namespace BackOfficeV1_4.InvForms.RMA
         List<cTransDefectItem> mDefectItems;
         Int64 newTransNum;
         private Boolean isCreate;
+        private Boolean isSaved;
 
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraGrid.Columns.GridColumn colAttribute2;
@@ -294,16 +295,29 @@ namespace BackOfficeV1_4.InvForms.RMA
                     xrRMAPrintout.PrintReport(bHeader, mRMADetail);
             }
 
+            isSaved = true;
             this.Close();
         }
 
         private void mCloseButton_Click(object sender, EventArgs e)
         {
+            RemoveUnsavedReturn();
 
+            cForm.ProperlyDisposeForm(this);
+        }
+
+        private void xRMACreate_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // After Save the return stays, also where the save wrote nothing (demo version).
+            if (!isSaved) RemoveUnsavedReturn();
+        }
+
+        private void RemoveUnsavedReturn()
+        {
             // Closing a new return without saving takes the unsaved header and details back out of
             // the persistence manager. Without this, a later save elsewhere through the same
             // manager could persist them.
-            if (isCreate)
+            if (isCreate && bHeader != null)
             {
                 // Each detail is removed from the list before it is detached, so the loop ends
                 // when the list is empty.
@@ -319,8 +333,6 @@ namespace BackOfficeV1_4.InvForms.RMA
                 cPersistenceHelper.EntityRemoveFromManager_Basic(bHeader);
                 bHeader = null;
             }
-
-            cForm.ProperlyDisposeForm(this);
         }
 
         #endregion
@@ -731,6 +743,7 @@ namespace BackOfficeV1_4.InvForms.RMA
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "xRMACreate";
             this.Load += new System.EventHandler(this.xRMACreate_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.xRMACreate_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoNotes.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mVendorAbvName_TE.Properties)).EndInit();
