@@ -65,6 +65,8 @@ namespace BackOfficeV1_4.InvForms.Style_Matrix
         private void LoadUCWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             //Update any UI components if required
+            // Previous may already have put a grid in place; a second one would stay on top of it.
+            if (gridInUse != null) return;
             gridInUse = new ucStyleGrid(mPersMgr, mSearchItem, includeSales);
             gridInUse.Dock = DockStyle.Fill;
             tabMain.Controls.Add(gridInUse);
@@ -109,7 +111,8 @@ namespace BackOfficeV1_4.InvForms.Style_Matrix
             // Take the old grid out of the tab before disposing it, then put the new one in its
             // place.
             tabMain.Controls.Remove(gridInUse);
-            gridInUse.Dispose();
+            if (gridInUse != null)
+                gridInUse.Dispose();
             gridInUse = xgrid;
             gridInUse.Dock = DockStyle.Fill;
             tabMain.Controls.Add(gridInUse);
@@ -122,7 +125,8 @@ namespace BackOfficeV1_4.InvForms.Style_Matrix
             ShowNextStyle();
             var xgrid = new ucStyleGrid(mPersMgr, mSearchItem, includeSales);
             tabMain.Controls.Remove(gridInUse);
-            gridInUse.Dispose();
+            if (gridInUse != null)
+                gridInUse.Dispose();
             gridInUse = xgrid;
             gridInUse.Dock = DockStyle.Fill;
             tabMain.Controls.Add(gridInUse);
