@@ -126,12 +126,15 @@ namespace BackOfficeV1_4.InvForms
         }
         private void BgInvQtys_DoWork(object sender, DoWorkEventArgs e)
         {
-            tileItem5.Enabled = false;
-            try
+            this.Invoke(new Action(() =>
             {
-                tileItem5.Elements[2].Text = "Processing";
-            }
-            catch { }
+                tileItem5.Enabled = false;
+                try
+                {
+                    tileItem5.Elements[2].Text = "Processing";
+                }
+                catch { }
+            }));
             // The load gets its own PersistenceManager built from the shared one, rather than the
             // shared instance itself.
             e.Result = xInvQtys.LoadData2(new PersistenceManager(cPersMgr.mPersMgr));
@@ -146,7 +149,7 @@ namespace BackOfficeV1_4.InvForms
             }
             catch { }
             // This keeps the most recent result until the next tile click hands it to Form1.
-            storeQtyList = (List<cStoreQty>)e.Result;
+            storeQtyList = (e.Error == null) ? (List<cStoreQty>)e.Result : null;
             // The tile is re-enabled only here, after the load finishes.
             tileItem5.Enabled = true;
         }
