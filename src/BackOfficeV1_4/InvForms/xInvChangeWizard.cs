@@ -42,6 +42,7 @@ namespace BackOfficeV1_4.InvForms
 
         private string newStyleSize = "";
         private bool isNewRowSize = false;
+        private bool isSyncingFilter = false;
 
         private string description2Field = "Description 2";
         private string description3Field = "Description 3";
@@ -599,6 +600,7 @@ namespace BackOfficeV1_4.InvForms
                     // The flag is reset so that a later reuse of this filter does not count as a
                     // new confirmation.
                     invFilter.isContinue = false;
+                    isSyncingFilter = true;
 
                     // Each visible column's auto filter cell is set from the dialog's filter, with
                     // unchecked criteria shown blank, so the grid row and invFilter agree.
@@ -745,6 +747,7 @@ namespace BackOfficeV1_4.InvForms
                         mInventoryGV.SetRowCellValue(GridControl.AutoFilterRowHandle, colMappingString, value);
                     }
 
+                    isSyncingFilter = false;
                     // Get Data
                     pagedQuery = null;  // Reset
                     LoadData(1);
@@ -754,6 +757,7 @@ namespace BackOfficeV1_4.InvForms
             catch (Exception ex)
             {
                 // Errors are shown only when debug mode is on. Otherwise they pass silently.
+                isSyncingFilter = false;
                 if(CompanySettings.Default.isDebugMode) MessageBox.Show("Error: " + ex.Message);
             }
         }
@@ -776,10 +780,11 @@ namespace BackOfficeV1_4.InvForms
 
             }
 
-            // Any change in the auto filter row immediately rebuilds invFilter and reloads page 1.
+            // Any change in the auto filter row, other than values copied from the filter dialog,
+            // immediately rebuilds invFilter and reloads page 1.
             // Without this call, typed filters would only show in the row and would not affect the
             // loaded data.
-            buttonFilterApply_Click(new object(), new EventArgs());
+            if (!isSyncingFilter) buttonFilterApply_Click(new object(), new EventArgs());
         }
 
         private void mInventoryGV_CustomRowFilter(object sender, RowFilterEventArgs e)
