@@ -888,6 +888,7 @@ namespace BackOfficeV1_4.InvForms
             catch (Exception Ex)
             {
                 cDebug.DefaultExceptionLogging(Ex, cDebug.LogSeverity.Low);
+                MessageBox.Show("Error: " + Environment.NewLine + Ex.Message);
             }
             Prompts.cProgressBox.Close();
         }
@@ -896,6 +897,12 @@ namespace BackOfficeV1_4.InvForms
 
         private void mContinueButton_Click(object sender, EventArgs e)
         {
+            long ItemId = BackOfficeV1_4.Helper_Classes.cConvert.ToInt64(mTemplate_LUE.EditValue);
+            if (mInvPiTemplate.Find(x => x.Id == ItemId) == null)
+            {
+                MessageBox.Show("Please select a template.");
+                return;
+            }
             if (useSimpleScan)
                 ReadFileAlt();
             else
