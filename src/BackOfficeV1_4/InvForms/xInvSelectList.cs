@@ -521,14 +521,14 @@ namespace BackOfficeV1_4.InvForms
         public void LoadTempSelectedRows()
         {
             var bm = DateTime.Now;
-            var selItems = this.GetSelected(this.mInventoryGV.GetSelectedRows());
+            var selItems = this.GetSelected(this.mInventoryGV.GetSelectedRows().Select(h => this.mInventoryGV.GetDataSourceRowIndex(h)).ToArray());
             selItems.ToList().ForEach(x => returnList.Add(new cInvSelect(x)));
             cDebug.log_InvSelectList("LoadTempSelectedRows", bm);
         }
 
         /// <summary>
-        /// This maps grid row indices to positions in mInventory. Any index outside that list is
-        /// skipped silently.
+        /// This maps data source row indices to positions in mInventory. Any index outside that
+        /// list is skipped silently.
         /// </summary>
         public IEnumerable<Inventory> GetSelected(int[] indices)
         {
@@ -1098,7 +1098,7 @@ namespace BackOfficeV1_4.InvForms
                 if (this.colStatus.Visible)
                 {
                     string value0 = cFilterType.getFilterValue(this.colStatus, false);
-                    if (this.colStatus.FilterInfo != null)
+                    if (this.colStatus.FilterInfo != null && this.colStatus.FilterInfo.Value != null)
                         value0 = this.colStatus.FilterInfo.Value.ToString();
                     if (value0 == "Normal Sales")
                     {
@@ -1255,6 +1255,7 @@ namespace BackOfficeV1_4.InvForms
                 }
 
                 this.pagedQuery = null;
+                this.pageId = 1;
                 this.LoadData();
             }
             catch (Exception ex)
@@ -1316,8 +1317,8 @@ namespace BackOfficeV1_4.InvForms
             {
                 if (this.mInventoryGV.FocusedRowHandle == GridControl.AutoFilterRowHandle)
                 {
-                    string contentString = e.Value.ToString();
-                    string valueString = this.mInventoryGV.FocusedColumn.FilterInfo.Value.ToString();
+                    string contentString = Convert.ToString(e.Value);
+                    string valueString = Convert.ToString(this.mInventoryGV.FocusedColumn.FilterInfo.Value);
 
                     this.buttonFilterApply_Click(new object(), new EventArgs());
                 }
