@@ -131,7 +131,7 @@ namespace BackOfficeV1_4.InvForms
 							tempList[index] = value;
 
 
-							using (xTransferEdit frm = new xTransferEdit())
+							using (xTransferEdit frm = new xTransferEdit(dTransferHeader))
 							{
 								if (frm.ShowDialog() == DialogResult.OK)
 								{
@@ -334,7 +334,12 @@ namespace BackOfficeV1_4.InvForms
 						TransferHeader_s value = tempList.Find(x => x.TransferId == key);
 						int index = tempList.IndexOf(value);
 
-						if (!cTransferHeader.isNullEntity(value.TransferHeader))
+						if (value == null)
+						{
+							restart = false;
+							timerRefresh_list.Remove(key);
+						}
+						else if (!cTransferHeader.isNullEntity(value.TransferHeader))
 						{
 							TransferHeader dTransferHeader = cTransferHeader.getSingle(value.TransferId);
 							string newStatus = dTransferHeader.CurrentStatus;
@@ -395,6 +400,11 @@ namespace BackOfficeV1_4.InvForms
 								restart = false;
 								timerRefresh_list.Remove(key);
 							}
+						}
+						else
+						{
+							restart = false;
+							timerRefresh_list.Remove(key);
 						}
 					}
 
