@@ -204,7 +204,7 @@ namespace BackOfficeV1_4.PurchaseForms.Vendor_Forms
                 rQuery.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
                 rQuery.AddClause("CheckNum", EntityQueryOp.EQ, mPayment.CheckNum);
                 rQuery.AddClause("IsReversed", EntityQueryOp.EQ, false);
-                mAmnt.ReplaceRange(mPersMgr.GetEntities<APPayment>(rQuery, QueryStrategy.CacheOnly));
+                mAmnt.ReplaceRange(mPersMgr.GetEntities<APPayment>(rQuery, QueryStrategy.DataSourceThenCache));
             }
 
             //If more than one instance of a check number exists in record, return true.
