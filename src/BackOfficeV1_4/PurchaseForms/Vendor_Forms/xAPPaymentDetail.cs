@@ -124,9 +124,9 @@ namespace BackOfficeV1_4.PurchaseForms.Vendor_Forms
                         // if not DEMO version then save
                         try
                         {
-                            // Only the entity list holding this payment is passed to SaveChanges.
-                            // The supplier's APBalance change is not part of that list.
-                            mPersMgr.SaveChanges(mAPPayment);
+                            // The payment and its supplier are passed to SaveChanges together so the
+                            // reversal flag and the APBalance change are saved as one unit.
+                            mPersMgr.SaveChanges(new IdeaBlade.Persistence.Entity[] { aPayment, aPayment.Vendor });
                         }
                         catch (IdeaBlade.Persistence.PersistenceManagerSaveException x)
                         {
