@@ -391,6 +391,7 @@ namespace BackOfficeV1_4.PurchaseForms
                         }
 
                         header.Total = sumExtCost;
+                        header.ItemCost = sumExtCost;
 
                         mPoHeaderGV.RefreshData();
                     }
