@@ -543,10 +543,10 @@ namespace BackOfficeV1_4.PurchaseForms
         /// <summary>
         /// Posts every grid line whose TempQty is above zero as one receiving document. The steps
         /// run in this order: create any missing store-quantity rows and save them, build the
-        /// ReceivingHeader and its details, adjust on-order and on-hand quantities, print, spread
-        /// freight, save, then write the journals. When isReceiveClose is set, the PO is also
-        /// closed. With no counts entered, the PO is only closed (if asked) and freight is spread
-        /// over the empty list.
+        /// ReceivingHeader and its details, adjust on-order quantities, print, spread freight,
+        /// save, post on-hand quantities, then write the journals. When isReceiveClose is set, the
+        /// PO is also closed. With no counts entered, the PO is only closed (if asked) and freight
+        /// is spread over the empty list.
         /// </summary>
         private void ProcessReceive()
         {
@@ -630,6 +630,7 @@ namespace BackOfficeV1_4.PurchaseForms
                     objectsOut_1.Add(pReceiveHeader);
 
                     string docNum = "Receiving: " + cString.Trim(pReceiveHeader.WkstName) + "-" + pReceiveHeader.ReceivingNum;
+                    List<KeyValuePair<long?, decimal>> pendingQtyUpdates = new List<KeyValuePair<long?, decimal>>();
                     proc = "docNum created, Start cycling PODetails";
                     #region Add Detail Lines
                     foreach (PODetail vDetail in linesToProcess)
@@ -727,10 +728,10 @@ namespace BackOfficeV1_4.PurchaseForms
                                 objectsOut.AddRange(newInvSn);
 
                                 proc = "Sending quantity update";
-                                // The quantity update is sent per line and immediately, before the
-                                // SaveChanges_base call further down. The cast truncates
+                                // The quantity update is queued per line and sent only after the
+                                // SaveChanges_base call further down succeeds. The cast truncates
                                 // fractions, so 2.5 is sent as 2.
-                                cQtyUpdate.UpdateQty(updateItemNum, poInvGroupId, (long)quantity, docNum, "HO Receiving");
+                                pendingQtyUpdates.Add(new KeyValuePair<long?, decimal>(updateItemNum, quantity));
                                 #endregion
                             }
 
@@ -789,7 +790,18 @@ namespace BackOfficeV1_4.PurchaseForms
                     //freight share
                     DistributeFreight();
 
-                    cPersMgr.SaveChanges_base(objectsOut);
+                    var saveResult = cPersMgr.SaveChanges_base(objectsOut);
+                    if (!saveResult.Ok)
+                    {
+                        XtraMessageBox.Show("Error while processing receiving. Please check your receiving and try again.");
+                        return;
+                    }
+
+                    proc = "Sending quantity update";
+                    foreach (var pending in pendingQtyUpdates)
+                    {
+                        cQtyUpdate.UpdateQty(pending.Key, poInvGroupId, (long)pending.Value, docNum, "HO Receiving");
+                    }
 
                     cJournal.WriteReceivingToJournal(Form1.mPersMgr, pReceiveHeader);
                     //save journal
@@ -1031,6 +1043,7 @@ namespace BackOfficeV1_4.PurchaseForms
 
                 var refetchList = new EntityList<Entity> { this.mPoHeader };
                 cPersMgr.mPersMgr.RefetchEntities(refetchList, MergeStrategy.OverwriteChanges);
+                this.modifyDateOld = mPoHeader.ModifyDate;
             }
             else
             {
@@ -1187,13 +1200,14 @@ namespace BackOfficeV1_4.PurchaseForms
                         cPersMgr.RemoveEntities(item.InvSn);
                     }
 
-                    // The serial form is asked for exactly tempQty serials, cast to int.
-                    if (tempQty > 0)
+                    // The serial form is asked for exactly the count to be received, cast to int.
+                    decimal snQty = (tempQty > pDetail.QtyDue && pDetail.QtyDue != null && InvSettings.Default.PreventOverReceive) ? cConvert.ToDecimal(pDetail.QtyDue) : tempQty;
+                    if (snQty > 0)
                     {
                         EntityList<InvSN> pSerials = new EntityList<InvSN>();
                         pSerials.ReplaceRange(xReceiveSn.ShowForm(mPoHeader.CompanyLocation.InvGroupId,
                                                                   null,
-                                                                  cConvert.ToInt(tempQty),
+                                                                  cConvert.ToInt(snQty),
                                                                   pDetail.ItemNum));
 
                         if (pSerials.Count > 0)
@@ -1267,7 +1281,12 @@ namespace BackOfficeV1_4.PurchaseForms
 
                     mPoDetail.Remove(PODetail);
 
-                    if (PODetail.RowState == DataRowState.Added) cPersMgr.RemoveEntity(PODetail);
+                    if (PODetail.RowState == DataRowState.Added)
+                    {
+                        var storeQty = storeQtyChanges.FirstOrDefault(x => x.ItemNum == PODetail.ItemNum);
+                        if (storeQty != null) storeQty.OnOrderQty -= cConvert.ToInt64(PODetail.Quantity);
+                        cPersMgr.RemoveEntity(PODetail);
+                    }
                     else
                     {
                         PODetail.Quantity = 0;
@@ -1368,10 +1387,10 @@ namespace BackOfficeV1_4.PurchaseForms
                         {
                             pDetail.Quantity = cConvert.ToDecimal(pDetail.Quantity) + quantity;
 
-                            // This adds the line's new total Quantity to OnOrderQty, not just the
-                            // amount added in this call.
-                            invQuantity.OnOrderQty = invQuantity.OnOrderQty + cConvert.ToInt64(pDetail.Quantity);
-                            pDetail.QtyDue = pDetail.Quantity;
+                            // Only the amount added in this call is added to OnOrderQty.
+                            invQuantity.OnOrderQty = invQuantity.OnOrderQty + cConvert.ToInt64(quantity);
+                            if (!this.storeQtyChanges.Contains(invQuantity)) this.storeQtyChanges.Add(invQuantity);
+                            pDetail.QtyDue = pDetail.Quantity - cConvert.ToDecimal(pDetail.QtyFullfiled);
                             return objectsOut;
                         }
                     }
@@ -1387,8 +1406,8 @@ namespace BackOfficeV1_4.PurchaseForms
                     {
                         pDetailx.QtyDue = pDetailx.Quantity;
                         invQuantity.OnOrderQty = invQuantity.OnOrderQty + cConvert.ToInt64(pDetailx.Quantity);
-                        // Only store rows touched through a new line are queued in
-                        // storeQtyChanges, and only they are saved by SavePo.
+                        // Only store rows touched through a new or consolidated line are
+                        // queued in storeQtyChanges, and only they are saved by SavePo.
                         this.storeQtyChanges.Add(invQuantity);
 
                         mPoDetail.Add(pDetailx);
@@ -1435,8 +1454,9 @@ namespace BackOfficeV1_4.PurchaseForms
                         if (!cPoDetail.isNullEntity(pDetail))
                         {
                             pDetail.Quantity = cConvert.ToDecimal(pDetail.Quantity) + quantity;
-                            invQuantity.OnOrderQty = invQuantity.OnOrderQty + cConvert.ToInt64(pDetail.Quantity);
-                            pDetail.QtyDue = pDetail.Quantity;
+                            invQuantity.OnOrderQty = invQuantity.OnOrderQty + cConvert.ToInt64(quantity);
+                            if (!this.storeQtyChanges.Contains(invQuantity)) this.storeQtyChanges.Add(invQuantity);
+                            pDetail.QtyDue = pDetail.Quantity - cConvert.ToDecimal(pDetail.QtyFullfiled);
                             return objectsOut;
                         }
                     }
