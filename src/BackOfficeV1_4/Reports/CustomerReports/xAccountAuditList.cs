@@ -345,6 +345,7 @@ namespace BackOfficeV1_4.Reports.CustomerReports
                 // The prompt returns 0 for cancel, 1 to treat the selected record's amount as its
                 // old value, and 2 to treat it as its new value.
                 int iRes = xAccountAuditRecalc.ShowForm();   //0-cancel 1-old value 2-new value
+                if (iRes == 0) return;
 
                 //get current audit record to recalc from
                 mSelected = mAccountAudit[mAccountAuditGV.GetDataSourceRowIndex(mAccountAuditGV.FocusedRowHandle)];
@@ -411,17 +412,16 @@ namespace BackOfficeV1_4.Reports.CustomerReports
 
                 //get existing audit trail.
                 var vTempAuditTrail = new EntityList<AccountAudit>();
-                // This fetch uses the selected record's timestamp as both bounds and asks for
-                // descending order. The document lookups below still use everything since that
-                // timestamp.
+                // This fetch runs from the start date up to the selected record's timestamp and asks for
+                // descending order. The document lookups below cover the same range.
                 vTempAuditTrail.ReplaceRange(
-                        cAccountAudit.getFromTime(mSelected.AccountType, mSelected.CustomerCode, mSelected.TimeStamp, mSelected.TimeStamp, ListSortDirection.Descending));
+                        cAccountAudit.getFromTime(mSelected.AccountType, mSelected.CustomerCode, vStartDate, mSelected.TimeStamp, ListSortDirection.Descending));
 
                 // The matching and creation rules below are the same as in the forward validation.
                 if (mSelected.AccountType == "AR Charge")
                 {
                     // Get Sales invoices
-                    var vSalesList = cReceiptDetail.getArSince(mSelected.CustomerCode, mSelected.TimeStamp);
+                    var vSalesList = cReceiptDetail.getArSince(mSelected.CustomerCode, vStartDate).Where(d => d.ReceiptHeader.ReceiptDateTime <= mSelected.TimeStamp);
 
                     foreach (var vDetail in vSalesList)
                     {
@@ -462,7 +462,7 @@ namespace BackOfficeV1_4.Reports.CustomerReports
                     }
 
                     // Get Payment Transactions
-                    var vReceiptList = cReceiptTender.getArSince(mSelected.CustomerCode, mSelected.TimeStamp);
+                    var vReceiptList = cReceiptTender.getArSince(mSelected.CustomerCode, vStartDate).Where(d => d.DateTime <= mSelected.TimeStamp);
 
                     foreach (ReceiptTender vDetail in vReceiptList)
                     {
@@ -502,7 +502,7 @@ namespace BackOfficeV1_4.Reports.CustomerReports
                         }
                     }
 
-                    var vServiceList = cSoPayment.getArSince(mSelected.CustomerCode, mSelected.TimeStamp);
+                    var vServiceList = cSoPayment.getArSince(mSelected.CustomerCode, vStartDate).Where(d => d.PaymentDate <= mSelected.TimeStamp);
                     foreach (SOPayment vDetail in vServiceList)
                     {
                         decimal? valueChange = vDetail.Amount;
@@ -542,7 +542,7 @@ namespace BackOfficeV1_4.Reports.CustomerReports
                         }
                     }
 
-                    var vServiceTenderList = cServiceTender.getArSince(mSelected.CustomerCode, mSelected.TimeStamp);
+                    var vServiceTenderList = cServiceTender.getArSince(mSelected.CustomerCode, vStartDate).Where(d => d.TimeStamp <= mSelected.TimeStamp);
                     foreach (ServiceTender vDetail in vServiceTenderList)
                     {
                         decimal? valueChange = vDetail.Amount;
@@ -605,20 +605,22 @@ namespace BackOfficeV1_4.Reports.CustomerReports
                 vTempAuditTrail.ReplaceRange(
                         cAccountAudit.getFromTime(mSelected.AccountType, mSelected.CustomerCode, vStartDate, mSelected.TimeStamp, ListSortDirection.Descending));
 
-                // The backward run starts from the selected record's ValueOld.
+                // The backward run starts from the selected record's ValueOld, so the selected
+                // record itself is left as it is.
+                vTempAuditTrail.Remove(mSelected);
                 decimal vOldVal = cConvert.ToDecimal(mSelected.ValueOld);
                 decimal vNewVal = vOldVal;
                 // Going back in time, each change is subtracted. For example, starting at 50 with
-                // changes 10 then 5 (newest first) gives 50→40, then 40→35.
+                // changes 10 then 5 (newest first) gives 40→50, then 35→40.
                 foreach (AccountAudit a in vTempAuditTrail)
                 {
-                    a.ValueOld = vNewVal;
+                    a.ValueNew = vNewVal;
 
                     decimal vChange = cConvert.ToDecimal(a.ValueChange);
 
                     vNewVal = vNewVal - vChange;
 
-                    a.ValueNew =  vNewVal;
+                    a.ValueOld =  vNewVal;
                 }
             }
             catch (Exception ex)
