@@ -721,7 +721,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlOnHandTotal.SizeF = new System.Drawing.SizeF(42.61356F, 14.58F);
             this.xlOnHandTotal.StylePriority.UseFont = false;
             this.xlOnHandTotal.StylePriority.UseTextAlignment = false;
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlOnHandTotal.Summary = xrSummary19;
             this.xlOnHandTotal.Text = "123456";
             this.xlOnHandTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -735,7 +735,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlOnOrderTotal.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlOnOrderTotal.StylePriority.UseFont = false;
             this.xlOnOrderTotal.StylePriority.UseTextAlignment = false;
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlOnOrderTotal.Summary = xrSummary20;
             this.xlOnOrderTotal.Text = "123456";
             this.xlOnOrderTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -749,7 +749,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlMinTotal.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlMinTotal.StylePriority.UseFont = false;
             this.xlMinTotal.StylePriority.UseTextAlignment = false;
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlMinTotal.Summary = xrSummary21;
             this.xlMinTotal.Text = "123456";
             this.xlMinTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -787,7 +787,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlSurplusMinTotal.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlSurplusMinTotal.StylePriority.UseFont = false;
             this.xlSurplusMinTotal.StylePriority.UseTextAlignment = false;
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlSurplusMinTotal.Summary = xrSummary22;
             this.xlSurplusMinTotal.Text = "123456";
             this.xlSurplusMinTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -801,7 +801,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlSurplusMaxTotal.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlSurplusMaxTotal.StylePriority.UseFont = false;
             this.xlSurplusMaxTotal.StylePriority.UseTextAlignment = false;
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlSurplusMaxTotal.Summary = xrSummary23;
             this.xlSurplusMaxTotal.Text = "123456";
             this.xlSurplusMaxTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -815,7 +815,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlMaxTotal.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlMaxTotal.StylePriority.UseFont = false;
             this.xlMaxTotal.StylePriority.UseTextAlignment = false;
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlMaxTotal.Summary = xrSummary24;
             this.xlMaxTotal.Text = "123456";
             this.xlMaxTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -829,7 +829,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlYTDTotal.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlYTDTotal.StylePriority.UseFont = false;
             this.xlYTDTotal.StylePriority.UseTextAlignment = false;
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlYTDTotal.Summary = xrSummary25;
             this.xlYTDTotal.Text = "123456";
             this.xlYTDTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -843,7 +843,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlMTDTotal.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlMTDTotal.StylePriority.UseFont = false;
             this.xlMTDTotal.StylePriority.UseTextAlignment = false;
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlMTDTotal.Summary = xrSummary26;
             this.xlMTDTotal.Text = "123456";
             this.xlMTDTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -857,7 +857,7 @@ namespace BackOfficeV1_4.Reports.InvReports
             this.xlPast12Total.SizeF = new System.Drawing.SizeF(42.61F, 14.58F);
             this.xlPast12Total.StylePriority.UseFont = false;
             this.xlPast12Total.StylePriority.UseTextAlignment = false;
-            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlPast12Total.Summary = xrSummary27;
             this.xlPast12Total.Text = "123456";
             this.xlPast12Total.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
