@@ -18,13 +18,13 @@ namespace BackOfficeV1_4.Reports
             TimeStamp = pItem.TimeStamp; //invchghistory
 
             // The timestamp is turned into text with the current culture's format and split on
-            // spaces. The first part becomes a date, and the second becomes today's date with that
+            // spaces. The first part becomes a date, and the rest becomes today's date with that
             // time of day. This relies on the formatted text having a space between date and time.
             String[] pString = new String[2];
             String temp = Convert.ToString(TimeStamp);
             pString = temp.Split(new char[]{' '});
             TimeStampDate = Convert.ToDateTime(pString[0]);
-            TimeStampTime = Convert.ToDateTime(pString[1]);
+            TimeStampTime = Convert.ToDateTime(temp.Substring(temp.IndexOf(' ') + 1));
 
             FieldName = pItem.FieldName; //invchghistory
             OldVal = pItem.OldValue; //invchghistory
@@ -42,7 +42,7 @@ namespace BackOfficeV1_4.Reports
             String temp = Convert.ToString(TimeStamp);
             pString = temp.Split(new char[] { ' ' });
             TimeStampDate = Convert.ToDateTime(pString[0]);
-            TimeStampTime = Convert.ToDateTime(pString[1]);
+            TimeStampTime = Convert.ToDateTime(temp.Substring(temp.IndexOf(' ') + 1));
 
             FieldName = pItem.FieldName; //invchghistory
             OldVal = pItem.OldValue; //invchghistory
