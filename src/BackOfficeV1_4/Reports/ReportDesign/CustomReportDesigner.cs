@@ -36,9 +36,8 @@ namespace BackOfficeV1_4.Reports.ReportDesign
                 _reportDefinition.ReportLayout = newXml;
             }
             
-            // ASCII encoding turns any non-ASCII character in the layout into '?', so the bytes
-            // loaded may differ from the stored XML.
-            byteArray = Encoding.ASCII.GetBytes(_reportDefinition.ReportLayout);
+            // UTF-8 encoding keeps every character of the stored XML in the bytes loaded.
+            byteArray = Encoding.UTF8.GetBytes(_reportDefinition.ReportLayout);
             using (MemoryStream stream = new MemoryStream(byteArray))
             {
                 XtraReport report = new XtraReport();
