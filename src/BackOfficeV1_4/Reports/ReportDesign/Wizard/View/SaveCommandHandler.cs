@@ -127,7 +127,7 @@ namespace BackOfficeV1_4.Reports.ReportDesign.Wizard.View
             {
                 var persManager = Form1.mPersMgr;
                 
-                ReportDefinition rd = ReportDefinitionService.GetRemoteReportDefinitions(persManager, cCompany.CompanyCode ?? 0L)?.Where(i => i.ReportName == editView.ReportName)?.FirstOrDefault();
+                ReportDefinition rd = ReportDefinitionService.GetRemoteReportDefinitions(persManager, cCompany.CompanyCode ?? 0L)?.Where(i => i.ReportName == _reportDefinition.ReportName)?.FirstOrDefault() ?? _reportDefinition;
                 rd.ReportName = editView.ReportName;
                 rd.ReportLayout = ReportLayout;
                 rd.IsCustomReport = editView.IsCustomReport;
@@ -151,6 +151,7 @@ namespace BackOfficeV1_4.Reports.ReportDesign.Wizard.View
                 def.IsCustomReport = editView.IsCustomReport;
                 def.IsPOSReport = editView.IsPOSReport;
                 def.LastModifiedOn = editView.LastModifedOn;
+                ReportDefinitionService.SaveDefinition(def);
                 panel.ReportState = ReportState.Saved;
 
             }
@@ -241,15 +242,14 @@ namespace BackOfficeV1_4.Reports.ReportDesign.Wizard.View
                 rptDef.CreatedBy = cEmployee.currentUser.UserName;
                 rptDef.CreatedById = int.Parse(cEmployee.EmployeeId.ToString() ?? "0");
                 rptDef.CreatedOn = DateTime.Now;
-                rptDef.DisplayInUi = true;
+                rptDef.DisplayInUi = showInHeadOffice;
                 rptDef.Inactive = false;
                 rptDef.IsCustomReport = true;
-                rptDef.IsPOSReport = true;
+                rptDef.IsPOSReport = showOnPOS;
                 rptDef.LastModifiedOn = DateTime.Now;
                 rptDef.ProcedureParameters = string.Empty;
                 rptDef.ObjectDataSource = procName;
                 rptDef.ReportName = prompt.ReportName;
-                rptDef.CompanyCode = (long)(int.Parse(cCompany.CompanyCode.ToString()));
                 rptDef.FilterProps = BuildFilterPropsJSON(prompt.FilterProps);
 
                 sqlscript = ReportDefinition.INSERT_SCRIPT(rptDef);
