@@ -54,11 +54,11 @@ namespace BackOfficeV1_4.Reports.SalesReports
             xTimeSpan2.Text = runAtText;
 
             xDrawer.Text = aZout.DrawerOpenAmount.ToString();
-            // cConvert.ToDecimal handles a null total, but the .Value reads below throw if
-            // CashTotal, CreditCardTotal, CheckTotal or GiftCardTotal is null.
+            // cConvert.ToDecimal handles a null total, so a tender with no stored total
+            // counts as zero.
             decimal cashAmount = cConvert.ToDecimal(aZout.CashTotal);
-            decimal shiftSales = aZout.CashTotal.Value;
-            shiftSales += aZout.CreditCardTotal.Value + aZout.CheckTotal.Value + aZout.GiftCardTotal.Value;
+            decimal shiftSales = cConvert.ToDecimal(aZout.CashTotal);
+            shiftSales += cConvert.ToDecimal(aZout.CreditCardTotal) + cConvert.ToDecimal(aZout.CheckTotal) + cConvert.ToDecimal(aZout.GiftCardTotal);
             shiftSales += cConvert.ToDecimal(aZout.StoreCredit) + cConvert.ToDecimal(aZout.ArChargeTotal);
             shiftSales += cConvert.ToDecimal(aZout.CustomTender);
             // Copy of the summed tenders taken before any cutoff adjustment; shiftSales itself is
