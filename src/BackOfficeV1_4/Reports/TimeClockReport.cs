@@ -59,8 +59,8 @@ namespace BackOfficeV1_4.Reports
     public class cTimeClockReport
     {
         /// <summary>
-        /// Lists time clock entries and splits hours above 40 into overtime. The running total is
-        /// never reset per employee or per week, so it accumulates across everything in the list.
+        /// Lists time clock entries and splits hours above 40 into overtime. A running total is
+        /// kept separately for each employee and each week.
         /// </summary>
         public static List<cTimeClockData> RunReport(PersistenceManager pPersMgr, Filters.cFilters dataFilters)
         {
@@ -99,7 +99,7 @@ namespace BackOfficeV1_4.Reports
                 return false;
             };
 
-            var overtimeCumTotal = decimal.Zero;
+            var overtimeTotals = new Dictionary<string, decimal>();
 
             foreach (var item in temListTimeClock)
             {
@@ -113,7 +113,11 @@ namespace BackOfficeV1_4.Reports
                     cItem = new cTimeClockData(item);
 
                     var currentDayHours = cItem.HoursWorked;
+                    var totalKey = empCode + "|" + weekOf.Date.Ticks;
+                    decimal overtimeCumTotal;
+                    overtimeTotals.TryGetValue(totalKey, out overtimeCumTotal);
                     overtimeCumTotal = overtimeCumTotal + cItem.HoursWorked;
+                    overtimeTotals[totalKey] = overtimeCumTotal;
 
                     // Only the hours that push the total past 40 count as overtime. For example,
                     // 38 hours before a 5 hour entry gives 43 - 40 = 3 overtime hours. Once past
@@ -126,9 +130,8 @@ namespace BackOfficeV1_4.Reports
                         if (curTotal > currentDayHours) prevTotal = currentDayHours;
                         else prevTotal = curTotal;
 
-                        // This multiplies the overtime hours by the entry's normal pay, not by its
-                        // hourly rate.
-                        var hours = cItem.NormalPay;
+                        // This multiplies the overtime hours by the entry's hourly rate.
+                        var hours = cConvert.ToDecimal(item.PayRate);
                         var pay = prevTotal * hours;
                         cItem.OverTimeHours = prevTotal;
                         cItem.OvertimeAdditPay = pay;
