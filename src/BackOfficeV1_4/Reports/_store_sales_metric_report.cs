@@ -34,10 +34,10 @@ namespace BackOfficeV1_4.Reports
             TotalRetail = pData.ExtPrice;
             OldNum = 0;
             NewNum = 0;
-            // The first line already counts as one transaction, but its receipt number is not put
-            // into ReceiptNumList, so a second line on the same receipt adds another transaction.
+            // The first line already counts as one transaction, and its receipt number is put into
+            // ReceiptNumList, so a second line on the same receipt adds no further transaction.
             LocalTransCount = 1;
-            ReceiptNumList = new List<long?>();
+            ReceiptNumList = new List<long?> { pData.ReceiptNum };
             LocationId = pData.LocationId;
         }
 
@@ -51,9 +51,11 @@ namespace BackOfficeV1_4.Reports
             OldNum = 0;
             NewNum = 0;
             LocalTransCount = 1;
-            ReceiptNumList = new List<long?>();
+            ReceiptNumList = new List<long?> { pData.ReceiptNum };
             LocationId = pData.LocationId;
         }
+
+        private readonly HashSet<string> mOtherReceiptKeys = new HashSet<string>();
 
         public string LocationId { get; set; }
         public List<long?> ReceiptNumList { get; set; }
@@ -173,7 +175,7 @@ namespace BackOfficeV1_4.Reports
                 ReceiptNumList.Add(pData.ReceiptNum);
                 LocalTransCount++;
             }
-            else if (ReceiptNumList.Contains(pData.ReceiptNum) && pData.LocationId != LocationId)
+            else if (pData.LocationId != LocationId && mOtherReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum))
             {
                 LocalTransCount++;
             }
@@ -191,7 +193,7 @@ namespace BackOfficeV1_4.Reports
                 ReceiptNumList.Add(pData.ReceiptNum);
                 LocalTransCount++;
             }
-            else if (ReceiptNumList.Contains(pData.ReceiptNum) && pData.LocationId != LocationId)
+            else if (pData.LocationId != LocationId && mOtherReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum))
             {
                 LocalTransCount++;
             }
