@@ -108,13 +108,13 @@ namespace BackOfficeV1_4.Reports
 
                     mCurBal = begBalance;
 
-                    //then we adjust our balance (subtract for AR payment, add for on-account / ar charge)
+                    //then we adjust our balance walking back in time (add back AR payment, subtract on-account / ar charge)
                     decimal arPaid = 0;
                     if (x.ReceiptDetails != null)
                         arPaid = x.ReceiptDetails.Where(d => d.IsARPayment == true).Sum(d => d.ExtPrice ?? 0);
-                    // The payment row shows the balance before the payment is taken off; with 500
-                    // on hand and a 200 payment the row reads 500 and the carried balance becomes
-                    // 300.
+                    // The payment row shows the balance after the payment; with 500 on hand and a
+                    // 200 payment the row reads 500 and the carried balance before it becomes
+                    // 700.
                     if (arPaid > 0) //applying credit for AR Payment
                     {
                         mData.Add(new cARData(x.Customer)
@@ -128,11 +128,11 @@ namespace BackOfficeV1_4.Reports
                             ReceiptNum = "Rec " + x.ReceiptNumFull,
                         });
 
-                        mCurBal -= arPaid;
+                        mCurBal += arPaid;
                     }
 
 		    // Each on-account or AR Charge tender yields its own row; two tenders of 50 and 30 on
-		    // one receipt give two rows, and the carried balance rises by 80.
+		    // one receipt give two rows, and the carried balance falls by 80.
 		    var mDetailMakePayment = x.ReceiptTenders.Where(t => t.TenderType == "OnAccount" || t.TenderType == "AR Charge");
 
 		    foreach (ReceiptTender curTender in mDetailMakePayment)
@@ -147,7 +147,7 @@ namespace BackOfficeV1_4.Reports
 			    ReceiptNum = "Rec " +x.ReceiptNumFull,
 			});
 
-			mCurBal += curTender.Amount ?? 0;
+			mCurBal -= curTender.Amount ?? 0;
 		    }
 
                     //updating into begbalance dictionary with current, if exists
@@ -195,7 +195,7 @@ namespace BackOfficeV1_4.Reports
 			    ReceiptNum = "SO " +x.SoNumFull,
 			});
 
-			mCurBal += curTender.Amount ?? 0;
+			mCurBal -= curTender.Amount ?? 0;
 		    }
 
                     //updating into begbalance dictionary with current, if exists
