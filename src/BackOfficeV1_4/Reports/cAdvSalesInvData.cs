@@ -387,14 +387,10 @@ namespace BackOfficeV1_4.Reports
             QtyRec += cConvert.ToDecimal(pDetail.Quantity);
             if (cConvert.ToDateTime(pDetail.ReceiveDateTime) > cConvert.ToDateTime(LastReceive))
                 LastReceive = cConvert.ToShortDateString(pDetail.ReceiveDateTime);
-            else
-                LastReceive = cConvert.ToShortDateString(pDetail.ReceiveDateTime);
 
-            if (LastReceive == null)
+            if (FirstReceive == null)
                 FirstReceive = cConvert.ToShortDateString(pDetail.ReceiveDateTime);
             else if (cConvert.ToDateTime(pDetail.ReceiveDateTime) < cConvert.ToDateTime(FirstReceive))
-                FirstReceive = cConvert.ToShortDateString(pDetail.ReceiveDateTime);
-            else
                 FirstReceive = cConvert.ToShortDateString(pDetail.ReceiveDateTime);
         }
         /// <summary>
