@@ -13,6 +13,7 @@ namespace BackOfficeV1_4.Helper_Classes
         public string DisplayName { get; set; }
         public string DocumentNumFull { get; set; }
         public long InvGroupId { get; set; }
+        public long InvQtyId { get; set; }
         public long ItemNum { get; set; }
         public string LocationId { get; set; }
         public string ProgramName { get; set; }

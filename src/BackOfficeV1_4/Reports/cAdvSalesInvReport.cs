@@ -274,8 +274,14 @@ namespace BackOfficeV1_4.Reports
             var invQtyAuditWOIB = cInvQtyAudit.getListWithoutIdeaBlade(dataFilters.StartDate, dataFilters.getEndDate, groupByInvGrpIds);
             cDebug.log_Reports("ADVANCED SALES AND INVENTORY: GETTING INV QTY AUDIT", dtStart);
             var invQtyAuditGroupedWOIB = new Dictionary<long, List<InvQtyAuditWithoutIdeaBlade>>();
+            foreach (var a in invQtyAuditWOIB)
+            {
+                if (!invQtyAuditGroupedWOIB.ContainsKey(a.InvQtyId))
+                    invQtyAuditGroupedWOIB.Add(a.InvQtyId, new List<InvQtyAuditWithoutIdeaBlade>());
+                invQtyAuditGroupedWOIB[a.InvQtyId].Add(a);
+            }
             progressString = "Loading Receipts";
-            IEnumerable<ReceiptsView> receiptsViewWOIB = null;
+            IEnumerable<ReceiptsView> receiptsViewWOIB = Enumerable.Empty<ReceiptsView>();
             switch (filterByType)
             {
                 case cFilterByType.Category:
