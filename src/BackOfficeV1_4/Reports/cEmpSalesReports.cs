@@ -112,7 +112,7 @@ namespace BackOfficeV1_4.Reports
         public void Update(_viewReceiptsView pData)
         {
             Quantity = Quantity + pData.Quantity;
-            SaleAmt = SaleAmt + pData.ExtPrice;
+            SaleAmt = SaleAmt + cConvert.ToDecimal(pData.ExtPriceAdj);
 
         }
         public void Update(SODetail pData)
@@ -245,8 +245,8 @@ namespace BackOfficeV1_4.Reports
                 if (!Staffs.ContainsKey(empCode))
                 {
                     Staffs.Add(empCode, new List<cEmpSalesData>());
-                    // The first row seeds Quantity and SaleAmt from ExtPriceAdj, but later rows
-                    // add ExtPrice through Update. The two fields can differ.
+                    // The first row seeds Quantity and SaleAmt from ExtPriceAdj, and later rows
+                    // add ExtPriceAdj through Update.
                     cEmpSalesData data = new cEmpSalesData(rec);
 
                     Staffs[empCode].Add(data);
@@ -344,7 +344,7 @@ namespace BackOfficeV1_4.Reports
         }
         public void Update(ReceiptHeader pData)
         {
-            SaleAmt = SaleAmt + pData.SubTotalAdj;
+            SaleAmt = SaleAmt + pData.Total;
 
         }
         public decimal? TotalCommissions { get; set; }
@@ -409,8 +409,8 @@ namespace BackOfficeV1_4.Reports
                 }
                 else
                 {
-                    // A new entry starts from the header's Total, while merged receipts add
-                    // SubTotalAdj. A grouped sales figure therefore mixes both amounts.
+                    // A new entry starts from the header's Total, and merged receipts add
+                    // their Total as well.
                     data.Update(rec);
                 }
 
