@@ -117,9 +117,8 @@ namespace BackOfficeV1_4.Reports
                 locationID = item.LocationId;
                 invGroup = item.InvGroupId;
                 empCode = item.CreatedBy;
-                // Find runs this delegate on every row until one matches. A row in the same group
-                // with a new location gets that location added even when the employee differs, so
-                // rows can gain stores they never sold in.
+                // Find runs this delegate on every row until one matches. A row matches only when
+                // its group, location and employee all match.
                 var rItem = reportData.Find(delegate(cEmpSalesSummaryData e)
                 {
                     var pInvGroup = e.InvGroupId == invGroup;
@@ -132,9 +131,7 @@ namespace BackOfficeV1_4.Reports
                             return pEmpCord;
                         }
 
-                        e.LocationIDs.Add(locationID);
-                        var pEmpCode = e.EmpCode == empCode;
-                        return pEmpCode;
+                        return false;
                     }
 
                     return false;
@@ -180,9 +177,7 @@ namespace BackOfficeV1_4.Reports
                             return pEmpCord;
                         }
 
-                        e.LocationIDs.Add(locationID);
-                        var pEmpCode = e.EmpCode == empCode;
-                        return pEmpCode;
+                        return false;
                     }
 
                     return false;
@@ -229,9 +224,7 @@ namespace BackOfficeV1_4.Reports
                             return pEmpCord;
                         }
 
-                        e.LocationIDs.Add(locationID);
-                        var pEmpCode = e.EmpCode == empCode;
-                        return pEmpCode;
+                        return false;
                     }
 
                     return false;
