@@ -88,7 +88,7 @@ namespace BackOfficeV1_4.Reports
 
         /// <summary>
         /// Same report built from the view. A filter type other than department, category or vendor
-        /// leaves remItems null, and Count then throws.
+        /// takes every active item of the groups, as BuildReportData does.
         /// </summary>
         public static List<cInvProfitMarginData> BuildReportDataAlt(cFilters dataFilters)
         {
@@ -114,6 +114,9 @@ namespace BackOfficeV1_4.Reports
                     break;
                 case cFilterByType.Vendor:
                     remItems = cInventoryView.getActive_Vend(invGroupIds, VendCodes);
+                    break;
+                default:
+                    remItems = cInvStoreQuantity.getActive_ItemsOnly(invGroupIds);
                     break;
             }
 
@@ -222,9 +225,8 @@ namespace BackOfficeV1_4.Reports
         {
             get
             {
-                // This value is a fraction, not a percent. With the same numbers it gives 0.40,
-                // while MarginPerc gives 40.00.
-                if (PriceExt > 0) return decimal.Round(MarginExt / PriceExt, 2);
+                // This value is a percent, like MarginPerc. With the same numbers both give 40.00.
+                if (PriceExt > 0) return decimal.Round(MarginExt / PriceExt * 100, 2);
                 return decimal.Zero;
             }
         }
