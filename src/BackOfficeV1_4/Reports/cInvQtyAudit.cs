@@ -271,7 +271,7 @@ namespace BackOfficeV1_4.Reports {
                         item.DepartmentName = itemCostPriceDetails[keyInvQtyId].DepartmentName;
                     }
                     string wkstId = entity.LocationId;
-                    if (wkstNameList.ContainsKey(wkstId)) {
+                    if (wkstId != null && wkstNameList.ContainsKey(wkstId)) {
                         item.WkstName = wkstNameList[wkstId];
                     }
                     dataList.Add(item);
@@ -280,6 +280,7 @@ namespace BackOfficeV1_4.Reports {
             }
             catch (Exception ex) {
                 cDebug.log_Exception(ex);
+                throw;
             }
             cDebug.log_Reports("InvQtyAudit Report", start);
             return dataList;
