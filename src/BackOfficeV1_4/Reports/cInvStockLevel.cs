@@ -134,10 +134,14 @@ namespace BackOfficeV1_4.Reports
                         foundQtyLst = qtyLst.Where(x => dataFilters.VendCodes.Contains(x.Inventory.VendorCode));
                         break;
 
+                    default:
+                        foundQtyLst = qtyLst;
+                        break;
+
                 }
 
-                // Filtering is deferred, so the query runs here. foundQtyLst is set only for
-                // Department, Category or Vendor, so any other filter type leaves it null.
+                // Filtering is deferred, so the query runs here. Any filter type other than
+                // Department, Category or Vendor keeps the brand-filtered list as it is.
                 foreach (InvStoreQuantity stockQty in foundQtyLst)
                 {
                     if (stockQty.Inventory.Inactive == true) continue;
