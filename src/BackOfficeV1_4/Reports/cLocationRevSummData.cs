@@ -84,9 +84,9 @@ namespace BackOfficeV1_4.Reports
             NetSales = pData.SubTotalAdj;
             GrossSales = pData.Total;
 
-            // When ReceiptDiscAmt is null, TotalDisc is left unassigned and stays null. After
-            // that, lifted decimal? addition keeps TotalDisc null through every later Update.
-            if (pData.ReceiptDiscAmt != null) TotalDisc = pData.ReceiptDiscAmt;
+            // When ReceiptDiscAmt is null, TotalDisc starts at 0, so lifted decimal? addition in
+            // later Updates does not turn it null.
+            TotalDisc = pData.ReceiptDiscAmt ?? 0;
             Tax = pData.Tax;
 
             NonTaxableSales = 0;
@@ -112,7 +112,7 @@ namespace BackOfficeV1_4.Reports
             NetSales = pData.SubTotalAdj;
             GrossSales = pData.Total;
 
-            if (pData.ReceiptDiscAmt != null) TotalDisc = pData.ReceiptDiscAmt;
+            TotalDisc = pData.ReceiptDiscAmt ?? 0;
             Tax = pData.Tax;
 
             var NoTax = Tax == 0 || Tax == null;
@@ -120,9 +120,9 @@ namespace BackOfficeV1_4.Reports
             NonTaxableSales = 0;
             TaxableSales = 0;
             if (NoTax) NonTaxableSales = pData.SubTotalAdj;
-            else TaxableSales = 0;
+            else TaxableSales = pData.SubTotalAdj;
 
-            CostOfGoodsSold = 0;
+            CostOfGoodsSold = cConvert.ToDecimal(pData.CostOfGoodsSold);
 
             CashTotal = 0;
             CreditCardTotal = 0;
@@ -147,9 +147,9 @@ namespace BackOfficeV1_4.Reports
             GrossSales = pData.ExtPrice;
 
             Tax = 0;
-            // A null IsTaxable is treated as true here, and a true value puts the line into
+            // Only an explicit true IsTaxable counts as taxable. A null value puts the line into
             // NonTaxableSales.
-            var NoTax = pData.Inventory.IsTaxable ?? true;
+            var NoTax = !(pData.Inventory.IsTaxable ?? false);
 
             NonTaxableSales = 0;
             TaxableSales = 0;
@@ -179,11 +179,13 @@ namespace BackOfficeV1_4.Reports
             NetSales = pData.SubTotalActualAdj;
             GrossSales = pData.TotalActual;
 
-            if (pData.ReceiptDiscAmt != null) TotalDisc = pData.ReceiptDiscAmt;
+            TotalDisc = pData.ReceiptDiscAmt ?? 0;
             Tax = pData.TaxActual;
 
             NonTaxableSales = 0;
             TaxableSales = 0;
+            if (pData.TaxActual > 0 && pData.TaxActual != null) TaxableSales = pData.SubTotalActualAdj;
+            else NonTaxableSales = pData.SubTotalActualAdj;
 
             CostOfGoodsSold = 0; 
 
@@ -235,7 +237,7 @@ namespace BackOfficeV1_4.Reports
             GrossSales = pData.ExtPrice;
 
             Tax = 0;
-            var NoTax = pData.Inventory.IsTaxable ?? true;
+            var NoTax = !(pData.Inventory.IsTaxable ?? false);
 
             NonTaxableSales = 0;
             TaxableSales = 0;
@@ -263,7 +265,7 @@ namespace BackOfficeV1_4.Reports
             NetSales = pData.SubTotalAdj;
             GrossSales = pData.Total;
 
-            if (pData.ReceiptDiscAmt != null) TotalDisc = pData.ReceiptDiscAmt;
+            TotalDisc = pData.ReceiptDiscAmt ?? 0;
             Tax = pData.Tax;
 
             NonTaxableSales = 0;
@@ -323,7 +325,7 @@ namespace BackOfficeV1_4.Reports
             NonTaxableSales = 0;
             TaxableSales = 0;
             if (NoTax) NonTaxableSales = pData.SubTotalAdj;
-            else TaxableSales = 0;
+            else TaxableSales = pData.SubTotalAdj;
 
             CostOfGoodsSold = 0;
 
@@ -418,6 +420,10 @@ namespace BackOfficeV1_4.Reports
             
             CostOfGoodsSold = CostOfGoodsSold + CostForRecord;
 
+            TaxableSales = TaxableSales + TaxableAmt;
+            NonTaxableSales = NonTaxableSales + NonTaxableAmt;
+            GrossSales = GrossSales + ExtPrice;
+
             // profit is computed but not stored. GrossProfit is derived from NetSales and
             // CostOfGoodsSold.
             var profit = ExtPrice - CostForRecord;
@@ -440,14 +446,18 @@ namespace BackOfficeV1_4.Reports
 
             CostOfGoodsSold = CostOfGoodsSold + CostForRecord;
 
+            TaxableSales = TaxableSales + TaxableAmt;
+            NonTaxableSales = NonTaxableSales + NonTaxableAmt;
+            GrossSales = GrossSales + ExtPrice;
+
             var profit = ExtPrice - CostForRecord;
         }
 
         public void Update(ServiceHeader pData)
         {
-            // This test is true whenever TaxActual is non-null, including 0. Only a null TaxActual
-            // sends the amount to NonTaxableSales.
-            if (pData.TaxActual > 0 || pData.TaxActual != null)
+            // This test is true only when TaxActual is above 0. A null or 0 TaxActual sends the
+            // amount to NonTaxableSales.
+            if (pData.TaxActual > 0 && pData.TaxActual != null)
                 TaxableSales = TaxableSales + pData.SubTotalActualAdj;
             else NonTaxableSales = NonTaxableSales + pData.SubTotalActualAdj;            
 
@@ -463,8 +473,8 @@ namespace BackOfficeV1_4.Reports
 
         public void Update(_viewReceiptsView pData)
         {
-            // This takes the taxable branch for any non-null Tax, including 0.
-            if (pData.Tax > 0 || pData.Tax != null)
+            // This takes the taxable branch only when Tax is above 0.
+            if (pData.Tax > 0 && pData.Tax != null)
                 TaxableSales = TaxableSales + pData.ExtPriceAdj;
             else NonTaxableSales = NonTaxableSales + pData.ExtPriceAdj;
 
@@ -479,13 +489,13 @@ namespace BackOfficeV1_4.Reports
 
         public void Update(DailySalesView pData)
         {
-            if (pData.Tax > 0 || pData.Tax != null)
+            if (pData.Tax > 0 && pData.Tax != null)
                 TaxableSales = TaxableSales + pData.SubTotalAdj;
             else NonTaxableSales = NonTaxableSales + pData.SubTotalAdj;
             NetSales = NetSales + pData.SubTotalAdj;
-            // GrossSales takes SubTotal here, while the DailySalesView constructor seeds it from
+            // GrossSales takes Total here, as the DailySalesView constructor seeds it from
             // Total.
-            GrossSales = GrossSales + pData.SubTotal;
+            GrossSales = GrossSales + pData.Total;
             CostOfGoodsSold = CostOfGoodsSold + pData.CostOfGoodsSold;
             Tax = Tax + pData.Tax;
 
@@ -584,7 +594,7 @@ namespace BackOfficeV1_4.Reports
                         // with 10 carried and a refund of -25, the sum is -15. Since -15 is not
                         // above 0, the carried 10 stays, Tax falls by 10, and NetSales falls by
                         // 15.
-                        if (tmpTenderAmt < directChargeTenderTotalAmt)
+                        if (tmpTenderAmt + directChargeTenderTotalAmt < 0)
                         {
                             if (tender.Id == pData.Id)
                             {
