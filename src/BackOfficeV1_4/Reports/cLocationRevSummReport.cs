@@ -201,20 +201,21 @@ namespace BackOfficeV1_4.Reports
                 LocationIDs.AddRange(Helper_Classes.cCompanyLocation.getLocationIds(id));
             }
             var ReceiptHeaders = cReceiptHeader.getList(pPersMgr, startDate, endDate, LocationIDs);
-            // Details and tenders are read from the cache only, so they hold whatever the
-            // persistence manager already loaded, including rows left from earlier queries, not
-            // just those of the headers fetched above.
-            var ReceiptDetails = pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly);
-            var ReceiptTenders = pPersMgr.GetEntities<ReceiptTender>(QueryStrategy.CacheOnly);
+            // Details are read from the cache and kept only when they belong to the headers
+            // fetched above; tenders are queried for the same locations and date range.
+            var ReceiptDetails = pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly)
+                .Where(d => ReceiptHeaders.Contains(d.ReceiptHeader)).ToList();
+            var ReceiptTenders = Helper_Classes.cReceiptTender.getList(pPersMgr, LocationIDs, startDate, endDate);
             var SOHeaders    = cSoHeader.getList(pPersMgr, LocationIDs, startDate, endDate);
-            var SODetails    = pPersMgr.GetEntities<SODetail>(QueryStrategy.CacheOnly);
-            // Sales order payments and service tenders here are filtered by date only, not by
-            // location, so payments from locations outside the chosen groups still create entries
-            // further down.
-            var SOPayments    = Helper_Classes.cSoPayment.getList(pPersMgr, startDate, endDate);
+            var SODetails    = pPersMgr.GetEntities<SODetail>(QueryStrategy.CacheOnly)
+                .Where(d => SOHeaders.Contains(d.SOHeader)).ToList();
+            // Sales order payments and service tenders here are filtered by date and by the
+            // locations of the chosen groups.
+            var SOPayments    = Helper_Classes.cSoPayment.getList(pPersMgr, LocationIDs, startDate, endDate);
             var ServHeaders  = Helper_Classes.cServiceHeader.getList(pPersMgr, LocationIDs, startDate, endDate);
-            var ServDetails  = pPersMgr.GetEntities<ServiceDetail>(QueryStrategy.CacheOnly);
-            var ServiceTenders = Helper_Classes.cServiceTender.getList(pPersMgr, startDate, endDate);
+            var ServDetails  = pPersMgr.GetEntities<ServiceDetail>(QueryStrategy.CacheOnly)
+                .Where(d => ServHeaders.Contains(d.ServiceHeader)).ToList();
+            var ServiceTenders = Helper_Classes.cServiceTender.getList(pPersMgr, LocationIDs, startDate, endDate);
 
             foreach (Model.ReceiptHeader rHeader in ReceiptHeaders)
             {
