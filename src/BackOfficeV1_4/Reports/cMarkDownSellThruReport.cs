@@ -82,9 +82,9 @@ namespace BackOfficeV1_4.Reports {
             }
 
             count++;
-            // A single set of detail ids is shared by the receipts, sales order and receiving
-            // loops. An id counted by an earlier loop is skipped by every later loop, even when it
-            // comes from a different source.
+            // A single set of detail ids is reused by the receipts, sales order and receiving
+            // loops and cleared before each, so an id is skipped only when its own source repeats
+            // it.
             Dictionary<long, long> doneIds = new Dictionary<long, long>();
 
             EntityList<InvChangeHistory> invChangeHistories = new EntityList<InvChangeHistory>();
@@ -195,6 +195,7 @@ namespace BackOfficeV1_4.Reports {
             count = 0;
 
             countTotal = soData.Count;
+            doneIds.Clear();
             // The flag is true only while the order's item matches the selected filter list.
             // Orders are loaded by store and date alone, so this check drops items outside the
             // department, category, vendor, style or brand. Each order reads soItem.Inventory, so
@@ -242,6 +243,7 @@ namespace BackOfficeV1_4.Reports {
 
             progressString = "Cycle Receiving";
             startDttm = DateTime.Now;
+            doneIds.Clear();
             // Receiving only updates rows that already exist and never creates one. An item with
             // receiving but no stock, markdown, receipt or order row is left out.
             foreach (ReceivingDetail receivingItem in receivingData) {
