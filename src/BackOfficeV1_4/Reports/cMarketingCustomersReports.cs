@@ -81,7 +81,7 @@ namespace BackOfficeV1_4.Reports
                         if (subFilterType == BackOfficeV1_4.Filters.cCustomerHistFilterByType.BySalesByTimePeriod)
                         {
                             if (
-                                newMarketCustData.LastSalesDate.Value.Date >= LastSaleFrom
+                                newMarketCustData.LastSalesDate != null && newMarketCustData.LastSalesDate.Value.Date >= TimePeriod
                                 && newMarketCustData.TotalSalesCount >= SalesFrom && newMarketCustData.TotalSalesCount <= SalesTo
                                 )
                             {
@@ -90,7 +90,7 @@ namespace BackOfficeV1_4.Reports
                         }
                         else if (subFilterType == BackOfficeV1_4.Filters.cCustomerHistFilterByType.BySalesBySelectedPeriod)
                         {
-                            if ((newMarketCustData.LastSalesDate.Value.Date >= LastSaleFrom && newMarketCustData.LastSalesDate.Value.Date <= LastSaleTo)
+                            if ((newMarketCustData.LastSalesDate != null && newMarketCustData.LastSalesDate.Value.Date >= LastSaleFrom && newMarketCustData.LastSalesDate.Value.Date <= LastSaleTo)
                                 &&
                                 (
                                 newMarketCustData.TotalSalesCount >= SalesFrom && newMarketCustData.TotalSalesCount <= SalesTo
@@ -130,9 +130,9 @@ namespace BackOfficeV1_4.Reports
                         if (ZipCodeFrom != null && ZipCodeFrom != "" && ZipCodeTo != null && ZipCodeTo != "")
                         {
                             if (
-                                newMarketCustData.ZipCode.Length >= ZipCodeFrom.Length
+                                String.Compare(newMarketCustData.ZipCode, ZipCodeFrom, StringComparison.Ordinal) >= 0
                                 &&
-                                newMarketCustData.ZipCode.Length <= ZipCodeTo.Length
+                                String.Compare(newMarketCustData.ZipCode, ZipCodeTo, StringComparison.Ordinal) <= 0
                                 )
                             {
                                 LMarketingCustomersData.Add(newMarketCustData);
