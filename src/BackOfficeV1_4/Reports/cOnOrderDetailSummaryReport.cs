@@ -164,7 +164,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -185,7 +185,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -206,7 +206,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -230,7 +230,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -253,7 +253,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -274,7 +274,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -375,7 +375,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -396,7 +396,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -417,7 +417,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -441,7 +441,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -462,7 +462,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -483,7 +483,7 @@ namespace BackOfficeV1_4.Reports
                         aData.NumPOs = aData.NumPOs + 1;
                         aDataList.Add(aData);
                     }
-                    else if (aData.POID != aDetail.PONum)
+                    else if (!aData.PoIds.Contains(Helper_Classes.cConvert.ToInt64(aDetail.POHeader.Id)))
                     {
                         aData.NumPOs = aData.NumPOs + 1;
                         aData.Update(aDetail, false);
@@ -529,9 +529,9 @@ namespace BackOfficeV1_4.Reports
             cFilterByType aFilterByType = dataFilters.FilterByType;
 
             //Step 1 - Get Data 
-            IEnumerable<Helper_Classes.PurchasingInvSumm> bList = null;
-            // FilterByType must match one of these branches. If none matches, bList stays null and
-            // the foreach below throws.
+            IEnumerable<Helper_Classes.PurchasingInvSumm> bList = System.Linq.Enumerable.Empty<Helper_Classes.PurchasingInvSumm>();
+            // If FilterByType matches none of these branches, bList stays empty and the summary
+            // has no rows.
             if (aFilterByType == cFilterByType.Department)
             {
                 bList = Helper_Classes.cViewPurchasing.getList_Dept(invGroupIds, deptIds, isBackOrder);
