@@ -249,8 +249,8 @@ namespace BackOfficeV1_4.Reports
             processString = "Processing";
             cDebug.log_Reports("Processing Data", dat2);
 
-            // Stays null for an unmatched filter type, and Count() below then throws.
-            IEnumerable<InvQtyAuditWithoutIdeaBlade> List = null;
+            // Stays empty for an unmatched filter type, so the report returns no rows.
+            IEnumerable<InvQtyAuditWithoutIdeaBlade> List = Enumerable.Empty<InvQtyAuditWithoutIdeaBlade>();
             switch (FilterType)
             {
                 case cFilterByType.Department:
