@@ -172,11 +172,10 @@ namespace BackOfficeV1_4.Reports
                         cPurchaseOrderSubData cData = new cPurchaseOrderSubData(pPoDetail);
                         mDetails.Add(cData);
 
-                        // Quantity and TotalCost start at 0 in the constructor. Adding a null line
-                        // Quantity or ExtCost makes the header total null under lifted decimal
-                        // arithmetic.
-                        d.Quantity += pPoDetail.Quantity;
-                        d.TotalCost += pPoDetail.ExtCost;
+                        // Quantity and TotalCost start at 0 in the constructor. A null line
+                        // Quantity or ExtCost is added as 0.
+                        d.Quantity += cConvert.ToDecimal(pPoDetail.Quantity);
+                        d.TotalCost += cConvert.ToDecimal(pPoDetail.ExtCost);
                     }
 
                     mList.Add(d);
@@ -483,6 +482,10 @@ namespace BackOfficeV1_4.Reports
 
                     mDetails.Add(cData);
                 }
+                else
+                {
+                    mFound.Update(pData);
+                }
             }
 
             cDebug.log_Reports("Receiving Details After Processing Details", temp);
@@ -630,9 +633,8 @@ namespace BackOfficeV1_4.Reports
                     // Each group is seeded from its first detail, so item fields such as
                     // ItemNumber, Cost and PONum in the result belong to that first line. Only
                     // Quantity and ExtCost are summed over the group.
-                    string grouping = pData.Inventory.DepartmentName;
-                    // A null department or vendor name used as a Dictionary key throws
-                    // ArgumentNullException.
+                    string grouping = pData.Inventory.DepartmentName ?? string.Empty;
+                    // A null department or vendor name is grouped under an empty key.
                     if (!workingList.ContainsKey(grouping))
                     {
                         workingList.Add(grouping, new cReceivingDetailData(pData));
@@ -646,7 +648,7 @@ namespace BackOfficeV1_4.Reports
                 {
                     // The vendor grouping uses the header's VendorName, while the row's own
                     // VendorName field comes from the inventory record.
-                    string grouping = pData.ReceivingHeader.VendorName;
+                    string grouping = pData.ReceivingHeader.VendorName ?? string.Empty;
                     if (!workingList.ContainsKey(grouping))
                     {
                         workingList.Add(grouping, new cReceivingDetailData(pData));
