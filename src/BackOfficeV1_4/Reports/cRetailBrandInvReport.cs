@@ -87,13 +87,15 @@ namespace BackOfficeV1_4.Reports
 
         /// <summary>
         /// Margin is computed on every read, never stored. With retail 100 and cost 60 it is (100 -
-        /// 60) / 100 = 0.4. A retail total of zero, including a null one read as zero, throws
-        /// DivideByZeroException here.
+        /// 60) / 100 = 0.4. A retail total of zero, including a null one read as zero, gives
+        /// null.
         /// </summary>
         public decimal? Margin
         {
             get
             {
+                if ((this.Retail ?? 0) == 0)
+                    return null;
                 return ((this.Retail ?? 0) - (this.Cost ?? 0)) / (this.Retail ?? 0);
             }
         }
