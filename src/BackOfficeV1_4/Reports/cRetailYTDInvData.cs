@@ -163,6 +163,10 @@ namespace BackOfficeV1_4.Reports
             else if (pData.ReceiptDateTime.Value.Year == DateTime.Today.Year - 1)
             {
                 TotalSalesLastYear = TotalSalesLastYear + cConvert.ToDecimal(pData.ExtPrice);
+                if (DateTime.Today.Month == 1 && pData.ReceiptDateTime.Value.Month == 12)
+                {
+                    LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
+                }
                 // Only last-year months up to and including the current month count, so
                 // LastYearSales compares with ThisYearSales over the same months, while
                 // TotalSalesLastYear keeps the full year.
@@ -194,6 +198,10 @@ namespace BackOfficeV1_4.Reports
             else if (pData.ReceiptDateTime.Value.Year == DateTime.Today.Year - 1)
             {
                 TotalSalesLastYear = TotalSalesLastYear + cConvert.ToDecimal(pData.ExtPrice);
+                if (DateTime.Today.Month == 1 && pData.ReceiptDateTime.Value.Month == 12)
+                {
+                    LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
+                }
                 if (pData.ReceiptDateTime.Value.Month <= DateTime.Today.Month)
                 {
                     LastYearSales = LastYearSales + cConvert.ToDecimal(pData.ExtPrice);
