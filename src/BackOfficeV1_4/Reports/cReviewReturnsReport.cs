@@ -76,7 +76,7 @@ namespace BackOfficeV1_4.Reports
         }
 
         /// <summary>
-        /// Same report from ReceiptsView rows, keyed on group id and receipt number with a
+        /// Same report from ReceiptsView rows, keyed on group id, store name and receipt number with a
         /// dictionary instead of a list search.
         /// </summary>
         public static List<cReviewReturnsData> RunReportAlt(cDateRange dataFilters)
@@ -84,7 +84,7 @@ namespace BackOfficeV1_4.Reports
             DateTime pStartDate = dataFilters.StartDate;
             DateTime pEndDate = dataFilters.getEndDate;
 
-            Dictionary<Tuple<long, long>, cReviewReturnsData> resultantData = new Dictionary<Tuple<long,long>, cReviewReturnsData>();
+            Dictionary<Tuple<long, string, long>, cReviewReturnsData> resultantData = new Dictionary<Tuple<long, string, long>, cReviewReturnsData>();
             List<long> invGroupIds = dataFilters.InvGroupIds;
 
             IEnumerable<ReceiptsView> rdResults = cReceiptHeader.getListReturns(invGroupIds, pStartDate, pEndDate);
@@ -93,11 +93,13 @@ namespace BackOfficeV1_4.Reports
                 long invGroupId = rdr.InvGroupId;
                 long recNum = rdr.ReceiptNum;
                
-                // Receipt numbers from different stores in one group share a key and are merged.
-                Tuple<long, long> tuple = new Tuple<long, long>(invGroupId, recNum);
+                cReviewReturnsData rowData = new cReviewReturnsData(rdr);
+                // Receipt numbers are keyed per store within a group.
+                Tuple<long, string, long> tuple = new Tuple<long, string, long>(invGroupId, rowData.StoreName, recNum);
                 if (!resultantData.ContainsKey(tuple))
                 {
-                    resultantData.Add(tuple, new cReviewReturnsData(rdr));
+                    rowData.ReceiptCount = rowData.ReceiptCount + 1;
+                    resultantData.Add(tuple, rowData);
                 }
                 else
                 {
