@@ -426,10 +426,10 @@ namespace BackOfficeV1_4.Reports
             List<string> locationIds = new List<string>();
             DateTime startDate = dataFilters.StartDate, endDate = dataFilters.getEndDate;
 
-            IEnumerable<Helper_Classes.ReceiptsView> viewReceiptList = null;
+            IEnumerable<Helper_Classes.ReceiptsView> viewReceiptList = Enumerable.Empty<Helper_Classes.ReceiptsView>();
 
-            IEnumerable<Helper_Classes.SalesOrderView> SOViewList = null;
-            IEnumerable<Helper_Classes.ServiceOrderDetailView> ServiceViewList = null;
+            IEnumerable<Helper_Classes.SalesOrderView> SOViewList = Enumerable.Empty<Helper_Classes.SalesOrderView>();
+            IEnumerable<Helper_Classes.ServiceOrderDetailView> ServiceViewList = Enumerable.Empty<Helper_Classes.ServiceOrderDetailView>();
             if (filterByType == BackOfficeV1_4.Filters.cFilterByType.Category)
             {
                 viewReceiptList = Helper_Classes.cReceiptsViewWithoutIdeablade.getList_Catg(invGroupIds, catgCodes, startDate, endDate);
@@ -511,9 +511,18 @@ namespace BackOfficeV1_4.Reports
                         break;
                 }
                 kv = new Tuple<long, string>(invGroupId, key);
-                // Sales orders and service orders go into SalesByCatgMap, not SalesByGrpCatgMap.
-                // Receipts go into SalesByGrpCatgMap alone. So in this method the two lists passed
-                // to cSalesTopData hold different sources, and neither holds all of them.
+                // Sales orders go into both SalesByGrpCatgMap and SalesByCatgMap. Service orders go
+                // into SalesByCatgMap alone, and receipts into SalesByGrpCatgMap alone. So in this
+                // method the two lists passed to cSalesTopData hold different sources, and neither
+                // holds all of them.
+                if (!SalesByGrpCatgMap.ContainsKey(kv))
+                {
+                    SalesByGrpCatgMap.Add(kv, new cSalesByItem(så, 1));
+                }
+                else
+                {
+                    SalesByGrpCatgMap[kv].Update(så);
+                }
                 if (!SalesByCatgMap.ContainsKey(kv))
                 {
                     SalesByCatgMap.Add(kv, new cSalesByItem(så, 1));
