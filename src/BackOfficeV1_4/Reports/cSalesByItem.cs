@@ -944,11 +944,16 @@ namespace BackOfficeV1_4.Reports
             OrigExtPrice += fullPrice;
             decimal costExt = cConvert.ToDecimal(pDetail.Cost) * cConvert.ToDecimal(pDetail.Quantity);
             // Receipt cost is taken from Cost, the same field as the matching constructor. OnHand
-            // and OnOrder here have no per-store check, so every call adds the stock again.
+            // and OnOrder here are added only once per store and item key.
             ExtCost += costExt;
-            // Missing stock values count as 0.
-            OnHand += qty.LocationOHQty??0L;
-            OnOrder += qty.OnOrderQty??0L;
+            string q = pDetail.StoreName + "," + pDetail.ItemNum;
+            if (!stores.Contains(q))
+            {
+                // Missing stock values count as 0.
+                OnHand += qty.LocationOHQty??0L;
+                OnOrder += qty.OnOrderQty??0L;
+                stores.Add(q);
+            }
         }
         ///<summary>
         /// Update the Details
@@ -1030,12 +1035,12 @@ namespace BackOfficeV1_4.Reports
         public void Update(_viewReceiptsView pDetail, InvStoreQuantity pQty)
         {
             Quantity += cConvert.ToDecimal(pDetail.Quantity);
-            // This overload adds ExtPrice, while the _viewReceiptsView constructor and the other
-            // Update use ExtPriceAdj. It also adds Cost where they use RecCost.
-            ExtPrice += cConvert.ToDecimal(pDetail.ExtPrice);
+            // This overload adds ExtPriceAdj and RecCost, like the _viewReceiptsView constructor
+            // and the other Update.
+            ExtPrice += cConvert.ToDecimal(pDetail.ExtPriceAdj);
             decimal fullPrice = cConvert.ToDecimal(pDetail.OrigPrice) * cConvert.ToDecimal(pDetail.Quantity);
             OrigExtPrice += fullPrice;
-            decimal costExt = cConvert.ToDecimal(pDetail.Cost) * cConvert.ToDecimal(pDetail.Quantity);
+            decimal costExt = cConvert.ToDecimal(pDetail.RecCost) * cConvert.ToDecimal(pDetail.Quantity);
             ExtCost += costExt;
             // The key is store name and item number joined by a comma. Stock for a store and item
             // is added only the first time that key is seen. This stops OnHand and OnOrder being
