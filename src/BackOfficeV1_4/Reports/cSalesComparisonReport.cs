@@ -215,7 +215,7 @@ namespace BackOfficeV1_4.Reports
 
                 // A single row can add to both the week and the month blocks when its date is on
                 // or after both start dates.
-                if (receiptDateTime >= weekStart)
+                if (receiptDateTime >= weekStart && receiptDateTime < yearStart.AddDays(1))
                 {
                     var resultData = resultList.Find(predicate2);
                     if (resultData != null)
@@ -235,7 +235,7 @@ namespace BackOfficeV1_4.Reports
                         resultData.WTDProfitLY += Profit;
                     }
                 }
-                if (receiptDateTime >= monthStart)
+                if (receiptDateTime >= monthStart && receiptDateTime < yearStart.AddDays(1))
                 {
                     var resultData = resultList.Find(predicate2);
                     if (resultData != null)
@@ -248,7 +248,13 @@ namespace BackOfficeV1_4.Reports
                         }
                         resultData.MTDQtyCountLY += QuantitySold;
                         resultData.MTDProfitLY += Profit;
-
+                    }
+                }
+                if (receiptDateTime < yearStart.AddDays(1))
+                {
+                    var resultData = resultList.Find(predicate2);
+                    if (resultData != null)
+                    {
                         resultData.YTDTotalLY += cConvert.ToDecimal(rpViewsData.ExtPrice);
 
                         if (receiptNumTemp != receiptNum)
@@ -422,7 +428,7 @@ namespace BackOfficeV1_4.Reports
                 if (rpViewsData.Quantity != null) { QuantitySold += (decimal)rpViewsData.Quantity; }
                 Profit = cConvert.ToDecimal(rpViewsData.ExtPrice) - CostSold;
 
-                if (receiptDateTime >= weekStart)
+                if (receiptDateTime >= weekStart && receiptDateTime < yearStart.AddDays(1))
                 {
                     resultData4 = resultList.FirstOrDefault(x => x.InvGroupId == invGroupId);
                     if (resultData4 != null)
@@ -440,7 +446,7 @@ namespace BackOfficeV1_4.Reports
                         resultData4.WTDProfitLY += Profit;
                     }
                 }
-                if (receiptDateTime >= monthStart)
+                if (receiptDateTime >= monthStart && receiptDateTime < yearStart.AddDays(1))
                 {
                     resultData5 = resultList.FirstOrDefault(x => x.InvGroupId == invGroupId);
                     if (resultData5 != null)
@@ -453,7 +459,13 @@ namespace BackOfficeV1_4.Reports
                         }
                         resultData5.MTDQtyCountLY += QuantitySold;
                         resultData5.MTDProfitLY += Profit;
-
+                    }
+                }
+                if (receiptDateTime < yearStart.AddDays(1))
+                {
+                    resultData5 = resultList.FirstOrDefault(x => x.InvGroupId == invGroupId);
+                    if (resultData5 != null)
+                    {
                         resultData5.YTDTotalLY += cConvert.ToDecimal(rpViewsData.ExtPrice);
 
                         if (receiptNumTemp != receiptNum)
