@@ -440,11 +440,11 @@ namespace BackOfficeV1_4.Reports
             d2 = DateTime.Now;
             d3 = DateTime.Now;
 
-            // These stay null if FilterByType matches no branch. The Count calls after the
-            // branches need one of the branches to have run.
-            IEnumerable<ReceiptsView> RecDetailList = null;
-            IEnumerable<SalesOrderView> SoDetail = null;
-            IEnumerable<ServiceOrderDetailView> ServDetail = null;
+            // If FilterByType matches none of these branches, all three stay empty and the report
+            // has no sales rows.
+            IEnumerable<ReceiptsView> RecDetailList = Enumerable.Empty<ReceiptsView>();
+            IEnumerable<SalesOrderView> SoDetail = Enumerable.Empty<SalesOrderView>();
+            IEnumerable<ServiceOrderDetailView> ServDetail = Enumerable.Empty<ServiceOrderDetailView>();
 
             if (sortByType == cFilterByType.Category)
             {
@@ -687,8 +687,8 @@ namespace BackOfficeV1_4.Reports
                 }
             }
 
-            // Only the first audit row in each group counts. Its QtyOld adds to BeginQty and its
-            // QtyNew adds to OnHand.
+            // Only the first and last audit rows in each group count. The first row's QtyOld adds
+            // to BeginQty and the last row's QtyNew adds to OnHand.
             foreach (var iqa in InvQtyAudits.Values)
             {
                 var invGroupId = iqa.FirstOrDefault()?.InvStoreQuantity.InvGroupId ?? 0;
@@ -699,7 +699,7 @@ namespace BackOfficeV1_4.Reports
                 {
                     var item = mItems[invTuple];
                     item.BeginQty += iqa.FirstOrDefault()?.QtyOld ?? 0;
-                    item.OnHand += iqa.FirstOrDefault()?.QtyNew ?? 0;
+                    item.OnHand += iqa.LastOrDefault()?.QtyNew ?? 0;
                 }
             }
 
