@@ -46,14 +46,14 @@ namespace BackOfficeV1_4.Reports
             TotalPrice = 0;
             MarginPerc = 0;
             MarginDollars = 0;
-            // Quantity is rounded to a whole number by Convert.ToInt64 before it multiplies the
-            // cost, while the price side uses the ExtPriceAdj value as stored.
-            decimal vCost = cConvert.ToDecimal(pData.RecCost) * Convert.ToInt64(pData.Quantity);
+            // Quantity is kept as sold, fractions included, for the cost as for the price side,
+            // which uses the ExtPriceAdj value as stored.
+            decimal vCost = cConvert.ToDecimal(pData.RecCost) * cConvert.ToDecimal(pData.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
             TotalPrice += (pData.ExtPriceAdj ?? 0);
 
-            Quantity = Convert.ToInt64(pData.Quantity);
+            Quantity = cConvert.ToDecimal(pData.Quantity);
             SetAverages();
             CalculateMargin();
         }
@@ -72,7 +72,7 @@ namespace BackOfficeV1_4.Reports
             AvgPrice = 0;
             MarginPerc = 0;
             MarginDollars = 0;
-            decimal vCost = cConvert.ToDecimal(pData.RecCost) * Convert.ToInt64(pData.Quantity);
+            decimal vCost = cConvert.ToDecimal(pData.RecCost) * cConvert.ToDecimal(pData.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
             // The price is discounted per unit first and only then multiplied by quantity and
@@ -80,7 +80,7 @@ namespace BackOfficeV1_4.Reports
             decimal vPrice = cSalesProfitMarginData.CalculatePriceAdj(pData.Price, pData.SubTotal, pData.ReceiptDiscAmt);
             decimal vPriceDec = cConvert.ToDecimal(vPrice * pData.Quantity);
             TotalPrice += decimal.Round(vPriceDec, 2);
-            Quantity = Convert.ToInt64(pData.Quantity);
+            Quantity = pData.Quantity;
             SetAverages();
             CalculateMargin();
         }
@@ -100,7 +100,7 @@ namespace BackOfficeV1_4.Reports
             TotalPrice = 0;
             MarginPerc = 0;
             MarginDollars = 0;
-            decimal vCost = cConvert.ToDecimal(pData.Cost) * Convert.ToInt64(pData.Quantity);
+            decimal vCost = cConvert.ToDecimal(pData.Cost) * cConvert.ToDecimal(pData.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
             decimal vPrice = cSalesProfitMarginData.CalculatePriceAdj(pData.Price, pData.SOHeader.SubTotal, pData.SOHeader.ReceiptDiscAmt);
@@ -108,7 +108,7 @@ namespace BackOfficeV1_4.Reports
             // The constructors round the line price to 2 places, while the SODetail and
             // SalesOrderView Update overloads add it unrounded.
             TotalPrice += decimal.Round(vPriceDec, 2);
-            Quantity = Convert.ToInt64(pData.Quantity);
+            Quantity = cConvert.ToDecimal(pData.Quantity);
             SetAverages();
             CalculateMargin();
         }
@@ -127,13 +127,13 @@ namespace BackOfficeV1_4.Reports
             TotalPrice = 0;
             MarginPerc = 0;
             MarginDollars = 0;
-            decimal vCost = cConvert.ToDecimal(pData.Cost) * Convert.ToInt64(pData.Quantity);
+            decimal vCost = cConvert.ToDecimal(pData.Cost) * cConvert.ToDecimal(pData.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
             decimal vPrice = cSalesProfitMarginData.CalculatePriceAdj(pData.Price, pData.SubTotal, pData.ReceiptDiscAmt);
             decimal vPriceDec = cConvert.ToDecimal(vPrice * pData.Quantity);
             TotalPrice += decimal.Round(vPriceDec, 2);
-            Quantity = Convert.ToInt64(pData.Quantity);
+            Quantity = cConvert.ToDecimal(pData.Quantity);
             SetAverages();
             CalculateMargin();
         }
@@ -211,49 +211,49 @@ namespace BackOfficeV1_4.Reports
         /// </summary>
         internal void Update(ReceiptsView vDetail)
         {
-            decimal vCost = cConvert.ToDecimal(vDetail.RecCost) * Convert.ToInt64(vDetail.Quantity);
+            decimal vCost = cConvert.ToDecimal(vDetail.RecCost) * cConvert.ToDecimal(vDetail.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
             // ExtPriceAdj is added as stored here, whereas the ReceiptsView constructor recomputes
             // the price from Price, SubTotal and ReceiptDiscAmt.
             TotalPrice += vDetail.ExtPriceAdj;
-            Quantity = Quantity + Convert.ToInt64(vDetail.Quantity);
+            Quantity = Quantity + cConvert.ToDecimal(vDetail.Quantity);
             SetAverages();
             CalculateMargin();
         }
 
         internal void Update(_viewReceiptsView vDetail)
         {
-            decimal vCost = cConvert.ToDecimal(vDetail.RecCost) * Convert.ToInt64(vDetail.Quantity);
+            decimal vCost = cConvert.ToDecimal(vDetail.RecCost) * cConvert.ToDecimal(vDetail.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
             TotalPrice += (vDetail.ExtPriceAdj ?? 0);
-            Quantity = Quantity + Convert.ToInt64(vDetail.Quantity);
+            Quantity = Quantity + cConvert.ToDecimal(vDetail.Quantity);
             SetAverages();
             CalculateMargin();
         }
 
         internal void Update(SODetail vDetail)
         {
-            decimal vCost = cConvert.ToDecimal(vDetail.Cost) * Convert.ToInt64(vDetail.Quantity);
+            decimal vCost = cConvert.ToDecimal(vDetail.Cost) * cConvert.ToDecimal(vDetail.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
             decimal vPrice = cSalesProfitMarginData.CalculatePriceAdj(vDetail.Price, vDetail.SOHeader.SubTotal, vDetail.SOHeader.ReceiptDiscAmt);
             decimal vPriceDec = cConvert.ToDecimal(vPrice * vDetail.Quantity);
             TotalPrice += vPriceDec;
-            Quantity = Quantity + Convert.ToInt64(vDetail.Quantity);
+            Quantity = Quantity + cConvert.ToDecimal(vDetail.Quantity);
             SetAverages();
             CalculateMargin();
         }
 
         internal void Update(SalesOrderView vDetail)
         {
-            decimal vCost = cConvert.ToDecimal(vDetail.Cost) * Convert.ToInt64(vDetail.Quantity);
+            decimal vCost = cConvert.ToDecimal(vDetail.Cost) * cConvert.ToDecimal(vDetail.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
             decimal vPrice = cSalesProfitMarginData.CalculatePriceAdj(vDetail.Price, vDetail.SubTotal, vDetail.ReceiptDiscAmt);
             decimal vPriceDec = cConvert.ToDecimal(vPrice * vDetail.Quantity);
             TotalPrice += vPriceDec;
-            Quantity = Quantity + Convert.ToInt64(vDetail.Quantity);
+            Quantity = Quantity + cConvert.ToDecimal(vDetail.Quantity);
             SetAverages();
             CalculateMargin();
         }
