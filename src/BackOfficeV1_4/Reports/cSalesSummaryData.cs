@@ -45,10 +45,10 @@ namespace BackOfficeV1_4.Reports
             Attribute2 = pData.Inventory.Attribute2;
             Size = pData.Inventory.Size;
             UDF1 = pData.Inventory.Udf1;
-            UDF2 = pData.Inventory.Udf1;
-            UDF3 = pData.Inventory.Udf1;
-            UDF4 = pData.Inventory.Udf1;
-            UDF5 = pData.Inventory.Udf1;
+            UDF2 = pData.Inventory.Udf2;
+            UDF3 = pData.Inventory.Udf3;
+            UDF4 = pData.Inventory.Udf4;
+            UDF5 = pData.Inventory.Udf5;
 
             SalesQty = 0;
             SalesRev = 0;
@@ -133,8 +133,8 @@ namespace BackOfficeV1_4.Reports
             SubCatgId = pData.Inventory.SubCategory.Id;
             SubCatgName = pData.Inventory.SubCategory.Description;
             SalesQty = pData.Quantity;
-            // Update(ReceiptDetail) adds ExtPrice, not ExtPriceAdj, so the first line and later
-            // lines feed revenue from different fields.
+            // Update(ReceiptDetail) also adds ExtPriceAdj, so the first line and later lines feed
+            // revenue from the same field.
             SalesRev = pData.ExtPriceAdj;
             OnHand = 0;
             OnOrder = 0;
@@ -375,7 +375,7 @@ namespace BackOfficeV1_4.Reports
         public void Update(ReceiptDetail pData)
         {
             SalesQty = SalesQty + pData.Quantity;
-            SalesRev = SalesRev + pData.ExtPrice;
+            SalesRev = SalesRev + pData.ExtPriceAdj;
             Cost = pData.Cost;
             Price = pData.Price;
         }
@@ -392,7 +392,7 @@ namespace BackOfficeV1_4.Reports
         public void Update(_viewReceiptsView pData)
         {
             SalesQty = SalesQty + pData.Quantity;
-            SalesRev = SalesRev + pData.ExtPrice;
+            SalesRev = SalesRev + pData.ExtPriceAdj;
             Cost = pData.Cost;
             Price = pData.Price;
         }
@@ -400,7 +400,7 @@ namespace BackOfficeV1_4.Reports
         public void Update(ReceiptsView pData)
         {
             SalesQty = SalesQty + pData.Quantity;
-            SalesRev = SalesRev + pData.ExtPrice;
+            SalesRev = SalesRev + pData.ExtPriceAdj;
             Cost = pData.Cost;
             Price = pData.Price;
         }
@@ -412,7 +412,7 @@ namespace BackOfficeV1_4.Reports
         public void Update(ReceivingDetail pData)
         {
             if (cConvert.ToDateTime(pData.ReceiveDateTime) > cConvert.ToDateTime(this.LastRcvd)) { this.LastRcvd = cConvert.ToShortDateString(pData.ReceiveDateTime); }
-            QtyReceived = pData.Quantity;
+            QtyReceived = QtyReceived + pData.Quantity;
         }
 
         /// <summary>
@@ -421,7 +421,7 @@ namespace BackOfficeV1_4.Reports
         public void Update(ReceivingViewInvSumm pData)
         {
             if (cConvert.ToDateTime(pData.ReceiveDateTime) > cConvert.ToDateTime(this.LastRcvd)) { this.LastRcvd = cConvert.ToShortDateString(pData.ReceiveDateTime); }
-            QtyReceived = (decimal)pData.Quantity;
+            QtyReceived = QtyReceived + (decimal)pData.Quantity;
         }
         #endregion
 
@@ -568,7 +568,7 @@ namespace BackOfficeV1_4.Reports
 
         /// <summary>
         /// Returns 0 when SalesQty is 0. A null SalesQty passes the check, because null != 0 is
-        /// true, and the product becomes null.
+        /// true, and the quotient becomes null.
         /// </summary>
         public Nullable<decimal> AUR
         {
@@ -579,7 +579,7 @@ namespace BackOfficeV1_4.Reports
                 {
                     if (this.SalesQty != 0)
                     {
-                        _decimal = cConvert.ToDecimal(this.Price * this.SalesQty / this.SalesQty);
+                        _decimal = cConvert.ToDecimal(this.SalesRev / this.SalesQty);
                     }
                 }
                 catch (Exception ex) { cDebug.DefaultExceptionLogging(ex, cDebug.LogSeverity.Low); }
