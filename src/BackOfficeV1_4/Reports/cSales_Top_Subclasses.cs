@@ -217,11 +217,11 @@ namespace BackOfficeV1_4.Reports
                             decimal subAmt = subTotal;
                             decimal total = cConvert.ToDecimal(so.Total);
 
-                            // Once the running total was already past the subtotal before this
-                            // payment, the subtotal and total were booked by an earlier payment,
+                            // Once the running total had already reached or passed the subtotal
+                            // before this payment, the subtotal and total were booked by an earlier payment,
                             // so only this payment's amount is added, as tax. Example: a third
                             // payment of 5 after 110 adds tax 5, subtotal 0 and total 0.
-                            if (orderTotalPrev > subTotal)
+                            if (orderTotalPrev > subTotal || (orderTotalPrev == subTotal && orderTotalPrev != 0))
                             {
                                 tax = orderTotal - orderTotalPrev;
                                 subAmt = 0.0M;
@@ -272,7 +272,7 @@ namespace BackOfficeV1_4.Reports
                             decimal subAmt = subTotal;
                             decimal total = cConvert.ToDecimal(service.TotalActual);
 
-                            if (tenderTotalPrev > subTotal)
+                            if (tenderTotalPrev > subTotal || (tenderTotalPrev == subTotal && tenderTotalPrev != 0))
                             {
                                 tax = tenderTotal - tenderTotalPrev;
                                 subAmt = 0.0M;
@@ -409,7 +409,7 @@ namespace BackOfficeV1_4.Reports
                             decimal subAmt = subTotal;
                             decimal total = cConvert.ToDecimal(so.Total);
 
-                            if (orderTotalPrev > subTotal)
+                            if (orderTotalPrev > subTotal || (orderTotalPrev == subTotal && orderTotalPrev != 0))
                             {
                                 tax = orderTotal - orderTotalPrev;
                                 subAmt = 0.0M;
@@ -456,7 +456,7 @@ namespace BackOfficeV1_4.Reports
                             decimal subAmt = subTotal;
                             decimal total = cConvert.ToDecimal(service.TotalActual);
 
-                            if (tenderTotalPrev > subTotal)
+                            if (tenderTotalPrev > subTotal || (tenderTotalPrev == subTotal && tenderTotalPrev != 0))
                             {
                                 tax = tenderTotal - tenderTotalPrev;
                                 subAmt = 0.0M;
