@@ -49,8 +49,9 @@ namespace BackOfficeV1_4.Reports
             // again.
             foreach (ServiceHeader data in ordersList)
             {
-                if (data.IsComplete != true && data.IsVoided != true)
-                    serviceOrderNum = data.ServiceNum + " " + data.CompanyLocation.StoreNum;
+                if (data.IsComplete == true || data.IsVoided == true)
+                    continue;
+                serviceOrderNum = data.ServiceNum + " " + data.CompanyLocation.StoreNum;
                 
                 cServiceOrderStatusData findOrder = reportData.Find(findServiceOrderByStore);
                
@@ -159,6 +160,8 @@ namespace BackOfficeV1_4.Reports
             {
                 // This key uses the store name, while the status report above uses the store
                 // number.
+                if (!fullLocationList.Contains(data.LocationId))
+                    continue;
                 serviceOrderNum = data.ServiceNum + " " + data.CompanyLocation.StoreName;
                 storeName = data.StoreName;
 
@@ -507,7 +510,7 @@ namespace BackOfficeV1_4.Reports
             List<long> lstCustomer = dataFilters.CustomerList;
             cFilterByType filterByType = dataFilters.FilterByType;
 
-            IEnumerable<SOPaymentView> soList = null;
+            IEnumerable<SOPaymentView> soList = Enumerable.Empty<SOPaymentView>();
 
             if(filterByType == cFilterByType.Store)
             {
