@@ -168,7 +168,7 @@ namespace BackOfficeV1_4.Reports
                             decimal tax = saleTotal;
                             decimal total = cConvert.ToDecimal(s.Total);
 
-                            if (currentAccrued > saleTotal)
+                            if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
                                 subTotal = accruedTotal - currentAccrued;
                                 tax = 0M;
@@ -222,7 +222,7 @@ namespace BackOfficeV1_4.Reports
                             decimal tax = saleTotal;
                             decimal total = cConvert.ToDecimal(s.TotalActual);
 
-                            if (currentAccrued > saleTotal)
+                            if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
                                 subTotal = accruedTotal - currentAccrued;
                                 tax = 0M;
@@ -400,7 +400,7 @@ namespace BackOfficeV1_4.Reports
                             decimal tax = saleTotal;
                             decimal total = cConvert.ToDecimal(s.Total);
 
-                            if (currentAccrued > saleTotal)
+                            if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
                                 subTotal = accruedTotal - currentAccrued;
                                 tax = 0M;
@@ -457,7 +457,7 @@ namespace BackOfficeV1_4.Reports
                             decimal tax = saleTotal;
                             decimal total = cConvert.ToDecimal(s.TotalActual);
 
-                            if (currentAccrued > saleTotal)
+                            if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
                                 subTotal = accruedTotal - currentAccrued;
                                 tax = 0M;
