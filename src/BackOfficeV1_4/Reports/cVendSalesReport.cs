@@ -148,8 +148,8 @@ namespace BackOfficeV1_4.Reports
 
 
             IEnumerable<InvView> el = cInvStoreQuantity.getActive(invGroupIds, pStartDate, pEndDate);
-            // el2 stays null for other filter types, and the Count call below then throws.
-            IEnumerable<ReceiptsView> el2 = null;
+            // el2 stays empty for other filter types, so only stock rows remain.
+            IEnumerable<ReceiptsView> el2 = Enumerable.Empty<ReceiptsView>();
 
             if (filterType == cFilterByType.Department)
             {
