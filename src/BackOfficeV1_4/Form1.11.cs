@@ -77,7 +77,7 @@ namespace BackOfficeV1_4
                     // This closes the batch. If any statement throws, control jumps to CATCH
                     // before COMMIT, and the caller gets the 'ERROR HAPPENED' row instead of the
                     // counts.
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string cBatch = "async_TransferDetail_update";
                     // The tag has the form prefix_table_counter_suffix. The counter is bumped
                     // right after it is used, so each request carries a distinct tag, for example
@@ -199,7 +199,7 @@ namespace BackOfficeV1_4
                 if (count > 0) {
                     // On any error the COMMIT is skipped, and the 'ERROR HAPPENED' row replaces
                     // the counts.
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string cBatch = "async_TransferHeader_update";
                     string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countUpdate, asyncSuffix_update);
                     async_TransferHeader_countUpdate++;
@@ -298,7 +298,7 @@ namespace BackOfficeV1_4
                 }
                 if (count > 0) {
                     // Errors skip the COMMIT and return 'ERROR HAPPENED'.
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string cBatch = "async_WebOrderHeader_update";
                     string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countUpdate, asyncSuffix_update);
                     async_WebOrderHeader_countUpdate++;
@@ -391,7 +391,7 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string cBatch = "async_WkstDailyTotal_update";
                     string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countUpdate, asyncSuffix_update);
                     async_WkstDailyTotal_countUpdate++;
@@ -483,7 +483,7 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string cBatch = "async_WkstMothlyTotal_update";
                     string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countUpdate, asyncSuffix_update);
                     async_WkstMothlyTotal_countUpdate++;
@@ -575,7 +575,7 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string cBatch = "async_WkstWeeklyTotal_update";
                     string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countUpdate, asyncSuffix_update);
                     async_WkstWeeklyTotal_countUpdate++;
@@ -667,7 +667,7 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string cBatch = "async_Vendor_update";
                     string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countUpdate, asyncSuffix_update);
                     async_Vendor_countUpdate++;
