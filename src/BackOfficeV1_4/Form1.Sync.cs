@@ -571,7 +571,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_Barcodes_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countUpdate, asyncSuffix_update });
@@ -677,7 +677,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_CashDrawerAudit_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countUpdate, asyncSuffix_update });
@@ -783,7 +783,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_CashDrawerCount_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countUpdate, asyncSuffix_update });
@@ -889,7 +889,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_Categories_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Categories, async_Categories_countUpdate, asyncSuffix_update });
@@ -995,7 +995,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_COAExport_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countUpdate, asyncSuffix_update });
@@ -1101,7 +1101,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_COAImport_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countUpdate, asyncSuffix_update });
@@ -1207,7 +1207,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_CommissionLevels_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countUpdate, asyncSuffix_update });
@@ -1313,7 +1313,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_CompanyAddress_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countUpdate, asyncSuffix_update });
@@ -1419,7 +1419,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_CompanyInfo_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countUpdate, asyncSuffix_update });
@@ -1525,7 +1525,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_Customer_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Customer, async_Customer_countUpdate, asyncSuffix_update });
@@ -1631,7 +1631,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_CustomerDiscLvls_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countUpdate, asyncSuffix_update });
@@ -1737,7 +1737,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_Departments_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Departments, async_Departments_countUpdate, asyncSuffix_update });
@@ -1843,7 +1843,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_DiscountLevels_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countUpdate, asyncSuffix_update });
@@ -1949,7 +1949,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_DocComment_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countUpdate, asyncSuffix_update });
@@ -2055,7 +2055,7 @@ namespace BackOfficeV1_4
                 }
                 if (sqlCount > 0)
                 {
-                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  SELECT 'ERROR HAPPENED'END CATCH ";
+                    sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
                     string asyncToken = "async_Zout_update";
                     string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Zout, async_Zout_countUpdate, asyncSuffix_update });
