@@ -183,7 +183,8 @@ namespace WindowsApplication2.Common
             {
                 if (colName == "LogoFile")
                 {
-                    colValueToSave01 = value01.ToString();
+                    byte[] bytes = value01 as byte[];
+                    colValueToSave01 = bytes != null ? "0x" + BitConverter.ToString(bytes).Replace("-", "") : value01.ToString();
                 }
             }
 
