@@ -942,6 +942,8 @@ namespace BackOfficeV1_4.InvForms
                         S3Image uploaded = AWSS3.uploadItem(dialog.FileName, key, image, client, settings.S3BucketName).GetAwaiter().GetResult();
                         if (uploaded != null)
                             _s3Images.Add(uploaded);
+                        else
+                            XtraMessageBox.Show("The image could not be uploaded.");
                     }
                 }
                 catch (Exception ex)
