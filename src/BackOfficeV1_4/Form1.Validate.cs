@@ -57,7 +57,7 @@ namespace BackOfficeV1_4
             if (vWkst.Count > 0)
             {
                 bool aUpdateSw = false;
-                CompanyLocationDataRow aWkst = vWkst[0];
+                CompanyLocationDataRow aWkst = vWkst.Find(x => ((CompanyLocationDataRow)x).LocationId.Trim() == (Settings.CompanySettings.Default.CurrentStoreNum));
                 CompanyLocationDataRow tWkst = pWkst;
 
                 if (tWkst.InvGroupId != aWkst.InvGroupId)
