@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using BackOfficeV1_4.Filters;
 using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.Helper_Classes.InvClasses;
 using BackOfficeV1_4.Reports;
 using IdeaBlade.Persistence;
 using Model;
+using Tests.BackOfficeV1_4.Helpers;
 using Xunit;
 
 namespace Tests.BackOfficeV1_4.Reports
@@ -15,7 +17,7 @@ namespace Tests.BackOfficeV1_4.Reports
     /// comparison's last-year figures, best sellers over all stores and the loyalty history.
     /// </summary>
     [Collection("Screens")]
-    public class HeadOfficeReportTests
+    public class HeadOfficeReportTests : OwnDataFolder
     {
         private static void Line(PersistenceManager pm, long id, string loc, long store, string name, long num, DateTime when, decimal qty, decimal ext)
         {
@@ -89,6 +91,35 @@ namespace Tests.BackOfficeV1_4.Reports
             var entry = Assert.Single(rows);
             Assert.Equal("MAIN-1", entry.DocNum);
             Assert.Equal(5m, entry.Earned);
+        }
+
+        [Fact]
+        public void PastStockBeginsWithTheQuantityBeforeTheMonthsFirstChange()
+        {
+            // the list's query is SQL text, which runs on a connected manager
+            HeadOfficeCompany.With(pm =>
+            {
+                InvGroup store = pm.CreateEntity<InvGroup>();
+                store.InvGroupId = 1; store.DisplayName = "Main Store"; store.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(store);
+                Inventory boot = pm.CreateEntity<Inventory>();
+                boot.ItemNum = 101; boot.Sku = "BOOT-T"; boot.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(boot);
+                InvStoreQuantity qty = pm.CreateEntity<InvStoreQuantity>();
+                qty.Id = 1; qty.ItemNum = 101; qty.InvGroupId = 1; qty.LocationOHQty = 9; qty.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(qty);
+                // The later change reached the table first.
+                foreach (var (id, when, old) in new[] { (2L, new DateTime(2024, 5, 20), 7L), (1L, new DateTime(2024, 5, 10), 5L) })
+                {
+                    InvQtyAudit audit = pm.CreateEntity<InvQtyAudit>();
+                    audit.Id = id; audit.InvQtyId = 1; audit.ItemNum = 101; audit.InvGroupId = 1; audit.TimeStamp = when; audit.QtyOld = old;
+                    pm.AddEntity(audit);
+                }
+                pm.SaveChanges();
+
+                var row = Assert.Single(cInvPastStock.getList(new List<long> { 1 }, new DateTime(2024, 5, 15)));
+                Assert.Equal(5L, row.BeginQty);
+            });
         }
     }
 }
