@@ -15,6 +15,7 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 	public class cInvPMarginUpdate {
 		private static BackgroundWorker _bgPriceChange;
 		private static List<cInvPrefMarginUpdate> _priceChanges;
+		private static readonly object _priceChangesLock = new object();
 
 		private static int _batchSize = 50;
 
@@ -24,9 +25,11 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 		/// otherwise the running worker reaches the new items on a later pass.
 		/// </summary>
 		public static void AddToQueue(List<cInvPrefMarginUpdate> items) {
-			if (_priceChanges == null) _priceChanges = new List<cInvPrefMarginUpdate>();
+			lock (_priceChangesLock) {
+				if (_priceChanges == null) _priceChanges = new List<cInvPrefMarginUpdate>();
 
-			_priceChanges.AddRange(items);
+				_priceChanges.AddRange(items);
+			}
 
 			cDebug.log_InvPMargin($"{items.Count} items added to queue");
 
@@ -98,7 +101,8 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 		private static void _bgPriceChange_DoWork(object sender, DoWorkEventArgs e) {
 			bool result = true;
 
-			var toProcess = _priceChanges.Take(_batchSize);
+			List<cInvPrefMarginUpdate> toProcess;
+			lock (_priceChangesLock) toProcess = _priceChanges.Take(_batchSize).ToList();
 			cDebug.log_InvPMargin($"Pulling items from queue. Item pull count: {toProcess.Count()}");
 			
 			if (toProcess.Count() > 0) {
@@ -128,7 +132,7 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 					int batchSize = _batchSize;
 					if (toProcess.Count() < _batchSize) batchSize = toProcess.Count();
 
-					_priceChanges.RemoveRange(0, batchSize);
+					lock (_priceChangesLock) _priceChanges.RemoveRange(0, batchSize);
 				}
 			}
 
