@@ -20,6 +20,7 @@ namespace WindowsApplication2.Helper_Classes.InvClasses
         static PersistenceManager mPersMgr;
         static BackgroundWorker _bgPriceChange;
         static List<cInvPrefMarginUpdate> _priceChanges;
+        static readonly object _priceChangesLock = new object();
 
         #endregion Members
 
@@ -28,11 +29,14 @@ namespace WindowsApplication2.Helper_Classes.InvClasses
         #region Add To Queue
         public static void AddToQueue(List<cInvPrefMarginUpdate> items)
         {
-            if (_priceChanges == null)
-                _priceChanges = new List<cInvPrefMarginUpdate>();
+            lock (_priceChangesLock)
+            {
+                if (_priceChanges == null)
+                    _priceChanges = new List<cInvPrefMarginUpdate>();
 
-            // Items are appended to one static queue that every caller shares.
-            _priceChanges.AddRange(items);
+                // Items are appended to one static queue that every caller shares.
+                _priceChanges.AddRange(items);
+            }
 
             cDebug.log_InvPMargin(string.Format("{0} items added to queue", items.Count));
 
@@ -163,8 +167,9 @@ namespace WindowsApplication2.Helper_Classes.InvClasses
             //weather to requeue the background worker or not.
             bool _requeue = true;
 
-            // Take is lazy, so each Count() below enumerates the queue again.
-            var items = _priceChanges.Take(_batchSize);
+            List<cInvPrefMarginUpdate> items;
+            lock (_priceChangesLock)
+                items = _priceChanges.Take(_batchSize).ToList();
             cDebug.log_InvPMargin(string.Format("Pulling items from queue. Item pull count: {0}", items.Count()));
 
             if (items.Count() > 0)
@@ -219,7 +224,8 @@ namespace WindowsApplication2.Helper_Classes.InvClasses
                     // The queue is trimmed only after a successful call. For example, 30 queued
                     // with a batch of 50 removes 30; 120 queued removes 50 and leaves 70 for the
                     // next run.
-                    _priceChanges.RemoveRange(0, removeCount);
+                    lock (_priceChangesLock)
+                        _priceChanges.RemoveRange(0, removeCount);
                 }
             }
             cDebug.log_InvPMargin(string.Format("e.Result: {0}", _requeue));
