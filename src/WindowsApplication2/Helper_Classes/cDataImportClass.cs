@@ -81,7 +81,7 @@ namespace WindowsApplication2.Helper_Classes
 
         public static void VendorImport(PersistenceManager pPersMgr)
         {
-            if (!Prompts.xDailySecurityCodePrompt.ShowForm()) return;
+            if (!Allowed()) return;
             List<cDataImportData> data = SelectFile();
             if (data.Count == 0) return;
             using (Wizards.xVendorImportWizard form = new Wizards.xVendorImportWizard(pPersMgr, data)) form.ShowDialog();
