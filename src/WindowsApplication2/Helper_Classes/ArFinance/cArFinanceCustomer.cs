@@ -880,12 +880,12 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
                 // This picks each customer's newest audit row by TimeStamp. The filter on rn = 1
                 // drops customers with no audit rows, even though the join is an outer join.
                 string queryString =
-                    @"WITH audits AS (SELECT aa.*, ROW_NUMBER() OVER (PARTITION BY CustomerCode
+                    @"WITH audits AS (SELECT aa.*, ROW_NUMBER() OVER (PARTITION BY aa.CompanyCode, aa.CustomerCode
 				        ORDER BY aa.TimeStamp DESC) AS rn
 				        FROM AccountAudit as aa)
-		        SELECT cu.CustomerCode, ValueNew, OnAccountBalance
+		        SELECT cu.CustomerCode, ValueNew, OnAccountBalance, cu.CompanyCode
 		        FROM Customer cu LEFT OUTER JOIN audits
-		        ON audits.CustomerCode = cu.CustomerCode WHERE rn = 1";
+		        ON audits.CompanyCode = cu.CompanyCode AND audits.CustomerCode = cu.CustomerCode WHERE rn = 1";
                 EntityList<DynamicEntity> dynEnts = cDynamicEntity.GetEntities(
                     xMainForm.mPersMgr,
                     "verifyArBalance",
@@ -899,6 +899,7 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
                             long customerCode = cConvert.ToInt64(cItemArray.getItem(dynEnt, 0));
                             decimal valueNew = cConvert.ToDecimal(cItemArray.getItem(dynEnt, 1));
                             decimal onAccountBalance = cConvert.ToDecimal(cItemArray.getItem(dynEnt, 2));
+                            long companyCode = cConvert.ToInt64(cItemArray.getItem(dynEnt, 3));
 
                             // The newest audit ValueNew is treated as the true balance, and the
                             // Customer row is made to follow it.
@@ -906,9 +907,10 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
                             {
                                 // fix the balance
                                 string update = string.Format(
-                                    "UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate() WHERE CustomerCode = {1}",
+                                    "UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate() WHERE CompanyCode = {2} AND CustomerCode = {1}",
                                     valueNew,
-                                    customerCode);
+                                    customerCode,
+                                    companyCode);
                                 customerQueries.Add(update);
                             }
                         }
