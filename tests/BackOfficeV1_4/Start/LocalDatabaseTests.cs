@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BackOfficeV1_4;
+using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Technician;
 using IdeaBlade.Persistence;
 using Model;
@@ -75,6 +76,52 @@ namespace Tests.BackOfficeV1_4.Start
                     Form1.isLocalConnected = false;
                 }
             });
+        }
+
+        [Fact]
+        public void TheStartConfirmsThisStoresWorkstationWhenTheCacheListsAnotherFirst()
+        {
+            ShippedData.CopyToDataFolder();
+            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.CompanySettings");
+            object companySettings = settings.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            object oldStoreNum = settings.GetProperty("CurrentStoreNum").GetValue(companySettings);
+            settings.GetProperty("CurrentStoreNum").SetValue(companySettings, "HO01");
+            CompanyLocation oldWkst = cCompany.currentWkst;
+            try
+            {
+                HeadOfficeCompany.With(pm =>
+                {
+                    // The validation cache lists another location's workstation before this store's.
+                    var cache = new PersistenceManager(false);
+                    foreach (var (loc, group, key) in new[] { ("R2", 2L, "KEY2"), ("HO01", 1L, "KEY1") })
+                    {
+                        CompanyLocation wkst = cache.CreateEntity<CompanyLocation>();
+                        wkst.LocationId = loc; wkst.StoreNum = loc; wkst.InvGroupId = group; wkst.CompanyCode = 1; wkst.ValidationKeyHO = key;
+                        cache.AddEntity(wkst);
+                    }
+                    using (var form = new Form1())
+                    {
+                        foreach (string name in new[] { "vCompanyInfo", "vInvGroup", "vAddress", "vSecRights", "vTenders", "vTenderType" })
+                        {
+                            FieldInfo field = typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                            field.SetValue(form, Activator.CreateInstance(field.FieldType));
+                        }
+                        typeof(Form1).GetField("vWkst", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new EntityList<CompanyLocation>(cache.GetEntities<CompanyLocation>()));
+                        typeof(Form1).GetMethod("ValidateDataServerInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                    }
+
+                    var saved = new PersistenceManager().GetEntities<CompanyLocation>();
+                    CompanyLocation store = Assert.Single(saved);
+                    Assert.Equal("HO01", store.LocationId);
+                    Assert.Equal(1L, store.InvGroupId);
+                    Assert.Equal("KEY1", store.ValidationKeyHO);
+                });
+            }
+            finally
+            {
+                settings.GetProperty("CurrentStoreNum").SetValue(companySettings, oldStoreNum);
+                cCompany.currentWkst = oldWkst;
+            }
         }
     }
 }
