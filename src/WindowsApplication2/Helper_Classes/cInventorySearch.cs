@@ -152,6 +152,8 @@ namespace WindowsApplication2.Helper_Classes
             this.Udf3 = pItem.Udf3;
             this.Udf4 = pItem.Udf4;
             this.Udf5 = pItem.Udf5;
+            this.MSRP = pItem.MSRP;
+            this.MSRP_Orig = pItem.MSRP;
 
             this.Inactive = pItem.Inactive;
             this.IsKit = pItem.IsKit;
