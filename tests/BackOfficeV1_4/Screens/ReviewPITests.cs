@@ -55,5 +55,39 @@ namespace Tests.BackOfficeV1_4.Screens
                 Assert.Equal("TEE" + n, change.ItemNumber);
             }
         }
+
+        [Fact]
+        public void AScanFileLineWithoutAQuantityDropsNoLaterLineWhenTheTemplateHasNoDateColumn()
+        {
+            long n = Interlocked.Add(ref sNext, 10);
+            PersistenceManager pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            Inventory item = pm.CreateEntity<Inventory>();
+            item.ItemNum = n; item.Sku = "TEE" + n; item.Description = "Tee"; item.CompanyCode = cCompany.CompanyCode; item.Inactive = false;
+            pm.AddEntity(item);
+            Barcodes barcode = pm.CreateEntity<Barcodes>();
+            barcode.Id = n; barcode.Barcode = "TEE" + n; barcode.ItemNum = n; barcode.CompanyCode = cCompany.CompanyCode; barcode.Inactive = false;
+            pm.AddEntity(barcode);
+            InvPiTemplate template = pm.CreateEntity<InvPiTemplate>();
+            template.Id = n; template.Name = "Barcode and count"; template.ColNumBarcode = 0; template.ColNumQty = 1; template.CompanyCode = cCompany.CompanyCode; template.Inactive = false;
+            pm.AddEntity(template);
+            pm.SaveChanges();
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "TEE" + n + ",\r\nTEE" + n + ",5\r\n");
+
+            using (var scan = new xInvPIImport(pm, n))
+            {
+                typeof(xInvPIImport).GetField("useSimpleScan", Private).SetValue(scan, true);
+                scan.Show();
+                ((DevExpress.XtraEditors.TextEdit)typeof(xInvPIImport).GetField("mFileToImport_TE", Private).GetValue(scan)).Text = file;
+                ((DevExpress.XtraEditors.LookUpEdit)typeof(xInvPIImport).GetField("mTemplate_LUE", Private).GetValue(scan)).EditValue = n;
+                typeof(xInvPIImport).GetMethod("mContinueButton_Click", Private).Invoke(scan, new object[] { null, null });
+            }
+
+            var counts = (List<cInvPiData>)typeof(xInvPIImport).GetField("rData", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            cInvPiData counted = Assert.Single(counts);
+            Assert.Equal((long?)n, counted.ItemNum);
+            Assert.Equal(5L, counted.QtyScanned);
+        }
     }
 }
