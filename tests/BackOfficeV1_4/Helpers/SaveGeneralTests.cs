@@ -4,13 +4,14 @@ using BackOfficeV1_4.Helper_Classes;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Helpers
 {
     /// <summary>
     /// The head office's general save (cPersMgr.SaveAllChanges_General): an edited item keeps its new
     /// values, in the cache and in the store, next to a new vendor whose generated code joins vendor
-    /// codes such as "V1" that are no numbers.
+    /// codes such as "V1" that are no numbers; a save that no attempt gets through is reported as failed.
     /// </summary>
     [Collection("Screens")]
     public class SaveGeneralTests : OwnDataFolder
@@ -48,6 +49,34 @@ namespace Tests.BackOfficeV1_4.Helpers
                 Assert.Equal("New shirt", stored.Description);
                 Assert.Equal(7.5m, stored.Price);
                 Assert.Equal("V1", new PersistenceManager().GetEntity<Vendor>(new PrimaryKey(typeof(Vendor), "V1")).VendorCode);
+            }
+            finally
+            {
+                Form1.mPersMgr = oldPersMgr;
+            }
+        }
+
+        [Fact]
+        public void AnItemThatNoAttemptSavesIsReportedAsNotSaved()
+        {
+            PersistenceManager oldPersMgr = Form1.mPersMgr;
+            Form1.mPersMgr = new PersistenceManager();
+            try
+            {
+                PersistenceManager other = new PersistenceManager();
+                Inventory stored = other.CreateEntity<Inventory>();
+                stored.ItemNum = 6; stored.CompanyCode = 1; stored.Description = "Stored shirt";
+                other.AddEntity(stored);
+                other.SaveChanges();
+
+                Inventory sameNumber = Form1.mPersMgr.CreateEntity<Inventory>();
+                sameNumber.ItemNum = 6; sameNumber.CompanyCode = 1; sameNumber.Description = "New shirt";
+                Form1.mPersMgr.AddEntity(sameNumber);
+
+                bool saved = true;
+                ShowsAMessage(() => saved = cPersMgr.SaveAllChanges_General(new List<Entity> { sameNumber }));
+
+                Assert.False(saved);
             }
             finally
             {
