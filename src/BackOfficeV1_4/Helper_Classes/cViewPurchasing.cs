@@ -139,15 +139,13 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             string query = @"SELECT * FROM [PurchasingInvSumm] WHERE ";
             query += "CompanyCode = " + cCompany.CompanyCode + " ";
-            // Dates are formatted with the current culture and a null bound becomes '', so the
-            // server's date parsing decides what range is used.
-            query += "AND OrderDateTime BETWEEN '" + dateStart + "' AND '" + dateEnd + "' ";
+            query += "AND OrderDateTime BETWEEN @dateStart AND @dateEnd ";
             query += "AND Status = 'Open' ";
             query += "AND InvGroupId IN(" + string.Join(",", invGroupIds) + ")";
             using (var conn = new SqlConnection(cCompany.LocalDBConnectionString))
             {
                 return conn.Query<PurchasingInvSumm>(
-                    sql: query, commandType: System.Data.CommandType.Text
+                    sql: query, param: new { dateStart, dateEnd }, commandType: System.Data.CommandType.Text
                 );
             }
         }
@@ -157,7 +155,7 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             string query = @"SELECT * FROM [PurchasingInvSumm] WHERE ";
             query += "CompanyCode = " + cCompany.CompanyCode + " ";
-            query += "AND CreateDate BETWEEN '" + dateStart + "' AND '" + dateEnd + "' ";
+            query += "AND CreateDate BETWEEN @dateStart AND @dateEnd ";
             query += "AND Status = 'Open' ";
             // No trailing space follows the IN list, so the backorder clause is appended directly
             // after ")"; it still parses as SQL.
@@ -170,7 +168,7 @@ namespace BackOfficeV1_4.Helper_Classes
             using (var conn = new SqlConnection(cCompany.LocalDBConnectionString))
             {
                 return conn.Query<PurchasingInvSumm>(
-                    sql: query, commandType: System.Data.CommandType.Text
+                    sql: query, param: new { dateStart, dateEnd }, commandType: System.Data.CommandType.Text
                 );
             }
         }
@@ -182,7 +180,7 @@ namespace BackOfficeV1_4.Helper_Classes
             query += "CompanyCode = " + cCompany.CompanyCode + " ";
             // Filters on CancelDate yet still requires Status 'Open', so only open lines carrying
             // a cancel date are returned.
-            query += "AND CancelDate BETWEEN '" + dateStart + "' AND '" + dateEnd + "' ";
+            query += "AND CancelDate BETWEEN @dateStart AND @dateEnd ";
             query += "AND Status = 'Open' ";
             query += "AND InvGroupId IN(" + string.Join(",", invGroupIds) + ")";
             if (isBackOrderReport)
@@ -193,7 +191,7 @@ namespace BackOfficeV1_4.Helper_Classes
             using (var conn = new SqlConnection(cCompany.LocalDBConnectionString))
             {
                 return conn.Query<PurchasingInvSumm>(
-                    sql: query, commandType: System.Data.CommandType.Text
+                    sql: query, param: new { dateStart, dateEnd }, commandType: System.Data.CommandType.Text
                 );
             }
         }
