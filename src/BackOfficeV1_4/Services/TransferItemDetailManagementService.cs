@@ -11,6 +11,7 @@ using BackOfficeV1_4.Services.Interfaces;
 using BackOfficeV1_4.Services.Results;
 using RTModels.SqlScripts.Table;
 using BackOfficeV1_4.Common;
+using BackOfficeV1_4.Helper_Classes;
 
 namespace BackOfficeV1_4.Services
 {
@@ -100,9 +101,9 @@ namespace BackOfficeV1_4.Services
             final_params.AppendLine(string.Format("{0},", t.Location_Id));
             final_params.AppendLine("'" + EscapeSql(t.InvGroup_Key) + "',");
             final_params.AppendLine(string.Format("{0},", t.InvGroup_Id));
-            final_params.AppendLine(string.Format("'{0}',", t.CreatedOn));
+            final_params.AppendLine(string.Format("'{0}',", cDateTime.toSql(t.CreatedOn)));
             final_params.AppendLine(string.Format("{0},", t.CreatedBy));
-            final_params.AppendLine(string.Format("'{0}',", date));
+            final_params.AppendLine(string.Format("'{0}',", cDateTime.toSql(date)));
             final_params.AppendLine(string.Format("{0},", date.Ticks));
             final_params.AppendLine(string.Format("{0},", t.UpdatedBy));
             final_params.AppendLine(string.Format("{0},", t.ItemNum));
@@ -352,7 +353,7 @@ namespace BackOfficeV1_4.Services
             script.Append(string.Format("[Company_Id] = {0},[Location_Key] = '{1}',[Location_Id] = {2},[InvGroup_Key] = '{3}', ",
                 t.Company_Id, EscapeSql(t.Location_Key), t.Location_Id, EscapeSql(t.InvGroup_Key)));
             script.Append(string.Format("[InvGroup_Id] = {0},[CreatedOn] ='{1}',[CreatedBy] = {2},[LastUpdate] = '{3}', ",
-                t.InvGroup_Id, t.CreatedOn, t.CreatedBy, t.LastUpdate));
+                t.InvGroup_Id, cDateTime.toSql(t.CreatedOn), t.CreatedBy, cDateTime.toSql(t.LastUpdate)));
             script.Append(string.Format("[LastUpdateTicks] = {0},[UpdatedBy] = {1},[ItemNum] = {2},[Quantity] = {3}, ",
                 t.LastUpdateTicks, t.UpdatedBy, t.ItemNum, t.Quantity));
             script.Append(string.Format("[OriginalQuantity] = {0},[StyleMainItemHandled] = {1},[Cost] = {2},[ReservedQuantity] = {3},",
