@@ -22,7 +22,7 @@ namespace WindowsApplication2.Helper_Classes.Services
             List<ActivePromotion> collection = new List<ActivePromotion>();
             try
             {
-                string query = string.Format("Select * from ViewActivePromotionCampaigns vpc Where  vpc.CompanyCode = {0}  AND  vpc.StartDate >= '{1}'  AND  vpc.EndDate <= '{2}'", cCompany.CompanyCode, startDate, endDate);
+                string query = string.Format("Select * from ViewActivePromotionCampaigns vpc Where  vpc.CompanyCode = {0}  AND  vpc.StartDate >= '{1}'  AND  vpc.EndDate <= '{2}'", cCompany.CompanyCode, cDateTime.toSql(startDate), cDateTime.toSql(endDate));
                 IdeaBlade.Persistence.Rdb.PassthruRdbQuery passthruQuery = new PassthruRdbQuery(cDynamicEntity.CreateType("ViewActivePromotionCampaigns"), query);
 
                 var results = persistenceManager.GetEntities<DynamicEntity>(passthruQuery);
@@ -511,9 +511,9 @@ namespace WindowsApplication2.Helper_Classes.Services
                 query += " CampaignName='" + EscapeSql(promotionCampaign.CampaignName) + "',";
                 query += string.Format(" ItemNum = {0},", promotionCampaign.ItemNum.HasValue ? promotionCampaign.ItemNum.ToString() : "NULL");
                 query += string.Format(" PromotionType_GUID='{0}',", promotionCampaign.PromotionType_GUID);
-                query += string.Format(" StartDate='{0}',", promotionCampaign.StartDate);
-                query += string.Format(" EndDate='{0}',", promotionCampaign.EndDate);
-                query += string.Format(" ModifyDateSrv='{0}',", System.DateTime.Now);
+                query += string.Format(" StartDate='{0}',", cDateTime.toSql(promotionCampaign.StartDate));
+                query += string.Format(" EndDate='{0}',", cDateTime.toSql(promotionCampaign.EndDate));
+                query += string.Format(" ModifyDateSrv='{0}',", cDateTime.toSql(System.DateTime.Now));
                 query += " Sku='" + EscapeSql(promotionCampaign.Sku) + "',";
                 query += " Description='" + EscapeSql(promotionCampaign.Description) + "',";
                 query += " Department='" + EscapeSql(promotionCampaign.Department) + "',";
@@ -575,7 +575,7 @@ namespace WindowsApplication2.Helper_Classes.Services
                      string.Format("TotalItemsInPromo={0},", promotionType.TotalItemsInPromo) +
                      string.Format("AllowMultipleUse={0},", promotionType.AllowMultipleUse ? 1 : 0) +
                      string.Format("GetQuantity={0},", promotionType.GetQuantity) +
-                     string.Format("ModifyDateSrv='{0}',", System.DateTime.Now) +
+                     string.Format("ModifyDateSrv='{0}',", cDateTime.toSql(System.DateTime.Now)) +
                      string.Format("MaxAllowed='{0}',", promotionType.MaxAllowed) +
                      string.Format("WholeReceipt='{0}'", promotionType.WholeReceipt ? 1 : 0) +
                      string.Format(" Where  GUID = '{0}' and CompanyCode={1}", promotionType.GUID, cCompany.CompanyCode);
@@ -624,7 +624,7 @@ namespace WindowsApplication2.Helper_Classes.Services
                     string.Format("{0},", promotionType.MaxAllowed) +
                     string.Format("{0},", promotionType.WholeReceipt ? 1 : 0) +
                     string.Format("{0},", promotionType.CompanyCode) +
-                     string.Format("'{0}')", System.DateTime.Now);
+                     string.Format("'{0}')", cDateTime.toSql(System.DateTime.Now));
 
                 var recs = cSqlConnection.RunSQlRemote(persistenceManager, sql);
                 return true;
@@ -650,10 +650,10 @@ namespace WindowsApplication2.Helper_Classes.Services
             (!promotionCampaign.ItemNum.HasValue ? string.Empty : string.Format("{0},", promotionCampaign.ItemNum)) +
             "'" + EscapeSql(promotionCampaign.Sku) + "','" +
             promotionCampaign.PromotionType_GUID.ToString() + "' ," +
-            string.Format("'{0}',", promotionCampaign.StartDate) +
-            string.Format("'{0}',", promotionCampaign.EndDate) +
+            string.Format("'{0}',", cDateTime.toSql(promotionCampaign.StartDate)) +
+            string.Format("'{0}',", cDateTime.toSql(promotionCampaign.EndDate)) +
             string.Format("{0},", cCompany.CompanyCode) +
-            string.Format("'{0}',", System.DateTime.Now) +
+            string.Format("'{0}',", cDateTime.toSql(System.DateTime.Now)) +
             "'" + EscapeSql(promotionCampaign.Description) + "'," +
             "'" + EscapeSql(promotionCampaign.Department) + "'," +
             "'" + EscapeSql(promotionCampaign.Vendor) + "'," +
