@@ -747,9 +747,9 @@ namespace WindowsApplication2.Helper_Classes
                                                 bool importIntoTables = true;
                                                 // With JournalSkipExisting on, a match is looked up
                                                 // in mSoHeader on company, location, order number,
-                                                // order date and the three totals. A match still
-                                                // sets importIntoTables to true, so existing orders
-                                                // are imported either way.
+                                                // order date and the three totals. A match sets
+                                                // importIntoTables to false, so an existing order is
+                                                // skipped.
                                                 if (CompanySettings.Default.JournalSkipExisting)
                                                 {
                                                     //
@@ -775,7 +775,7 @@ namespace WindowsApplication2.Helper_Classes
                                                     List<SOHeader> resultList = mSoHeader.FindAll(pred);
 
                                                     if (resultList.Count > 0)
-                                                        importIntoTables = true;
+                                                        importIntoTables = false;
                                                 }
 
                                                 if (importIntoTables)
