@@ -28,6 +28,64 @@ namespace Tests.BackOfficeV1_4.Reports
             pm.AddEntity(row);
         }
 
+        private static cXZdata DailySales(PersistenceManager pm)
+        {
+            var range = new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } };
+            return cXoutZout.DailySalesReportAsync(pm, range).reportDataList.Single(r => r.InvGroupId == 1);
+        }
+
+        [Fact]
+        public void DailySalesCountsAServiceOrderPaidWithTwoTendersOnceAndLeavesTheChargeUncollected()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            ServiceHeader order = pm.CreateEntity<ServiceHeader>();
+            order.Id = 1; order.CompanyCode = cCompany.CompanyCode; order.LocationId = "R1"; order.InvGroupId = 1; order.StoreName = "Main Store";
+            order.SubTotalActual = "100"; order.TaxActual = 8m; order.TotalActual = 108;
+            pm.AddEntity(order);
+            foreach (var (id, type, amount, hour) in new[] { (1L, "Cash", 60m, 10), (2L, "AR Charge", 48m, 11) })
+            {
+                ServiceTender tender = pm.CreateEntity<ServiceTender>();
+                tender.Id = id; tender.CompanyCode = cCompany.CompanyCode; tender.LocationId = "R1"; tender.ServiceHeaderId = 1;
+                tender.TenderType = type; tender.Amount = amount; tender.TimeStamp = new DateTime(2024, 5, 2, hour, 0, 0);
+                pm.AddEntity(tender);
+            }
+
+            cXZdata day = DailySales(pm);
+
+            Assert.Equal(60m, day.SalesTotal);   // collected: the 48 charged to the account is not
+            Assert.Equal(8m, day.TaxSum);
+            Assert.Equal(52m, day.Net);
+        }
+
+        [Fact]
+        public void DailySalesKeepsAReceiptsChargeAndKeepsAnOrderPaymentOutOfTheReceipt()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            foreach (var (id, type, amount) in new[] { (1, "AR Charge", 48m), (2, "Cash", 60m) })
+            {
+                _viewDailySalesView row = pm.CreateEntity<_viewDailySalesView>();
+                row.Id = id; row.LocationId = "R1"; row.InvGroupId = 1; row.StoreName = "Main Store"; row.DisplayName = "Main Store";
+                row.ReceiptNum = 7; row.ReceiptType = 0; row.ReceiptDateTime = new DateTime(2024, 5, 2, 10, 0, 0);
+                row.SubTotalAdj = "100"; row.Tax = 8m; row.Total = 108m; row.TenderType = type; row.Amount = amount;
+                pm.AddEntity(row);
+            }
+            // a deposit at the same workstation whose payment Id is the receipt's number, on an order with no store group
+            SOHeader deposit = pm.CreateEntity<SOHeader>();
+            deposit.Id = 50; deposit.CompanyCode = cCompany.CompanyCode; deposit.LocationId = "R1"; deposit.SubTotal = 20m; deposit.Tax = 0m; deposit.Total = 20m;
+            pm.AddEntity(deposit);
+            SOPayment payment = pm.CreateEntity<SOPayment>();
+            payment.Id = 7; payment.SOId = 50; payment.CompanyCode = cCompany.CompanyCode; payment.LocationId = "R1"; payment.StoreName = "Main Store";
+            payment.TenderType = "Cash"; payment.Amount = 20m; payment.PaymentDate = new DateTime(2024, 5, 2, 11, 0, 0);
+            pm.AddEntity(payment);
+
+            cXZdata day = DailySales(pm);
+
+            Assert.Equal(60m, day.CashSum);
+            Assert.Equal(48m, day.ArChargeTotal);
+            Assert.Equal(60m, day.SalesTotal);
+            Assert.Equal(52m, day.Net);
+        }
+
         [Fact]
         public void SalesComparisonPutsEachStoresLastYearUnderThatStore()
         {
