@@ -129,6 +129,24 @@ namespace Tests.BackOfficeV1_4.Reports
         }
 
         [Fact]
+        public void BestSellersOfOneStoreLeaveOutTheOtherStoresSalesOrders()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Line(pm, 1, "R1", 1, "Main Store", 1, new DateTime(2024, 5, 2, 10, 0, 0), 2, 40m);
+            SOHeader order = pm.CreateEntity<SOHeader>();
+            order.Id = 1; order.CompanyCode = cCompany.CompanyCode; order.LocationId = "R2"; order.InvGroupId = 2; order.OrderComplete = true;
+            order.OrderCompleteDate = new DateTime(2024, 5, 3, 10, 0, 0);
+            pm.AddEntity(order);
+            SODetail line = pm.CreateEntity<SODetail>();
+            line.Id = 1; line.CompanyCode = cCompany.CompanyCode; line.SOId = 1; line.ItemNum = 101; line.Quantity = 5m; line.ExtPrice = 100m;
+            pm.AddEntity(line);
+
+            var data = cBestSellersReport.RunReport(pm, new cFilters(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } }, false);
+
+            Assert.Equal(2m, Assert.Single(data.mSalesByItem).Quantity);
+        }
+
+        [Fact]
         public void LoyaltyHistoryListsOnlyThePeriodsEntriesOfTheChosenStores()
         {
             PersistenceManager pm = ReportListTileTests.TwoStores();
