@@ -360,7 +360,7 @@ namespace WindowsApplication2.Helper_Classes
                             break;
                         }
 
-                        if (vPayAmount < svAmount)
+                        if (vPayAmount < (svAmount > 0 ? 0 - svAmount : svAmount))
                         {
                             if (item.Id == vSOPayment.Id)
                             { //If current payment = selected payment
