@@ -1814,9 +1814,7 @@ namespace BackOfficeV1_4.Web_Order.AspDotNetStorefront
                 XmlElement variants = doc.CreateElement("Variants");
                 product.AppendChild(variants);
 
-                // V11.1 - do not use Variant Id - the product may have more than one variant associated to it. Simple Update Statement has no variant.
-
-                XmlElement variant = MakeComplexElem(doc, "Variant", "Update", "");
+                XmlElement variant = MakeComplexElem(doc, "Variant", "Update", wItem.VariantId);
                 variants.AppendChild(variant);
 
                 variant.AppendChild(MakeSimpleElem(doc, "Price", wItem.WebPrice.ToString()));
@@ -1952,7 +1950,7 @@ namespace BackOfficeV1_4.Web_Order.AspDotNetStorefront
                 XmlElement variants = doc.CreateElement("Variants");
                 product.AppendChild(variants);
 
-                XmlElement variant = MakeComplexElem(doc, "Variant", "Update", "");
+                XmlElement variant = MakeComplexElem(doc, "Variant", "Update", wItem.VariantId);
                 variants.AppendChild(variant);
 
                 variant.AppendChild(MakeSimpleElem(doc, "Price", wItem.WebPrice.ToString()));
