@@ -289,6 +289,7 @@ namespace WindowsApplication2.Helper_Classes {
             // This Id floor is what moves the paging forward. Starting minId at 0 also leaves out
             // every order with a zero or negative Id.
             query.AddClause(SOHeaderDataRow.IdEntityColumn, EntityQueryOp.GT, minId);
+            query.AddOrderBy(SOHeaderDataRow.IdEntityColumn);
 
             // The span brings back the payments together with their orders. The subquery limits
             // the orders to those with at least one payment in the date range.
