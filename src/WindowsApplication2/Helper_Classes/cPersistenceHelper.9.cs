@@ -27,6 +27,9 @@ namespace WindowsApplication2.Helper_Classes
             // A completion date alone is not enough. Only headers also flagged complete are
             // returned.
             mainQuery.AddClause(ServiceHeaderDataRow.IsCompleteEntityColumn, EntityQueryOp.EQ, true);
+            if (minId != null)
+                mainQuery.AddClause(ServiceHeaderDataRow.IdEntityColumn, EntityQueryOp.GT, minId);
+            mainQuery.AddOrderBy(ServiceHeaderDataRow.IdEntityColumn);
 
             // The store-group filter is applied through the owning location, not through a column
             // on the header.
@@ -40,7 +43,7 @@ namespace WindowsApplication2.Helper_Classes
             mainQuery.AddSpan(EntityRelations.ServiceHeader_ServiceWork);
 
             PagedRdbQuery query = new PagedRdbQuery(mainQuery) { PageSize = pageSize, PagesShouldOverlap = false };
-            mList.AddRange(xMainForm.mPersMgr.GetEntities<ServiceHeader>(mainQuery, QueryStrategy.Normal));
+            mList.AddRange(xMainForm.mPersMgr.GetEntities<ServiceHeader>(query, QueryStrategy.Normal));
 
             // Recurse through to add additional pages
             if (mList.Count >= pageSize)
