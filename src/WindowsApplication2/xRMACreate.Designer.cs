@@ -408,6 +408,7 @@ namespace WindowsApplication2
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "xRMACreate";
             this.Load += new System.EventHandler(this.xRMACreate_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.xRMACreate_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.mRMADetailBS)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mRMADetailGC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mRMADetailGV)).EndInit();

@@ -34,6 +34,7 @@ namespace WindowsApplication2
         private long newTransNum;
 
         private bool isCreate;
+        private bool isSaved;
 
         #endregion
 
@@ -264,14 +265,20 @@ namespace WindowsApplication2
                     WindowsApplication2.Reports.xrRMAPrintout.PrintReport(bHeader, mRMADetail);
             }
 
+            isSaved = true;
             this.Close();
         }
 
         private void mCloseButton_Click(object sender, EventArgs e)
         {
-            // A new return must not stay in the manager once cancelled. Counts change only on
-            // save, so there is nothing else to undo.
-            if (isCreate)
+            this.Close();
+        }
+
+        private void xRMACreate_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // A new return must not stay in the manager once cancelled, whichever way the window
+            // is closed. Counts change only on save, so there is nothing else to undo.
+            if (isCreate && !isSaved && bHeader != null)
             {
                 // Removing index 0 until empty avoids changing the list while enumerating it.
                 while (mRMADetail.Count > 0)
@@ -288,8 +295,6 @@ namespace WindowsApplication2
 
                 bHeader = null;
             }
-
-            this.Close();
         }
 
         private void SaveAllChanges()
