@@ -42,9 +42,9 @@ namespace WindowsApplication2.InvForms.Transfers
         {
             InitializeComponent();
             transferHeader = header;
-            // Closing with the window's close box leaves this true, so only the Cancel button
-            // reports false.
-            mResult = true;
+            // Closing with the window's close box leaves this false, so only the Accept button
+            // reports true.
+            mResult = false;
         }
 
         public static bool ShowForm(TransferHeader header)
