@@ -201,8 +201,8 @@ namespace WindowsApplication2
 		/// <summary>
 		/// Returns true when two or more unreversed payments in this company share the check
 		/// number. The threshold is above one because the new payment, already holding the entered
-		/// number after SaveFields, is itself in the cache and always matches. Only entities
-		/// already in the manager's cache are searched.
+		/// number after SaveFields, is itself in the cache and always matches. The data source is
+		/// searched as well as the cache.
 		/// </summary>
 		private bool TestDupCheckNum()
 		{
@@ -211,7 +211,7 @@ namespace WindowsApplication2
 			aCheckNumDupPQ.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
 			aCheckNumDupPQ.AddClause("CheckNum", EntityQueryOp.EQ, mPayment.CheckNum);
 			aCheckNumDupPQ.AddClause("IsReversed", EntityQueryOp.EQ, false);
-			vAPPaymentDupList.ReplaceRange(mPersMgr.GetEntities<cls.APPayment>(aCheckNumDupPQ, QueryStrategy.CacheOnly));
+			vAPPaymentDupList.ReplaceRange(mPersMgr.GetEntities<cls.APPayment>(aCheckNumDupPQ, QueryStrategy.DataSourceThenCache));
 			if(vAPPaymentDupList.Count > 1)
 			{
 				return true;
