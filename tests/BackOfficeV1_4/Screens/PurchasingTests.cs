@@ -6,9 +6,11 @@ using System.Windows.Forms;
 using BackOfficeV1_4;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.PurchaseForms;
+using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Screens
 {
@@ -49,7 +51,34 @@ namespace Tests.BackOfficeV1_4.Screens
                 qty.Id = item; qty.ItemNum = item; qty.InvGroupId = n; qty.LocationId = "R" + n; qty.LocationOHQty = 3; qty.OnOrderQty = 10;
                 qty.CompanyCode = cCompany.CompanyCode; qty.Inactive = false;
                 pm.AddEntity(qty);
+                Barcodes code = pm.CreateEntity<Barcodes>();
+                code.Id = item; code.Barcode = "TEE" + item; code.ItemNum = item; code.CompanyCode = cCompany.CompanyCode; code.Inactive = false;
+                pm.AddEntity(code);
             }
+        }
+
+        /// <summary>A new PO made in the PO screen: the lines the action adds by barcode, then Save.</summary>
+        void NewPoInThePoScreen(Action<xPurchaseEdit, Action<long, string>> lines)
+        {
+            pm.SaveChanges();
+            using (var screen = new xPurchaseEdit("R" + n, true, true, false))
+            {
+                screen.Show();
+                Field<LookUpEdit>(screen, "lookupVendor").EditValue = "V" + n;
+                lines(screen, (item, qty) =>
+                {
+                    Field<TextEdit>(screen, "textBarcode").Text = "TEE" + item;
+                    Field<TextEdit>(screen, "textQuantity").Text = qty;
+                    Field<SimpleButton>(screen, "buttonAddItem").PerformClick();
+                });
+                Field<CheckEdit>(screen, "checkCreateAsPlanned").Checked = false;
+                Field<SimpleButton>(screen, "buttonSave").PerformClick();
+            }
+        }
+
+        static long? SavedOnOrder(long qtyId)
+        {
+            return new PersistenceManager(true).GetEntities<InvStoreQuantity>(QueryStrategy.DataSourceOnly).Single(x => x.Id == qtyId).OnOrderQty;
         }
 
         POHeader Po(string status, params (long item, decimal qty)[] lines)
@@ -86,6 +115,34 @@ namespace Tests.BackOfficeV1_4.Screens
             Assert.Equal(new decimal?[] { 4m, 0m }, saved.Select(x => x.QtyFullfiled));
             Assert.Equal(new decimal?[] { 6m, 3m }, saved.Select(x => x.QtyDue));
             Assert.Equal(7, pm.GetEntities<InvStoreQuantity>().Single(x => x.Id == n).LocationOHQty);
+        }
+
+        [Fact]
+        public void AnItemAddedAgainToItsLineRaisesOnOrderByTheAmountAdded()
+        {
+            NewStore();
+            NewPoInThePoScreen((screen, add) =>
+            {
+                Field<CheckEdit>(screen, "checkConsolidate").Checked = true;
+                add(n, "2");
+                add(n, "3");
+            });
+
+            Assert.Equal(15, SavedOnOrder(n));
+        }
+
+        [Fact]
+        public void ALineAddedAndRemovedAgainLeavesOnOrderAsItWas()
+        {
+            NewStore();
+            NewPoInThePoScreen((screen, add) =>
+            {
+                add(n, "4");
+                Field<SimpleButton>(screen, "buttonItemRemove").PerformClick();
+                add(n + 1, "1");
+            });
+
+            Assert.Equal(new long?[] { 10, 11 }, new[] { SavedOnOrder(n), SavedOnOrder(n + 1) });
         }
 
         [Fact]
