@@ -13,8 +13,8 @@ using Xunit;
 namespace Tests.BackOfficeV1_4.Screens
 {
     /// <summary>
-    /// Inventory (inventory options): the item screen, the item list's search query, the stock
-    /// quantity change of a receiving, and the items a sale applies to.
+    /// Inventory (inventory options): the item screen and its kit breaking, the item list's search
+    /// query, the stock quantity change of a receiving, and the items a sale applies to.
     /// </summary>
     [Collection("Screens")]
     public class ItemScreenTests
@@ -47,6 +47,39 @@ namespace Tests.BackOfficeV1_4.Screens
             item.DepartmentCode = department; item.Price = 20m; item.Cost = 8m; item.Inactive = false;
             pm.AddEntity(item);
             return item;
+        }
+
+        [Fact]
+        public void BreakingKitsLowersTheKitsInStockAndReturnsTheirItems()
+        {
+            PersistenceManager pm = Seed();
+            InvGroup store = pm.CreateEntity<InvGroup>();
+            store.InvGroupId = n; store.DisplayName = "Store " + n; store.CompanyCode = cCompany.CompanyCode; store.IsWarehouse = false;
+            pm.AddEntity(store);
+            CompanyLocation wkst = pm.CreateEntity<CompanyLocation>();
+            wkst.LocationId = "K" + n; wkst.StoreNum = "K" + n; wkst.InvGroupId = n; wkst.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(wkst);
+            InvKitItems line = pm.CreateEntity<InvKitItems>();
+            line.Id = (int)(n % 1000000000); line.ItemNum = n; line.KitItemNum = n + 1; line.Quantity = 2m; line.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(line);
+            // The kit is in stock at the store; its item has no stock row there yet.
+            InvStoreQuantity qty = pm.CreateEntity<InvStoreQuantity>();
+            qty.Id = n; qty.ItemNum = n; qty.InvGroupId = n; qty.LocationId = "K" + n; qty.LocationOHQty = 5;
+            qty.CompanyCode = cCompany.CompanyCode; qty.Inactive = false;
+            pm.AddEntity(qty);
+            pm.SaveChanges();
+
+            using (var kits = new global::BackOfficeV1_4.InvForms.Kit_Items.xInvKitBuildBreak(cInventory.getSingle(pm, n, QueryStrategy.Normal), false))
+            {
+                kits.Show();
+                FormAccess.Field<LookUpEdit>(kits, "lookupInvGroup").EditValue = store;
+                FormAccess.Field<TextEdit>(kits, "textKitQty").Text = "2";
+                FormAccess.Field<SimpleButton>(kits, "buttonBuildBreak").PerformClick();
+            }
+
+            InvStoreQuantity[] rows = pm.GetEntities<InvStoreQuantity>().Where(x => x.InvGroupId == n).OrderBy(x => x.ItemNum).ToArray();
+            Assert.Equal(new long[] { n, n + 1 }, rows.Select(x => x.ItemNum));
+            Assert.Equal(new long?[] { 3, 4 }, rows.Select(x => x.LocationOHQty));
         }
 
         [Fact]
