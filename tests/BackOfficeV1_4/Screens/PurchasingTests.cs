@@ -15,8 +15,9 @@ using static Tests.FormAccess;
 namespace Tests.BackOfficeV1_4.Screens
 {
     /// <summary>
-    /// Purchasing: receiving against a PO (Receive w/ PO, "Rcv Partial") and the consolidated PO
-    /// (Create Consolidated PO), read back from the data store after they save.
+    /// Purchasing: the on-order of lines added in the PO screen, receiving against a PO (Receive
+    /// w/ PO, "Rcv Partial"), the consolidated PO (Create Consolidated PO) and reversing an A/P
+    /// payment, read back from the data store after they save.
     /// </summary>
     [Collection("Screens")]
     public class PurchasingTests
@@ -143,6 +144,36 @@ namespace Tests.BackOfficeV1_4.Screens
             });
 
             Assert.Equal(new long?[] { 10, 11 }, new[] { SavedOnOrder(n), SavedOnOrder(n + 1) });
+        }
+
+        [Fact]
+        public void ReversingAnApPaymentSavesItAndTheVendorsBalanceTogether()
+        {
+            NewStore();
+            pm.GetEntities<Vendor>().Single(x => x.VendorCode == "V" + n).APBalance = 400m;
+            APPayment payment = pm.CreateEntity<APPayment>();
+            payment.Id = (int)(n % 1000000000); payment.VendorCode = "V" + n; payment.Amount = 150m; payment.CheckNum = "C" + n;
+            payment.IsReversed = false; payment.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(payment);
+            pm.SaveChanges();
+            pm.Connect();
+
+            using (var detail = new global::BackOfficeV1_4.PurchaseForms.Vendor_Forms.xAPPaymentDetail(pm, payment))
+            using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                detail.Show();
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    box?.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+                };
+                answer.Start();
+                Field<SimpleButton>(detail, "mReverseButton").PerformClick();
+            }
+
+            var store = new PersistenceManager(true);
+            Assert.True(store.GetEntities<APPayment>(QueryStrategy.DataSourceOnly).Single(x => x.Id == payment.Id).IsReversed);
+            Assert.Equal<decimal?>(550m, store.GetEntities<Vendor>(QueryStrategy.DataSourceOnly).Single(x => x.VendorCode == "V" + n).APBalance);
         }
 
         [Fact]
