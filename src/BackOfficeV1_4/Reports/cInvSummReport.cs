@@ -265,8 +265,8 @@ namespace BackOfficeV1_4.Reports
                 progressString = "Loading PO";
                 dataPOHeaders = cPoDetail.getList(invGroupList, startDate, endDate);
                 progressString = "Loading Receipt";
-                // Receipt data is loaded only for the three filter types; any other leaves it
-                // null.
+                // Receipt data is narrowed for the three filter types; any other loads every
+                // receipt line in the range.
                 switch (eFilterByType)
                 {
                     case cFilterByType.Category:
@@ -277,6 +277,9 @@ namespace BackOfficeV1_4.Reports
                         break;
                     case cFilterByType.Vendor:
                         dataReceiptHeaders = cReceiptsViewWithoutIdeablade.getList_Vend(vendorCodes, startDate, endDate);
+                        break;
+                    default:
+                        dataReceiptHeaders = cReceiptsViewWithoutIdeablade.getList_All(startDate, endDate);
                         break;
                 }
 
