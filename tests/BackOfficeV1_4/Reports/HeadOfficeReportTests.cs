@@ -197,5 +197,17 @@ namespace Tests.BackOfficeV1_4.Reports
                 Assert.Equal(5L, row.BeginQty);
             });
         }
+
+        [Fact]
+        public void StoreSalesMetricCountsAReceiptOfTwoLinesAsOneTransaction()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Line(pm, 1, "R1", 1, "Main Store", 7, new DateTime(2024, 5, 2, 10, 0, 0), 1, 30m);
+            Line(pm, 2, "R1", 1, "Main Store", 7, new DateTime(2024, 5, 2, 10, 0, 0), 2, 20m);
+
+            var rows = cStoreSalesMetricReport.RunReport(pm, new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } });
+
+            Assert.Equal(1, Assert.Single(rows).LocalTransCount);
+        }
     }
 }
