@@ -209,5 +209,30 @@ namespace Tests.BackOfficeV1_4.Reports
 
             Assert.Equal(1, Assert.Single(rows).LocalTransCount);
         }
+
+        [Fact]
+        public void TimeClockGivesOvertimeOnlyPastEachEmployeesFortyHoursAtTheHourlyRate()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            int id = 0;
+            foreach (var (emp, name, rate, days) in new[] { (4L, "pat", 10m, 5), (5L, "sam", 12m, 1) })
+            {
+                Employee e = pm.CreateEntity<Employee>(); e.EmployeeId = emp; e.UserName = name; pm.AddEntity(e);
+                for (int d = 0; d < days; d++)   // nine-hour days from Monday 6 May 2024
+                {
+                    TimeClock t = pm.CreateEntity<TimeClock>();
+                    t.Id = ++id; t.CompanyCode = cCompany.CompanyCode; t.EmployeeId = emp; t.LocationId = "R1"; t.StoreName = "Main Store"; t.PayRate = rate;
+                    t.CheckIn = new DateTime(2024, 5, 6 + d, 8, 0, 0); t.CheckOut = new DateTime(2024, 5, 6 + d, 17, 0, 0);
+                    pm.AddEntity(t);
+                }
+            }
+
+            var rows = cTimeClockReport.RunReport(pm, new cFilters(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 }, EmpCodes = new List<long> { 4, 5 } });
+
+            Assert.Equal(6, rows.Count);
+            Assert.Equal(5m, rows.Where(r => r.EmpCode == 4).Sum(r => r.OverTimeHours));       // 45 hours in the week
+            Assert.Equal(50m, rows.Where(r => r.EmpCode == 4).Sum(r => r.OvertimeAdditPay));   // 5 hours at 10
+            Assert.Equal(0m, rows.Single(r => r.EmpCode == 5).OverTimeHours);
+        }
     }
 }
