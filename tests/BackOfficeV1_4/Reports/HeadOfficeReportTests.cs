@@ -234,5 +234,22 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Equal(50m, rows.Where(r => r.EmpCode == 4).Sum(r => r.OvertimeAdditPay));   // 5 hours at 10
             Assert.Equal(0m, rows.Single(r => r.EmpCode == 5).OverTimeHours);
         }
+
+        [Fact]
+        public void LocationRevenueKeepsTheDiscountsWhenTheFirstReceiptHasNone()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            foreach (var (id, disc) in new[] { (1L, (decimal?)null), (2L, 5m) })
+            {
+                ReceiptHeader h = pm.CreateEntity<ReceiptHeader>();
+                h.Id = id; h.CompanyCode = cCompany.CompanyCode; h.LocationId = "R1"; h.InvGroupId = 1; h.StoreName = "Main Store"; h.ReceiptNum = id; h.ReceiptType = 0;
+                h.ReceiptDateTime = new DateTime(2024, 5, 2, 10 + (int)id, 0, 0); h.SubTotal = 50m; h.Total = 50m; h.Tax = 0m; h.ReceiptDiscAmt = disc;
+                pm.AddEntity(h);
+            }
+
+            var rows = cLocationRevSummReport.RunReport(pm, new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } });
+
+            Assert.Equal(5m, Assert.Single(rows).TotalDisc);
+        }
     }
 }
