@@ -77,5 +77,30 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Contains("3141", text);    // the check
             Assert.Contains("Total Counted:,150.50", text);  // 10 + 20 + 20 + 100 + 0.50
         }
+
+        [Fact]
+        public void AShiftWithAnUnusedTenderPrintsItAsNothing()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            CompanyInfo company = pm.CreateEntity<CompanyInfo>(); company.Id = 1; company.CompanyCode = 0; company.CompanyName = "Acme Retail"; pm.AddEntity(company);
+            Addresses address = pm.CreateEntity<Addresses>(); address.AddressId = 5; address.City = "Springfield"; pm.AddEntity(address);
+            InvGroup store = pm.CreateEntity<InvGroup>(); store.InvGroupId = 1; store.AddressId = 5; pm.AddEntity(store);
+            CompanyLocation pos = pm.CreateEntity<CompanyLocation>(); pos.LocationId = "L1"; pos.InvGroupId = 1; pm.AddEntity(pos);
+            Zout zout = pm.CreateEntity<Zout>();
+            zout.Id = 1; zout.CompanyCode = 0; zout.LocationId = "L1"; zout.TimeStamp = new DateTime(2024, 5, 2, 21, 0, 0);
+            zout.CashTotal = 500m; zout.CreditCardTotal = 150m; zout.CheckTotal = 40m; zout.GiftCardTotal = null;   // no gift card taken
+            zout.ReceiptsTotal = 700m; zout.ReceiptCount = 20; zout.CustomTender = "0";
+            zout.OneDollarCount = zout.FiveDollarCount = zout.TenDollarCount = zout.TwentyDollarCount = zout.FiftyDollarCount = zout.OneHundredDollarCount = "0";
+            zout.OneCentCount = zout.FiveCentCount = zout.TenCentCount = zout.TwentyFiveCentCount = zout.OtherDenomCount = "0";
+            pm.AddEntity(zout);
+
+            var report = new xrZoutEps();
+            report.SetDataSourceAndBindings(zout, new EntityList<ReceiptCharge>());
+            using (var csv = new MemoryStream())
+            {
+                report.ExportToCsv(csv);
+                Assert.Contains("690", Encoding.UTF8.GetString(csv.ToArray()));   // the tenders: 500 + 150 + 40
+            }
+        }
     }
 }
