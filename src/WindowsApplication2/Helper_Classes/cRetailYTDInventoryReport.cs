@@ -320,6 +320,9 @@ namespace WindowsApplication2.Helper_Classes {
                             }
                         } else {
                             totalLastYearSales += aDetail.ExtPrice.Value;
+                            if (DateTime.Today.Month == 1 && saleDate.Month == 12 && saleDate.Year == DateTime.Today.Year - 1) {
+                                lastMonth += aDetail.ExtPrice.Value;
+                            }
 
                             // Last year to date takes only months up to the current month number,
                             // while TotalLastYearSales takes every month.
@@ -429,6 +432,9 @@ namespace WindowsApplication2.Helper_Classes {
                             }
                         } else {
                             totalLastYearSales += val;
+                            if (DateTime.Today.Month == 1 && saleDate.Month == 12 && saleDate.Year == DateTime.Today.Year - 1) {
+                                lastMonth += val;
+                            }
 
                             if (saleDate.Month <= DateTime.Today.Month) {
                                 lastYear += val;
