@@ -172,10 +172,10 @@ namespace BackOfficeV1_4.Reports
                 var VendCodes = dataFilters.VendCodes;
                 var invGroupIdList = dataFilters.InvGroupIds;
 
-                IEnumerable<ReceiptsView> recViewList = null;
+                IEnumerable<ReceiptsView> recViewList = Enumerable.Empty<ReceiptsView>();
 
-                // With a filter type other than these three, recViewList stays null and Count()
-                // below throws ArgumentNullException.
+                // With a filter type other than these three, recViewList stays empty and the
+                // report returns no rows.
                 switch (filterType)
                 {
                     case cFilterByType.Category:
