@@ -478,8 +478,8 @@ namespace BackOfficeV1_4.Reports
             if (dataFilters.includeSales)
             {
                 progressString = "Loading Sales";
-                // lReceipts stays null for any other filter type, and then Count() throws.
-                IEnumerable<ReceiptsView> lReceipts = null;
+                // lReceipts stays empty for any other filter type, so no sales are added.
+                IEnumerable<ReceiptsView> lReceipts = Enumerable.Empty<ReceiptsView>();
                 if (rptType == Filters.cFilterByType.Category)
                 {
                     lReceipts = cReceiptsViewWithoutIdeablade.getList_Catg(invgroupIds, CatgCodes);
