@@ -105,7 +105,7 @@ namespace BackOfficeV1_4.Reports {
 
         /// <summary>
         /// Only Category, Department and Vendor are handled. Any other filter type leaves iEntity
-        /// null, and the call to Count() on it throws.
+        /// empty, so no rows are returned.
         /// </summary>
         public static cInvStyleResult BuildReportDataAlt(cFilters dataFilters) {
             DateTime logDebug = DateTime.Now;
@@ -117,7 +117,7 @@ namespace BackOfficeV1_4.Reports {
             List<long> deptCodes = dataFilters.DeptCodes;
             List<string> vendCodes = dataFilters.VendCodes;
 
-            IEnumerable<InvView> iEntity = null;
+            IEnumerable<InvView> iEntity = Enumerable.Empty<InvView>();
             switch (filterType) {
                 case cFilterByType.Category: iEntity = cInventoryView.getActive_Catg(invGroupIds, catgCodes); break;
                 case cFilterByType.Department: iEntity = cInventoryView.getActive_Dept(invGroupIds, deptCodes); break;
