@@ -224,7 +224,7 @@ namespace BackOfficeV1_4.Reports {
             var filterByType = dataFilters.FilterByType;
 
             count++;
-            IEnumerable<ReceiptsView> receipts = null;
+            IEnumerable<ReceiptsView> receipts = Enumerable.Empty<ReceiptsView>();
             progressString = "Loading Receipts";
             if (filterByType == cFilterByType.Department) {
                 receipts = cReceiptsViewWithoutIdeablade.getList_Dept(deptCodes, startDate, endDate);
