@@ -107,6 +107,18 @@ namespace Tests.BackOfficeV1_4.Reports
         }
 
         [Fact]
+        public void SalesComparisonLastYearToDateRunsFromJanuaryToThisDayLastYear()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Line(pm, 1, "R1", 1, "Main Store", 1, new DateTime(DateTime.Today.Year - 1, 1, 1, 10, 0, 0), 1, 70m);
+            Line(pm, 2, "R1", 1, "Main Store", 2, DateTime.Today.AddYears(-1).AddDays(1).AddHours(10), 1, 50m);   // after this day last year
+
+            var rows = cSalesComparisonReport.RunReport(pm, new cDateRange(DateTime.Today, DateTime.Today) { InvGroupIds = new List<long> { 1 } });
+
+            Assert.Equal(70m, rows.Single(r => r.StoreName == "Main Store").YTDTotalLY);
+        }
+
+        [Fact]
         public void BestSellersOverAllStoresBeginWithTheWholeStockPlusTheUnitsSold()
         {
             PersistenceManager pm = ReportListTileTests.TwoStores();
