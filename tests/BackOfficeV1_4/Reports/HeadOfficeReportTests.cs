@@ -14,7 +14,8 @@ namespace Tests.BackOfficeV1_4.Reports
 {
     /// <summary>
     /// Report list loaders over two stores (Main Store, workstation R1; Mall Store, R2): the sales
-    /// comparison's last-year figures, best sellers over all stores and the loyalty history.
+    /// comparison's last-year figures, the on-order summary, best sellers over all stores and the
+    /// loyalty history.
     /// </summary>
     [Collection("Screens")]
     public class HeadOfficeReportTests : OwnDataFolder
@@ -116,6 +117,34 @@ namespace Tests.BackOfficeV1_4.Reports
             var rows = cSalesComparisonReport.RunReport(pm, new cDateRange(DateTime.Today, DateTime.Today) { InvGroupIds = new List<long> { 1 } });
 
             Assert.Equal(70m, rows.Single(r => r.StoreName == "Main Store").YTDTotalLY);
+        }
+
+        [Fact]
+        public void OnOrderSummaryCountsEachOrderOnceInItsDepartment()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Inventory boot = pm.CreateEntity<Inventory>();
+            boot.ItemNum = 101; boot.Sku = "BOOT-T"; boot.DepartmentCode = 10; boot.DepartmentName = "Boots"; boot.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(boot);
+            foreach (var (poId, poNum) in new[] { (1L, 90L), (2L, 91L) })
+            {
+                POHeader po = pm.CreateEntity<POHeader>();
+                po.Id = poId; po.PONum = poNum; po.LocationId = "R1"; po.StoreName = "Main Store"; po.Status = "Open"; po.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(po);
+            }
+            long id = 0;
+            foreach (var (poId, poNum) in new[] { (1L, 90L), (2L, 91L), (2L, 91L) })
+            {
+                PODetail line = pm.CreateEntity<PODetail>();
+                line.Id = ++id; line.POId = poId; line.PONum = poNum; line.LocationId = "R1"; line.ItemNum = 101; line.Quantity = 2m; line.Cost = 5m; line.ExtCost = 10m;
+                pm.AddEntity(line);
+            }
+
+            var rows = cOnOrderDetailSummaryReport.RunReport(pm, new cFilters(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31))
+                { InvGroupIds = new List<long> { 1 }, DeptCodes = new List<long> { 10 }, FilterByType = cFilterByType.Department });
+
+            var boots = Assert.Single(rows);
+            Assert.Equal(2m, boots.NumPOs);
         }
 
         [Fact]
