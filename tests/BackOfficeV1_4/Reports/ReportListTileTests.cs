@@ -129,6 +129,27 @@ namespace Tests.BackOfficeV1_4.Reports
         }
 
         [Fact]
+        public void AnOrderPaidToItsSubtotalAndThenItsTaxIsBookedOnce()
+        {
+            PersistenceManager pm = TwoStores();
+            SOHeader order = pm.CreateEntity<SOHeader>();
+            order.Id = 701; order.LocationId = "R1"; order.InvGroupId = 1; order.InvGroupName = "Main Store"; order.SubTotalAdj = 100m; order.Total = 108m;
+            order.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(order);
+            foreach (var (id, day, amount) in new[] { (711L, 2, 100m), (712L, 3, 8m) })
+            {
+                SOPayment payment = pm.CreateEntity<SOPayment>();
+                payment.Id = id; payment.SOId = 701; payment.LocationId = "R1"; payment.PaymentDate = new DateTime(2024, 5, day, 10, 0, 0); payment.Amount = amount;
+                payment.IsVoided = false; payment.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(payment);
+            }
+
+            string preview = ClickTile("ItemizedTaxGroupReport", "Main Store");
+
+            Assert.Contains("Main Store,100.00,8.00,108.00", preview);
+        }
+
+        [Fact]
         public void TheListLayoutShowsTheColumnsPastTheFourteenthOfAnOpenServiceOrder()
         {
             PersistenceManager pm = TwoStores();
