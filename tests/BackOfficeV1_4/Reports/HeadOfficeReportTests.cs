@@ -14,18 +14,18 @@ namespace Tests.BackOfficeV1_4.Reports
 {
     /// <summary>
     /// Report list loaders over two stores (Main Store, workstation R1; Mall Store, R2): the sales
-    /// comparison's last-year figures, the on-order summary, best sellers over all stores and the
-    /// loyalty history.
+    /// comparison's last-year figures, the on-order summary, the sales summary by store, best sellers
+    /// over all stores and the loyalty history.
     /// </summary>
     [Collection("Screens")]
     public class HeadOfficeReportTests : OwnDataFolder
     {
-        private static void Line(PersistenceManager pm, long id, string loc, long store, string name, long num, DateTime when, decimal qty, decimal ext)
+        private static void Line(PersistenceManager pm, long id, string loc, long store, string name, long num, DateTime when, decimal qty, decimal ext, decimal? extAdj = null)
         {
             _viewReceiptsView row = pm.CreateEntity<_viewReceiptsView>();
             row.Id = id; row.CompanyCode = cCompany.CompanyCode; row.LocationId = loc; row.StoreNum = loc; row.InvGroupId = store; row.StoreName = name;
             row.ReceiptNum = num; row.ReceiptType = 0; row.ReceiptDateTime = when; row.ItemNum = 101; row.Sku = "BOOT-T"; row.DepartmentCode = 10;
-            row.Quantity = qty; row.ExtPrice = ext; row.ExtPriceAdj = ext; row.Cost = 10m;
+            row.Quantity = qty; row.ExtPrice = ext; row.ExtPriceAdj = extAdj ?? ext; row.Cost = 10m;
             pm.AddEntity(row);
         }
 
@@ -145,6 +145,27 @@ namespace Tests.BackOfficeV1_4.Reports
 
             var boots = Assert.Single(rows);
             Assert.Equal(2m, boots.NumPOs);
+        }
+
+        [Fact]
+        public void SalesSummaryByStoreAddsEachLinesDiscountedPriceAndEachReceiving()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Line(pm, 1, "R1", 1, "Main Store", 1, new DateTime(2024, 5, 2, 10, 0, 0), 1, 50m, 45m);     // 5 off each line
+            Line(pm, 2, "R1", 1, "Main Store", 2, new DateTime(2024, 5, 3, 10, 0, 0), 1, 50m, 45m);
+            foreach (var (id, qty) in new[] { (1L, 6m), (2L, 4m) })
+            {
+                ReceivingDetail received = pm.CreateEntity<ReceivingDetail>();
+                received.Id = id; received.LocationId = "R1"; received.InvGroupId = 1; received.ItemNum = 101; received.Quantity = qty;
+                received.ReceiveDateTime = new DateTime(2024, 5, (int)id, 9, 0, 0);
+                pm.AddEntity(received);
+            }
+
+            var rows = cSalesSummByStyleReport.RunReportByStore(pm, new cFilters(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } });
+
+            var boot = Assert.Single(rows);
+            Assert.Equal(90m, boot.SalesRev);
+            Assert.Equal(10m, boot.QtyReceived);
         }
 
         [Fact]
