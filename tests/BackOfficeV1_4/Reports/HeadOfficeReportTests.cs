@@ -14,19 +14,20 @@ namespace Tests.BackOfficeV1_4.Reports
 {
     /// <summary>
     /// Report list loaders over two stores (Main Store, workstation R1; Mall Store, R2): the sales
-    /// comparison's last-year figures, the on-order summary, the sales summary by store, best sellers
-    /// over all stores and the loyalty history.
+    /// comparison's last-year figures, the on-order summary, the sales summary by store, the sales
+    /// profit margin, best sellers over all stores and the loyalty history.
     /// </summary>
     [Collection("Screens")]
     public class HeadOfficeReportTests : OwnDataFolder
     {
-        private static void Line(PersistenceManager pm, long id, string loc, long store, string name, long num, DateTime when, decimal qty, decimal ext, decimal? extAdj = null)
+        private static _viewReceiptsView Line(PersistenceManager pm, long id, string loc, long store, string name, long num, DateTime when, decimal qty, decimal ext, decimal? extAdj = null)
         {
             _viewReceiptsView row = pm.CreateEntity<_viewReceiptsView>();
             row.Id = id; row.CompanyCode = cCompany.CompanyCode; row.LocationId = loc; row.StoreNum = loc; row.InvGroupId = store; row.StoreName = name;
             row.ReceiptNum = num; row.ReceiptType = 0; row.ReceiptDateTime = when; row.ItemNum = 101; row.Sku = "BOOT-T"; row.DepartmentCode = 10;
             row.Quantity = qty; row.ExtPrice = ext; row.ExtPriceAdj = extAdj ?? ext; row.Cost = 10m;
             pm.AddEntity(row);
+            return row;
         }
 
         private static cXZdata DailySales(PersistenceManager pm)
@@ -166,6 +167,21 @@ namespace Tests.BackOfficeV1_4.Reports
             var boot = Assert.Single(rows);
             Assert.Equal(90m, boot.SalesRev);
             Assert.Equal(10m, boot.QtyReceived);
+        }
+
+        [Fact]
+        public void SalesProfitMarginKeepsTheFractionOfAnItemSoldByWeight()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Line(pm, 1, "R1", 1, "Main Store", 1, new DateTime(2024, 5, 2, 10, 0, 0), 1.5m, 9m).RecCost = 4m;
+            Line(pm, 2, "R1", 1, "Main Store", 2, new DateTime(2024, 5, 3, 10, 0, 0), 1.5m, 9m).RecCost = 4m;
+
+            var rows = cSalesProfitMarginReport.RunReport(pm, new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } });
+
+            var boot = Assert.Single(rows);
+            Assert.Equal(3m, boot.Quantity);
+            Assert.Equal(12m, boot.TotalCost);
+            Assert.Equal(6m, boot.AvgPrice);
         }
 
         [Fact]
