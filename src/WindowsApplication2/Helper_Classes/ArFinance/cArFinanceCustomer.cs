@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using IdeaBlade.Persistence;
 
@@ -236,7 +237,7 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
             
             string insertString = "Id, CompanyCode, CustomerCode, CustomerFullName, ValueOld, ValueChange, ValueNew";
             //
-            string valueString = string.Format(
+            string valueString = string.Format(CultureInfo.InvariantCulture,
                 "@nextId, {0}, {1}, '{2}', {3}, {4}, {5}",
                 cCompany.CompanyCode,
                 customerCode,
@@ -282,7 +283,7 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
                 "EXEC procNextIdGet @pName = 'ACCOUNTAUDIT', @pOutput = @nextId OUTPUT " +
                 "INSERT INTO AccountAudit (" + insertString + ") VALUES(" + valueString + ") " +
                 // update the credit balance
-                string.Format("UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate(), ", valueNew) +
+                string.Format(CultureInfo.InvariantCulture, "UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate(), ", valueNew) +
                 string.Format("ArLastFinanceDate = '{0}' ", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff")) +
                 string.Format("WHERE CompanyCode = {0} ", cCompany.CompanyCode) +
                 string.Format("AND CustomerCode = {0} ", customerCode) +
@@ -906,7 +907,7 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
                             if(valueNew != onAccountBalance)
                             {
                                 // fix the balance
-                                string update = string.Format(
+                                string update = string.Format(CultureInfo.InvariantCulture,
                                     "UPDATE Customer SET OnAccountBalance = {0}, ModifyDate = GetDate() WHERE CompanyCode = {2} AND CustomerCode = {1}",
                                     valueNew,
                                     customerCode,
