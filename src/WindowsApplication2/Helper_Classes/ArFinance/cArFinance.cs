@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace WindowsApplication2.Helper_Classes.ArFinance
@@ -193,7 +194,7 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
         {
             try
             {
-                string wString = string.Format("UPDATE CompanyInfo SET ArFinanceRate = {0} WHERE CompanyCode = {1}", value, cCompany.CompanyCode);
+                string wString = string.Format(CultureInfo.InvariantCulture, "UPDATE CompanyInfo SET ArFinanceRate = {0} WHERE CompanyCode = {1}", value, cCompany.CompanyCode);
                 var result = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "setArFinanceRate", wString);
             }
             catch (Exception exp)
@@ -396,13 +397,13 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
                     // necessarily Days.
                     Enum.TryParse<eArGracePeriodType>(gracePeriodType, out gracePeriod);
 
-                    // The decimals are formatted with the current culture, as in the single-value
-                    // setters.
+                    // The decimals are formatted culture-invariantly, so a comma decimal separator
+                    // can't split the SET list.
                     string wString = string.Format("UPDATE CompanyInfo SET ArFinancePeriod = {0}, ", (int)financePeriod) +
-                                     string.Format("ArFinanceRate = {0}, ", fRate) +
+                                     string.Format(CultureInfo.InvariantCulture, "ArFinanceRate = {0}, ", fRate) +
                                      string.Format("ArGracePeriod = {0}, ", gPeriod) +
                                      string.Format("ArGracePeriodType = {0}, ", (int)gracePeriod) +
-                                     string.Format("ArMinPaymentPerc = {0} ", minPaymentPerc) +
+                                     string.Format(CultureInfo.InvariantCulture, "ArMinPaymentPerc = {0} ", minPaymentPerc) +
                                      string.Format("WHERE CompanyCode = {0}", cCompany.CompanyCode);
                     var result = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "setArFinance_all", wString);
                 }
