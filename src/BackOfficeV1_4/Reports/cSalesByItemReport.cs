@@ -607,9 +607,9 @@ namespace BackOfficeV1_4.Reports
                 var qDateTime = DateTime.Now;
 
                 //..Get Received Data
-                IEnumerable<Helper_Classes.ReceiptsView> receiptData = null;
-                IEnumerable<Helper_Classes.SalesOrderView> soDetailData = null;
-                IEnumerable<Helper_Classes.ServiceOrderDetailView> serviceDetailsData = null;
+                IEnumerable<Helper_Classes.ReceiptsView> receiptData = Enumerable.Empty<Helper_Classes.ReceiptsView>();
+                IEnumerable<Helper_Classes.SalesOrderView> soDetailData = Enumerable.Empty<Helper_Classes.SalesOrderView>();
+                IEnumerable<Helper_Classes.ServiceOrderDetailView> serviceDetailsData = Enumerable.Empty<Helper_Classes.ServiceOrderDetailView>();
 
                 var filterType = dataFilters.FilterByType;
                 var categoryCodes = dataFilters.CatgCodes;
