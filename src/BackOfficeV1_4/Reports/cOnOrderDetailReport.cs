@@ -328,7 +328,7 @@ namespace BackOfficeV1_4.Reports
             // whichever run wrote it last.
             progressString = "Loading Data";
 
-            IEnumerable<Helper_Classes.PurchasingInvSumm> piList = null;
+            IEnumerable<Helper_Classes.PurchasingInvSumm> piList = Enumerable.Empty<Helper_Classes.PurchasingInvSumm>();
             cDebug.log_Reports($"On Order Detail Report filterType: {fType}");
 
             if (fType == Filters.cFilterByType.Department)
@@ -458,7 +458,7 @@ namespace BackOfficeV1_4.Reports
 
             progressString = "Loading Data";
 
-            IEnumerable<Helper_Classes.PurchasingInvSumm> piList = null;
+            IEnumerable<Helper_Classes.PurchasingInvSumm> piList = Enumerable.Empty<Helper_Classes.PurchasingInvSumm>();
             if (fType == Filters.cFilterByType.Department)
                 piList = Helper_Classes.cViewPurchasing.getList_Dept(invGroupIds, deptCodes, true);
             else if (fType == Filters.cFilterByType.Category)
