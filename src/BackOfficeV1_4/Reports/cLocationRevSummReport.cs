@@ -203,18 +203,21 @@ namespace BackOfficeV1_4.Reports
             var ReceiptHeaders = cReceiptHeader.getList(pPersMgr, startDate, endDate, LocationIDs);
             // Details are read from the cache and kept only when they belong to the headers
             // fetched above; tenders are queried for the same locations and date range.
+            var ReceiptHeaderSet = new HashSet<ReceiptHeader>(ReceiptHeaders);
             var ReceiptDetails = pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly)
-                .Where(d => ReceiptHeaders.Contains(d.ReceiptHeader)).ToList();
+                .Where(d => ReceiptHeaderSet.Contains(d.ReceiptHeader)).ToList();
             var ReceiptTenders = Helper_Classes.cReceiptTender.getList(pPersMgr, LocationIDs, startDate, endDate);
             var SOHeaders    = cSoHeader.getList(pPersMgr, LocationIDs, startDate, endDate);
+            var SOHeaderSet  = new HashSet<SOHeader>(SOHeaders);
             var SODetails    = pPersMgr.GetEntities<SODetail>(QueryStrategy.CacheOnly)
-                .Where(d => SOHeaders.Contains(d.SOHeader)).ToList();
+                .Where(d => SOHeaderSet.Contains(d.SOHeader)).ToList();
             // Sales order payments and service tenders here are filtered by date and by the
             // locations of the chosen groups.
             var SOPayments    = Helper_Classes.cSoPayment.getList(pPersMgr, LocationIDs, startDate, endDate);
             var ServHeaders  = Helper_Classes.cServiceHeader.getList(pPersMgr, LocationIDs, startDate, endDate);
+            var ServHeaderSet = new HashSet<ServiceHeader>(ServHeaders);
             var ServDetails  = pPersMgr.GetEntities<ServiceDetail>(QueryStrategy.CacheOnly)
-                .Where(d => ServHeaders.Contains(d.ServiceHeader)).ToList();
+                .Where(d => ServHeaderSet.Contains(d.ServiceHeader)).ToList();
             var ServiceTenders = Helper_Classes.cServiceTender.getList(pPersMgr, LocationIDs, startDate, endDate);
 
             foreach (Model.ReceiptHeader rHeader in ReceiptHeaders)

@@ -871,8 +871,9 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 				// and only entries for items on confirmed rows are saved.
 				var result = cPersMgr.SaveChanges_base(inventory, false);
 				var history = new EntityList<Entity>();
+				var confirmedItems = new HashSet<long>(_priceImportDeltas.Where(d => d.ConfirmChange).Select(d => d.Id));
 				foreach(var change in _changes) {
-					if(!_priceImportDeltas.Any(d => d.ConfirmChange && d.Id == change.ItemNum))
+					if(!confirmedItems.Contains(change.ItemNum))
 						continue;
 					var hist = InvChangeHistory.Create(Form1.mPersMgr, cCompany.CompanyCode,
 						cEmployee.currentUser.EmployeeId, change.ItemNum, change.FieldName, change.FieldValue_Old.ToString(),
