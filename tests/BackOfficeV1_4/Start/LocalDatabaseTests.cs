@@ -121,6 +121,10 @@ namespace Tests.BackOfficeV1_4.Start
             {
                 settings.GetProperty("CurrentStoreNum").SetValue(companySettings, oldStoreNum);
                 cCompany.currentWkst = oldWkst;
+                // The start saves the view scripts; under Mono that save writes them blank into the
+                // user's settings, where the next run would read them. Reset writes their defaults.
+                var storedProc = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.StoredProc");
+                ((System.Configuration.ApplicationSettingsBase)storedProc.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null)).Reset();
             }
         }
     }
