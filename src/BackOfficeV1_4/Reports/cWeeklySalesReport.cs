@@ -75,10 +75,10 @@ namespace BackOfficeV1_4.Reports
                 // key = <InvGroupId, week#>
                 for (DateTime date=StartDate; date <= EndDate; date = date.AddDays(1))
                 {
-                    // The key is day plus month, not a week number, so different dates can share a
-                    // key: Jan 2 and Feb 1 both give 3. Only the first date that reaches a key
-                    // gets a row, and later dates with the same sum add into that row.
-                    int weekNum = date.Date.Day + date.Date.Month;
+                    // The key is month and day, not a week number, so each calendar day of a year
+                    // gets its own key. Only the first date that reaches a key gets a row, and
+                    // later dates with the same key add into that row.
+                    int weekNum = date.Date.Month * 100 + date.Date.Day;
 
                     Tuple<long, int> key = new Tuple<long, int>(InvGroupId, weekNum);
                     if (!weeklySalesDic.ContainsKey(key))
@@ -125,10 +125,10 @@ namespace BackOfficeV1_4.Reports
                 long InvGroupId = row.InvGroupId ?? 0;
                 DateTime ReceiptDateTime = row.ReceiptDateTime.Value.Date.ToDateTime();
                 string ReceiptIdentifier = string.Format("{0}-{1}", row.LocationId, row.ReceiptNum);
-                // This must use the same day+month formula as the keys above. Otherwise the
+                // This must use the same month-and-day formula as the keys above. Otherwise the
                 // dictionary indexer throws KeyNotFoundException for a group or date that has no
                 // key.
-                int weekNum = ReceiptDateTime.Day + ReceiptDateTime.Month;
+                int weekNum = ReceiptDateTime.Month * 100 + ReceiptDateTime.Day;
 
                 Tuple<long, int> key = new Tuple<long, int>(InvGroupId, weekNum);
 
@@ -148,8 +148,7 @@ namespace BackOfficeV1_4.Reports
                     {
                         case "Cash": weeklySales.cash += row.Amount.ToDecimal(); break;
                         case "Credit Card":
-                            // A named offline brand adds to its own brand column, and later to
-                            // credit as well.
+                            // A named offline brand adds to its own brand column only.
                             switch (row.OfflineCardType)
                             {
                                 case "Visa": weeklySales.visa += row.Amount.ToDecimal(); break;
@@ -157,15 +156,17 @@ namespace BackOfficeV1_4.Reports
                                 case "MasterCard": weeklySales.master += row.Amount.ToDecimal(); break;
                                 case "Discover": weeklySales.disc += row.Amount.ToDecimal(); break;
                             }
-                            // One lookup per credit-card row. The first charge's card type adds
-                            // the amount to a brand column again, so a row can land in two brand
-                            // columns plus credit.
+                            // One lookup per credit-card row. The first charge's card type picks a
+                            // brand column only when the offline card type named none, and an
+                            // unmatched row adds to credit.
+                            bool branded = test1.Contains(row.OfflineCardType);
                             var charge = cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
-                            if (charge.Count() > 0)
+                            if (!branded && charge.Count() > 0)
                             {
                                 ReceiptCharge dc = charge.First();
                                 if (dc.CardType != null)
                                 {
+                                    branded = true;
                                     switch (dc.CardType)
                                     {
                                         case "VISA": weeklySales.visa += row.Amount.ToDecimal(); break;
@@ -175,11 +176,12 @@ namespace BackOfficeV1_4.Reports
                                         case "DISC": weeklySales.disc += row.Amount.ToDecimal(); break;
                                         case "DCVR": weeklySales.disc += row.Amount.ToDecimal(); break;
                                         default:
+                                            branded = false;
                                             break;
                                     }
                                 }
                             }
-                            weeklySales.credit += row.Amount.ToDecimal();
+                            if (!branded) weeklySales.credit += row.Amount.ToDecimal();
                             break;
                         case "Check": weeklySales.check += row.Amount.ToDecimal(); break;
                         case "Gift Card": weeklySales.giftcard += row.Amount.ToDecimal(); break;
@@ -201,19 +203,20 @@ namespace BackOfficeV1_4.Reports
             {
                 long InvGroupId = row.InvGroupId ?? 0;
                 DateTime ReceiptDateTime = row.ReceiptDateTime.Value.Date.ToDateTime();
-                int weekNum = ReceiptDateTime.Day + ReceiptDateTime.Month;
+                int weekNum = ReceiptDateTime.Month * 100 + ReceiptDateTime.Day;
 
                 Tuple<long, int> key = new Tuple<long, int>(InvGroupId, weekNum);
-                // Prior-year dates reach the current-year rows through the same day+month key.
-                // They throw when that sum was never produced in the current range.
-                cWeeklySalesData weeklySales = weeklySalesDic[key];
+                // Prior-year dates reach the current-year rows through the same month-and-day key.
+                // They are skipped when that key was never produced in the current range.
+                cWeeklySalesData weeklySales;
+                weeklySalesDic.TryGetValue(key, out weeklySales);
                 if (weeklySales != null)
                 {
                     string ReceiptIdentifier = string.Format("{0}-{1}", row.LocationId, row.ReceiptNum);
 
-                    // Rows are dropped unless they fall in the year before the end date's year.
-                    // For a range that crosses New Year, only part of the prior-year rows count.
-                    if (row.ReceiptDateTime.GetValueOrDefault().Year == yearlessOne)
+                    // Rows are dropped unless they fall between the year before the start date's
+                    // year and the year before the end date's year.
+                    if (row.ReceiptDateTime.GetValueOrDefault().Year >= StartDate.Year - 1 && row.ReceiptDateTime.GetValueOrDefault().Year <= yearlessOne)
                     {
                         if (!validReceipt.Contains(ReceiptIdentifier))
                         {
@@ -231,17 +234,19 @@ namespace BackOfficeV1_4.Reports
                                     case "Amex": weeklySales.amex_ly += row.Amount.ToDecimal(); break;
                                     case "MasterCard": weeklySales.master_ly += row.Amount.ToDecimal(); break;
                                     case "Discover": weeklySales.disc_ly += row.Amount.ToDecimal(); break;
-                                    // Unlike the current-year pass, an unnamed offline brand adds
-                                    // to credit_ly here, and a named brand does not add to
-                                    // credit_ly.
-                                    default: weeklySales.credit_ly += row.Amount.ToDecimal(); break;
+                                    // As in the current-year pass, the charge's card type is used
+                                    // only when the offline card type named no brand, and an
+                                    // unmatched row adds to credit_ly.
+                                    default: break;
                                 }
+                                bool branded = test1.Contains(row.OfflineCardType);
                                 var charge = cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
-                                if (charge.Count() > 0)
+                                if (!branded && charge.Count() > 0)
                                 {
                                     ReceiptCharge dc = charge.First();
                                     if (dc.CardType != null)
                                     {
+                                        branded = true;
                                         switch (dc.CardType)
                                         {
                                             case "VISA": weeklySales.visa_ly += row.Amount.ToDecimal(); break;
@@ -250,10 +255,11 @@ namespace BackOfficeV1_4.Reports
                                             case "M/C": weeklySales.master_ly += row.Amount.ToDecimal(); break;
                                             case "DISC": weeklySales.disc_ly += row.Amount.ToDecimal(); break;
                                             case "DCVR": weeklySales.disc_ly += row.Amount.ToDecimal(); break;
-                                            default: weeklySales.credit_ly += row.Amount.ToDecimal(); break;
+                                            default: branded = false; break;
                                         }
                                     }
                                 }
+                                if (!branded) weeklySales.credit_ly += row.Amount.ToDecimal();
                                 break;
                             case "Check": weeklySales.check_ly += row.Amount.ToDecimal(); break;
                             case "Gift Card": weeklySales.giftcard_ly += row.Amount.ToDecimal(); break;
@@ -330,13 +336,11 @@ namespace BackOfficeV1_4.Reports
             int todayYear = todayDate.Year;
 
             System.Collections.Generic.IEnumerable<BackOfficeV1_4.Helper_Classes.DailySalesView> receiptData;
-            receiptData = cviewDailySalesView.getList(dataFilters.InvGroupIds, StartDate, EndDate);
+            receiptData = cviewDailySalesView.getList(dataFilters.InvGroupIds, StartDate, EndDate)
+                .Concat(cviewDailySalesView.getList(dataFilters.InvGroupIds, StartDate.AddYears(-1), EndDate.AddYears(-1))).ToList();
 
             count = 0;
             countTotal = receiptData.Count();
-
-            int year = EndDate.Year;
-            int yearlessOne = EndDate.Year - 1;
 
             DateTime now = DateTime.Now;
             #region Get receipt Data
@@ -351,15 +355,15 @@ namespace BackOfficeV1_4.Reports
                 todayYear = ReceiptDateTime.Year;
                 todayYear = row.ReceiptDateTime.Year;
 
-                // A receipt whose date is outside the range throws here, because only the outer
-                // key is never checked.
-                if (weeklySalesDic[ReceiptDateTime].ContainsKey(InvGroupId))
+                // A receipt is current-year when its date is in the filter range. A prior-year
+                // receipt goes to the row dated one year later, if there is one.
+                bool isCurrentYear = ReceiptDateTime >= StartDate.Date;
+                DateTime rowDate = isCurrentYear ? ReceiptDateTime : ReceiptDateTime.AddYears(1);
+                if (weeklySalesDic.ContainsKey(rowDate) && weeklySalesDic[rowDate].ContainsKey(InvGroupId))
                 {
-                    cWeeklySalesData weeklySales = weeklySalesDic[ReceiptDateTime][InvGroupId];
+                    cWeeklySalesData weeklySales = weeklySalesDic[rowDate][InvGroupId];
 
-                    // A receipt is current-year or prior-year by the year of its row's date, which
-                    // comes from the filter range. Rows from any other year are ignored.
-                    if (weeklySales.date.Year == year)
+                    if (isCurrentYear)
                     {
                         // Each row counts as one sale with its own tax, with no de-duplication per
                         // receipt.
@@ -375,24 +379,23 @@ namespace BackOfficeV1_4.Reports
                             else if (row.OfflineCardType == "Amex") weeklySales.amex += row.Amount.ToDecimal();
                             else if (row.OfflineCardType == "MasterCard") weeklySales.master += row.Amount.ToDecimal();
                             else if (row.OfflineCardType == "Discover") weeklySales.disc += row.Amount.ToDecimal();
-                            else weeklySales.credit += row.Amount.ToDecimal();
+                            // Without a named offline brand, the CardType picks the brand column,
+                            // and an unmatched or null CardType adds to credit.
+                            else switch (row.CardType)
+                            {
+                                case "VISA": weeklySales.visa += row.Amount.ToDecimal(); break;
+                                case "AMEX": weeklySales.amex += row.Amount.ToDecimal(); break;
+                                case "MC": weeklySales.master += row.Amount.ToDecimal(); break;
+                                case "M/C": weeklySales.master += row.Amount.ToDecimal(); break;
+                                case "DISC": weeklySales.disc += row.Amount.ToDecimal(); break;
+                                case "DCVR": weeklySales.disc += row.Amount.ToDecimal(); break;
+                                default: weeklySales.credit += row.Amount.ToDecimal(); break;
+                            }
                         }
                         else if (row.TenderType == "Check") weeklySales.check += row.Amount.ToDecimal();
                         else if (row.TenderType == "Gift Card") weeklySales.giftcard += row.Amount.ToDecimal();
-                        // Every row runs through this switch, including cash and check rows. An
-                        // unmatched or null CardType adds the amount to credit a second time.
-                        switch (row.CardType)
-                        {
-                            case "VISA": weeklySales.visa += row.Amount.ToDecimal(); break;
-                            case "AMEX": weeklySales.amex += row.Amount.ToDecimal(); break;
-                            case "MC": weeklySales.master += row.Amount.ToDecimal(); break;
-                            case "M/C": weeklySales.master += row.Amount.ToDecimal(); break;
-                            case "DISC": weeklySales.disc += row.Amount.ToDecimal(); break;
-                            case "DCVR": weeklySales.disc += row.Amount.ToDecimal(); break;
-                            default: weeklySales.credit += row.Amount.ToDecimal(); break;
-                        }
                     }
-                    else if (weeklySales.date.Year == yearlessOne)
+                    else
                     {
                         weeklySales.salesCount_ly += 1;
                         weeklySales.taxes_ly += row.Tax.ToDecimal();
@@ -406,20 +409,19 @@ namespace BackOfficeV1_4.Reports
                             else if (row.OfflineCardType == "Amex") weeklySales.amex_ly += row.Amount.ToDecimal();
                             else if (row.OfflineCardType == "MasterCard") weeklySales.master_ly += row.Amount.ToDecimal();
                             else if (row.OfflineCardType == "Discover") weeklySales.disc_ly += row.Amount.ToDecimal();
-                            else weeklySales.credit_ly += row.Amount.ToDecimal();
+                            else switch (row.CardType)
+                            {
+                                case "VISA": weeklySales.visa_ly += row.Amount.ToDecimal(); break;
+                                case "AMEX": weeklySales.amex_ly += row.Amount.ToDecimal(); break;
+                                case "MC": weeklySales.master_ly += row.Amount.ToDecimal(); break;
+                                case "M/C": weeklySales.master_ly += row.Amount.ToDecimal(); break;
+                                case "DISC": weeklySales.disc_ly += row.Amount.ToDecimal(); break;
+                                case "DCVR": weeklySales.disc_ly += row.Amount.ToDecimal(); break;
+                                default: weeklySales.credit_ly += row.Amount.ToDecimal(); break;
+                            }
                         }
                         else if (row.TenderType == "Check") weeklySales.check_ly += row.Amount.ToDecimal();
                         else if (row.TenderType == "Gift Card") weeklySales.giftcard_ly += row.Amount.ToDecimal();
-                        switch (row.CardType)
-                        {
-                            case "VISA": weeklySales.visa_ly += row.Amount.ToDecimal(); break;
-                            case "AMEX": weeklySales.amex_ly += row.Amount.ToDecimal(); break;
-                            case "MC": weeklySales.master_ly += row.Amount.ToDecimal(); break;
-                            case "M/C": weeklySales.master_ly += row.Amount.ToDecimal(); break;
-                            case "DISC": weeklySales.disc_ly += row.Amount.ToDecimal(); break;
-                            case "DCVR": weeklySales.disc_ly += row.Amount.ToDecimal(); break;
-                            default: weeklySales.credit_ly += row.Amount.ToDecimal(); break;
-                        }
                     }
                 }
 
