@@ -173,6 +173,7 @@ namespace BackOfficeV1_4.Reports
             }
 
             newCount++;// 3
+            mReturn = hashTable.Values.ToList();
             SetAverages();
             // Setting both counters to 1 makes the progress read 100 once the report is done.
             newCountTotal = 1;
@@ -248,6 +249,7 @@ namespace BackOfficeV1_4.Reports
             }
 
 
+            mReturn = hashTable.Values.ToList();
             SetAverages();
             newCountTotal = 1;
             newCount = 1;
@@ -258,8 +260,8 @@ namespace BackOfficeV1_4.Reports
         #region Calculation Methods
 
         /// <summary>
-        /// Works on the static list mReturn rather than on the dictionary rows built by the run
-        /// methods. Rows with zero quantity are skipped and keep their existing averages and
+        /// Works on the static list mReturn, which the run methods fill with their dictionary
+        /// rows. Rows with zero quantity are skipped and keep their existing averages and
         /// margins.
         /// </summary>
         private static void SetAverages()
