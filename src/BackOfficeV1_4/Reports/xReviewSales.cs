@@ -94,10 +94,13 @@ namespace BackOfficeV1_4.Reports
         {
             DateTime timerStart = DateTime.Now; //time the entire method.
             cProgressBox.Show();
-            // The passed receiptTypes are replaced here, so the result depends only on the check
+            // Passed receiptTypes are used as given. Otherwise they are taken from the check
             // boxes. The checks are tested in this order and the first checked one wins, so only
             // one kind loads even when several boxes are ticked.
-            if (this.checkViewCancelledOrders.Checked)
+            if (receiptTypes != null && receiptTypes.Length > 0)
+            {
+            }
+            else if (this.checkViewCancelledOrders.Checked)
             {
                 receiptTypes = new long[1] { 2 };
             }
@@ -300,13 +303,22 @@ namespace BackOfficeV1_4.Reports
             }
         }
 
+        private ReceiptHeader GetFocusedHeader()
+        {
+            if (TestSettings.Default.UseAltReviewSales && Form1.useLocalDB)
+            {
+                var v = (ReceiptsView)this.mReceiptHeaderGV.GetRow(this.mReceiptHeaderGV.FocusedRowHandle);
+                return cReceiptHeader.getHeader(v.InvGroupId, v.ReceiptNum);
+            }
+            return this.mReceiptHeader[this.mReceiptHeaderGV.GetDataSourceRowIndex(this.mReceiptHeaderGV.FocusedRowHandle)];
+        }
+
         private void buttonReprintReceipt_Click(object sender, EventArgs e)
         {
             try
             {
-                // The row is mapped through GetDataSourceRowIndex for the same reason as in
-                // buttonPreview_Click.
-                ReceiptHeader headerBindings = this.mReceiptHeader[this.mReceiptHeaderGV.GetDataSourceRowIndex(this.mReceiptHeaderGV.FocusedRowHandle)];
+                // The row is mapped the same way as in buttonPreview_Click.
+                ReceiptHeader headerBindings = this.GetFocusedHeader();
                 cReprint printOut = new cReprint();
                 cReceipt.PreviewReceipt(headerBindings);
             }
@@ -320,7 +332,7 @@ namespace BackOfficeV1_4.Reports
         {
             try
             {
-                ReceiptHeader headerBindings = this.mReceiptHeader[this.mReceiptHeaderGV.GetDataSourceRowIndex(this.mReceiptHeaderGV.FocusedRowHandle)];
+                ReceiptHeader headerBindings = this.GetFocusedHeader();
                 cReprint printOut = new cReprint();
                 cReceipt.EmailReceipt(headerBindings);
             }
