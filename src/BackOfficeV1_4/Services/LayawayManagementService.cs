@@ -1032,7 +1032,7 @@ namespace BackOfficeV1_4.Services {
         public static string BuildUpdateLayawayPayment(LayawayPayment layawayPayment) {
             try {
                 var sql = new StringBuilder();
-                sql.Append("UPDATE LayawayPayments SET ");
+                sql.Append("UPDATE LayawayPayment SET ");
                 // A null Notes interpolates as nothing, so the column is set to an empty string.
                 sql.Append("Notes='" + layawayPayment.Notes?.Replace("'", "''") + "', ");
                 // A missing LastUpdate is written as the current time.
