@@ -81,7 +81,7 @@ GROUP BY dbo.ReceivingHeader.LocationId, dbo.ReceivingHeader.ReceivingNum, dbo.R
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("IF NOT EXISTS(SELECT * FROM sys.indexes WHERE name = \'[indexReceiptDetail]\' AND obj" +
+        [global::System.Configuration.DefaultSettingValueAttribute("IF NOT EXISTS(SELECT * FROM sys.indexes WHERE name = \'indexReceiptDetail\' AND obj" +
             "ect_id = OBJECT_ID(\'dbo.ReceiptDetail\'))\r\nBEGIN\r\n\tCREATE NONCLUSTERED INDEX [indexRece" +
             "iptDetail]\r\n\tON [dbo].[ReceiptDetail] ([LocationId],[ReceiptNum])\r\n\tINCLUDE ([Barcode],[" +
             "Description],[Quantity],[Cost],[Price],[OrigPrice],[ExtPrice],[ItemNum],[DiscPerc],[" +
