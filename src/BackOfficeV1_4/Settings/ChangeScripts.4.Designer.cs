@@ -132,7 +132,8 @@ CREATE TABLE [dbo].[AppSettings](
 (
 	[Setting_Id] ASC
 )WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]
-) ON [PRIMARY] TEXTIMAGE_ON [PRIMARY]")]
+) ON [PRIMARY] TEXTIMAGE_ON [PRIMARY]
+COMMIT")]
         public string db2020_02_10_AppSettings {
             get {
                 return ((string)(this["db2020_02_10_AppSettings"]));
@@ -441,7 +442,7 @@ ALTER TABLE dbo.InvGroup SET (LOCK_ESCALATION = TABLE)")]
             "FF\r\nSET CONCAT_NULL_YIELDS_NULL ON\r\nSET ANSI_NULLS ON\r\nSET ANSI_PADDING ON\r\nS" +
             "ET ANSI_WARNINGS ON\r\nCOMMIT\r\nBEGIN TRANSACTION\r\n\r\nALTER TABLE dbo.ReceiptHeader ADD" +
             "\r\n\tDigitalSignature nvarchar(max) NULL,\r\n\tDeviceId nvarchar(100) NULL,\r\n\tNewRece" +
-            "iptNum nvarchar(200) NULL,\r\n\r\nCOMMIT")]
+            "iptNum nvarchar(200) NULL\r\n\r\nCOMMIT")]
         public string db2020_01_13_ReceiptHeader_1 {
             get {
                 return ((string)(this["db2020_01_13_ReceiptHeader_1"]));
