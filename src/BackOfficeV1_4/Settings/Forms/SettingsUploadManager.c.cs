@@ -506,6 +506,7 @@ namespace BackOfficeV1_4.Settings.Forms {
                     // This replaces the empty list from two lines up, so a null result leaves
                     // Promotions null rather than empty.
                     promotionModel.Promotions = promotions;
+                    promotionSettings = promotionModel;
                     break;
 
                 #endregion
@@ -514,6 +515,7 @@ namespace BackOfficeV1_4.Settings.Forms {
                 case nameof(SettingFiles.QBSettings):
                     var qbModel = new Models.QBSettings();
                     qbModel.FileName = BackOfficeV1_4.Settings.QBSettings.Default.FileName;
+                    qbSettings = qbModel;
                     break;
 
                 #endregion
@@ -557,6 +559,9 @@ namespace BackOfficeV1_4.Settings.Forms {
 
                     if (WebOrder.A2CartSettings.Default.ShippingMethods != null) {
                         _a2cSettings.ShippingMethods = new List<string>();
+                        foreach (string method in WebOrder.A2CartSettings.Default.ShippingMethods) {
+                            _a2cSettings.ShippingMethods.Add(method);
+                        }
                     }
                     break;
                 #endregion
@@ -619,6 +624,7 @@ namespace BackOfficeV1_4.Settings.Forms {
                     webOrderModel.API_Key = WebOrder.WebOrderSettings.Default.API_Key;
                     webOrderModel.Store_Key = WebOrder.WebOrderSettings.Default.Store_Key;
                     webOrderModel.WebApiName = WebOrder.WebOrderSettings.Default.WebApiName;
+                    webOrderSettings = webOrderModel;
 
                     break;
 
@@ -996,6 +1002,7 @@ namespace BackOfficeV1_4.Settings.Forms {
                     promotionModel.Promotions = new List<PromotionalItem>();
                     var promotions = JsonConvert.DeserializeObject<List<PromotionalItem>>(PromotionSettings.Default.promotions);
                     promotionModel.Promotions = promotions;
+                    promotionSettings = promotionModel;
                     break;
 
                 #endregion
@@ -1006,6 +1013,7 @@ namespace BackOfficeV1_4.Settings.Forms {
                     // Settings.QBSettings here and BackOfficeV1_4.Settings.QBSettings in the first
                     // handler must resolve to the same class for the two tabs to agree.
                     qbModel.FileName = Settings.QBSettings.Default.FileName;
+                    qbSettings = qbModel;
                     break;
 
                 #endregion
@@ -1042,6 +1050,9 @@ namespace BackOfficeV1_4.Settings.Forms {
 
                     if (WebOrder.A2CartSettings.Default.ShippingMethods != null) {
                         _a2cSettings.ShippingMethods = new List<string>();
+                        foreach (string method in WebOrder.A2CartSettings.Default.ShippingMethods) {
+                            _a2cSettings.ShippingMethods.Add(method);
+                        }
                     }
                     break;
                 #endregion
@@ -1103,6 +1114,7 @@ namespace BackOfficeV1_4.Settings.Forms {
                     webOrderModel.API_Key = WebOrder.WebOrderSettings.Default.API_Key;
                     webOrderModel.Store_Key = WebOrder.WebOrderSettings.Default.Store_Key;
                     webOrderModel.WebApiName = WebOrder.WebOrderSettings.Default.WebApiName;
+                    webOrderSettings = webOrderModel;
 
                     break;
 
