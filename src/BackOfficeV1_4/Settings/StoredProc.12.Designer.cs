@@ -365,7 +365,7 @@ BEGIN
 			SELECT SC.Name
 			FROM Sys.Index_Columns IC
 				JOIN Sys.Columns SC ON IC.Object_ID = SC.Object_ID AND IC.Column_ID = SC.Column_ID
-			WHERE IC.Object_ID = @IxTableID AND Index_ID = @IxID
+			WHERE IC.Object_ID = @IxTableID AND Index_ID = @IxID AND IC.is_included_column = 0
 			ORDER BY IC.Index_Column_ID
 
 		DECLARE @IxColumn SYSNAME
@@ -389,6 +389,13 @@ BEGIN
 		DEALLOCATE cIxColumn
 
 		SET @IXSQL = @IXSQL + ')'
+		DECLARE @IxInclude NVARCHAR(4000) SET @IxInclude = NULL
+		SELECT @IxInclude = ISNULL(@IxInclude + ', ', '') + SC.Name
+			FROM Sys.Index_Columns IC
+				JOIN Sys.Columns SC ON IC.Object_ID = SC.Object_ID AND IC.Column_ID = SC.Column_ID
+			WHERE IC.Object_ID = @IxTableID AND IC.Index_ID = @IxID AND IC.is_included_column = 1
+			ORDER BY IC.Index_Column_ID
+		IF @IxInclude IS NOT NULL SET @IXSQL = @IXSQL + ' INCLUDE (' + @IxInclude + ')'
 		-- Print out the CREATE statement for the index
 		IF @IXSQL != '' BEGIN SELECT @output = @output + ' ' + @IXSQL END
 
