@@ -27,7 +27,7 @@ INNER JOIN dbo.SOHeader sh ON sd.SOId = sh.Id ON inv.ItemNum = sd.ItemNum
 INNER JOIN dbo.InvGroup ig ON sh.InvGroupId = ig.InvGroupId 
 INNER JOIN dbo.Vendor vn ON inv.VendorCode = vn.VendorCode 
 INNER JOIN dbo.CompanyAddress ca ON sh.LocationId = ca.LocationId 
-INNER JOIN dbo.Employee emp ON sh.EmployeeId = emp.EmployeeId AND sh.CashierId = emp.EmployeeId 
+INNER JOIN dbo.Employee emp ON sh.EmployeeId = emp.EmployeeId AND sh.EmployeeId = emp.EmployeeId 
 INNER JOIN dbo.Customer cu ON sh.CustomerCode = cu.CustomerCode 
 INNER JOIN dbo.Addresses ad ON cu.AddressId = ad.AddressId 
 LEFT OUTER JOIN dbo.Categories ct ON inv.CategoryCode = ct.CategoryCode 
