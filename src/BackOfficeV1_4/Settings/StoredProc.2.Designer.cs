@@ -97,8 +97,8 @@ namespace BackOfficeV1_4.Settings {
             "                     dbo.ReceiptStaff.ReceiptNum = dbo.ReceiptHeader.ReceiptNum LE" +
             "FT OUTER JOIN\r\n                         dbo.Customer ON dbo.ReceiptHeader.Customer" +
             "Code = dbo.Customer.CustomerCode\r\nWHERE        (dbo.ReceiptHeader.ReceiptType < 2) AN" +
-            "D (dbo.ReceiptDetail.isARPayment = 0) OR\r\n                         (dbo.ReceiptDetail" +
-            ".isARPayment IS NULL)\r\nGROUP BY dbo.ReceiptHeader.ReceiptNum, dbo.ReceiptHeader.Cus" +
+            "D ((dbo.ReceiptDetail.isARPayment = 0) OR\r\n                         (dbo.ReceiptDetail" +
+            ".isARPayment IS NULL))\r\nGROUP BY dbo.ReceiptHeader.ReceiptNum, dbo.ReceiptHeader.Cus" +
             "tomerCode, dbo.ReceiptHeader.ReceiptDateTime, dbo.InvGroup.RegionName, dbo.ReceiptH" +
             "eader.LocationId, dbo.Employee.UserName, dbo.Employee.FirstName, " +
             "\r\n                         dbo.Employee.LastName, dbo.CompanyAddress.StoreNum, dbo" +
