@@ -252,8 +252,8 @@ namespace BackOfficeV1_4.Settings {
             "aff.LocationId = dbo.ReceiptHeader.LocationId AND \r\n                         dbo.ReceiptS" +
             "taff.ReceiptNum = dbo.ReceiptHeader.ReceiptNum LEFT OUTER JOIN\r\n                         d" +
             "bo.Customer ON dbo.ReceiptHeader.CustomerCode = dbo.Customer.CustomerCode\r\nWHERE        " +
-            "(dbo.ReceiptHeader.ReceiptType < 2) AND (dbo.ReceiptDetail.isARPayment = 0) OR\r\n         " +
-            "                (dbo.ReceiptDetail.isARPayment IS NULL)\r\nGROUP BY dbo.ReceiptHeader.Rec" +
+            "(dbo.ReceiptHeader.ReceiptType < 2) AND ((dbo.ReceiptDetail.isARPayment = 0) OR\r\n         " +
+            "                (dbo.ReceiptDetail.isARPayment IS NULL))\r\nGROUP BY dbo.ReceiptHeader.Rec" +
             "eiptNum, dbo.ReceiptHeader.CustomerCode, dbo.ReceiptHeader.ReceiptDateTime, dbo.InvGroup" +
             ".RegionName, dbo.ReceiptHeader.LocationId, dbo.Employee.UserName, dbo.Employee.FirstNam" +
             "e, \r\n                         dbo.Employee.LastName, dbo.CompanyAddress.StoreNum, dbo.InvG" +
