@@ -92,7 +92,7 @@ AS
 SELECT        SUM(dbo.ReceivingDetail.Quantity) AS Quantity, SUM(dbo.ReceivingDetail.ExtCost) AS ExtCost, CONVERT(DATE, dbo.ReceivingHeader.ReceiveDateTime) AS ReceiveDateTime, dbo.ReceivingDetail.ItemNum, 
                          dbo.Inventory.CategoryCode, dbo.Inventory.VendorCode, dbo.Inventory.CompanyCode, dbo.Inventory.DepartmentCode
 FROM            dbo.ReceivingDetail INNER JOIN
-                         dbo.ReceivingHeader ON dbo.ReceivingDetail.Id = dbo.ReceivingHeader.Id INNER JOIN
+                         dbo.ReceivingHeader ON dbo.ReceivingHeader.LocationId = dbo.ReceivingDetail.LocationId AND dbo.ReceivingHeader.ReceivingNum = dbo.ReceivingDetail.ReceivingNum INNER JOIN
                          dbo.Inventory ON dbo.ReceivingDetail.ItemNum = dbo.Inventory.ItemNum
 GROUP BY CONVERT(DATE, dbo.ReceivingHeader.ReceiveDateTime), dbo.ReceivingDetail.ItemNum, dbo.Inventory.CategoryCode, dbo.Inventory.VendorCode, dbo.Inventory.CompanyCode, dbo.Inventory.DepartmentCode
 ")]
