@@ -169,7 +169,7 @@ namespace BackOfficeV1_4.Settings {
             "GroupId INNER JOIN\r\n                         dbo.Vendor ON dbo.Inventory.VendorCode = dbo." +
             "Vendor.VendorCode INNER JOIN\r\n                         dbo.CompanyAddress ON dbo.SOHeader.L" +
             "ocationId = dbo.CompanyAddress.LocationId INNER JOIN\r\n                         dbo.Employee O" +
-            "N dbo.SOHeader.EmployeeId = dbo.Employee.EmployeeId AND dbo.SOHeader.CashierId = dbo.Employee.Employee" +
+            "N dbo.SOHeader.EmployeeId = dbo.Employee.Employee" +
             "Id INNER JOIN\r\n                         dbo.Customer ON dbo.SOHeader.CustomerCode = dbo.Cust" +
             "omer.CustomerCode INNER JOIN\r\n                         dbo.Addresses ON dbo.Customer.Address" +
             "Id = dbo.Addresses.AddressId LEFT OUTER JOIN\r\n                         dbo.Categories ON dbo." +
@@ -225,10 +225,10 @@ namespace BackOfficeV1_4.Settings {
             "\r\n                         dbo.viewInvFilters.SubCategory, dbo.viewInvFilters.SubCategoryId, db" +
             "o.viewInvFilters.VendorCode, dbo.viewInvFilters.Vendor, dbo.ServiceHeader.ModifyDate, dbo.Se" +
             "rviceHeader.StartDate, dbo.ServiceHeader.CompleteDate, \r\n                         dbo.ServiceH" +
-            "eader.isComplete, SUM(dbo.ServiceHeader.SubTotalEstimate) AS SubTotalEstimate, SUM(dbo.Service" +
-            "Header.SubTotalActual) AS SubTotalActual, SUM(dbo.ServiceHeader.TaxEstimate) AS TaxEstimate, " +
-            "\r\n                         SUM(dbo.ServiceHeader.TaxActual) AS TaxActual, SUM(dbo.ServiceHe" +
-            "ader.TotalEstimate) AS TotalEstimate, SUM(dbo.ServiceHeader.TotalActual) AS TotalActual, dbo." +
+            "eader.isComplete, MAX(dbo.ServiceHeader.SubTotalEstimate) AS SubTotalEstimate, MAX(dbo.Service" +
+            "Header.SubTotalActual) AS SubTotalActual, MAX(dbo.ServiceHeader.TaxEstimate) AS TaxEstimate, " +
+            "\r\n                         MAX(dbo.ServiceHeader.TaxActual) AS TaxActual, MAX(dbo.ServiceHe" +
+            "ader.TotalEstimate) AS TotalEstimate, MAX(dbo.ServiceHeader.TotalActual) AS TotalActual, dbo." +
             "ServiceHeader.Status, dbo.ServiceHeader.PriorityLevel, \r\n                         dbo.ServiceH" +
             "eader.ReceiptDiscAmt, dbo.ServiceHeader.ServiceNum, dbo.CompanyAddress.StoreNum, dbo.CompanyAddress" +
             ".LocationId, dbo.ServiceHeader.CustomerCode, dbo.ServiceHeader.StatusModifyDate, \r\n            " +
