@@ -206,10 +206,11 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
 
                         if (!checkAlwaysValid.Checked)
                         {
-                            // The start date is compared to today at midnight and the end date to
-                            // the current time. Only when both fall in the past is the user
-                            // stopped; a past start with a later end is allowed.
-                            if (pDateStart < DateTime.Today && pDateEnd < DateTime.Now)
+                            // The start date is compared to today at midnight and the end date by
+                            // its day, so an end date of today still runs to the end of today.
+                            // Only when both fall in the past is the user stopped; a past start
+                            // with a later end is allowed.
+                            if (pDateStart < DateTime.Today && pDateEnd.Date < DateTime.Today)
                             {
                                 string pMessage = "You have set both the Start and End dates for this " + pPromoCoupon + " to past dates.";
                                 pMessage = pMessage + System.Environment.NewLine + "This " + pPromoCoupon + " will not work because it is already past the set time period.";
@@ -783,6 +784,7 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
                 qtySaleFilter.Remove(pRemove);
                 pRemove = null;
             }
+            qtySaleFilterGV.RefreshData();
             CheckQtyFilterList();
         }
 
@@ -893,13 +895,13 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
         private void textPromoName_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // The name check runs as the text is edited, so Next and the character counter follow
-            // what is typed.
-            CheckPromoName();
+            // what is typed. It is queued so it reads the text after the edit is applied.
+            BeginInvoke(new Action(CheckPromoName));
         }
 
         private void textBarcode_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            CheckBarcodeLength();
+            BeginInvoke(new Action(CheckBarcodeLength));
         }
 
         #endregion
