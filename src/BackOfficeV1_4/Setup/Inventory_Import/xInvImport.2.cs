@@ -177,6 +177,8 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 									// The subcategory takes the category code chosen above, so the
 									// category step must run before this one.
 									newSubCatg.CategoryCode = vData.CategoryCode;
+									newSubCatg.Description = vData.SubCategory;
+									newSubCatg.CompanyCode = cConvert.ToInt64(cCompany.CompanyCode);
 									vData.SubCatgCode = newSubCatg.Id;
 									mSubCategory.Add(newSubCatg);
 									returnEnt.Add(newSubCatg);
@@ -353,7 +355,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 							}
 							// The item's own SKU becomes its first barcode. If that barcode
 							// already exists in mBarcodesBS, the item is not added to mInventory
-							// here and counts as skipped, yet the item is still returned below.
+							// here and counts as skipped, and the item is not returned below.
 							var temp = this.AddBarcode(newItem);
 							if (temp.Item1)
 							{
@@ -428,10 +430,9 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 									newItem.StyleParentItemNum = tempInventory.ItemNum;
 								}
 							}
-							// The Contains check keeps an item that was already added after its
-							// SKU barcode was created from being added twice.
-							if (!mInventory.Contains(newItem)) mInventory.Add(newItem);
-							returnEnt.Add(newItem);
+							// Only an item that was added after its SKU barcode was created is
+							// returned; a skipped item is left out.
+							if (mInventory.Contains(newItem)) returnEnt.Add(newItem);
 						}
 					}
 					// Each row is recorded as imported or as an error, never both. Any exception
