@@ -20,8 +20,8 @@ namespace BackOfficeV1_4.Setup.Speed_Menus
         private EntityList<SpeedMenu> mSpeedMenu;
         private EntityList<SpeedPage> mSpeedPage;
         /// <summary>
-        /// Holds only items added or opened for edit in this form. Loaded items join it through
-        /// EditSpeedPageItem, and the save list is built from it.
+        /// Holds only items added, opened for edit or renumbered in this form. Loaded items join it
+        /// through EditSpeedPageItem or the save pass, and the save list is built from it.
         /// </summary>
         private EntityList<SpeedPageItem> mSpeedPageItem;
         private SpeedMenu aSpeedMenu;
@@ -196,6 +196,8 @@ namespace BackOfficeV1_4.Setup.Speed_Menus
                                     SpeedPageItem aSpeedPageItem = (SpeedPageItem)aItem.Tag;
                                     aSpeedPageItem.Col = col1;
                                     aSpeedPageItem.Row = row1;
+                                    if (mSpeedPageItem.Contains(aSpeedPageItem) == false)
+                                        mSpeedPageItem.Add(aSpeedPageItem);
 
                                     if (row1 == 4)
                                     {
@@ -266,8 +268,10 @@ namespace BackOfficeV1_4.Setup.Speed_Menus
             }
             #endregion
 
+            aSpeedMenu.DisplayName = textDisplayName.Text;
+
             // The save list holds the menu, every loaded or added page (deleted ones included),
-            // and only the items added or edited in this session.
+            // and only the items added, edited, cleared or renumbered in this session.
             EntityList<Entity> aEntityList = new EntityList<Entity>();
             aEntityList.AddRange(mSpeedMenu);
             aEntityList.AddRange(mSpeedPage);
@@ -276,8 +280,6 @@ namespace BackOfficeV1_4.Setup.Speed_Menus
                 cPersMgr.SaveAllChanges_General(aEntityList);
 
             Form1.AutoLogoff_Reset();
-
-            aSpeedMenu.DisplayName = textDisplayName.Text;
 
             DialogResult = DialogResult.OK;
             Close();
@@ -777,6 +779,8 @@ namespace BackOfficeV1_4.Setup.Speed_Menus
             {
                 pItem.ItemNum = null;
                 updateColor = BuildButtonColor(null);
+                if (mSpeedPageItem.Contains(pItem) == false)
+                    mSpeedPageItem.Add(pItem);
                 return "";
             }
 
@@ -784,6 +788,8 @@ namespace BackOfficeV1_4.Setup.Speed_Menus
             {
                 if (pItem.ItemNum == null)
                 {
+                    if (mSpeedPageItem.Contains(pItem) == false)
+                        mSpeedPageItem.Add(pItem);
                     return "";
                 }
             }
