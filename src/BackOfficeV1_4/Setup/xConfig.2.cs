@@ -37,7 +37,7 @@ namespace BackOfficeV1_4.Setup
             cCompany.aCurrentCompany.ItemLoc5Label = textLabelItemLoc5.Text;
             cCompany.aCurrentCompany.ItemLoc6Label = textLabelItemLoc6.Text;
             cCompany.aCurrentCompany.ReceiptNotes1Label = textLabelNotes1.Text;
-            cCompany.aCurrentCompany.ReceitpNotes3Label = textLabelNotes2.Text;
+            cCompany.aCurrentCompany.ReceiptNotes2Label = textLabelNotes2.Text;
             cCompany.aCurrentCompany.ReceitpNotes3Label = textLabelNotes3.Text;
             cCompany.aCurrentCompany.ReceiptNotes4Label = textLabelNotes4.Text;
             cCompany.aCurrentCompany.ReceiptNotesLongLabel = textLabelNotesLong.Text;
