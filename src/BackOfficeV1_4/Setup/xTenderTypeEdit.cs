@@ -10,6 +10,7 @@ namespace BackOfficeV1_4.Setup
     public partial class xTenderTypeEdit : DevExpress.XtraEditors.XtraForm
     {
         private TenderType mTender;
+        private bool mCheckpointOpen;
 
         /// <summary>
         /// Opens a checkpoint as soon as the form is built, so Close can roll back everything
@@ -21,6 +22,17 @@ namespace BackOfficeV1_4.Setup
             this.Text = "Tender Edit";
             mTender = pTender;
             cPersMgr.BeginCheckpoint();
+            mCheckpointOpen = true;
+            this.FormClosing += xTenderTypeEdit_FormClosing;
+        }
+
+        private void xTenderTypeEdit_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (mCheckpointOpen)
+            {
+                mCheckpointOpen = false;
+                cPersMgr.RollbackCheckpoint();
+            }
         }
 
         public static void ShowForm(TenderType pTender)
@@ -72,6 +84,8 @@ namespace BackOfficeV1_4.Setup
             entities.Add(mTender);
             // Only this tender is passed to the save.
             cPersMgr.SaveChanges_base(entities, true);
+            // The save clears the manager's checkpoints, so closing has nothing to roll back.
+            mCheckpointOpen = false;
             Close();
         }
 
@@ -79,6 +93,7 @@ namespace BackOfficeV1_4.Setup
         {
             // Discards every change made since the constructor's checkpoint, including a tender
             // created on load.
+            mCheckpointOpen = false;
             cPersMgr.RollbackCheckpoint();
             Close();
         }
