@@ -86,6 +86,11 @@ namespace BackOfficeV1_4.Setup
         {
             // Adding is refused when offline; the notify call shows the message itself.
             if (cCompany.IsOffline_Notify(Form1.mPersMgr)) return;
+            if (!cEmployee.hasRight("BackOffice - General - Edit Custom Tenders"))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("User does not have permissions to do this task");
+                return;
+            }
             xTenderTypeEdit.ShowForm(null);
             LoadData();
         }
