@@ -178,7 +178,7 @@ namespace BackOfficeV1_4.Technician {
 
         private async void tileReceiptTender_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e) {
             if (CheckIfContinue()) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(await VerifyData<ReceiptTender>(PageSize, false, "DateTime"));
+                DevExpress.XtraEditors.XtraMessageBox.Show(await VerifyData<ReceiptTender>(PageSize, true, "DateTime"));
             }
         }
 
