@@ -26,6 +26,7 @@ namespace BackOfficeV1_4.UserControls {
             DevExpress.XtraEditors.TileItemElement tileItemElement14 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement15 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement16 = new DevExpress.XtraEditors.TileItemElement();
+            this.components = new System.ComponentModel.Container();
             this.lblRecordCount = new DevExpress.XtraEditors.LabelControl();
             this.dteEnd = new DevExpress.XtraEditors.DateEdit();
             this.dteStart = new DevExpress.XtraEditors.DateEdit();
@@ -51,7 +52,7 @@ namespace BackOfficeV1_4.UserControls {
             this.tileWebOrder = new DevExpress.XtraBars.Navigation.TileBarItem();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.timerRefresh = new System.Windows.Forms.Timer();
+            this.timerRefresh = new System.Windows.Forms.Timer(this.components);
             this.mToggleRowTotalLocation_Button = new DevExpress.XtraEditors.SimpleButton();
             this.mChartData_CE = new DevExpress.XtraEditors.CheckEdit();
             this.mPrintButton = new DevExpress.XtraEditors.SimpleButton();
@@ -74,7 +75,7 @@ namespace BackOfficeV1_4.UserControls {
             this.tileBarItem9 = new DevExpress.XtraBars.Navigation.TileBarItem();
             this.tileBarItem8 = new DevExpress.XtraBars.Navigation.TileBarItem();
             this.tileBarItem7 = new DevExpress.XtraBars.Navigation.TileBarItem();
-            this.timerProcessing = new System.Windows.Forms.Timer();
+            this.timerProcessing = new System.Windows.Forms.Timer(this.components);
             this.tileGroup2 = new DevExpress.XtraEditors.TileGroup();
             this.tileItem2 = new DevExpress.XtraEditors.TileItem();
             this.tileItem3 = new DevExpress.XtraEditors.TileItem();
