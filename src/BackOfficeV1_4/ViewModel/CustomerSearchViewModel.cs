@@ -177,15 +177,14 @@ namespace BackOfficeV1_4.ViewModel
                 // not returned.
                 if (modifyDate.HasValue)
                     qry.AddClause(CustSearchViewDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, modifyDate);
-                // Here Inactive is matched by equality only, with no null case. showInactive false
-                // returns rows with Inactive false, and showInactive true returns only rows with
-                // Inactive true.
+                // Inactive can be false or null. showInactive false returns rows with Inactive
+                // false or null, and showInactive true returns all rows.
                 if (!showInactive)
                 {
                     qry.AddClause(CustSearchViewDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
+                    qry.AddClause(CustSearchViewDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
+                    qry.AddOperator(EntityBooleanOp.Or);
                 }
-                else
-                    qry.AddClause(CustSearchViewDataRow.InactiveEntityColumn, EntityQueryOp.EQ, true);
                 var pqry = new PagedRdbQuery(qry)
                 {
                     PageSize = CompanySettings.Default.CustomerPageSize,
