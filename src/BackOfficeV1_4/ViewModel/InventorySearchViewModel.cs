@@ -52,9 +52,9 @@ namespace BackOfficeV1_4.ViewModel
                 }
                 else
                 {
-                    // Unlike the count query, this filter keeps only inactive=0, so rows with a
-                    // NULL inactive flag are left out of the quantity totals.
-                    queryString = string.Format("SELECT iq.ItemNum, SUM(iq.LocationOHQty) FROM InvStoreQuantity iq where companyCode={0} and inactive={1} GROUP BY iq.ItemNum", cCompany.CompanyCode, 0);
+                    // Like the count query, NULL inactive counts as active, so those rows are
+                    // included in the quantity totals.
+                    queryString = string.Format("SELECT iq.ItemNum, SUM(iq.LocationOHQty) FROM InvStoreQuantity iq where companyCode={0} and (inactive={1} or inactive is null) GROUP BY iq.ItemNum", cCompany.CompanyCode, 0);
                 }
 
                 IEntityQuery passthruQuery = new PassthruRdbQuery(getInventoryStoreQuantityType, queryString);
