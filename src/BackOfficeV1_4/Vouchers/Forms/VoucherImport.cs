@@ -265,7 +265,9 @@ namespace BackOfficeV1_4.Vouchers.Forms
             catch (Exception ex)
             {
                 cDebug.log_Exception(ex);
-                SyncIntervalTimer.Start();
+                // On the worker thread, RunWorkerCompleted starts the timer on the UI thread.
+                if (!InvokeRequired)
+                    SyncIntervalTimer.Start();
             }
         }
 
@@ -323,8 +325,11 @@ namespace BackOfficeV1_4.Vouchers.Forms
 
                 // No sync is started here, and the next sync replaces the whole list from the
                 // service.
-                _voucherTypes.Add(resp);
-                _ucVoucherTypes.UpdateCache(_voucherTypes?.ToList());
+                if (d == DialogResult.OK && resp != null)
+                {
+                    _voucherTypes.Add(resp);
+                    _ucVoucherTypes.UpdateCache(_voucherTypes?.ToList());
+                }
             }
         }
 
