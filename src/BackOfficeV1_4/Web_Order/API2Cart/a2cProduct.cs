@@ -302,7 +302,7 @@ namespace BackOfficeV1_4.Web_Order.Api2Cart
         }
 
         /// <summary>
-        /// Exact lookup by SKU. The "regex" default set by the constructor is kept as find_params.
+        /// Exact lookup by SKU, searched as whole words on the model field.
         /// </summary>
         public static List<Json.Product> find_json(a2cSimpleConnector api, Model.Inventory inventory)
         {
@@ -310,6 +310,7 @@ namespace BackOfficeV1_4.Web_Order.Api2Cart
 
             sSearch.find_where = "model";
             sSearch.find_value = inventory.Sku;
+            sSearch.find_params = "whole_words";
 
             return find_json(api, sSearch);
         }
