@@ -92,6 +92,7 @@ namespace BackOfficeV1_4.Web_Order.WebOrder_Classes
             {
                 // create the po header
                 POHeader header = CreateNewPOHeader(location, vendor.VendorCode);
+                mPOHeader.Add(header);
                 // The header is added before its details, keeping each vendor's header ahead of
                 // its lines in the saved collection.
                 entities.Add(header);
