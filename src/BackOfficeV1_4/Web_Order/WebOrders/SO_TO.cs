@@ -89,8 +89,8 @@ namespace BackOfficeV1_4.Web_Order.WebOrders
     public partial class xWeb_TO : XtraForm
     {
         /// <summary>
-        /// This is static, so the result is shared by every instance and is only reset when Accept
-        /// succeeds or Cancel is pressed.
+        /// This is static, so the result is shared by every instance; ShowForm resets it before
+        /// each dialog is shown.
         /// </summary>
         private static bool aResult = false;
         //Persistence Manager 
@@ -178,6 +178,7 @@ namespace BackOfficeV1_4.Web_Order.WebOrders
         /// </summary>
         public static bool ShowForm(PersistenceManager mPersMgr, IEnumerable<cNeededItem> pNeededItems, long destStoreId)
         {
+            xWeb_TO.aResult = false;
             xWeb_TO aForm = new xWeb_TO(mPersMgr, pNeededItems, destStoreId);
             DialogResult aDr = aForm.ShowDialog();
             aForm.Dispose();
@@ -279,9 +280,9 @@ namespace BackOfficeV1_4.Web_Order.WebOrders
                 }
                 else
                 {
-                    // QtyTrans is left unchanged here, so a row can keep the amount set for a
-                    // previously selected location.
+                    // Nothing can be transferred from a location without this item.
                     aSelected.QtyTemp = 0;
+                    aSelected.QtyTrans = 0;
                 }
             }
         }
@@ -386,6 +387,7 @@ namespace BackOfficeV1_4.Web_Order.WebOrders
 
             //Now Subtrack the trans qty from our list so we know how much is left...
             aItem.Quantity = aItem.Quantity - aTransQty;
+            aItem.QtyTrans = 0;
 
             return aDetail;
         }
