@@ -106,7 +106,7 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 			mInvStoreQty.ReplaceRange(mInvGroup.SelectMany(x => x.InvStoreQuantities));
 
 			// Assign buttons are disabled while cancelled orders are shown; CheckSecurityGeneral
-			// runs afterwards in LoadData and can override this.
+			// runs afterwards in LoadData and keeps them disabled.
 			if (showCancelled) {
 				mAssignAllButton.Enabled = false;
 				mAssignSelectedButton.Enabled = false;
@@ -243,6 +243,7 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 					}
 				}
 
+                timerDataRefresh.Stop();
                 long liGroupId = 0;
                 liGroupId = xStoreQuantityView.ShowForm(storeQtyTable, itemTabel.Values.ToList());
 
@@ -264,13 +265,16 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 				}
 			} catch (Exception ex) {
 				XtraMessageBox.Show(ex.Message + "\n" + ex.StackTrace);
+			} finally {
+				if (chkAutoRefresh.Checked)
+					timerDataRefresh.Start();
 			}
 		}
 
 		private void AssignAllToStore() {
 			// Only unassigned orders from the currently loaded list are counted, so the filters
 			// decide which orders are included.
-			var result = mWebOrderHeader.Where(x => x.IsAssigned == false);
+			var result = mWebOrderHeader.Where(x => x.IsAssigned == false).ToList();
 			EntityList<WebOrderDetail> itemList = new EntityList<WebOrderDetail>();
 			if (result.Count() > 0) {
 				itemList.AddRange(result.SelectMany(x => x.WebOrderDetails));
@@ -523,8 +527,8 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 			mInvGroup_LE.Enabled = state;
 			mInvGroup_LE.Visible = state;
 			lblSelectStore.Visible = state;
-			mAssignAllButton.Enabled = state;
-			mAssignSelectedButton.Enabled = state;
+			mAssignAllButton.Enabled = state && !showCancelled;
+			mAssignSelectedButton.Enabled = state && !showCancelled;
 		}
 
 		private void mShowShipped_CE_CheckedChanged(object sender, EventArgs e) {
