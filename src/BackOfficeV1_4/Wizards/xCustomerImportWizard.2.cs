@@ -48,6 +48,8 @@ namespace BackOfficeV1_4.Wizards
             {
                 processedCount = processedCount + 1;
                 SetProcessConfirm(processedCount, processedTotal);
+                Customer tCustomer = null;
+                Loyalty tLoyalty = null;
 
                 try
                 {
@@ -77,7 +79,7 @@ namespace BackOfficeV1_4.Wizards
                             
                             if (tImport)
                             {
-                                Customer tCustomer = Customer.Create(Form1.mPersMgr, cConvert.ToInt64(cCompany.CompanyCode));
+                                tCustomer = Customer.Create(Form1.mPersMgr, cConvert.ToInt64(cCompany.CompanyCode));
                                 // Counted as soon as the entity is created, even if a later step
                                 // in this row throws.
                                 tempCount++;
@@ -182,7 +184,7 @@ namespace BackOfficeV1_4.Wizards
                                     if (vData.LoyaltyLookup != "" && vData.LoyaltyLookup != null) { tCustomerAPI = vData.LoyaltyLookup; }
 
                                     tempCount++;
-                                    Loyalty tLoyalty = Loyalty.Create(Form1.mPersMgr, cConvert.ToInt64(cCompany.CompanyCode), tCustomerAPI);
+                                    tLoyalty = Loyalty.Create(Form1.mPersMgr, cConvert.ToInt64(cCompany.CompanyCode), tCustomerAPI);
                                     // Imported points are treated as all earned and none redeemed.
                                     // For example, 250 gives earned 250, redeemed 0, balance 250,
                                     // so balance = earned − redeemed.
@@ -238,6 +240,8 @@ namespace BackOfficeV1_4.Wizards
                                 mCustomer.Add(tCustomer);
                                 createdCustomers.Add(tCustomer);
                                 mImported.Add(vData);
+                                tCustomer = null;
+                                tLoyalty = null;
 
                                 // Runs after every created customer, so changes can be saved
                                 // during the loop rather than only at the end.
@@ -249,6 +253,12 @@ namespace BackOfficeV1_4.Wizards
                 catch
                 {
                     // Any exception records the row and the loop moves on to the next row.
+                    if (tLoyalty != null)
+                    {
+                        if (mLoyalty != null) { mLoyalty.Remove(tLoyalty); }
+                        tLoyalty.RejectChanges();
+                    }
+                    if (tCustomer != null) { tCustomer.RejectChanges(); }
                     mImportErrorList.Add(vData);
                 }
             }
