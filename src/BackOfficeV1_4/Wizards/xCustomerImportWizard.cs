@@ -597,125 +597,125 @@ namespace BackOfficeV1_4.Wizards
                 if (mCol01Edit.EditValue != null)
                 {
                     // Each mapped column's trimmed cell is stored under the field name chosen in
-                    // its editor. Trim is called without a null check, so a mapped column whose
-                    // cell is null throws here, unlike CheckFirstRow, which skips null cells.
-                    aNew.SetField(mCol01Edit.EditValue.ToString(), aImportData.Col01.Trim());
+                    // its editor. A null cell is stored as an empty string, unlike CheckFirstRow,
+                    // which skips null cells.
+                    aNew.SetField(mCol01Edit.EditValue.ToString(), (aImportData.Col01 ?? "").Trim());
                 }
                 if (mCol02Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol02Edit.EditValue.ToString(), aImportData.Col02.Trim());
+                    aNew.SetField(mCol02Edit.EditValue.ToString(), (aImportData.Col02 ?? "").Trim());
                 }
                 if (mCol03Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol03Edit.EditValue.ToString(), aImportData.Col03.Trim());
+                    aNew.SetField(mCol03Edit.EditValue.ToString(), (aImportData.Col03 ?? "").Trim());
                 }
                 if (mCol04Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol04Edit.EditValue.ToString(), aImportData.Col04.Trim());
+                    aNew.SetField(mCol04Edit.EditValue.ToString(), (aImportData.Col04 ?? "").Trim());
                 }
                 if (mCol05Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol05Edit.EditValue.ToString(), aImportData.Col05.Trim());
+                    aNew.SetField(mCol05Edit.EditValue.ToString(), (aImportData.Col05 ?? "").Trim());
                 }
                 if (mCol06Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol06Edit.EditValue.ToString(), aImportData.Col06.Trim());
+                    aNew.SetField(mCol06Edit.EditValue.ToString(), (aImportData.Col06 ?? "").Trim());
                 }
                 if (mCol07Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol07Edit.EditValue.ToString(), aImportData.Col07.Trim());
+                    aNew.SetField(mCol07Edit.EditValue.ToString(), (aImportData.Col07 ?? "").Trim());
                 }
                 if (mCol08Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol08Edit.EditValue.ToString(), aImportData.Col08.Trim());
+                    aNew.SetField(mCol08Edit.EditValue.ToString(), (aImportData.Col08 ?? "").Trim());
                 }
                 if (mCol09Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol09Edit.EditValue.ToString(), aImportData.Col09.Trim());
+                    aNew.SetField(mCol09Edit.EditValue.ToString(), (aImportData.Col09 ?? "").Trim());
                 }
                 if (mCol10Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol10Edit.EditValue.ToString(), aImportData.Col10.Trim());
+                    aNew.SetField(mCol10Edit.EditValue.ToString(), (aImportData.Col10 ?? "").Trim());
                 }
                 if (mCol11Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol11Edit.EditValue.ToString(), aImportData.Col11.Trim());
+                    aNew.SetField(mCol11Edit.EditValue.ToString(), (aImportData.Col11 ?? "").Trim());
                 }
                 if (mCol12Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol12Edit.EditValue.ToString(), aImportData.Col12.Trim());
+                    aNew.SetField(mCol12Edit.EditValue.ToString(), (aImportData.Col12 ?? "").Trim());
                 }
                 if (mCol13Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol13Edit.EditValue.ToString(), aImportData.Col13.Trim());
+                    aNew.SetField(mCol13Edit.EditValue.ToString(), (aImportData.Col13 ?? "").Trim());
                 }
                 if (mCol14Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol14Edit.EditValue.ToString(), aImportData.Col14.Trim());
+                    aNew.SetField(mCol14Edit.EditValue.ToString(), (aImportData.Col14 ?? "").Trim());
                 }
                 if (mCol15Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol15Edit.EditValue.ToString(), aImportData.Col15.Trim());
+                    aNew.SetField(mCol15Edit.EditValue.ToString(), (aImportData.Col15 ?? "").Trim());
                 }
                 if (mCol16Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol16Edit.EditValue.ToString(), aImportData.Col16.Trim());
+                    aNew.SetField(mCol16Edit.EditValue.ToString(), (aImportData.Col16 ?? "").Trim());
                 }
                 if (mCol17Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol17Edit.EditValue.ToString(), aImportData.Col17.Trim());
+                    aNew.SetField(mCol17Edit.EditValue.ToString(), (aImportData.Col17 ?? "").Trim());
                 }
                 if (mCol18Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol18Edit.EditValue.ToString(), aImportData.Col18.Trim());
+                    aNew.SetField(mCol18Edit.EditValue.ToString(), (aImportData.Col18 ?? "").Trim());
                 }
                 if (mCol19Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol19Edit.EditValue.ToString(), aImportData.Col19.Trim());
+                    aNew.SetField(mCol19Edit.EditValue.ToString(), (aImportData.Col19 ?? "").Trim());
                 }
                 if (mCol20Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol20Edit.EditValue.ToString(), aImportData.Col20.Trim());
+                    aNew.SetField(mCol20Edit.EditValue.ToString(), (aImportData.Col20 ?? "").Trim());
                 }
                 if (mCol21Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol21Edit.EditValue.ToString(), aImportData.Col21.Trim());
+                    aNew.SetField(mCol21Edit.EditValue.ToString(), (aImportData.Col21 ?? "").Trim());
                 }
                 if (mCol22Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol22Edit.EditValue.ToString(), aImportData.Col22.Trim());
+                    aNew.SetField(mCol22Edit.EditValue.ToString(), (aImportData.Col22 ?? "").Trim());
                 }
                 if (mCol23Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol23Edit.EditValue.ToString(), aImportData.Col23.Trim());
+                    aNew.SetField(mCol23Edit.EditValue.ToString(), (aImportData.Col23 ?? "").Trim());
                 }
                 if (mCol24Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol24Edit.EditValue.ToString(), aImportData.Col24.Trim());
+                    aNew.SetField(mCol24Edit.EditValue.ToString(), (aImportData.Col24 ?? "").Trim());
                 }
                 if (mCol25Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol25Edit.EditValue.ToString(), aImportData.Col25.Trim());
+                    aNew.SetField(mCol25Edit.EditValue.ToString(), (aImportData.Col25 ?? "").Trim());
                 }
                 if (mCol26Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol26Edit.EditValue.ToString(), aImportData.Col26.Trim());
+                    aNew.SetField(mCol26Edit.EditValue.ToString(), (aImportData.Col26 ?? "").Trim());
                 }
                 if (mCol27Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol27Edit.EditValue.ToString(), aImportData.Col27.Trim());
+                    aNew.SetField(mCol27Edit.EditValue.ToString(), (aImportData.Col27 ?? "").Trim());
                 }
                 if (mCol28Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol28Edit.EditValue.ToString(), aImportData.Col28.Trim());
+                    aNew.SetField(mCol28Edit.EditValue.ToString(), (aImportData.Col28 ?? "").Trim());
                 }
                 if (mCol29Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol29Edit.EditValue.ToString(), aImportData.Col29.Trim());
+                    aNew.SetField(mCol29Edit.EditValue.ToString(), (aImportData.Col29 ?? "").Trim());
                 }
                 if (mCol30Edit.EditValue != null)
                 {
-                    aNew.SetField(mCol30Edit.EditValue.ToString(), aImportData.Col30.Trim());
+                    aNew.SetField(mCol30Edit.EditValue.ToString(), (aImportData.Col30 ?? "").Trim());
                 }
 
 
