@@ -24,8 +24,8 @@ namespace BackOfficeV1_4
                 // the combined list is not re-sorted by description.
                 var q = lstDrivers.Union(localData);
                 // ReplaceRange on the same list that the Union query reads from; the Union result
-                // is passed straight in rather than materialised first.
-                lstDrivers.ReplaceRange(q);
+                // is materialised first.
+                lstDrivers.ReplaceRange(q.ToList());
             }
 
             return lstDrivers;
@@ -54,7 +54,7 @@ namespace BackOfficeV1_4
             {
                 var localData = getAll(Form1.mPersMgr);
                 var q = lstDrivers.Union(localData);
-                lstDrivers.ReplaceRange(q);
+                lstDrivers.ReplaceRange(q.ToList());
             }
 
             return lstDrivers;
@@ -99,7 +99,7 @@ namespace BackOfficeV1_4
 
             var q1 = new PassthruRdbQuery(getNamesType, strsql);
 
-            var results1 = cPersMgr.mPersMgr.GetEntities<DynamicEntity>(q1);
+            var results1 = pPersMgr.GetEntities<DynamicEntity>(q1);
             if (results1 != null)
             {
                 if (results1.Count > 0)
