@@ -110,7 +110,7 @@ namespace BackOfficeV1_4
         }
 
         /// <summary>
-        /// Gets a single row, with a page size of 1, ordered by ReceiptNum ascending, straight from
+        /// Gets a single row, with a page size of 1, ordered by ReceiptNum descending, straight from
         /// the data source and not from the cache. It adds 1 to that row's number, or returns 1000
         /// when there is none.
         /// </summary>
@@ -119,7 +119,7 @@ namespace BackOfficeV1_4
             RdbQuery query = new RdbQuery(typeof(ReceiptHeader));
             query.AddClause(ReceiptHeader.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             query.AddClause(ReceiptHeader.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
-            query.AddOrderBy(ReceiptHeader.ReceiptNumEntityColumn, ListSortDirection.Ascending);
+            query.AddOrderBy(ReceiptHeader.ReceiptNumEntityColumn, ListSortDirection.Descending);
 
             PagedRdbQuery q = new PagedRdbQuery(query) { PageSize = 1, PagesShouldOverlap = false };
 
@@ -841,7 +841,7 @@ namespace BackOfficeV1_4
 
 
         /// <summary>
-        /// Pages 500 at a time, filtering by location id through the inventory group column.
+        /// Pages 500 at a time, filtering by location id.
         /// </summary>
         public static EntityList<ReceiptHeader> getList(PersistenceManager pPersMgr, DateTime? dateStart, DateTime? dateEnd, string locationId)
         {
@@ -857,7 +857,7 @@ namespace BackOfficeV1_4
 
 
             query.AddClause(ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new object[] { dateStart, dateEnd });
-            query.AddClause(CompanyLocation.InvGroupIdEntityColumn, EntityQueryOp.EQ, locationId);
+            query.AddClause(ReceiptHeader.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
 
             query.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
             query.AddSpan(EntityRelations.ReceiptHeader_ReceiptTender);
@@ -1332,7 +1332,7 @@ namespace BackOfficeV1_4
 
                 var songQuery = new PassthruRdbQuery(songType, sql);
 
-                IList<DynamicEntity> songEntityList = cPersMgr.mPersMgr.GetEntities<DynamicEntity>(songQuery);
+                IList<DynamicEntity> songEntityList = pPersMgr.GetEntities<DynamicEntity>(songQuery);
 
                 if (songEntityList != null)
                 {
