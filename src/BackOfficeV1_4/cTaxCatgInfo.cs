@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using BackOfficeV1_4.Helper_Classes;
 using IdeaBlade.Persistence;
 using Model;
@@ -128,9 +129,9 @@ namespace BackOfficeV1_4
             foreach (cTaxCatgInfo tInfo in inputList)
             {
                 // Field order must match the string[] constructor. Names containing ',' or ';'
-                // would shift fields when read back. Decimals are formatted with the current
+                // would shift fields when read back. Decimals are formatted with the invariant
                 // culture.
-                string s1 = String.Format("{0},{1},{2},{3},{4},{5},{6},{7}",
+                string s1 = String.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7}",
                             tInfo.RateId, tInfo.CategoryCode, tInfo.CatgName, tInfo.IsTaxed, tInfo.ExemptBelow, tInfo.RateName, tInfo.RateValue, tInfo.UseExemption);
                 // The separator goes only between records, so an empty list gives "".
                 if (retString != "") retString = retString + ";";
