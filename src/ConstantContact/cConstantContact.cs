@@ -104,6 +104,7 @@ namespace ConstantContact
         public static List<ConstantContactWrapper.Objects.ContactList> GetContactLists(bool debug = false)
         {
             if (ccClient == null) { Authorize(debug); }
+            if (ccClient == null) { return new List<ConstantContactWrapper.Objects.ContactList>(); }
             // Cleared by GetContactLists_base once the service call returns, and stays true if
             // that call throws.
             rWait = true;
