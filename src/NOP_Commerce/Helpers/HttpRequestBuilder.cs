@@ -97,7 +97,7 @@ namespace NOP_Commerce.Helpers
                     case Method.GET:
                         PaginationWrapper response1 =
                             JsonConvert.DeserializeObject<PaginationWrapper>(response.Content);
-                        return response1;
+                        return response1 ?? new PaginationWrapper();
                     case Method.POST:
                         // POST replies are not read; the caller gets the empty result from the
                         // end.
