@@ -61,13 +61,12 @@ namespace NOP_Commerce.Models
         public string ShippingMethodId { get; set; }
 
         /// <summary>
-        /// When unset, each read hands back a fresh empty list that is not stored, so items added
-        /// to it are lost; assign a list through the setter instead.
+        /// When unset, the first read creates and stores an empty list, so items added to it are kept.
         /// </summary>
         [JsonProperty("Shipments")]
         public List<Shipment> Shipments
         {
-            get { return _shipments ?? new List<Shipment>(); }
+            get { return _shipments ?? (_shipments = new List<Shipment>()); }
             set { _shipments = value; }
         }
 
@@ -114,12 +113,12 @@ namespace NOP_Commerce.Models
         public string Tax { get; set; }
 
         /// <summary>
-        /// Same rule as Shipments: the empty default is rebuilt on every read and never kept.
+        /// Same rule as Shipments: the empty default is created on first read and kept.
         /// </summary>
         [JsonProperty("TaxRates")]
         public List<TaxRates> TaxRates
         {
-            get { return _taxRates ?? new List<TaxRates>(); }
+            get { return _taxRates ?? (_taxRates = new List<TaxRates>()); }
             set { _taxRates = value; }
         }
 
