@@ -29,9 +29,9 @@ namespace NOP_Commerce.Models
         [JsonProperty("CustomProperties")]
         public Dictionary<string, string> CustomProperties 
         { 
-          // When unset, a new dictionary is returned each read and not stored, so entries added to
-          // it are lost.
-          get => _customProperties ?? new Dictionary<string, string>();
+          // When unset, a new dictionary is created on first read and stored, so entries added to
+          // it are kept.
+          get => _customProperties ?? (_customProperties = new Dictionary<string, string>());
           set => _customProperties = value;
         }
     }
