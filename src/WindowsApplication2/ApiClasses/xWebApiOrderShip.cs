@@ -208,6 +208,7 @@ namespace WindowsApplication2.ApiClasses {
             // colInvGroupId
             // 
             this.colInvGroupId.Caption = "Store";
+            this.colInvGroupId.ColumnEdit = this.repositoryInvGroup;
             this.colInvGroupId.FieldName = "InvGroupId";
             this.colInvGroupId.Name = "colInvGroupId";
             this.colInvGroupId.Visible = true;
