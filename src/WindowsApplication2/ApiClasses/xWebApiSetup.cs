@@ -261,9 +261,11 @@ public partial class xWebApiSetup : XtraForm
 
         SaveSettings_Magento();
         cWebApi.GetNewShippedOrders(mPersMgr, true);
-        // Reload is a no-op once the tab has been loaded, because the flag stays set, so fields
-        // are not refreshed from the fetch.
+        // Reload is a no-op once the tab has been loaded, because the flag stays set, so only
+        // the start date is refreshed from the fetch.
         LoadSettings_Magento();
+        dateMagentoStartDate.DateTime = cMagento.dateStart;
+        magentoDateStart = cMagento.dateStart;
 
         IdeaBlade.Util.TraceFns.WriteLineIf(true, "Magento. Get New Shipped Orders Time: " + cConvert.ToTimeDuration(dtStart));
     }
@@ -324,9 +326,11 @@ public partial class xWebApiSetup : XtraForm
 
         SaveSettings_Prestashop();
         cWebApi.GetNewShippedOrders(mPersMgr, true);
-        // Reload is a no-op once the tab has been loaded, because the flag stays set, so fields
-        // are not refreshed from the fetch.
+        // Reload is a no-op once the tab has been loaded, because the flag stays set, so only
+        // the start date is refreshed from the fetch.
         LoadSettings_Prestashop();
+        datePrestashopStartdate.DateTime = cPrestashop.dateStart;
+        prestashopDateStart = cPrestashop.dateStart;
 
         IdeaBlade.Util.TraceFns.WriteLineIf(true, "Prestashop. Get New Shipped Orders Time: " + cConvert.ToTimeDuration(dtStart));
     }    
