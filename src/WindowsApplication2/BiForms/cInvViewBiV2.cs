@@ -256,6 +256,8 @@ namespace WindowsApplication2.BiForms
         public void LoadData(PersistenceManager pPersMgr, DateTime start, DateTime end)
         {
             mPersMgr = new PersistenceManager(pPersMgr);
+            if (Settings.TestSettings.Default.BiAltLoad)
+                mPersMgr.GetEntitiesCompleted += new EventHandler<GetEntitiesCompletedEventArgs>(MPersMgr_GetEntitiesCompleted);
             asyncPersMgr = new PersistenceManager(pPersMgr);
 
             LoadData(start, end);
@@ -267,6 +269,8 @@ namespace WindowsApplication2.BiForms
         public void LoadDataRefresh(PersistenceManager pPersMgr, DateTime start, DateTime end)
         {
             mPersMgr = new PersistenceManager(pPersMgr);
+            if (Settings.TestSettings.Default.BiAltLoad)
+                mPersMgr.GetEntitiesCompleted += new EventHandler<GetEntitiesCompletedEventArgs>(MPersMgr_GetEntitiesCompleted);
             asyncPersMgr = new PersistenceManager(pPersMgr);
             LoadData(start, end);
 
@@ -320,8 +324,8 @@ namespace WindowsApplication2.BiForms
                 // request gets a new counter value.
                 string trrack = string.Format("{0}_{1}_{2}", "BI", "Inventory", queryCount);
 
-                // using xmainform
-                xMainForm.mPersMgr.GetEntitiesAsync<InvView>(query, QueryStrategy.DataSourceThenCache, trrack);
+                // using this control's manager
+                mPersMgr.GetEntitiesAsync<InvView>(query, QueryStrategy.DataSourceThenCache, trrack);
             }
             catch (Exception ex)
             {
@@ -484,7 +488,8 @@ namespace WindowsApplication2.BiForms
         {
             //Our Default
             MemoryStream ms = LoadFactoryReportStream(Settings.PresetLayouts.Default.Sales_ByLocation);
-            this.pivotGridControl1.RestoreLayoutFromStream(ms);
+            if (ms != null)
+                this.pivotGridControl1.RestoreLayoutFromStream(ms);
         }
 
 
@@ -667,7 +672,10 @@ namespace WindowsApplication2.BiForms
                     pivotGridControl1.OptionsPrint.UsePrintAppearance = true;
                     printableComponentLink1.CreateDocument();
 
-                    printableComponentLink1.PrintingSystem.ExportToXls(exportFilePath);
+                    if (Path.GetExtension(exportFilePath).ToLower() == ".xlsx")
+                        printableComponentLink1.PrintingSystem.ExportToXlsx(exportFilePath);
+                    else
+                        printableComponentLink1.PrintingSystem.ExportToXls(exportFilePath);
                 }
             }
             catch
