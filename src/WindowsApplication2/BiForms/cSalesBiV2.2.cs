@@ -223,9 +223,8 @@ namespace WindowsApplication2.BiForms
                 #region SQL
 
                 // Rows are read in ascending sd.Id above lastId so that a repeat pass could resume
-                // after the last row seen. BETWEEN includes both dates. The employee join needs
-                // EmployeeId and CashierId to be the same person, so orders where they differ are
-                // left out.
+                // after the last row seen. BETWEEN includes both dates. The employee join matches
+                // on EmployeeId only, so the cashier does not affect which orders are read.
                 string strSQL = "SELECT sd.Id, sd.Quantity, sd.ExtPrice, sd.QtyReceived, sd.QtyDue, " +
                     "sh.OrderDate, sh.OrderDueDate, sh.SONum, sh.CompanyCode, " +
                     "inv.ItemNum, inv.Sku, inv.Description, inv.Description2, inv.Description3, inv.Description4, " +
@@ -250,7 +249,7 @@ namespace WindowsApplication2.BiForms
                     "INNER JOIN dbo.InvGroup ig ON sh.InvGroupId = ig.InvGroupId " +
                     "INNER JOIN dbo.Vendor vn ON inv.VendorCode = vn.VendorCode " +
                     "INNER JOIN dbo.CompanyAddress ca ON sh.LocationId = ca.LocationId " +
-                    "INNER JOIN dbo.Employee emp ON sh.EmployeeId = emp.EmployeeId AND sh.CashierId = emp.EmployeeId " +
+                    "INNER JOIN dbo.Employee emp ON sh.EmployeeId = emp.EmployeeId " +
                     "LEFT OUTER JOIN dbo.Customer cu ON sh.CustomerCode = cu.CustomerCode " +
                     "LEFT OUTER JOIN dbo.Addresses ad ON cu.AddressId = ad.AddressId " +
                     "LEFT OUTER JOIN dbo.Categories ct ON inv.CategoryCode = ct.CategoryCode " +
