@@ -155,9 +155,9 @@ namespace WindowsApplication2.BiForms
             {
                 for (int i = 0; i < this.icbField.Properties.Items.Count; i++)
                 {
-                    // The item is cast straight to PivotGridField; if that fails, the catch leaves
+                    // The item's value is cast to PivotGridField; if that fails, the catch leaves
                     // index at -1 and the fallback selection applies.
-                    PivotGridField whjgh = (PivotGridField)icbField.Properties.Items[i];
+                    PivotGridField whjgh = (PivotGridField)((ImageComboBoxItem)icbField.Properties.Items[i]).Value;
                     if (whjgh == (PivotGridField)tempy1.Value)
                     {
                         index = i;
@@ -181,7 +181,7 @@ namespace WindowsApplication2.BiForms
             {
                 for (int i = 0; i < this.icbField2.Properties.Items.Count; i++)
                 {
-                    PivotGridField whjg2 = (PivotGridField)icbField2.Properties.Items[i];
+                    PivotGridField whjg2 = (PivotGridField)((ImageComboBoxItem)icbField2.Properties.Items[i]).Value;
                     if (whjg2 == (PivotGridField)tempy2.Value)
                     {
                         index2 = i;
@@ -430,8 +430,8 @@ namespace WindowsApplication2.BiForms
         {
             try
             {
-                // The dialog offers .xlsx, but ExportToXls writes the older XLS format whatever
-                // extension is chosen.
+                // The dialog offers .xlsx and .xls; the format written follows the extension
+                // chosen.
                 pivotGridControl1.OptionsPrint.UsePrintAppearance = true;
                 pivotGridControl1.OptionsPrint.MergeRowFieldValues = false;
 
@@ -445,7 +445,10 @@ namespace WindowsApplication2.BiForms
                     this.printableComponentLink1.PageHeaderFooter = WindowsApplication2.Pivot_UserControls.cPivotPrintHelper.BuildPivotHeaderFooter(this.printableComponentLink1.PageHeaderFooter, this.mLayoutName.Text);
                     pivotGridControl1.OptionsPrint.UsePrintAppearance = true;
                     this.printableComponentLink1.CreateDocument();
-                    this.printableComponentLink1.PrintingSystem.ExportToXls(fileToSave);
+                    if (fileToSave.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase))
+                        this.printableComponentLink1.PrintingSystem.ExportToXlsx(fileToSave);
+                    else
+                        this.printableComponentLink1.PrintingSystem.ExportToXls(fileToSave);
                 }
             }
             catch { DevExpress.XtraEditors.XtraMessageBox.Show("Unable to save."); }
