@@ -347,12 +347,13 @@ namespace WindowsApplication2.BiForms
                 // entities cached by earlier loads on the same manager, not only this range.
                 results.ReplaceRange(asyncPersMgr.GetEntities<Sales>(QueryStrategy.CacheOnly));
 
-                // If an exception is caught above, e.Result is never set and stays null.
+                // If an exception is caught, e.Result is set to an empty list instead.
                 e.Result = results;
             }
             catch (Exception ex)
             {
                 cDebug.log_ExMessage(ex, "SalesBI - BgwLoadMonthly_DoWork");
+                e.Result = new EntityList<Sales>();
             }
         }
 
@@ -363,8 +364,8 @@ namespace WindowsApplication2.BiForms
         private void BgwLoadMonthly_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The handlers are detached because _bgwLoadMonthly is replaced on every monthly load.
-            this._bgwLoadMonthly.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(BgwLoadMonthly_RunWorkerCompleted);
-            this._bgwLoadMonthly.DoWork -= new System.ComponentModel.DoWorkEventHandler(BgwLoadMonthly_DoWork);
+            ((BackgroundWorker)sender).RunWorkerCompleted -= new RunWorkerCompletedEventHandler(BgwLoadMonthly_RunWorkerCompleted);
+            ((BackgroundWorker)sender).DoWork -= new System.ComponentModel.DoWorkEventHandler(BgwLoadMonthly_DoWork);
 
             mReportData = (EntityList<Sales>)e.Result;
 
