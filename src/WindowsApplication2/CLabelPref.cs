@@ -74,6 +74,18 @@ namespace WindowsApplication2
             this.Description2 = pLabel.Description2;
             this.Description3 = pLabel.Description3;
             this.Description4 = pLabel.Description4;
+            this.PriceLevel1 = pLabel.PriceLevel1;
+            this.PriceLevel2 = pLabel.PriceLevel2;
+            this.PriceLevel3 = pLabel.PriceLevel3;
+            this.PriceLevel4 = pLabel.PriceLevel4;
+            this.PriceLevel5 = pLabel.PriceLevel5;
+            this.MSRP = pLabel.MSRP;
+            this.CostCode = pLabel.CostCode;
+            this.Udf1 = pLabel.Udf1;
+            this.Udf2 = pLabel.Udf2;
+            this.Udf3 = pLabel.Udf3;
+            this.Udf4 = pLabel.Udf4;
+            this.Udf5 = pLabel.Udf5;
             this.ItemLoc1 = pLabel.ItemLoc1;
             this.ItemLoc2 = pLabel.ItemLoc2;
             this.ItemLoc3 = pLabel.ItemLoc3;
@@ -162,7 +174,7 @@ namespace WindowsApplication2
             // The motto is read again from the current user's company so each label shows that
             // company's motto.
             this.Motto = CommonUser.CurrentUser.CompanyInfo.Motto.Trim();
-            this.Department = pDetail.Inventory.DeptName.Trim();
+            this.Department = pDetail.Inventory.DeptName?.Trim();
             this.Category = pDetail.Inventory.CategoryName;
             this.MSRP = cConvert.ToString(pDetail.Inventory.MSRP);
 
@@ -252,7 +264,7 @@ namespace WindowsApplication2
             this.Attribute2 = cString.Trim(pDetail.Inventory.Attribute2);
             this.StoreName = String.Empty;
             this.Motto = CommonUser.CurrentUser.CompanyInfo.Motto.Trim();
-            this.Department = pDetail.Inventory.DeptName.Trim();
+            this.Department = pDetail.Inventory.DeptName?.Trim();
             this.Category = pDetail.Inventory.CategoryName;
             this.MSRP = cConvert.ToString(pDetail.Inventory.MSRP);
 
