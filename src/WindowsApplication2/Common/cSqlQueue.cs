@@ -112,7 +112,7 @@ namespace WindowsApplication2.Common
                         DateTime startTime = DateTime.Now;
 
                         string fullBatchSql = batchSql;
-                        if (batchSize2 > 1) fullBatchSql += " SELECT @countSuccess";
+                        if (batchSize2 > 1) fullBatchSql = "SET XACT_ABORT ON BEGIN TRANSACTION " + fullBatchSql + string.Format(" IF @countSuccess = {0} COMMIT TRANSACTION ELSE ROLLBACK TRANSACTION SELECT @countSuccess", count);
                         string result = cSqlConnection.RunSQlRemote(_persMgr, fullBatchSql);
 
                         lock (_timespanLock)
@@ -123,8 +123,8 @@ namespace WindowsApplication2.Common
 
                         //if did not succeed then add back to queue
                         int result00 = cConvert.ToInt(result);
-                        // Any mismatch marks the whole group as bad, including scripts that did
-                        // succeed, so those scripts are sent again on retry.
+                        // Any mismatch marks the whole group as bad; the group's transaction was
+                        // rolled back, so every script in it is sent again on retry.
                         if (result00 != count)
                         {
                             badSaves.AddRange(toSave);
@@ -147,7 +147,7 @@ namespace WindowsApplication2.Common
                 DateTime startTime = DateTime.Now;
 
                 string fullBatchSql = batchSql;
-                if (batchSize2 > 1) fullBatchSql += " SELECT @countSuccess";
+                if (batchSize2 > 1) fullBatchSql = "SET XACT_ABORT ON BEGIN TRANSACTION " + fullBatchSql + string.Format(" IF @countSuccess = {0} COMMIT TRANSACTION ELSE ROLLBACK TRANSACTION SELECT @countSuccess", count);
                 string result = cSqlConnection.RunSQlRemote(_persMgr, fullBatchSql);
 
                 lock (_timespanLock)
