@@ -102,7 +102,7 @@ namespace WindowsApplication2.ExportSetFiles
                 QueryStrategy.CacheOnly ) );
 
             // mCOAImportAll keeps every import row, including the hidden names. ImportAccounts
-            // overwrites rows by their position in this list.
+            // matches rows in this list by account name.
             mCOAImportAll.ReplaceRange( mExportSet.COAImports );
             mCOAExport.ReplaceRange( mExportSet.COAExports );
 
@@ -298,32 +298,21 @@ namespace WindowsApplication2.ExportSetFiles
 
             if ( mAccountImport.Count > 0 )
             {
-                // Existing rows in mCOAImportAll are overwritten by position, not matched by name.
-                // Row i takes fetched account i. Indexing past the end throws, and the catch ends
-                // the loop with vIndex at the first row that did not exist.
-                int vIndex = 0;
-                for ( vIndex = 0 ; vIndex < mAccountImport.Count ; vIndex++ )
+                // Existing rows in mCOAImportAll are matched by account name and get the fetched
+                // account number. Accounts with no matching row get a new row. An exception ends
+                // the loop.
+                for ( int vIndex = 0 ; vIndex < mAccountImport.Count ; vIndex++ )
                 {
                     try
                     {
-                        Model.COAImport vImport = mCOAImportAll[vIndex];
-                        vImport.AccountNumber = ((cQBAccounts)mAccountImport[vIndex]).AccountNumber;
-                        vImport.AccountName = ((cQBAccounts)mAccountImport[vIndex]).AccountName;
+                        cQBAccounts vAccount = (cQBAccounts)mAccountImport[vIndex];
+                        Model.COAImport vImport = mCOAImportAll.Find( delegate( Model.COAImport pItem ) { return pItem.AccountName == vAccount.AccountName; } );
+                        if ( cModelHelper.isNullEntity( vImport ) ) CreateNewCOAImport( vAccount );
+                        else vImport.AccountNumber = vAccount.AccountNumber;
                     }
                     catch
                     {
                         break;
-                    }
-                }
-                // Reaching here means there were fewer existing import rows than fetched accounts.
-                // Every fetched account then gets a new row, starting again from the first. The
-                // rows already overwritten above also get a fresh copy. Example: 3 existing rows
-                // and 5 fetched accounts gives 3 rows overwritten plus 5 new rows, 8 in all.
-                if ( vIndex < mAccountImport.Count )
-                {
-                    for ( vIndex = 0 ; vIndex < mAccountImport.Count ; vIndex++ )
-                    {
-                        CreateNewCOAImport( (cQBAccounts)mAccountImport[vIndex] );
                     }
                 }
             }
@@ -403,11 +392,12 @@ namespace WindowsApplication2.ExportSetFiles
             qList.Add( mExportSet );
             qList.AddRange( mCOAExport );
             qList.AddRange( mCOAImport );
+            qList.AddRange( mCOAImportAll );
+            qList.AddRange( mExportVendor );
 
             // Added entities are removed from the manager and Modified ones have their changes
-            // rejected. Other row states are left as they are. Only the export set, mCOAExport and
-            // the filtered mCOAImport are in this list. Export vendors and import rows hidden by
-            // the name filter are not rolled back here.
+            // rejected. Other row states are left as they are. The export set, mCOAExport, the
+            // import rows and the export vendors are in this list.
             while ( qList.Count > 0 )
             {
                 Entity vEntity = qList[0];
@@ -525,15 +515,12 @@ namespace WindowsApplication2.ExportSetFiles
 
                 long vCompanyCode = cConvert.ToInt64( cCompany.CompanyCode );
 
-                // The delegate captures vListId, vName and vActive, so each Find compares against
-                // the values set in the current loop pass. A row matches only when all three are
-                // equal.
+                // The delegate captures vListId, so each Find compares against the value set in
+                // the current loop pass. A row matches when its ListId is equal.
                 Predicate<ExportVendor> vDataCheck = delegate( ExportVendor pItem )
                 {
                     if ( pItem.ListId == vListId )
-                        if ( pItem.Name == vName )
-                            if ( pItem.IsActive == vActive )
-                                return true;
+                        return true;
                     return false;
                 };
                 ExportVendor vDataItem = null;
