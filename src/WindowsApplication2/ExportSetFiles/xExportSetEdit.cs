@@ -162,6 +162,10 @@ namespace WindowsApplication2.ExportSetFiles
             // Each custom active tender type gets a new account named after it.
             foreach (TenderType pDynaDataRowView in pDynaTenderList)
             {
+                q3 = new RdbQuery(typeof(ChartOfAccounts));
+                q3.AddClause(ChartOfAccountsDataRow.NameEntityColumn, EntityQueryOp.EQ, pDynaDataRowView.TenderType);
+                if (mPersMgr.GetEntities<ChartOfAccounts>(q3, QueryStrategy.Normal).Count > 0)
+                    continue;
                 ChartOfAccounts pCOA = (ChartOfAccounts) mPersMgr.CreateEntity(typeof(ChartOfAccounts));
                 mPersMgr.GenerateId(pCOA, ChartOfAccountsDataRow.IdEntityColumn);
                 pCOA.AddToManager();
@@ -268,6 +272,8 @@ namespace WindowsApplication2.ExportSetFiles
         {
             //Check stuff
             CheckRequirements();
+            if (mNameTE.Text == "")
+                return;
             cPersistenceHelper.SaveAllChanges_General(mPersMgr);
             Close();
         }
