@@ -63,8 +63,10 @@ namespace WindowsApplication2.Filter_Forms
         public static int ShowForm()
         {
             xFilterCustArBalance mForm = new xFilterCustArBalance();
-            mForm.ShowDialog();
+            DialogResult result = mForm.ShowDialog();
             mForm.Dispose();
+            if (result != DialogResult.OK)
+                mReturn = 0;
             return mReturn;
         }
 
@@ -87,6 +89,11 @@ namespace WindowsApplication2.Filter_Forms
             if (mReturn == 5)
             {
                 // Range of Dates Selected
+                if (!(mDateStart_DE.EditValue is DateTime) || !(mDateEnd_DE.EditValue is DateTime))
+                {
+                    MessageBox.Show("Please enter both a start and an end date.");
+                    return;
+                }
                 CompanySettings.Default.mDateFilter1start = (DateTime)mDateStart_DE.EditValue;
                 DateTime mDateTemp = (DateTime)mDateEnd_DE.EditValue;
                 // The end date goes through FormatEndDate before it is stored, so the range uses
@@ -102,6 +109,7 @@ namespace WindowsApplication2.Filter_Forms
             // Include the Carry Over Balances in the Report
             cTempVariables.ar_ShowCarryOverBalances = checkShowCarryOverBalance.Checked;
 
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
