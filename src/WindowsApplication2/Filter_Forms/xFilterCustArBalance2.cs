@@ -363,13 +363,15 @@ namespace WindowsApplication2.Filter_Forms {
 
         /// <summary>
         /// Returns the period code left in mReturn (0 cancel, 1 to 4 for 30/60/90/120 days, 5 for a
-        /// date range). The DialogResult is not used. mReturn is static, so it is still readable
-        /// after the form is disposed.
+        /// date range); 0 too when the dialog is closed without Accept. mReturn is static, so it
+        /// is still readable after the form is disposed.
         /// </summary>
         public static int ShowForm() {
             xFilterCustArBalance2 lForm = new xFilterCustArBalance2();
             System.Windows.Forms.DialogResult lResults = lForm.ShowDialog();
             lForm.Dispose();
+            if (lResults != System.Windows.Forms.DialogResult.OK)
+                mReturn = 0;
 
             return mReturn;
         }
@@ -393,6 +395,9 @@ namespace WindowsApplication2.Filter_Forms {
             // Dates are stored only for mode 5. For modes 1 to 4, the stored date filters keep
             // their earlier values.
             if ( mReturn == 5) {
+                if (mDateStart_DE.EditValue == null || mDateEnd_DE.EditValue == null) {
+                    return;
+                }
                 CompanySettings.Default.mDateFilter1start = (System.DateTime)mDateStart_DE.EditValue;
                 DateTime lLocalDate;
 
@@ -414,6 +419,7 @@ namespace WindowsApplication2.Filter_Forms {
 
             cTempVariables.ar_ShowCarryOverBalances = checkShowCarryOverBalance.Checked;
 
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
 
