@@ -74,10 +74,12 @@ namespace WindowsApplication2.Filter_Forms
 		//--------------------------------------------------------------------------------
 		public static int  ShowForm()
 		{
-			// The DialogResult is not used; the caller gets the period code from mReturn.
+			// The caller gets the period code from mReturn; 0 when the dialog is closed without Accept.
 			xFilterCustArBalanceStore xForm = new xFilterCustArBalanceStore();
 			DialogResult rsult = xForm.ShowDialog();
 			xForm.Dispose();
+			if (rsult != DialogResult.OK)
+				mReturn = 0;
 			return mReturn;
 		}
 
@@ -111,6 +113,7 @@ namespace WindowsApplication2.Filter_Forms
 			// as they were.
 			if (mReturn == 5)
 			{
+				if (!(mDateStart_DE.EditValue is DateTime) || !(mDateEnd_DE.EditValue is DateTime)) return;
 				CompanySettings.Default.mDateFilter1start = (DateTime)mDateStart_DE.EditValue;
 				DateTime sTempDate = (DateTime)mDateEnd_DE.EditValue;
 				// The end date goes through FormatEndDate before it is stored as the range end.
@@ -134,6 +137,7 @@ namespace WindowsApplication2.Filter_Forms
 			cTempVariables.InvGroupId_FilterList = sLisInvgroup;
 			cTempVariables.StoreNameList = sLisStoreName;
 
+			this.DialogResult = DialogResult.OK;
             this.Close();
 		} //Accept_Button_Click
 
