@@ -12,8 +12,8 @@ namespace WindowsApplication2.Filter_Forms {
     public partial class xFilterDateStoreEmployeeGift : DevExpress.XtraEditors.XtraForm {
         #region Variables
         /// <summary>
-        /// Static, so the result outlives the disposed form and ShowForm can return it; every path
-        /// that closes the dialog must set it or a stale value from the last run is returned.
+        /// Static, so the result outlives the disposed form and ShowForm can return it; ShowForm
+        /// clears it before each run so a value from the last run is not returned.
         /// </summary>
         static bool mResult = false;
         private EntityList<InvGroup> mInvGroup;
@@ -45,6 +45,7 @@ namespace WindowsApplication2.Filter_Forms {
         /// saved.
         /// </summary>
         public static bool ShowForm() {
+            mResult = false;
             xFilterDateStoreEmployeeGift xForm = new xFilterDateStoreEmployeeGift();
             xForm.ShowDialog();
             xForm.Dispose();
@@ -167,10 +168,11 @@ namespace WindowsApplication2.Filter_Forms {
             }
         }
         /// <summary>
-        /// Equal start and end is accepted. A date the user picks for the end is not pushed to
-        /// 23:59:59.999 here, so only the default end covers the whole day.
+        /// Equal start and end is accepted. The end date is pushed to 23:59:59.999 here, so the
+        /// whole end day is covered.
         /// </summary>
         private bool SetDate1Filter() {
+            FormatEndDate1();
             if (((DateTime)(mDateFilter1end.EditValue) >= (DateTime)(mDateFilter1start.EditValue))) {
                 CompanySettings.Default.mDateFilter1start = (DateTime)(mDateFilter1start.EditValue);
                 // The end date goes to a different holder than the start date, which lives in
