@@ -46,6 +46,7 @@ namespace WindowsApplication2.Filter_Forms
             this.Text = this.Text + " - Set Filters";
             // The "Pull From Database" box is hidden by default; only ShowForm2 shows it.
             checkQueryNormal.Visible = false;
+            mResult = false;
 
             // Setup move movement
             WindowsApplication2.Helper_Classes.cXtraForm.SetupControlMouseMove_Start(this);
@@ -59,8 +60,8 @@ namespace WindowsApplication2.Filter_Forms
             xFilterDateStoreGift form = new xFilterDateStoreGift();
             form.ShowDialog();
             form.Dispose();
-            // mResult is static, so it keeps its value from an earlier dialog until this one sets
-            // it. UseFilters sets it true and Cancel sets it false.
+            // mResult is static; the constructor clears it, so only UseFilters in this dialog sets
+            // it true.
             return mResult;
         }
         public static Boolean ShowForm2()
@@ -193,6 +194,7 @@ namespace WindowsApplication2.Filter_Forms
         // Set filter for Date 1
         private Boolean SetDate1Filter()
         {
+            FormatEndDate1();
             // Equal dates pass this check. A range within one day is valid because the end time is
             // 23:59:59.999.
             if (((System.DateTime)(mDateFilter1end.EditValue)) < ((System.DateTime)(mDateFilter1start.EditValue)))
