@@ -33,6 +33,7 @@ namespace WindowsApplication2.Filter_Forms
 
             this.Text = CompanySettings.Default.ProgramName;
             mPersMgr = pPersMgr;
+            mResult = false;
             this.xTopCountLabel.Visible = showTopCount;
             this.mTopCountSE.Visible = showTopCount;
             cXtraForm.SetupControlMouseMove_Start(this);
@@ -65,8 +66,8 @@ namespace WindowsApplication2.Filter_Forms
             // The result is read from the static field, which outlives the instance.
             mChildForm.ShowDialog();
             mChildForm.Dispose();
-            // mResult is static and shared by every instance. Only the Cancel and Use Filters
-            // handlers set it, so it holds whatever the last of those wrote.
+            // mResult is static and shared by every instance. The constructor clears it and only
+            // the Cancel and Use Filters handlers set it, so it holds false unless Use Filters ran.
             return mResult;
         }
 
@@ -582,6 +583,12 @@ namespace WindowsApplication2.Filter_Forms
         {
             // Equal values pass, so a single-day range is allowed. Both editors are cast directly,
             // so both must hold a DateTime here.
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Start and end dates are required");
+                return false;
+            }
+            FormatEndDate1();
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
                 // The start is written to CompanySettings.Default, but the end goes to cCompany.
