@@ -28,8 +28,8 @@ namespace WindowsApplication2.Filter_Forms
 
         Boolean mShowInactive;
         /// <summary>
-        /// This is static so that ShowForm can still read it after the form has been disposed. Only
-        /// the Cancel and Use Filters handlers set it, so every instance shares one value.
+        /// This is static so that ShowForm can still read it after the form has been disposed. The
+        /// constructor clears it, so only Use Filters in the current dialog makes ShowForm return true.
         /// </summary>
         static Boolean mResult;
 
@@ -91,6 +91,7 @@ namespace WindowsApplication2.Filter_Forms
             this.Text = CompanySettings.Default.ProgramName;
 
             mPersMgr = pPersMgr;
+            mResult = false;
 
             Helper_Classes.cXtraForm.SetupControlMouseMove_Start(this);
         }
@@ -646,6 +647,7 @@ namespace WindowsApplication2.Filter_Forms
         private Boolean SetDate1Filter()
         {
             Boolean valid;
+            FormatEndDate1();
             // If the end date is earlier than the start date, the user sees a message and nothing
             // is written. The dialog then stays open.
             if ((DateTime)mDateFilter1end.EditValue < (DateTime)mDateFilter1start.EditValue)
