@@ -46,6 +46,8 @@ namespace WindowsApplication2.Filter_Forms
             xFilterForm4a ff = new xFilterForm4a();
             DialogResult result = ff.ShowDialog();
             ff.Dispose();
+            if (result != DialogResult.OK)
+                mReturn = 0;
             return mReturn;
         }
 
@@ -63,6 +65,7 @@ namespace WindowsApplication2.Filter_Forms
         {
             if (mReturn == 5) // check custom rang
             {
+                if (!(mDateStart_DE.EditValue is DateTime) || !(mDateEnd_DE.EditValue is DateTime)) return;
                 // start date
                 CompanySettings.Default.mDateFilter1start = (DateTime)mDateStart_DE.EditValue;
                 // end date
@@ -70,7 +73,8 @@ namespace WindowsApplication2.Filter_Forms
                 mEndDate = cDateTime.FormatEndDate(mEndDate);//set time to end the day
                 cCompany.mDateFilter1end = mEndDate;
             }
-            // No DialogResult is set here; ShowForm returns mReturn instead.
+            // DialogResult OK only marks acceptance; ShowForm returns mReturn.
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
