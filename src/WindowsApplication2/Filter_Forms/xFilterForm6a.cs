@@ -46,6 +46,7 @@ namespace WindowsApplication2.Filter_Forms
 
         public static bool ShowForm(PersistenceManager pPersMgr)
         {
+            mResult = false;
             xFilterForm6a ff = new xFilterForm6a(pPersMgr);
             ff.ShowDialog();
             ff.Dispose();
