@@ -125,16 +125,19 @@ namespace WindowsApplication2.Filter_Forms
 
         private void LoadDepartments()
         {
-            mInvGroup.ReplaceRange(cPersistenceHelper.GetInvGroups_All(mPersMgr));
-            // Sorting before wrapping the rows in cStoreSelect keeps the grid in DisplayName
-            // order.
-            mInvGroup.ApplySort("DisplayName", System.ComponentModel.ListSortDirection.Ascending, false);         
-            mStoreSelect = new List<cStoreSelect>();
-            foreach (InvGroup item in mInvGroup)
+            if (mStoreSelect == null)
             {
-                mStoreSelect.Add(new cStoreSelect(item));
+                mInvGroup.ReplaceRange(cPersistenceHelper.GetInvGroups_All(mPersMgr));
+                // Sorting before wrapping the rows in cStoreSelect keeps the grid in DisplayName
+                // order.
+                mInvGroup.ApplySort("DisplayName", System.ComponentModel.ListSortDirection.Ascending, false);         
+                mStoreSelect = new List<cStoreSelect>();
+                foreach (InvGroup item in mInvGroup)
+                {
+                    mStoreSelect.Add(new cStoreSelect(item));
+                }
+                mStoreSelectBS.DataSource = mStoreSelect;
             }
-            mStoreSelectBS.DataSource = mStoreSelect;
 
             // mShowInactive is overwritten from the checkbox here, so the constructor argument
             // affects only whether groupShowItems is shown. LoadCategory and LoadVendor run after
