@@ -16,8 +16,7 @@ namespace WindowsApplication2.Filter_Forms
         private string apiKey;
         /// <summary>
         /// Static, so the chosen id lives on after the form is disposed and ShowForm can return it.
-        /// If the dialog is closed without either button, ShowForm returns whatever an earlier call
-        /// left here.
+        /// If the dialog is closed without either button, ShowForm returns an empty string.
         /// </summary>
         private static string listID;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
@@ -93,14 +92,14 @@ namespace WindowsApplication2.Filter_Forms
                 {
                     WindowsApplication2.cMailChimp.Manager.CheckInitialized();
 
-                    var task = WindowsApplication2.cMailChimp.List.GetLists();
-
-                    // Reading Result blocks the UI thread until the request completes. A failure
-                    // there is thrown here, outside the try block below.
-                    var MailChimpLists = task.Result;
+                    var task = System.Threading.Tasks.Task.Run(() => WindowsApplication2.cMailChimp.List.GetLists());
 
                     try
                     {
+                        // The request runs off the UI context, so reading Result waits for it
+                        // without needing the UI thread. A failure is caught below.
+                        var MailChimpLists = task.Result;
+
                         //build a list
                         foreach (List record in MailChimpLists)
                         {
@@ -130,6 +129,7 @@ namespace WindowsApplication2.Filter_Forms
 
         public static string ShowForm()
         {
+            listID = "";
             xMailChimpPrompt aForm = new xMailChimpPrompt();
 
             aForm.ShowDialog();
