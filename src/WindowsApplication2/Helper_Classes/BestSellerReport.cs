@@ -319,11 +319,11 @@ namespace WindowsApplication2.Helper_Classes {
                     mReportData.Remove(lData2);
                     lQty = lData2.Quantity;
                     lAmt = lData2.Amount;
-                    // A null Quantity throws before anything is added. A null ExtPrice leaves the
+                    // A null Quantity throws before anything is added. A null ExtPriceAdj leaves the
                     // quantity added but not the amount.
                     try {
                         lQty += lDetail.Quantity.Value;
-                        lAmt += lDetail.ExtPrice.Value;
+                        lAmt += cConvert.ToDecimal(lDetail.ExtPriceAdj);
                     }
                     catch { }
                     // Convert.ToInt64 rounds to a whole number with banker's rounding on every
