@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 
 namespace WindowsApplication2.Helper_Classes.BiClasses
@@ -115,8 +116,7 @@ namespace WindowsApplication2.Helper_Classes.BiClasses
                 resultTable.Columns.Add("CustCountry", Type.GetType("System.String"));
                 resultTable.Columns.Add("CustZip", Type.GetType("System.String"));
                 // AvgCost, InvCost and InvPrice come from inv.AvgCost, inv.Cost and inv.Price in
-                // the select list. The last two carry no alias there, so they match these columns
-                // only by their position in the list.
+                // the select list. The last two carry the aliases InvCost and InvPrice there.
                 resultTable.Columns.Add("AvgCost", Type.GetType("System.Decimal"));
                 resultTable.Columns.Add("InvCost", Type.GetType("System.Decimal"));
                 resultTable.Columns.Add("InvPrice", Type.GetType("System.Decimal"));
@@ -390,9 +390,8 @@ namespace WindowsApplication2.Helper_Classes.BiClasses
             // therefore also takes lines completed at exactly that second midnight.
             DateTime formEndDate = arguments.EndDate;
             // The inner joins drop any line whose header lacks a matching group, vendor, location,
-            // customer or customer address. The employee join also requires EmployeeId and
-            // CashierId to be the same person. Category and subcategory are outer joins, so those
-            // fields may be null.
+            // customer or customer address. The employee join matches on the header's EmployeeId.
+            // Category and subcategory are outer joins, so those fields may be null.
             DateTime formStartDate = arguments.StartDate;
 
             string sSelSoDataNew =
@@ -411,7 +410,7 @@ namespace WindowsApplication2.Helper_Classes.BiClasses
                                 "cu.UDF7 AS CustUdf7, cu.UDF8 AS CustUdf8, cu.CreateDate AS CustSince, vn.VendorAbvName, inv.MfgPartNum AS VendorItemNum, inv.Mappings, " +
                                 "inv.isTaxable, ig.RegionName, cu.ReferalName, cu.LastSaleDate AS CustLastSaleDate, ad.Address1 AS CustAddress1, " +
                                 "ad.Address2 AS CustAddress2, ad.City AS CustCity, ad.State AS CustState, ad.Country AS CustCountry, ad.Zip AS CustZip, inv.AvgCost, " +
-                                "inv.Cost, inv.Price, inv.MSRP, inv.IsFlashItem, inv.LastCost, inv.LastRcvd, inv.LastSold, sd.Quantity * sd.Cost, sd.TaxRateItems " +
+                                "inv.Cost AS InvCost, inv.Price AS InvPrice, inv.MSRP, inv.IsFlashItem, inv.LastCost, inv.LastRcvd, inv.LastSold, sd.Quantity * sd.Cost AS ExtCost, sd.TaxRateItems " +
                             "FROM dbo.Departments AS dt INNER JOIN " +
                                 "dbo.Inventory AS inv ON dt.DepartmentCode = inv.DepartmentCode INNER JOIN " +
                                 "dbo.SODetail AS sd INNER JOIN " +
@@ -419,7 +418,7 @@ namespace WindowsApplication2.Helper_Classes.BiClasses
                                     "dbo.InvGroup AS ig ON sh.InvGroupId = ig.InvGroupId INNER JOIN " +
                                     "dbo.Vendor AS vn ON inv.VendorCode = vn.VendorCode INNER JOIN " +
                                     "dbo.CompanyAddress AS ca ON sh.LocationId = ca.LocationId INNER JOIN " +
-                                    "dbo.Employee AS emp ON sh.EmployeeId = emp.EmployeeId AND sh.CashierId = emp.EmployeeId INNER JOIN " +
+                                    "dbo.Employee AS emp ON sh.EmployeeId = emp.EmployeeId INNER JOIN " +
                                     "dbo.Customer AS cu ON sh.CustomerCode = cu.CustomerCode INNER JOIN " +
                                     "dbo.Addresses AS ad ON cu.AddressId = ad.AddressId LEFT OUTER JOIN " +
                                     "dbo.Categories AS ct ON inv.CategoryCode = ct.CategoryCode LEFT OUTER JOIN " +
@@ -428,15 +427,13 @@ namespace WindowsApplication2.Helper_Classes.BiClasses
                                     string.Format("AND sd.Id > {0} ORDER BY sd.Id ASC ", lastId);
             // The query is built on the shared dynamic type. Its results are DynamicEntity
             // instances with the columns defined above.
-            EntityQuery queryDataNew = new EntityQuery(_typeSoData);
+            PassthruRdbQuery queryDataNew = new PassthruRdbQuery(_typeSoData, sSelSoDataNew);
 
-            // CacheOnly reads only entities already held in the PersistenceManager cache and makes
-            // no trip to the database. Rows that have not been loaded into the cache do not
-            // appear.
-            queryDataNew.QueryStrategy = QueryStrategy.CacheOnly;
+            // DataSourceOnly sends the select text to the database and loads the returned rows
+            // into the PersistenceManager cache.
             // ReplaceRange clears the old list contents before adding the new ones. An empty
             // result leaves the shared list empty, not holding the previous data.
-            _soDataList.ReplaceRange(mPersMgr.GetEntities<DynamicEntity>(queryDataNew));
+            _soDataList.ReplaceRange(mPersMgr.GetEntities<DynamicEntity>(queryDataNew, QueryStrategy.DataSourceOnly));
         }
     }
 }
