@@ -93,6 +93,8 @@ namespace WindowsApplication2.Helper_Classes.Reporting
             string subject = EmailSettings.Default.ArStatementSubject;
             string body = EmailSettings.Default.ArStatementBody;
             cEmailTemplate template = xEmailPo.ShowForm(recipientAddress, subject, body);
+            if (template == null)
+                return;
             MemoryStream mStream = new MemoryStream();
             report.ExportToPdf(mStream);
             // The export leaves the stream positioned at its end, so it is rewound before the
