@@ -700,13 +700,15 @@ namespace WindowsApplication2.Helper_Classes
                             else
                                 return false;
                         };
+
+                        found = mReportData.Find(filter);
                     }
 
                     // The GroupBy setting picks the merge key. "none" uses ItemNum, "size" uses
                     // style and size, "attribute" uses style and colour, and "style" uses style
                     // alone. With any other value found stays null, so every line gets a row of
                     // its own.
-                    if (groupBySetting == "none")
+                    else if (groupBySetting == "none")
                     {
                         filter = delegate(cBestSellerMetricData pData)
                         {
@@ -1000,11 +1002,11 @@ namespace WindowsApplication2.Helper_Classes
 
                         if (auditList.Count > 0)
                         {
-                            // The earliest audit by ModifyDate is the one whose QtyNew is added to
+                            // The earliest audit by ModifyDate is the one whose QtyOld is added to
                             // BeginOH.
                             List<InvQtyAudit> qtyChanges = auditList.OrderBy(x => x.ModifyDate).ToList();
 
-                            decimal auditQtyChange = (decimal)qtyChanges[0].QtyNew;
+                            decimal auditQtyChange = Convert.ToDecimal(qtyChanges[0].QtyOld);
                             xBeginOH = xBeginOH + (decimal)auditQtyChange;
                         }
                         else
