@@ -112,15 +112,15 @@ namespace WindowsApplication2.Helper_Classes
 		}
 
 		public static void log_ExMessage(Exception ex, string source, bool trigger) {
-			string aMessage = source;
+			string aMessage = "{2}";
 			aMessage += Environment.NewLine + "Message: {0}";
 			aMessage += Environment.NewLine + "StackTrace: {1}";
 			string aStackTrace = ex.StackTrace;
 			// A thrown exception has a stack trace; one built but never thrown has none, so the
 			// current call stack is used instead.
 			if(aStackTrace==null||aStackTrace=="") aStackTrace = Environment.StackTrace; //This might not produce anything
-			// The source text is part of the format string, so braces in it break string.Format.
-			aMessage = string.Format(aMessage,ex.Message,aStackTrace);
+			// The source text is passed as a format argument, so braces in it are written as they are.
+			aMessage = string.Format(aMessage,ex.Message,aStackTrace,source);
 			log(aMessage, trigger);
 		}
 
