@@ -425,7 +425,10 @@ namespace WindowsApplication2.Helper_Classes
                 string mCheckConStr = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Employee));
                 string mRetMsg = (string)pPersMgr.InvokeServerMethod(Model.DB_Upgrade.UpdateSchema, mCheckConStr);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(string.Format("Exception Message: {0}", ex.Message));
+            }
         }
 
         public static bool UserHasSecurityRight(string aSecurityRight)
