@@ -65,7 +65,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Replaces every negative-id estimate header with a new header under a generated id and
-        /// moves all child rows over to it. Failures are swallowed silently.
+        /// moves all child rows over to it. Failures are passed on to the caller.
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -207,6 +207,7 @@ namespace WindowsApplication2.Helper_Classes
             }
             catch
             {
+                throw;
             }
         }
 
