@@ -187,9 +187,9 @@ namespace WindowsApplication2.Helper_Classes
 
                         //calculate average price
                         total_avg = total_avg + aDetail.ExtPrice.Value;
-                        // If quantities sum to zero, for example a sale and its return, this
-                        // division throws DivideByZeroException.
-                        this.avgprice = total_avg / this.quantity;
+                        // If quantities sum to zero, for example a sale and its return, the
+                        // average is set to zero.
+                        this.avgprice = this.quantity != 0 ? total_avg / this.quantity : 0;
                     }
                 }
 
