@@ -89,6 +89,7 @@ namespace WindowsApplication2.Helper_Classes
                         // Cleared for every receipt so that headers loaded for an earlier receipt
                         // are never paired with this one.
                         mReceiptHeader.Clear();
+                        voidedHeader = null;
 
                         // These loads run in this order and each runs only if the one before it
                         // succeeded. The predicate below reads mCompanyAddress[0], so it relies on
