@@ -157,8 +157,8 @@ namespace WindowsApplication2.Helper_Classes
 
                                             // A matching receipt is never imported twice, but a
                                             // journal entry of "Void" or "Voided" still marks the
-                                            // stored header as type 3. That change is saved by a
-                                            // later SaveChanges call in this run, if one happens.
+                                            // stored header as type 3. That change is saved right
+                                            // away.
                                             if (headers.Count > 0)
                                             {
                                                 if (vReceipt.ReceiptType == "Void")
@@ -169,6 +169,8 @@ namespace WindowsApplication2.Helper_Classes
                                                 {
                                                     headers[0].ReceiptType = 3;
                                                 }
+
+                                                cPersistenceHelper.SaveChanges_Basic(mPersMgr);
 
                                                 processImport = false;
                                             }
@@ -424,10 +426,10 @@ namespace WindowsApplication2.Helper_Classes
                                                 bool processImport = true;
 
                                                 // When a matching sales order is found,
-                                                // processImport is set to true again, so every sales
-                                                // order that passes the lookups reaches the import
-                                                // step. An existing number is then given a new one
-                                                // by CheckExistingSalesOrder and GenerateNewSoNum.
+                                                // processImport is set to false, so that order is
+                                                // not imported again. Otherwise an existing number is
+                                                // given a new one by CheckExistingSalesOrder and
+                                                // GenerateNewSoNum.
                                                 if (CompanySettings.Default.JournalSkipExisting)
                                                 {
                                                     Predicate<SOHeader> headerPredicate = delegate(SOHeader pHeader)
@@ -459,7 +461,7 @@ namespace WindowsApplication2.Helper_Classes
 
                                                     if (headers.Count > 0)
                                                     {
-                                                        processImport = true;
+                                                        processImport = false;
                                                     }
                                                 }
 
