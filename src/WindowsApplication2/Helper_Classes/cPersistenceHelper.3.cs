@@ -96,8 +96,13 @@ namespace WindowsApplication2.Helper_Classes
                 // dynamic one under a fixed name, whatever the queried table is.
                 entityType = cDynamicEntity.CreateType(entityType, typeName);
                 // Closing brackets are doubled so that a name stays inside its [ ] quoting. For
-                // example, a]b becomes [a]]b]. The table is assumed to carry the type's own name.
-                string queryCmd = "SELECT COUNT(*) FROM [" + type.Name.Replace("]", "]]") + "] cu WHERE cu.[" + pkColumn.Replace("]", "]]") + "] < 0";
+                // example, a]b becomes [a]]b]. The table carries the type's own name, except for
+                // the types mapped below.
+                string tableName = type.Name;
+                if (tableName == "CompanyLocation") tableName = "CompanyAddress";
+                if (tableName == "ZipCodes") tableName = "Zip Codes";
+                if (tableName == "DiscountLevel") tableName = "DiscountLevels";
+                string queryCmd = "SELECT COUNT(*) FROM [" + tableName.Replace("]", "]]") + "] cu WHERE cu.[" + pkColumn.Replace("]", "]]") + "] < 0";
                 IEntityQuery customerQuery = new PassthruRdbQuery(entityType, queryCmd);
                 IList<DynamicEntity> negativeCountList = mPersMgr.GetEntities<DynamicEntity>(customerQuery);
                 if (negativeCountList != null)
@@ -163,7 +168,7 @@ namespace WindowsApplication2.Helper_Classes
                         Entity[] barcodesWithNegativeIds = xMainForm.mPersMgr.GetEntities(queryKeys, QueryStrategy.CacheOnly);
                         if (barcodesWithNegativeIds.Count() > 0)
                         {
-                            resultStr = Environment.NewLine + string.Format("{0} Negative Count: {1}", entityType.Name, curCount);
+                            resultStr += Environment.NewLine + string.Format("{0} Negative Count: {1}", entityType.Name, barcodesWithNegativeIds.Count());
                         }
                     }
                     catch
