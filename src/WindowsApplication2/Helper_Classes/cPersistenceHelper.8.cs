@@ -129,9 +129,9 @@ namespace WindowsApplication2.Helper_Classes {
             RdbQuery query = new RdbQuery(typeof(ReceivingDetail));
             RdbSubquery receivingHeader = query.AddSubquery(EntityRelations.ReceivingHeader_ReceivingDetail);
             receivingHeader.AddClause(ReceivingHeaderDataRow.ReceiveDateTimeEntityColumn, EntityQueryOp.Between, new object[] { startDate, endDate });
-            // Connect is attempted only when IsConnected is already true, and any failure is
+            // Connect is attempted only when IsConnected is false, and any failure is
             // swallowed, so a disconnected manager still goes on to the query below.
-            if (pPersMgr.IsConnected)
+            if (!pPersMgr.IsConnected)
             {
                 try
                 {
