@@ -1649,7 +1649,7 @@ namespace WindowsApplication2.Helper_Classes
                                     isCorrected = true;
                                 }
                             }
-                            else if (ent.RowError.Contains("FK_Inventory_Departments"))
+                            else if (ent.RowError.Contains("FK_Inventory_Departments") && !ent.RowError.Contains("FK_Inventory_Departments1"))
                             {
                                 // This uses & rather than &&, so both operands are always
                                 // evaluated. A null Categories with a null CategoryCode falls
@@ -1686,8 +1686,8 @@ namespace WindowsApplication2.Helper_Classes
                             }
                             else if (ent.RowError.Contains("FK_Inventory_Departments1"))
                             {
-                                // This is only reached for messages without the
-                                // FK_Inventory_Departments text.
+                                // This is reached for messages naming the
+                                // FK_Inventory_Departments1 constraint.
                                 if (ent.Departments == null & ent.DepartmentCode != null)
                                 {
                                     ent.DepartmentCode = null;
@@ -1936,9 +1936,9 @@ namespace WindowsApplication2.Helper_Classes
                             }
                             else if (ent.RowError.Contains("FK_InvSN_InvStoreQuantity"))
                             {
-                                // This guard reads the customer name even though the constraint
-                                // concerns the store quantity row.
-                                if (ent.Customer.Last_FirstName == ", ")
+                                // A store quantity row with no CompanyCode is treated as absent.
+                                var companyCode = ent.InvStoreQuantity.CompanyCode;
+                                if (companyCode == null)
                                 {
                                     cEntity.RemoveFromManager_Basic(ent);
                                     isCorrected = true;
@@ -1952,7 +1952,7 @@ namespace WindowsApplication2.Helper_Classes
                                     isCorrected = true;
                                 }
                             }
-                            else if (ent.RowError.Contains("FK_InvSN_ReceiptDetail"))
+                            else if (ent.RowError.Contains("FK_InvSN_ReceiptDetail") && !ent.RowError.Contains("FK_InvSN_ReceiptDetail1"))
                             {
                                 // A null ItemNum on the receipt line is treated as a missing
                                 // parent.
