@@ -319,6 +319,10 @@ namespace WindowsApplication2.Helper_Classes
                     attemptCount -= 1;
                     lItemNew = CreateReceiptCharge(pPersMgr, itemOld, attemptCount);
                 }
+                else
+                {
+                    lItemNew = null;
+                }
             }
             
             return lItemNew;
