@@ -197,11 +197,17 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         public static ReceiptDetail FixNegativeIds_1(PersistenceManager pPersMgr, ReceiptDetail pDetail)
         {
+            ReceiptDetail NewDetail = null;
+            EntityList<ReceiptDetail> ReturnDetails = new EntityList<ReceiptDetail>();
+            EntityList<InvSN> InvSNs = new EntityList<InvSN>();
+            EntityList<InvSN> InvSNs1 = new EntityList<InvSN>();
+            EntityList<ReceiptPackItem> ReceiptPackItems = new EntityList<ReceiptPackItem>();
+            EntityList<ReceiptGiftCard> ReceiptGiftCards = new EntityList<ReceiptGiftCard>();
             try
             {
                 // If every create attempt fails, this is null and the next assignment throws into
                 // the catch below, so the method returns null.
-                ReceiptDetail NewDetail = CreateReceiptDetail(pPersMgr, pDetail, 50);
+                NewDetail = CreateReceiptDetail(pPersMgr, pDetail, 50);
                 TraceFns.WriteLineIf(true, "Replacement ReceiptDetail Created.");
 
                 NewDetail.Barcode = pDetail.Barcode;
@@ -238,7 +244,6 @@ namespace WindowsApplication2.Helper_Classes
                 NewDetail.Tax = pDetail.Tax;
                 TraceFns.WriteLineIf(true, "Basic Fields Set");
 
-                EntityList<ReceiptDetail> ReturnDetails = new EntityList<ReceiptDetail>();
                 RdbQuery rdbQuery1 = new RdbQuery(typeof(ReceiptDetail));
                 rdbQuery1.AddClause(cPersistenceHelper.CompanyCodeClause);
                 // Return lines refer to the original sale line by ReturnDetailId. They are fetched
@@ -252,7 +257,6 @@ namespace WindowsApplication2.Helper_Classes
                     row.ReturnDetailId = NewDetail.Id;
                 }
 
-                EntityList<InvSN> InvSNs = new EntityList<InvSN>();
                 // Each relation is copied into a separate list first, so changing the key inside
                 // the loop does not change the collection being walked.
                 InvSNs.ReplaceRange(pDetail.InvSNs);
@@ -261,7 +265,6 @@ namespace WindowsApplication2.Helper_Classes
                     row.ReceiptDetailId = NewDetail.Id;
                 }
 
-                EntityList<InvSN> InvSNs1 = new EntityList<InvSN>();
                 InvSNs1.ReplaceRange(pDetail.InvSNs_1);
                 foreach (InvSN row in InvSNs1)
                 {
@@ -270,14 +273,12 @@ namespace WindowsApplication2.Helper_Classes
                     row.ReceiptDetailIdReturn = NewDetail.Id;
                 }
 
-                EntityList<ReceiptPackItem> ReceiptPackItems = new EntityList<ReceiptPackItem>();
                 ReceiptPackItems.ReplaceRange(pDetail.ReceiptPackItems);
                 foreach (ReceiptPackItem row in ReceiptPackItems)
                 {
                     row.ReceiptDetailId = NewDetail.Id;
                 }
 
-                EntityList<ReceiptGiftCard> ReceiptGiftCards = new EntityList<ReceiptGiftCard>();
                 ReceiptGiftCards.ReplaceRange(pDetail.ReceiptGiftCards);
                 foreach (ReceiptGiftCard row in ReceiptGiftCards)
                 {
@@ -297,6 +298,30 @@ namespace WindowsApplication2.Helper_Classes
             catch (Exception expDat)
             {
                 TraceFns.WriteLineIf(true, "Exception during processing. Message: " + expDat.Message);
+                if (NewDetail != null)
+                {
+                    foreach (ReceiptDetail row in ReturnDetails)
+                    {
+                        if (row.ReturnDetailId == NewDetail.Id) row.ReturnDetailId = pDetail.Id;
+                    }
+                    foreach (InvSN row in InvSNs)
+                    {
+                        if (row.ReceiptDetailId == NewDetail.Id) row.ReceiptDetailId = pDetail.Id;
+                    }
+                    foreach (InvSN row in InvSNs1)
+                    {
+                        if (row.ReceiptDetailIdReturn == NewDetail.Id) row.ReceiptDetailIdReturn = pDetail.Id;
+                    }
+                    foreach (ReceiptPackItem row in ReceiptPackItems)
+                    {
+                        if (row.ReceiptDetailId == NewDetail.Id) row.ReceiptDetailId = pDetail.Id;
+                    }
+                    foreach (ReceiptGiftCard row in ReceiptGiftCards)
+                    {
+                        if (row.ReceiptDetailId == NewDetail.Id) row.ReceiptDetailId = pDetail.Id;
+                    }
+                    NewDetail.Delete();
+                }
                 return null;
             }
         }
