@@ -231,11 +231,12 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         public static ReceiptHeader ClearNegativeSavedIds_1(PersistenceManager pPersMgr, ReceiptHeader itemOld)
         {
+            ReceiptHeader itemNew = null;
             try
             {
                 // Up to 50 retries of Create on failure, since Create gets its key from the
                 // server.
-                ReceiptHeader itemNew = CreateReceiptHeader(pPersMgr, itemOld, 50);
+                itemNew = CreateReceiptHeader(pPersMgr, itemOld, 50);
                 TraceFns.WriteLineIf(true, "Replacement ReceiptHeader Created.");
 
                 itemNew.Archived = itemOld.Archived;
@@ -305,6 +306,7 @@ namespace WindowsApplication2.Helper_Classes
             catch (Exception ex)
             {
                 TraceFns.WriteLineIf(true, "Exception during processing. Message: " + ex.Message);
+                if (itemNew != null) itemNew.Delete();
                 return null;
             }
         }
@@ -445,13 +447,12 @@ namespace WindowsApplication2.Helper_Classes
             RdbQuery query = new RdbQuery(typeof(ReceiptHeader));
             query.AddClause(Model.ReceiptHeader.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             query.AddClause(Model.ReceiptHeader.ReceiptTypeEntityColumn, EntityQueryOp.In, tranTypes);
-            query.AddClause(Model.ReceiptHeader.CustomerCodeEntityColumn, EntityQueryOp.In, custCode);
+            query.AddClause(Model.ReceiptHeader.CustomerCodeEntityColumn, EntityQueryOp.In, myCust);
 
-            // ReplaceRange replaces the list's contents, so the chunk results added above do not
-            // stay in the returned list. The query also filters on custCode, the full input,
-            // rather than on the trimmed myCust. The query runs on xMainForm.mPersMgr, not on
+            // AddRange keeps the chunk results added above in the returned list. The query
+            // filters on the trimmed myCust. The query runs on xMainForm.mPersMgr, not on
             // pPersMgr.
-            pItems.ReplaceRange(xMainForm.mPersMgr.GetEntities<ReceiptHeader>(query, QueryStrategy.Normal));
+            pItems.AddRange(xMainForm.mPersMgr.GetEntities<ReceiptHeader>(query, QueryStrategy.Normal));
 
             return pItems;
         }
@@ -1387,7 +1388,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Fills TotalRecQty for one page of receipts where it is null, newest first, then saves
-        /// all pending changes in the manager. Returns the number processed, which is 0 on an early
+        /// all pending changes in the manager. Returns the number processed, which is 0 on any
         /// failure. Run it again to handle further pages.
         /// </summary>
         public static int UpdateTotalQtyData2(PersistenceManager pPersMgr, int pageSize)
@@ -1426,10 +1427,15 @@ namespace WindowsApplication2.Helper_Classes
                 WindowsApplication2.Prompts.cProgressBox.UpdateProgress(iCount, iChkCount, "Saving Changes");
                 cPersistenceHelper.SaveAllChanges_General(pPersMgr);
 
-                // Skipped on an exception, which leaves the progress box open.
+                // Skipped on an exception; the catch closes the progress box then.
                 WindowsApplication2.Prompts.cProgressBox.Close();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                cDebug.log_ExMessage(ex, nameof(cReceiptHeader.UpdateTotalQtyData2));
+                WindowsApplication2.Prompts.cProgressBox.Close();
+                iCount = 0;
+            }
 
             return iCount;
         }
