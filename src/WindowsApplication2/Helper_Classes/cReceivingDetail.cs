@@ -57,8 +57,8 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// Gets the largest non-null ModifyDate using QueryStrategy.Normal, which may query the
-        /// server as well as the cache. Returns null when there is no such row.
+        /// Gets the largest non-null ModifyDate using QueryStrategy.CacheOnly, which reads only the
+        /// local cache. Returns null when there is no such row.
         /// </summary>
         public static DateTime? getModifyDate_LastInCache()
         {
@@ -71,7 +71,7 @@ namespace WindowsApplication2.Helper_Classes
             pQry.PageSize = 1;
             pQry.PagesShouldOverlap = false;
 
-            ReceivingDetail lastItem = xMainForm.mPersMgr.GetEntity<ReceivingDetail>(pQry, QueryStrategy.Normal);
+            ReceivingDetail lastItem = xMainForm.mPersMgr.GetEntity<ReceivingDetail>(pQry, QueryStrategy.CacheOnly);
             if (!isNullEntity(lastItem)) { retVal = lastItem.ModifyDate; }
 
             return retVal;
