@@ -63,8 +63,8 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Deletes every negative-Id detail row, reinserts copies under newly generated Ids, then
-        /// adds a constraint that rejects negative Ids. Any failure here is swallowed without
-        /// notice.
+        /// adds a constraint that rejects negative Ids. Any failure here is passed on to the
+        /// caller.
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -118,7 +118,7 @@ namespace WindowsApplication2.Helper_Classes
                 string mSuccess = (string)pPersMgr.InvokeServerMethod(Model.DB_Upgrade.UpdateSchema, mScript);
 
             }
-            catch { }
+            catch { throw; }
         }
 
     }
