@@ -60,7 +60,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Deletes negative-Id headers, recreates them under new Ids, points their detail lines at
-        /// the new header, then blocks negative Ids. Any failure here is swallowed without notice.
+        /// the new header, then blocks negative Ids. Any failure here is shown to the user as a message box.
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -122,7 +122,10 @@ namespace WindowsApplication2.Helper_Classes
                 string mSuccess = (string)pPersMgr.InvokeServerMethod(Model.DB_Upgrade.UpdateSchema, mScript);
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(String.Format("Exception Message: {0}", ex.Message));
+            }
         }
 
     }
