@@ -194,9 +194,8 @@ namespace WindowsApplication2.Helper_Classes
 
                 dtTemp = DateTime.Now;
                 var invqtys1 = new EntityList<InvQtyAudit>();
-                // The audit window still runs from weekstart1 to WeekEnd, which closes at the end
-                // of week 1, not at pEndDate.
-                invqtys1.ReplaceRange(cPersistenceHelper.GetInvQtyAudit(pPersMgr, invqtys[0].Id, weekstart1, WeekEnd));
+                // The audit window runs from weekstart1 to the end of week 4.
+                invqtys1.ReplaceRange(cPersistenceHelper.GetInvQtyAudit(pPersMgr, invqtys[0].Id, weekstart1, weekstart4.AddDays(7).AddMilliseconds(-1)));
                 timeSpan1 = DateTime.Now.Subtract(dtTemp);
                 dtTemp = DateTime.Now;
 
