@@ -222,8 +222,7 @@ namespace WindowsApplication2.Helper_Classes
 					catch { return false; }
 				};
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
-				if (lList.Count > 0)
-					mReceiptDetail.ReplaceRange(lList);
+				mReceiptDetail.ReplaceRange(lList);
 			}
 			else if (lGroupBy == "Category")
 			{
@@ -237,8 +236,7 @@ namespace WindowsApplication2.Helper_Classes
 					catch { return false; }
 				};
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
-				if (lList.Count > 0)
-					mReceiptDetail.ReplaceRange(lList);
+				mReceiptDetail.ReplaceRange(lList);
 			}
 			else if (lGroupBy == "Vendor")
 			{
@@ -253,8 +251,7 @@ namespace WindowsApplication2.Helper_Classes
 					catch { return false; }
 				};
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
-				if (lList.Count > 0)
-					mReceiptDetail.ReplaceRange(lList);
+				mReceiptDetail.ReplaceRange(lList);
 			}
 			else if (lGroupBy == "Style")
 			{
@@ -266,8 +263,7 @@ namespace WindowsApplication2.Helper_Classes
 					catch { return false; }
 				};
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
-				if (lList.Count > 0)
-					mReceiptDetail.ReplaceRange(lList);
+				mReceiptDetail.ReplaceRange(lList);
 			}
 			else if (lGroupBy == "AddOn")
 			{
@@ -488,8 +484,7 @@ namespace WindowsApplication2.Helper_Classes
 				}
 				
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
-				if (lList.Count > 0)
-					mReceiptDetail.ReplaceRange(lList);
+				mReceiptDetail.ReplaceRange(lList);
 			}
 			else
 				mReceiptDetail.ReplaceRange(lFilteredList);
