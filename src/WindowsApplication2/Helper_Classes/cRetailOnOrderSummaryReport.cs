@@ -157,13 +157,14 @@ namespace WindowsApplication2.Helper_Classes {
                 if (mPODetailList.Count > 0)
                     mPODetail.ReplaceRange(mPODetailList);
             } else if (filterBy == "Style") {
-                // Rows are keyed by StyleDescription, not Sku. Two selected items with the same
-                // description give two rows with equal names, and Find only ever fills the first
-                // of them.
+                // Rows are keyed by StyleDescription, not Sku. Selected items that share a
+                // description share one row.
                 ArrayList mArrayList = FilterSettings.Default.StyleDescription;
                 ArrayList aStyles = new ArrayList();
 
                 foreach (Inventory aStyleRow in mArrayList) {
+                    if (aStyles.Contains(aStyleRow.StyleDescription))
+                        continue;
                     aStyles.Add(aStyleRow.StyleDescription);
                     cRetailOnOrderSummaryData mData = new cRetailOnOrderSummaryData();
                     mData.SummaryName = aStyleRow.StyleDescription;
@@ -351,9 +352,9 @@ namespace WindowsApplication2.Helper_Classes {
                     };
                 } else if (filterBy == "PO Create Date") {
                     mPredicateSumData = delegate (cRetailOnOrderSummaryData pData) {
-                        // This compares the line's own CreateDate, not the header's, to the row's
+                        // This compares the header's CreateDate, not the line's own, to the row's
                         // date text.
-                        DateTime aDate = (DateTime)aPODetail.CreateDate;
+                        DateTime aDate = (DateTime)aPODetail.POHeader.CreateDate;
                         return pData.SummaryName.Equals(aDate.ToShortDateString());
                     };
                 } else if (filterBy == "PO Cancel Date") {
