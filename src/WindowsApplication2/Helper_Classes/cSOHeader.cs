@@ -136,9 +136,10 @@ namespace WindowsApplication2.Helper_Classes {
         /// pending in pPersMgr until the caller saves.
         /// </summary>
         public static SOHeader ClearNegativeSavedIds_1(PersistenceManager pPersMgr, SOHeader itemOld) {
-
+            var changed = new List<Entity>();
             try {
                 var item = CreateSOHeader(pPersMgr, itemOld, 50);
+                changed.Add(item);
 
                 TraceFns.WriteLineIf(true, "Replacement SOHeader Created.");
 
@@ -152,6 +153,7 @@ namespace WindowsApplication2.Helper_Classes {
                 orders0.ReplaceRange(pPersMgr.GetEntities<POHeader>(queryPO, QueryStrategy.DataSourceThenCache));
 
                 foreach (POHeader line in orders0) {
+                    changed.Add(line);
                     line.SOId = item.Id;
                 }
 
@@ -162,6 +164,7 @@ namespace WindowsApplication2.Helper_Classes {
                 orders1.ReplaceRange(pPersMgr.GetEntities<ReceiptHeader>(queryRec, QueryStrategy.DataSourceThenCache));
 
                 foreach (ReceiptHeader line in orders1) {
+                    changed.Add(line);
                     line.OrigSoId = item.Id;
                 }
 
@@ -172,6 +175,7 @@ namespace WindowsApplication2.Helper_Classes {
                 orders2.ReplaceRange(pPersMgr.GetEntities<SODetail>(queryDtl, QueryStrategy.DataSourceThenCache));
 
                 foreach (SODetail line in orders2) {
+                    changed.Add(line);
                     line.SOId = item.Id;
                 }
 
@@ -182,6 +186,7 @@ namespace WindowsApplication2.Helper_Classes {
                 orders3.ReplaceRange(pPersMgr.GetEntities<SOPayment>(queryPmt, QueryStrategy.DataSourceThenCache));
 
                 foreach (SOPayment line in orders3) {
+                    changed.Add(line);
                     line.SOId = item.Id;
                 }
 
@@ -192,6 +197,7 @@ namespace WindowsApplication2.Helper_Classes {
                 orders4.ReplaceRange(pPersMgr.GetEntities<TransferHeader>(queryTrf, QueryStrategy.DataSourceThenCache));
 
                 foreach (TransferHeader line in orders4) {
+                    changed.Add(line);
                     line.SOId = item.Id;
                 }
 
@@ -206,6 +212,9 @@ namespace WindowsApplication2.Helper_Classes {
             }
             catch (Exception ex) {
                 TraceFns.WriteLineIf(true, "Exception during processing. Message: " + ex.Message);
+                foreach (Entity e in changed) {
+                    if (e != null) e.RejectChanges();
+                }
                 return null;
             }
         }
@@ -244,6 +253,7 @@ namespace WindowsApplication2.Helper_Classes {
 
         public static EntityList<SOHeader> GetSOHeader_Completed(DateTime? pStart, DateTime? pEnd, QueryStrategy queryStrategy) {
             RdbQuery query = new RdbQuery(typeof(SOHeader));
+            query.AddClause(cPersistenceHelper.CompanyCodeClause);
             // Between receives the nullable bounds exactly as they were passed in, with no
             // defaults filled in.
             query.AddClause(SOHeaderDataRow.OrderCompleteDateEntityColumn, EntityQueryOp.Between, pStart, pEnd);
@@ -341,6 +351,8 @@ namespace WindowsApplication2.Helper_Classes {
             query.AddClause(cPersistenceHelper.CompanyCodeClause);
             query.AddClause(SOHeaderDataRow.OrderCompleteDateEntityColumn, EntityQueryOp.Between, start, end);
             query.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.NE, true);
+            query.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, null);
+            query.AddOperator(EntityBooleanOp.Or);
             var pagedQuery = new PagedRdbQuery(query) {
                 PageSize = 1000,
                 PagesShouldOverlap = false
@@ -362,6 +374,8 @@ namespace WindowsApplication2.Helper_Classes {
             query.AddClause(cPersistenceHelper.CompanyCodeClause);
             query.AddClause(SOHeaderDataRow.OrderCompleteDateEntityColumn, EntityQueryOp.Between, start, end);
             query.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.NE, true);
+            query.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, null);
+            query.AddOperator(EntityBooleanOp.Or);
             // Only orders that have a customer code are returned.
             query.AddClause(SOHeaderDataRow.CustomerCodeEntityColumn, EntityQueryOp.NE, null);
             var pagedQuery = new PagedRdbQuery(query) {
