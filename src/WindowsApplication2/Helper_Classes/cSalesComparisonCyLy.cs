@@ -297,9 +297,6 @@ namespace WindowsApplication2.Helper_Classes
         {
             if (mReceiptHeader == null)
                 mReceiptHeader = new EntityList<ReceiptHeader>();
-            // Reads sale and return receipts from the start of last year's month up to now minus
-            // one year, so the LY week and month cover the same elapsed span as this year.
-            mReceiptHeader.ReplaceRange(cReceiptHeader.getList(mPersMgr, cPersistenceHelper.StartOfMonthLastYear, DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
             mWeeklyTotalsLY = new EntityList<WkstWeeklyTotal>();
             mMonthlyTotalsLY = new EntityList<WkstMothlyTotal>();
             DateTime vTime = DateTime.Today.AddYears(-1);
@@ -336,6 +333,11 @@ namespace WindowsApplication2.Helper_Classes
             // The month start is built from last year's date, matching the lower bound of the
             // receipt query.
             DateTime vStartOfMonth = new DateTime(vTime.Year, vTime.Month, 1);
+            // Reads sale and return receipts from the earlier of last year's week start and month
+            // start up to now minus one year, so the LY week and month cover the same elapsed span
+            // as this year.
+            DateTime vReceiptsFrom = vStartOfWeek < cPersistenceHelper.StartOfMonthLastYear ? vStartOfWeek : cPersistenceHelper.StartOfMonthLastYear;
+            mReceiptHeader.ReplaceRange(cReceiptHeader.getList(mPersMgr, vReceiptsFrom, DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
 
             int vIndex = 0;
             int vMax = mReceiptHeader.Count;
