@@ -466,31 +466,31 @@ namespace WindowsApplication2.Helper_Classes
                     }
                     else if (aAddOn1 == cCompany.Description3Label)
                     {
-                        aSalesData.AddOnField1 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField1 = aDetail.Inventory.Description3;
                     }
                     else if (aAddOn1 == cCompany.Description4Label)
                     {
-                        aSalesData.AddOnField1 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField1 = aDetail.Inventory.Description4;
                     }
                     else if (aAddOn1 == cCompany.UDF1Label)
                     {
-                        aSalesData.AddOnField1 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField1 = aDetail.Inventory.Udf1;
                     }
                     else if (aAddOn1 == cCompany.UDF2Label)
                     {
-                        aSalesData.AddOnField1 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField1 = aDetail.Inventory.Udf2;
                     }
                     else if (aAddOn1 == cCompany.UDF3Label)
                     {
-                        aSalesData.AddOnField1 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField1 = aDetail.Inventory.Udf3;
                     }
                     else if (aAddOn1 == cCompany.UDF4Label)
                     {
-                        aSalesData.AddOnField1 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField1 = aDetail.Inventory.Udf4;
                     }
                     else if (aAddOn1 == cCompany.UDF5Label)
                     {
-                        aSalesData.AddOnField1 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField1 = aDetail.Inventory.Udf5;
                     }
                    
                     // Add On Column #2
@@ -504,31 +504,31 @@ namespace WindowsApplication2.Helper_Classes
                     }
                     else if (aAddOn2 == cCompany.Description3Label)
                     {
-                        aSalesData.AddOnField2 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField2 = aDetail.Inventory.Description3;
                     }
                     else if (aAddOn2 == cCompany.Description4Label)
                     {
-                        aSalesData.AddOnField2 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField2 = aDetail.Inventory.Description4;
                     }
                     else if (aAddOn2 == cCompany.UDF1Label)
                     {
-                        aSalesData.AddOnField2 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField2 = aDetail.Inventory.Udf1;
                     }
                     else if (aAddOn2 == cCompany.UDF2Label)
                     {
-                        aSalesData.AddOnField2 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField2 = aDetail.Inventory.Udf2;
                     }
                     else if (aAddOn2 == cCompany.UDF3Label)
                     {
-                        aSalesData.AddOnField2 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField2 = aDetail.Inventory.Udf3;
                     }
                     else if (aAddOn2 == cCompany.UDF4Label)
                     {
-                        aSalesData.AddOnField2 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField2 = aDetail.Inventory.Udf4;
                     }
                     else if (aAddOn2 == cCompany.UDF5Label)
                     {
-                        aSalesData.AddOnField2 = aDetail.Inventory.Attribute2;
+                        aSalesData.AddOnField2 = aDetail.Inventory.Udf5;
                     }
                     
                     cProgressBox.TimeSpan_set(oTimeSpan, iCounter, iRecordCount, closelast);
