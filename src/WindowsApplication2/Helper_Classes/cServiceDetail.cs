@@ -56,8 +56,8 @@ namespace WindowsApplication2.Helper_Classes {
 
         /// <summary>
         /// Deletes every negative-id ServiceDetail, then recreates each one with a generated id and
-        /// the same field values. Any failure is swallowed, so the caller cannot tell a partial run
-        /// from a complete one.
+        /// the same field values. Any failure is passed on to the caller, so a partial run is not
+        /// mistaken for a complete one.
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr) {
             try {
@@ -119,6 +119,7 @@ namespace WindowsApplication2.Helper_Classes {
                 String constraint = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(ServiceDetail));
                 var sqlResult = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, constraint);
             } catch {
+                throw;
             }
         }
         #endregion
