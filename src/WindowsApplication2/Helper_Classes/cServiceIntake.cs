@@ -52,7 +52,7 @@ namespace WindowsApplication2.Helper_Classes {
 
         /// <summary>
         /// Deletes every negative-id ServiceIntake, saves, then inserts copies with generated ids.
-        /// Errors are swallowed silently.
+        /// Errors are reported in a message box.
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr) {
             try {
@@ -97,7 +97,8 @@ namespace WindowsApplication2.Helper_Classes {
                 // saved.
                 String constraint = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(ServiceIntake));
                 var sqlResult = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, constraint);
-            } catch {
+            } catch (Exception ex) {
+                XtraMessageBox.Show(string.Format("Exception Message: {0}", ex.Message));
             }
         }
         #endregion
