@@ -24,11 +24,15 @@ namespace WindowsApplication2.Helper_Classes
             // NE true also keeps headers where IsVoided is false.
             rdbSubquery.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.NE, true);
 
-            // Paged in blocks of 1000 with no overlap. The single GetEntities call below returns
-            // the rows of the current page.
+            // Paged in blocks of 1000 with no overlap. Every page is read until the last one.
             PagedRdbQuery query = new PagedRdbQuery(rdbQuery1) { PageSize = 1000, PagesShouldOverlap = false };
 
             list.AddRange(pPersMgr.GetEntities<SODetail>(query, QueryStrategy.Normal));
+            while (!query.IsLastPage)
+            {
+                query.NextPage();
+                list.AddRange(pPersMgr.GetEntities<SODetail>(query, QueryStrategy.Normal));
+            }
             return list;
         }
 
