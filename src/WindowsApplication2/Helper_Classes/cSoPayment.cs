@@ -79,6 +79,7 @@ namespace WindowsApplication2.Helper_Classes
             //TenderType = 'OnAccount'
             dataQuery.AddClause(SOPaymentDataRow.TenderTypeEntityColumn,
                                 EntityQueryOp.EQ, "OnAccount");
+            dataQuery.AddOperator(EntityBooleanOp.Or);
 
             //Details
             var rHeader = dataQuery.AddSubquery(EntityRelations.SOHeader_SOPayment);
@@ -114,11 +115,15 @@ namespace WindowsApplication2.Helper_Classes
             rHeader.AddClause(SOHeaderDataRow.OrderCompleteDateEntityColumn, EntityQueryOp.Between, start, end);
             rHeader.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.NE, true);
 
-            // This is a paged query with 1000 rows per page, but only one GetEntities call is made
-            // below and NextPage is never called here.
+            // This is a paged query with 1000 rows per page, and every page is fetched below.
             var query = new PagedRdbQuery(dataQuery) { PageSize = 1000, PagesShouldOverlap = false };
 
             entityList.AddRange(pPersMgr.GetEntities<SOPayment>(query, QueryStrategy.Normal));
+            while (!query.IsLastPage)
+            {
+                query.NextPage();
+                entityList.AddRange(pPersMgr.GetEntities<SOPayment>(query, QueryStrategy.Normal));
+            }
             return entityList;
         }
         /// <summary>
@@ -270,6 +275,11 @@ namespace WindowsApplication2.Helper_Classes
             var query = new PagedRdbQuery(dataQuery) { PageSize = 1000, PagesShouldOverlap = false };
 
             entityList.AddRange(pPersMgr.GetEntities<SOPayment>(query, queryStrategy));
+            while (!query.IsLastPage)
+            {
+                query.NextPage();
+                entityList.AddRange(pPersMgr.GetEntities<SOPayment>(query, queryStrategy));
+            }
             return entityList;
         }
 
