@@ -62,7 +62,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Re-creates every negative-Id template under a generated Id and repoints its lines. Any
-        /// failure is swallowed, so the caller cannot tell whether it ran.
+        /// failure is shown as a message.
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -98,12 +98,13 @@ namespace WindowsApplication2.Helper_Classes
                 {
                     long? lCompanyCode = item.CompanyCode;
 
-                    // The new template gets only CompanyCode from the snapshot; Name and IsSize
-                    // are captured but not set here.
+                    // The new template gets CompanyCode, Name and IsSize from the snapshot.
                     Model.StyleTemplate lNewItem = (Model.StyleTemplate)pPersMgr.CreateEntity(typeof(Model.StyleTemplate));
                     pPersMgr.GenerateId(lNewItem, StyleTemplateDataRow.IdEntityColumn);
                     lNewItem.AddToManager();
                     lNewItem.CompanyCode = item.CompanyCode;
+                    lNewItem.Name = item.Name;
+                    lNewItem.IsSize = cConvert.ToBool(item.IsSize);
 
                     foreach (StyleTemplateItem lStyleTemplateItem in item.StyleTemplateItems)
                     {
@@ -128,8 +129,9 @@ namespace WindowsApplication2.Helper_Classes
                 string lSQLString = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.StyleTemplate));
                 object lObj = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, lSQLString);
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(string.Format("Exception Message: {0}", ex.Message));
             }
         }
 
