@@ -58,7 +58,7 @@ namespace WindowsApplication2.Helper_Classes
         }
         /// <summary>
         /// Deletes each negative-Id detail and inserts a copy under a generated Id. Failures are
-        /// swallowed.
+        /// passed to the caller.
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -84,10 +84,6 @@ namespace WindowsApplication2.Helper_Classes
                     lItem.Delete();
                 }
 
-                // The deletions are saved before the copies are created, unlike the template
-                // routine, which saves the deletions last.
-                SaveResult lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
-
                 foreach (cTransferDefectDetailItem item in lItemList)
                 {
                     long? lCompanyCode = item.CompanyCode;
@@ -105,7 +101,9 @@ namespace WindowsApplication2.Helper_Classes
                     lSaveEntityList.Add(lNewItem);
                 }
 
-                lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr, lSaveEntityList, true);
+                // The copies are saved before the deletions, as in the template routine.
+                SaveResult lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr, lSaveEntityList, true);
+                lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
 
                 // After the copies are saved, a negative-primary-key check constraint is applied
                 // on the server.
@@ -114,6 +112,7 @@ namespace WindowsApplication2.Helper_Classes
             }
             catch
             {
+                throw;
             }
         }
 
