@@ -59,7 +59,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Re-creates each negative-Id header under a generated Id and repoints its details to it.
-        /// Failures are swallowed.
+        /// Failures are passed to the caller.
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -113,6 +113,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr, lSaveEntityList, true);
+                lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
 
                 // Afterwards the negative-primary-key check constraint is applied on the server.
                 string lSQLString = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.TransferDefectHeader));
@@ -120,6 +121,7 @@ namespace WindowsApplication2.Helper_Classes
             }
             catch
             {
+                throw;
             }
         }
 
