@@ -139,8 +139,9 @@ namespace WindowsApplication2.Helper_Classes
                 // schema update.
                 string lResMsg_UpdateSchema = (string)pPersMgr.InvokeServerMethod(new ServerRpcPersistenceDelegate(DB_Upgrade.UpdateSchema), new object[] { lCheckCons_NegPK });
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(string.Format("Exception Message: {0}", ex.Message));
             }
         }
 
