@@ -61,8 +61,8 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// Runs only after the user agrees. Any exception here is swallowed, so a failure after the
-        /// first save can leave the rows deleted and not re-created.
+        /// Runs only after the user agrees. Any exception here is shown in a message box; a failure
+        /// after the first save can still leave the rows deleted and not re-created.
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -135,11 +135,12 @@ namespace WindowsApplication2.Helper_Classes
                 String lStrCheckConstraintCommand = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.WkstMothlyTotal));
 
                 // The returned result is not inspected; a rejected constraint command shows only
-                // if it throws, and that exception is swallowed.
+                // if it throws, and that exception is shown in a message box.
                 String lStrBuildResult = (String)pPersMgr.InvokeServerMethod(Model.DB_Upgrade.UpdateSchema, lStrCheckConstraintCommand);
             }
             catch (Exception lException)
             {
+                XtraMessageBox.Show(String.Format("Exception Message: {0}", lException.Message));
             }
 
         }
