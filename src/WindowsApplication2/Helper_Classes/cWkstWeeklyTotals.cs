@@ -60,7 +60,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Deletes the negative-id rows, saves, re-creates them with generated ids, then rebuilds
-        /// the constraint. Exceptions are swallowed, so a failure midway leaves no message.
+        /// the constraint. Any exception is caught and shown, not rethrown.
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -137,6 +137,7 @@ namespace WindowsApplication2.Helper_Classes
             }
             catch (Exception lException)
             {
+                XtraMessageBox.Show(String.Format("Exception Message: {0}", lException.Message));
             }
 
         }
