@@ -509,8 +509,15 @@ namespace WindowsApplication2.Helper_Classes
 
                     cDailySalesCustomTender currData = mCustomTenderTotals.Find(predicate);
 
-                    // Here a custom tender is only added when its total already exists in
-                    // mCustomTenderTotals. Otherwise CustomTender stays zero for this row.
+                    // The first time a custom tender is seen, a new total for it is created in
+                    // mCustomTenderTotals. This tender's amount is then added to it and to the row.
+                    if (currData == null)
+                    {
+                        currData = new cDailySalesCustomTender(Tender);
+                        currData.TenderId = aTenderId;
+                        mCustomTenderTotals.Add(currData);
+                    }
+
                     if (currData != null)
                     {
                         aDailySales.CustomTender += cConvert.ToDecimal(serviceTender.Amount);
