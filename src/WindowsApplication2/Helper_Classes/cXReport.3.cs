@@ -201,7 +201,6 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.StoreCredit = decimal.Zero;
                             aDailySales.ArChargeTotal = decimal.Zero;
                             aDailySales.RefundSum = 0;
-                            aDailySales.RefundSum += cConvert.ToDecimal(cItemArray.getItem(aReceipt, 7));
                             aDailySales.GrossProfit = decimal.Zero;
 
                             mReportData.Add(aDailySales);
@@ -328,7 +327,6 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.StoreCredit = decimal.Zero;
                             aDailySales.ArChargeTotal = decimal.Zero;
                             aDailySales.RefundSum = 0;
-                            aDailySales.RefundSum += cConvert.ToDecimal(cItemArray.getItem(aReceipt, 7));
                             aDailySales.GrossProfit = decimal.Zero;
 
                             mReportData.Add(aDailySales);
