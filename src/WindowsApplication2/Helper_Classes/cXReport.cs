@@ -433,6 +433,10 @@ namespace WindowsApplication2.Helper_Classes
                         aDailySales.AMEXCount = 0;
                         aDailySales.DiscCount = 0;
                         aDailySales.MCCount = 0;
+                        // A new tender row goes into both lists. Its presence in reportData is what
+                        // lets later Find calls in this loop reach it.
+                        this.mReportData.Add(aDailySales);
+                        this.reportData.Add(aDailySales);
                     }
 
 
@@ -446,40 +450,39 @@ namespace WindowsApplication2.Helper_Classes
                     {
                         aDailySales.ChargeSum = aDailySales.ChargeSum + cConvert.ToDecimal(lRow.Amount);
 
-                        // Each charge record on the tender is tested on its own, and each card
-                        // test is a separate if. VisaSum, AMEXSum, DiscSum, MCSum and CreditOther
-                        // are set to the tender amount rather than added to.
+                        // Each charge record on the tender is tested on its own, and the card
+                        // tests form an else-if chain. Each card sum is added to.
                         for (int i = 0; i < lRow.ReceiptCharges.Count; i++)
                         {
 
                             if (lRow.ReceiptCharges[i].CardType == "VISA")
                             {
-                                aDailySales.VisaSum = cConvert.ToDecimal(lRow.Amount);
+                                aDailySales.VisaSum = aDailySales.VisaSum + cConvert.ToDecimal(lRow.Amount);
                                 aDailySales.VisaCount = aDailySales.VisaCount + 1;
                             }
 
-                            if (lRow.ReceiptCharges[i].CardType == "AMEX")
+                            else if (lRow.ReceiptCharges[i].CardType == "AMEX")
                             {
-                                aDailySales.AMEXSum = cConvert.ToDecimal(lRow.Amount);
+                                aDailySales.AMEXSum = aDailySales.AMEXSum + cConvert.ToDecimal(lRow.Amount);
                                 aDailySales.AMEXCount = aDailySales.AMEXCount + 1;
                             }
 
                             // "DISC" and "DCVR" both count as the same card brand. The MC test
                             // below also accepts "MC" and "M/C".
-                            if (lRow.ReceiptCharges[i].CardType == "DISC" | lRow.ReceiptCharges[i].CardType == "DCVR")
+                            else if (lRow.ReceiptCharges[i].CardType == "DISC" | lRow.ReceiptCharges[i].CardType == "DCVR")
                             {
-                                aDailySales.DiscSum = cConvert.ToDecimal(lRow.Amount);
+                                aDailySales.DiscSum = aDailySales.DiscSum + cConvert.ToDecimal(lRow.Amount);
                                 aDailySales.DiscCount = aDailySales.DiscCount + 1;
                             }
 
-                            if (lRow.ReceiptCharges[i].CardType == "MC" | lRow.ReceiptCharges[i].CardType == "M/C")
+                            else if (lRow.ReceiptCharges[i].CardType == "MC" | lRow.ReceiptCharges[i].CardType == "M/C")
                             {
-                                aDailySales.MCSum = cConvert.ToDecimal(lRow.Amount);
+                                aDailySales.MCSum = aDailySales.MCSum + cConvert.ToDecimal(lRow.Amount);
                                 aDailySales.MCCount = aDailySales.MCCount + 1;
                             }
                             else
                             {
-                                aDailySales.CreditOther = cConvert.ToDecimal(lRow.Amount);
+                                aDailySales.CreditOther = aDailySales.CreditOther + cConvert.ToDecimal(lRow.Amount);
                                 aDailySales.CreditOtherCount = aDailySales.CreditOtherCount + 1;
                             }
 
@@ -490,7 +493,7 @@ namespace WindowsApplication2.Helper_Classes
                         // Debit counts toward ChargeSum and CreditOther together with its count.
                         // It has no brand of its own.
                         aDailySales.ChargeSum = aDailySales.ChargeSum + cConvert.ToDecimal(lRow.Amount);
-                        aDailySales.CreditOther = cConvert.ToDecimal(lRow.Amount);
+                        aDailySales.CreditOther = aDailySales.CreditOther + cConvert.ToDecimal(lRow.Amount);
                         aDailySales.CreditOtherCount = aDailySales.CreditOtherCount + 1;
                     }
                     else if (lRow.TenderType == "Check")
@@ -541,10 +544,6 @@ namespace WindowsApplication2.Helper_Classes
                             foundCustomRow.Count = foundCustomRow.Count + 1;
                         }
                     }
-                    // The tender row goes into both lists. Its presence in reportData is what lets
-                    // later Find calls in this loop reach it.
-                    this.mReportData.Add(aDailySales);
-                    this.reportData.Add(aDailySales);
                 }
                 mTimer = cDebug.log_Reports("Daily Sales Cycle ReceiptTenders", mTimer);
 
@@ -586,8 +585,8 @@ namespace WindowsApplication2.Helper_Classes
                     {
                         aDailySales.ChargeSum = aDailySales.ChargeSum + cConvert.ToDecimal(lRow.Amount);
 
-                        // Unlike the receipt tender loop, the card tests here form an else-if
-                        // chain. A charge counts toward at most one brand, and no CreditOther is
+                        // The card tests here form an else-if chain. A charge counts toward at
+                        // most one brand, and unlike the receipt tender loop no CreditOther is
                         // kept for credit cards.
                         foreach (ReceiptCharge lRowChrg in lRow.ReceiptCharges)
                         {
@@ -1117,9 +1116,8 @@ namespace WindowsApplication2.Helper_Classes
                     aDailySales.AMEXCount = 0;
                     aDailySales.DiscCount = 0;
                     aDailySales.MCCount = 0;
-                    // The cast needs TenderId to have a value. An exception here goes to the outer
-                    // catch and ends the build.
-                    long gIDif = (long)lRow.TenderId;
+                    // A null TenderId is read as -1, so such a tender adds only a zeroed row.
+                    long gIDif = lRow.TenderId ?? -1;
                     // Only tender ids 0 to 6 add to the totals. Other ids still add a row, with no
                     // date, store or amounts set.
                     if (gIDif >= 0 && gIDif < 7)
