@@ -514,20 +514,20 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.VisaSum = cConvert.ToDecimal(rTender.Amount);
                             aDailySales.VisaCount += 1;
                         }
-                        if (rTender.ReceiptCharges[chargeIndex].CardType == "AMEX")
+                        else if (rTender.ReceiptCharges[chargeIndex].CardType == "AMEX")
                         {
                             aDailySales.AMEXSum = cConvert.ToDecimal(rTender.Amount);
                             aDailySales.AMEXCount += 1;
                         }
-                        if (rTender.ReceiptCharges[chargeIndex].CardType == "DISC" ||
+                        else if (rTender.ReceiptCharges[chargeIndex].CardType == "DISC" ||
                             rTender.ReceiptCharges[chargeIndex].CardType == "DCVR")
                         {
                             aDailySales.DiscSum = cConvert.ToDecimal(rTender.Amount);
                             aDailySales.DiscCount += 1;
                         }
-                        // The else belongs only to the MC test. A VISA, AMEX or DISC/DCVR charge
-                        // therefore also sets CreditOther and raises CreditOtherCount.
-                        if (rTender.ReceiptCharges[chargeIndex].CardType == "MC" || rTender.ReceiptCharges[chargeIndex].CardType == "M/C")
+                        // Only a card type matched by none of the tests above sets CreditOther
+                        // and raises CreditOtherCount.
+                        else if (rTender.ReceiptCharges[chargeIndex].CardType == "MC" || rTender.ReceiptCharges[chargeIndex].CardType == "M/C")
                         {
                             aDailySales.MCSum = cConvert.ToDecimal(rTender.Amount);
                             aDailySales.MCCount += 1;
@@ -1195,9 +1195,8 @@ namespace WindowsApplication2.Helper_Classes
                 aDailySales.DiscCount = 0;
                 aDailySales.MCCount = 0;
 
-                // Value throws when TenderId is null. The outer catch then shows the message and
-                // ends the whole build, and rows gathered so far stay in mReportData.
-                long curRow = gift.TenderId.Value;
+                // A null TenderId is read as -1, so such a tender adds only a zeroed row.
+                long curRow = gift.TenderId ?? -1;
 
                 // Only tender ids 0 to 6 add amounts. Any other gift card tender still adds a
                 // zeroed row at line 1181.
