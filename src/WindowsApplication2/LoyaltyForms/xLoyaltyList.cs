@@ -174,6 +174,7 @@ namespace WindowsApplication2.LoyaltyForms
                 int pSaveDetail = 0;
                 int pImportRow = 0;
                 int pImportCount = mImportData.Count;
+                Boolean pImportFailed = false;
                 cProgressBox.UpdateProgress(pImportRow, pImportCount, "Processing Import");
                 try
                 {
@@ -247,15 +248,19 @@ namespace WindowsApplication2.LoyaltyForms
                         }
                     }
                 }
-                catch { }
+                catch
+                {
+                    pImportFailed = true;
+                }
                 cProgressBox.UpdateProgress(pImportRow, pImportCount, "Saving Import");
-                // pSaveDetail is never reset by the batch saves, so a last save always runs once
-                // any existing account has changed, even if nothing is left pending.
-                if ((pSaveCount > 0) | (pSaveDetail > 0)) cPersistenceHelper.SaveAllChanges_General(mPersMgr);
-                cProgressBox.UpdateProgress(pImportRow, pImportCount, "Import Saved");
+                // pSaveDetail is never reset by the batch saves, so unless a row failed, a last save
+                // runs once any existing account has changed, even if nothing is left pending.
+                if (!pImportFailed & ((pSaveCount > 0) | (pSaveDetail > 0))) cPersistenceHelper.SaveAllChanges_General(mPersMgr);
+                cProgressBox.UpdateProgress(pImportRow, pImportCount, pImportFailed ? "Import Failed" : "Import Saved");
                 // Refresh grids after entire import is committed.
                 mLoyaltyGV.RefreshData();
                 cProgressBox.Close();
+                if (pImportFailed) XtraMessageBox.Show("The import stopped at row " + pImportRow + ". The remaining rows were not imported.", "Import Error");
             }
         }
 
@@ -361,10 +366,11 @@ namespace WindowsApplication2.LoyaltyForms
                             }
                         }
                         // If no closing quote plus comma is found, this is the last field. It is
-                        // returned as it stands, including its opening quote.
+                        // returned without its opening and closing quotes.
                         if (quoteIndex < 0 & inputLine.Length > 0)
                         {
-                            outData = inputLine;
+                            outData = inputLine.Substring(1);
+                            if (outData.EndsWith(startQuote)) outData = outData.Substring(0, outData.Length - 1);
                             notEndLine = false;
                         }
                     }
