@@ -14,7 +14,7 @@ namespace WindowsApplication2.Settings {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("[*TYPE*] PROCEDURE [dbo].[procNextIdGet]\r\n\t-- Add the parameters for the stored procedure here\r\n\t@pName nvarchar(50) = null, \r\n\t@pOutput bigint OUTPUT\r\nAS\r\nBEGIN\r\n\t-- SET NOCOUNT ON added to prevent extra result sets from\r\n\t-- interfering with SELECT statements.\r\n\tSET NOCOUNT ON;\r\n\r\n    -- Insert statements for procedure here\r\n\tDECLARE @newId bigint\r\n\tDECLARE @name nvarchar(50) = @pName\r\n\tSELECT @newId = NextId FROM NextId WHERE Name = @name;\r\n\tIF @newId IS NULL\r\n\tSELECT @name = 'GLOBAL'\r\n\tIF @newId IS NULL\r\n\tSELECT @newId = NextId FROM NextId WHERE Name = @name;\r\n\tDECLARE @nextId bigint\r\n\tSELECT @nextId = @newId + 1;\r\n\tUPDATE NextId SET NextId = @nextId WHERE Name = @name;\r\n\tSELECT @pOutput = @newId\r\nEND")]
+        [global::System.Configuration.DefaultSettingValueAttribute("[*TYPE*] PROCEDURE [dbo].[procNextIdGet]\r\n\t-- Add the parameters for the stored procedure here\r\n\t@pName nvarchar(50) = null, \r\n\t@pOutput bigint OUTPUT\r\nAS\r\nBEGIN\r\n\t-- SET NOCOUNT ON added to prevent extra result sets from\r\n\t-- interfering with SELECT statements.\r\n\tSET NOCOUNT ON;\r\n\r\n    -- Insert statements for procedure here\r\n\tDECLARE @newId bigint\r\n\tDECLARE @name nvarchar(50) = @pName\r\n\tSELECT @newId = NextId FROM NextId WHERE Name = @name;\r\n\tIF @newId IS NULL\r\n\tSELECT @name = 'GLOBAL'\r\n\tIF @newId IS NULL\r\n\tSELECT @newId = NextId FROM NextId WHERE Name = @name;\r\n\tBEGIN TRAN\r\n\tUPDATE NextId SET NextId = NextId + 1 WHERE Name = @name;\r\n\tSELECT @newId = NextId - 1 FROM NextId WHERE Name = @name;\r\n\tCOMMIT\r\n\tSELECT @pOutput = @newId\r\nEND")]
         public string procNextIdGet {
             get {
                 return ((string)(this["procNextIdGet"]));
@@ -115,7 +115,7 @@ namespace WindowsApplication2.Settings {
             " NOCOUNT ON;\r\n\r\n    -- Insert statements for procedure here\r\n\tDECLARE @invQtyId big" +
             "int\r\n\tDECLARE @pOnHand bigint\r\n\tSELECT @invQtyId = Id, @pOnHand = LocationOHQty FRO" +
             "M InvStoreQuantity WHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;\r\n\tIF @invQty" +
-            "Id = null\r\n\tBEGIN\r\n\t\tDECLARE @pLocationId nchar(10)\r\n\t\tEXECUTE dbo.procInvGroupLoca" +
+            "Id IS NULL\r\n\tBEGIN\r\n\t\tDECLARE @pLocationId nchar(10)\r\n\t\tEXECUTE dbo.procInvGroupLoca" +
             "tionId @pInvGroupId = @pInvGroup, @pOutput = @pLocationId OUTPUT\r\n\t\tEXECUTE dbo.pro" +
             "cInvStoreQtyCreate @pCompanyId = @pCompanyCode, @pItemNum = @pItemN, @pInvGroupId= @p" +
             "InvGroup, @pReturn = @invQtyId OUTPUT\r\n\t\tSELECT @pOnHand = 0\r\n\tEND\r\n\tEXECUTE dbo.pr" +
@@ -133,7 +133,7 @@ namespace WindowsApplication2.Settings {
             "(), ModifyDate = GetDate() \r\n\t\tWHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;\r" +
             "\n\tEND\r\n\tELSE \r\n\tBEGIN\r\n\t\tUPDATE InvStoreQuantity SET LocationOHQty = @valueNew, Mo" +
             "difyDate = GetDate() WHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;\r\n\tEND\r\nEND\r" +
-            "\nEND")]
+            "\n")]
         public string procInvStoreQtyOnHandUpdate {
             get {
                 return ((string)(this["procInvStoreQtyOnHandUpdate"]));
@@ -152,7 +152,7 @@ namespace WindowsApplication2.Settings {
             "ments.\r\n\tSET NOCOUNT ON;\r\n\r\n    -- Insert statements for procedure here\r\n\tDECLARE @i" +
             "nvQtyId bigint\r\n\tDECLARE @pOnHand bigint\r\n\tSELECT @invQtyId = Id, @pOnHand = Locatio" +
             "nOHQty FROM InvStoreQuantity WHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;\r\n\tI" +
-            "F @invQtyId = null\r\n\tBEGIN\r\n\t\tDECLARE @pLocationId nchar(10)\r\n\t\tEXECUTE dbo.procInvGr" +
+            "F @invQtyId IS NULL\r\n\tBEGIN\r\n\t\tDECLARE @pLocationId nchar(10)\r\n\t\tEXECUTE dbo.procInvGr" +
             "oupLocationId @pInvGroupId = @pInvGroup, @pOutput = @pLocationId OUTPUT\r\n\t\tEXECUTE d" +
             "bo.procInvStoreQtyCreate @pCompanyId = @pCompanyCode, @pItemNum = @pItemN, @pInvGroupI" +
             "d= @pInvGroup, @pReturn = @invQtyId OUTPUT\r\n\t\tSELECT @pOnHand = 0\r\n\tEND\r\n\tDECLARE @" +
