@@ -15,7 +15,7 @@ namespace Tests.BackOfficeV1_4.Reports
     /// <summary>
     /// Report list loaders over two stores (Main Store, workstation R1; Mall Store, R2): the sales
     /// comparison's last-year figures, the on-order summary, the sales summary by store, the sales
-    /// profit margin, best sellers over all stores and the loyalty history.
+    /// profit margin, the weekly sales, best sellers over all stores and the loyalty history.
     /// </summary>
     [Collection("Screens")]
     public class HeadOfficeReportTests : OwnDataFolder
@@ -182,6 +182,44 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Equal(3m, boot.Quantity);
             Assert.Equal(12m, boot.TotalCost);
             Assert.Equal(6m, boot.AvgPrice);
+        }
+
+        private static void Tender(PersistenceManager pm, int id, DateTime when, string type, decimal amount, string offlineCard = null)
+        {
+            _viewDailySalesView row = pm.CreateEntity<_viewDailySalesView>();
+            row.Id = id; row.LocationId = "R1"; row.InvGroupId = 1; row.StoreName = "Main Store"; row.DisplayName = "Main Store";
+            row.ReceiptNum = id; row.ReceiptType = 0; row.ReceiptDateTime = when; row.Tax = 0m; row.TenderType = type; row.Amount = amount; row.OfflineCardType = offlineCard;
+            pm.AddEntity(row);
+        }
+
+        [Fact]
+        public void WeeklySalesKeepsJanuarySecondAndFebruaryFirstOnTheirOwnRows()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Tender(pm, 1, new DateTime(2024, 1, 2, 10, 0, 0), "Cash", 10m);
+            Tender(pm, 2, new DateTime(2024, 2, 1, 10, 0, 0), "Cash", 20m);
+
+            var rows = cWeeklySalesReport.RunReport(pm, new cDateRange(new DateTime(2024, 1, 1), new DateTime(2024, 2, 29)) { InvGroupIds = new List<long> { 1 } });
+
+            Assert.Equal(60, rows.Count);
+            Assert.Equal(10m, rows.Single(r => r.date == new DateTime(2024, 1, 2)).cash);
+            Assert.Equal(20m, rows.Single(r => r.date == new DateTime(2024, 2, 1)).cash);
+        }
+
+        [Fact]
+        public void WeeklySalesCountsACardTakenOfflineOnceUnderItsBrand()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Tender(pm, 3, new DateTime(2024, 5, 2, 10, 0, 0), "Credit Card", 40m, "Visa");
+            ReceiptCharge charge = pm.CreateEntity<ReceiptCharge>();
+            charge.Id = 3; charge.LocationId = "R1"; charge.DocumentNum = "3"; charge.CardType = "VISA"; charge.Amount = 40m; charge.Voided = false;
+            pm.AddEntity(charge);
+
+            var rows = cWeeklySalesReport.RunReport(pm, new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } });
+
+            var may2 = rows.Single(r => r.date == new DateTime(2024, 5, 2));
+            Assert.Equal(40m, may2.visa);
+            Assert.Equal(0m, may2.credit);
         }
 
         [Fact]
