@@ -398,8 +398,7 @@ namespace BackOfficeV1_4
 
                 IEntityQuery ec = new PassthruRdbQuery(ObjectType, sqlQuery);
 
-                // This queries through cPersMgr.mPersMgr, not the pPersMgr argument.
-                IList<DynamicEntity> transferHeaderList = cPersMgr.mPersMgr.GetEntities<DynamicEntity>(ec);
+                IList<DynamicEntity> transferHeaderList = pPersMgr.GetEntities<DynamicEntity>(ec);
 
                 if (transferHeaderList != null)
                 {
