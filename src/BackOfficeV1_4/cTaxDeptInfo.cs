@@ -130,7 +130,7 @@ namespace BackOfficeV1_4
             {
                 // Keep this order in step with the string[] constructor. A null DepartmentCode is
                 // written as an empty field. A ',' or ';' inside a name breaks reading back.
-                string s1 = String.Format("{0},{1},{2},{3},{4},{5},{6},{7}",
+                string s1 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7}",
                             tInfo.RateId, tInfo.DepartmentCode, tInfo.DeptName, tInfo.IsTaxed, tInfo.ExemptBelow, tInfo.RateName, tInfo.RateValue, tInfo.UseExemption);
                 // Semicolons only between records; an empty list returns "".
                 if (retString != "") retString = retString + ";";
