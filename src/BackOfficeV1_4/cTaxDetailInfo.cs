@@ -63,7 +63,7 @@ namespace BackOfficeV1_4
             string retString = "";
             foreach (cTaxDeptInfo tInfo in inputList)
             {
-                string s1 = String.Format("{0},{1},{2}",
+                string s1 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}",
                             tInfo.DepartmentCode, tInfo.IsTaxed, tInfo.ExemptBelow);
                 if (retString != "") retString = retString + ";";
                 retString = retString + s1;
@@ -77,7 +77,7 @@ namespace BackOfficeV1_4
             {
                 // A null DepartmentCode becomes an empty first field. There is no parser for this
                 // form here.
-                string s1 = String.Format("{0},{1},{2}",
+                string s1 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}",
                             tInfo.DepartmentCode, tInfo.IsTaxed, tInfo.ExemptBelow);
                 if (retString != "") retString = retString + ";";
                 retString = retString + s1;
