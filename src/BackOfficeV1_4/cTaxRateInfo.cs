@@ -119,7 +119,7 @@ namespace BackOfficeV1_4
         {
             // Order must match the string[] constructor; a ',' or ';' in rateName splits the
             // record wrongly.
-            return String.Format("{0},{1},{2},{3}", rateId, rateName, rateValue, printSeparate);
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3}", rateId, rateName, rateValue, printSeparate);
         }
         #endregion
 
