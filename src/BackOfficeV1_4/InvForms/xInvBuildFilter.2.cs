@@ -412,7 +412,7 @@ namespace BackOfficeV1_4.InvForms
         /// </summary>
         private void textSku_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkSku.Checked = textSku.Text != "";
+            checkSku.Checked = Convert.ToString(e.NewValue) != "";
         }
         /// <summary>
         /// Only the text criteria through Attribute2 tick themselves this way. The Udf, brand,
@@ -420,23 +420,23 @@ namespace BackOfficeV1_4.InvForms
         /// </summary>
         private void textDescrip_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkDescrip.Checked = textDescrip.Text != "";
+            checkDescrip.Checked = Convert.ToString(e.NewValue) != "";
         }
         private void textDescrip2_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkDescrip2.Checked = textDescrip2.Text != "";
+            checkDescrip2.Checked = Convert.ToString(e.NewValue) != "";
         }
         private void textDescrip3_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkDescrip3.Checked = textDescrip3.Text != "";
+            checkDescrip3.Checked = Convert.ToString(e.NewValue) != "";
         }
         private void textDescrip4_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkDescrip4.Checked = textDescrip4.Text != "";
+            checkDescrip4.Checked = Convert.ToString(e.NewValue) != "";
         }
         private void textSize_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkSize.Checked = textSize.Text != "";
+            checkSize.Checked = Convert.ToString(e.NewValue) != "";
         }
         /// <summary>
         /// The controls named Attr feed the filter's Attribute fields, matching the assignments in
@@ -444,11 +444,11 @@ namespace BackOfficeV1_4.InvForms
         /// </summary>
         private void textAttr_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkAttr.Checked = textAttr.Text != "";
+            checkAttr.Checked = Convert.ToString(e.NewValue) != "";
         }
         private void textAttr2_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            checkAttr2.Checked = textAttr2.Text != "";
+            checkAttr2.Checked = Convert.ToString(e.NewValue) != "";
         }
         #endregion
 
