@@ -149,15 +149,15 @@ namespace WindowsApplication2.CommentForms
 
         private void memoComment_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            CheckCharLeft();
+            // Queued so the count reads the text after the edit is applied.
+            BeginInvoke(new Action(CheckCharLeft));
         }
 
         private void CheckCharLeft()
         {
             try
             {
-                // 500 matches the memo's MaxLength. This runs while the value is changing, so it
-                // can show the count from before the current keystroke.
+                // 500 matches the memo's MaxLength.
                 int charLeft = 500 - memoComment.Text.Length;
                 string textLiteral = "Characters Left: " + charLeft.ToString();
                 labelCharLimit.Text = textLiteral;
