@@ -21,7 +21,7 @@ namespace Tests.BackOfficeV1_4.Screens
 {
     /// <summary>
     /// What head-office screens save and load: an item's mapping from a template (item screen, Use
-    /// Template), a saved speed menu reopened (setup, Speed Menus), the stores added to a sale (setup,
+    /// Template), a saved speed menu reopened and one renamed and reordered (setup, Speed Menus), the stores added to a sale (setup,
     /// Manage Sales, Stores) and the stores an export set includes (setup, Export Sets).
     /// </summary>
     [Collection("Screens")]
@@ -100,6 +100,40 @@ namespace Tests.BackOfficeV1_4.Screens
                     Assert.Equal(new[] { 521 }, tiles[1]);
                     screen.Close();
                 }
+            });
+        }
+
+        [Fact]
+        public void ASpeedMenuSavesItsNewNameAndTileOrder()
+        {
+            HeadOfficeCompany.With(pm =>
+            {
+                SpeedMenu menu = pm.CreateEntity<SpeedMenu>();
+                menu.SpeedMenuId = 6; menu.CompanyCode = 1; menu.DisplayName = "Front"; menu.ModifyDate = DateTime.Now;
+                pm.AddEntity(menu);
+                SpeedPage page = pm.CreateEntity<SpeedPage>();
+                page.PageId = 61; page.PageName = "Drinks"; page.Position = 1; page.SpeedMenuId = 6; page.CompanyCode = 1; page.ModifyDate = DateTime.Now;
+                pm.AddEntity(page);
+                foreach (var (id, row) in new[] { (611, 1), (612, 2) })
+                    SpeedPageItem.Create(pm, 61, 1, row, 1).Id = id;
+                pm.SaveChanges();
+
+                // Setup, Speed Menus hands the screen the program's manager.
+                using (var screen = new xSpeedMenuEditV2(cPersMgr.mPersMgr, menu))
+                {
+                    screen.Show();
+                    Field<TextEdit>(screen, "textDisplayName").Text = "Counter";
+                    // The second tile dragged in front of the first.
+                    var tiles = Field<XtraTabControl>(screen, "xtraTabControl1").TabPages[0].Controls.OfType<TileControl>().Single().Groups[0].Items;
+                    TileItem second = tiles[1];
+                    tiles.Remove(second);
+                    tiles.Insert(0, second);
+                    Field<SimpleButton>(screen, "mSaveButton").PerformClick();
+                }
+
+                Assert.Equal("Counter", Saved<SpeedMenu>(x => x.SpeedMenuId == 6).DisplayName);
+                Assert.Equal(1, Saved<SpeedPageItem>(x => x.Id == 612).Row);
+                Assert.Equal(2, Saved<SpeedPageItem>(x => x.Id == 611).Row);
             });
         }
 
