@@ -17,7 +17,7 @@ namespace Tests.BackOfficeV1_4.Screens
     /// <summary>
     /// The sale wizard (Setup, "Manage Sales", Add): a quantity sale's Next button opens once the
     /// page has what it needs (a filter row, then a discount amount), and Next goes on to the stores
-    /// and the name pages.
+    /// and the name pages; a sale that ends today may have started earlier.
     /// </summary>
     [Collection("Screens")]
     public class SaleWizardTests
@@ -54,6 +54,28 @@ namespace Tests.BackOfficeV1_4.Screens
                 seen.Add(control.SelectedPage.Name);
 
                 Assert.Equal(new[] { "pageQty01 shut", "pageQty01 open", "pageQty02 shut", "pageQty02 open", "page05SetName" }, seen);
+                wizard.Close();
+            }
+        }
+
+        [Fact]
+        public void ASaleThatStartedEarlierAndEndsTodayGoesOn()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+
+            using (var wizard = new xSaleCouponWizard(pm, true))
+            {
+                wizard.Show();
+                Application.DoEvents();
+                var control = Field<WizardControl>(wizard, "wizardControl1");
+                Button next = All(control).OfType<Button>().First(b => b.Text == "Next >");
+                next.PerformClick();
+                Field<DateEdit>(wizard, "dateStart").DateTime = System.DateTime.Today.AddDays(-7);
+                Field<DateEdit>(wizard, "dateEnd").DateTime = System.DateTime.Today;
+
+                Assert.False(ShowsAMessage(() => next.PerformClick()));
+                Assert.Equal("page03Type", control.SelectedPage.Name);
                 wizard.Close();
             }
         }
