@@ -16,6 +16,7 @@ namespace BackOfficeV1_4.Setup.AutoActions
         #region Variable
 
         AutoAction mAutoAction = null;
+        bool mCheckpointOpen;
         List<CustForms.cStoreName> storeNameList;
         List<cWkstName> wkstNameList;
 
@@ -31,6 +32,8 @@ namespace BackOfficeV1_4.Setup.AutoActions
             // The tab headers are hidden; the page shown is switched in code from
             // comboPrintAction.
             tcPrintAction.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
+            // Closing the window without Save or Close also rolls back the checkpoint.
+            FormClosing += (s, e) => { if (mCheckpointOpen) { mCheckpointOpen = false; cPersMgr.RollbackCheckpoint(); } };
         }
 
         public static void ShowForm(AutoAction item)
@@ -40,6 +43,7 @@ namespace BackOfficeV1_4.Setup.AutoActions
             cPersMgr.BeginCheckpoint();
 
             xAutoActionEdit xForm = new xAutoActionEdit(item);
+            xForm.mCheckpointOpen = true;
             xForm.ShowDialog();
             xForm.Dispose();
 
@@ -237,6 +241,7 @@ namespace BackOfficeV1_4.Setup.AutoActions
         {
             // Undoes every edit back to the checkpoint taken in ShowForm, including a new entity
             // created on load.
+            mCheckpointOpen = false;
             cPersMgr.RollbackCheckpoint();
             this.Close();
         }
@@ -286,6 +291,7 @@ namespace BackOfficeV1_4.Setup.AutoActions
                 // Only this one entity is passed to the save. Close is reached only when the save
                 // does not throw.
                 cPersMgr.SaveAllChanges_General(saveList);
+                mCheckpointOpen = false;
 
                 this.Close();
             }
