@@ -13,6 +13,7 @@ namespace BackOfficeV1_4.PurchaseForms
     public partial class xReceiveMisc : DevExpress.XtraEditors.XtraForm
     {
         private Model.ReceivingHeader mReceiveHeader;
+        private bool mCheckpointOpen;
         private IdeaBlade.Persistence.EntityList<Model.ReceivingDetail> mReceiveDetail;
         private IdeaBlade.Persistence.EntityList<Model.Vendor> mVendor;
         private IdeaBlade.Persistence.EntityList<Model.InvSN> mInvSn;
@@ -52,6 +53,9 @@ namespace BackOfficeV1_4.PurchaseForms
             // The checkpoint lets Cancel roll back everything created after this point, including
             // the new header.
             cPersMgr.BeginCheckpoint();
+            // Closing the window without Accept or Cancel also rolls back the checkpoint.
+            mCheckpointOpen = true;
+            FormClosing += (s, ev) => { if (mCheckpointOpen) { mCheckpointOpen = false; cPersMgr.RollbackCheckpoint(); } };
             this.mReceiveHeader = cReceivingHeader.CreateNew(locationId);
             if (!cReceivingHeader.isNullEntity(mReceiveHeader))
             {
@@ -269,6 +273,7 @@ namespace BackOfficeV1_4.PurchaseForms
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
+            mCheckpointOpen = false;
             cPersMgr.RollbackCheckpoint();
             this.Close();
         }
@@ -514,6 +519,7 @@ namespace BackOfficeV1_4.PurchaseForms
             // A single save writes the header, lines, serial numbers and vendor together. Its
             // result is not checked before the form closes.
             cPersMgr.SaveChanges_base(newEntityCol, true);
+            mCheckpointOpen = false;
             this.Close();
         }
 
