@@ -15,6 +15,7 @@ namespace BackOfficeV1_4.InvForms
         /// Holds the store number chosen in the picker and is passed as the group id.
         /// </summary>
         private long? mInvGroupId;
+        private bool mCheckpointOpen;
         private IdeaBlade.Persistence.EntityList<InvStoreQuantity> mInvStoreQty;
         private BindingSource mInvStoreQtyBS;
         private DevExpress.XtraEditors.SimpleButton buttonClose;
@@ -68,6 +69,9 @@ namespace BackOfficeV1_4.InvForms
             // The checkpoint starts before the rows load, so rolling it back on close undoes every
             // demo-quantity edit made in the grid.
             cPersMgr.BeginCheckpoint();
+            // Closing the window without the Close button also rolls back the checkpoint.
+            mCheckpointOpen = true;
+            FormClosing += (s, ev) => { if (mCheckpointOpen) { mCheckpointOpen = false; cPersMgr.RollbackCheckpoint(); } };
 
             mInvStoreQty.ReplaceRange(cInvStoreQuantity.getByDemoQty(mInvGroupId));
         }
@@ -76,6 +80,7 @@ namespace BackOfficeV1_4.InvForms
         {
             // Rollback runs first, so entities edited here are back to their checkpoint state
             // before the unchanged ones are removed.
+            mCheckpointOpen = false;
             cPersMgr.RollbackCheckpoint();
             cPersMgr.RemoveUnchangedEntities();
             Close();
