@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
 using Newtonsoft.Json.Linq;
@@ -21,7 +22,8 @@ namespace Tests.WindowsApplication2.Screens
     /// Setup, Web API Setup through the local outside services: Push All Qtys puts the on-hand
     /// quantities of the four active web items into the Magento shop (the screen's count going back
     /// to 0) and into the PrestaShop shop; PrestaShop's Get Orders makes web orders of its shipped
-    /// orders, leaving out a line for an item not known here.
+    /// orders, leaving out a line for an item not known here, and a Save after it keeps the start
+    /// date that the fetch moved on.
     /// </summary>
     [Collection("Screens")]
     public class WebApiSetupTests : IDisposable
@@ -74,7 +76,7 @@ namespace Tests.WindowsApplication2.Screens
         }
 
         /// <summary>Opens the setup screen with this provider, types the shop's address and presses the button, answering its messages.</summary>
-        xWebApiSetup Press(string provider, string prefix, string button)
+        xWebApiSetup Press(string provider, string prefix, string button, Action<xWebApiSetup> typed = null)
         {
             Settings.ApiSettings.Default.WebApiProvider = provider;
             var form = new xWebApiSetup(pm);
@@ -82,6 +84,7 @@ namespace Tests.WindowsApplication2.Screens
             Application.DoEvents();
             Field<Control>(form, "text" + prefix + "Url").Text = "http://127.0.0.1:" + (port + (provider == "Magento" ? 3 : 6)) + "/";
             Field<Control>(form, "text" + prefix + "Username").Text = "clerk";
+            typed?.Invoke(form);
             using (var answer = new Timer { Interval = 200 })
             {
                 answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")?
@@ -135,6 +138,19 @@ namespace Tests.WindowsApplication2.Screens
             WebOrderHeader header = check.GetEntities<WebOrderHeader>(QueryStrategy.DataSourceOnly).Single(h => h.CompanyCode == n);
             Assert.Equal(31.50m, header.Total);
             Assert.Equal(new long?[] { n * 10 + 2 }, check.GetEntities<WebOrderDetail>(QueryStrategy.DataSourceOnly).Where(d => d.WebOrderHeaderId == header.Id).Select(d => d.ItemNum));
+        }
+
+        [Fact]
+        public void PrestashopSaveAfterGetOrdersKeepsTheAdvancedStartDate()
+        {
+            string shipped = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            new JsonFiles(Path.Combine(folder, "prestashop", "orders")).Save("P" + n, JObject.Parse("{\"Order\":\"P" + n + "\",\"Shipping_date\":\"" + shipped + "\",\"Ordertotal_paid\":\"4\","
+                + "\"order_details\":[{\"order_detail_id\":\"1\",\"product_reference\":\"W" + n + "-1\",\"product_quantity\":\"1\",\"product_price\":\"4\"}]}"));
+            using (var form = Press("Prestashop", "Prestashop", "buttonPrestashopGetOrders_Click",
+                f => Field<DateEdit>(f, "datePrestashopStartdate").DateTime = new DateTime(2020, 1, 1)))
+                Invoke(form, "buttonSave_Click");
+
+            Assert.Equal(DateTime.Parse(shipped), Settings.ApiSettings.Default.prestashop_DateStart);
         }
     }
 }
