@@ -13,7 +13,8 @@ namespace Tests.BackOfficeV1_4.Helpers
 {
     /// <summary>
     /// The customer import: a file whose first row names the fields maps itself, and every row
-    /// with an id and a name becomes a customer; a row whose id is already on file does not.
+    /// with an id and a name becomes a customer, also when one of its mapped cells is empty; a row
+    /// whose id is already on file does not.
     /// </summary>
     [Collection("Screens")]
     public class CustomerImportTests : OwnDataFolder
@@ -55,6 +56,24 @@ namespace Tests.BackOfficeV1_4.Helpers
             Assert.Equal(new[] { "C-100", "C-101" }, customers.Select(x => x.CustomerId));
             Assert.Equal("Lee", customers[0].LastName);
             Assert.Equal("ann@example.com", customers[0].Email);
+        }
+
+        [Fact]
+        public void ARowWithAnEmptyCellInAMappedColumnStillBecomesACustomer()
+        {
+            Form1.mPersMgr = new PersistenceManager(false);
+            var rows = new List<cDataImportData> { Row("CustomerId", "First Name", "Last Name", "Email"), Row("C-200", "Cy", "Fox", "cy@example.com"), Row("C-201", "Di", "Orr") };
+            rows[2].Col04 = null;
+
+            using (var wizard = new xCustomerImportWizard(Form1.mPersMgr, rows))
+            {
+                Step(wizard, "xCustomerImportWizard_Load", wizard, EventArgs.Empty);
+                Step(wizard, "buttonNext_Click", wizard, EventArgs.Empty);
+                Step(wizard, "buttonNext_Preview_Click", wizard, EventArgs.Empty);
+                Step(wizard, "ProcessImportItems");
+            }
+
+            Assert.Equal(new[] { "C-200", "C-201" }, Form1.mPersMgr.GetEntities<Customer>(QueryStrategy.CacheOnly).Select(x => x.CustomerId).OrderBy(x => x));
         }
     }
 }
