@@ -453,94 +453,94 @@ namespace WindowsApplication2.Wizards {
                 // A null EditValue means the column is unmapped and its cell is ignored. A mapped
                 // column hands the field name and the trimmed cell text to SetField.
                 if (mCol01Edit.EditValue != null) {
-                    importtool.SetField(mCol01Edit.EditValue.ToString(), Import.Col01.Trim());
+                    importtool.SetField(mCol01Edit.EditValue.ToString(), (Import.Col01 ?? "").Trim());
                 }
                 if (mCol02Edit.EditValue != null) {
-                    importtool.SetField(mCol02Edit.EditValue.ToString(), Import.Col02.Trim());
+                    importtool.SetField(mCol02Edit.EditValue.ToString(), (Import.Col02 ?? "").Trim());
                 }
                 if (mCol03Edit.EditValue != null) {
-                    importtool.SetField(mCol03Edit.EditValue.ToString(), Import.Col03.Trim());
+                    importtool.SetField(mCol03Edit.EditValue.ToString(), (Import.Col03 ?? "").Trim());
                 }
                 if (mCol04Edit.EditValue != null) {
-                    importtool.SetField(mCol04Edit.EditValue.ToString(), Import.Col04.Trim());
+                    importtool.SetField(mCol04Edit.EditValue.ToString(), (Import.Col04 ?? "").Trim());
                 }
                 if (mCol05Edit.EditValue != null) {
-                    importtool.SetField(mCol05Edit.EditValue.ToString(), Import.Col05.Trim());
+                    importtool.SetField(mCol05Edit.EditValue.ToString(), (Import.Col05 ?? "").Trim());
                 }
                 if (mCol06Edit.EditValue != null) {
-                    importtool.SetField(mCol06Edit.EditValue.ToString(), Import.Col06.Trim());
+                    importtool.SetField(mCol06Edit.EditValue.ToString(), (Import.Col06 ?? "").Trim());
                 }
                 if (mCol07Edit.EditValue != null) {
-                    importtool.SetField(mCol07Edit.EditValue.ToString(), Import.Col07.Trim());
+                    importtool.SetField(mCol07Edit.EditValue.ToString(), (Import.Col07 ?? "").Trim());
                 }
                 if (mCol08Edit.EditValue != null) {
-                    importtool.SetField(mCol08Edit.EditValue.ToString(), Import.Col08.Trim());
+                    importtool.SetField(mCol08Edit.EditValue.ToString(), (Import.Col08 ?? "").Trim());
                 }
                 if (mCol09Edit.EditValue != null) {
-                    importtool.SetField(mCol09Edit.EditValue.ToString(), Import.Col09.Trim());
+                    importtool.SetField(mCol09Edit.EditValue.ToString(), (Import.Col09 ?? "").Trim());
                 }
                 if (mCol10Edit.EditValue != null) {
-                    importtool.SetField(mCol10Edit.EditValue.ToString(), Import.Col10.Trim());
+                    importtool.SetField(mCol10Edit.EditValue.ToString(), (Import.Col10 ?? "").Trim());
                 }
                 if (mCol11Edit.EditValue != null) {
-                    importtool.SetField(mCol11Edit.EditValue.ToString(), Import.Col11.Trim());
+                    importtool.SetField(mCol11Edit.EditValue.ToString(), (Import.Col11 ?? "").Trim());
                 }
                 if (mCol12Edit.EditValue != null) {
-                    importtool.SetField(mCol12Edit.EditValue.ToString(), Import.Col12.Trim());
+                    importtool.SetField(mCol12Edit.EditValue.ToString(), (Import.Col12 ?? "").Trim());
                 }
                 if (mCol13Edit.EditValue != null) {
-                    importtool.SetField(mCol13Edit.EditValue.ToString(), Import.Col13.Trim());
+                    importtool.SetField(mCol13Edit.EditValue.ToString(), (Import.Col13 ?? "").Trim());
                 }
                 if (mCol14Edit.EditValue != null) {
-                    importtool.SetField(mCol14Edit.EditValue.ToString(), Import.Col14.Trim());
+                    importtool.SetField(mCol14Edit.EditValue.ToString(), (Import.Col14 ?? "").Trim());
                 }
                 if (mCol15Edit.EditValue != null) {
-                    importtool.SetField(mCol15Edit.EditValue.ToString(), Import.Col15.Trim());
+                    importtool.SetField(mCol15Edit.EditValue.ToString(), (Import.Col15 ?? "").Trim());
                 }
                 if (mCol16Edit.EditValue != null) {
-                    importtool.SetField(mCol16Edit.EditValue.ToString(), Import.Col16.Trim());
+                    importtool.SetField(mCol16Edit.EditValue.ToString(), (Import.Col16 ?? "").Trim());
                 }
                 if (mCol17Edit.EditValue != null) {
-                    importtool.SetField(mCol17Edit.EditValue.ToString(), Import.Col17.Trim());
+                    importtool.SetField(mCol17Edit.EditValue.ToString(), (Import.Col17 ?? "").Trim());
                 }
                 if (mCol18Edit.EditValue != null) {
-                    importtool.SetField(mCol18Edit.EditValue.ToString(), Import.Col18.Trim());
+                    importtool.SetField(mCol18Edit.EditValue.ToString(), (Import.Col18 ?? "").Trim());
                 }
                 if (mCol19Edit.EditValue != null) {
-                    importtool.SetField(mCol19Edit.EditValue.ToString(), Import.Col19.Trim());
+                    importtool.SetField(mCol19Edit.EditValue.ToString(), (Import.Col19 ?? "").Trim());
                 }
                 if (mCol20Edit.EditValue != null) {
-                    importtool.SetField(mCol20Edit.EditValue.ToString(), Import.Col20.Trim());
+                    importtool.SetField(mCol20Edit.EditValue.ToString(), (Import.Col20 ?? "").Trim());
                 }
                 if (mCol21Edit.EditValue != null) {
-                    importtool.SetField(mCol21Edit.EditValue.ToString(), Import.Col21.Trim());
+                    importtool.SetField(mCol21Edit.EditValue.ToString(), (Import.Col21 ?? "").Trim());
                 }
                 if (mCol22Edit.EditValue != null) {
-                    importtool.SetField(mCol22Edit.EditValue.ToString(), Import.Col22.Trim());
+                    importtool.SetField(mCol22Edit.EditValue.ToString(), (Import.Col22 ?? "").Trim());
                 }
                 if (mCol23Edit.EditValue != null) {
-                    importtool.SetField(mCol23Edit.EditValue.ToString(), Import.Col23.Trim());
+                    importtool.SetField(mCol23Edit.EditValue.ToString(), (Import.Col23 ?? "").Trim());
                 }
                 if (mCol24Edit.EditValue != null) {
-                    importtool.SetField(mCol24Edit.EditValue.ToString(), Import.Col24.Trim());
+                    importtool.SetField(mCol24Edit.EditValue.ToString(), (Import.Col24 ?? "").Trim());
                 }
                 if (mCol25Edit.EditValue != null) {
-                    importtool.SetField(mCol25Edit.EditValue.ToString(), Import.Col25.Trim());
+                    importtool.SetField(mCol25Edit.EditValue.ToString(), (Import.Col25 ?? "").Trim());
                 }
                 if (mCol26Edit.EditValue != null) {
-                    importtool.SetField(mCol26Edit.EditValue.ToString(), Import.Col26.Trim());
+                    importtool.SetField(mCol26Edit.EditValue.ToString(), (Import.Col26 ?? "").Trim());
                 }
                 if (mCol27Edit.EditValue != null) {
-                    importtool.SetField(mCol27Edit.EditValue.ToString(), Import.Col27.Trim());
+                    importtool.SetField(mCol27Edit.EditValue.ToString(), (Import.Col27 ?? "").Trim());
                 }
                 if (mCol28Edit.EditValue != null) {
-                    importtool.SetField(mCol28Edit.EditValue.ToString(), Import.Col28.Trim());
+                    importtool.SetField(mCol28Edit.EditValue.ToString(), (Import.Col28 ?? "").Trim());
                 }
                 if (mCol29Edit.EditValue != null) {
-                    importtool.SetField(mCol29Edit.EditValue.ToString(), Import.Col29.Trim());
+                    importtool.SetField(mCol29Edit.EditValue.ToString(), (Import.Col29 ?? "").Trim());
                 }
                 if (mCol30Edit.EditValue != null) {
-                    importtool.SetField(mCol30Edit.EditValue.ToString(), Import.Col30.Trim());
+                    importtool.SetField(mCol30Edit.EditValue.ToString(), (Import.Col30 ?? "").Trim());
                 }
 
                 // A row joins the convert list only if it has a customer id and at least one of
