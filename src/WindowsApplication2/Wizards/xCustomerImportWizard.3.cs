@@ -46,6 +46,8 @@ namespace WindowsApplication2.Wizards
             {
                 processedCount = processedCount + 1;
                 SetProcessConfirm(processedCount, processedTotal);
+                Customer tCustomer = null;
+                Loyalty tLoyalty = null;
 
                 try
                 {
@@ -75,7 +77,7 @@ namespace WindowsApplication2.Wizards
                             
                             if (tImport)
                             {
-                                Customer tCustomer = Customer.Create(mPersMgr, cConvert.ToInt64(cCompany.CompanyCode));
+                                tCustomer = Customer.Create(mPersMgr, cConvert.ToInt64(cCompany.CompanyCode));
                                 // Counted as soon as the entity is created, even if a later step
                                 // in this row throws.
                                 tempCount++;
@@ -180,7 +182,7 @@ namespace WindowsApplication2.Wizards
                                     if (vData.LoyaltyLookup != "" && vData.LoyaltyLookup != null) { tCustomerAPI = vData.LoyaltyLookup; }
 
                                     tempCount++;
-                                    Loyalty tLoyalty = Loyalty.Create(mPersMgr, cConvert.ToInt64(cCompany.CompanyCode), tCustomerAPI);
+                                    tLoyalty = Loyalty.Create(mPersMgr, cConvert.ToInt64(cCompany.CompanyCode), tCustomerAPI);
                                     // Imported points are treated as all earned and none redeemed.
                                     // For example, 250 gives earned 250, redeemed 0, balance 250,
                                     // so balance = earned − redeemed.
@@ -236,6 +238,8 @@ namespace WindowsApplication2.Wizards
                                 mCustomer.Add(tCustomer);
                                 createdCustomers.Add(tCustomer);
                                 mImported.Add(vData);
+                                tCustomer = null;
+                                tLoyalty = null;
 
                                 // Runs after every created customer, so changes can be saved
                                 // during the loop rather than only at the end.
@@ -247,6 +251,12 @@ namespace WindowsApplication2.Wizards
                 catch
                 {
                     // Any exception records the row and the loop moves on to the next row.
+                    if (tLoyalty != null)
+                    {
+                        if (mLoyalty != null) { mLoyalty.Remove(tLoyalty); }
+                        tLoyalty.RejectChanges();
+                    }
+                    if (tCustomer != null) { tCustomer.RejectChanges(); }
                     mImportErrorList.Add(vData);
                 }
             }
