@@ -42,13 +42,13 @@ namespace BackOfficeV1_4
             if (cMailChimp.Manager.apiKey != "")
             {
                 cMailChimp.Manager.CheckInitialized();
-                // Blocks the UI thread until the lists are fetched.
-                var x = cMailChimp.List.GetLists().Result;
-                
                 global::MailChimp.Net.Models.List l;
-                // A failure while copying ends the loop but keeps the lists already added.
+                // A failed request leaves the list empty; a failure while copying ends the loop but
+                // keeps the lists already added.
                 try
                 {
+                    // Blocks the UI thread until the lists are fetched.
+                    var x = cMailChimp.List.GetLists().Result;
                     foreach (global::MailChimp.Net.Models.List x1 in x)
                     {
                         l = x1;
