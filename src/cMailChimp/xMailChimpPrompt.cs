@@ -58,11 +58,12 @@ namespace cMailChimp
         }
 
         /// <summary>
-        /// Returns the chosen list ID, or empty after Cancel; the static field keeps its value
-        /// between calls.
+        /// Returns the chosen list ID, or empty after Cancel or when the window is closed without
+        /// either button.
         /// </summary>
         public static string ShowForm()
         {
+            listID = "";
             xMailChimpPrompt frm = new xMailChimpPrompt();
 
             frm.ShowDialog();
