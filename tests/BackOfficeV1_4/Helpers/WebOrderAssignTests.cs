@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.Linq;
 using BackOfficeV1_4;
 using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.Web_Order.WebOrders;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
@@ -8,7 +11,8 @@ namespace Tests.BackOfficeV1_4.Helpers
 {
     /// <summary>
     /// Automatic assignment of a web order to a store: the store that holds enough of every line
-    /// gets it; with no such store the order stays unassigned.
+    /// gets it; with no such store the order stays unassigned. Purchase orders for the items short
+    /// at the store get a number of their own per vendor.
     /// </summary>
     [Collection("Screens")]
     public class WebOrderAssignTests
@@ -62,6 +66,45 @@ namespace Tests.BackOfficeV1_4.Helpers
             cWebOrderHeader.AutoAssignToStore(header);
 
             Assert.Null(header.InvGroupId);
+        }
+
+        [Fact]
+        public void EachVendorsPurchaseOrderForTheShortItemsGetsItsOwnNumber()
+        {
+            pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            InvGroup store = pm.CreateEntity<InvGroup>();
+            store.InvGroupId = 30; store.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(store);
+            CompanyLocation wkst = pm.CreateEntity<CompanyLocation>();
+            wkst.LocationId = "W30"; wkst.InvGroupId = 30; wkst.AddressId = 1; wkst.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(wkst);
+            var shortItems = new List<cNeededItem>();
+            foreach (var (item, vendor) in new[] { (600L, "VA"), (601L, "VB") })
+            {
+                Vendor v = pm.CreateEntity<Vendor>();
+                v.VendorCode = vendor; v.Company = vendor; v.CompanyCode = cCompany.CompanyCode; v.Inactive = false;
+                pm.AddEntity(v);
+                Inventory inv = pm.CreateEntity<Inventory>();
+                inv.ItemNum = item; inv.Sku = "S" + item; inv.CompanyCode = cCompany.CompanyCode; inv.Cost = 5m; inv.LastCost = 5m; inv.AvgCost = 5m; inv.VendorCode = vendor;
+                pm.AddEntity(inv);
+                shortItems.Add(new cNeededItem { ItemNum = item, InvGroupId = 30, Quantity = 2, VendorCode = vendor });
+            }
+
+            cEmployee.EmployeeId = 1;
+            try
+            {
+                typeof(Form1).Assembly.GetType("BackOfficeV1_4.Web_Order.WebOrder_Classes.cWebOrderPOs")
+                    .GetMethod("CreatePurchaseOrders").Invoke(null, new object[] { shortItems, store });
+            }
+            finally
+            {
+                cEmployee.EmployeeId = null;
+            }
+
+            var headers = pm.GetEntities<POHeader>(QueryStrategy.CacheOnly).Where(h => h.LocationId == "W30").ToList();
+            Assert.Equal(new[] { "VA", "VB" }, headers.Select(h => h.VendorCode).OrderBy(c => c));
+            Assert.Equal(2, headers.Select(h => h.PONum).Distinct().Count());
         }
     }
 }
