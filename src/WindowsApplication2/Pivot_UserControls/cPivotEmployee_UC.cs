@@ -627,7 +627,10 @@ namespace WindowsApplication2.Pivot_UserControls
                     string filepath = this.exportDialog.FileName;
                     printableComponentLink1.PageHeaderFooter = cPivotPrintHelper.BuildPivotHeaderFooter(printableComponentLink1.PageHeaderFooter, this.mLayoutName.Text);
                     printableComponentLink1.CreateDocument();
-                    printableComponentLink1.PrintingSystem.ExportToXls(filepath);
+                    if (filepath.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase))
+                        printableComponentLink1.PrintingSystem.ExportToXlsx(filepath);
+                    else
+                        printableComponentLink1.PrintingSystem.ExportToXls(filepath);
                 }
             }
             catch (Exception e1)
