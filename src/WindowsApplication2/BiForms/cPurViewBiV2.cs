@@ -607,7 +607,10 @@ namespace WindowsApplication2.BiForms
                         pivotGridControl1.OptionsPrint.UsePrintAppearance = true;
                         printableComponentLink1.CreateDocument();
 
-                        printableComponentLink1.PrintingSystem.ExportToXls(fullPath);
+                        if (fullPath.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase))
+                            printableComponentLink1.PrintingSystem.ExportToXlsx(fullPath);
+                        else
+                            printableComponentLink1.PrintingSystem.ExportToXls(fullPath);
 
                     }
                 }
