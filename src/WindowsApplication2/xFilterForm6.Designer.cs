@@ -35,6 +35,7 @@ namespace WindowsApplication2
         {
             InitializeComponent();
             mPersMgr              = pPersMgr;
+            mResult               = false;
 
             Text = CompanySettings.Default.ProgramName;
             Text = Text + " - Set Filters";
@@ -142,6 +143,7 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter( )
         {
+            FormatEndDate1( );
             if ( (DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue )
             {
                 CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;
