@@ -8,14 +8,15 @@ namespace WindowsApplication2
     public partial class xFilterForm6b : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Static, so one value is shared by every instance and kept between dialogs. Only Use
-        /// Filters and Cancel set it, so ShowForm returns whatever the last of those left here.
+        /// Static, so one value is shared by every instance. The constructor clears it, so only Use
+        /// Filters in this dialog sets it to true.
         /// </summary>
         private static Boolean mResult = false;
         public xFilterForm6b(IdeaBlade.Persistence.PersistenceManager pPersMgr)
         {
             InitializeComponent();
             mPersMgr = pPersMgr;
+            mResult = false;
             this.Text = CompanySettings.Default.ProgramName;
             this.Text = this.Text + " - Set Filters";
             // The Pull From Database option is hidden by default. Only ShowForm2 shows it, and the
@@ -68,7 +69,7 @@ namespace WindowsApplication2
             mDateFilter1start.EditValue = DateTime.Today;
             mDateFilter1end.EditValue = DateTime.Today;
             // Moves the end date to the last millisecond of its day, so a range that ends today
-            // covers all of today. This runs only at load.
+            // covers all of today.
             FormatEndDate1();
             // The reason is cleared on every open. UseFilters sets it only when the box holds
             // text, so an empty box leaves it null.
@@ -133,6 +134,7 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
+            FormatEndDate1();
             // Equal dates are accepted.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
