@@ -26,6 +26,7 @@ namespace WindowsApplication2
         {
             InitializeComponent();
             mPersMgr = pPersMgr;
+            mResult = false;
             this.Text = CompanySettings.Default.ProgramName;
             this.Text = this.Text + " - Set Filters";
             cXtraForm.SetupControlMouseMove_Start(this);
@@ -59,8 +60,8 @@ namespace WindowsApplication2
             xFilterForm7 a = new xFilterForm7(pPersMgr);
             a.ShowDialog();
             a.Dispose();
-            // mResult is static, so it keeps its value across ShowForm calls. Only UseFilters sets
-            // it to true and only the Cancel handler sets it back to false.
+            // mResult is static; the constructor clears it, so only UseFilters in this dialog sets
+            // it to true.
             return mResult;
         }
 
@@ -200,6 +201,7 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
+            FormatEndDate1();
             // Both editors must hold a DateTime, since the casts throw on null. Equal start and
             // end dates pass.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
@@ -274,8 +276,7 @@ namespace WindowsApplication2
         private void FormatEndDate1()
         {
             // Moves the end date to 23:59:59.999 of the same day so the whole day is inside the
-            // range; a start and end of today covers midnight through the last millisecond. This
-            // runs only at load, so a date picked later keeps the time the editor gives it.
+            // range; a start and end of today covers midnight through the last millisecond.
             DateTime x = new DateTime((mDateFilter1end.DateTime).Year, mDateFilter1end.DateTime.Month, mDateFilter1end.DateTime.Day, 23, 59, 59, 999);
             mDateFilter1end.EditValue = x;
         }
