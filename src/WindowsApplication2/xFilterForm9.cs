@@ -21,8 +21,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// Static, so the value outlives the form instance; ShowForm reads it after the dialog is
-        /// disposed. It is set to false only by Cancel, so a dialog closed another way returns the
-        /// previous call's outcome.
+        /// disposed. The constructor clears it, so a dialog closed without Use Filters returns
+        /// false.
         /// </summary>
         private static bool mResult = false;
 
@@ -37,6 +37,7 @@ namespace WindowsApplication2
         {
             InitializeComponent();
             mPersMgr = pPersMgr;
+            mResult = false;
             this.Text = CompanySettings.Default.ProgramName;
             this.Text = Text + " - Set Filters";
             cXtraForm.SetupControlMouseMove_Start(this);
@@ -189,6 +190,7 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
+            FormatEndDate1();
             // The end value carries 23:59:59.999 from FormatEndDate1, so a start and end on the
             // same day pass this check. The start keeps whatever time its editor holds.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
