@@ -71,6 +71,7 @@ namespace WindowsApplication2.Filter_Forms
         {
             InitializeComponent();
             this.mPersMgr = pPersMgr;
+            mResult = false;
             this.Text = CompanySettings.Default.ProgramName;
             forWeekSales = isWeekSales;
             cXtraForm.SetupControlMouseMove_Start(this);
@@ -94,9 +95,8 @@ namespace WindowsApplication2.Filter_Forms
             xFilterForm13a DateFilterForm = new xFilterForm13a(pPersMgr, isWeekSales);
             DateFilterForm.ShowDialog();
             DateFilterForm.Dispose();
-            // mResult is static and is set only by the Use Filters and Cancel buttons, so closing
-            // the window any other way returns whatever the last such click in any instance left
-            // there.
+            // mResult is static; the constructor clears it, so closing the window any other way
+            // than Use Filters returns false.
             return mResult;
         }
 
@@ -177,8 +177,8 @@ namespace WindowsApplication2.Filter_Forms
 
         /// <summary>
         /// Moves the end to the last millisecond of its day so the whole day falls inside the
-        /// range. For example, a pick of the 5th at 00:00 becomes the 5th at 23:59:59.999. It is
-        /// called only from Load, so a date picked later is not stretched here.
+        /// range. For example, a pick of the 5th at 00:00 becomes the 5th at 23:59:59.999. It runs
+        /// on Load and again in SetDate1Filter, so a date picked later is stretched too.
         /// </summary>
         private void FormatEndDate1()
         {
@@ -193,6 +193,7 @@ namespace WindowsApplication2.Filter_Forms
         /// </summary>
         private bool SetDate1Filter()
         {
+            FormatEndDate1();
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
                 // The start goes to CompanySettings and the end to cCompany. Only FilterSettings
