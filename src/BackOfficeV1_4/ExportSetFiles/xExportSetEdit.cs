@@ -176,11 +176,14 @@ namespace BackOfficeV1_4.ExportSetFiles
                 cPersMgr.SaveAllChanges_General(vChartOfAccounts);
             }
 
-            // One chart-of-accounts entry is added for each custom active tender type, named after
-            // the type. They go into the same list as the lookup above.
+            // One chart-of-accounts entry is added for each custom active tender type that has no
+            // account of its name yet. They go into the same list as the lookup above.
             EntityList<TenderType> vTenderType = cTenderType.getCustomActive(this.mPersMgr);
             foreach (TenderType vType in vTenderType)
             {
+                vQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(ChartOfAccounts));
+                vQuery.AddClause(ChartOfAccountsDataRow.NameEntityColumn, EntityQueryOp.EQ, vType.TenderType);
+                if (mPersMgr.GetEntities<ChartOfAccounts>(vQuery, QueryStrategy.Normal).Count > 0) continue;
                 vChartOfAccounts.Add(ChartOfAccounts.Create(Form1.mPersMgr, vType.TenderType));
             }
             if (vChartOfAccounts.Count > 1) cPersMgr.SaveAllChanges_General(vChartOfAccounts);
@@ -278,6 +281,7 @@ namespace BackOfficeV1_4.ExportSetFiles
         {
             string vFieldDelim = mFieldDelimCB.Text;
             IEnumerable<IdeaBlade.Persistence.Entity> vEntity = CheckRequirements();
+            if (mNameTE.Text == "") return;
             cPersMgr.SaveAllChanges_General(vEntity);
             this.Close();
         }
@@ -292,8 +296,8 @@ namespace BackOfficeV1_4.ExportSetFiles
         private IEnumerable<IdeaBlade.Persistence.Entity> CheckRequirements()
         {
             EntityList<IdeaBlade.Persistence.Entity> vEntityList = new EntityList<IdeaBlade.Persistence.Entity>();
-            // With a blank name, a message is shown and an empty list is returned. The caller
-            // still saves that empty list and closes the form.
+            // With a blank name, a message is shown and an empty list is returned. The caller then
+            // neither saves nor closes the form.
             if (mNameTE.Text == "")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Name cannot be blank");
