@@ -22,7 +22,8 @@ namespace Tests.BackOfficeV1_4.Screens
     /// <summary>
     /// What head-office screens save and load: an item's mapping from a template (item screen, Use
     /// Template), a saved speed menu reopened and one renamed and reordered (setup, Speed Menus), the stores added to a sale (setup,
-    /// Manage Sales, Stores) and the stores an export set includes (setup, Export Sets).
+    /// Manage Sales, Stores), the stores an export set includes (setup, Export Sets) and the one account
+    /// each custom tender gets however often its export set is opened.
     /// </summary>
     [Collection("Screens")]
     public class HeadOfficeSetupSaveTests : OwnDataFolder
@@ -216,6 +217,31 @@ namespace Tests.BackOfficeV1_4.Screens
                     Assert.Equal(new long?[] { 71, 72 }, rows.Select(x => (long?)x.InvGroupId).OrderBy(x => x).ToArray());
                     Assert.All(rows, x => Assert.Equal(button == "mIncludeAllButton_Click", x.Include));
                 }
+            });
+        }
+
+        [Fact]
+        public void ReopeningAnExportSetAddsNoSecondAccountForACustomTender()
+        {
+            HeadOfficeCompany.With(pm =>
+            {
+                TenderType tender = pm.CreateEntity<TenderType>();
+                tender.Id = 101; tender.TenderType = "Gift Voucher"; tender.Accepted = true; tender.CompanyCode = 1;
+                pm.AddEntity(tender);
+                ExportSet set = pm.CreateEntity<ExportSet>();
+                set.Id = 80; set.Name = "QB"; set.CompanyCode = 1; set.FieldDelimiter = ".iif File";
+                pm.AddEntity(set);
+                pm.SaveChanges();
+
+                for (int open = 0; open < 2; open++)
+                {
+                    using (var screen = new xExportSetEdit(pm, set, false))
+                    {
+                        screen.Show();
+                        Invoke(screen, "mSaveButton_Click");
+                    }
+                }
+                Assert.Single(new PersistenceManager(true).GetEntities<ChartOfAccounts>(QueryStrategy.DataSourceOnly), x => x.Name == "Gift Voucher");
             });
         }
     }
