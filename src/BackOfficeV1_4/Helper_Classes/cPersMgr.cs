@@ -299,7 +299,11 @@ namespace BackOfficeV1_4.Helper_Classes
                 Type resultType = null;
                 resultType = cDynamicEntity.CreateType(resultType, dynEntityName);
 
-                string cSQL = "SELECT COUNT(*) FROM " + type.Name + @" cu WHERE cu." + pkColumn + @" < 0";
+                string tableName = type.Name;
+                if (tableName == "CompanyLocation") tableName = "CompanyAddress";
+                if (tableName == "ZipCodes") tableName = "[Zip Codes]";
+                if (tableName == "DiscountLevel") tableName = "DiscountLevels";
+                string cSQL = "SELECT COUNT(*) FROM " + tableName + @" cu WHERE cu." + pkColumn + @" < 0";
 
                 IEntityQuery q = new PassthruRdbQuery(resultType, cSQL);
                 IList<DynamicEntity> deList = pPersMgr.GetEntities<DynamicEntity>(q);
