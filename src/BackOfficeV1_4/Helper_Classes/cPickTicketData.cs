@@ -94,8 +94,8 @@ namespace BackOfficeV1_4.Helper_Classes
 
         /// <summary>
         /// Builds one line per purchase detail, in list order. The current user is confirmed before
-        /// any line is built. Any exception ends the loop and returns the lines built so far, so
-        /// the result may be shorter than the input, or empty.
+        /// any line is built. Any exception is passed on to the caller, so a partial list is never
+        /// returned.
         /// </summary>
         public static List<cPickTicketData> BuildList(PersistenceManager pPersMgr, EntityList<PODetail> detailList)
         {
@@ -113,15 +113,17 @@ namespace BackOfficeV1_4.Helper_Classes
 
             }
             catch (Exception)
-            {   } 
+            {
+                throw;
+            }
                 
 
             return TempDetailData;
         }
 
         /// <summary>
-        /// Same as the purchase version, for receipt details: partial or empty list on any
-        /// exception.
+        /// Same as the purchase version, for receipt details: any exception is passed on to the
+        /// caller.
         /// </summary>
         public static List<cPickTicketData> BuildList(PersistenceManager pPersMgr, EntityList<ReceiptDetail> detailList)
         {
@@ -138,14 +140,16 @@ namespace BackOfficeV1_4.Helper_Classes
 
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
 
             return TempDetailData;
         }
 
         /// <summary>
-        /// Same as the purchase version, for receiving details: partial or empty list on any
-        /// exception.
+        /// Same as the purchase version, for receiving details: any exception is passed on to the
+        /// caller.
         /// </summary>
         public static List<cPickTicketData> BuildList(PersistenceManager pPersMgr, EntityList<ReceivingDetail> detailList)
         {
@@ -163,14 +167,16 @@ namespace BackOfficeV1_4.Helper_Classes
 
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
 
             return TempDetailData;
         }
 
         /// <summary>
-        /// Same as the purchase version, for service details: partial or empty list on any
-        /// exception.
+        /// Same as the purchase version, for service details: any exception is passed on to the
+        /// caller.
         /// </summary>
         public static List<cPickTicketData> BuildList(PersistenceManager pPersMgr, EntityList<ServiceDetail> detailList)
         {
@@ -188,13 +194,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
 
             return TempDetailData;
         }
 
         /// <summary>
-        /// Same as the purchase version, for sales details: partial or empty list on any exception.
+        /// Same as the purchase version, for sales details: any exception is passed on to the caller.
         /// </summary>
         public static List<cPickTicketData> BuildList(PersistenceManager pPersMgr, EntityList<SODetail> detailList)
         {
@@ -212,7 +220,9 @@ namespace BackOfficeV1_4.Helper_Classes
 
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
 
             return TempDetailData;
         }
@@ -241,7 +251,9 @@ namespace BackOfficeV1_4.Helper_Classes
 
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
 
             return TempDetailData;
         }
