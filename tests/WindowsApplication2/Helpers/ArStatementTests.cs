@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Helper_Classes.Reporting;
+using WindowsApplication2.Prompts;
 using Xunit;
 
 namespace Tests.WindowsApplication2.Helpers
@@ -44,6 +47,28 @@ namespace Tests.WindowsApplication2.Helpers
             Assert.Contains("Pat Doe", text);
             Assert.Contains("Main-1042", text);
             Assert.True(text.IndexOf("Main-1042", StringComparison.Ordinal) < text.IndexOf("Main-1050", StringComparison.Ordinal));
+        }
+
+        [Fact]
+        public void CancellingTheEmailFormEndsTheStatementQuietly()
+        {
+            var header = new cARStatementHeader { CompanyName = "Acme Retail", StatementDate = "05/31/2024", CustomerName = "Pat Doe", CustomerNum = "C-100", CreditBalance = "100.00" };
+            var lines = new List<cARLineItem> { new cARLineItem { CustomerNum = "C-100", Date = new DateTime(2024, 5, 2), ReceiptNum = "Main-1042", Description = "OnAccount Payment", Charge = 100m, BalanceChange = 100m, Balance = 100m } };
+            bool cancelled = false;
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The user closes the e-mail form with Cancel.
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.OfType<xEmailPo>().FirstOrDefault();
+                    if (form == null) return;
+                    cancelled = true;
+                    form.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+                };
+                timer.Start();
+                cArStatement.PrintToEmail(header, lines, null, "Statement-C-100.pdf", "pat@example.com", "Pat Doe");
+            }
+            Assert.True(cancelled);
         }
     }
 }
