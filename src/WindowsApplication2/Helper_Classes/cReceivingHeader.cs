@@ -47,7 +47,7 @@ namespace WindowsApplication2.Helper_Classes
             pQry.PageSize = 1;
             pQry.PagesShouldOverlap = false;
 
-            ReceivingHeader lastItem = xMainForm.mPersMgr.GetEntity<ReceivingHeader>(pQry, QueryStrategy.Normal);
+            ReceivingHeader lastItem = xMainForm.mPersMgr.GetEntity<ReceivingHeader>(pQry, QueryStrategy.CacheOnly);
             if (!isNullEntity(lastItem)) { retVal = lastItem.ModifyDate; }
 
             return retVal;
