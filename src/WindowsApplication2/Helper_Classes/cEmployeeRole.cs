@@ -56,8 +56,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Negative ids are re-keyed by copying each row's values, deleting the original, and
-        /// inserting a new row with a generated id. Errors are swallowed, so a failure partway is
-        /// silent.
+        /// inserting a new row with a generated id. Errors are shown as a message.
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -104,7 +103,10 @@ namespace WindowsApplication2.Helper_Classes
                 string msg = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(EmployeeRole));
                 string ret = (string)pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, msg);
             }
-            catch {}
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(String.Format(@"Exception Message: {0}", ex.Message));
+            }
         }
 
         /// <summary>
