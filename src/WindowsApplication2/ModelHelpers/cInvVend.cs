@@ -114,7 +114,7 @@ namespace WindowsApplication2.ModelHelpers
 
         /// <summary>
         /// Copies every negative-id InvVend into a snapshot, deletes the originals, then recreates
-        /// them under generated ids. Any failure is swallowed silently.
+        /// them under generated ids. Any failure is shown as a message.
         /// </summary>
         private static void ClearNegativeSavedIds(IdeaBlade.Persistence.PersistenceManager pPersMgr)
         {
@@ -174,7 +174,10 @@ namespace WindowsApplication2.ModelHelpers
                     (IdeaBlade.Persistence.ServerRpcPersistenceDelegate)
                     DB_Upgrade.UpdateSchema, new object[] { lCheck });
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(String.Format("Exception Message: {0}", ex.Message));
+            }
         }
     }
 
