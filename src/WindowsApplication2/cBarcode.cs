@@ -825,7 +825,7 @@ namespace WindowsApplication2
         }
         /// <summary>
         /// An Id cannot be changed in place, so each row is copied, deleted and recreated with a
-        /// newly generated Id. Any exception is swallowed, so a failure shows no message.
+        /// newly generated Id. Any exception is shown as a message.
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
@@ -874,9 +874,9 @@ namespace WindowsApplication2
 
                 string result = (string)pPersMgr.InvokeServerMethod(new ServerRpcPersistenceDelegate(DB_Upgrade.UpdateSchema), new object[] { tbl });
             }
-            catch
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(string.Format("Exception Message: {0}", ex.Message));
             }
         }
         #endregion
