@@ -41,7 +41,29 @@ namespace Tests.WindowsApplication2.Reports
             Assert.Equal(1, main.ReturnCount);
         }
 
-        private static void AddReceipt(PersistenceManager pm, long num, long type, DateTime when, decimal subTotal, decimal tax, string tender)
+        [Fact]
+        public void ABrandedCardChargeIsNotAlsoCountedAsOtherCredit()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            DateTime day = new DateTime(2024, 5, 3, 11, 0, 0);
+            ReceiptTender visa = AddReceipt(pm, 11, 0, day, 100m, 8m, "Credit Card");
+            ReceiptCharge charge = pm.CreateEntity<ReceiptCharge>();
+            charge.Id = 11; charge.TenderId = visa.Id; charge.CardType = "VISA"; charge.Amount = 108m;
+            pm.AddEntity(charge);
+
+            CompanySettings.Default.mDateFilter1start = day.Date;
+            CompanySettings.Default.mDateFilter1end = day.Date;
+            CompanySettings.Default.mLocationFilter = new ArrayList { "W1" };
+            CompanySettings.Default.mInvGroupFilter = new ArrayList();
+
+            cDailySalesStats main = Assert.Single(new cXReport(pm).BuildReport());
+            Assert.Equal(108m, main.VisaSum);
+            Assert.Equal(1L, main.VisaCount);
+            Assert.Equal(0m, main.CreditOther);
+            Assert.Equal(0L, main.CreditOtherCount);
+        }
+
+        private static ReceiptTender AddReceipt(PersistenceManager pm, long num, long type, DateTime when, decimal subTotal, decimal tax, string tender)
         {
             ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
             header.Id = num; header.LocationId = "W1"; header.ReceiptNum = num; header.ReceiptType = type; header.ReceiptDateTime = when;
@@ -50,6 +72,7 @@ namespace Tests.WindowsApplication2.Reports
             ReceiptTender pay = pm.CreateEntity<ReceiptTender>();
             pay.Id = num; pay.LocationId = "W1"; pay.ReceiptNum = num; pay.TenderType = tender; pay.Amount = subTotal + tax; pay.DateTime = when;
             pm.AddEntity(pay);
+            return pay;
         }
     }
 }
