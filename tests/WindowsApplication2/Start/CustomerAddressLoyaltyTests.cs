@@ -169,6 +169,30 @@ namespace Tests.WindowsApplication2.Start
             });
         }
 
+        [Fact]
+        public void ImportListReadsABalanceInQuotes()
+        {
+            InOwnCompany((pm, data, n) =>
+            {
+                Loyalty q = Loyalty.Create(data, n, "Q100"); q.PointsEarned = 10; q.PointsRedeemed = 0; q.PointsBalance = 10;
+                data.SaveChanges();
+                string file = Path.Combine(Path.GetTempPath(), "loyaltyq" + n + ".csv");
+                File.WriteAllLines(file, new[] { "\"Q100\",\"25\"", "\"Q300\",\"7\"" });
+
+                using (var list = new xLoyaltyList(pm))
+                {
+                    list.Show();
+                    Application.DoEvents();
+                    PickFile(() => Invoke(list, "buttonImportList_Click"), file);
+                }
+                File.Delete(file);
+                var accounts = new PersistenceManager(true).GetEntities<Loyalty>().Where(l => l.CompanyCode == n).OrderBy(l => l.LookupId).ToList();
+                Assert.Equal(new[] { "Q100", "Q300" }, accounts.Select(l => l.LookupId));
+                Assert.Equal(new int?[] { 25, 7 }, accounts.Select(l => l.PointsEarned));
+                Assert.Equal(new[] { 0, 0 }, accounts.Select(l => l.PointsRedeemed));
+            });
+        }
+
         static Customer NewCustomer(PersistenceManager pm, long n, decimal balance)
         {
             Customer lee = Customer.Create(pm, n);
