@@ -382,9 +382,9 @@ namespace BackOfficeV1_4.Helper_Classes
         /// <summary>
         /// Cuts the next field off the front of strLineInput and returns it. Quoted fields end at
         /// ", so commas inside quotes are kept: "Acme, Inc",12 gives Acme, Inc and leaves 12. A
-        /// field without a trailing delimiter is treated as the last one. Its whole rest is
-        /// returned, quotes included, so "abc" gives "abc", and blnNotEndLine turns false so later
-        /// calls return "".
+        /// field without a trailing delimiter is treated as the last one. Its rest is returned
+        /// without its quotes, so "abc" gives abc, and blnNotEndLine turns false so later calls
+        /// return "".
         /// </summary>
         private string ParseLine()
         {
@@ -422,7 +422,8 @@ namespace BackOfficeV1_4.Helper_Classes
                             }
                             if (intPos < 0 & strLineInput.Length > 0)
                             {
-                                aResult = strLineInput;
+                                aResult = strLineInput.Substring(1);
+                                if (aResult.EndsWith(strStart)) aResult = aResult.Substring(0, aResult.Length - 1);
                                 blnNotEndLine = false;
                             }
                         }
