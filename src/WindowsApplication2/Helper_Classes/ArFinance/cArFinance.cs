@@ -63,10 +63,9 @@ namespace WindowsApplication2.Helper_Classes.ArFinance
         {
             try
             {
-                // The value is formatted into the SQL text with the current culture, so a culture
-                // that uses a comma decimal separator changes the statement. The cached field is
-                // not updated; call GetAll afterwards to refresh it.
-                string wString = string.Format("UPDATE CompanyInfo SET ArMinPaymentPerc = {0} WHERE CompanyCode = {1}", value, cCompany.CompanyCode);
+                // The value is formatted into the SQL text culture-invariantly. The cached field
+                // is not updated; call GetAll afterwards to refresh it.
+                string wString = string.Format(CultureInfo.InvariantCulture, "UPDATE CompanyInfo SET ArMinPaymentPerc = {0} WHERE CompanyCode = {1}", value, cCompany.CompanyCode);
                 var result = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "setArMinPaymentPerc", wString);
             }
             catch (Exception exp)
