@@ -167,6 +167,7 @@ namespace WindowsApplication2.Helper_Classes
             this.VendorName = pItem.VendorName;
             this.VendorAbvName = pItem.VendorAbvName;
             this.VendorItemNum = pItem.VendorItemNum;
+            this.IsNonInventory = pItem.IsNonInventory;
         }
 
         public long ItemNum { get; set; }
