@@ -43,7 +43,7 @@ namespace WindowsApplication2.Helper_Classes
             mainQuery.AddSpan(EntityRelations.ServiceHeader_ServiceWork);
 
             PagedRdbQuery query = new PagedRdbQuery(mainQuery) { PageSize = pageSize, PagesShouldOverlap = false };
-            mList.AddRange(xMainForm.mPersMgr.GetEntities<ServiceHeader>(query, QueryStrategy.Normal));
+            mList.AddRange(pPersMgr.GetEntities<ServiceHeader>(query, QueryStrategy.Normal));
 
             // Recurse through to add additional pages
             if (mList.Count >= pageSize)
@@ -123,7 +123,6 @@ namespace WindowsApplication2.Helper_Classes
 
             // This group checks the void flag, which may be false or null.
             mainQuery.AddClause(ServiceHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, false);
-            mainQuery.AddOperator(EntityBooleanOp.And);
             mainQuery.AddClause(ServiceHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, null);
             mainQuery.AddOperator(EntityBooleanOp.Or);
 
