@@ -233,12 +233,12 @@ namespace WindowsApplication2.Helper_Classes.InvClasses
         }
 
         /// <summary>
-        /// Restarts the same worker while items remain. It is dropped once the queue is empty so
-        /// the next AddToQueue creates a new one.
+        /// Restarts the same worker while items remain. It is dropped whenever it is not restarted
+        /// so the next AddToQueue creates a new one.
         /// </summary>
         static void _bgPriceChange_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 bool requeue = (bool)e.Result;
                 if (requeue)
@@ -246,17 +246,14 @@ namespace WindowsApplication2.Helper_Classes.InvClasses
                     if (_priceChanges.Count > 0)
                     {
                         _bgPriceChange.RunWorkerAsync();
+                        return;
                     }
                 }
             }
 
-            //Check to see if we should dispose of._bgPriceChange
-            if (_priceChanges == null)
-                _bgPriceChange = null;
-            // When the queue is empty the worker is released, so the next AddToQueue starts a new
-            // one.
-            if (_priceChanges.Count <= 0)
-                _bgPriceChange = null;
+            // When the worker is not restarted it is released, so the next AddToQueue starts a new
+            // one (a failed batch stays at the head of the queue and is sent again then).
+            _bgPriceChange = null;
         }
         #endregion
     }
