@@ -142,21 +142,22 @@ namespace BackOfficeV1_4.Helper_Classes.InvClasses {
 
 		/// <summary>
 		/// The worker is restarted only after a successful batch with items still queued. The
-		/// reference is dropped once the queue is empty.
+		/// reference is dropped whenever it is not restarted, so the next AddToQueue starts a new
+		/// worker (a failed batch stays at the front and is sent again then).
 		/// </summary>
 		private static void _bgPriceChange_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-			if (e.Result != null) {
+			if (e.Error == null && e.Result != null) {
 				bool result = (bool)e.Result;
 
 				if (result) {
 					if (_priceChanges.Count > 0) {
 						_bgPriceChange.RunWorkerAsync();
+						return;
 					}
 				}
 			}
 
-			if (_priceChanges == null) _bgPriceChange = null;
-			if (_priceChanges.Count <= 0) _bgPriceChange = null;
+			_bgPriceChange = null;
 		}
 	}
 }
