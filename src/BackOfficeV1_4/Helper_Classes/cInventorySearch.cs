@@ -264,8 +264,8 @@ namespace BackOfficeV1_4.Helper_Classes
             this.Udf2 = pItem.Udf2;
             this.Udf3 = pItem.Udf3;
             this.Udf4 = pItem.Udf4;
-            // Unlike the Inventory constructor, this copies neither IsNonInventory nor Notes,
-            // so those keep their earlier values.
+            // Unlike the Inventory constructor, this does not copy Notes, so it keeps its
+            // earlier value.
             this.Udf5 = pItem.Udf5;
             this.MSRP = pItem.Msrp;
             this.MSRP_Orig = pItem.Msrp;
@@ -282,6 +282,7 @@ namespace BackOfficeV1_4.Helper_Classes
             this.VendorAbvName = pItem.VendorAbvName;
             this.VendorItemNum = pItem.VendorItemNum;
             this.AllowNormPo = pItem.AllowNormPo;
+            this.IsNonInventory = pItem.IsNonInventory;
         }
 
         public long ItemNum { get; set; }
