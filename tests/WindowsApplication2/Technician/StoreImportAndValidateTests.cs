@@ -21,7 +21,7 @@ namespace Tests.WindowsApplication2.Technician
     /// Setup's technician tools past the daily security code: Vendor Item Import's update wizard sets
     /// the vendor item numbers of the items on file (and their primary vendor links) and skips an
     /// unknown item; Quantity Import sets the on-hand of the items of a file, each with its quantity
-    /// audit, and skips an unknown item and a line without a number; Validate Qty Audit Records keeps
+    /// audit, and skips an unknown item and a line without a number, and makes the row of an item with none; Validate Qty Audit Records keeps
     /// the on-hand of a quantity with no audit and replays one whose only audit is before the period
     /// from that audit.
     /// </summary>
@@ -98,6 +98,43 @@ namespace Tests.WindowsApplication2.Technician
                 Assert.Equal(new long?[] { 1, 2 }, audits.Select(a => a.InvQtyId).ToArray());
                 Assert.Equal(new long?[] { 8, -7 }, audits.Select(a => a.QtyDelta).ToArray());
                 Assert.All(audits, a => Assert.Equal("Quantity Import", a.Source));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", previous);
+                xMainForm.mPersMgr = saved;
+                try { Directory.Delete(folder, true); } catch (IOException) { }
+            }
+        }
+
+        [Fact]
+        public void QuantityImportMakesTheStoreRowOfAnItemThatHasNone()
+        {
+            string previous = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
+            PersistenceManager saved = xMainForm.mPersMgr;
+            string folder = Path.Combine(Path.GetTempPath(), "wa2-qtyimport-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(SourceFolder(), "src", "WindowsApplication2", "Data", "Store.xml"), Path.Combine(folder, "Store.xml"));
+            try
+            {
+                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", folder);
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 1;
+                global::WindowsApplication2.Settings.CompanySettings.Default.InvGroupId = 1;
+                PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+                var scripts = global::WindowsApplication2.Settings.StoredProc.Default;
+                foreach (System.Configuration.SettingsProperty p in scripts.Properties)
+                    if (p.PropertyType == typeof(string)) scripts[p.Name] = p.DefaultValue;
+                using (var form = new xMainForm())
+                    typeof(xMainForm).GetMethod("ValidateDataServerInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = 3; item.CompanyCode = 1; item.Sku = "SKU3"; pm.AddEntity(item);
+                pm.SaveChanges();
+
+                File.WriteAllText(Path.Combine(folder, "counts.csv"), "SKU3,6\r\n");
+                List<cDataImportData> lines = cDataImportClass.ReadFile(Path.Combine(folder, "counts.csv"));
+                Assert.True(ShowsAMessage(() => typeof(cDataImportClass).GetMethod("SetQuantities", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { pm, lines })));
+
+                InvStoreQuantity made = new PersistenceManager(true).GetEntities<InvStoreQuantity>().Single(q => q.ItemNum == 3);
+                Assert.Equal(new object[] { 1L, 6L }, new object[] { made.InvGroupId, made.LocationOHQty });
             }
             finally
             {
