@@ -59,24 +59,9 @@ namespace BackOfficeV1_4.Helper_Classes
 			else
 				QuantityReturned = Quantity;
 		}
-		public cCustomerItemsSold(ReceiptDetail pDetail, ReceiptHeader pHeader)
+		public cCustomerItemsSold(ReceiptDetail pDetail, ReceiptHeader pHeader) : this(pDetail)
 		{
-			Inventory = pDetail.Inventory;
-			ReceiptHeaders = new List<ReceiptHeader>();
 			ReceiptHeaders.Add(pHeader);
-			decimal qty = pDetail.Quantity.ToDecimal();
-			Quantity = qty;
-			ExtPrice = pDetail.ExtPrice.ToDecimal();
-			try
-			{
-				ExtCost = pDetail.Cost.ToDecimal() * pDetail.Quantity.ToDecimal();
-			}
-			catch { }
-
-			if (qty >= 0)
-				QuantitySold = qty;
-			else
-				QuantityReturned = qty;
 		}
 		public void AddReceipt(ReceiptHeader pHeader)
 		{
