@@ -81,7 +81,7 @@ namespace WindowsApplication2.Promotions
             }
         }
 
-        private void btnRemoveType_Click(object sender, EventArgs e)
+        private async void btnRemoveType_Click(object sender, EventArgs e)
         {
             if (_selectedPromotionType == null) return;
             var dlg = MessageBox.Show("Are you sure you would like to remove this Promotion type? This is a deletion, and will remove any Promotion Campaigns that were using it.", "Are You Sure?",
@@ -89,6 +89,16 @@ namespace WindowsApplication2.Promotions
             if (dlg == DialogResult.Yes)
             {
                 PromotionCampaignService.RemovePromotionTypeAndCampaigns(_persistenceManager, _selectedPromotionType);
+                _promotionTypes = await PromotionCampaignService.GetPromotionTypes(_persistenceManager);
+                _promotionCampaigns = await PromotionCampaignService.GetPromotionCampaigns(_persistenceManager);
+                bsTypes.DataSource = _promotionTypes;
+                gcPromotionTypes.DataSource = bsTypes;
+                bsCampaigns.DataSource = _promotionCampaigns;
+                gcCampaigns.DataSource = bsCampaigns;
+                gridView1.RefreshData();
+                gridView2.RefreshData();
+                gridView1_FocusedRowChanged(gridView1, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(gridView1.FocusedRowHandle, gridView1.FocusedRowHandle));
+                gridView2_FocusedRowChanged(gridView2, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(gridView2.FocusedRowHandle, gridView2.FocusedRowHandle));
             }
         }
 
