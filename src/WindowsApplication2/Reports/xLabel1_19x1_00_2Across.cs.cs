@@ -78,10 +78,10 @@ namespace WindowsApplication2.Reports
                 Font myFont = xDesc.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                // Drops one trailing character at a time until the measured text is no wider than
-                // the control's SizeF.Width. An empty string measures zero wide, so the loop stops
+                // Drops one trailing character at a time until the measured text is no longer than
+                // the rotated control's SizeF.Height. An empty string measures zero wide, so the loop stops
                 // there. Any exception leaves the text as it was set.
-                while (stringSize.Width > xDesc.SizeF.Width)
+                while (stringSize.Width > xDesc.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -99,7 +99,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xSize.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xSize.SizeF.Width)
+                while (stringSize.Width > xSize.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -117,7 +117,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xAttr.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xAttr.SizeF.Width)
+                while (stringSize.Width > xAttr.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -153,7 +153,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xDesc.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xDesc.SizeF.Width)
+                while (stringSize.Width > xDesc.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -171,7 +171,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xSize.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xSize.SizeF.Width)
+                while (stringSize.Width > xSize.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -189,7 +189,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xAttr.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xAttr.SizeF.Width)
+                while (stringSize.Width > xAttr.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -237,7 +237,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xDesc.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xDesc.SizeF.Width)
+                while (stringSize.Width > xDesc.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -255,7 +255,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xSize.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xSize.SizeF.Width)
+                while (stringSize.Width > xSize.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -273,7 +273,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xAttr.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xAttr.SizeF.Width)
+                while (stringSize.Width > xAttr.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -353,7 +353,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xDesc.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xDesc.SizeF.Width)
+                while (stringSize.Width > xDesc.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -371,7 +371,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xSize.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xSize.SizeF.Width)
+                while (stringSize.Width > xSize.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
@@ -389,7 +389,7 @@ namespace WindowsApplication2.Reports
                 Font myFont = xAttr.Font;
                 SizeF stringSize = TextRenderer.MeasureText(myString, myFont);
 
-                while (stringSize.Width > xAttr.SizeF.Width)
+                while (stringSize.Width > xAttr.SizeF.Height)
                 {
                     myString = myString.Substring(0, myString.Length - 1);
                     stringSize = TextRenderer.MeasureText(myString, myFont);
