@@ -102,6 +102,7 @@ namespace WindowsApplication2.Reports
         /// </summary>
         private void RestoreSavedLayout()
         {
+            MemoryStream designerLayout = new MemoryStream();
             // Load layout to a byte array from the application settings.
             try
             {
@@ -112,6 +113,8 @@ namespace WindowsApplication2.Reports
                     fieldStoreName.Visible = true;
                     fieldDepartmentName.Visible = true;
                 }
+                // Keep the designer layout so it can be put back if the saved layout can't be restored.
+                mReportDataPG.SaveLayoutToStream(designerLayout);
 
                 MemoryStream stream = new MemoryStream(layoutData);
                 // An empty stored array means no layout has been saved yet, so the designer layout
@@ -134,7 +137,8 @@ namespace WindowsApplication2.Reports
 
             catch
             {
-
+                designerLayout.Position = 0;
+                mReportDataPG.RestoreLayoutFromStream(designerLayout);
             }
 
             // Recalculate filter count
