@@ -238,7 +238,7 @@ namespace WindowsApplication2.Reports
             }
             catch
             {
-                generator2.CharacterSet = Code128Charset.CharsetA;
+                generator2.CharacterSet = Code128Charset.CharsetB;
                 this.xrBarCode1.Symbology = generator2;
             }
             try
