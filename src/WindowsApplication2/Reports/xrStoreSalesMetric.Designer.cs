@@ -744,6 +744,7 @@ namespace WindowsApplication2.Reports
             this.xlAvgTransPriceR.SizeF = new System.Drawing.SizeF(62.15283F, 16.20832F);
             this.xlAvgTransPriceR.StylePriority.UseFont = false;
             this.xlAvgTransPriceR.StylePriority.UseTextAlignment = false;
+            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlAvgTransPriceR.Summary = xrSummary1;
             this.xlAvgTransPriceR.Text = "123456.00";
@@ -761,6 +762,7 @@ namespace WindowsApplication2.Reports
             this.xlAvgUnitPriceR.SizeF = new System.Drawing.SizeF(62.15295F, 16.20832F);
             this.xlAvgUnitPriceR.StylePriority.UseFont = false;
             this.xlAvgUnitPriceR.StylePriority.UseTextAlignment = false;
+            xrSummary2.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlAvgUnitPriceR.Summary = xrSummary2;
             this.xlAvgUnitPriceR.Text = "123456.00";
@@ -778,6 +780,7 @@ namespace WindowsApplication2.Reports
             this.xlUnitPerTransR.SizeF = new System.Drawing.SizeF(62.15289F, 16.20832F);
             this.xlUnitPerTransR.StylePriority.UseFont = false;
             this.xlUnitPerTransR.StylePriority.UseTextAlignment = false;
+            xrSummary3.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlUnitPerTransR.Summary = xrSummary3;
             this.xlUnitPerTransR.Text = "123456.00";
@@ -795,6 +798,7 @@ namespace WindowsApplication2.Reports
             this.xlMarginPercR.SizeF = new System.Drawing.SizeF(62.15295F, 16.20832F);
             this.xlMarginPercR.StylePriority.UseFont = false;
             this.xlMarginPercR.StylePriority.UseTextAlignment = false;
+            xrSummary4.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlMarginPercR.Summary = xrSummary4;
             this.xlMarginPercR.Text = "100.00";
