@@ -44,6 +44,9 @@ namespace WindowsApplication2.ServiceOrder
             DialogResult resp = f.ShowDialog();
             f.Dispose();
 
+            if (!returnResult.isContinue)
+                mReturn = 0;
+
             return mReturn;
         }
 
