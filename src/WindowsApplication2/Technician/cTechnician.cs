@@ -574,7 +574,7 @@ namespace WindowsApplication2.Technician
                             // The returned choice decides the starting total in
                             // ProcessQuantityRecord: 1 starts from the first audit's QtyOld, and 2
                             // leaves that audit out. Any other value starts from its QtyNew and
-                            // keeps it.
+                            // also leaves it out.
                             int aResult1 = xAccountAuditRecalc.ShowForm();
                             EntityList<InvStoreQuantity> quantityList = new EntityList<InvStoreQuantity>();
 
@@ -605,7 +605,12 @@ namespace WindowsApplication2.Technician
                             WindowsApplication2.Prompts.cProgressBox.Close();
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        WindowsApplication2.Helper_Classes.cDebug.log_ExMessage(ex, "RecalcAllAuditInPeriod");
+                        WindowsApplication2.Prompts.cProgressBox.Close();
+                        return;
+                    }
                     Helper_Classes.cPersistenceHelper.SaveAllChanges_General(pPersMgr);
 
                     TraceFns.WriteLineIf(true, string.Format("Recalc Qty Audit. Retrieve Starting Audit Records Time: {0}", Helper_Classes.cConvert.ToTimeDuration(timeAudit)));
@@ -700,7 +705,7 @@ namespace WindowsApplication2.Technician
                 // is sorted after it is fetched.
                 list.ApplySort("TimeStamp", ListSortDirection.Ascending, false);
 
-                if (aResult == 2)
+                if (aResult != 1)
                     list.Remove(mSelected);
 
                 // With starting total 10 and deltas +5, -3, the QtyOld values become 10 and 15,
