@@ -230,11 +230,12 @@ namespace WindowsApplication2.Technician
                         cPersistenceHelper.SaveChanges_Basic(mPersMgr);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
                     // On any failure, including a failed save, the Zout returns to its original
-                    // values. The form still closes with no message.
+                    // values. An error message is shown and the form still closes.
                     bZout.RejectChanges();
+                    XtraMessageBox.Show("The recalculated Zout could not be saved." + Environment.NewLine + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 this.Close();
             }
