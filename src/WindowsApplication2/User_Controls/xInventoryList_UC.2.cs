@@ -685,6 +685,7 @@ namespace WindowsApplication2.User_Controls
                 }
                 // export file(remaining)
                 result.FileName = string.Format("{0}{1}", fileName, pageCountCurrent);
+                _myLocalizer.PageNum = pageCountCurrent;
                 Export_Run(result, invRowIndexList);
                     
                 // end loop
