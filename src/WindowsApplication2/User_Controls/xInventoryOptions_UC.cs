@@ -323,9 +323,9 @@ namespace WindowsApplication2.User_Controls
                     }
                     catch (Exception ex)
                     {
-                        // A failure during the bulk update is logged and swallowed. The user gets
-                        // no message, and the prices changed before the failure stay as they are.
+                        // A failure during the bulk update is logged and reported to the user.
                         cDebug.log_ExMessage(ex, "UpdatePMarginPrices");
+                        DevExpress.XtraEditors.XtraMessageBox.Show("The margin price update did not complete.");
                     }
                 }
                 else if (result == 1)
