@@ -31,7 +31,7 @@ namespace WindowsApplication2.ViewModels
 
             if (this._loadChildren)
             {
-                List<string> payments = audit.PaymentInfo?.Split(';').ToList();
+                List<string> payments = audit?.PaymentInfo?.Split(';').ToList();
 
                 foreach (string payment in payments ?? new List<string>())
                 {
