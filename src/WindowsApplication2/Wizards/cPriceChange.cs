@@ -644,12 +644,13 @@ namespace WindowsApplication2.Wizards
         #region New Value Computation
         private void NewValueAdd()
         {
+            Decimal amount = this.amount;
             if (!isDollar)
             {
                 // A percentage becomes dollars of the base, rounded to cents: a base of 19.99 at
-                // 15 percent gives 2.9985, stored as 3.00, so the new value is 22.99. amount is
-                // overwritten in place, so a later call on this instance starts from that dollar
-                // figure rather than from the percentage.
+                // 15 percent gives 2.9985, stored as 3.00, so the new value is 22.99. The
+                // conversion works on a local copy, so a later call on this instance still starts
+                // from the percentage.
                 amount = (basevalue * amount);
                 amount = amount / 100;
                 amount = Decimal.Round(amount, 2);
@@ -669,6 +670,7 @@ namespace WindowsApplication2.Wizards
 
         private void NewValueMinus()
         {
+            Decimal amount = this.amount;
             if (!isDollar)
             {
                 amount = (basevalue * amount);
@@ -692,6 +694,7 @@ namespace WindowsApplication2.Wizards
 
         private void NewValueMultiply()
         {
+            Decimal amount = this.amount;
             if (!isDollar)
             {
                 // For multiply, a percentage becomes a factor: 110 gives 1.10. Decimal.Round uses
@@ -713,6 +716,7 @@ namespace WindowsApplication2.Wizards
 
         private void NewValueDivide()
         {
+            Decimal amount = this.amount;
             if (!isDollar)
             {
                 // A percentage of 0.5 or less rounds to a factor of 0. A zero divisor throws
