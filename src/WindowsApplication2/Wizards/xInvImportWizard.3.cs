@@ -285,9 +285,6 @@ namespace WindowsApplication2.Wizards
 
                             if (createEntity)
                             {
-                                // vendor keeps only the most recently created Vendor, and the
-                                // later vendor slots can overwrite it. The primary VendorCode
-                                // assignment further down reads this variable.
                                 vendor = Model.Vendor.Create(mPersMgr, vData.Vendor,
                                     "", WindowsApplication2.Helper_Classes.cConvert.ToInt64(WindowsApplication2.Helper_Classes.cCompany.CompanyCode));
                                 tempCount++;
@@ -438,6 +435,11 @@ namespace WindowsApplication2.Wizards
                         var existingEntity = existingInventory.Find(invPredicate);
                             if (existingEntity?.CompanyCode != null)
                                 createEntity = false;
+                            else if (mBarcodesBS.Find("Barcode", vData.ItemNumber) >= 0)
+                            {
+                                createEntity = false;
+                                inventorySkipped++;
+                            }
                         
 
 
@@ -543,14 +545,7 @@ namespace WindowsApplication2.Wizards
                             // here.
                             if (vData.VendorCode != "")
                             {
-                                // When a vendor was created for this row, its code is taken from
-                                // the most recently created Vendor. If a secondary vendor was
-                                // created after the primary one was matched, this is that
-                                // secondary vendor's code.
-                                if (vendor != null)
-                                    xInv.VendorCode = vendor.VendorCode;
-                                else
-                                    xInv.VendorCode = vData.VendorCode;
+                                xInv.VendorCode = vData.VendorCode;
 
                                 CreateInvVendAlt(xInv, vData);
                             }
@@ -593,10 +588,9 @@ namespace WindowsApplication2.Wizards
                                 xInv.MfgPartNum = vData.MfgPartNum;
                             }
 
-                            // The item's own Sku is registered as a barcode first. If that barcode
-                            // already exists, the item counts as skipped, yet it is still added to
-                            // mInventory further down and its other barcodes and fields are still
-                            // set.
+                            // The item's own Sku is registered as a barcode first. A Sku whose
+                            // barcode already exists is counted as skipped before the item is
+                            // created.
                             if (AddBarcode(xInv))
                             {
                                 mInventory.Add(xInv);

@@ -15,7 +15,8 @@ namespace Tests.WindowsApplication2.Screens
     /// <summary>
     /// Setup, Import Tools, past the daily code: the inventory import lists the categories it
     /// creates under the department it creates with them (and a subcategory of two rows once under its category, in the company),
-    /// each row once in its results; the vendor import's contacts carry their new vendor's code.
+    /// each row once in its results, and an item of two rows and two vendors once, under its first vendor; the vendor
+    /// import's contacts carry their new vendor's code.
     /// </summary>
     [Collection("Screens")]
     public class ImportNewKeysTests
@@ -51,6 +52,28 @@ namespace Tests.WindowsApplication2.Screens
                     .Concat(check.GetEntities<Barcodes>(QueryStrategy.DataSourceOnly).Where(b => b.CompanyCode == n)).ToList();
                 mine.ForEach(e => e.Delete());
                 check.SaveChanges(mine);
+            });
+        }
+
+        [Fact]
+        public void InventoryImportKeepsThePrimaryVendorAndMakesARepeatedItemOnce()
+        {
+            long n = System.DateTime.UtcNow.Ticks / 10000 % 100000000 + 500000000;
+            InOwnCompany(n, pm =>
+            {
+                var lines = new List<cDataImportData> { Line("Item Number", "Description", "Department", "Vendor", "Vendor2"),
+                    Line("B" + n, "Boot", "Shoes", "Acme " + n, "Bolt " + n), Line("B" + n, "Boot", "Shoes", "Acme " + n, "Bolt " + n) };
+                using (var wizard = new xInvImportWizard(pm, lines))
+                    RunToResults(wizard);
+
+                var check = new PersistenceManager(true);
+                Vendor acme = check.GetEntities<Vendor>(QueryStrategy.DataSourceOnly).Single(v => v.CompanyCode == n && v.Company == "Acme " + n);
+                var items = check.GetEntities<Inventory>(QueryStrategy.DataSourceOnly).Where(i => i.CompanyCode == n).ToList();
+                string[] vendorCodes = items.Select(i => i.VendorCode).ToArray();
+                var mine = items.Cast<Entity>().Concat(check.GetEntities<Barcodes>(QueryStrategy.DataSourceOnly).Where(b => b.CompanyCode == n)).ToList();
+                mine.ForEach(e => e.Delete());
+                check.SaveChanges(mine);
+                Assert.Equal(new[] { acme.VendorCode }, vendorCodes);
             });
         }
 
