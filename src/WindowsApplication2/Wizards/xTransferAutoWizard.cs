@@ -563,6 +563,7 @@ namespace WindowsApplication2.Wizards
                 dt = System.DateTime.Now;
                 try
                 {
+                    deptSelected.Clear();
                     int[] rows = mDepartmentGV.GetSelectedRows();
                     // As with stores, an empty department selection means all listed departments
                     // are used.
@@ -587,6 +588,7 @@ namespace WindowsApplication2.Wizards
 
                 try
                 {
+                    vendSelected.Clear();
                     int[] rows = mVendorGV.GetSelectedRows();
                     // An empty vendor selection means all listed vendors are used.
                     if (rows.Length != 0)
