@@ -154,7 +154,7 @@ namespace WindowsApplication2.Wizards
         /// Rebuilds the destination choices, excluding the chosen source and any group with no
         /// company locations. AddedList starts as the previous destination list, and each current
         /// store toggles its membership. It ends empty only when the new list matches the old one
-        /// exactly, and that outcome alone sets clearInvList to true.
+        /// exactly; any other outcome sets clearInvList to true.
         /// </summary>
         private void LoadInvGroupDest()
         {
@@ -188,9 +188,9 @@ namespace WindowsApplication2.Wizards
             // Rebinding the grid is needed because mStoreSelectorBS now points at a new ArrayList.
             mInvGroupDest_GC.DataSource = mStoreSelectorBS;
             if (AddedList.Count > 0)
-                clearInvList = false;
-            else
                 clearInvList = true;
+            else
+                clearInvList = false;
         }
 
         private void LoadInventory()
@@ -258,9 +258,9 @@ namespace WindowsApplication2.Wizards
                 {
                     FindSelectedDestination();
                     // The item list and allocations are rebuilt only when clearInvList is true, as
-                    // set by LoadInvGroupDest. With one destination the allocation buttons are
-                    // disabled, because HandleAllocation assigns the whole quantity to that store
-                    // without asking.
+                    // set by LoadInvGroupDest, and are kept after that. With one destination the
+                    // allocation buttons are disabled, because HandleAllocation assigns the whole
+                    // quantity to that store without asking.
                     if (clearInvList == true)
                     {
                         mTransferDetailTemp.Clear();
@@ -277,6 +277,7 @@ namespace WindowsApplication2.Wizards
                             mDefaultAllocationButton.Enabled = true;
                         }
                         mTransferDetail_GV.RefreshData();
+                        clearInvList = false;
                     }
                 }
             }
@@ -305,7 +306,7 @@ namespace WindowsApplication2.Wizards
             int[] selRows = mInvGroupSource_GV.GetSelectedRows();
             if (selRows.Length > 0)
             {
-                mSelectedSource = mInvGroupSource[selRows[0]];
+                mSelectedSource = (Model.InvGroup)mInvGroupSource_GV.GetRow(selRows[0]);
             }
         }
 
@@ -375,7 +376,7 @@ namespace WindowsApplication2.Wizards
             int[] selRows = mTransferDetail_GV.GetSelectedRows();
             if (selRows.Length > 0)
             {
-                mTransferDetailTemp.RemoveAt(selRows[0]);
+                mTransferDetailTemp.Remove(mTransferDetail_GV.GetRow(selRows[0]));
             }
             mTransferDetail_GC.DataSource = null;
             mTransferDetail_GC.DataSource = mTransferDetailTemp;
@@ -392,7 +393,7 @@ namespace WindowsApplication2.Wizards
                 int[] selRows = mTransferDetail_GV.GetSelectedRows();
                 if (selRows.Length > 0)
                 {
-                    cPODetailTemp mItem = (cPODetailTemp)mTransferDetailTemp[selRows[0]];
+                    cPODetailTemp mItem = (cPODetailTemp)mTransferDetail_GV.GetRow(selRows[0]);
                     HandleAllocation(mItem);
                 }
             }
@@ -729,8 +730,7 @@ namespace WindowsApplication2.Wizards
         /// Rescales the default split so it sums to 100 when the user's entries do not. For
         /// example, entries 1, 1 and 1 total 3 and become 33, 33 and 33. The discrepancy step then
         /// lifts the first 33 to 34. decimal.Round here uses banker's rounding, unlike the
-        /// away-from-zero rounding in HandleDefaultAllocation. A total of zero would divide by
-        /// zero.
+        /// away-from-zero rounding in HandleDefaultAllocation. A total of zero is left unscaled.
         /// </summary>
         private void SetDefaultAllocationCheckPerc()
         {
@@ -742,7 +742,7 @@ namespace WindowsApplication2.Wizards
                     defTotal += mTemp.OrdQty;
                 }
 
-                if (defTotal != 100)
+                if (defTotal != 100 && defTotal != 0)
                 {
                     foreach (cPOAllocateTemp mTemp2 in mDefaultAllocation)
                     {
