@@ -624,123 +624,123 @@ namespace WindowsApplication2.Wizards
                 // If two columns map to the same field, the later column number is applied last.
                 if (this.mCol01Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol01Edit.EditValue.ToString(), aImport.Col01.Trim());
+                    aNewConvert.SetField(this.mCol01Edit.EditValue.ToString(), (aImport.Col01 ?? "").Trim());
                 }
                 if (this.mCol02Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol02Edit.EditValue.ToString(), aImport.Col02.Trim());
+                    aNewConvert.SetField(this.mCol02Edit.EditValue.ToString(), (aImport.Col02 ?? "").Trim());
                 }
                 if (this.mCol03Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol03Edit.EditValue.ToString(), aImport.Col03.Trim());
+                    aNewConvert.SetField(this.mCol03Edit.EditValue.ToString(), (aImport.Col03 ?? "").Trim());
                 }
                 if (this.mCol04Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol04Edit.EditValue.ToString(), aImport.Col04.Trim());
+                    aNewConvert.SetField(this.mCol04Edit.EditValue.ToString(), (aImport.Col04 ?? "").Trim());
                 }
                 if (this.mCol05Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol05Edit.EditValue.ToString(), aImport.Col05.Trim());
+                    aNewConvert.SetField(this.mCol05Edit.EditValue.ToString(), (aImport.Col05 ?? "").Trim());
                 }
                 if (this.mCol06Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol06Edit.EditValue.ToString(), aImport.Col06.Trim());
+                    aNewConvert.SetField(this.mCol06Edit.EditValue.ToString(), (aImport.Col06 ?? "").Trim());
                 }
                 if (this.mCol07Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol07Edit.EditValue.ToString(), aImport.Col07.Trim());
+                    aNewConvert.SetField(this.mCol07Edit.EditValue.ToString(), (aImport.Col07 ?? "").Trim());
                 }
                 if (this.mCol08Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol08Edit.EditValue.ToString(), aImport.Col08.Trim());
+                    aNewConvert.SetField(this.mCol08Edit.EditValue.ToString(), (aImport.Col08 ?? "").Trim());
                 }
                 if (this.mCol09Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol09Edit.EditValue.ToString(), aImport.Col09.Trim());
+                    aNewConvert.SetField(this.mCol09Edit.EditValue.ToString(), (aImport.Col09 ?? "").Trim());
                 }
                 if (this.mCol10Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol10Edit.EditValue.ToString(), aImport.Col10.Trim());
+                    aNewConvert.SetField(this.mCol10Edit.EditValue.ToString(), (aImport.Col10 ?? "").Trim());
                 }
                 if (this.mCol11Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol11Edit.EditValue.ToString(), aImport.Col11.Trim());
+                    aNewConvert.SetField(this.mCol11Edit.EditValue.ToString(), (aImport.Col11 ?? "").Trim());
                 }
                 if (this.mCol12Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol12Edit.EditValue.ToString(), aImport.Col12.Trim());
+                    aNewConvert.SetField(this.mCol12Edit.EditValue.ToString(), (aImport.Col12 ?? "").Trim());
                 }
                 if (this.mCol13Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol13Edit.EditValue.ToString(), aImport.Col13.Trim());
+                    aNewConvert.SetField(this.mCol13Edit.EditValue.ToString(), (aImport.Col13 ?? "").Trim());
                 }
                 if (this.mCol14Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol14Edit.EditValue.ToString(), aImport.Col14.Trim());
+                    aNewConvert.SetField(this.mCol14Edit.EditValue.ToString(), (aImport.Col14 ?? "").Trim());
                 }
                 if (this.mCol15Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol15Edit.EditValue.ToString(), aImport.Col15.Trim());
+                    aNewConvert.SetField(this.mCol15Edit.EditValue.ToString(), (aImport.Col15 ?? "").Trim());
                 }
                 if (this.mCol16Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol16Edit.EditValue.ToString(), aImport.Col16.Trim());
+                    aNewConvert.SetField(this.mCol16Edit.EditValue.ToString(), (aImport.Col16 ?? "").Trim());
                 }
                 if (this.mCol17Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol17Edit.EditValue.ToString(), aImport.Col17.Trim());
+                    aNewConvert.SetField(this.mCol17Edit.EditValue.ToString(), (aImport.Col17 ?? "").Trim());
                 }
                 if (this.mCol18Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol18Edit.EditValue.ToString(), aImport.Col18.Trim());
+                    aNewConvert.SetField(this.mCol18Edit.EditValue.ToString(), (aImport.Col18 ?? "").Trim());
                 }
                 if (this.mCol19Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol19Edit.EditValue.ToString(), aImport.Col19.Trim());
+                    aNewConvert.SetField(this.mCol19Edit.EditValue.ToString(), (aImport.Col19 ?? "").Trim());
                 }
                 if (this.mCol20Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol20Edit.EditValue.ToString(), aImport.Col20.Trim());
+                    aNewConvert.SetField(this.mCol20Edit.EditValue.ToString(), (aImport.Col20 ?? "").Trim());
                 }
                 if (this.mCol21Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol21Edit.EditValue.ToString(), aImport.Col21.Trim());
+                    aNewConvert.SetField(this.mCol21Edit.EditValue.ToString(), (aImport.Col21 ?? "").Trim());
                 }
                 if (this.mCol22Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol22Edit.EditValue.ToString(), aImport.Col22.Trim());
+                    aNewConvert.SetField(this.mCol22Edit.EditValue.ToString(), (aImport.Col22 ?? "").Trim());
                 }
                 if (this.mCol23Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol23Edit.EditValue.ToString(), aImport.Col23.Trim());
+                    aNewConvert.SetField(this.mCol23Edit.EditValue.ToString(), (aImport.Col23 ?? "").Trim());
                 }
                 if (this.mCol24Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol24Edit.EditValue.ToString(), aImport.Col24.Trim());
+                    aNewConvert.SetField(this.mCol24Edit.EditValue.ToString(), (aImport.Col24 ?? "").Trim());
                 }
                 if (this.mCol25Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol25Edit.EditValue.ToString(), aImport.Col25.Trim());
+                    aNewConvert.SetField(this.mCol25Edit.EditValue.ToString(), (aImport.Col25 ?? "").Trim());
                 }
                 if (this.mCol26Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol26Edit.EditValue.ToString(), aImport.Col26.Trim());
+                    aNewConvert.SetField(this.mCol26Edit.EditValue.ToString(), (aImport.Col26 ?? "").Trim());
                 }
                 if (this.mCol27Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol27Edit.EditValue.ToString(), aImport.Col27.Trim());
+                    aNewConvert.SetField(this.mCol27Edit.EditValue.ToString(), (aImport.Col27 ?? "").Trim());
                 }
                 if (this.mCol28Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol28Edit.EditValue.ToString(), aImport.Col28.Trim());
+                    aNewConvert.SetField(this.mCol28Edit.EditValue.ToString(), (aImport.Col28 ?? "").Trim());
                 }
                 if (this.mCol29Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol29Edit.EditValue.ToString(), aImport.Col29.Trim());
+                    aNewConvert.SetField(this.mCol29Edit.EditValue.ToString(), (aImport.Col29 ?? "").Trim());
                 }
                 if (this.mCol30Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol30Edit.EditValue.ToString(), aImport.Col30.Trim());
+                    aNewConvert.SetField(this.mCol30Edit.EditValue.ToString(), (aImport.Col30 ?? "").Trim());
                 }
 
                 // Rows whose Description is the empty string are left out of mConvertData. The
