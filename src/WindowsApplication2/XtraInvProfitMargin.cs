@@ -683,6 +683,7 @@ namespace WindowsApplication2
             {
                 //show the brand footer in place of the detail
                 Detail.Visible = false;
+                GroupHeader2.GroupFields.Add(new GroupField("Brand"));
                 // In brand mode each brand prints as one GroupFooter2 row of group summaries:
                 // quantity summed, cost, price and margin % averaged, and margin currency summed.
                 // For example, rows of 20 and 40 percent print as 30.00.
