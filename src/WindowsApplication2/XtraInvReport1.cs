@@ -123,6 +123,8 @@ namespace WindowsApplication2
         /// </summary>
         private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
+            mReorderLabel.Text = "";
+            mReorderMin.Text = "";
             if ((mQuantityLabel.Text != null) && (mMaxLabel.Text != null) )
             {
 
@@ -134,7 +136,7 @@ namespace WindowsApplication2
                     {
                         int q = Convert.ToInt32(mQuantityLabel.Text);
                         int maxint = Convert.ToInt32(mMaxLabel.Text);
-                        int minint = Convert.ToInt32(mMinLabel.Text);
+                        int minint = String.IsNullOrEmpty(mMinLabel.Text) ? 0 : Convert.ToInt32(mMinLabel.Text);
 
 
                         //REORDER MAX
@@ -207,7 +209,8 @@ namespace WindowsApplication2
         {
             // Adds every store row's quantity to the item's total, which TotalQuantity prints in
             // the group footer.
-            mQtySum = mQtySum + Convert.ToInt32(mQuantityLabel.Text);
+            if (!String.IsNullOrEmpty(mQuantityLabel.Text))
+                mQtySum = mQtySum + Convert.ToInt32(mQuantityLabel.Text);
         }
 
         private void TotalQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
