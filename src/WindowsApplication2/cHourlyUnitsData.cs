@@ -153,7 +153,6 @@ namespace WindowsApplication2
             timestamp = new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.Today.Day, pHour, 0, 0);
             quantity = 0;
             extprice = 0;
-            day = 0;
             includeddays = new List<DateTime>();
         }
 
