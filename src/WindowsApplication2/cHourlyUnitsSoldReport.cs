@@ -182,7 +182,7 @@ namespace WindowsApplication2
 
         /// <summary>
         /// Loads receipt lines for every location of every group in the filter, over the date
-        /// range. A location that belongs to two selected groups is loaded twice.
+        /// range. A location that belongs to two selected groups is loaded once.
         /// </summary>
         private void LoadData()
         {
@@ -193,6 +193,7 @@ namespace WindowsApplication2
 
             // Always true, so only receipt lines are loaded and the header list stays empty.
             bool detail = true;
+            HashSet<string> loadedLocations = new HashSet<string>();
 
             foreach (long item in CompanySettings.Default.mInvGroupFilter)
             {
@@ -203,6 +204,8 @@ namespace WindowsApplication2
 
                 foreach (CompanyLocation loc in mLocations)
                 {
+                    if (!loadedLocations.Add(loc.LocationId))
+                        continue;
                     if (detail)
                         mReceiptDetail.AddRange(cPersistenceHelper.GetReceiptDetail_WkstDate(mPersMgr, loc.LocationId, mStartTime, mEndTime));
                     else
