@@ -85,9 +85,9 @@ namespace WindowsApplication2
 
                         var sub = query.AddSubquery(EntityRelations.InvStoreQuantity_InvQtyAudit);
                         sub.AddClause(InvStoreQuantity.InvGroupIdEntityColumn, EntityQueryOp.EQ, group);
-                        // CacheOnly returns only audit rows already loaded into this manager's
-                        // cache; nothing is read from the database here.
-                        invauditTranList.AddRange(pPersMgr.GetEntities<InvQtyAudit>(query, QueryStrategy.CacheOnly));
+                        // Normal reads matching audit rows from the database and merges them
+                        // with this manager's cache.
+                        invauditTranList.AddRange(pPersMgr.GetEntities<InvQtyAudit>(query, QueryStrategy.Normal));
                     }
                     cProgressBox.Close();
 
