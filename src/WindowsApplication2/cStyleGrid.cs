@@ -250,7 +250,7 @@ namespace WindowsApplication2
                     {
                         if (cConvert.ToDateTime(aDetail.SaleDate).Year == DateTime.Now.Year)
                         {
-                            vGrid.YTDSales = vGrid.YTDSales + cConvert.ToDecimal(aDetail.ExtPrice);
+                            vGrid.YTDSales = vGrid.YTDSales + cConvert.ToDecimal(aDetail.ExtPriceAdj);
                             vGrid.YTDQty = vGrid.YTDQty + cConvert.ToDecimal(aDetail.Quantity);
 
                             if (cConvert.ToDateTime(aDetail.SaleDate).Month == DateTime.Now.Month)
