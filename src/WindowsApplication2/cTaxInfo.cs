@@ -2,6 +2,7 @@ using DevExpress.Utils;
 using IdeaBlade.Persistence;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using WindowsApplication2.Helper_Classes;
 
@@ -118,15 +119,15 @@ namespace WindowsApplication2
 
         /// <summary>
         /// Inverse of build_List(string), with fields in the same order the string[] constructor
-        /// reads them. Values are formatted with the current culture, so a decimal written as "7,5"
-        /// would be split into two fields.
+        /// reads them. Values are formatted with the invariant culture, so a decimal is written as "7.5"
+        /// and stays one field.
         /// </summary>
         public static string build_String(List<cTaxCatgInfo> inputList)
         {
             string returnValue = "";
             foreach (var taxDept in inputList)
             {
-                var item = string.Format("{0},{1},{2},{3},{4},{5},{6},{7}",
+                var item = string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7}",
                             taxDept.RateId,
                             taxDept.CategoryCode,
                             taxDept.CatgName,
