@@ -33,7 +33,6 @@ namespace WindowsApplication2
         private int mPosition;
         private int mCompanyCode;
         private string mZipTemp;
-        private int mZipInt;
         private DialogResult mResult;
         private DataSourceKeyStatus mDataSourceKeyStatus;
         private DateTime mFallback;
@@ -208,7 +207,10 @@ namespace WindowsApplication2
             {
                 // Reloads the lists so a zip added in the dialog can be found by the next lookup.
                 LoadData();
+                pValue = CheckZipCode();
             }
+
+            if (pValue != 1) return;
 
             CheckAddress();
         }
@@ -232,11 +234,7 @@ namespace WindowsApplication2
 
             if (mZipTemp != "")
             {
-                // A blank box never reaches this line. Other non-digit text throws
-                // FormatException. Leading zeros are lost, so "02134" is looked up as 2134.
-                mZipInt = Convert.ToInt32(mZipTemp, 10);
-
-                mPosition = mZipCodeBS.Find("Zip", mZipInt);
+                mPosition = mZipCodeBS.Find("Zip", mZipTemp);
 
                 // Find returns -1 when nothing matches, so this fails and the add prompt is
                 // offered.
