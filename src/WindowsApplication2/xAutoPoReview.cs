@@ -40,6 +40,7 @@ namespace WindowsApplication2
             mPersMgr = pPersMgr;
             mPoHeader = pPoHeader;
             mPoDetail = pPoDetail;
+            mContinue = false;
             cXtraForm.SetupControlMouseMove_Start(this);
         }
 
@@ -61,8 +62,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// Static, so the result outlives the disposed form instance and is returned by ShowForm.
-        /// It is not reset when a form opens, so closing a form any way other than Save or Cancel
-        /// All returns whatever the previous form left here.
+        /// It is reset to false when a form is constructed, so closing a form any way other than
+        /// Save returns false.
         /// </summary>
         private static bool mContinue = false;
         public static bool ShowForm(PersistenceManager pPersMgr,
@@ -165,7 +166,9 @@ namespace WindowsApplication2
                 };
 
                 // print table
-                xrPODetailReport.Print(mPoDetail, "Generated PO's",
+                EntityList<PODetail> mSummaryDetail = new EntityList<PODetail>();
+                mSummaryDetail.ReplaceRange(mPoDetail.FindAll(xQuery));
+                xrPODetailReport.Print(mSummaryDetail, "Generated PO's",
                      DateTime.Now, DateTime.Now, false, reportPrinterName);
 
                 foreach (POHeader headerRow in mPrintHeaders)
