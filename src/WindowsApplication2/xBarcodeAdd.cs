@@ -151,11 +151,11 @@ namespace WindowsApplication2
             }
             else
             {
-                // In auto-add mode the SKU is stored as given, not the padded and uppercased form
+                // In auto-add mode the SKU is stored in the padded and uppercased form
                 // that was checked.
                 if (mAutoAdd)
                 {
-                    AddNewItem(mSku);
+                    AddNewItem(mNewBarcode2);
                 }
                 else
                 {
