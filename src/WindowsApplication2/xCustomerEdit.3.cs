@@ -758,10 +758,10 @@ namespace WindowsApplication2
                 DateTime vAgeDT = vToday.Subtract(vDaysBack);
                 cutoffDate = vAgeDT;
                 bCalcSales_SO = true;
-                // The date is put into the filter text in the current culture's format, and the
+                // The date is put into the filter text in an invariant format, and the
                 // column is chosen by index 3, so reordering the columns changes which one is
                 // filtered. The 60 and 90 day filters also use the caption "MTD".
-                this.mSoHeaderGV.Columns[3].FilterInfo = new ColumnFilterInfo(DevExpress.XtraGrid.Columns.ColumnFilterType.Custom, null, @"[OrderDate] >= #" + vAgeDT + "#", "MTD");
+                this.mSoHeaderGV.Columns[3].FilterInfo = new ColumnFilterInfo(DevExpress.XtraGrid.Columns.ColumnFilterType.Custom, null, @"[OrderDate] >= #" + vAgeDT.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "#", "MTD");
             }
         }
         private void mSales60CB_SO_CheckedChanged(object sender, EventArgs e)
@@ -773,7 +773,7 @@ namespace WindowsApplication2
                 DateTime vAgeDT = vToday.Subtract(vDaysBack);
                 cutoffDate = vAgeDT;
                 bCalcSales_SO = true;
-                this.mSoHeaderGV.Columns[3].FilterInfo = new ColumnFilterInfo(DevExpress.XtraGrid.Columns.ColumnFilterType.Custom, null, "[OrderDate] >= #" + vAgeDT + "#", "MTD");
+                this.mSoHeaderGV.Columns[3].FilterInfo = new ColumnFilterInfo(DevExpress.XtraGrid.Columns.ColumnFilterType.Custom, null, "[OrderDate] >= #" + vAgeDT.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "#", "MTD");
             }
         }
         private void mSales90CB_SO_CheckedChanged(object sender, EventArgs e)
@@ -785,7 +785,7 @@ namespace WindowsApplication2
                 DateTime vAgeDT = vToday.Subtract(vDaysBack);
                 cutoffDate = vAgeDT;
                 bCalcSales_SO = true;
-                this.mSoHeaderGV.Columns[3].FilterInfo = new ColumnFilterInfo(DevExpress.XtraGrid.Columns.ColumnFilterType.Custom, null, @"[OrderDate] >= #" + vAgeDT + "#", "MTD");
+                this.mSoHeaderGV.Columns[3].FilterInfo = new ColumnFilterInfo(DevExpress.XtraGrid.Columns.ColumnFilterType.Custom, null, @"[OrderDate] >= #" + vAgeDT.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "#", "MTD");
             }
         }
         private void mSalesAllCB_SO_CheckedChanged(object sender, EventArgs e)
