@@ -184,8 +184,8 @@ namespace WindowsApplication2
                         long xOnShelfQty = cConvert.ToInt64(xqty[0].LocationOHQty);
                         // Integer division rounds down, so only whole kits count. For example, 25
                         // on hand and 4 per kit gives 6 kits. A kit line with a Quantity of zero
-                        // would throw here.
-                        long xDiff = xOnShelfQty / xKitQty;
+                        // gives 0 instead of dividing by zero, which holds the count at 0.
+                        long xDiff = xKitQty == 0 ? 0 : xOnShelfQty / xKitQty;
                         if (xDiff < value)
                         {
                             value = xDiff;
@@ -480,7 +480,7 @@ namespace WindowsApplication2
                             {
                                 // A component with no stock row at this store gets a new row whose
                                 // on-hand quantity is the returned amount.
-                                this.CreateInvStoreQuantity(xSelectedInvGroup, xChildQty, cConvert.ToInt64( xKit.ItemNum), "Break");
+                                this.CreateInvStoreQuantity(xSelectedInvGroup, xChildQty, xItem.ItemNum, "Break");
                             }
                         }
 
