@@ -494,7 +494,7 @@ namespace WindowsApplication2
                     mPersMgr.ImportEntities(
                         vAddress,
                         MergeStrategy.OverwriteChanges);
-                    tAddress = srvAddress;
+                    tAddress = mPersMgr.GetEntity<Addresses>(Addressq, QueryStrategy.Normal);
 
                     if (tAddress.RowState == DataRowState.Modified)
                     {
@@ -566,10 +566,9 @@ namespace WindowsApplication2
                 Wkstq.AddClause("CompanyCode", EntityQueryOp.EQ, companyCode);
                 Wkstq.AddClause("StoreNum", EntityQueryOp.EQ, storeNum);
                 Wkstq.AddClause(CompanyLocationDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
-                // The Or joins the three clauses, so any row sharing the company code, the store
-                // number or the location id matches. save_List[0] is then whichever row comes
-                // first, not necessarily an exact match.
-                Wkstq.AddOperator(EntityBooleanOp.Or);
+                // All three clauses are joined by And, so only a row sharing the company code, the
+                // store number and the location id matches.
+                Wkstq.AddOperator(EntityBooleanOp.And);
 
                 save_List.ReplaceRange(mPersMgr.GetEntities<CompanyLocation>(Wkstq, QueryStrategy.Normal));
                 
@@ -618,9 +617,8 @@ namespace WindowsApplication2
                             save_List[0].SetAdded();
                         }
 
-                        // Sets the address on the server-side entity in vWkst. The row being saved
-                        // is save_List[0].
-                        vWkst[0].AddressId = vAddressId;
+                        // Sets the address on the row being saved, save_List[0].
+                        save_List[0].AddressId = vAddressId;
 
                         SaveResult result = Helper_Classes.cPersistenceHelper.SaveChanges_Basic(mPersMgr, save_List, true);
                     }
