@@ -39,7 +39,7 @@ namespace WindowsApplication2
             }
             catch (Exception ex)
             {
-                HandleAsyncException(ex, mAsyncSoToken);
+                HandleAsyncException(ex, mAsyncSubCatToken);
             }
         }
     }
