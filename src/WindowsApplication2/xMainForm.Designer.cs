@@ -177,6 +177,8 @@ namespace WindowsApplication2 {
                 timerAsync004.Tick += timerAsync004_Tick;
                 timerAsync004_userState = userState;
                 timerAsync004.Start();
+            } else if (userState != mAsyncReceiptNullToken) {
+                timerAsync004_userState = userState;
             };
         }
 
