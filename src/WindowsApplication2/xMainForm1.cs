@@ -226,6 +226,11 @@ namespace WindowsApplication2
         /// Application.Restart so that the new process can read it at startup.
         /// </summary>
         private static void ad_UpdateCompleted(object sender, AsyncCompletedEventArgs e) {
+            if (e.Cancelled || e.Error != null) {
+                StartupSettings.Default.UpdateBytesProgress = "Update Failed";
+                Helper_Classes.cDebug.log("ProgramUpdate - Update did not complete. " + (e.Error != null ? e.Error.Message : "Cancelled"), true);
+                return;
+            }
             StartupSettings.Default.UpdateBytesProgress = "Update Complete";
             StartupSettings.Default.UpdateRestart = true;
             StartupSettings.Default.Save();
