@@ -42,9 +42,10 @@ namespace WindowsApplication2
         public static string CreateItemNum()
         {
             xNewItemNum nvF = new xNewItemNum();
+            mNewSku = "**";
             DialogResult dr = nvF.ShowDialog();
-            // The result lives in a static field, so it outlives the disposed form, and a later
-            // call sees the previous value until a button sets it again.
+            // The result lives in a static field, so it outlives the disposed form; it starts as
+            // the cancel marker, so closing the window without a button counts as cancel.
             nvF.Dispose();
             return mNewSku;
         }
