@@ -347,6 +347,7 @@ namespace WindowsApplication2
                         {
                             IdeaBlade.Util.TraceFns.WriteLineIf(CompanySettings.Default.DebugLog,
                         "Exception when saving: " + e.Message + "\n----------" + e.StackTrace);
+                            XtraMessageBox.Show("Errors saving changes to database: \n\n" + e.Message);
                         }
                 }
                 else
