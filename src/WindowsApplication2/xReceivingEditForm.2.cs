@@ -440,7 +440,7 @@ namespace WindowsApplication2
                         {
                             decimal negAmt = lineDiscount;
                             lineDiscount = 0;
-                            discPer_temp -= negAmt;
+                            discPer_temp += negAmt;
                             discPer_temp = Math.Round(discPer_temp, 4);
                             lineDiscount_Temp = discPer_temp * cConvert.ToDecimal(pDetail.Quantity);
                         }
@@ -504,7 +504,7 @@ namespace WindowsApplication2
                 {
                     decimal negativeAmount = lineDiscount;
                     lineDiscount = 0;
-                    discPer -= negativeAmount;
+                    discPer += negativeAmount;
                     discPer = Math.Round(discPer, 4);
                     lineDiscount_Temp = discPer * cConvert.ToDecimal(tempDetails[0].Quantity);
                 }
