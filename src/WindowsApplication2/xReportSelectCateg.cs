@@ -29,8 +29,9 @@ namespace WindowsApplication2
 
         /// <summary>
         /// These are static so the static ShowForm methods can still read the result after the
-        /// dialog instance has been disposed. The value lasts across calls: if Cancel is pressed,
-        /// the caller gets whatever an earlier call left, or null if none ever set it.
+        /// dialog instance has been disposed. ShowForm clears rDesigner before each dialog, so if
+        /// Cancel is pressed it returns null; rUserDesigner keeps whatever an earlier call left,
+        /// or null if none ever set it.
         /// </summary>
         public static xReportDesigner rDesigner;
         public static XRDesignForm rUserDesigner;
@@ -62,6 +63,7 @@ namespace WindowsApplication2
 
         public static xReportDesigner ShowForm(PersistenceManager passedin, string pathFolder)
         {
+            rDesigner = null;
             xReportSelectCateg f = new xReportSelectCateg(passedin, pathFolder);
 
             DialogResult d = f.ShowDialog();
