@@ -182,11 +182,11 @@ namespace WindowsApplication2
                 var mRdbQuery = new RdbQuery(typeof(ServiceItem));
                 mRdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
                 mRdbQuery.AddClause("ServiceNum", EntityQueryOp.EQ, mServiceNum_TE.Text);
-                // CacheOnly searches only entities already loaded in this PersistenceManager, so a
-                // matching row that is only in the database is not found here. The new item itself
-                // is in the cache with the number it was created with, not the typed text, so it
-                // does not match the typed number.
-                serviceNumList.ReplaceRange(mPersMgr.GetEntities<ServiceItem>(mRdbQuery, QueryStrategy.CacheOnly));
+                // DataSourceThenCache searches the database and then the entities already loaded in
+                // this PersistenceManager, so a matching row in either place is found here. The new
+                // item itself is in the cache with the number it was created with, not the typed
+                // text, so it does not match the typed number.
+                serviceNumList.ReplaceRange(mPersMgr.GetEntities<ServiceItem>(mRdbQuery, QueryStrategy.DataSourceThenCache));
 
                 if (serviceNumList.Count > 0)
                 {
