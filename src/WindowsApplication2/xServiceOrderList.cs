@@ -124,7 +124,7 @@ namespace WindowsApplication2
             // choices later end the range at the end of today instead.
             mStart = DateTime.Today.AddDays(-30);
             mEnd = DateTime.Now;
-            // Only the first load goes to the server. Later reloads read the cache.
+            // Every load, including later reloads, queries the server.
             LoadData(QueryStrategy.Normal);
             SetButtonUsability();
             // Captions come from company settings. The fifth descriptor always uses a fixed
@@ -318,8 +318,8 @@ namespace WindowsApplication2
         {
             int bChoice = SetDateFilter();
             // 0 means the filter dialog was cancelled, so the range and the list stay as they
-            // were.
-            if (bChoice != 0) LoadData(QueryStrategy.CacheOnly);
+            // were. Edit Filter stays usable, so a range that lists nothing can be changed again.
+            if (bChoice != 0) { LoadData(QueryStrategy.Normal); SetButtonUsability(); buttonEditFilter.Enabled = true; }
         }
 
         private int SetDateFilter()
@@ -376,15 +376,15 @@ namespace WindowsApplication2
 
         private void checkViewCompleted_CheckedChanged(object sender, EventArgs e)
         {            
-            // Toggling re-queries from the cache and then refreshes the buttons and the date
+            // Toggling re-queries the server and then refreshes the buttons and the date
             // column to match the new mode.
-            LoadData(QueryStrategy.CacheOnly);            
+            LoadData(QueryStrategy.Normal);            
             SetButtonUsability();
         }
 
         private void checkViewVoided_CheckedChanged(object sender, EventArgs e)
         {
-            LoadData(QueryStrategy.CacheOnly);
+            LoadData(QueryStrategy.Normal);
             SetButtonUsability();
         }
 
