@@ -128,13 +128,14 @@ namespace WindowsApplication2
                     cPoHelper.setNextPoLocationId("");
                 }
 
-                // mReturn is static, so the result is shared by every call; each path that closes
-                // the dialog sets it first, or a caller would read the result of an earlier call.
+                // mReturn is static, so the result is shared by every call; it is set here and
+                // cleared before the dialog opens, so no caller reads the result of an earlier call.
                 mReturn = "Continue";
                 return mReturn;
             }
 
             DebugSettings.Default.PerformTimeStart = System.DateTime.Now;
+            mReturn = "";
             xStoreSelectForm mForm = new xStoreSelectForm(passedin);
             mForm.labelItemLoc.Visible = itemLoc;
             DialogResult result = mForm.ShowDialog();
