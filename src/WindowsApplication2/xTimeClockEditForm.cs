@@ -270,9 +270,9 @@ namespace WindowsApplication2
                 aq.AddClause(cPersistenceHelper.CompanyCodeClause);
                 aq.AddClause("EmployeeId", EntityQueryOp.EQ, ((EmployeeDataRow)aEmployee).EmployeeId);
                 // This query reads only the cache and looks for entries of this employee with a
-                // null CheckIn. Any match marks the employee clocked in and disables Add. No match
-                // re-enables Add without checking the security right.
-                aq.AddClause("CheckIn", EntityQueryOp.EQ, null);
+                // null CheckOut. Any match marks the employee clocked in and disables Add. No match
+                // re-enables Add when the user holds the add right.
+                aq.AddClause("CheckOut", EntityQueryOp.EQ, null);
                 aList.ReplaceRange(mPersMgr.GetEntities<TimeClock>(aq, QueryStrategy.CacheOnly));
 
                 if (aList.Count > 0)
@@ -283,7 +283,7 @@ namespace WindowsApplication2
                 else
                 {
                     ((EmployeeDataRow)aEmployee).IsClockedIn = false;
-                    mAddEntryButton.Enabled = true;
+                    mAddEntryButton.Enabled = cEmployee.UserHasSecurityRight("BackOffice - Employee - Add Timeclock");
                 }
 
 
