@@ -731,16 +731,16 @@ namespace WindowsApplication2
         {
             EntityList<TransferDetail> selItems = new EntityList<TransferDetail>();
             mTransferDetailBS.MoveFirst();
-            // Walks the binding source and grid rows in step, so each visible row handle must
-            // match the source position; this holds only when the grid order matches the source
-            // order.
-            for (int i = 0; i < mTransferDetailBS.Count; i++)
+            // Walks the visible grid rows and takes each selected detail from its row handle, so
+            // sorting or filtering the grid does not change which details are chosen.
+            for (int i = 0; i < gridView1.RowCount; i++)
             {
                 int rowHandle = this.gridView1.GetVisibleRowHandle(i);
                 bool iselrow = gridView1.IsRowSelected(rowHandle);
-                if (iselrow == true)
+                TransferDetail selDetail = gridView1.GetRow(rowHandle) as TransferDetail;
+                if (iselrow == true && selDetail != null)
                 {
-                    selItems.Add((TransferDetail)mTransferDetailBS.Current);
+                    selItems.Add(selDetail);
                 }
                 mTransferDetailBS.MoveNext();
             }
