@@ -198,10 +198,12 @@ namespace WindowsApplication2
             long diffCount = 0;
             bool qtyDiff = false;
 
-            // mTransferDetailDiff is never cleared here, so lines collected by an earlier call
-            // stay in it and go into CreateSubTransfer again.
+            // mTransferDetailDiff is cleared on each call so lines collected by an earlier call
+            // do not go into CreateSubTransfer again.
             if (mTransferDetailDiff == null)
                 mTransferDetailDiff = new EntityList<TransferDetail>();
+            else
+                mTransferDetailDiff.Clear();
 
             foreach (TransferDetail transferDetail in mTransferDetail)
             {
@@ -666,14 +668,13 @@ namespace WindowsApplication2
 
                     if (mMatches.Count > 0)
                     {
-                        // A count lower than the current quantity replaces it. If the current
-                        // quantity is already above the count, the line goes back to its original
-                        // quantity rather than keeping the higher value.
+                        // The line takes the scanned count, whether it is lower or higher than
+                        // the current quantity.
                         if (cConvert.ToDecimal(mMatches[0].Quantity)
                             > (decimal)mData.QtyScanned)
                         {
                             mMatches[0].Quantity = cConvert.ToInt64(
-                                mMatches[0].OrigQuantity);
+                                mData.QtyScanned);
                         }
                         else
                         {
