@@ -65,6 +65,7 @@ namespace WindowsApplication2
                     bTransDetailRow.Cost = 0;
                     bTransDetailRow.TransferId = null;
                 }
+                UpdateTotals();
             }
         }
         private void FindItemBarcode()
@@ -207,10 +208,10 @@ namespace WindowsApplication2
                     sMsg = sMsg + Environment.NewLine + "Decreasing requested amount to current on hand amount.";
                     XtraMessageBox.Show(sMsg);
                     // Convert on-hand back to the scanned item's units before storing it. With 30
-                    // on hand and a multiplier of 12, 2.5 becomes mQty through ToInt64, which
-                    // rounds rather than truncates.
+                    // on hand and a multiplier of 12, 2.5 is rounded down to 2 before it becomes
+                    // mQty.
                     decimal dCurrentQty = cConvert.ToDecimal(iStoreQty) / dUomQty;
-                    mQty = cConvert.ToInt64(dCurrentQty);
+                    mQty = cConvert.ToInt64(Math.Floor(dCurrentQty));
                 }
 
                 // This tests the original request, not the reduced mQty. A zero or negative

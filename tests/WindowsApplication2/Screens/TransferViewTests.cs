@@ -103,6 +103,87 @@ namespace Tests.WindowsApplication2.Screens
         }
 
         [Fact]
+        public void RemovingALineTakesItOutOfTheTotals()
+        {
+            PersistenceManager pm = xMainForm.mPersMgr;
+            long n = 500000000 + System.DateTime.Now.Ticks % 100000000;
+            bool connected = Settings.CompanySettings.Default.Connected;
+            long? invGroup = Settings.CompanySettings.Default.InvGroupId;
+            try
+            {
+                Online(pm);
+                Settings.CompanySettings.Default.CompanyCode = 9;
+                Settings.CompanySettings.Default.InvGroupId = n;
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = 9; emp.IsSysadmin = true; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                TransferHeader header = pm.CreateEntity<TransferHeader>(); header.Id = (int)(n % 1000000000); header.TransferId = n; header.TransferNum = "TR" + n; header.CompanyCode = 9;
+                header.InvGroupIdSource = n; header.InvGroupIdDest = n + 1; header.ModifyDate = System.DateTime.Now; pm.AddEntity(header);
+                for (int i = 0; i < 2; i++)
+                {
+                    Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = n + i; item.CompanyCode = 9; item.Sku = "TR-" + (n + i); item.Cost = 1m + i; pm.AddEntity(item);
+                    TransferDetail line = pm.CreateEntity<TransferDetail>(); line.Id = n + i; line.TransferId = n; line.ItemNum = n + i; line.CompanyCode = 9; line.Sku = item.Sku;
+                    line.Quantity = 3 - i; line.OrigQuantity = 3 - i; line.Cost = 1m + i; line.ExtCost = 3m + i; pm.AddEntity(line);
+                }
+
+                using (var view = new xTransferView(pm, header))
+                {
+                    view.Show();
+                    Application.DoEvents();
+                    Assert.Equal("2", Field<Control>(view, "textTotalLineCount").Text);
+                    Invoke(view, "buttonRemoveItem_Click");
+                    TransferDetail left = Field<EntityList<TransferDetail>>(view, "mTransferDetail").Single();
+                    Assert.Equal("1", Field<Control>(view, "textTotalLineCount").Text);
+                    Assert.Equal(left.Quantity.ToString(), Field<Control>(view, "textTotalItemCount").Text);
+                    Assert.Equal((object)left.ExtCost, header["TotalCost"]);
+                }
+            }
+            finally
+            {
+                Settings.CompanySettings.Default.Connected = connected;
+                Settings.CompanySettings.Default.InvGroupId = invGroup;
+            }
+        }
+
+        [Fact]
+        public void AddingMoreCasesThanTheStoreHoldsKeepsToWholeCasesInStock()
+        {
+            PersistenceManager pm = xMainForm.mPersMgr;
+            long n = 600000000 + System.DateTime.Now.Ticks % 100000000;
+            bool connected = Settings.CompanySettings.Default.Connected;
+            long? invGroup = Settings.CompanySettings.Default.InvGroupId;
+            try
+            {
+                Online(pm);
+                Settings.CompanySettings.Default.CompanyCode = 9;
+                Settings.CompanySettings.Default.InvGroupId = n;
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = 9; emp.IsSysadmin = true; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                Inventory each = pm.CreateEntity<Inventory>(); each.ItemNum = n; each.CompanyCode = 9; each.Sku = "TU-" + n; each.Cost = 1m; pm.AddEntity(each);
+                Inventory dozen = pm.CreateEntity<Inventory>(); dozen.ItemNum = n + 1; dozen.CompanyCode = 9; dozen.Sku = "TD-" + n; dozen.Cost = 12m;
+                dozen.IsUOMSubItem = true; dozen.UOMParentItemNum = n; dozen.UOMQtyMultiplyer = 12; pm.AddEntity(dozen);
+                InvStoreQuantity stock = pm.CreateEntity<InvStoreQuantity>(); stock.Id = n; stock.ItemNum = n; stock.InvGroupId = n; stock.LocationOHQty = 30; stock.CompanyCode = 9; pm.AddEntity(stock);
+                TransferHeader header = pm.CreateEntity<TransferHeader>(); header.Id = (int)(n % 1000000000); header.TransferId = n; header.TransferNum = "TU" + n; header.CompanyCode = 9;
+                header.InvGroupIdSource = n; header.InvGroupIdDest = n + 1; header.ModifyDate = System.DateTime.Now; pm.AddEntity(header);
+
+                using (var view = new xTransferView(pm, header))
+                {
+                    view.Show();
+                    Application.DoEvents();
+                    // 3 dozen asked for, 30 on hand: 2 whole dozen fit.
+                    typeof(xTransferView).GetField("mFoundItem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, dozen);
+                    typeof(xTransferView).GetField("mQty", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, 3L);
+                    Assert.True(ShowsAMessage(() => typeof(xTransferView).GetMethod("CheckItemQuantity", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, null)));
+                    Assert.Equal(2L, Field<EntityList<TransferDetail>>(view, "mTransferDetail").Single(d => d.ItemNum == n + 1).Quantity);
+                }
+            }
+            finally
+            {
+                Settings.CompanySettings.Default.Connected = connected;
+                Settings.CompanySettings.Default.InvGroupId = invGroup;
+            }
+        }
+
+        [Fact]
         public void ReceivingPartOfAnOrderLineAddsItToStockAndLeavesTheRestDue()
         {
             PersistenceManager pm = xMainForm.mPersMgr;
