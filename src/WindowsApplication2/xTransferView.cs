@@ -56,6 +56,7 @@ namespace WindowsApplication2
 				foreach (TransferDetail tTransDetail in mTransferDetail)
 				{
 					Inventory tInv = tTransDetail.Inventory;
+					if (tInv.IsUOMSubItem == true) tInv = cInventory.getUomParentItem(tInv.UOMParentItemNum);
 					InvStoreQuantity tRec = cInvStoreQuantity.GetInvStoreQuantity_ItemStoreSingle(xMainForm.mPersMgr, tInv.ItemNum, tInvGroupId, tQueryStrategy);
 					if (cInvStoreQuantity.isNullEntity(tRec))
 					{
@@ -133,6 +134,7 @@ namespace WindowsApplication2
 					// A failure on one line is traced and the loop carries on with the remaining
 					// lines.
 					TraceFns.WriteLineIf(true, "Error Processing InvStoreQuantity Record. Message: " + ex.Message);
+					ExceptionCatched = true;
 				}
 			}
 			#endregion
@@ -204,7 +206,7 @@ namespace WindowsApplication2
 			                return true;
 		                }
 	                }
-	                return false;
+	                continue;
                 }
             }
             return false;
@@ -222,6 +224,7 @@ namespace WindowsApplication2
                 {
                     EntityList<InvStoreQuantity> ibInvStoreQty = new EntityList<InvStoreQuantity>();
                     ibInvStoreQty.ReplaceRange(cInvStoreQuantity.GetInvStoreQuantity_ItemStore(xMainForm.mPersMgr, t.ItemNum, aHeader.InvGroupIdDest));
+                    if (ibInvStoreQty.Count == 0) continue;
                     // Takes the first destination row for the item.
                     InvStoreQuantity tRec = ibInvStoreQty[0];
 
@@ -280,13 +283,13 @@ namespace WindowsApplication2
                     if (ibInvStoreQty.Count > 0)
                     {
                         InvStoreQuantity tRec = ibInvStoreQty[0];
+                    }
 
-                        foreach (InvSN bInvSN in t.InvSNs)
-                        {
-                            mSelectedSNs.Add(bInvSN);
-                            bInvSN.TransferDetailId = null;
-                            bInvSN.InTransit = false;                           
-                        }
+                    foreach (InvSN bInvSN in t.InvSNs)
+                    {
+                        mSelectedSNs.Add(bInvSN);
+                        bInvSN.TransferDetailId = null;
+                        bInvSN.InTransit = false;                           
                     }
                 }
             }

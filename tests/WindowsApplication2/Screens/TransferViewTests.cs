@@ -184,6 +184,56 @@ namespace Tests.WindowsApplication2.Screens
         }
 
         [Fact]
+        public void CancellingAShippedTransferTakesItsSerialNumbersOutOfTransit()
+        {
+            PersistenceManager pm = xMainForm.mPersMgr;
+            long n = 800000000 + System.DateTime.Now.Ticks % 100000000;
+            bool connected = Settings.CompanySettings.Default.Connected;
+            long? invGroup = Settings.CompanySettings.Default.InvGroupId;
+            try
+            {
+                Online(pm);
+                Settings.CompanySettings.Default.CompanyCode = 9;
+                Settings.CompanySettings.Default.InvGroupId = n;
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = n; emp.CompanyCode = 9; emp.IsSysadmin = true; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = n; item.CompanyCode = 9; item.Sku = "TC-" + n; item.Cost = 5m; item.EnforceSN = true; pm.AddEntity(item);
+                InvStoreQuantity stock = pm.CreateEntity<InvStoreQuantity>(); stock.Id = n; stock.ItemNum = n; stock.InvGroupId = n; stock.LocationOHQty = 0; stock.CompanyCode = 9; pm.AddEntity(stock);
+                TransferHeader header = pm.CreateEntity<TransferHeader>(); header.Id = (int)(n % 1000000000); header.TransferId = n; header.TransferNum = "TC" + n; header.CompanyCode = 9;
+                header.InvGroupIdSource = n; header.InvGroupIdDest = n + 1; header.IsShipped = true; header.ModifyDate = System.DateTime.Now; pm.AddEntity(header);
+                TransferDetail line = pm.CreateEntity<TransferDetail>(); line.Id = n; line.TransferId = n; line.ItemNum = n; line.CompanyCode = 9; line.Sku = item.Sku;
+                line.Quantity = 1; line.OrigQuantity = 1; line.Cost = 5m; line.ExtCost = 5m; pm.AddEntity(line);
+                InvSN sn = pm.CreateEntity<InvSN>(); sn.InvSNId = n; sn.CompanyCode = 9; sn.ItemNum = n; sn.InvGroupId = n; sn.InTransit = true; sn.TransferDetail = line; pm.AddEntity(sn);
+
+                using (var view = new xTransferView(pm, header))
+                using (var confirm = new Timer { Interval = 200 })
+                {
+                    view.Show();
+                    Application.DoEvents();
+                    confirm.Tick += (s, e) =>
+                    {
+                        var prompt = Application.OpenForms.OfType<global::WindowsApplication2.Prompts.xTransferCancelConfirm>().FirstOrDefault();
+                        if (prompt == null) return;
+                        confirm.Stop();
+                        Field<Control>(prompt, "memoReason").Text = "Sent to the wrong store";
+                        Invoke(prompt, "ok_Click");
+                    };
+                    confirm.Start();
+                    Invoke(view, "mCancelTransferButton_Click");
+                }
+
+                Assert.True(header.IsCanceled);
+                Assert.False(sn.InTransit);
+                Assert.Null(sn.TransferDetailId);
+            }
+            finally
+            {
+                Settings.CompanySettings.Default.Connected = connected;
+                Settings.CompanySettings.Default.InvGroupId = invGroup;
+            }
+        }
+
+        [Fact]
         public void ReceivingPartOfAnOrderLineAddsItToStockAndLeavesTheRestDue()
         {
             PersistenceManager pm = xMainForm.mPersMgr;
