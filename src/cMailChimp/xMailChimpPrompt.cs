@@ -20,6 +20,7 @@ namespace cMailChimp
 
         protected override void WndProc(ref Message msg)
         {
+            base.WndProc(ref msg);
         }
 
         private void xMailChimpPrompt_Load(object sender, EventArgs e)
