@@ -54,14 +54,15 @@ namespace WindowsApplication2.Filter_Forms {
             frm.TopMost = true;
             DialogResult rtn = frm.ShowDialog();
             frm.Dispose();
+            if (rtn != DialogResult.OK)
+                mReturn = 0;
             return mReturn;
         }
 
      
         
         private void xFilterForm4a_Load(object sender, System.EventArgs e) {
-            // Load sets the result to 1, so closing by any route other than Cancel counts as
-            // accepted; Cancel is the only path that returns 0.
+            // Load sets the result to 1; ShowForm turns it to 0 unless Accept closed the dialog.
             mReturn = 1;
         }
 
@@ -71,6 +72,7 @@ namespace WindowsApplication2.Filter_Forms {
             cTempVariables.ar_ShowNegativeBalances = checkShowNegBalances.Checked;
             cTempVariables.ar_ShowPositiveBlances = checkShowPosBalances.Checked;
             cTempVariables.ar_ShowZeroBalances = checkShowZeroBalances.Checked;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
