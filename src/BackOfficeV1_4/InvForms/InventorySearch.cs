@@ -855,7 +855,7 @@ namespace BackOfficeV1_4.InvForms
 
         /// <summary>
         /// Updates prices from preferred margins only for employees with the Change Prices right,
-        /// and only after confirmation. Failures are logged, not shown.
+        /// and only after confirmation. Failures are logged and shown.
         /// </summary>
         private void buttonUpdatePMargin_Click(object sender, EventArgs e)
         {
@@ -871,6 +871,7 @@ namespace BackOfficeV1_4.InvForms
                     catch (Exception ex)
                     {
                         cDebug.log_Exception(ex);
+                        XtraMessageBox.Show("The margin price update did not complete.");
                     }
                 }
             }
