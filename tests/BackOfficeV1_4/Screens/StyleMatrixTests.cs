@@ -50,6 +50,26 @@ namespace Tests.BackOfficeV1_4.Screens
             Assert.Equal(0m, rows.Single(r => r.ItemNum == 1 && r.StoreNum == "Mall").YTDQty);
         }
 
+        [Fact]
+        public void YearToDateSalesTakeTheDiscountedPriceLikeMonthToDate()
+        {
+            var now = new DateTime(2024, 6, 15, 12, 0, 0);
+            PersistenceManager pm = new PersistenceManager(false);
+            Inventory small = Item(pm, 1, "S", "Red");
+            Store(pm, 1, "Main");
+            Qty(pm, 1, 1, 1, 5);
+            ReceiptHeader sale = pm.CreateEntity<ReceiptHeader>();
+            sale.Id = 1; sale.LocationId = "L1"; sale.ReceiptNum = 10; sale.ReceiptType = 0;
+            pm.AddEntity(sale);
+            Line(pm, 1, 10, itemNum: 1, store: 1, qty: 2, price: 40m, sold: new DateTime(2024, 6, 2));
+            pm.GetEntities<ReceiptDetail>().Single().ExtPriceAdj = 30m;   // sold at a discount
+
+            cStyleGridData row = cStyleGrid.Build(pm, small, true, now).Single();
+
+            Assert.Equal(30m, row.MTDSales);
+            Assert.Equal(30m, row.YTDSales);
+        }
+
         private static Inventory Item(PersistenceManager pm, long itemNum, string size, string attribute)
         {
             Inventory i = pm.CreateEntity<Inventory>();

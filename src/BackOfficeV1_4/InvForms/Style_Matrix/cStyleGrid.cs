@@ -125,7 +125,7 @@ namespace BackOfficeV1_4.InvForms.Style_Matrix
                     decimal quantity = cConvert.ToDecimal(d.Quantity);
                     if (sold.Year == now.Year)
                     {
-                        row.YTDSales += cConvert.ToDecimal(d.ExtPrice);
+                        row.YTDSales += cConvert.ToDecimal(d.ExtPriceAdj);
                         row.YTDQty += quantity;
                         if (sold.Month == now.Month)
                         {
