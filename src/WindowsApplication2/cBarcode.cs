@@ -582,7 +582,7 @@ namespace WindowsApplication2
                             + "ON inv.ItemNum = bc.ItemNum "
                             + "WHERE bc.Barcode = '" + (barcode ?? string.Empty).Replace("'", "''") + "' "
                             + string.Format("AND bc.CompanyCode = {0} ", cCompany.CompanyCode)
-                            + "AND bc.Inactive <> 1 AND inv.Inactive <> 1 "
+                            + "AND ISNULL(bc.Inactive, 0) <> 1 AND ISNULL(inv.Inactive, 0) <> 1 "
                             + "ORDER BY bc.CreateDate DESC ";
 
                 EntityList<DynamicEntity> list = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "cBarcode_checkExists", sql);
