@@ -40,6 +40,7 @@ namespace BackOfficeV1_4.PurchaseForms
             mPersMgr = pPersMgr;
             mPoHeader = pPoHeader;
             mPoDetail = pPoDetail;
+            mContinue = false;
 
             cXtraForm.SetupControlMouseMove_Start(this);
         }
@@ -136,8 +137,8 @@ namespace BackOfficeV1_4.PurchaseForms
                     return false;
                 };
 
-                // The summary report covers every detail passed in, not only the ticked headers.
-                BackOfficeV1_4.Reports.xrPODetailReport.Print(mPoDetail, @"Generated PO's", DateTime.Now, DateTime.Now, false, printerName);
+                // The summary report covers every line with a quantity, not only the ticked headers.
+                BackOfficeV1_4.Reports.xrPODetailReport.Print(new EntityList<PODetail>(mPoDetail.FindAll(detailPrintFilter)), @"Generated PO's", DateTime.Now, DateTime.Now, false, printerName);
 
 
                 foreach (var header in currentPoHeaders)
