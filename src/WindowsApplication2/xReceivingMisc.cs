@@ -485,7 +485,7 @@ namespace WindowsApplication2
                         {
                             decimal idisc = iosCost;
                             iosCost = 0;
-                            qtyAce = qtyAce - idisc;
+                            qtyAce = qtyAce + idisc;
                             qtyAce = Math.Round(qtyAce, 4, MidpointRounding.ToEven);
                             unitExtCost = qtyAce * iqty;
                         }
@@ -544,7 +544,7 @@ namespace WindowsApplication2
                 {
                     decimal idisc = tempCost;
                     tempCost = 0;
-                    qtyAce = qtyAce - idisc;
+                    qtyAce = qtyAce + idisc;
                     qtyAce = Math.Round(qtyAce, 4, MidpointRounding.ToEven);
                     unitExtCostTemp = qtyAce * cConvert.ToDecimal(((ReceivingDetailDataRow)eSort[0]).Quantity);
 
