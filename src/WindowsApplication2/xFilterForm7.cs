@@ -201,9 +201,13 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a valid start and end date");
+                return false;
+            }
             FormatEndDate1();
-            // Both editors must hold a DateTime, since the casts throw on null. Equal start and
-            // end dates pass.
+            // Equal start and end dates pass.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
                 CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;
