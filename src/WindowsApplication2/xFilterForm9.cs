@@ -190,6 +190,11 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a valid start and end date");
+                return false;
+            }
             FormatEndDate1();
             // The end value carries 23:59:59.999 from FormatEndDate1, so a start and end on the
             // same day pass this check. The start keeps whatever time its editor holds.
