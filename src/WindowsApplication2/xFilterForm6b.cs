@@ -134,6 +134,11 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a valid start and end date");
+                return false;
+            }
             FormatEndDate1();
             // Equal dates are accepted.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
