@@ -647,6 +647,11 @@ namespace WindowsApplication2.Filter_Forms
         private Boolean SetDate1Filter()
         {
             Boolean valid;
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                System.Windows.Forms.MessageBox.Show("Please enter a valid start and end date");
+                return false;
+            }
             FormatEndDate1();
             // If the end date is earlier than the start date, the user sees a message and nothing
             // is written. The dialog then stays open.
