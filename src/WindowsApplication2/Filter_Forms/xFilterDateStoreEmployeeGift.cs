@@ -172,6 +172,10 @@ namespace WindowsApplication2.Filter_Forms {
         /// whole end day is covered.
         /// </summary>
         private bool SetDate1Filter() {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime)) {
+                MessageBox.Show("Please enter a valid start and end date");
+                return false;
+            }
             FormatEndDate1();
             if (((DateTime)(mDateFilter1end.EditValue) >= (DateTime)(mDateFilter1start.EditValue))) {
                 CompanySettings.Default.mDateFilter1start = (DateTime)(mDateFilter1start.EditValue);
