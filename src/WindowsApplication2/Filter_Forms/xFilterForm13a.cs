@@ -186,13 +186,18 @@ namespace WindowsApplication2.Filter_Forms
             mDateFilter1end.EditValue = mDate;
         }
         /// <summary>
-        /// Both editors must hold a DateTime, since the casts assume it. The test allows equality,
-        /// and because the end is stretched to 23:59:59.999 a start and end on the same day pass.
+        /// A cleared editor is refused with a message. The test allows equality, and because the end
+        /// is stretched to 23:59:59.999 a start and end on the same day pass.
         /// In week mode the hidden end editor still holds the end of today, so a start later than
         /// today is rejected with this message.
         /// </summary>
         private bool SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a valid start and end date");
+                return false;
+            }
             FormatEndDate1();
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
