@@ -270,6 +270,11 @@ namespace WindowsApplication2.Filter_Forms
 
         private bool SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a valid start and end date");
+                return false;
+            }
             // The end value carries a time of 23:59:59.999 from FormatEndDate1, so a start and end
             // on the same day passes this check. Only the start is written to CompanySettings
             // here; the end goes to cCompany.mDateFilter1end.
