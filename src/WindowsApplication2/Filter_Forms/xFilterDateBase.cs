@@ -88,6 +88,11 @@ namespace WindowsApplication2.Filter_Forms
 
         private void mUseFiltersButton_Click(object sender, EventArgs e)
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a valid start and end date");
+                return;
+            }
             DateTime start = ((DateTime)mDateFilter1start.EditValue).Date;
             DateTime end = ((DateTime)mDateFilter1end.EditValue).Date;
             if (end < start)
