@@ -369,7 +369,7 @@ namespace WindowsApplication2 {
                 }
             }
             catch (System.Exception ex) {
-                this.HandleAsyncException(ex, this.mAsyncPurchaseToken);
+                this.HandleAsyncException(ex, this.asyncPoDetailToken);
             }
         }
 
