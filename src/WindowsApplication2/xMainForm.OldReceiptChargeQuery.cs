@@ -231,7 +231,7 @@ namespace WindowsApplication2
                 }
                 catch (Exception ex)
                 {
-                    HandleAsyncException(ex, mAsyncReceiptChargePagedToken);
+                    HandleAsyncException(ex, asyncReceiptTenderPagedToken);
                 }
             }
         }   // end of RunAsyncReceiptTenderPagedQuery
