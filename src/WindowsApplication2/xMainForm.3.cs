@@ -52,7 +52,7 @@ namespace WindowsApplication2
                     cLocHOquery.AddClause("CompanyCode", EntityQueryOp.EQ, companyCode);
                     cLocHOquery.AddClause("StoreNum", EntityQueryOp.EQ, storenum);
                     cLocHOquery.AddClause(CompanyLocation.LocationIdEntityColumn, EntityQueryOp.EQ, LocationId);
-                    cLocHOquery.AddOperator(EntityBooleanOp.Or);
+                    cLocHOquery.AddOperator(EntityBooleanOp.And);
 
                     cLocList.ReplaceRange(mPersMgr.GetEntities<CompanyLocation>(cLocHOquery));
 
@@ -89,9 +89,9 @@ namespace WindowsApplication2
                             }
 
                             //AddressId is for future use when the Address of the store will be saved in the addresses table.  See CompanyLocation.Addresses
-                            _cLoc.AddressId = vAddressId;
-                            if (cAddress.isNullEntity(_cLoc.Addresses))
-                                _cLoc.AddressId = null;
+                            cLocList[0].AddressId = vAddressId;
+                            if (cAddress.isNullEntity(cLocList[0].Addresses))
+                                cLocList[0].AddressId = null;
 
                             SaveResult cLocResult = cPersistenceHelper.SaveChanges_Basic(mPersMgr, cLocList, true);
                         }
