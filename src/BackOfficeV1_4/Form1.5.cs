@@ -143,15 +143,12 @@ namespace BackOfficeV1_4
                 if (aCompanyLocations.Count > 0)
                 {
                     Nullable<long> aCompanyCode = ((CompanyLocationDataRow)aCompanyLocations[0]).CompanyCode;
-                    string aStoreNum = ((CompanyLocationDataRow)aCompanyLocations[0]).StoreNum;
                     string aLocationId = ((CompanyLocationDataRow)aCompanyLocations[0]).LocationId;
                     EntityList<CompanyLocation> aWkstList = new EntityList<CompanyLocation>();
 
                     IdeaBlade.Persistence.Rdb.RdbQuery aLocQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(CompanyLocation));
                     aLocQuery.AddClause(CompanyLocationDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, aCompanyCode);
-                    aLocQuery.AddClause(CompanyLocationDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, aStoreNum);
                     aLocQuery.AddClause(CompanyLocationDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, aLocationId);
-                    aLocQuery.AddOperator(IdeaBlade.Persistence.EntityBooleanOp.Or);
                     aWkstList.ReplaceRange(mPersMgr.GetEntities<CompanyLocation>(aLocQuery, QueryStrategy.Normal));
 
                     if (aWkstList.Count > 0)
@@ -185,7 +182,7 @@ namespace BackOfficeV1_4
                                     aWkstList[0].SetAdded();
                                 }
                             }
-                            ((CompanyLocationDataRow)aCompanyLocations[0]).AddressId = vAddressId;
+                            ((CompanyLocationDataRow)aWkstList[0]).AddressId = vAddressId;
                             var res = mPersMgr.SaveChanges(aWkstList);
                         }
                         catch (Exception ex)
