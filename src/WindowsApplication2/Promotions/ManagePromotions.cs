@@ -117,6 +117,7 @@ namespace WindowsApplication2.Promotions
                 bsCampaigns.DataSource = _promotionCampaigns;
                 gcCampaigns.DataSource = bsCampaigns;
                 gridView2.RefreshData();
+                gridView2_FocusedRowChanged(gridView2, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(gridView2.FocusedRowHandle, gridView2.FocusedRowHandle));
             }
         }
 
