@@ -341,8 +341,8 @@ namespace WindowsApplication2.Reports
             catch
             {
                 // Non-numeric text, such as the designer sample, is encoded as Code128 using
-                // character set A.
-                c128.CharacterSet = Code128Charset.CharsetA;
+                // character set B, which holds lowercase letters too.
+                c128.CharacterSet = Code128Charset.CharsetB;
                 xrBarCode1.Symbology = (BarCodeGeneratorBase)c128;
             }
 
