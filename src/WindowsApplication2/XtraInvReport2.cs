@@ -63,9 +63,9 @@ namespace WindowsApplication2 {
         } // private void GroupHeader1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 
         private void mQuantityLabel_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
-            // The sum is taken from the label's bound text. Text that is not an integer, or that
-            // is out of Int32 range, throws here.
-            mQtySum += Convert.ToInt32(mQuantityLabel.Text);
+            // The sum is taken from the label's bound text; a row with no quantity adds nothing.
+            // Other text that is not an integer, or that is out of Int32 range, throws here.
+            if (!String.IsNullOrEmpty(mQuantityLabel.Text)) mQtySum += Convert.ToInt32(mQuantityLabel.Text);
         } // private void mQuantityLabel_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 
         private void TotalQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
