@@ -265,7 +265,7 @@ namespace WindowsApplication2
             string returnValue = "";
             foreach (var taxDept in inputList)
             {
-                var item = string.Format("{0},{1},{2},{3},{4},{5},{6},{7}",
+                var item = string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7}",
                             taxDept.RateId,
                             taxDept.DepartmentCode,
                             taxDept.DeptName,
@@ -338,7 +338,7 @@ namespace WindowsApplication2
             string returnValue = "";
             foreach (var taxDept in inputList)
             {
-                var item = string.Format("{0},{1},{2}",
+                var item = string.Format(CultureInfo.InvariantCulture, "{0},{1},{2}",
                             taxDept.DepartmentCode,
                             taxDept.IsTaxed,
                             taxDept.ExemptBelow);
@@ -357,7 +357,7 @@ namespace WindowsApplication2
             string returnValue = "";
             foreach (var taxDept in inputList)
             {
-                var item = string.Format("{0},{1},{2}",
+                var item = string.Format(CultureInfo.InvariantCulture, "{0},{1},{2}",
                             taxDept.DepartmentCode,
                             taxDept.IsTaxed,
                             taxDept.ExemptBelow);
@@ -482,7 +482,7 @@ namespace WindowsApplication2
         {
             // PrintSeparate is written last so that three-field strings still parse, with the flag
             // defaulting to false.
-            return string.Format("{0},{1},{2},{3}", rateId, rateName, rateValue, printSeparate);
+            return string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3}", rateId, rateName, rateValue, printSeparate);
         }
 
         public long? InvGroupId { get; set; }
