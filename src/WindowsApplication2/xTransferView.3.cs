@@ -670,18 +670,7 @@ namespace WindowsApplication2
                     {
                         // The line takes the scanned count, whether it is lower or higher than
                         // the current quantity.
-                        if (cConvert.ToDecimal(mMatches[0].Quantity)
-                            > (decimal)mData.QtyScanned)
-                        {
-                            mMatches[0].Quantity = cConvert.ToInt64(
-                                mData.QtyScanned);
-                        }
-                        else
-                        {
-                            mMatches[0].Quantity =
-                                cConvert.ToInt64(
-                                mData.QtyScanned);
-                        }
+                        mMatches[0].Quantity = cConvert.ToInt64(mData.QtyScanned);
                     }
                 }
                 cProgressBox.Close();
