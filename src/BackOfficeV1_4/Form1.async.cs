@@ -25,7 +25,7 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_ReceivingHeader_cutoff";
+                var typeName = "async_ReceivingHeader_cutoff";
                 // The token is the key the asynchronous result comes back under. The per-table
                 // counter makes each request's token unique, so overlapping requests for the same
                 // table stay apart. The counter goes up only after the token is built, so the
@@ -57,7 +57,7 @@ namespace BackOfficeV1_4
             try
             {
                 int maxCount = 50; int i = 0;
-                var token = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                var sql = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 
                 // The bound is inclusive, so one batch takes up to 51 statements (i = 0 to 50).
                 // When the queue runs dry first, the break leaves i equal to the number of
@@ -66,23 +66,23 @@ namespace BackOfficeV1_4
                 {
                     if (async_ReceivingHeader_sqlList.Count > 0)
                     {
-                        var temp = async_ReceivingHeader_sqlList.First();
+                        var statement = async_ReceivingHeader_sqlList.First();
                         // The statement is moved from the pending queue to sqlTemp before it is
                         // rewritten. sqlTemp therefore holds the original text, in batch order,
                         // for async_ReceivingHeader_updateSingle to rerun one at a time.
-                        async_ReceivingHeader_sqlList.RemoveAt(0); async_ReceivingHeader_sqlTemp.Add(temp);
+                        async_ReceivingHeader_sqlList.RemoveAt(0); async_ReceivingHeader_sqlTemp.Add(statement);
                         // Every queued statement declares the same @count variable. One batch is a
                         // single SQL batch, so each copy is renamed with its slot number to keep
                         // the declarations distinct. For example, the fourth statement uses
                         // @count3.
-                        temp = temp.Replace("@count ", $"@count{i} ");
+                        statement = statement.Replace("@count ", $"@count{i} ");
                         // The per-statement marker SELECT becomes an increment of the batch
                         // totals. The batch then returns one row of insert and update counts
                         // instead of one result set per statement. The match needs the trailing
                         // space, so a marker written any other way is left as it is.
-                        temp = temp.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
-                        temp = temp.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
-                        token += temp;
+                        statement = statement.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                     }
                     else
                     {
@@ -97,14 +97,14 @@ namespace BackOfficeV1_4
                     // COMMIT runs only if no statement threw. Any error jumps to the CATCH block,
                     // which rolls back and returns the literal 'ERROR HAPPENED' in place of the
                     // count row, and the result handler has to recognise that string.
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    var part2 = "async_ReceivingHeader_update";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    var typeName = "async_ReceivingHeader_update";
                     // This has the same token scheme as the delta fetch, with its own counter and
                     // the update suffix, so batch results are never mistaken for query or
                     // single-retry results.
-                    var part3 = $"{asyncPrefix_token}_{async_ReceivingHeader}_{async_ReceivingHeader_countUpdate}_{asyncSuffix_update}";
+                    var token = $"{asyncPrefix_token}_{async_ReceivingHeader}_{async_ReceivingHeader_countUpdate}_{asyncSuffix_update}";
                     async_ReceivingHeader_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception ex)
@@ -124,20 +124,20 @@ namespace BackOfficeV1_4
                 // This takes the oldest statement of the last batch, in the order it was sent.
                 // First() throws on an empty list, and that exception is only logged by the catch
                 // below, so nothing is sent.
-                var token = async_ReceivingHeader_sqlTemp.First(); async_ReceivingHeader_sqlTemp.RemoveAt(0);
+                var sql = async_ReceivingHeader_sqlTemp.First(); async_ReceivingHeader_sqlTemp.RemoveAt(0);
                 // This keeps the statement being retried, so its result can still be tied back to
                 // it after it leaves sqlTemp.
-                async_ReceivingHeader_sqlSingle = token;
+                async_ReceivingHeader_sqlSingle = sql;
                 // The statement is sent as originally queued, without the @count renaming or the
                 // counter increments. Its own 'InsertDone' or 'UpdateDone' select is therefore
                 // returned as is. No transaction is opened here, so the statement stands alone.
-                token = $"BEGIN TRY {token} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                var part2 = "async_ReceivingHeader_updateSingle";
+                sql = $"BEGIN TRY {sql} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                var typeName = "async_ReceivingHeader_updateSingle";
                 // Single retries have a separate counter and suffix, so each one's result can be
                 // routed apart from the batch that failed.
-                var part3 = $"{asyncPrefix_token}_{async_ReceivingHeader}_{async_ReceivingHeader_countSingle}_{asyncSuffix_updateSingle}";
+                var token = $"{asyncPrefix_token}_{async_ReceivingHeader}_{async_ReceivingHeader_countSingle}_{asyncSuffix_updateSingle}";
                 async_ReceivingHeader_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception ex)
             {
@@ -153,14 +153,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_ReferalType_cutoff";
+                var typeName = "async_ReferalType_cutoff";
                 var token = asyncPrefix_token + "_" + async_ReferalType + "_" + async_ReferalType_countCutoff + "_" + asyncSuffix_cutoff;
                 async_ReferalType_countCutoff++;
                 // The query has no company filter, so the maximum is taken across every company's
                 // rows.
                 var sql = @"SELECT MAX(isq.ModifyDate) FROM ReferalType isq ";
                 cDynamicEntity.
-                    GetEntitiesAsync_local(part2, sql, token);
+                    GetEntitiesAsync_local(typeName, sql, token);
 
             }
             catch (Exception ex)
@@ -176,7 +176,7 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_ReferalType_cutoff";
+                var typeName = "async_ReferalType_cutoff";
                 var token = asyncPrefix_token + "_" + async_ReferalType + "_" + async_ReferalType_countDelta + "_" + asyncSuffix_query;
                 async_ReferalType_countDelta++;
                 var q = new RdbQuery(typeof(ReferalType));
@@ -197,20 +197,20 @@ namespace BackOfficeV1_4
             try
             {
                 int maxCount = 50; int i = 0;
-                var token = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                var sql = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 
                 for (i = 0; i <= maxCount; i++)
                 {
                     if (async_ReferalType_sqlList.Count > 0)
                     {
-                        var temp = async_ReferalType_sqlList.First();
+                        var statement = async_ReferalType_sqlList.First();
                         // The original text is kept in sqlTemp for a one-by-one rerun if the batch
                         // reports an error.
-                        async_ReferalType_sqlList.RemoveAt(0); async_ReferalType_sqlTemp.Add(temp);
-                        temp = temp.Replace("@count ", $"@count{i} ");
-                        temp = temp.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
-                        temp = temp.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
-                        token += temp;
+                        async_ReferalType_sqlList.RemoveAt(0); async_ReferalType_sqlTemp.Add(statement);
+                        statement = statement.Replace("@count ", $"@count{i} ");
+                        statement = statement.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                     }
                     else
                     {
@@ -220,11 +220,11 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    var part2 = "async_ReferalType_update";
-                    var part3 = $"{asyncPrefix_token}_{async_ReferalType}_{async_ReferalType_countUpdate}_{asyncSuffix_update}";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    var typeName = "async_ReferalType_update";
+                    var token = $"{asyncPrefix_token}_{async_ReferalType}_{async_ReferalType_countUpdate}_{asyncSuffix_update}";
                     async_ReferalType_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception ex)
@@ -241,13 +241,13 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var token = async_ReferalType_sqlTemp.First(); async_ReferalType_sqlTemp.RemoveAt(0);
-                async_ReferalType_sqlSingle = token;
-                token = $"BEGIN TRY {token} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                var part2 = "async_ReferalType_updateSingle";
-                var part3 = $"{asyncPrefix_token}_{async_ReferalType}_{async_ReferalType_countSingle}_{asyncSuffix_updateSingle}";
+                var sql = async_ReferalType_sqlTemp.First(); async_ReferalType_sqlTemp.RemoveAt(0);
+                async_ReferalType_sqlSingle = sql;
+                sql = $"BEGIN TRY {sql} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                var typeName = "async_ReferalType_updateSingle";
+                var token = $"{asyncPrefix_token}_{async_ReferalType}_{async_ReferalType_countSingle}_{asyncSuffix_updateSingle}";
                 async_ReferalType_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception ex)
             {
@@ -263,12 +263,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_RequestStockHeader_cutoff";
+                var typeName = "async_RequestStockHeader_cutoff";
                 var token = asyncPrefix_token + "_" + async_RequestStockHeader + "_" + async_RequestStockHeader_countCutoff + "_" + asyncSuffix_cutoff;
                 async_RequestStockHeader_countCutoff++;
                 var sql = @"SELECT MAX(isq.ModifyDate) FROM RequestStockHeader isq ";
                 cDynamicEntity.
-                    GetEntitiesAsync_local(part2, sql, token);
+                    GetEntitiesAsync_local(typeName, sql, token);
 
             }
             catch (Exception ex)
@@ -285,7 +285,7 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_RequestStockHeader_cutoff";
+                var typeName = "async_RequestStockHeader_cutoff";
                 var token = asyncPrefix_token + "_" + async_RequestStockHeader + "_" + async_RequestStockHeader_countDelta + "_" + asyncSuffix_query;
                 async_RequestStockHeader_countDelta++;
                 var q = new RdbQuery(typeof(RequestStockHeader));
@@ -309,18 +309,18 @@ namespace BackOfficeV1_4
             try
             {
                 int maxCount = 50; int i = 0;
-                var token = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                var sql = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 
                 for (i = 0; i <= maxCount; i++)
                 {
                     if (async_RequestStockHeader_sqlList.Count > 0)
                     {
-                        var temp = async_RequestStockHeader_sqlList.First();
-                        async_RequestStockHeader_sqlList.RemoveAt(0); async_RequestStockHeader_sqlTemp.Add(temp);
-                        temp = temp.Replace("@count ", $"@count{i} ");
-                        temp = temp.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
-                        temp = temp.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
-                        token += temp;
+                        var statement = async_RequestStockHeader_sqlList.First();
+                        async_RequestStockHeader_sqlList.RemoveAt(0); async_RequestStockHeader_sqlTemp.Add(statement);
+                        statement = statement.Replace("@count ", $"@count{i} ");
+                        statement = statement.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                     }
                     else
                     {
@@ -330,11 +330,11 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    var part2 = "async_RequestStockHeader_update";
-                    var part3 = $"{asyncPrefix_token}_{async_RequestStockHeader}_{async_RequestStockHeader_countUpdate}_{asyncSuffix_update}";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    var typeName = "async_RequestStockHeader_update";
+                    var token = $"{asyncPrefix_token}_{async_RequestStockHeader}_{async_RequestStockHeader_countUpdate}_{asyncSuffix_update}";
                     async_RequestStockHeader_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception ex)
@@ -350,13 +350,13 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var token = async_RequestStockHeader_sqlTemp.First(); async_RequestStockHeader_sqlTemp.RemoveAt(0);
-                async_RequestStockHeader_sqlSingle = token;
-                token = $"BEGIN TRY {token} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                var part2 = "async_RequestStockHeader_updateSingle";
-                var part3 = $"{asyncPrefix_token}_{async_RequestStockHeader}_{async_RequestStockHeader_countSingle}_{asyncSuffix_updateSingle}";
+                var sql = async_RequestStockHeader_sqlTemp.First(); async_RequestStockHeader_sqlTemp.RemoveAt(0);
+                async_RequestStockHeader_sqlSingle = sql;
+                sql = $"BEGIN TRY {sql} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                var typeName = "async_RequestStockHeader_updateSingle";
+                var token = $"{asyncPrefix_token}_{async_RequestStockHeader}_{async_RequestStockHeader_countSingle}_{asyncSuffix_updateSingle}";
                 async_RequestStockHeader_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception ex)
             {
@@ -371,12 +371,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_Role_cutoff";
+                var typeName = "async_Role_cutoff";
                 var token = asyncPrefix_token + "_" + async_Role + "_" + async_Role_countCutoff + "_" + asyncSuffix_cutoff;
                 async_Role_countCutoff++;
                 var sql = @"SELECT MAX(isq.ModifyDate) FROM Role isq ";
                 cDynamicEntity.
-                    GetEntitiesAsync_local(part2, sql, token);
+                    GetEntitiesAsync_local(typeName, sql, token);
 
             }
             catch (Exception ex)
@@ -393,7 +393,7 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_Role_cutoff";
+                var typeName = "async_Role_cutoff";
                 var token = asyncPrefix_token + "_" + async_Role + "_" + async_Role_countDelta + "_" + asyncSuffix_query;
                 async_Role_countDelta++;
                 var q = new RdbQuery(typeof(Model.Role));
@@ -415,18 +415,18 @@ namespace BackOfficeV1_4
             try
             {
                 int maxCount = 50; int i = 0;
-                var token = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                var sql = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 
                 for (i = 0; i <= maxCount; i++)
                 {
                     if (async_Role_sqlList.Count > 0)
                     {
-                        var temp = async_Role_sqlList.First();
-                        async_Role_sqlList.RemoveAt(0); async_Role_sqlTemp.Add(temp);
-                        temp = temp.Replace("@count ", $"@count{i} ");
-                        temp = temp.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
-                        temp = temp.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
-                        token += temp;
+                        var statement = async_Role_sqlList.First();
+                        async_Role_sqlList.RemoveAt(0); async_Role_sqlTemp.Add(statement);
+                        statement = statement.Replace("@count ", $"@count{i} ");
+                        statement = statement.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                     }
                     else
                     {
@@ -436,11 +436,11 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    var part2 = "async_Role_update";
-                    var part3 = $"{asyncPrefix_token}_{async_Role}_{async_Role_countUpdate}_{asyncSuffix_update}";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    var typeName = "async_Role_update";
+                    var token = $"{asyncPrefix_token}_{async_Role}_{async_Role_countUpdate}_{asyncSuffix_update}";
                     async_Role_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception ex)
@@ -456,13 +456,13 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var token = async_Role_sqlTemp.First(); async_Role_sqlTemp.RemoveAt(0);
-                async_Role_sqlSingle = token;
-                token = $"BEGIN TRY {token} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                var part2 = "async_Role_updateSingle";
-                var part3 = $"{asyncPrefix_token}_{async_Role}_{async_Role_countSingle}_{asyncSuffix_updateSingle}";
+                var sql = async_Role_sqlTemp.First(); async_Role_sqlTemp.RemoveAt(0);
+                async_Role_sqlSingle = sql;
+                sql = $"BEGIN TRY {sql} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                var typeName = "async_Role_updateSingle";
+                var token = $"{asyncPrefix_token}_{async_Role}_{async_Role_countSingle}_{asyncSuffix_updateSingle}";
                 async_Role_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception ex)
             {
@@ -477,12 +477,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_RoleRights_cutoff";
+                var typeName = "async_RoleRights_cutoff";
                 var token = asyncPrefix_token + "_" + async_RoleRights + "_" + async_RoleRights_countCutoff + "_" + asyncSuffix_cutoff;
                 async_RoleRights_countCutoff++;
                 var sql = @"SELECT MAX(isq.ModifyDate) FROM RoleRights isq ";
                 cDynamicEntity.
-                    GetEntitiesAsync_local(part2, sql, token);
+                    GetEntitiesAsync_local(typeName, sql, token);
 
             }
             catch (Exception ex)
@@ -499,7 +499,7 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_RoleRights_cutoff";
+                var typeName = "async_RoleRights_cutoff";
                 var token = asyncPrefix_token + "_" + async_RoleRights + "_" + async_RoleRights_countDelta + "_" + asyncSuffix_query;
                 async_RoleRights_countDelta++;
                 var q = new RdbQuery(typeof(RoleRights));
@@ -520,18 +520,18 @@ namespace BackOfficeV1_4
             try
             {
                 int maxCount = 50; int i = 0;
-                var token = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                var sql = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 
                 for (i = 0; i <= maxCount; i++)
                 {
                     if (async_RoleRights_sqlList.Count > 0)
                     {
-                        var temp = async_RoleRights_sqlList.First();
-                        async_RoleRights_sqlList.RemoveAt(0); async_RoleRights_sqlTemp.Add(temp);
-                        temp = temp.Replace("@count ", $"@count{i} ");
-                        temp = temp.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
-                        temp = temp.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
-                        token += temp;
+                        var statement = async_RoleRights_sqlList.First();
+                        async_RoleRights_sqlList.RemoveAt(0); async_RoleRights_sqlTemp.Add(statement);
+                        statement = statement.Replace("@count ", $"@count{i} ");
+                        statement = statement.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                     }
                     else
                     {
@@ -541,11 +541,11 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    var part2 = "async_RoleRights_update";
-                    var part3 = $"{asyncPrefix_token}_{async_RoleRights}_{async_RoleRights_countUpdate}_{asyncSuffix_update}";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    var typeName = "async_RoleRights_update";
+                    var token = $"{asyncPrefix_token}_{async_RoleRights}_{async_RoleRights_countUpdate}_{asyncSuffix_update}";
                     async_RoleRights_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception ex)
@@ -561,13 +561,13 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var token = async_RoleRights_sqlTemp.First(); async_RoleRights_sqlTemp.RemoveAt(0);
-                async_RoleRights_sqlSingle = token;
-                token = $"BEGIN TRY {token} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                var part2 = "async_RoleRights_updateSingle";
-                var part3 = $"{asyncPrefix_token}_{async_RoleRights}_{async_RoleRights_countSingle}_{asyncSuffix_updateSingle}";
+                var sql = async_RoleRights_sqlTemp.First(); async_RoleRights_sqlTemp.RemoveAt(0);
+                async_RoleRights_sqlSingle = sql;
+                sql = $"BEGIN TRY {sql} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                var typeName = "async_RoleRights_updateSingle";
+                var token = $"{asyncPrefix_token}_{async_RoleRights}_{async_RoleRights_countSingle}_{asyncSuffix_updateSingle}";
                 async_RoleRights_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception ex)
             {
@@ -582,12 +582,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_SaleCouponHeader_cutoff";
+                var typeName = "async_SaleCouponHeader_cutoff";
                 var token = asyncPrefix_token + "_" + async_SaleCouponHeader + "_" + async_SaleCouponHeader_countCutoff + "_" + asyncSuffix_cutoff;
                 async_SaleCouponHeader_countCutoff++;
                 var sql = @"SELECT MAX(isq.ModifyDate) FROM SaleCouponHeader isq ";
                 cDynamicEntity.
-                    GetEntitiesAsync_local(part2, sql, token);
+                    GetEntitiesAsync_local(typeName, sql, token);
 
             }
             catch (Exception ex)
@@ -604,7 +604,7 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_SaleCouponHeader_cutoff";
+                var typeName = "async_SaleCouponHeader_cutoff";
                 var token = asyncPrefix_token + "_" + async_SaleCouponHeader + "_" + async_SaleCouponHeader_countDelta + "_" + asyncSuffix_query;
                 async_SaleCouponHeader_countDelta++;
                 var q = new RdbQuery(typeof(SaleCouponHeader));
@@ -631,18 +631,18 @@ namespace BackOfficeV1_4
             try
             {
                 int maxCount = 50; int i = 0;
-                var token = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                var sql = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 
                 for (i = 0; i <= maxCount; i++)
                 {
                     if (async_SaleCouponHeader_sqlList.Count > 0)
                     {
-                        var temp = async_SaleCouponHeader_sqlList.First();
-                        async_SaleCouponHeader_sqlList.RemoveAt(0); async_SaleCouponHeader_sqlTemp.Add(temp);
-                        temp = temp.Replace("@count ", $"@count{i} ");
-                        temp = temp.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
-                        temp = temp.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
-                        token += temp;
+                        var statement = async_SaleCouponHeader_sqlList.First();
+                        async_SaleCouponHeader_sqlList.RemoveAt(0); async_SaleCouponHeader_sqlTemp.Add(statement);
+                        statement = statement.Replace("@count ", $"@count{i} ");
+                        statement = statement.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                     }
                     else
                     {
@@ -652,11 +652,11 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    var part2 = "async_SaleCouponHeader_update";
-                    var part3 = $"{asyncPrefix_token}_{async_SaleCouponHeader}_{async_SaleCouponHeader_countUpdate}_{asyncSuffix_update}";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    var typeName = "async_SaleCouponHeader_update";
+                    var token = $"{asyncPrefix_token}_{async_SaleCouponHeader}_{async_SaleCouponHeader_countUpdate}_{asyncSuffix_update}";
                     async_SaleCouponHeader_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception ex)
@@ -672,13 +672,13 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var token = async_SaleCouponHeader_sqlTemp.First(); async_SaleCouponHeader_sqlTemp.RemoveAt(0);
-                async_SaleCouponHeader_sqlSingle = token;
-                token = $"BEGIN TRY {token} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                var part2 = "async_SaleCouponHeader_updateSingle";
-                var part3 = $"{asyncPrefix_token}_{async_SaleCouponHeader}_{async_SaleCouponHeader_countSingle}_{asyncSuffix_updateSingle}";
+                var sql = async_SaleCouponHeader_sqlTemp.First(); async_SaleCouponHeader_sqlTemp.RemoveAt(0);
+                async_SaleCouponHeader_sqlSingle = sql;
+                sql = $"BEGIN TRY {sql} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                var typeName = "async_SaleCouponHeader_updateSingle";
+                var token = $"{asyncPrefix_token}_{async_SaleCouponHeader}_{async_SaleCouponHeader_countSingle}_{asyncSuffix_updateSingle}";
                 async_SaleCouponHeader_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception ex)
             {
@@ -693,12 +693,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_SecurityRights_cutoff";
+                var typeName = "async_SecurityRights_cutoff";
                 var token = asyncPrefix_token + "_" + async_SecurityRights + "_" + async_SecurityRights_countCutoff + "_" + asyncSuffix_cutoff;
                 async_SecurityRights_countCutoff++;
                 var sql = @"SELECT MAX(isq.ModifyDate) FROM SecurityRights isq ";
                 cDynamicEntity.
-                    GetEntitiesAsync_local(part2, sql, token);
+                    GetEntitiesAsync_local(typeName, sql, token);
 
             }
             catch (Exception ex)
@@ -715,7 +715,7 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_SecurityRights_cutoff";
+                var typeName = "async_SecurityRights_cutoff";
                 var token = asyncPrefix_token + "_" + async_SecurityRights + "_" + async_SecurityRights_countDelta + "_" + asyncSuffix_query;
                 async_SecurityRights_countDelta++;
                 var q = new RdbQuery(typeof(SecurityRights));
@@ -736,18 +736,18 @@ namespace BackOfficeV1_4
             try
             {
                 int maxCount = 50; int i = 0;
-                var token = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                var sql = @"BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 
                 for (i = 0; i <= maxCount; i++)
                 {
                     if (async_SecurityRights_sqlList.Count > 0)
                     {
-                        var temp = async_SecurityRights_sqlList.First();
-                        async_SecurityRights_sqlList.RemoveAt(0); async_SecurityRights_sqlTemp.Add(temp);
-                        temp = temp.Replace("@count ", $"@count{i} ");
-                        temp = temp.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
-                        temp = temp.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
-                        token += temp;
+                        var statement = async_SecurityRights_sqlList.First();
+                        async_SecurityRights_sqlList.RemoveAt(0); async_SecurityRights_sqlTemp.Add(statement);
+                        statement = statement.Replace("@count ", $"@count{i} ");
+                        statement = statement.Replace("SELECT 'InsertDone' ", $"SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", $"SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                     }
                     else
                     {
@@ -757,11 +757,11 @@ namespace BackOfficeV1_4
 
                 if (i > 0)
                 {
-                    token += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    var part2 = "async_SecurityRights_update";
-                    var part3 = $"{asyncPrefix_token}_{async_SecurityRights}_{async_SecurityRights_countUpdate}_{asyncSuffix_update}";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    var typeName = "async_SecurityRights_update";
+                    var token = $"{asyncPrefix_token}_{async_SecurityRights}_{async_SecurityRights_countUpdate}_{asyncSuffix_update}";
                     async_SecurityRights_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception ex)
@@ -777,13 +777,13 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var token = async_SecurityRights_sqlTemp.First(); async_SecurityRights_sqlTemp.RemoveAt(0);
-                async_SecurityRights_sqlSingle = token;
-                token = $"BEGIN TRY {token} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                var part2 = "async_SecurityRights_updateSingle";
-                var part3 = $"{asyncPrefix_token}_{async_SecurityRights}_{async_SecurityRights_countSingle}_{asyncSuffix_updateSingle}";
+                var sql = async_SecurityRights_sqlTemp.First(); async_SecurityRights_sqlTemp.RemoveAt(0);
+                async_SecurityRights_sqlSingle = sql;
+                sql = $"BEGIN TRY {sql} END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
+                var typeName = "async_SecurityRights_updateSingle";
+                var token = $"{asyncPrefix_token}_{async_SecurityRights}_{async_SecurityRights_countSingle}_{asyncSuffix_updateSingle}";
                 async_SecurityRights_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(part2, token, part3);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception ex)
             {
@@ -799,12 +799,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                var part2 = "async_ServiceHeader_cutoff";
+                var typeName = "async_ServiceHeader_cutoff";
                 var token = asyncPrefix_token + "_" + async_ServiceHeader + "_" + async_ServiceHeader_countCutoff + "_" + asyncSuffix_cutoff;
                 async_ServiceHeader_countCutoff++;
                 var sql = @"SELECT MAX(isq.ModifyDate) FROM ServiceHeader isq ";
                 cDynamicEntity.
-                    GetEntitiesAsync_local(part2, sql, token);
+                    GetEntitiesAsync_local(typeName, sql, token);
 
             }
             catch (Exception ex)
