@@ -533,10 +533,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countDelta, asyncSuffix_query });
                 async_Barcodes_countDelta = (async_Barcodes_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(Barcodes));
-                securityRights.AddClause(BarcodesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(BarcodesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Barcodes>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Barcodes));
+                deltaQuery.AddClause(BarcodesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(BarcodesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Barcodes>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -639,10 +639,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countDelta, asyncSuffix_query });
                 async_CashDrawerAudit_countDelta = (async_CashDrawerAudit_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(CashDrawerAudit));
-                securityRights.AddClause(CashDrawerAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CashDrawerAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CashDrawerAudit>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(CashDrawerAudit));
+                deltaQuery.AddClause(CashDrawerAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CashDrawerAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CashDrawerAudit>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -745,10 +745,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countDelta, asyncSuffix_query });
                 async_CashDrawerCount_countDelta = (async_CashDrawerCount_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(CashDrawerCount));
-                securityRights.AddClause(CashDrawerCountDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CashDrawerCountDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CashDrawerCount>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(CashDrawerCount));
+                deltaQuery.AddClause(CashDrawerCountDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CashDrawerCountDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CashDrawerCount>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -851,10 +851,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Categories, async_Categories_countDelta, asyncSuffix_query });
                 async_Categories_countDelta = (async_Categories_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(Categories));
-                securityRights.AddClause(CategoriesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CategoriesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Categories>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Categories));
+                deltaQuery.AddClause(CategoriesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CategoriesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Categories>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -957,10 +957,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countDelta, asyncSuffix_query });
                 async_COAExport_countDelta = (async_COAExport_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(COAExport));
-                securityRights.AddClause(COAExportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(COAExportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<COAExport>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(COAExport));
+                deltaQuery.AddClause(COAExportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(COAExportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<COAExport>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1063,10 +1063,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countDelta, asyncSuffix_query });
                 async_COAImport_countDelta = (async_COAImport_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(COAImport));
-                securityRights.AddClause(COAImportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(COAImportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<COAImport>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(COAImport));
+                deltaQuery.AddClause(COAImportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(COAImportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<COAImport>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1169,10 +1169,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countDelta, asyncSuffix_query });
                 async_CommissionLevels_countDelta = (async_CommissionLevels_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(CommissionLevels));
-                securityRights.AddClause(CommissionLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CommissionLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CommissionLevels>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(CommissionLevels));
+                deltaQuery.AddClause(CommissionLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CommissionLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CommissionLevels>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1275,10 +1275,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countDelta, asyncSuffix_query });
                 async_CompanyAddress_countDelta = (async_CompanyAddress_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(CompanyLocation));
-                securityRights.AddClause(CompanyLocationDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CompanyLocationDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CompanyLocation>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(CompanyLocation));
+                deltaQuery.AddClause(CompanyLocationDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CompanyLocationDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CompanyLocation>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1381,10 +1381,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countDelta, asyncSuffix_query });
                 async_CompanyInfo_countDelta = (async_CompanyInfo_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(CompanyInfo));
-                securityRights.AddClause(CompanyInfoDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CompanyInfoDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CompanyInfo>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(CompanyInfo));
+                deltaQuery.AddClause(CompanyInfoDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CompanyInfoDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CompanyInfo>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1487,10 +1487,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Customer, async_Customer_countDelta, asyncSuffix_query });
                 async_Customer_countDelta = (async_Customer_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(Customer));
-                securityRights.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CustomerDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Customer>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Customer));
+                deltaQuery.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CustomerDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Customer>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1593,10 +1593,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countDelta, asyncSuffix_query });
                 async_CustomerDiscLvls_countDelta = (async_CustomerDiscLvls_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(CustomerDiscLvls));
-                securityRights.AddClause(CustomerDiscLvlsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(CustomerDiscLvlsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CustomerDiscLvls>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(CustomerDiscLvls));
+                deltaQuery.AddClause(CustomerDiscLvlsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(CustomerDiscLvlsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<CustomerDiscLvls>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1699,10 +1699,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Departments, async_Departments_countDelta, asyncSuffix_query });
                 async_Departments_countDelta = (async_Departments_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(Departments));
-                securityRights.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(DepartmentsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Departments>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Departments));
+                deltaQuery.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(DepartmentsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Departments>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1805,10 +1805,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countDelta, asyncSuffix_query });
                 async_DiscountLevels_countDelta = (async_DiscountLevels_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(DiscountLevels));
-                securityRights.AddClause(DiscountLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(DiscountLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<DiscountLevels>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(DiscountLevels));
+                deltaQuery.AddClause(DiscountLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(DiscountLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<DiscountLevels>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -1911,10 +1911,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countDelta, asyncSuffix_query });
                 async_DocComment_countDelta = (async_DocComment_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(DocComment));
-                securityRights.AddClause(DocCommentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(DocCommentDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<DocComment>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(DocComment));
+                deltaQuery.AddClause(DocCommentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(DocCommentDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<DocComment>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -2017,10 +2017,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Employee, async_Employee_countDelta, asyncSuffix_query });
                 async_Employee_countDelta = (async_Employee_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(Employee));
-                securityRights.AddClause(EmployeeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(EmployeeDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Employee>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Employee));
+                deltaQuery.AddClause(EmployeeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(EmployeeDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Employee>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {

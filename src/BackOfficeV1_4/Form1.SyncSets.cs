@@ -464,11 +464,11 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AccountAudit, async_AccountAudit_countDelta, asyncSuffix_query });
                 async_AccountAudit_countDelta = (async_AccountAudit_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(AccountAudit));
+                RdbQuery deltaQuery = new RdbQuery(typeof(AccountAudit));
                 // Filtering by company code keeps other companies' rows out of the delta.
-                securityRights.AddClause(AccountAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(AccountAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<AccountAudit>(securityRights, cCompany.StrategyVar, QueryString);
+                deltaQuery.AddClause(AccountAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(AccountAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<AccountAudit>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -593,10 +593,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Addresses, async_Addresses_countDelta, asyncSuffix_query });
                 async_Addresses_countDelta = (async_Addresses_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(Addresses));
-                securityRights.AddClause(AddressesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(AddressesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Addresses>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Addresses));
+                deltaQuery.AddClause(AddressesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(AddressesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Addresses>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -701,10 +701,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoAction, async_AutoAction_countDelta, asyncSuffix_query });
                 async_AutoAction_countDelta = (async_AutoAction_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(AutoAction));
-                securityRights.AddClause(AutoActionDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(AutoActionDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<AutoAction>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(AutoAction));
+                deltaQuery.AddClause(AutoActionDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(AutoActionDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<AutoAction>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
@@ -809,10 +809,10 @@ namespace BackOfficeV1_4
                 string QueryString = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoActionAudit, async_AutoActionAudit_countDelta, asyncSuffix_query });
                 async_AutoActionAudit_countDelta = (async_AutoActionAudit_countDelta + 1);
-                RdbQuery securityRights = new RdbQuery(typeof(AutoActionAudit));
-                securityRights.AddClause(AutoActionAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                securityRights.AddClause(AutoActionAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<AutoActionAudit>(securityRights, cCompany.StrategyVar, QueryString);
+                RdbQuery deltaQuery = new RdbQuery(typeof(AutoActionAudit));
+                deltaQuery.AddClause(AutoActionAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(AutoActionAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<AutoActionAudit>(deltaQuery, cCompany.StrategyVar, QueryString);
             }
             catch (Exception ex)
             {
