@@ -36,7 +36,7 @@ namespace BackOfficeV1_4
                 // A null UserState casts to null without throwing, which is why the null check
                 // below is still needed. A UserState that is not a string throws here, and the
                 // catch leaves "N/A" in place.
-                asyncToken = (string)((System.ComponentModel.AsyncCompletedEventArgs)e).UserState;
+                asyncToken = (string)e.UserState;
             }
             catch
             {

@@ -73,7 +73,7 @@ namespace BackOfficeV1_4
             string asyncToken = "N/A";
             try
             {
-                asyncToken = (string)((System.ComponentModel.AsyncCompletedEventArgs)e).UserState;
+                asyncToken = (string)e.UserState;
             }
             catch
             {
