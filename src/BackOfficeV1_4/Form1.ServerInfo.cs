@@ -494,8 +494,7 @@ namespace BackOfficeV1_4
                 }
                 // Comparing with true means any value other than true, including null if the
                 // column allows it, leaves the flag false.
-                bool tmp = true;
-                if (((InvGroupDataRow)pInvGroup).CanReceiveDefectiveTransfers == tmp)
+                if (((InvGroupDataRow)pInvGroup).CanReceiveDefectiveTransfers == true)
                     cCompany.canReceiveTransferDefective = true;
                 else
                     cCompany.canReceiveTransferDefective = false;
