@@ -41,30 +41,30 @@ namespace BackOfficeV1_4
         {
             try {
                 int batchSize = 50;
-                string sqlBatch_str = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                string sql = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 int count = 0;
                 // Count runs from 0 through 50 inclusive, so one batch holds at most 51
                 // statements. The statements are taken in queue order from the front of the list.
                 while (count <= batchSize) {
                     if (async_TransferDetail_sqlList.Count > 0) {
-                        string localsql_str = async_TransferDetail_sqlList.First();
+                        string statement = async_TransferDetail_sqlList.First();
                         async_TransferDetail_sqlList.RemoveAt(0);
                         // The unmodified text is kept here, before the @count and marker rewrites,
                         // so a statement can be re-run alone with its original markers.
-                        async_TransferDetail_sqlTemp.Add(localsql_str);  // To compare return values later
+                        async_TransferDetail_sqlTemp.Add(statement);  // To compare return values later
                         // Each queued statement declares its own "@count " variable, and T-SQL
                         // allows a name only once per batch, so it gets its position as a suffix.
                         // For example, the fourth statement taken (count 3) has "@count "
                         // rewritten to "@count3 ".
-                        localsql_str = localsql_str.Replace("@count ", String.Format("@count{0} ", count));
+                        statement = statement.Replace("@count ", String.Format("@count{0} ", count));
                         // The single-statement form returns the marker 'InsertDone'. Inside the
                         // batch, the marker becomes an increment of @insertCount, so the batch
                         // returns one totals row instead of one row per statement.
-                        localsql_str = localsql_str.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
                         // This mirrors the insert marker. An update bumps @updateCount, and the
                         // batch then reports how many of its statements took each path.
-                        localsql_str = localsql_str.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
-                        sqlBatch_str += localsql_str;
+                        statement = statement.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                         count++;
                     }
                     else {
@@ -77,14 +77,14 @@ namespace BackOfficeV1_4
                     // This closes the batch. If any statement throws, control jumps to CATCH
                     // before COMMIT, and the caller gets the 'ERROR HAPPENED' row instead of the
                     // counts.
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string cBatch = "async_TransferDetail_update";
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    string typeName = "async_TransferDetail_update";
                     // The tag has the form prefix_table_counter_suffix. The counter is bumped
                     // right after it is used, so each request carries a distinct tag, for example
                     // ..._0_..., ..._1_....
-                    string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countUpdate, asyncSuffix_update);
+                    string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countUpdate, asyncSuffix_update);
                     async_TransferDetail_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(cBatch, sqlBatch_str, spBatch);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception e) {
@@ -101,21 +101,21 @@ namespace BackOfficeV1_4
             try {
                 // First() throws on an empty list. The catch below then logs the error, and
                 // nothing is sent.
-                string sql_str = async_TransferDetail_sqlTemp.First();
+                string statement = async_TransferDetail_sqlTemp.First();
                 async_TransferDetail_sqlTemp.RemoveAt(0);
                 // This records which statement is in flight, so the reply can be matched to its
                 // text.
-                async_TransferDetail_sqlSingle = sql_str;
+                async_TransferDetail_sqlSingle = statement;
                 // The original markers are still in place here. No transaction is opened, so a
                 // successful statement stands on its own, and an error returns the 'ERROR
                 // HAPPENED' row.
-                string sql1_str = "BEGIN TRY " + sql_str + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
-                string cErr1 = "async_TransferDetail_updateSingle";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countSingle, asyncSuffix_updateSingle);
+                string sql = "BEGIN TRY " + statement + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
+                string typeName = "async_TransferDetail_updateSingle";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countSingle, asyncSuffix_updateSingle);
                 // This counter is kept apart from the batch counter, so single retries and batches
                 // carry separate tag sequences.
                 async_TransferDetail_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(cErr1, sql1_str, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -129,15 +129,15 @@ namespace BackOfficeV1_4
         private void async_TransferHeader_getCutoff()
         {
             try {
-                string cMax1 = "async_TransferHeader_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countCutoff, asyncSuffix_cutoff);
+                string typeName = "async_TransferHeader_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countCutoff, asyncSuffix_cutoff);
                 async_TransferHeader_countCutoff++;
                 // The MAX runs over every row of the table with no company filter. The delta
                 // query, by contrast, filters on CompanyCode. When the table is empty, MAX returns
                 // NULL.
-                string sMaxSql1 =
+                string sql =
                 "SELECT MAX(isq.ModifyDate) FROM TransferHeader isq "; // based on DynamicEntity.cs DataRowList select generation
-                cDynamicEntity.GetEntitiesAsync_local(cMax1, sMaxSql1, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -150,20 +150,20 @@ namespace BackOfficeV1_4
         private void async_TransferHeader_getDelta(DateTime cutoff)
         {
             try {
-                string cKey1 = "async_TransferHeader_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countDelta, asyncSuffix_query);
+                string typeName = "async_TransferHeader_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countDelta, asyncSuffix_query);
                 async_TransferHeader_countDelta++;
-                RdbQuery uquery = new RdbQuery(typeof(TransferHeader));
-                uquery.AddClause(TransferHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                RdbQuery deltaQuery = new RdbQuery(typeof(TransferHeader));
+                deltaQuery.AddClause(TransferHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 // The comparison is strictly greater than, so rows stamped exactly at the cutoff
                 // are not fetched again.
-                uquery.AddClause(TransferHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                deltaQuery.AddClause(TransferHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
                 // The span loads each header's TransferDetail rows in the same request, so details
                 // arrive with their headers.
-                uquery.AddSpan(EntityRelations.TransferHeader_TransferDetail);
-                // The call returns at once. Results come back tagged with sp1 under the fetch
+                deltaQuery.AddSpan(EntityRelations.TransferHeader_TransferDetail);
+                // The call returns at once. Results come back tagged with the token under the fetch
                 // strategy set for the company.
-                mPersMgr.GetEntitiesAsync<TransferHeader>(uquery, cCompany.StrategyVar, sp1);
+                mPersMgr.GetEntitiesAsync<TransferHeader>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -177,19 +177,19 @@ namespace BackOfficeV1_4
         {
             try {
                 int batchSize = 50;
-                string sqlBatch_str = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                string sql = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 int count = 0;
                 while (count <= batchSize) {
                     if (async_TransferHeader_sqlList.Count > 0) {
-                        string localsql_str = async_TransferHeader_sqlList.First();
+                        string statement = async_TransferHeader_sqlList.First();
                         async_TransferHeader_sqlList.RemoveAt(0);
-                        async_TransferHeader_sqlTemp.Add(localsql_str);  // To compare return values later
+                        async_TransferHeader_sqlTemp.Add(statement);  // To compare return values later
                         // Per-statement suffix so the "@count" declarations stay unique within the
                         // batch.
-                        localsql_str = localsql_str.Replace("@count ", String.Format("@count{0} ", count));
-                        localsql_str = localsql_str.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
-                        localsql_str = localsql_str.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
-                        sqlBatch_str += localsql_str;
+                        statement = statement.Replace("@count ", String.Format("@count{0} ", count));
+                        statement = statement.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                         count++;
                     }
                     else {
@@ -199,11 +199,11 @@ namespace BackOfficeV1_4
                 if (count > 0) {
                     // On any error the COMMIT is skipped, and the 'ERROR HAPPENED' row replaces
                     // the counts.
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string cBatch = "async_TransferHeader_update";
-                    string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countUpdate, asyncSuffix_update);
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    string typeName = "async_TransferHeader_update";
+                    string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countUpdate, asyncSuffix_update);
                     async_TransferHeader_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(cBatch, sqlBatch_str, spBatch);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception e) {
@@ -217,15 +217,15 @@ namespace BackOfficeV1_4
         private void async_TransferHeader_updateSingle()
         {
             try {
-                string sql_str = async_TransferHeader_sqlTemp.First();
+                string statement = async_TransferHeader_sqlTemp.First();
                 async_TransferHeader_sqlTemp.RemoveAt(0);
-                async_TransferHeader_sqlSingle = sql_str;
+                async_TransferHeader_sqlSingle = statement;
                 // Sent without a transaction and with the original markers intact.
-                string sql1_str = "BEGIN TRY " + sql_str + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
-                string cErr1 = "async_TransferHeader_updateSingle";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countSingle, asyncSuffix_updateSingle);
+                string sql = "BEGIN TRY " + statement + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
+                string typeName = "async_TransferHeader_updateSingle";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferHeader, async_TransferHeader_countSingle, asyncSuffix_updateSingle);
                 async_TransferHeader_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(cErr1, sql1_str, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -238,12 +238,12 @@ namespace BackOfficeV1_4
         private void async_WebOrderHeader_getCutoff()
         {
             try {
-                string cMax1 = "async_WebOrderHeader_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countCutoff, asyncSuffix_cutoff);
+                string typeName = "async_WebOrderHeader_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countCutoff, asyncSuffix_cutoff);
                 async_WebOrderHeader_countCutoff++;
-                string sMaxSql1 =
+                string sql =
                 "SELECT MAX(isq.ModifyDate) FROM WebOrderHeader isq "; // based on DynamicEntity.cs DataRowList select generation
-                cDynamicEntity.GetEntitiesAsync_local(cMax1, sMaxSql1, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -255,17 +255,17 @@ namespace BackOfficeV1_4
         private void async_WebOrderHeader_getDelta(DateTime cutoff)
         {
             try {
-                string cKey1 = "async_WebOrderHeader_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countDelta, asyncSuffix_query);
+                string typeName = "async_WebOrderHeader_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countDelta, asyncSuffix_query);
                 async_WebOrderHeader_countDelta++;
-                RdbQuery uquery = new RdbQuery(typeof(WebOrderHeader));
-                uquery.AddClause(WebOrderHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                uquery.AddClause(WebOrderHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                RdbQuery deltaQuery = new RdbQuery(typeof(WebOrderHeader));
+                deltaQuery.AddClause(WebOrderHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(WebOrderHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
                 // Details and shipping rows are both spanned, so one request brings the whole
                 // order.
-                uquery.AddSpan(EntityRelations.WebOrderHeader_WebOrderDetail);
-                uquery.AddSpan(EntityRelations.WebOrderHeader_WebOrderShipping);
-                mPersMgr.GetEntitiesAsync<WebOrderHeader>(uquery, cCompany.StrategyVar, sp1);
+                deltaQuery.AddSpan(EntityRelations.WebOrderHeader_WebOrderDetail);
+                deltaQuery.AddSpan(EntityRelations.WebOrderHeader_WebOrderShipping);
+                mPersMgr.GetEntitiesAsync<WebOrderHeader>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -278,18 +278,18 @@ namespace BackOfficeV1_4
         {
             try {
                 int batchSize = 50;
-                string sqlBatch_str = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                string sql = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 int count = 0;
                 while (count <= batchSize) {
                     if (async_WebOrderHeader_sqlList.Count > 0) {
-                        string localsql_str = async_WebOrderHeader_sqlList.First();
+                        string statement = async_WebOrderHeader_sqlList.First();
                         async_WebOrderHeader_sqlList.RemoveAt(0);
-                        async_WebOrderHeader_sqlTemp.Add(localsql_str);  // To compare return values later
+                        async_WebOrderHeader_sqlTemp.Add(statement);  // To compare return values later
                         // Unique @count name per statement within the batch.
-                        localsql_str = localsql_str.Replace("@count ", String.Format("@count{0} ", count));
-                        localsql_str = localsql_str.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
-                        localsql_str = localsql_str.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
-                        sqlBatch_str += localsql_str;
+                        statement = statement.Replace("@count ", String.Format("@count{0} ", count));
+                        statement = statement.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                         count++;
                     }
                     else {
@@ -298,11 +298,11 @@ namespace BackOfficeV1_4
                 }
                 if (count > 0) {
                     // Errors skip the COMMIT and return 'ERROR HAPPENED'.
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string cBatch = "async_WebOrderHeader_update";
-                    string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countUpdate, asyncSuffix_update);
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    string typeName = "async_WebOrderHeader_update";
+                    string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countUpdate, asyncSuffix_update);
                     async_WebOrderHeader_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(cBatch, sqlBatch_str, spBatch);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception e) {
@@ -315,14 +315,14 @@ namespace BackOfficeV1_4
         private void async_WebOrderHeader_updateSingle()
         {
             try {
-                string sql_str = async_WebOrderHeader_sqlTemp.First();
+                string statement = async_WebOrderHeader_sqlTemp.First();
                 async_WebOrderHeader_sqlTemp.RemoveAt(0);
-                async_WebOrderHeader_sqlSingle = sql_str;
-                string sql1_str = "BEGIN TRY " + sql_str + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
-                string cErr1 = "async_WebOrderHeader_updateSingle";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countSingle, asyncSuffix_updateSingle);
+                async_WebOrderHeader_sqlSingle = statement;
+                string sql = "BEGIN TRY " + statement + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
+                string typeName = "async_WebOrderHeader_updateSingle";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WebOrderHeader, async_WebOrderHeader_countSingle, asyncSuffix_updateSingle);
                 async_WebOrderHeader_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(cErr1, sql1_str, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -335,12 +335,12 @@ namespace BackOfficeV1_4
         private void async_WkstDailyTotal_getCutoff()
         {
             try {
-                string cMax1 = "async_WkstDailyTotal_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countCutoff, asyncSuffix_cutoff);
+                string typeName = "async_WkstDailyTotal_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countCutoff, asyncSuffix_cutoff);
                 async_WkstDailyTotal_countCutoff++;
-                string sMaxSql1 =
+                string sql =
                 "SELECT MAX(isq.ModifyDate) FROM WkstDailyTotal isq "; // based on DynamicEntity.cs DataRowList select generation
-                cDynamicEntity.GetEntitiesAsync_local(cMax1, sMaxSql1, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -353,13 +353,13 @@ namespace BackOfficeV1_4
         private void async_WkstDailyTotal_getDelta(DateTime cutoff)
         {
             try {
-                string cKey1 = "async_WkstDailyTotal_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countDelta, asyncSuffix_query);
+                string typeName = "async_WkstDailyTotal_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countDelta, asyncSuffix_query);
                 async_WkstDailyTotal_countDelta++;
-                RdbQuery uquery = new RdbQuery(typeof(WkstDailyTotal));
-                uquery.AddClause(WkstDailyTotalDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                uquery.AddClause(WkstDailyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<WkstDailyTotal>(uquery, cCompany.StrategyVar, sp1);
+                RdbQuery deltaQuery = new RdbQuery(typeof(WkstDailyTotal));
+                deltaQuery.AddClause(WkstDailyTotalDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(WkstDailyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<WkstDailyTotal>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -372,18 +372,18 @@ namespace BackOfficeV1_4
         {
             try {
                 int batchSize = 50;
-                string sqlBatch_str = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                string sql = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 int count = 0;
                 while (count <= batchSize) {
                     if (async_WkstDailyTotal_sqlList.Count > 0) {
-                        string localsql_str = async_WkstDailyTotal_sqlList.First();
+                        string statement = async_WkstDailyTotal_sqlList.First();
                         async_WkstDailyTotal_sqlList.RemoveAt(0);
-                        async_WkstDailyTotal_sqlTemp.Add(localsql_str);  // To compare return values later
+                        async_WkstDailyTotal_sqlTemp.Add(statement);  // To compare return values later
                         // Unique @count name per statement within the batch.
-                        localsql_str = localsql_str.Replace("@count ", String.Format("@count{0} ", count));
-                        localsql_str = localsql_str.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
-                        localsql_str = localsql_str.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
-                        sqlBatch_str += localsql_str;
+                        statement = statement.Replace("@count ", String.Format("@count{0} ", count));
+                        statement = statement.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                         count++;
                     }
                     else {
@@ -391,11 +391,11 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string cBatch = "async_WkstDailyTotal_update";
-                    string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countUpdate, asyncSuffix_update);
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    string typeName = "async_WkstDailyTotal_update";
+                    string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countUpdate, asyncSuffix_update);
                     async_WkstDailyTotal_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(cBatch, sqlBatch_str, spBatch);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception e) {
@@ -408,14 +408,14 @@ namespace BackOfficeV1_4
         private void async_WkstDailyTotal_updateSingle()
         {
             try {
-                string sql_str = async_WkstDailyTotal_sqlTemp.First();
+                string statement = async_WkstDailyTotal_sqlTemp.First();
                 async_WkstDailyTotal_sqlTemp.RemoveAt(0);
-                async_WkstDailyTotal_sqlSingle = sql_str;
-                string sql1_str = "BEGIN TRY " + sql_str + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
-                string cErr1 = "async_WkstDailyTotal_updateSingle";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countSingle, asyncSuffix_updateSingle);
+                async_WkstDailyTotal_sqlSingle = statement;
+                string sql = "BEGIN TRY " + statement + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
+                string typeName = "async_WkstDailyTotal_updateSingle";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstDailyTotal, async_WkstDailyTotal_countSingle, asyncSuffix_updateSingle);
                 async_WkstDailyTotal_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(cErr1, sql1_str, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -428,12 +428,12 @@ namespace BackOfficeV1_4
         private void async_WkstMothlyTotal_getCutoff()
         {
             try {
-                string cMax1 = "async_WkstMothlyTotal_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countCutoff, asyncSuffix_cutoff);
+                string typeName = "async_WkstMothlyTotal_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countCutoff, asyncSuffix_cutoff);
                 async_WkstMothlyTotal_countCutoff++;
-                string sMaxSql1 =
+                string sql =
                 "SELECT MAX(isq.ModifyDate) FROM WkstMothlyTotal isq "; // based on DynamicEntity.cs DataRowList select generation
-                cDynamicEntity.GetEntitiesAsync_local(cMax1, sMaxSql1, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -445,13 +445,13 @@ namespace BackOfficeV1_4
         private void async_WkstMothlyTotal_getDelta(DateTime cutoff)
         {
             try {
-                string cKey1 = "async_WkstMothlyTotal_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countDelta, asyncSuffix_query);
+                string typeName = "async_WkstMothlyTotal_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countDelta, asyncSuffix_query);
                 async_WkstMothlyTotal_countDelta++;
-                RdbQuery uquery = new RdbQuery(typeof(WkstMothlyTotal));
-                uquery.AddClause(WkstMothlyTotalDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                uquery.AddClause(WkstMothlyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<WkstMothlyTotal>(uquery, cCompany.StrategyVar, sp1);
+                RdbQuery deltaQuery = new RdbQuery(typeof(WkstMothlyTotal));
+                deltaQuery.AddClause(WkstMothlyTotalDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(WkstMothlyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<WkstMothlyTotal>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -464,18 +464,18 @@ namespace BackOfficeV1_4
         {
             try {
                 int batchSize = 50;
-                string sqlBatch_str = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                string sql = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 int count = 0;
                 while (count <= batchSize) {
                     if (async_WkstMothlyTotal_sqlList.Count > 0) {
-                        string localsql_str = async_WkstMothlyTotal_sqlList.First();
+                        string statement = async_WkstMothlyTotal_sqlList.First();
                         async_WkstMothlyTotal_sqlList.RemoveAt(0);
-                        async_WkstMothlyTotal_sqlTemp.Add(localsql_str);  // To compare return values later
+                        async_WkstMothlyTotal_sqlTemp.Add(statement);  // To compare return values later
                         // Unique @count name per statement within the batch.
-                        localsql_str = localsql_str.Replace("@count ", String.Format("@count{0} ", count));
-                        localsql_str = localsql_str.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
-                        localsql_str = localsql_str.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
-                        sqlBatch_str += localsql_str;
+                        statement = statement.Replace("@count ", String.Format("@count{0} ", count));
+                        statement = statement.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                         count++;
                     }
                     else {
@@ -483,11 +483,11 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string cBatch = "async_WkstMothlyTotal_update";
-                    string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countUpdate, asyncSuffix_update);
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    string typeName = "async_WkstMothlyTotal_update";
+                    string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countUpdate, asyncSuffix_update);
                     async_WkstMothlyTotal_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(cBatch, sqlBatch_str, spBatch);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception e) {
@@ -500,14 +500,14 @@ namespace BackOfficeV1_4
         private void async_WkstMothlyTotal_updateSingle()
         {
             try {
-                string sql_str = async_WkstMothlyTotal_sqlTemp.First();
+                string statement = async_WkstMothlyTotal_sqlTemp.First();
                 async_WkstMothlyTotal_sqlTemp.RemoveAt(0);
-                async_WkstMothlyTotal_sqlSingle = sql_str;
-                string sql1_str = "BEGIN TRY " + sql_str + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
-                string cErr1 = "async_WkstMothlyTotal_updateSingle";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countSingle, asyncSuffix_updateSingle);
+                async_WkstMothlyTotal_sqlSingle = statement;
+                string sql = "BEGIN TRY " + statement + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
+                string typeName = "async_WkstMothlyTotal_updateSingle";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstMothlyTotal, async_WkstMothlyTotal_countSingle, asyncSuffix_updateSingle);
                 async_WkstMothlyTotal_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(cErr1, sql1_str, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -520,12 +520,12 @@ namespace BackOfficeV1_4
         private void async_WkstWeeklyTotal_getCutoff()
         {
             try {
-                string cMax1 = "async_WkstWeeklyTotal_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countCutoff, asyncSuffix_cutoff);
+                string typeName = "async_WkstWeeklyTotal_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countCutoff, asyncSuffix_cutoff);
                 async_WkstWeeklyTotal_countCutoff++;
-                string sMaxSql1 =
+                string sql =
                 "SELECT MAX(isq.ModifyDate) FROM WkstWeeklyTotal isq "; // based on DynamicEntity.cs DataRowList select generation
-                cDynamicEntity.GetEntitiesAsync_local(cMax1, sMaxSql1, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -537,13 +537,13 @@ namespace BackOfficeV1_4
         private void async_WkstWeeklyTotal_getDelta(DateTime cutoff)
         {
             try {
-                string cKey1 = "async_WkstWeeklyTotal_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countDelta, asyncSuffix_query);
+                string typeName = "async_WkstWeeklyTotal_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countDelta, asyncSuffix_query);
                 async_WkstWeeklyTotal_countDelta++;
-                RdbQuery uquery = new RdbQuery(typeof(WkstWeeklyTotal));
-                uquery.AddClause(WkstWeeklyTotalDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                uquery.AddClause(WkstWeeklyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<WkstWeeklyTotal>(uquery, cCompany.StrategyVar, sp1);
+                RdbQuery deltaQuery = new RdbQuery(typeof(WkstWeeklyTotal));
+                deltaQuery.AddClause(WkstWeeklyTotalDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(WkstWeeklyTotalDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<WkstWeeklyTotal>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -556,18 +556,18 @@ namespace BackOfficeV1_4
         {
             try {
                 int batchSize = 50;
-                string sqlBatch_str = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                string sql = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 int count = 0;
                 while (count <= batchSize) {
                     if (async_WkstWeeklyTotal_sqlList.Count > 0) {
-                        string localsql_str = async_WkstWeeklyTotal_sqlList.First();
+                        string statement = async_WkstWeeklyTotal_sqlList.First();
                         async_WkstWeeklyTotal_sqlList.RemoveAt(0);
-                        async_WkstWeeklyTotal_sqlTemp.Add(localsql_str);  // To compare return values later
+                        async_WkstWeeklyTotal_sqlTemp.Add(statement);  // To compare return values later
                         // Unique @count name per statement within the batch.
-                        localsql_str = localsql_str.Replace("@count ", String.Format("@count{0} ", count));
-                        localsql_str = localsql_str.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
-                        localsql_str = localsql_str.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
-                        sqlBatch_str += localsql_str;
+                        statement = statement.Replace("@count ", String.Format("@count{0} ", count));
+                        statement = statement.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                         count++;
                     }
                     else {
@@ -575,11 +575,11 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string cBatch = "async_WkstWeeklyTotal_update";
-                    string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countUpdate, asyncSuffix_update);
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    string typeName = "async_WkstWeeklyTotal_update";
+                    string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countUpdate, asyncSuffix_update);
                     async_WkstWeeklyTotal_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(cBatch, sqlBatch_str, spBatch);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception e) {
@@ -592,14 +592,14 @@ namespace BackOfficeV1_4
         private void async_WkstWeeklyTotal_updateSingle()
         {
             try {
-                string sql_str = async_WkstWeeklyTotal_sqlTemp.First();
+                string statement = async_WkstWeeklyTotal_sqlTemp.First();
                 async_WkstWeeklyTotal_sqlTemp.RemoveAt(0);
-                async_WkstWeeklyTotal_sqlSingle = sql_str;
-                string sql1_str = "BEGIN TRY " + sql_str + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
-                string cErr1 = "async_WkstWeeklyTotal_updateSingle";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countSingle, asyncSuffix_updateSingle);
+                async_WkstWeeklyTotal_sqlSingle = statement;
+                string sql = "BEGIN TRY " + statement + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
+                string typeName = "async_WkstWeeklyTotal_updateSingle";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_WkstWeeklyTotal, async_WkstWeeklyTotal_countSingle, asyncSuffix_updateSingle);
                 async_WkstWeeklyTotal_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(cErr1, sql1_str, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -612,12 +612,12 @@ namespace BackOfficeV1_4
         private void async_Vendor_getCutoff()
         {
             try {
-                string cMax1 = "async_Vendor_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countCutoff, asyncSuffix_cutoff);
+                string typeName = "async_Vendor_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countCutoff, asyncSuffix_cutoff);
                 async_Vendor_countCutoff++;
-                string sMaxSql1 =
+                string sql =
                 "SELECT MAX(isq.ModifyDate) FROM Vendor isq "; // based on DynamicEntity.cs DataRowList select generation
-                cDynamicEntity.GetEntitiesAsync_local(cMax1, sMaxSql1, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -629,13 +629,13 @@ namespace BackOfficeV1_4
         private void async_Vendor_getDelta(DateTime cutoff)
         {
             try {
-                string cKey1 = "async_Vendor_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countDelta, asyncSuffix_query);
+                string typeName = "async_Vendor_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countDelta, asyncSuffix_query);
                 async_Vendor_countDelta++;
-                RdbQuery uquery = new RdbQuery(typeof(Vendor));
-                uquery.AddClause(VendorDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                uquery.AddClause(VendorDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Vendor>(uquery, cCompany.StrategyVar, sp1);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Vendor));
+                deltaQuery.AddClause(VendorDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(VendorDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Vendor>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -648,18 +648,18 @@ namespace BackOfficeV1_4
         {
             try {
                 int batchSize = 50;
-                string sqlBatch_str = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
+                string sql = "BEGIN TRY BEGIN TRANSACTION DECLARE @insertCount bigint = 0 DECLARE @updateCount bigint = 0 ";
                 int count = 0;
                 while (count <= batchSize) {
                     if (async_Vendor_sqlList.Count > 0) {
-                        string localsql_str = async_Vendor_sqlList.First();
+                        string statement = async_Vendor_sqlList.First();
                         async_Vendor_sqlList.RemoveAt(0);
-                        async_Vendor_sqlTemp.Add(localsql_str);  // To compare return values later
+                        async_Vendor_sqlTemp.Add(statement);  // To compare return values later
                         // Unique @count name per statement within the batch.
-                        localsql_str = localsql_str.Replace("@count ", String.Format("@count{0} ", count));
-                        localsql_str = localsql_str.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
-                        localsql_str = localsql_str.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
-                        sqlBatch_str += localsql_str;
+                        statement = statement.Replace("@count ", String.Format("@count{0} ", count));
+                        statement = statement.Replace("SELECT 'InsertDone' ", "SELECT @insertCount = @insertCount + 1 ");
+                        statement = statement.Replace("SELECT 'UpdateDone' ", "SELECT @updateCount = @updateCount + 1 ");
+                        sql += statement;
                         count++;
                     }
                     else {
@@ -667,11 +667,11 @@ namespace BackOfficeV1_4
                     }
                 }
                 if (count > 0) {
-                    sqlBatch_str += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string cBatch = "async_Vendor_update";
-                    string spBatch = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countUpdate, asyncSuffix_update);
+                    sql += "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
+                    string typeName = "async_Vendor_update";
+                    string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countUpdate, asyncSuffix_update);
                     async_Vendor_countUpdate++;
-                    cDynamicEntity.GetEntitiesAsync_local(cBatch, sqlBatch_str, spBatch);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
                 }
             }
             catch (Exception e) {
@@ -684,14 +684,14 @@ namespace BackOfficeV1_4
         private void async_Vendor_updateSingle()
         {
             try {
-                string sql_str = async_Vendor_sqlTemp.First();
+                string statement = async_Vendor_sqlTemp.First();
                 async_Vendor_sqlTemp.RemoveAt(0);
-                async_Vendor_sqlSingle = sql_str;
-                string sql1_str = "BEGIN TRY " + sql_str + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
-                string cErr1 = "async_Vendor_updateSingle";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countSingle, asyncSuffix_updateSingle);
+                async_Vendor_sqlSingle = statement;
+                string sql = "BEGIN TRY " + statement + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH "; 
+                string typeName = "async_Vendor_updateSingle";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Vendor, async_Vendor_countSingle, asyncSuffix_updateSingle);
                 async_Vendor_countSingle++;
-                cDynamicEntity.GetEntitiesAsync_local(cErr1, sql1_str, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -704,12 +704,12 @@ namespace BackOfficeV1_4
         private void async_Zout_getCutoff()
         {
             try {
-                string cMax1 = "async_Zout_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Zout, async_Zout_countCutoff, asyncSuffix_cutoff);
+                string typeName = "async_Zout_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Zout, async_Zout_countCutoff, asyncSuffix_cutoff);
                 async_Zout_countCutoff++;
-                string sMaxSql1 =
+                string sql =
                 "SELECT MAX(isq.ModifyDate) FROM Zout isq "; // based on DynamicEntity.cs DataRowList select generation
-                cDynamicEntity.GetEntitiesAsync_local(cMax1, sMaxSql1, sp1);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sql, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
@@ -721,13 +721,13 @@ namespace BackOfficeV1_4
         private void async_Zout_getDelta(DateTime cutoff)
         {
             try {
-                string cKey1 = "async_Zout_cutoff";
-                string sp1 = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Zout, async_Zout_countDelta, asyncSuffix_query);
+                string typeName = "async_Zout_cutoff";
+                string token = String.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_Zout, async_Zout_countDelta, asyncSuffix_query);
                 async_Zout_countDelta++;
-                RdbQuery uquery = new RdbQuery(typeof(Zout));
-                uquery.AddClause(ZoutDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                uquery.AddClause(ZoutDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Zout>(uquery, cCompany.StrategyVar, sp1);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Zout));
+                deltaQuery.AddClause(ZoutDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(ZoutDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Zout>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e) {
                 cDebug.log_Exception(e);
