@@ -69,12 +69,12 @@ namespace BackOfficeV1_4
 									"END CATCH ";
 
 					string methodName = "async_SpeedPage_update";
-					string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedPage, async_SpeedPage_countUpdate, asyncSuffix_update);
-					// The counter is read into functionName before the increment, so each batch
+					string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedPage, async_SpeedPage_countUpdate, asyncSuffix_update);
+					// The counter is read into token before the increment, so each batch
 					// call gets a distinct name, ending in 0, 1, 2 and so on.
 					async_SpeedPage_countUpdate++;
 
-					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 				}
 			}
 			catch (Exception ex)
@@ -104,10 +104,10 @@ namespace BackOfficeV1_4
 								mySQLCommand +
 								" END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
 				string methodName = "async_SpeedPage_updateSingle";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedPage, async_SpeedPage_countSingle, asyncSuffix_updateSingle);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedPage, async_SpeedPage_countSingle, asyncSuffix_updateSingle);
 				async_SpeedPage_countSingle++;
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -123,13 +123,13 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_StyleTemplate_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countCutoff, asyncSuffix_cutoff);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countCutoff, asyncSuffix_cutoff);
 				async_StyleTemplate_countCutoff++;
 				// No company filter is applied here, unlike the delta query, which filters by
 				// CompanyCode.
 				string mySQLCommand = "SELECT MAX(isq.ModifyDate) FROM StyleTemplate isq ";
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -145,7 +145,7 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_StyleTemplate_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countDelta, asyncSuffix_query);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countDelta, asyncSuffix_query);
 				async_StyleTemplate_countDelta++;
 
 				RdbQuery qry = new RdbQuery(typeof(StyleTemplate));
@@ -155,7 +155,7 @@ namespace BackOfficeV1_4
 				// GT is strict, so rows whose ModifyDate equals the cutoff are not fetched again.
 				qry.AddClause(StyleTemplateDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-				mPersMgr.GetEntitiesAsync<StyleTemplate>(qry, cCompany.StrategyVar, functionName);
+				mPersMgr.GetEntitiesAsync<StyleTemplate>(qry, cCompany.StrategyVar, token);
 			}
 			catch (Exception ex)
 			{
@@ -194,10 +194,10 @@ namespace BackOfficeV1_4
 									"END CATCH ";
 
 					string methodName = "async_StyleTemplate_update";
-					string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countUpdate, asyncSuffix_update);
+					string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countUpdate, asyncSuffix_update);
 					async_StyleTemplate_countUpdate++;
 
-					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 				}
 			}
 			catch (Exception ex)
@@ -222,10 +222,10 @@ namespace BackOfficeV1_4
 								mySQLCommand +
 								" END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
 				string methodName = "async_StyleTemplate_updateSingle";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countSingle, asyncSuffix_updateSingle);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_StyleTemplate, async_StyleTemplate_countSingle, asyncSuffix_updateSingle);
 				async_StyleTemplate_countSingle++;
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -239,11 +239,11 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_SubCategory_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countCutoff, asyncSuffix_cutoff);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countCutoff, asyncSuffix_cutoff);
 				async_SubCategory_countCutoff++;
 				string mySQLCommand = "SELECT MAX(isq.ModifyDate) FROM SubCategory isq ";
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -260,7 +260,7 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_SubCategory_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countDelta, asyncSuffix_query);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countDelta, asyncSuffix_query);
 				async_SubCategory_countDelta++;
 
 				RdbQuery qry = new RdbQuery(typeof(SubCategory));
@@ -269,7 +269,7 @@ namespace BackOfficeV1_4
 				qry.AddClause(SubCategoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
 				qry.AddClause(SubCategoryDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-				mPersMgr.GetEntitiesAsync<SubCategory>(qry, cCompany.StrategyVar, functionName);
+				mPersMgr.GetEntitiesAsync<SubCategory>(qry, cCompany.StrategyVar, token);
 			}
 			catch (Exception ex)
 			{
@@ -312,10 +312,10 @@ namespace BackOfficeV1_4
 									"END CATCH ";
 
 					string methodName = "async_SubCategory_update";
-					string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countUpdate, asyncSuffix_update);
+					string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countUpdate, asyncSuffix_update);
 					async_SubCategory_countUpdate++;
 
-					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 				}
 			}
 			catch (Exception ex)
@@ -339,10 +339,10 @@ namespace BackOfficeV1_4
 								mySQLCommand +
 								" END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
 				string methodName = "async_SubCategory_updateSingle";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countSingle, asyncSuffix_updateSingle);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SubCategory, async_SubCategory_countSingle, asyncSuffix_updateSingle);
 				async_SubCategory_countSingle++;
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -356,11 +356,11 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TaxGroups_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countCutoff, asyncSuffix_cutoff);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countCutoff, asyncSuffix_cutoff);
 				async_TaxGroups_countCutoff++;
 				string mySQLCommand = "SELECT MAX(isq.ModifyDate) FROM TaxGroups isq ";
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -376,7 +376,7 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TaxGroups_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countDelta, asyncSuffix_query);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countDelta, asyncSuffix_query);
 				async_TaxGroups_countDelta++;
 
 				RdbQuery qry = new RdbQuery(typeof(TaxGroups));
@@ -392,7 +392,7 @@ namespace BackOfficeV1_4
 				qry.AddSpan(EntityRelations.TaxGroups_TaxDepartment);
 				qry.AddSpan(EntityRelations.TaxGroups_TaxCategory);
 
-				mPersMgr.GetEntitiesAsync<TaxGroups>(qry, cCompany.StrategyVar, functionName);
+				mPersMgr.GetEntitiesAsync<TaxGroups>(qry, cCompany.StrategyVar, token);
 			}
 			catch (Exception ex)
 			{
@@ -434,10 +434,10 @@ namespace BackOfficeV1_4
 									"END CATCH ";
 
 					string methodName = "async_TaxGroups_update";
-					string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countUpdate, asyncSuffix_update);
+					string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countUpdate, asyncSuffix_update);
 					async_TaxGroups_countUpdate++;
 
-					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 				}
 			}
 			catch (Exception ex)
@@ -461,10 +461,10 @@ namespace BackOfficeV1_4
 								mySQLCommand +
 								" END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
 				string methodName = "async_TaxGroups_updateSingle";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countSingle, asyncSuffix_updateSingle);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TaxGroups, async_TaxGroups_countSingle, asyncSuffix_updateSingle);
 				async_TaxGroups_countSingle++;
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -478,11 +478,11 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TenderType_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countCutoff, asyncSuffix_cutoff);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countCutoff, asyncSuffix_cutoff);
 				async_TenderType_countCutoff++;
 				string mySQLCommand = "SELECT MAX(isq.ModifyDate) FROM TenderType isq ";
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -498,7 +498,7 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TenderType_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countDelta, asyncSuffix_query);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countDelta, asyncSuffix_query);
 				async_TenderType_countDelta++;
 
 				RdbQuery qry = new RdbQuery(typeof(TenderType));
@@ -507,7 +507,7 @@ namespace BackOfficeV1_4
 				qry.AddClause(TenderTypeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
 				qry.AddClause(TenderTypeDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-				mPersMgr.GetEntitiesAsync<TenderType>(qry, cCompany.StrategyVar, functionName);
+				mPersMgr.GetEntitiesAsync<TenderType>(qry, cCompany.StrategyVar, token);
 			}
 			catch (Exception ex)
 			{
@@ -549,10 +549,10 @@ namespace BackOfficeV1_4
 									"END CATCH ";
 
 					string methodName = "async_TenderType_update";
-					string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countUpdate, asyncSuffix_update);
+					string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countUpdate, asyncSuffix_update);
 					async_TenderType_countUpdate++;
 
-					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 				}
 			}
 			catch (Exception ex)
@@ -576,10 +576,10 @@ namespace BackOfficeV1_4
 								mySQLCommand +
 								" END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
 				string methodName = "async_TenderType_updateSingle";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countSingle, asyncSuffix_updateSingle);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TenderType, async_TenderType_countSingle, asyncSuffix_updateSingle);
 				async_TenderType_countSingle++;
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -593,11 +593,11 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TimeClock_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countCutoff, asyncSuffix_cutoff);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countCutoff, asyncSuffix_cutoff);
 				async_TimeClock_countCutoff++;
 				string mySQLCommand = "SELECT MAX(isq.ModifyDate) FROM TimeClock isq ";
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -613,7 +613,7 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TimeClock_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countDelta, asyncSuffix_query);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countDelta, asyncSuffix_query);
 				async_TimeClock_countDelta++;
 
 				RdbQuery qry = new RdbQuery(typeof(TimeClock));
@@ -622,7 +622,7 @@ namespace BackOfficeV1_4
 				qry.AddClause(TimeClockDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
 				qry.AddClause(TimeClockDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-				mPersMgr.GetEntitiesAsync<TimeClock>(qry, cCompany.StrategyVar, functionName);
+				mPersMgr.GetEntitiesAsync<TimeClock>(qry, cCompany.StrategyVar, token);
 			}
 			catch (Exception ex)
 			{
@@ -664,10 +664,10 @@ namespace BackOfficeV1_4
 									"END CATCH ";
 
 					string methodName = "async_TimeClock_update";
-					string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countUpdate, asyncSuffix_update);
+					string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countUpdate, asyncSuffix_update);
 					async_TimeClock_countUpdate++;
 
-					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 				}
 			}
 			catch (Exception ex)
@@ -691,10 +691,10 @@ namespace BackOfficeV1_4
 								mySQLCommand +
 								" END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
 				string methodName = "async_TimeClock_updateSingle";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countSingle, asyncSuffix_updateSingle);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TimeClock, async_TimeClock_countSingle, asyncSuffix_updateSingle);
 				async_TimeClock_countSingle++;
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -708,11 +708,11 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TransferDefectHeader_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countCutoff, asyncSuffix_cutoff);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countCutoff, asyncSuffix_cutoff);
 				async_TransferDefectHeader_countCutoff++;
 				string mySQLCommand = "SELECT MAX(isq.ModifyDate) FROM TransferDefectHeader isq ";
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -725,7 +725,7 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TransferDefectHeader_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countDelta, asyncSuffix_query);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countDelta, asyncSuffix_query);
 				async_TransferDefectHeader_countDelta++;
 
 				RdbQuery qry = new RdbQuery(typeof(TransferDefectHeader));
@@ -737,7 +737,7 @@ namespace BackOfficeV1_4
 				// Each header is fetched together with its TransferDefectDetail rows.
 				qry.AddSpan(EntityRelations.TransferDefectHeader_TransferDefectDetail);
 
-				mPersMgr.GetEntitiesAsync<TransferDefectHeader>(qry, cCompany.StrategyVar, functionName);
+				mPersMgr.GetEntitiesAsync<TransferDefectHeader>(qry, cCompany.StrategyVar, token);
 			}
 			catch (Exception ex)
 			{
@@ -779,10 +779,10 @@ namespace BackOfficeV1_4
 									"END CATCH ";
 
 					string methodName = "async_TransferDefectHeader_update";
-					string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countUpdate, asyncSuffix_update);
+					string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countUpdate, asyncSuffix_update);
 					async_TransferDefectHeader_countUpdate++;
 
-					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+					cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 				}
 			}
 			catch (Exception ex)
@@ -806,10 +806,10 @@ namespace BackOfficeV1_4
 								mySQLCommand +
 								" END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
 				string methodName = "async_TransferDefectHeader_updateSingle";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countSingle, asyncSuffix_updateSingle);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDefectHeader, async_TransferDefectHeader_countSingle, asyncSuffix_updateSingle);
 				async_TransferDefectHeader_countSingle++;
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -823,13 +823,13 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TransferDetail_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countCutoff, asyncSuffix_cutoff);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countCutoff, asyncSuffix_cutoff);
 				async_TransferDetail_countCutoff++;
 				// The cutoff only considers rows with no TransferId. This matches the delta query,
 				// so the cutoff and the fetch cover the same set of rows.
 				string mySQLCommand = "SELECT MAX(isq.ModifyDate) FROM TransferDetail isq WHERE isq.TransferId IS NULL ";
 
-				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, functionName);
+				cDynamicEntity.GetEntitiesAsync_local(methodName, mySQLCommand, token);
 			}
 			catch (Exception ex)
 			{
@@ -842,7 +842,7 @@ namespace BackOfficeV1_4
 			try
 			{
 				string methodName = "async_TransferDetail_cutoff";
-				string functionName = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countDelta, asyncSuffix_query);
+				string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_TransferDetail, async_TransferDetail_countDelta, asyncSuffix_query);
 				async_TransferDetail_countDelta++;
 
 				RdbQuery qry = new RdbQuery(typeof(TransferDetail));
@@ -854,7 +854,7 @@ namespace BackOfficeV1_4
 				qry.AddClause(TransferDetailDataRow.TransferIdEntityColumn, EntityQueryOp.EQ, null);
 				qry.AddClause(TransferDetailDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-				mPersMgr.GetEntitiesAsync<TransferDetail>(qry, cCompany.StrategyVar, functionName);
+				mPersMgr.GetEntitiesAsync<TransferDetail>(qry, cCompany.StrategyVar, token);
 			}
 			catch (Exception ex)
 			{
