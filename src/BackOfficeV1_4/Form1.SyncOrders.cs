@@ -26,17 +26,17 @@ namespace BackOfficeV1_4 {
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceHeader, async_ServiceHeader_countDelta, asyncSuffix_query);
                 async_ServiceHeader_countDelta++;
 
-                RdbQuery csql = new RdbQuery(typeof(Model.ServiceHeader));
-                csql.AddClause(ServiceHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(ServiceHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.ServiceHeader));
+                deltaQuery.AddClause(ServiceHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(ServiceHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
                 // The spans bring each header's details, tenders and work rows back in the same
                 // request, so the children arrive together with their parent.
-                csql.AddSpan(EntityRelations.ServiceHeader_ServiceDetail);
-                csql.AddSpan(EntityRelations.ServiceHeader_ServiceTender);
-                csql.AddSpan(EntityRelations.ServiceHeader_ServiceWork);
+                deltaQuery.AddSpan(EntityRelations.ServiceHeader_ServiceDetail);
+                deltaQuery.AddSpan(EntityRelations.ServiceHeader_ServiceTender);
+                deltaQuery.AddSpan(EntityRelations.ServiceHeader_ServiceWork);
                 // This call is asynchronous. The results arrive later through the persistence
                 // manager, matched by the token.
-                mPersMgr.GetEntitiesAsync<Model.ServiceHeader>(csql, cCompany.StrategyVar, token);
+                mPersMgr.GetEntitiesAsync<Model.ServiceHeader>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
@@ -159,10 +159,10 @@ namespace BackOfficeV1_4 {
                 string desc = "async_ServiceItem_cutoff";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceItem, async_ServiceItem_countDelta, asyncSuffix_query);
                 async_ServiceItem_countDelta++;
-                RdbQuery csql = new RdbQuery(typeof(Model.ServiceItem));
-                csql.AddClause(Model.ServiceItemDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(Model.ServiceItemDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Model.ServiceItem>(csql, cCompany.StrategyVar, token);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.ServiceItem));
+                deltaQuery.AddClause(Model.ServiceItemDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(Model.ServiceItemDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Model.ServiceItem>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
@@ -259,10 +259,10 @@ namespace BackOfficeV1_4 {
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_ServiceObject, async_ServiceObject_countDelta, asyncSuffix_query);
                 async_ServiceObject_countDelta++;
 
-                RdbQuery csql = new RdbQuery(typeof(Model.ServiceObject));
-                csql.AddClause(Model.ServiceObjectDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(Model.ServiceObjectDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Model.ServiceObject>(csql, cCompany.StrategyVar, token);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.ServiceObject));
+                deltaQuery.AddClause(Model.ServiceObjectDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(Model.ServiceObjectDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                mPersMgr.GetEntitiesAsync<Model.ServiceObject>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
@@ -349,11 +349,11 @@ namespace BackOfficeV1_4 {
                 string desc = "async_SODetail_cutoff";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SODetail, async_SODetail_countDelta, asyncSuffix_query);
                 async_SODetail_countDelta++;
-                RdbQuery csql = new RdbQuery(typeof(Model.SODetail));
-                csql.AddClause(Model.SODetailDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(Model.SODetailDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.SODetail));
+                deltaQuery.AddClause(Model.SODetailDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(Model.SODetailDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-                mPersMgr.GetEntitiesAsync<Model.SODetail>(csql, cCompany.StrategyVar, token);
+                mPersMgr.GetEntitiesAsync<Model.SODetail>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
@@ -445,11 +445,11 @@ namespace BackOfficeV1_4 {
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOHeader, async_SOHeader_countDelta, asyncSuffix_query);
                 async_SOHeader_countDelta++;
 
-                RdbQuery csql = new RdbQuery(typeof(Model.SOHeader));
-                csql.AddClause(Model.SOHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(Model.SOHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.SOHeader));
+                deltaQuery.AddClause(Model.SOHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(Model.SOHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-                mPersMgr.GetEntitiesAsync<Model.SOHeader>(csql, cCompany.StrategyVar, token);
+                mPersMgr.GetEntitiesAsync<Model.SOHeader>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
@@ -542,11 +542,11 @@ namespace BackOfficeV1_4 {
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SOPayment, async_SOPayment_countDelta, asyncSuffix_query);
                 async_SOPayment_countDelta++;
 
-                RdbQuery csql = new RdbQuery(typeof(Model.SOPayment));
-                csql.AddClause(Model.SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(Model.SOPaymentDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.SOPayment));
+                deltaQuery.AddClause(Model.SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(Model.SOPaymentDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-                mPersMgr.GetEntitiesAsync<Model.SOPayment>(csql, cCompany.StrategyVar, token);
+                mPersMgr.GetEntitiesAsync<Model.SOPayment>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
@@ -638,11 +638,11 @@ namespace BackOfficeV1_4 {
                 string desc = "async_SpeedMenu_cutoff";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedMenu, async_SpeedMenu_countDelta, asyncSuffix_query);
                 async_SpeedMenu_countDelta++;
-                RdbQuery csql = new RdbQuery(typeof(Model.SpeedMenu));
-                csql.AddClause(Model.SpeedMenuDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(Model.SpeedMenuDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.SpeedMenu));
+                deltaQuery.AddClause(Model.SpeedMenuDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(Model.SpeedMenuDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
 
-                mPersMgr.GetEntitiesAsync<Model.SpeedMenu>(csql, cCompany.StrategyVar, token);
+                mPersMgr.GetEntitiesAsync<Model.SpeedMenu>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
@@ -734,14 +734,14 @@ namespace BackOfficeV1_4 {
                 string desc = "async_SpeedPage_cutoff";
                 string token = string.Format("{0}_{1}_{2}_{3}", asyncPrefix_token, async_SpeedPage, async_SpeedPage_countDelta, asyncSuffix_query);
                 async_SpeedPage_countDelta++;
-                RdbQuery csql = new RdbQuery(typeof(Model.SpeedPage));
-                csql.AddClause(Model.SpeedPageDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-                csql.AddClause(Model.SpeedPageDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
+                RdbQuery deltaQuery = new RdbQuery(typeof(Model.SpeedPage));
+                deltaQuery.AddClause(Model.SpeedPageDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+                deltaQuery.AddClause(Model.SpeedPageDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
                 // Page items come back with their page, so a changed page brings all of its items
                 // even if the items themselves are older than the cutoff.
-                csql.AddSpan(EntityRelations.SpeedPage_SpeedPageItem);
+                deltaQuery.AddSpan(EntityRelations.SpeedPage_SpeedPageItem);
 
-                mPersMgr.GetEntitiesAsync<Model.SpeedPage>(csql, cCompany.StrategyVar, token);
+                mPersMgr.GetEntitiesAsync<Model.SpeedPage>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception e)
             {
