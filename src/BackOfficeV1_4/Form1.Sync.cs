@@ -49,11 +49,11 @@ namespace BackOfficeV1_4
                 async_AutoActionAudit_sqlTemp.RemoveAt(0);
                 async_AutoActionAudit_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_AutoActionAudit_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AutoActionAudit_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_AutoActionAudit, async_AutoActionAudit_countSingle, asyncSuffix_updateSingle });
                 async_AutoActionAudit_countSingle = (async_AutoActionAudit_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -509,12 +509,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Barcodes_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Barcodes_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countCutoff, asyncSuffix_cutoff });
                 async_Barcodes_countCutoff = (async_Barcodes_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM Barcodes isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -529,14 +529,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Barcodes_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Barcodes_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countDelta, asyncSuffix_query });
                 async_Barcodes_countDelta = (async_Barcodes_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(Barcodes));
                 deltaQuery.AddClause(BarcodesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(BarcodesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Barcodes>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<Barcodes>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -572,11 +572,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_Barcodes_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_Barcodes_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countUpdate, asyncSuffix_update });
                     async_Barcodes_countUpdate = (async_Barcodes_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -596,11 +596,11 @@ namespace BackOfficeV1_4
                 async_Barcodes_sqlTemp.RemoveAt(0);
                 async_Barcodes_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_Barcodes_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Barcodes_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_Barcodes, async_Barcodes_countSingle, asyncSuffix_updateSingle });
                 async_Barcodes_countSingle = (async_Barcodes_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -615,12 +615,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CashDrawerAudit_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CashDrawerAudit_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countCutoff, asyncSuffix_cutoff });
                 async_CashDrawerAudit_countCutoff = (async_CashDrawerAudit_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM CashDrawerAudit isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -635,14 +635,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CashDrawerAudit_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CashDrawerAudit_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countDelta, asyncSuffix_query });
                 async_CashDrawerAudit_countDelta = (async_CashDrawerAudit_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(CashDrawerAudit));
                 deltaQuery.AddClause(CashDrawerAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CashDrawerAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CashDrawerAudit>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<CashDrawerAudit>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -678,11 +678,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_CashDrawerAudit_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_CashDrawerAudit_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countUpdate, asyncSuffix_update });
                     async_CashDrawerAudit_countUpdate = (async_CashDrawerAudit_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -702,11 +702,11 @@ namespace BackOfficeV1_4
                 async_CashDrawerAudit_sqlTemp.RemoveAt(0);
                 async_CashDrawerAudit_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_CashDrawerAudit_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CashDrawerAudit_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_CashDrawerAudit, async_CashDrawerAudit_countSingle, asyncSuffix_updateSingle });
                 async_CashDrawerAudit_countSingle = (async_CashDrawerAudit_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -721,12 +721,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CashDrawerCount_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CashDrawerCount_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countCutoff, asyncSuffix_cutoff });
                 async_CashDrawerCount_countCutoff = (async_CashDrawerCount_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM CashDrawerCount isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -741,14 +741,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CashDrawerCount_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CashDrawerCount_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countDelta, asyncSuffix_query });
                 async_CashDrawerCount_countDelta = (async_CashDrawerCount_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(CashDrawerCount));
                 deltaQuery.AddClause(CashDrawerCountDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CashDrawerCountDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CashDrawerCount>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<CashDrawerCount>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -784,11 +784,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_CashDrawerCount_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_CashDrawerCount_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countUpdate, asyncSuffix_update });
                     async_CashDrawerCount_countUpdate = (async_CashDrawerCount_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -808,11 +808,11 @@ namespace BackOfficeV1_4
                 async_CashDrawerCount_sqlTemp.RemoveAt(0);
                 async_CashDrawerCount_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_CashDrawerCount_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CashDrawerCount_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_CashDrawerCount, async_CashDrawerCount_countSingle, asyncSuffix_updateSingle });
                 async_CashDrawerCount_countSingle = (async_CashDrawerCount_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -827,12 +827,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Categories_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Categories_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Categories, async_Categories_countCutoff, asyncSuffix_cutoff });
                 async_Categories_countCutoff = (async_Categories_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM Categories isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -847,14 +847,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Categories_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Categories_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Categories, async_Categories_countDelta, asyncSuffix_query });
                 async_Categories_countDelta = (async_Categories_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(Categories));
                 deltaQuery.AddClause(CategoriesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CategoriesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Categories>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<Categories>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -890,11 +890,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_Categories_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_Categories_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Categories, async_Categories_countUpdate, asyncSuffix_update });
                     async_Categories_countUpdate = (async_Categories_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -914,11 +914,11 @@ namespace BackOfficeV1_4
                 async_Categories_sqlTemp.RemoveAt(0);
                 async_Categories_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_Categories_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Categories_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_Categories, async_Categories_countSingle, asyncSuffix_updateSingle });
                 async_Categories_countSingle = (async_Categories_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -933,12 +933,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_COAExport_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_COAExport_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countCutoff, asyncSuffix_cutoff });
                 async_COAExport_countCutoff = (async_COAExport_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM COAExport isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -953,14 +953,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_COAExport_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_COAExport_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countDelta, asyncSuffix_query });
                 async_COAExport_countDelta = (async_COAExport_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(COAExport));
                 deltaQuery.AddClause(COAExportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(COAExportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<COAExport>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<COAExport>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -996,11 +996,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_COAExport_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_COAExport_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countUpdate, asyncSuffix_update });
                     async_COAExport_countUpdate = (async_COAExport_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1020,11 +1020,11 @@ namespace BackOfficeV1_4
                 async_COAExport_sqlTemp.RemoveAt(0);
                 async_COAExport_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_COAExport_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_COAExport_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_COAExport, async_COAExport_countSingle, asyncSuffix_updateSingle });
                 async_COAExport_countSingle = (async_COAExport_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1039,12 +1039,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_COAImport_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_COAImport_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countCutoff, asyncSuffix_cutoff });
                 async_COAImport_countCutoff = (async_COAImport_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM COAImport isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1059,14 +1059,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_COAImport_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_COAImport_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countDelta, asyncSuffix_query });
                 async_COAImport_countDelta = (async_COAImport_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(COAImport));
                 deltaQuery.AddClause(COAImportDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(COAImportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<COAImport>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<COAImport>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1102,11 +1102,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_COAImport_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_COAImport_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countUpdate, asyncSuffix_update });
                     async_COAImport_countUpdate = (async_COAImport_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1126,11 +1126,11 @@ namespace BackOfficeV1_4
                 async_COAImport_sqlTemp.RemoveAt(0);
                 async_COAImport_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_COAImport_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_COAImport_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_COAImport, async_COAImport_countSingle, asyncSuffix_updateSingle });
                 async_COAImport_countSingle = (async_COAImport_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1145,12 +1145,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CommissionLevels_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CommissionLevels_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countCutoff, asyncSuffix_cutoff });
                 async_CommissionLevels_countCutoff = (async_CommissionLevels_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM CommissionLevels isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1165,14 +1165,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CommissionLevels_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CommissionLevels_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countDelta, asyncSuffix_query });
                 async_CommissionLevels_countDelta = (async_CommissionLevels_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(CommissionLevels));
                 deltaQuery.AddClause(CommissionLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CommissionLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CommissionLevels>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<CommissionLevels>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1208,11 +1208,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_CommissionLevels_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_CommissionLevels_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countUpdate, asyncSuffix_update });
                     async_CommissionLevels_countUpdate = (async_CommissionLevels_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1232,11 +1232,11 @@ namespace BackOfficeV1_4
                 async_CommissionLevels_sqlTemp.RemoveAt(0);
                 async_CommissionLevels_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_CommissionLevels_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CommissionLevels_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_CommissionLevels, async_CommissionLevels_countSingle, asyncSuffix_updateSingle });
                 async_CommissionLevels_countSingle = (async_CommissionLevels_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1251,12 +1251,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CompanyAddress_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CompanyAddress_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countCutoff, asyncSuffix_cutoff });
                 async_CompanyAddress_countCutoff = (async_CompanyAddress_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM CompanyAddress isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1271,14 +1271,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CompanyAddress_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CompanyAddress_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countDelta, asyncSuffix_query });
                 async_CompanyAddress_countDelta = (async_CompanyAddress_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(CompanyLocation));
                 deltaQuery.AddClause(CompanyLocationDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CompanyLocationDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CompanyLocation>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<CompanyLocation>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1314,11 +1314,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_CompanyAddress_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_CompanyAddress_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countUpdate, asyncSuffix_update });
                     async_CompanyAddress_countUpdate = (async_CompanyAddress_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1338,11 +1338,11 @@ namespace BackOfficeV1_4
                 async_CompanyAddress_sqlTemp.RemoveAt(0);
                 async_CompanyAddress_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_CompanyAddress_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CompanyAddress_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_CompanyAddress, async_CompanyAddress_countSingle, asyncSuffix_updateSingle });
                 async_CompanyAddress_countSingle = (async_CompanyAddress_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1357,12 +1357,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CompanyInfo_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CompanyInfo_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countCutoff, asyncSuffix_cutoff });
                 async_CompanyInfo_countCutoff = (async_CompanyInfo_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM CompanyInfo isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1377,14 +1377,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CompanyInfo_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CompanyInfo_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countDelta, asyncSuffix_query });
                 async_CompanyInfo_countDelta = (async_CompanyInfo_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(CompanyInfo));
                 deltaQuery.AddClause(CompanyInfoDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CompanyInfoDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CompanyInfo>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<CompanyInfo>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1420,11 +1420,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_CompanyInfo_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_CompanyInfo_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countUpdate, asyncSuffix_update });
                     async_CompanyInfo_countUpdate = (async_CompanyInfo_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1444,11 +1444,11 @@ namespace BackOfficeV1_4
                 async_CompanyInfo_sqlTemp.RemoveAt(0);
                 async_CompanyInfo_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_CompanyInfo_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CompanyInfo_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_CompanyInfo, async_CompanyInfo_countSingle, asyncSuffix_updateSingle });
                 async_CompanyInfo_countSingle = (async_CompanyInfo_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1463,12 +1463,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Customer_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Customer_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Customer, async_Customer_countCutoff, asyncSuffix_cutoff });
                 async_Customer_countCutoff = (async_Customer_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM Customer isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1483,14 +1483,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Customer_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Customer_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Customer, async_Customer_countDelta, asyncSuffix_query });
                 async_Customer_countDelta = (async_Customer_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(Customer));
                 deltaQuery.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CustomerDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Customer>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<Customer>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1526,11 +1526,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_Customer_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_Customer_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Customer, async_Customer_countUpdate, asyncSuffix_update });
                     async_Customer_countUpdate = (async_Customer_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1550,11 +1550,11 @@ namespace BackOfficeV1_4
                 async_Customer_sqlTemp.RemoveAt(0);
                 async_Customer_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_Customer_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Customer_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_Customer, async_Customer_countSingle, asyncSuffix_updateSingle });
                 async_Customer_countSingle = (async_Customer_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1569,12 +1569,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CustomerDiscLvls_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CustomerDiscLvls_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countCutoff, asyncSuffix_cutoff });
                 async_CustomerDiscLvls_countCutoff = (async_CustomerDiscLvls_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM CustomerDiscLvls isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1589,14 +1589,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_CustomerDiscLvls_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CustomerDiscLvls_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countDelta, asyncSuffix_query });
                 async_CustomerDiscLvls_countDelta = (async_CustomerDiscLvls_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(CustomerDiscLvls));
                 deltaQuery.AddClause(CustomerDiscLvlsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(CustomerDiscLvlsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<CustomerDiscLvls>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<CustomerDiscLvls>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1632,11 +1632,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_CustomerDiscLvls_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_CustomerDiscLvls_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countUpdate, asyncSuffix_update });
                     async_CustomerDiscLvls_countUpdate = (async_CustomerDiscLvls_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1656,11 +1656,11 @@ namespace BackOfficeV1_4
                 async_CustomerDiscLvls_sqlTemp.RemoveAt(0);
                 async_CustomerDiscLvls_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_CustomerDiscLvls_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_CustomerDiscLvls_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_CustomerDiscLvls, async_CustomerDiscLvls_countSingle, asyncSuffix_updateSingle });
                 async_CustomerDiscLvls_countSingle = (async_CustomerDiscLvls_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1675,12 +1675,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Departments_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Departments_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Departments, async_Departments_countCutoff, asyncSuffix_cutoff });
                 async_Departments_countCutoff = (async_Departments_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM Departments isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1695,14 +1695,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Departments_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Departments_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Departments, async_Departments_countDelta, asyncSuffix_query });
                 async_Departments_countDelta = (async_Departments_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(Departments));
                 deltaQuery.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(DepartmentsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Departments>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<Departments>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1738,11 +1738,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_Departments_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_Departments_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Departments, async_Departments_countUpdate, asyncSuffix_update });
                     async_Departments_countUpdate = (async_Departments_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1762,11 +1762,11 @@ namespace BackOfficeV1_4
                 async_Departments_sqlTemp.RemoveAt(0);
                 async_Departments_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_Departments_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Departments_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_Departments, async_Departments_countSingle, asyncSuffix_updateSingle });
                 async_Departments_countSingle = (async_Departments_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1781,12 +1781,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_DiscountLevels_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_DiscountLevels_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countCutoff, asyncSuffix_cutoff });
                 async_DiscountLevels_countCutoff = (async_DiscountLevels_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM DiscountLevels isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1801,14 +1801,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_DiscountLevels_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_DiscountLevels_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countDelta, asyncSuffix_query });
                 async_DiscountLevels_countDelta = (async_DiscountLevels_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(DiscountLevels));
                 deltaQuery.AddClause(DiscountLevelsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(DiscountLevelsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<DiscountLevels>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<DiscountLevels>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1844,11 +1844,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_DiscountLevels_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_DiscountLevels_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countUpdate, asyncSuffix_update });
                     async_DiscountLevels_countUpdate = (async_DiscountLevels_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1868,11 +1868,11 @@ namespace BackOfficeV1_4
                 async_DiscountLevels_sqlTemp.RemoveAt(0);
                 async_DiscountLevels_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_DiscountLevels_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_DiscountLevels_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_DiscountLevels, async_DiscountLevels_countSingle, asyncSuffix_updateSingle });
                 async_DiscountLevels_countSingle = (async_DiscountLevels_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1887,12 +1887,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_DocComment_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_DocComment_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countCutoff, asyncSuffix_cutoff });
                 async_DocComment_countCutoff = (async_DocComment_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM DocComment isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1907,14 +1907,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_DocComment_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_DocComment_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countDelta, asyncSuffix_query });
                 async_DocComment_countDelta = (async_DocComment_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(DocComment));
                 deltaQuery.AddClause(DocCommentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(DocCommentDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<DocComment>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<DocComment>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -1950,11 +1950,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_DocComment_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_DocComment_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countUpdate, asyncSuffix_update });
                     async_DocComment_countUpdate = (async_DocComment_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -1974,11 +1974,11 @@ namespace BackOfficeV1_4
                 async_DocComment_sqlTemp.RemoveAt(0);
                 async_DocComment_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_DocComment_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_DocComment_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_DocComment, async_DocComment_countSingle, asyncSuffix_updateSingle });
                 async_DocComment_countSingle = (async_DocComment_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -1993,12 +1993,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Employee_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Employee_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Employee, async_Employee_countCutoff, asyncSuffix_cutoff });
                 async_Employee_countCutoff = (async_Employee_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM Employee isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -2013,14 +2013,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Employee_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Employee_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Employee, async_Employee_countDelta, asyncSuffix_query });
                 async_Employee_countDelta = (async_Employee_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(Employee));
                 deltaQuery.AddClause(EmployeeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(EmployeeDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Employee>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<Employee>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -2056,11 +2056,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH  IF @@TRANCOUNT > 0 ROLLBACK SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_Zout_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_Zout_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Zout, async_Zout_countUpdate, asyncSuffix_update });
                     async_Zout_countUpdate = (async_Zout_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -2080,11 +2080,11 @@ namespace BackOfficeV1_4
                 async_Zout_sqlTemp.RemoveAt(0);
                 async_Zout_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_Zout_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Zout_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_Zout, async_Zout_countSingle, asyncSuffix_updateSingle });
                 async_Zout_countSingle = (async_Zout_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {

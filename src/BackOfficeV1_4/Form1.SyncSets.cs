@@ -429,22 +429,22 @@ namespace BackOfficeV1_4
         }        
         /// <summary>
         /// The first step for a table is to ask for the newest ModifyDate in the local table. The
-        /// result comes back on the async callback, keyed by QueryString.
+        /// result comes back on the async callback, keyed by token.
         /// </summary>
         private void async_AccountAudit_getCutoff()
         {
             try
             {
-                string asyncToken = "async_AccountAudit_cutoff";
+                string typeName = "async_AccountAudit_cutoff";
                 // The key is built as prefix_table_counter_suffix. The counter is read before it
                 // is incremented, so the first request for a table uses 0.
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AccountAudit, async_AccountAudit_countCutoff, asyncSuffix_cutoff });
                 async_AccountAudit_countCutoff = (async_AccountAudit_countCutoff + 1);
                 // MAX returns a single row. On an empty table that value is NULL, and the callback
                 // has to handle that.
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM AccountAudit isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -460,15 +460,15 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_AccountAudit_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AccountAudit_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AccountAudit, async_AccountAudit_countDelta, asyncSuffix_query });
                 async_AccountAudit_countDelta = (async_AccountAudit_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(AccountAudit));
                 // Filtering by company code keeps other companies' rows out of the delta.
                 deltaQuery.AddClause(AccountAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(AccountAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<AccountAudit>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<AccountAudit>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -520,11 +520,11 @@ namespace BackOfficeV1_4
                     // The SELECT returns the insert and update totals, and COMMIT follows. On
                     // error, the CATCH returns the 'ERROR HAPPENED' text instead.
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_AccountAudit_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_AccountAudit_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AccountAudit, async_AccountAudit_countUpdate, asyncSuffix_update });
                     async_AccountAudit_countUpdate = (async_AccountAudit_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -549,11 +549,11 @@ namespace BackOfficeV1_4
                 // The single script runs without a transaction. Its own InsertDone or UpdateDone
                 // marker is returned unchanged, or 'ERROR HAPPENED' if it fails.
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_AccountAudit_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AccountAudit_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_AccountAudit, async_AccountAudit_countSingle, asyncSuffix_updateSingle });
                 async_AccountAudit_countSingle = (async_AccountAudit_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -568,12 +568,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Addresses_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Addresses_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Addresses, async_Addresses_countCutoff, asyncSuffix_cutoff });
                 async_Addresses_countCutoff = (async_Addresses_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM Addresses isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -589,14 +589,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_Addresses_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Addresses_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Addresses, async_Addresses_countDelta, asyncSuffix_query });
                 async_Addresses_countDelta = (async_Addresses_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(Addresses));
                 deltaQuery.AddClause(AddressesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(AddressesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<Addresses>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<Addresses>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -634,11 +634,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_Addresses_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_Addresses_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_Addresses, async_Addresses_countUpdate, asyncSuffix_update });
                     async_Addresses_countUpdate = (async_Addresses_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -658,11 +658,11 @@ namespace BackOfficeV1_4
                 async_Addresses_sqlTemp.RemoveAt(0);
                 async_Addresses_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_Addresses_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_Addresses_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_Addresses, async_Addresses_countSingle, asyncSuffix_updateSingle });
                 async_Addresses_countSingle = (async_Addresses_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -677,12 +677,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_AutoAction_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AutoAction_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoAction, async_AutoAction_countCutoff, asyncSuffix_cutoff });
                 async_AutoAction_countCutoff = (async_AutoAction_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM AutoAction isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -697,14 +697,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_AutoAction_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AutoAction_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoAction, async_AutoAction_countDelta, asyncSuffix_query });
                 async_AutoAction_countDelta = (async_AutoAction_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(AutoAction));
                 deltaQuery.AddClause(AutoActionDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(AutoActionDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<AutoAction>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<AutoAction>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -742,11 +742,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_AutoAction_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_AutoAction_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoAction, async_AutoAction_countUpdate, asyncSuffix_update });
                     async_AutoAction_countUpdate = (async_AutoAction_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
@@ -766,11 +766,11 @@ namespace BackOfficeV1_4
                 async_AutoAction_sqlTemp.RemoveAt(0);
                 async_AutoAction_sqlSingle = sqlString;
                 sqlString = "BEGIN TRY " + sqlString + " END TRY BEGIN CATCH SELECT 'ERROR HAPPENED' END CATCH ";
-                string asyncToken = "async_AutoAction_updateSingle";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AutoAction_updateSingle";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                     new object[] { asyncPrefix_token, async_AutoAction, async_AutoAction_countSingle, asyncSuffix_updateSingle });
                 async_AutoAction_countSingle = (async_AutoAction_countSingle + 1);
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -785,12 +785,12 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_AutoActionAudit_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AutoActionAudit_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoActionAudit, async_AutoActionAudit_countCutoff, asyncSuffix_cutoff });
                 async_AutoActionAudit_countCutoff = (async_AutoActionAudit_countCutoff + 1);
                 string sqlString = "SELECT MAX(isq.ModifyDate) FROM AutoActionAudit isq ";
-                cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
             }
             catch (Exception ex)
             {
@@ -805,14 +805,14 @@ namespace BackOfficeV1_4
         {
             try
             {
-                string asyncToken = "async_AutoActionAudit_cutoff";
-                string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                string typeName = "async_AutoActionAudit_cutoff";
+                string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoActionAudit, async_AutoActionAudit_countDelta, asyncSuffix_query });
                 async_AutoActionAudit_countDelta = (async_AutoActionAudit_countDelta + 1);
                 RdbQuery deltaQuery = new RdbQuery(typeof(AutoActionAudit));
                 deltaQuery.AddClause(AutoActionAuditDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
                 deltaQuery.AddClause(AutoActionAuditDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoff);
-                mPersMgr.GetEntitiesAsync<AutoActionAudit>(deltaQuery, cCompany.StrategyVar, QueryString);
+                mPersMgr.GetEntitiesAsync<AutoActionAudit>(deltaQuery, cCompany.StrategyVar, token);
             }
             catch (Exception ex)
             {
@@ -850,11 +850,11 @@ namespace BackOfficeV1_4
                 if (sqlCount > 0)
                 {
                     sqlString = sqlString + "SELECT @insertCount, @updateCount COMMIT END TRY BEGIN CATCH IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION SELECT 'ERROR HAPPENED'END CATCH ";
-                    string asyncToken = "async_AutoActionAudit_update";
-                    string QueryString = string.Format("{0}_{1}_{2}_{3}",
+                    string typeName = "async_AutoActionAudit_update";
+                    string token = string.Format("{0}_{1}_{2}_{3}",
                         new object[] { asyncPrefix_token, async_AutoActionAudit, async_AutoActionAudit_countUpdate, asyncSuffix_update });
                     async_AutoActionAudit_countUpdate = (async_AutoActionAudit_countUpdate + 1);
-                    cDynamicEntity.GetEntitiesAsync_local(asyncToken, sqlString, QueryString);
+                    cDynamicEntity.GetEntitiesAsync_local(typeName, sqlString, token);
                 }
             }
             catch (Exception ex)
