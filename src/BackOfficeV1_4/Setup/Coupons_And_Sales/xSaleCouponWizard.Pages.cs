@@ -69,7 +69,7 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
 
             if (!mIsSale)
             {
-                bHeader.AlwaysValid = Convert.ToBoolean(checkAlwaysValid.Checked);
+                bHeader.AlwaysValid = checkAlwaysValid.Checked;
                 if (checkAlwaysValid.Checked)
                 {
                     // This must come after the dates are set above, because an always-valid coupon
@@ -126,7 +126,7 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
 
             if (!mIsSale)
             {
-                bHeader.AlwaysValid = Convert.ToBoolean(checkAlwaysValid.Checked);
+                bHeader.AlwaysValid = checkAlwaysValid.Checked;
                 if (checkAlwaysValid.Checked)
                 {
                     bHeader.StartDate = null;
