@@ -463,10 +463,9 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
         {
             try
             {
-                decimal pValue = spinWholeDiscAmt.Value;
                 // A discount of zero keeps Next disabled; negative values are already clamped to
                 // zero while typing.
-                if (pValue > 0)
+                if (spinWholeDiscAmt.Value > 0)
                     pageWhole01.AllowNext = true;
                 else
                     pageWhole01.AllowNext = false;
@@ -512,8 +511,7 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
         {
             try
             {
-                decimal pValue = spinQtyDiscAmt.Value;
-                if (pValue > 0)
+                if (spinQtyDiscAmt.Value > 0)
                     pageQty02.AllowNext = true;
                 else
                     pageQty02.AllowNext = false;
@@ -613,8 +611,7 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
                 // The counter shows room left out of 20 characters. Longer text shows a negative
                 // number, for example 23 characters gives "Characters Left: -3".
                 int pLength = 20 - textPromoName.Text.Length;
-                string pText = "Characters Left: " + pLength.ToString();
-                labelPromoNameLengthLeft.Text = pText;
+                labelPromoNameLengthLeft.Text = "Characters Left: " + pLength.ToString();
             }
             catch
             {
@@ -628,8 +625,7 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
             {
                 // The same counter for the barcode, out of 50 characters.
                 int pLength = 50 - textBarcode.Text.Length;
-                string pText = "Characters Left: " + pLength.ToString();
-                labelBarcodeLength.Text = pText;
+                labelBarcodeLength.Text = "Characters Left: " + pLength.ToString();
             }
             catch
             {
@@ -715,8 +711,7 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
             }
             else
             {
-                Color pColor = Color.FromArgb(83, 155, 215);
-                mInvGroupGV.Appearance.FocusedCell.BackColor = pColor;
+                mInvGroupGV.Appearance.FocusedCell.BackColor = Color.FromArgb(83, 155, 215);
             }
 
         }
