@@ -116,7 +116,7 @@ namespace BackOfficeV1_4.InvForms
                 // applied.
                 try
                 {
-                    mInvItem.ImageUrl = jsonData.ToString();
+                    mInvItem.ImageUrl = jsonData;
 
                     // The delete list may not have been created yet; an empty list is made so the
                     // Any check below works.
@@ -187,7 +187,7 @@ namespace BackOfficeV1_4.InvForms
                 if (mInvItem.VendorCode != myVendorCode)
                 {
                     string myNewVal = null;
-                    if (this.lookupVendorDefault.EditValue != null) myNewVal = myVendorCode.ToString();
+                    if (this.lookupVendorDefault.EditValue != null) myNewVal = myVendorCode;
                     mInvItem.VendorCode = myNewVal;
                 }
 
