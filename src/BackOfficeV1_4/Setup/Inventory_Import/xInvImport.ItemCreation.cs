@@ -40,11 +40,9 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 					Inventory tempInv = cInventory.getItemByNum(vData.mainItemNum);
 					if (!cInventory.isNullEntity(tempInv))
 					{
-						bool? inactive = tempInv.Inactive;
-						bool flag = true;
 						// Only an item whose Inactive is true is reactivated and returned; a false
 						// or null flag leaves it unchanged.
-						if (inactive.GetValueOrDefault() == flag & inactive.HasValue)
+						if (tempInv.Inactive == true)
 						{
 							tempInv.Inactive = false;
 							returnEnt.Add(tempInv);
@@ -227,8 +225,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 							returnEnt.Add(newVend);
 						}
 					}
-					long? itemNum = vData.ItemNum;
-					if (!itemNum.HasValue)
+					if (!vData.ItemNum.HasValue)
 					{
 						bool isNewItem = true;
 						var itemNumber = vData.ItemNumber.ToLower().Trim();
@@ -277,8 +274,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 							{
 								newItem.Description4 = vData.Description4;
 							}
-							long? departmentCode1 = vData.DepartmentCode;
-							if (departmentCode1.HasValue)
+							if (vData.DepartmentCode.HasValue)
 							{
 								newItem.DepartmentCode = Convert.ToInt64(vData.DepartmentCode);
 							}
@@ -286,8 +282,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 							{
 								newItem.CategoryCode = vData.CategoryCode;
 							}
-							long? subCatgCode1 = vData.SubCatgCode;
-							if (subCatgCode1.HasValue)
+							if (vData.SubCatgCode.HasValue)
 							{
 								newItem.SubCategoryId = vData.SubCatgCode;
 							}
@@ -474,8 +469,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 				if (progressConvert.Position != intRslt)
 				{
 					progressConvert.Position = intRslt;
-					var rsltStr = intRslt + "% Complete";
-					labelProgress.Text = (rsltStr);
+					labelProgress.Text = intRslt + "% Complete";
 					panelProcessing.Refresh();
 				}
 			}
@@ -504,8 +498,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 				if (progressConfirm.Position != intRslt)
 				{
 					progressConfirm.Position = intRslt;
-					var rsltStr = intRslt + "% Complete";
-					labelStatus_Confirm.Text = (rsltStr);
+					labelStatus_Confirm.Text = intRslt + "% Complete";
 					panelProcessing_Confirm.Refresh();
 				}
 			}
@@ -524,8 +517,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 			int barcodeExists = mBarcodesBS.Find("Barcode", aInv.Sku);
 			if (barcodeExists >= 0 || cInventory.isNullEntity(aInv))
 			{
-				Barcodes returnEntity0 = null;
-				return (new Tuple<bool, Barcodes>(false, returnEntity0));
+				return new Tuple<bool, Barcodes>(false, null);
 			}
 			else
 			{
@@ -551,8 +543,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 			int barcodeExists = mBarcodesBS.Find("Barcode", aBarcode);
 			if (barcodeExists >= 0)
 			{
-				Barcodes returnEntity0 = null;
-				return new Tuple<bool, Barcodes>(false, returnEntity0);
+				return new Tuple<bool, Barcodes>(false, null);
 			}
 			else
 			{
@@ -575,8 +566,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 			int barcodeExists = mBarcodesBS.Find("Barcode", aBarcode);
 			if (barcodeExists >= 0 || cInventory.isNullEntity(aInv))
 			{
-				Barcodes returnEntity0 = null;
-				return (new Tuple<bool, Barcodes>(false, returnEntity0));
+				return new Tuple<bool, Barcodes>(false, null);
 			}
 			else
 			{
