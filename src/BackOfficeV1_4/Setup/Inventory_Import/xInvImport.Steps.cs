@@ -213,8 +213,6 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 
         private void buttonExportCSV_Click(object sender, EventArgs e)
         {
-            string exportFilePath = string.Empty;
-
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "CSV Files (*.csv)|*.csv";
             // CreatePrompt asks the user before a file name that does not exist yet is used.
@@ -241,8 +239,6 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
         }
         private void buttonExportExcel_Click(object sender, EventArgs e)
         {
-            string exportFilePath = string.Empty;
-
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "Excel files (*.xls)|*.xls";
             saveFileDialog.CreatePrompt = true;
