@@ -224,11 +224,10 @@ namespace BackOfficeV1_4.Wizards
                                 //Parent CustID number
                                 if (!string.IsNullOrWhiteSpace(vData.ParentCustomerId))
                                 {
-                                    string tParentCustomerId = vData.ParentCustomerId;
                                     // The parent is given by its CustomerId and stored as its
                                     // customer code. A parent that cannot be resolved leaves
                                     // ParentCustCode unset and does not fail the row.
-                                    var tParentCustomerCode = cCustomer.getCustomerCode(mPersMgr, tParentCustomerId);
+                                    var tParentCustomerCode = cCustomer.getCustomerCode(mPersMgr, vData.ParentCustomerId);
                                     if (tParentCustomerCode != null)
                                         tCustomer.ParentCustCode = tParentCustomerCode;
                                 }
@@ -399,8 +398,7 @@ namespace BackOfficeV1_4.Wizards
                 {
                     progressConvert.Position = tCalcNum;
 
-                    string tCalcNumer = tCalcNum.ToString() + "% Complete";
-                    labelProgress.Text = tCalcNumer;
+                    labelProgress.Text = tCalcNum.ToString() + "% Complete";
                     panelProcessing.Refresh();
                 }
             }
@@ -436,8 +434,7 @@ namespace BackOfficeV1_4.Wizards
                 {
                     progressConfirm.Position = tCalcNum;
 
-                    string tCalcNumer = tCalcNum.ToString() + "% Complete";
-                    labelStatus_Confirm.Text = tCalcNumer;
+                    labelStatus_Confirm.Text = tCalcNum.ToString() + "% Complete";
                     panelProcessing_Confirm.Refresh();
                 }
             }
