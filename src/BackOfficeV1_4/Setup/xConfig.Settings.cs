@@ -263,8 +263,7 @@ namespace BackOfficeV1_4.Setup
 
         private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
-            var row = gridView1.GetRow(e.RowHandle);
-            var item = (BackOfficeV1_4.AWS.S3.PromotionalItem)row;
+            var item = (BackOfficeV1_4.AWS.S3.PromotionalItem)gridView1.GetRow(e.RowHandle);
             // Clicking the row that is already selected deselects it, so the Remove button is only
             // enabled while a row is selected.
             if (_selectedItem != null && _selectedItem.PromotionId == item.PromotionId)
