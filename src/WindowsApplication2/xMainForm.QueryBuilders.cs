@@ -35,7 +35,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncReceiptNullCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.ReceiptDetail)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.ReceiptDetail));
             qry.AddClause(cPersistenceHelper.CompanyCodeClause);
             // Only detail rows whose LocationId is null are fetched; the EQ null clause is what
             // restricts this query to those rows.
@@ -59,7 +59,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncReceiptTendCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.ReceiptTender)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.ReceiptTender));
             // Filters on the company of the signed-in user, cast to EmployeeDataRow; this cast
             // assumes CommonUser.CurrentUser is an EmployeeDataRow.
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
@@ -78,7 +78,7 @@ namespace WindowsApplication2
             // GetCutoffTime() value.
             DateTime effectiveCutoff = this.GetCutoffTime();
 
-            RdbQuery qry = new RdbQuery(typeof(model.SaleCouponHeader)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.SaleCouponHeader));
             qry.AddClause(cPersistenceHelper.CompanyCodeClause);
             qry.AddClause(model.SaleCouponHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             // Both the plain and the _1 relations are spanned for filters and items, so related
@@ -103,7 +103,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncReceivingCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.ReceivingHeader)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.ReceivingHeader));
 
             // Receiving is scoped by store through the set of ids in mLocIds, not by company code.
             qry.AddClause("LocationId", EntityQueryOp.In, mLocIds);
@@ -136,7 +136,7 @@ namespace WindowsApplication2
             // those 12 hours before it come back again on every check; whatever consumes the
             // result must tolerate repeats.
             cDebug.log(string.Format("Async - Inventory Cutoff: {0}", effectiveCutoff), WindowsApplication2.Settings.DebugSettings.Default.Async);
-            RdbQuery qry = new RdbQuery(typeof(model.Inventory)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.Inventory));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, mCompanyCode);
             qry.AddClause(model.InventoryDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             qry.AddSpan(model.EntityRelations.Inventory_InvVend);
@@ -153,7 +153,7 @@ namespace WindowsApplication2
             if (mAsyncInvCutoff >= mAsyncCutoffDefault)
                 effectiveCutoff = mAsyncInvCutoff;
 
-            RdbQuery qry = new RdbQuery(typeof(model.Inventory)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.Inventory));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, mCompanyCode);
             qry.AddClause(model.InventoryDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             qry.AddSpan(model.EntityRelations.Inventory_InvVend);
@@ -167,7 +167,7 @@ namespace WindowsApplication2
         private RdbQuery BuildBarcodeChangesQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.Barcodes)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.Barcodes));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, mCompanyCode);
             qry.AddClause(model.BarcodesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             // The span loads the related Inventory rows together with each changed barcode.
@@ -187,7 +187,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncDepartmentCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.Departments)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.Departments));
             qry.AddClause(cPersistenceHelper.CompanyCodeClause);
             qry.AddClause(model.DepartmentsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             qry.AddOrderBy(model.DepartmentsDataRow.ModifyDateEntityColumn, ListSortDirection.Descending);
@@ -205,7 +205,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncZoutCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.Zout)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.Zout));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             // Z-out rows get a 30 minute look-back before the cutoff, so rows changed within 30
             // minutes before it are fetched again on later checks.
@@ -222,7 +222,7 @@ namespace WindowsApplication2
         private RdbQuery BuildAPPaymentQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.APPayment)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.APPayment));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             // No order is set here, unlike the receipt and inventory builders.
             qry.AddClause(model.APPaymentDataRow.CreateDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
@@ -240,7 +240,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncCustomerCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.Customer)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.Customer));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause(model.CustomerDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             qry.AddSpan(model.EntityRelations.Customer_CustomerAddress);
@@ -254,7 +254,7 @@ namespace WindowsApplication2
         private RdbQuery BuildDiscountLvlQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry1 = new RdbQuery(typeof(model.DiscountLevel)) as RdbQuery;
+            RdbQuery qry1 = new RdbQuery(typeof(model.DiscountLevel));
             qry1.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry1.AddClause(model.DiscountLevelDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             return qry1;
@@ -273,7 +273,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncInvQtyCutoff;
             }
-            RdbQuery qry = cInvStoreQuantity.newRdbQuery(false) as RdbQuery;
+            RdbQuery qry = cInvStoreQuantity.newRdbQuery(false);
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, mCompanyCode);
             // Web-only quantity rows are left out of the result.
             qry.AddClause("IsWebOnly", EntityQueryOp.EQ, false);
@@ -317,7 +317,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncCategoryCutoff;
             }
-            qry = new RdbQuery(typeof(model.Categories)) as RdbQuery;
+            qry = new RdbQuery(typeof(model.Categories));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause(model.CategoriesDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             qry.AddOrderBy(model.CategoriesDataRow.ModifyDateEntityColumn, ListSortDirection.Descending);
@@ -327,7 +327,7 @@ namespace WindowsApplication2
         private RdbQuery BuildCustDiscLvlQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry1 = new RdbQuery(typeof(model.CustomerDiscLvls)) as RdbQuery;
+            RdbQuery qry1 = new RdbQuery(typeof(model.CustomerDiscLvls));
             qry1.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry1.AddClause(model.CustomerDiscLvlsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             return qry1;
@@ -336,7 +336,7 @@ namespace WindowsApplication2
         private RdbQuery BuildInvKitItemQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.InvKitItems)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.InvKitItems));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause(model.InvKitItemsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             return qry;
@@ -345,7 +345,7 @@ namespace WindowsApplication2
         private RdbQuery BuildPackageGroupQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.PackagesGroup)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.PackagesGroup));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause(model.PackagesGroupDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             return qry;
@@ -354,7 +354,7 @@ namespace WindowsApplication2
         private RdbQuery BuildPackageItemQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.PackagesItem)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.PackagesItem));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause(model.PackagesItemDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             return qry;
@@ -363,7 +363,7 @@ namespace WindowsApplication2
         private RdbQuery BuildSpeedMenuQueryAsync()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.SpeedMenu)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.SpeedMenu));
             // This filter takes the company from cCompany.CompanyCode rather than from the current
             // user.
             qry.AddClause(model.SpeedMenuDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -375,7 +375,7 @@ namespace WindowsApplication2
         private RdbQuery BuildSpeedPageQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.SpeedPage)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.SpeedPage));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause("ModifyDate", EntityQueryOp.GT, effectiveCutoff);
             qry.AddSpan(model.EntityRelations.SpeedPage_SpeedPageItem);
@@ -395,7 +395,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncPurchaseCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.POHeader)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.POHeader));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause(model.POHeaderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             qry.AddSpan(model.EntityRelations.POHeader_PODetail);
@@ -414,7 +414,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncPoDetailCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.PODetail)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.PODetail));
             // Only detail lines with neither a POId nor a PONum are selected; both clauses must
             // match.
             qry.AddClause(model.PODetailDataRow.POIdEntityColumn, EntityQueryOp.EQ, null);
@@ -431,7 +431,7 @@ namespace WindowsApplication2
         private RdbQuery BuildTimeClockChangesQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.TimeClock)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.TimeClock));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, mCompanyCode);
             qry.AddClause(model.TimeClockDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, effectiveCutoff);
             qry.AddOrderBy(model.TimeClockDataRow.ModifyDateEntityColumn, ListSortDirection.Descending);
@@ -449,7 +449,7 @@ namespace WindowsApplication2
             {
                 effectiveCutoff = this.mAsyncAddressCutoff;
             }
-            RdbQuery qry = new RdbQuery(typeof(model.Addresses)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.Addresses));
             qry.AddClause("CompanyCode", EntityQueryOp.EQ, ((model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
             qry.AddClause("ModifyDate", EntityQueryOp.GT, effectiveCutoff);
             qry.AddSpan(model.EntityRelations.ZipCodes_Addresses);
@@ -460,7 +460,7 @@ namespace WindowsApplication2
         private RdbQuery BuildRMAQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.RMAHeader)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.RMAHeader));
             qry.AddClause(cPersistenceHelper.CompanyCodeClause);
             // Returns are limited to the store in CompanySettings.Default.CurrentStoreNum as well
             // as the company.
@@ -475,7 +475,7 @@ namespace WindowsApplication2
         private RdbQuery BuildTransDefectQuery()
         {
             DateTime effectiveCutoff = this.GetCutoffTime();
-            RdbQuery qry = new RdbQuery(typeof(model.TransferDefectHeader)) as RdbQuery;
+            RdbQuery qry = new RdbQuery(typeof(model.TransferDefectHeader));
             qry.AddClause(cPersistenceHelper.CompanyCodeClause);
             // GE here too, so rows at exactly the cutoff are fetched again.
             qry.AddClause("ModifyDate", EntityQueryOp.GE, effectiveCutoff);
