@@ -160,8 +160,7 @@ namespace WindowsApplication2
             qry.AddOrderBy(model.InventoryDataRow.ModifyDateEntityColumn, ListSortDirection.Descending);
             // Pages of 1000 rows without overlap; each row appears in one page only, as long as
             // the data does not shift while paging.
-            PagedRdbQuery pQry = new PagedRdbQuery(qry) { PageSize = 1000, PagesShouldOverlap = false };
-            return pQry;
+            return new PagedRdbQuery(qry) { PageSize = 1000, PagesShouldOverlap = false };
         }
 
         private RdbQuery BuildBarcodeChangesQuery()
