@@ -270,11 +270,10 @@ namespace WindowsApplication2 {
                         cEntity.RemoveEntities_Basic(asyncPersMgr04, tempEntityList);
 
                         // Check Cutoff Date
-                        DateTime twoYrs = new DateTime(DateTime.Today.Year - 1, 1, 1);
-                        // twoYrs is January 1 of last year. For example, on 2024-06-15 it is
-                        // 2023-01-01, so any receipt cutoff on or after that date marks receipts
-                        // as updated.
-                        if (mAsyncReceiptCutoff >= twoYrs) 
+                        DateTime startOfLastYear = new DateTime(DateTime.Today.Year - 1, 1, 1);
+                        // For example, on 2024-06-15 startOfLastYear is 2023-01-01, so any receipt
+                        // cutoff on or after that date marks receipts as updated.
+                        if (mAsyncReceiptCutoff >= startOfLastYear) 
                             Settings.AsyncSettings.Default.ReceiptsUpdated = true;
                     }
                 }
