@@ -23,7 +23,7 @@ namespace WindowsApplication2 {
         /// </summary>
         private void ResetAsyncQueryStagger(GetEntitiesCompletedEventArgs e) {
             // Start time for the processing statistics gathered after the branches.
-            DateTime rat = DateTime.Now;
+            DateTime processStart = DateTime.Now;
             
             Helper_Classes.cDebug.log_Async("ResetAsyncQuery()");
             // The interval is zeroed before the Cancelled check, so even a cancelled query leaves
@@ -545,27 +545,27 @@ namespace WindowsApplication2 {
 
                 if (e.Entities.Count > 0) {
 
-                    DateTime timOfDay = DateTime.Now;
+                    DateTime cutoffStart = DateTime.Now;
 
                     try {
                         DateTime temp = Helper_Classes.cConvert.ToDateTime(((Model.InvStoreQuantityDataRow)e.Entities[0]).ModifyDate);
                         if (temp > mAsyncInvQtyCutoff) mAsyncInvQtyCutoff = temp;
                     } catch {
                     }
-                    // Logs the time spent updating the cutoff, measured from timOfDay.
-                    Helper_Classes.cDebug.log_General("Async UpdateCutoffTime", timOfDay);
+                    // Logs the time spent updating the cutoff, measured from cutoffStart.
+                    Helper_Classes.cDebug.log_General("Async UpdateCutoffTime", cutoffStart);
 
                     // Import New Entities
                     if (!_asyncAlt) {
-                        DateTime t000 = DateTime.Now;
+                        DateTime importStart = DateTime.Now;
                
                         var tempEntityList = new EntityList<Entity>();
                         tempEntityList.ReplaceRange(asyncPersMgr10.GetEntities<Model.InvStoreQuantity>(QueryStrategy.CacheOnly));
-                        Helper_Classes.cDebug.log_General("Async Import Updated Entities", t000); 
+                        Helper_Classes.cDebug.log_General("Async Import Updated Entities", importStart); 
 
                         // Add To StockPortal/ Update QOH
                         EntityList<Model.Inventory> tempEntityList2 = new EntityList<Model.Inventory>();
-                        DateTime t001 = DateTime.Now;
+                        DateTime recordStart = DateTime.Now;
                         // Only the first 5 quantity rows are traced. i keeps going below zero, but
                         // only its sign matters.
                         int i = 5;
@@ -594,7 +594,7 @@ namespace WindowsApplication2 {
                                 } catch { }
                             }
                         }
-                        Helper_Classes.cDebug.log_General("Async Record New Entities", t001);
+                        Helper_Classes.cDebug.log_General("Async Record New Entities", recordStart);
 
                         // This branch imports through ImportAsyncEntities, not
                         // mPersMgr_ImportEntities, and does not call RemoveEntities_Basic here.
@@ -627,7 +627,7 @@ namespace WindowsApplication2 {
 
                 if (e.Entities.Count > 0) {
                     // Update Async Cutoff Time
-                    DateTime timOfDay = DateTime.Now;
+                    DateTime cutoffStart = DateTime.Now;
 
                     try {
                         // Uses the last row, so this relies on the query returning rows oldest
@@ -637,19 +637,19 @@ namespace WindowsApplication2 {
                         if (temp > mAsyncInvQtyCutoff) mAsyncInvQtyCutoff = temp;
                     } catch {
                     }
-                    Helper_Classes.cDebug.log_General("Async UpdateCutoffTime", timOfDay);
+                    Helper_Classes.cDebug.log_General("Async UpdateCutoffTime", cutoffStart);
 
                     // Import New Entities
                     if (!_asyncAlt) {
-                        DateTime t000 = DateTime.Now;
+                        DateTime importStart = DateTime.Now;
                        
                         var tempEntityList = new EntityList<Entity>();
                         tempEntityList.ReplaceRange(asyncPersMgr10.GetEntities<Model.InvStoreQuantity>(QueryStrategy.CacheOnly));
-                        Helper_Classes.cDebug.log_General("Async Import Updated Entities", t000);
+                        Helper_Classes.cDebug.log_General("Async Import Updated Entities", importStart);
 
                         // Add To StockPortal/ Update QOH
                         EntityList<Model.Inventory> tempEntityList2 = new EntityList<Model.Inventory>();
-                        DateTime t001 = DateTime.Now;
+                        DateTime recordStart = DateTime.Now;
                         int i = 5;
 
                         TraceFns.WriteLineIf(Settings.DebugSettings.Default.RecordAsyncQty, string.Format("InvQty Retrieved Entity Count: {0}", tempEntityList.Count.ToString()));
@@ -672,7 +672,7 @@ namespace WindowsApplication2 {
                                 }
                             } catch { }
                         }
-                        Helper_Classes.cDebug.log_General("Async Record New Entities", t001);
+                        Helper_Classes.cDebug.log_General("Async Record New Entities", recordStart);
 
                         ImportAsyncEntities(asyncPersMgr10, tempEntityList, true);
 
@@ -1361,7 +1361,7 @@ namespace WindowsApplication2 {
             // Counts every completion that gets past the early returns, including tokens that
             // match no branch.
             asyncCount000 += 1;
-            TimeSpan processTime = DateTime.Now.Subtract(rat);
+            TimeSpan processTime = DateTime.Now.Subtract(processStart);
             if (processTime > asyncMax000) { asyncMax000 = processTime; asyncMaxToken000 = Helper_Classes.cConvert.ToString(e.UserState); }
             asyncSpan000 = asyncSpan000.Add(processTime);
             // Average = total time / run count. For example, 3 s total over 6 runs gives 0.5 s.
