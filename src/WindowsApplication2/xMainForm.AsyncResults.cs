@@ -1370,8 +1370,7 @@ namespace WindowsApplication2 {
 
             // IEEERemainder(n, 500) is 0 at multiples of 500, such as 500 or 1000, so the
             // statistics are written once every 500 completions.
-            double quotient = Math.IEEERemainder(asyncCount000, 500);
-            if (quotient == 0) {
+            if (Math.IEEERemainder(asyncCount000, 500) == 0) {
                 string message = "Async Stats:" + string.Format("{0}Average Async Processing: {1}, Run Count: {2}",
                     Environment.NewLine, Helper_Classes.cConvert.ToTimeDuration(asyncAvg000), asyncCount000);
                 message += Environment.NewLine + "Max Processing Time: " + Helper_Classes.cConvert.ToTimeDuration(asyncMax000);
