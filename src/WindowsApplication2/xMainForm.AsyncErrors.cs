@@ -250,7 +250,7 @@ namespace WindowsApplication2
             if (checkDup)
             {
                 // This counts how many keys were found more than once; the count is traced below.
-                Int32 _rm = 0;
+                Int32 duplicatesRemoved = 0;
                 foreach (Entity e01 in importEntities)
                 {
                     // This is a lookup by the primary key of each imported entity in the primary
@@ -267,14 +267,14 @@ namespace WindowsApplication2
                         // multiple entities b/c of primary record and dup in imp list
                         try
                         {
-                            _rm++;
+                            duplicatesRemoved++;
                             ent.Remove(e01);  // remove the dup in the list
                             cEntity.RemoveEntity_Basic(mPersMgr, ent[0]);  // then remove the remaining entity
                         }
                         catch { cEntity.RemoveEntity_Basic(mPersMgr, e01); }  // then remove this entity
                     }
                 }
-                TraceFns.WriteLineIf(true, String.Format("Import Async Entities Check Dupliates. {0} duplicate item(s) removed.", _rm));
+                TraceFns.WriteLineIf(true, String.Format("Import Async Entities Check Dupliates. {0} duplicate item(s) removed.", duplicatesRemoved));
             }
             cDebug.log_General("ImportAsyncEntities CheckDup", _start2);
 
