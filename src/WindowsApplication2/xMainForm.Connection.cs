@@ -558,7 +558,7 @@ namespace WindowsApplication2
 
         private void mPersMgr_PersistenceServerError(object sender, PersistenceServerErrorEventArgs e)
         {
-            string col1 = "Violation of PRIMARY KEY constraint";
+            string primaryKeyViolation = "Violation of PRIMARY KEY constraint";
 
             if (e.Exception.Message.Contains("Unable to login"))
             {
@@ -597,7 +597,7 @@ namespace WindowsApplication2
             {
             }
 
-            else if (e.Exception.Message.Contains(col1))
+            else if (e.Exception.Message.Contains(primaryKeyViolation))
             {
                 cDebug.log_ExMessage(e.Exception, "Persistence Manager problem at " + DateTime.Now.ToLongTimeString());
 
@@ -607,13 +607,13 @@ namespace WindowsApplication2
                     string colstart = "The duplicate key value is (";
                     string colend = ")";
 
-                    int t1 = e.Exception.Message.IndexOf(colstart);
-                    string t2 = e.Exception.Message.Substring(t1);
+                    int markerStart = e.Exception.Message.IndexOf(colstart);
+                    string duplicateKey = e.Exception.Message.Substring(markerStart);
 
-                    t2 = t2.Replace(colstart, "");
-                    t2 = t2.Replace(colend, "");
+                    duplicateKey = duplicateKey.Replace(colstart, "");
+                    duplicateKey = duplicateKey.Replace(colend, "");
 
-                    cPersistenceHelper.CheckForDuplicatePrimaryKeys(mPersMgr, t2); ;
+                    cPersistenceHelper.CheckForDuplicatePrimaryKeys(mPersMgr, duplicateKey); ;
                     // ok, we have handled it...                
                 }
             
