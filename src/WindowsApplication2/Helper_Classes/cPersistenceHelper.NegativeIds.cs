@@ -51,9 +51,8 @@ namespace WindowsApplication2.Helper_Classes
                 // zero. To add a table, copy a block and change the type, the key column and the
                 // label together.
                 MyQuery = new RdbQuery(typeof(Model.AccountAudit));
-                // The cast keeps the compared value an int, so it matches the int key column. Zero
-                // itself is not reported; only strictly negative keys count.
-                MyQuery.AddClause(Model.AccountAuditDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                // Zero itself is not reported; only strictly negative keys count.
+                MyQuery.AddClause(Model.AccountAuditDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 // GetEntities returns whole entities, not a count, so a table with many negative
                 // rows loads all of them before Count is read.
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.AccountAudit>(MyQuery));
@@ -68,7 +67,7 @@ namespace WindowsApplication2.Helper_Classes
                 // blocks use the key column of their own type (CategoryCode, CustomerCode,
                 // ItemNum, etc.). A block must filter on its own table's key, or the count means
                 // something else.
-                MyQuery.AddClause(Model.AddressesDataRow.AddressIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.AddressesDataRow.AddressIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Addresses>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -77,7 +76,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.APPayment));
-                MyQuery.AddClause(Model.APPaymentDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.APPaymentDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.APPayment>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -86,7 +85,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.Barcodes));
-                MyQuery.AddClause(Model.BarcodesDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.BarcodesDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Barcodes>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -95,7 +94,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.CashDrawerAudit));
-                MyQuery.AddClause(Model.CashDrawerAuditDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CashDrawerAuditDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.CashDrawerAudit>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -104,7 +103,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.CashDrawerCount));
-                MyQuery.AddClause(Model.CashDrawerCountDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CashDrawerCountDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.CashDrawerCount>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -115,7 +114,7 @@ namespace WindowsApplication2.Helper_Classes
                 MyQuery = new RdbQuery(typeof(Model.Categories));
                 // Categories are keyed by CategoryCode, so that column is the one tested for
                 // negative values.
-                MyQuery.AddClause(Model.CategoriesDataRow.CategoryCodeEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CategoriesDataRow.CategoryCodeEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Categories>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -124,7 +123,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.ChartOfAccounts));
-                MyQuery.AddClause(Model.ChartOfAccountsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ChartOfAccountsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ChartOfAccounts>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -133,7 +132,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.COAExport));
-                MyQuery.AddClause(Model.COAExportDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.COAExportDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.COAExport>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -142,7 +141,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.COAImport));
-                MyQuery.AddClause(Model.COAImportDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.COAImportDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.COAImport>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -151,7 +150,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.CommissionLevels));
-                MyQuery.AddClause(Model.CommissionLevelsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CommissionLevelsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.CommissionLevels>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -160,7 +159,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.CompanyLocation));
-                MyQuery.AddClause(Model.CompanyLocationDataRow.LocationIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CompanyLocationDataRow.LocationIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.CompanyLocation>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -170,7 +169,7 @@ namespace WindowsApplication2.Helper_Classes
 
                 MyQuery = new RdbQuery(typeof(Model.Customer));
                 // Customers are keyed by CustomerCode instead of an Id column.
-                MyQuery.AddClause(Model.CustomerDataRow.CustomerCodeEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CustomerDataRow.CustomerCodeEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Customer>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -179,7 +178,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.CustomerAddress));
-                MyQuery.AddClause(Model.CustomerAddressDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CustomerAddressDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.CustomerAddress>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -188,7 +187,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.CustomerDiscLvls));
-                MyQuery.AddClause(Model.CustomerDiscLvlsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.CustomerDiscLvlsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.CustomerDiscLvls>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -198,7 +197,7 @@ namespace WindowsApplication2.Helper_Classes
 
                 MyQuery = new RdbQuery(typeof(Model.Departments));
                 // Departments are keyed by DepartmentCode.
-                MyQuery.AddClause(Model.DepartmentsDataRow.DepartmentCodeEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.DepartmentsDataRow.DepartmentCodeEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Departments>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -207,7 +206,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.DiscountLevel));
-                MyQuery.AddClause(Model.DiscountLevelDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.DiscountLevelDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.DiscountLevel>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -216,7 +215,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.DocComment));
-                MyQuery.AddClause(Model.DocCommentDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.DocCommentDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.DocComment>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -229,177 +228,177 @@ namespace WindowsApplication2.Helper_Classes
                 // down.
                 MyQuery = new RdbQuery(typeof(Model.Employee));
                 // Employee rows are tested on EmployeeId.
-                MyQuery.AddClause(Model.EmployeeDataRow.EmployeeIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EmployeeDataRow.EmployeeIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Employee>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Employee Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EmployeeAddress));
-                MyQuery.AddClause(Model.EmployeeAddressDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EmployeeAddressDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EmployeeAddress>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EmployeeAddress Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EmployeeAssignStore));
-                MyQuery.AddClause(Model.EmployeeAssignStoreDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EmployeeAssignStoreDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EmployeeAssignStore>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EmployeeAssignStore Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EmployeeCommissionHistory));
-                MyQuery.AddClause(Model.EmployeeCommissionHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EmployeeCommissionHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EmployeeCommissionHistory>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EmployeeCommissionHistory Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EmployeeRole));
-                MyQuery.AddClause(Model.EmployeeRoleDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EmployeeRoleDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EmployeeRole>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EmployeeRole Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EpsSignature));
-                MyQuery.AddClause(Model.EpsSignatureDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EpsSignatureDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EpsSignature>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EpsSignature Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EstimateDetail));
-                MyQuery.AddClause(Model.EstimateDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EstimateDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EstimateDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EstimateDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EstimateHeader));
-                MyQuery.AddClause(Model.EstimateHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EstimateHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EstimateHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EstimateHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.EstimateWork));
-                MyQuery.AddClause(Model.EstimateWorkDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.EstimateWorkDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.EstimateWork>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("EstimateWork Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportFieldOrder));
-                MyQuery.AddClause(Model.ExportFieldOrderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportFieldOrderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportFieldOrder>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportFieldOrder Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportFields));
-                MyQuery.AddClause(Model.ExportFieldsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportFieldsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportFields>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportFields Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportFiles));
-                MyQuery.AddClause(Model.ExportFilesDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportFilesDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportFiles>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportFiles Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportHistory));
-                MyQuery.AddClause(Model.ExportHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportHistory>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportHistory Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportLog));
-                MyQuery.AddClause(Model.ExportLogDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportLogDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportLog>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportLog Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportSet));
-                MyQuery.AddClause(Model.ExportSetDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportSetDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportSet>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportSet Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportStores));
-                MyQuery.AddClause(Model.ExportStoresDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportStoresDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportStores>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportStores Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ExportVendor));
-                MyQuery.AddClause(Model.ExportVendorDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ExportVendorDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ExportVendor>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ExportVendor Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.GiftCardCharge));
-                MyQuery.AddClause(Model.GiftCardChargeDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.GiftCardChargeDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.GiftCardCharge>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("GiftCardCharge Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.GiftCardHeader));
-                MyQuery.AddClause(Model.GiftCardHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.GiftCardHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.GiftCardHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("GiftCardHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.GiftCardTender));
-                MyQuery.AddClause(Model.GiftCardTenderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.GiftCardTenderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.GiftCardTender>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("GiftCardTender Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvAvgCost));
-                MyQuery.AddClause(Model.InvAvgCostDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvAvgCostDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvAvgCost>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvAvgCost Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvChangeHistory));
-                MyQuery.AddClause(Model.InvChangeHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvChangeHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvChangeHistory>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvChangeHistory Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvCostPriceHistory));
-                MyQuery.AddClause(Model.InvCostPriceHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvCostPriceHistoryDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvCostPriceHistory>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvCostPriceHistory Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.Inventory));
                 // Inventory is keyed by ItemNum.
-                MyQuery.AddClause(Model.InventoryDataRow.ItemNumEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InventoryDataRow.ItemNumEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Inventory>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Inventory Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvKitItems));
-                MyQuery.AddClause(Model.InvKitItemsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvKitItemsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvKitItems>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvKitItems Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvPiTemplate));
-                MyQuery.AddClause(Model.InvPiTemplateDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvPiTemplateDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvPiTemplate>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvPiTemplate Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvQtyAudit));
-                MyQuery.AddClause(Model.InvQtyAuditDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvQtyAuditDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvQtyAudit>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvQtyAudit Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvSN));
                 // InvSN uses InvSNId as its key column.
-                MyQuery.AddClause(Model.InvSNDataRow.InvSNIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvSNDataRow.InvSNIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvSN>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvSN Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvSnAudit));
-                MyQuery.AddClause(Model.InvSnAuditDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvSnAuditDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvSnAudit>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvSnAudit Negative Count: {0}", EntData.Count);
@@ -408,75 +407,75 @@ namespace WindowsApplication2.Helper_Classes
                 // plain new RdbQuery. Whatever that call sets up also shapes this count, and the
                 // negative-key clause is added on top of it.
                 MyQuery = cInvStoreQuantity.newRdbQuery(false);
-                MyQuery.AddClause(Model.InvStoreQuantityDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvStoreQuantityDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvStoreQuantity>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvStoreQuantity Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvTaxDetail));
-                MyQuery.AddClause(Model.InvTaxDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvTaxDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvTaxDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvTaxDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvTaxGroup));
                 // InvTaxGroup is keyed by InvTaxId.
-                MyQuery.AddClause(Model.InvTaxGroupDataRow.InvTaxIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvTaxGroupDataRow.InvTaxIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvTaxGroup>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvTaxGroup Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.InvVend));
-                MyQuery.AddClause(Model.InvVendDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.InvVendDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.InvVend>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("InvVend Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.Loyalty));
-                MyQuery.AddClause(Model.LoyaltyDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.LoyaltyDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Loyalty>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Loyalty Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.LoyaltyAudit));
-                MyQuery.AddClause(Model.LoyaltyAuditDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.LoyaltyAuditDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.LoyaltyAudit>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("LoyaltyAudit Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.LoyaltyRule));
-                MyQuery.AddClause(Model.LoyaltyRuleDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.LoyaltyRuleDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.LoyaltyRule>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("LoyaltyRule Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.NonInvStorePrice));
-                MyQuery.AddClause(Model.NonInvStorePriceDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.NonInvStorePriceDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.NonInvStorePrice>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("NonInvStorePrice Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.PackagesGroup));
-                MyQuery.AddClause(Model.PackagesGroupDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.PackagesGroupDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.PackagesGroup>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("PackagesGroup Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.PackagesItem));
-                MyQuery.AddClause(Model.PackagesItemDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.PackagesItemDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.PackagesItem>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("PackagesItem Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.PayTemplateDetail));
-                MyQuery.AddClause(Model.PayTemplateDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.PayTemplateDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.PayTemplateDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("PayTemplateDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.PayTemplateHeader));
                 // PayTemplateHeader is keyed by PayTemplateId.
-                MyQuery.AddClause(Model.PayTemplateHeaderDataRow.PayTemplateIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.PayTemplateHeaderDataRow.PayTemplateIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.PayTemplateHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("PayTemplateHeader Negative Count: {0}", EntData.Count);
@@ -484,7 +483,7 @@ namespace WindowsApplication2.Helper_Classes
                 MyQuery = new RdbQuery(typeof(Model.PayType));
                 // PayType is keyed by a column also named PayType. This table adds its type to
                 // Types2Remove when it has matches.
-                MyQuery.AddClause(Model.PayTypeDataRow.PayTypeEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.PayTypeDataRow.PayTypeEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.PayType>(MyQuery));
                 if (EntData.Count > 0)
                 {
@@ -493,25 +492,25 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.POAddress));
-                MyQuery.AddClause(Model.POAddressDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.POAddressDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.POAddress>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("POAddress Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.PODetail));
-                MyQuery.AddClause(Model.PODetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.PODetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.PODetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("PODetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.POHeader));
-                MyQuery.AddClause(Model.POHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.POHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.POHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("POHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceiptCharge));
-                MyQuery.AddClause(Model.ReceiptChargeDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceiptChargeDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptCharge>(MyQuery));
                 // ReceiptCharge is the last table that adds its type to Types2Remove. Tables after
                 // it only report.
@@ -522,395 +521,395 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
                 MyQuery = new RdbQuery(typeof(Model.ReceiptDetail));
-                MyQuery.AddClause(Model.ReceiptDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceiptDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceiptDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceiptGiftCard));
-                MyQuery.AddClause(Model.ReceiptGiftCardDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceiptGiftCardDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptGiftCard>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceiptGiftCard Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceiptHeader));
-                MyQuery.AddClause(Model.ReceiptHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceiptHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceiptHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceiptPackItem));
-                MyQuery.AddClause(Model.ReceiptPackItemDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceiptPackItemDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptPackItem>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceiptPackItem Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceiptStaff));
-                MyQuery.AddClause(Model.ReceiptStaffDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceiptStaffDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptStaff>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceiptStaff Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceiptTender));
-                MyQuery.AddClause(Model.ReceiptTenderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceiptTenderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptTender>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceiptTender Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceivingDetail));
-                MyQuery.AddClause(Model.ReceivingDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceivingDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceivingDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceivingDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceivingHeader));
-                MyQuery.AddClause(Model.ReceivingHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceivingHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceivingHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceivingHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReceivingReverse));
-                MyQuery.AddClause(Model.ReceivingReverseDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReceivingReverseDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReceivingReverse>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReceivingReverse Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ReferalType));
-                MyQuery.AddClause(Model.ReferalTypeDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ReferalTypeDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ReferalType>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ReferalType Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.RequestStockDetail));
-                MyQuery.AddClause(Model.RequestStockDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.RequestStockDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.RequestStockDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("RequestStockDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.RequestStockHeader));
-                MyQuery.AddClause(Model.RequestStockHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.RequestStockHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.RequestStockHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("RequestStockHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.RMADetail));
-                MyQuery.AddClause(Model.RMADetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.RMADetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.RMADetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("RMADetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.RMAHeader));
-                MyQuery.AddClause(Model.RMAHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.RMAHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.RMAHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("RMAHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.Role));
-                MyQuery.AddClause(Model.RoleDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.RoleDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Role>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Role Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.RoleRights));
                 // RoleRights is keyed by AssignId.
-                MyQuery.AddClause(Model.RoleRightsDataRow.AssignIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.RoleRightsDataRow.AssignIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.RoleRights>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("RoleRights Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SaleCouponFilter));
-                MyQuery.AddClause(Model.SaleCouponFilterDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SaleCouponFilterDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SaleCouponFilter>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SaleCouponFilter Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SaleCouponHeader));
-                MyQuery.AddClause(Model.SaleCouponHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SaleCouponHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SaleCouponHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SaleCouponHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SaleCouponItems));
-                MyQuery.AddClause(Model.SaleCouponItemsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SaleCouponItemsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SaleCouponItems>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SaleCouponItems Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SaleCouponStore));
-                MyQuery.AddClause(Model.SaleCouponStoreDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SaleCouponStoreDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SaleCouponStore>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SaleCouponStore Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SecurityRights));
                 // SecurityRights is keyed by RightsId.
-                MyQuery.AddClause(Model.SecurityRightsDataRow.RightsIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SecurityRightsDataRow.RightsIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SecurityRights>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SecurityRights Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceCharge));
-                MyQuery.AddClause(Model.ServiceChargeDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceChargeDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceCharge>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceCharge Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceDetail));
-                MyQuery.AddClause(Model.ServiceDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceHeader));
-                MyQuery.AddClause(Model.ServiceHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceIntake));
-                MyQuery.AddClause(Model.ServiceIntakeDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceIntakeDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceIntake>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceIntake Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceItem));
-                MyQuery.AddClause(Model.ServiceItemDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceItemDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceItem>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceItem Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceObject));
-                MyQuery.AddClause(Model.ServiceObjectDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceObjectDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceObject>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceObject Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceTender));
-                MyQuery.AddClause(Model.ServiceTenderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceTenderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceTender>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceTender Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ServiceWork));
-                MyQuery.AddClause(Model.ServiceWorkDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ServiceWorkDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ServiceWork>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ServiceWork Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SODetail));
-                MyQuery.AddClause(Model.SODetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SODetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SODetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SODetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SOHeader));
-                MyQuery.AddClause(Model.SOHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SOHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SOHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SOHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SOPayment));
-                MyQuery.AddClause(Model.SOPaymentDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SOPaymentDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SOPayment>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SOPayment Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SpeedMenu));
                 // SpeedMenu is keyed by SpeedMenuId.
-                MyQuery.AddClause(Model.SpeedMenuDataRow.SpeedMenuIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SpeedMenuDataRow.SpeedMenuIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SpeedMenu>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SpeedMenu Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SpeedPage));
                 // SpeedPage is keyed by PageId.
-                MyQuery.AddClause(Model.SpeedPageDataRow.PageIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SpeedPageDataRow.PageIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SpeedPage>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SpeedPage Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SpeedPageItem));
-                MyQuery.AddClause(Model.SpeedPageItemDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SpeedPageItemDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SpeedPageItem>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SpeedPageItem Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.Style));
                 // Style is keyed by StyleId.
-                MyQuery.AddClause(Model.StyleDataRow.StyleIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.StyleDataRow.StyleIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Style>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Style Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.StyleAttr));
-                MyQuery.AddClause(Model.StyleAttrDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.StyleAttrDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.StyleAttr>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("StyleAttr Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.StyleSize));
-                MyQuery.AddClause(Model.StyleSizeDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.StyleSizeDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.StyleSize>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("StyleSize Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.StyleTemplate));
-                MyQuery.AddClause(Model.StyleTemplateDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.StyleTemplateDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.StyleTemplate>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("StyleTemplate Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.StyleTemplateItem));
-                MyQuery.AddClause(Model.StyleTemplateItemDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.StyleTemplateItemDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.StyleTemplateItem>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("StyleTemplateItem Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.SubCategory));
-                MyQuery.AddClause(Model.SubCategoryDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.SubCategoryDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.SubCategory>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("SubCategory Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TaxCategory));
-                MyQuery.AddClause(Model.TaxCategoryDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TaxCategoryDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TaxCategory>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TaxCategory Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TaxDepartment));
-                MyQuery.AddClause(Model.TaxDepartmentDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TaxDepartmentDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TaxDepartment>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TaxDepartment Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TaxesDetail));
                 // TaxesDetail is keyed by TaxId.
-                MyQuery.AddClause(Model.TaxesDetailDataRow.TaxIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TaxesDetailDataRow.TaxIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TaxesDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TaxesDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TaxGroupItems));
-                MyQuery.AddClause(Model.TaxGroupItemsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TaxGroupItemsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TaxGroupItems>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TaxGroupItems Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TaxGroups));
                 // TaxGroups is keyed by TaxGroupId.
-                MyQuery.AddClause(Model.TaxGroupsDataRow.TaxGroupIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TaxGroupsDataRow.TaxGroupIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TaxGroups>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TaxGroups Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.Tenders));
-                MyQuery.AddClause(Model.TendersDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TendersDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Tenders>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Tenders Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TenderType));
-                MyQuery.AddClause(Model.TenderTypeDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TenderTypeDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TenderType>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TenderType Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TimeClock));
-                MyQuery.AddClause(Model.TimeClockDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TimeClockDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TimeClock>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TimeClock Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TransferDefectDetail));
-                MyQuery.AddClause(Model.TransferDefectDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TransferDefectDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TransferDefectDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TransferDefectDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TransferDefectHeader));
-                MyQuery.AddClause(Model.TransferDefectHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TransferDefectHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TransferDefectHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TransferDefectHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TransferDetail));
-                MyQuery.AddClause(Model.TransferDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TransferDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TransferDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TransferDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.TransferHeader));
                 // TransferHeader is keyed by TransferId.
-                MyQuery.AddClause(Model.TransferHeaderDataRow.TransferIdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.TransferHeaderDataRow.TransferIdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.TransferHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("TransferHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.Vendor));
                 // Vendor is keyed by VendorCode.
-                MyQuery.AddClause(Model.VendorDataRow.VendorCodeEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.VendorDataRow.VendorCodeEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Vendor>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Vendor Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.VendorAddress));
-                MyQuery.AddClause(Model.VendorAddressDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.VendorAddressDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.VendorAddress>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("VendorAddress Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.VendorContacts));
-                MyQuery.AddClause(Model.VendorContactsDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.VendorContactsDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.VendorContacts>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("VendorContacts Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.WebOrderDetail));
-                MyQuery.AddClause(Model.WebOrderDetailDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.WebOrderDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.WebOrderDetail>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("WebOrderDetail Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.WebOrderHeader));
-                MyQuery.AddClause(Model.WebOrderHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.WebOrderHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.WebOrderHeader>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("WebOrderHeader Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.WkstDailyTotal));
-                MyQuery.AddClause(Model.WkstDailyTotalDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.WkstDailyTotalDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.WkstDailyTotal>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("WkstDailyTotal Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.WkstMothlyTotal));
-                MyQuery.AddClause(Model.WkstMothlyTotalDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.WkstMothlyTotalDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.WkstMothlyTotal>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("WkstMothlyTotal Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.WkstWeeklyTotal));
-                MyQuery.AddClause(Model.WkstWeeklyTotalDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.WkstWeeklyTotalDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.WkstWeeklyTotal>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("WkstWeeklyTotal Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.ZipCodes));
-                MyQuery.AddClause(Model.ZipCodesDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ZipCodesDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ZipCodes>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ZipCodes Negative Count: {0}", EntData.Count);
 
                 MyQuery = new RdbQuery(typeof(Model.Zout));
-                MyQuery.AddClause(Model.ZoutDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ZoutDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.Zout>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("Zout Negative Count: {0}", EntData.Count);
 
                 // ZoutStore is the last table checked. Its line, if any, ends the summary.
                 MyQuery = new RdbQuery(typeof(Model.ZoutStore));
-                MyQuery.AddClause(Model.ZoutStoreDataRow.IdEntityColumn, EntityQueryOp.LT, (int)0);
+                MyQuery.AddClause(Model.ZoutStoreDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
                 EntData.ReplaceRange(mPersMgr.GetEntities<Model.ZoutStore>(MyQuery));
                 if (EntData.Count > 0)
                     strResults += Environment.NewLine + String.Format("ZoutStore Negative Count: {0}", EntData.Count);
