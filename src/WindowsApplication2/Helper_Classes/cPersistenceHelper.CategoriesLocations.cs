@@ -203,7 +203,7 @@ namespace WindowsApplication2.Helper_Classes
             Categories categories = pPersMgr.GetEntity<Categories>(rdbQuery_dept, queryStrategy);
             // A hit needs a CompanyCode as well as being a real entity; a row without one is
             // treated as not found.
-            if ((categories != null) && (!categories.IsNullEntity) && (((CategoriesDataRow)categories).CompanyCode != null)) return categories;
+            if ((categories != null) && (!categories.IsNullEntity) && (categories.CompanyCode != null)) return categories;
             return null;
         }
 
@@ -212,7 +212,7 @@ namespace WindowsApplication2.Helper_Classes
             RdbQuery rdbQuery = new RdbQuery(typeof(CompanyLocation));
             // The company filter comes from the signed-in employee here rather than from
             // CompanyCodeClause.
-            rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
+            rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             // Unless the user may see other stores, the list is narrowed to the inventory group in
             // local settings.
             if (!cEmployee.SeeOtherStoresInHO) rdbQuery.AddClause("InvGroupId", EntityQueryOp.EQ, CompanySettings.Default.InvGroupId);
@@ -223,7 +223,7 @@ namespace WindowsApplication2.Helper_Classes
         public static EntityList<CompanyLocation> GetCompanyLocation(PersistenceManager pPersMgr)
         {
             RdbQuery rdbQuery = new RdbQuery(typeof(CompanyLocation));
-            rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
+            rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             if (!cEmployee.SeeOtherStoresInHO) rdbQuery.AddClause("InvGroupId", EntityQueryOp.EQ, CompanySettings.Default.InvGroupId);
             rdbQuery.AddOrderBy(CompanyLocationDataRow.StoreNumEntityColumn);
             return pPersMgr.GetEntities<CompanyLocation>(rdbQuery, QueryStrategy.Normal);
@@ -272,7 +272,7 @@ namespace WindowsApplication2.Helper_Classes
         public static EntityList<CompanyLocation> GetCompanyLocation_All(PersistenceManager pPersMgr, QueryStrategy queryStrategy)
         {
             RdbQuery rdbQuery = new RdbQuery(typeof(CompanyLocation));
-            rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
+            rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             return pPersMgr.GetEntities<CompanyLocation>(rdbQuery, queryStrategy);
         }
 
@@ -302,7 +302,7 @@ namespace WindowsApplication2.Helper_Classes
             rdbQuery.AddClause("InvGroupId", EntityQueryOp.EQ, pInvGroupId);
             CompanyLocation location = pPersMgr.GetEntity<CompanyLocation>(rdbQuery, queryStrategy);
             // A location counts as found only when it is a real entity with a CompanyCode.
-            if ((location != null) && (!location.IsNullEntity) && (((CompanyLocationDataRow)location).CompanyCode != null)) return location;
+            if ((location != null) && (!location.IsNullEntity) && (location.CompanyCode != null)) return location;
             return null;
         }
     }

@@ -281,7 +281,7 @@ namespace WindowsApplication2.Helper_Classes
                 try
                 {
                     CompanyLocation wkst = cCompany.CurrentWkst(xMainForm.mPersMgr);
-                    return wkst != null && !wkst.IsNullEntity && ((CompanyLocationDataRow)wkst).AllowHeadOffice;
+                    return wkst != null && !wkst.IsNullEntity && wkst.AllowHeadOffice;
                 }
                 catch { return false; }
             }
@@ -368,7 +368,7 @@ namespace WindowsApplication2.Helper_Classes
         public static EntityList<EmployeeAssignStore> GetEmployeeAssignStore(PersistenceManager pPersMgr, Employee pEmployee)
         {
             RdbQuery query = new RdbQuery(typeof(EmployeeAssignStore));
-            query.AddClause(EmployeeAssignStoreDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, cConvert.ToInt64(((EmployeeDataRow)pEmployee).EmployeeId));
+            query.AddClause(EmployeeAssignStoreDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, cConvert.ToInt64(pEmployee.EmployeeId));
             return pPersMgr.GetEntities<EmployeeAssignStore>(query, cCompany.StrategyVar(pPersMgr));
         }
 
