@@ -133,8 +133,8 @@ namespace WindowsApplication2.Helper_Classes
                     EntityList<GiftCardTender> lTempMGiftCardTender = new EntityList<GiftCardTender>();
                     RdbQuery lGCTQuery = new RdbQuery(typeof(GiftCardTender));
                     // CompanyCodeClause limits gift card tenders to the current company. AddSpan
-                    // loads each tender's GiftCardHeader in the same fetch, so the cast below
-                    // reads a header that is already present.
+                    // loads each tender's GiftCardHeader in the same fetch, so the group filter
+                    // below reads a header that is already present.
                     lGCTQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
                     lGCTQuery.AddClause(GiftCardTenderDataRow.TimeStampEntityColumn, EntityQueryOp.Between, mStartTime, mEndTime);
                     lGCTQuery.AddSpan(EntityRelations.GiftCardHeader_GiftCardTender);
@@ -151,7 +151,7 @@ namespace WindowsApplication2.Helper_Classes
                         {
                             if (lTempRow.GCHeaderId != null)
                             {
-                                if (CompanySettings.Default.mInvGroupFilter.Contains(cConvert.ToInt64(((GiftCardHeaderDataRow)lTempRow.GiftCardHeader).InvGroupId)))
+                                if (CompanySettings.Default.mInvGroupFilter.Contains(cConvert.ToInt64(lTempRow.GiftCardHeader.InvGroupId)))
                                 {
                                     mGiftCardTenderCollection.Add(lTempRow);
                                 }
@@ -166,7 +166,7 @@ namespace WindowsApplication2.Helper_Classes
                 progressCount = 0;
                 // progressCount and progressCountTotal track overall progress. Receipt details,
                 // sales orders and service tenders are not part of this total.
-                progressCountTotal = ((int)(this.mReceiptHeader.Count) + (int)(lSoPayments.Count) + (int)(mGiftCardTenderCollection.Count));
+                progressCountTotal = this.mReceiptHeader.Count + lSoPayments.Count + mGiftCardTenderCollection.Count;
 
                 // Setup the Custom Tender Totals
                 EntityList<TenderType> mTenderType = new EntityList<TenderType>();
@@ -203,7 +203,7 @@ namespace WindowsApplication2.Helper_Classes
                 mCounter = 0;
                 // mCountMax covers the header, line and tender loops, which share one progress
                 // counter. mCounter is not reset between them.
-                mCountMax = ((int)(this.mReceiptHeader.Count) + (int)(this.mReceiptDetails.Count) + (int)(this.mReceiptTender.Count));
+                mCountMax = this.mReceiptHeader.Count + this.mReceiptDetails.Count + this.mReceiptTender.Count;
                 this.progressBox.UpdateProgress(mCounter, mCountMax, "Processing Receipts");
 
                 // Process ReceiptHeaders
@@ -1130,7 +1130,7 @@ namespace WindowsApplication2.Helper_Classes
                             // The store key is the trimmed display name of the gift card's
                             // inventory group. If it cannot be read, the key falls back to an
                             // empty string.
-                            aDailySales.StoreNum = ((InvGroupDataRow)((GiftCardHeaderDataRow)lRow.GiftCardHeader).InvGroup).DisplayName.Trim();
+                            aDailySales.StoreNum = lRow.GiftCardHeader.InvGroup.DisplayName.Trim();
                         }
                         catch
                         {
