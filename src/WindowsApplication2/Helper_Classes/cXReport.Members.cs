@@ -104,8 +104,8 @@ namespace WindowsApplication2.Helper_Classes
             foreach (ReceiptHeader header in mReceiptHeader ?? new EntityList<ReceiptHeader>())
             {
                 cDailySalesStats total = Total(totals, header.StoreName, cConvert.ToDateTime(header.ReceiptDateTime));
-                if (header.ReceiptType == 0) total.ReceiptCount++;
-                else if (header.ReceiptType == 1) total.ReturnCount++;
+                if (header.ReceiptType == (int)ReceiptTypes.Sale) total.ReceiptCount++;
+                else if (header.ReceiptType == (int)ReceiptTypes.Return) total.ReturnCount++;
             }
             return totals.Values.OrderBy(t => t.Date).ThenBy(t => t.StoreNum).ToList();
         }

@@ -30,7 +30,7 @@ namespace WindowsApplication2.Helper_Classes
 
                 // Receipt types passed to the receipt queries; the detail query puts them in its
                 // ReceiptType IN list.
-                var Types = new List<int> { 0, 1 };
+                var Types = new List<int> { (int)ReceiptTypes.Sale, (int)ReceiptTypes.Return };
 
                 mStartTime = CompanySettings.Default.mDateFilter1start;
                 mEndTime = CompanySettings.Default.mDateFilter1end;

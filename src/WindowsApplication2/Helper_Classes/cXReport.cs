@@ -39,8 +39,8 @@ namespace WindowsApplication2.Helper_Classes
                 // Receipt types 0 and 1 are loaded. The receipt loop adds a header's Total to
                 // RefundSum when its type is 1.
                 ArrayList lDocType = new ArrayList();
-                lDocType.Add(0);
-                lDocType.Add(1);
+                lDocType.Add((int)ReceiptTypes.Sale);
+                lDocType.Add((int)ReceiptTypes.Return);
                 mReceiptHeader = new EntityList<ReceiptHeader>();
                 mReceiptDetails = new EntityList<ReceiptDetail>();
                 mSoHeader = new EntityList<SOHeader>();
@@ -290,7 +290,7 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.MCCount = 0;
                             // Type 1 receipts add their Total to RefundSum. Type 0 receipts leave
                             // RefundSum at 0.
-                            if (lRow.ReceiptType == 1)
+                            if (lRow.ReceiptType == (int)ReceiptTypes.Return)
                                 aDailySales.RefundSum = aDailySales.RefundSum + cConvert.ToDecimal(lRow.Total);
                             this.mReportData.Add(aDailySales);
 
@@ -319,7 +319,7 @@ namespace WindowsApplication2.Helper_Classes
 
                     // Only lines whose header is type 0 or 1 are counted, matching the types
                     // loaded above.
-                    if (lRow.ReceiptHeader.ReceiptType == 0 | lRow.ReceiptHeader.ReceiptType == 1)
+                    if (lRow.ReceiptHeader.ReceiptType == (int)ReceiptTypes.Sale | lRow.ReceiptHeader.ReceiptType == (int)ReceiptTypes.Return)
                     {
                         // The taxable/non-taxable split by line happens only when the receipt
                         // carries tax. Lines of an untaxed receipt add 0 to both sums, because the
