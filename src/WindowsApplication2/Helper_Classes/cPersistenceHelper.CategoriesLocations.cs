@@ -38,23 +38,23 @@ namespace WindowsApplication2.Helper_Classes
 
         public static EntityList<AccountAudit> GetAccountAudit_fromTime(PersistenceManager pPersMgr, string accountType, long? pCustomerCode, DateTime? dateStart, DateTime? dateEnd, ListSortDirection sortDirection, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_employee = new RdbQuery(typeof(AccountAudit));
-            rdbQuery_employee.AddClause(CompanyCodeClause);
-            rdbQuery_employee.AddClause(AccountAuditDataRow.AccountTypeEntityColumn, EntityQueryOp.EQ, accountType);
-            rdbQuery_employee.AddClause(AccountAuditDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, pCustomerCode);
+            RdbQuery rdbQuery = new RdbQuery(typeof(AccountAudit));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause(AccountAuditDataRow.AccountTypeEntityColumn, EntityQueryOp.EQ, accountType);
+            rdbQuery.AddClause(AccountAuditDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, pCustomerCode);
             // Between takes dateStart and dateEnd as the lower and upper bound of the range.
-            rdbQuery_employee.AddClause(AccountAuditDataRow.TimeStampEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
+            rdbQuery.AddClause(AccountAuditDataRow.TimeStampEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
 
-            rdbQuery_employee.AddOrderBy(AccountAuditDataRow.TimeStampEntityColumn, sortDirection);
-            return pPersMgr.GetEntities<AccountAudit>(rdbQuery_employee, queryStrategy);
+            rdbQuery.AddOrderBy(AccountAuditDataRow.TimeStampEntityColumn, sortDirection);
+            return pPersMgr.GetEntities<AccountAudit>(rdbQuery, queryStrategy);
         }
 
         public static EntityList<AccountAudit> GetAccountAudit_TimeSpan(PersistenceManager pPersMgr, DateTime dateStart, DateTime dateEnd, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_employee = new RdbQuery(typeof(AccountAudit));
-            rdbQuery_employee.AddClause(CompanyCodeClause);
-            rdbQuery_employee.AddClause(AccountAuditDataRow.TimeStampEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
-            return pPersMgr.GetEntities<AccountAudit>(rdbQuery_employee, queryStrategy);
+            RdbQuery rdbQuery = new RdbQuery(typeof(AccountAudit));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause(AccountAuditDataRow.TimeStampEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
+            return pPersMgr.GetEntities<AccountAudit>(rdbQuery, queryStrategy);
         }
 
 
@@ -85,122 +85,122 @@ namespace WindowsApplication2.Helper_Classes
 
         public static Addresses GetAddress_Single(PersistenceManager pPersMgr, long? addressId, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_cust = new RdbQuery(typeof(Addresses));
-            rdbQuery_cust.AddClause(AddressesDataRow.AddressIdEntityColumn, EntityQueryOp.EQ, addressId);
-            Addresses address = pPersMgr.GetEntity<Addresses>(rdbQuery_cust, queryStrategy);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Addresses));
+            rdbQuery.AddClause(AddressesDataRow.AddressIdEntityColumn, EntityQueryOp.EQ, addressId);
+            Addresses address = pPersMgr.GetEntity<Addresses>(rdbQuery, queryStrategy);
             // The null entity from GetEntity is turned into null for the caller.
             if (!cAddress.isNullEntity(address)) return address; else return null;
         }
 
         public static Addresses GetAddress_Single(PersistenceManager pPersMgr, string address1, string address2, string city, string state, string zip, string country, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_cust = new RdbQuery(typeof(Addresses));
-            rdbQuery_cust.AddClause("Address1", EntityQueryOp.EQ, address1);
-            rdbQuery_cust.AddClause("Address2", EntityQueryOp.EQ, address2);
-            rdbQuery_cust.AddClause(AddressesDataRow.CityEntityColumn, EntityQueryOp.EQ, city);
-            rdbQuery_cust.AddClause(AddressesDataRow.StateEntityColumn, EntityQueryOp.EQ, state);
-            rdbQuery_cust.AddClause(AddressesDataRow.ZipEntityColumn, EntityQueryOp.EQ, zip);
-            rdbQuery_cust.AddClause(AddressesDataRow.CountryEntityColumn, EntityQueryOp.EQ, country);
-            Addresses address = pPersMgr.GetEntity<Addresses>(rdbQuery_cust, queryStrategy);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Addresses));
+            rdbQuery.AddClause("Address1", EntityQueryOp.EQ, address1);
+            rdbQuery.AddClause("Address2", EntityQueryOp.EQ, address2);
+            rdbQuery.AddClause(AddressesDataRow.CityEntityColumn, EntityQueryOp.EQ, city);
+            rdbQuery.AddClause(AddressesDataRow.StateEntityColumn, EntityQueryOp.EQ, state);
+            rdbQuery.AddClause(AddressesDataRow.ZipEntityColumn, EntityQueryOp.EQ, zip);
+            rdbQuery.AddClause(AddressesDataRow.CountryEntityColumn, EntityQueryOp.EQ, country);
+            Addresses address = pPersMgr.GetEntity<Addresses>(rdbQuery, queryStrategy);
             if (!cAddress.isNullEntity(address)) return address; else return null;
         }
 
         public static EntityList<Categories> GetCategories_All(PersistenceManager pPersMgr)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, QueryStrategy.Normal);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, QueryStrategy.Normal);
         }
 
         public static EntityList<Categories> GetCategories_ActiveOnly(PersistenceManager pPersMgr)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, null);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, false);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, null);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, false);
             // The Or joins the two Inactive clauses above, so a row with Inactive null or false
             // counts as active; the company clause stays joined by And.
-            rdbQuery_dept.AddOperator(EntityBooleanOp.Or);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, QueryStrategy.Normal);
+            rdbQuery.AddOperator(EntityBooleanOp.Or);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, QueryStrategy.Normal);
         }
         public static EntityList<Categories> GetCategories_ActiveOnly(PersistenceManager pPersMgr, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, null);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, false);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, null);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, false);
             // Same null-or-false test as the overload above, with the caller choosing cache or
             // database.
-            rdbQuery_dept.AddOperator(EntityBooleanOp.Or);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, queryStrategy);
+            rdbQuery.AddOperator(EntityBooleanOp.Or);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, queryStrategy);
         }
 
         public static EntityList<Categories> GetCategories_Inactive(PersistenceManager pPersMgr, bool? pInactive)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
             // Passing null matches only rows whose Inactive is null, not the active ones that
             // store false.
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, pInactive);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, QueryStrategy.Normal);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, pInactive);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, QueryStrategy.Normal);
         }
 
         public static EntityList<Categories> GetCategories_Department(PersistenceManager pPersMgr, long? pDepartmentCode)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
-            rdbQuery_dept.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.EQ, pDepartmentCode);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, null);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, false);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.EQ, pDepartmentCode);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, null);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, false);
             // Without this Or the two Inactive clauses would both have to hold and no row could
             // match.
-            rdbQuery_dept.AddOperator(EntityBooleanOp.Or);
-            rdbQuery_dept.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, QueryStrategy.Normal);
+            rdbQuery.AddOperator(EntityBooleanOp.Or);
+            rdbQuery.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, QueryStrategy.Normal);
         }
         public static EntityList<Categories> GetCategories_Department(PersistenceManager pPersMgr, long? pDepartmentCode, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
-            rdbQuery_dept.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.EQ, pDepartmentCode);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, null);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, false);
-            rdbQuery_dept.AddOperator(EntityBooleanOp.Or);
-            rdbQuery_dept.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, queryStrategy);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.EQ, pDepartmentCode);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, null);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, false);
+            rdbQuery.AddOperator(EntityBooleanOp.Or);
+            rdbQuery.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, queryStrategy);
         }
 
         public static EntityList<Categories> GetCategories_DepartmentNE(PersistenceManager pPersMgr, long? pDepartmentCode)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
             // NE returns active categories of every department except the given one, ordered by
             // description.
-            rdbQuery_dept.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.NE, pDepartmentCode);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, null);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, false);
-            rdbQuery_dept.AddOperator(EntityBooleanOp.Or);
-            rdbQuery_dept.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, QueryStrategy.Normal);
+            rdbQuery.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.NE, pDepartmentCode);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, null);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, false);
+            rdbQuery.AddOperator(EntityBooleanOp.Or);
+            rdbQuery.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, QueryStrategy.Normal);
         }
         public static EntityList<Categories> GetCategories_DepartmentNE(PersistenceManager pPersMgr, long? pDepartmentCode, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
-            rdbQuery_dept.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.NE, pDepartmentCode);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, null);
-            rdbQuery_dept.AddClause("Inactive", EntityQueryOp.EQ, false);
-            rdbQuery_dept.AddOperator(EntityBooleanOp.Or);
-            rdbQuery_dept.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
-            return pPersMgr.GetEntities<Categories>(rdbQuery_dept, queryStrategy);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause(CategoriesDataRow.DepartmentCodeEntityColumn, EntityQueryOp.NE, pDepartmentCode);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, null);
+            rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, false);
+            rdbQuery.AddOperator(EntityBooleanOp.Or);
+            rdbQuery.AddOrderBy(CategoriesDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
+            return pPersMgr.GetEntities<Categories>(rdbQuery, queryStrategy);
         }
 
         public static Categories GetCategories_Single(PersistenceManager pPersMgr, string categoryCode, QueryStrategy queryStrategy)
         {
-            RdbQuery rdbQuery_dept = new RdbQuery(typeof(Categories));
-            rdbQuery_dept.AddClause(CompanyCodeClause);
-            rdbQuery_dept.AddClause(CategoriesDataRow.CategoryCodeEntityColumn, EntityQueryOp.EQ, categoryCode);
-            Categories categories = pPersMgr.GetEntity<Categories>(rdbQuery_dept, queryStrategy);
+            RdbQuery rdbQuery = new RdbQuery(typeof(Categories));
+            rdbQuery.AddClause(CompanyCodeClause);
+            rdbQuery.AddClause(CategoriesDataRow.CategoryCodeEntityColumn, EntityQueryOp.EQ, categoryCode);
+            Categories categories = pPersMgr.GetEntity<Categories>(rdbQuery, queryStrategy);
             // A hit needs a CompanyCode as well as being a real entity; a row without one is
             // treated as not found.
             if ((categories != null) && (!categories.IsNullEntity) && (categories.CompanyCode != null)) return categories;

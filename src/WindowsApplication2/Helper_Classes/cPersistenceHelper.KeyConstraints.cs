@@ -103,8 +103,8 @@ namespace WindowsApplication2.Helper_Classes
                 if (tableName == "ZipCodes") tableName = "Zip Codes";
                 if (tableName == "DiscountLevel") tableName = "DiscountLevels";
                 string queryCmd = "SELECT COUNT(*) FROM [" + tableName.Replace("]", "]]") + "] cu WHERE cu.[" + pkColumn.Replace("]", "]]") + "] < 0";
-                IEntityQuery customerQuery = new PassthruRdbQuery(entityType, queryCmd);
-                IList<DynamicEntity> negativeCountList = mPersMgr.GetEntities<DynamicEntity>(customerQuery);
+                IEntityQuery countQuery = new PassthruRdbQuery(entityType, queryCmd);
+                IList<DynamicEntity> negativeCountList = mPersMgr.GetEntities<DynamicEntity>(countQuery);
                 if (negativeCountList != null)
                 {
                     // A COUNT(*) without GROUP BY returns exactly one row, so the loop runs once
@@ -165,10 +165,10 @@ namespace WindowsApplication2.Helper_Classes
                     {
                         PrimaryKey NegativeKey = new PrimaryKey(entityType, -1);
                         PrimaryKey[] queryKeys = { NegativeKey };
-                        Entity[] barcodesWithNegativeIds = xMainForm.mPersMgr.GetEntities(queryKeys, QueryStrategy.CacheOnly);
-                        if (barcodesWithNegativeIds.Count() > 0)
+                        Entity[] entitiesWithNegativeIds = xMainForm.mPersMgr.GetEntities(queryKeys, QueryStrategy.CacheOnly);
+                        if (entitiesWithNegativeIds.Count() > 0)
                         {
-                            resultStr += Environment.NewLine + string.Format("{0} Negative Count: {1}", entityType.Name, barcodesWithNegativeIds.Count());
+                            resultStr += Environment.NewLine + string.Format("{0} Negative Count: {1}", entityType.Name, entitiesWithNegativeIds.Count());
                         }
                     }
                     catch

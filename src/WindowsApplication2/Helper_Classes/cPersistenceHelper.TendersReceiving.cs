@@ -273,14 +273,14 @@ namespace WindowsApplication2.Helper_Classes {
         public static EntityList<ServiceDetail> GetServiceDetail_byHeader(PersistenceManager pPersMgr, long? headerId, QueryStrategy queryStrategy)
         {
 
-            RdbQuery rsdQuery = new RdbQuery(typeof(ServiceDetail));
-            rsdQuery.AddClause(CompanyCodeClause);
-            rsdQuery.AddClause(ServiceDetailDataRow.ServiceHeaderIdEntityColumn, EntityQueryOp.EQ, headerId);
+            RdbQuery query = new RdbQuery(typeof(ServiceDetail));
+            query.AddClause(CompanyCodeClause);
+            query.AddClause(ServiceDetailDataRow.ServiceHeaderIdEntityColumn, EntityQueryOp.EQ, headerId);
             // Detail lines with no ItemNum are left out.
-            rsdQuery.AddClause(ServiceDetailDataRow.ItemNumEntityColumn, EntityQueryOp.NE, null);
-            rsdQuery.AddOrderBy(ServiceDetailDataRow.IdEntityColumn, ListSortDirection.Ascending);
+            query.AddClause(ServiceDetailDataRow.ItemNumEntityColumn, EntityQueryOp.NE, null);
+            query.AddOrderBy(ServiceDetailDataRow.IdEntityColumn, ListSortDirection.Ascending);
 
-            return pPersMgr.GetEntities<ServiceDetail>(rsdQuery, queryStrategy);
+            return pPersMgr.GetEntities<ServiceDetail>(query, queryStrategy);
         }
 
         /// <summary>
@@ -289,25 +289,25 @@ namespace WindowsApplication2.Helper_Classes {
         public static EntityList<ServiceDetail> GetServiceDetail_FindNegativeId(PersistenceManager pPersMgr, QueryStrategy queryStrategy)
         {
 
-            RdbQuery rsdQuery = new RdbQuery(typeof(ServiceDetail));
-            rsdQuery.AddClause(CompanyCodeClause);
-            rsdQuery.AddClause(ServiceDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
-            rsdQuery.AddOrderBy(ServiceDetailDataRow.IdEntityColumn, ListSortDirection.Ascending);
+            RdbQuery query = new RdbQuery(typeof(ServiceDetail));
+            query.AddClause(CompanyCodeClause);
+            query.AddClause(ServiceDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
+            query.AddOrderBy(ServiceDetailDataRow.IdEntityColumn, ListSortDirection.Ascending);
 
-            return pPersMgr.GetEntities<ServiceDetail>(rsdQuery, queryStrategy);
+            return pPersMgr.GetEntities<ServiceDetail>(query, queryStrategy);
         }
 
         public static EntityList<ServiceDetail> GetServiceDetail_InvGroupId(PersistenceManager pPersMgr, long? pInvGroupId, DateTime? pStart, DateTime? pEnd, bool pOrderComplete, QueryStrategy queryStrategy)
         {
 
-            RdbQuery rsdQuery = new RdbQuery(typeof(ServiceDetail));
-            rsdQuery.AddClause(CompanyCodeClause);
+            RdbQuery query = new RdbQuery(typeof(ServiceDetail));
+            query.AddClause(CompanyCodeClause);
             // Detail lines with no ItemNum are left out; the group, completion date and completion
             // flag are tested on the service header.
-            rsdQuery.AddClause(ServiceDetailDataRow.ItemNumEntityColumn, EntityQueryOp.NE, null);
-            rsdQuery.AddOrderBy(ServiceDetailDataRow.IdEntityColumn, ListSortDirection.Ascending);
+            query.AddClause(ServiceDetailDataRow.ItemNumEntityColumn, EntityQueryOp.NE, null);
+            query.AddOrderBy(ServiceDetailDataRow.IdEntityColumn, ListSortDirection.Ascending);
 
-            RdbSubquery sub = rsdQuery.AddSubquery(EntityRelations.ServiceHeader_ServiceDetail);
+            RdbSubquery sub = query.AddSubquery(EntityRelations.ServiceHeader_ServiceDetail);
             
             //sub inventory group
             sub.AddClause(ServiceHeaderDataRow.InvGroupIdEntityColumn,EntityQueryOp.EQ,pInvGroupId);
@@ -315,22 +315,22 @@ namespace WindowsApplication2.Helper_Classes {
             // pOrderComplete selects open or completed headers, while the date test is always on
             // CompleteDate.
             sub.AddClause(ServiceHeaderDataRow.IsCompleteEntityColumn, EntityQueryOp.EQ, pOrderComplete);
-            return pPersMgr.GetEntities<ServiceDetail>(rsdQuery, queryStrategy);
+            return pPersMgr.GetEntities<ServiceDetail>(query, queryStrategy);
         }
 
         public static EntityList<ServiceDetail> GetServiceDetail_StoreCompleted(PersistenceManager pPersMgr, DateTime? pStart, DateTime? pEnd,ArrayList invGroupIds, QueryStrategy queryStrategy)
         {
 
-            RdbQuery rsdQuery = new RdbQuery(typeof(ServiceDetail));
-            rsdQuery.AddClause(CompanyCodeClause);
+            RdbQuery query = new RdbQuery(typeof(ServiceDetail));
+            query.AddClause(CompanyCodeClause);
 
-            RdbSubquery sub = rsdQuery.AddSubquery(EntityRelations.ServiceHeader_ServiceDetail);
+            RdbSubquery sub = query.AddSubquery(EntityRelations.ServiceHeader_ServiceDetail);
 
             // Headers are matched by inventory group with In and by CompleteDate; unlike
             // GetServiceDetail_InvGroupId, this has no IsComplete or ItemNum filter.
             sub.AddClause(ServiceHeaderDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds);
             sub.AddClause(ServiceHeaderDataRow.CompleteDateEntityColumn, EntityQueryOp.Between, new object[] { pStart, pEnd });
-            return pPersMgr.GetEntities<ServiceDetail>(rsdQuery, queryStrategy);
+            return pPersMgr.GetEntities<ServiceDetail>(query, queryStrategy);
         }
 
         public static EntityList<ServiceHeader> GetServiceHeader(PersistenceManager pPersMgr, ArrayList pLocIds, DateTime? pStart, DateTime? pEnd)
