@@ -758,10 +758,7 @@ namespace WindowsApplication2.Helper_Classes
 
                             // Gross profit is extended price minus cost: 250.00 sold at a cost of
                             // 180.00 gives 70.00.
-                            var mGP = cConvert.ToDecimal(cItemArray.getItem(aRow, 3));
-                            var mCd = mCost;
-                            var aGP = mGP - mCd;
-                            aDailySales.GrossProfit = aGP;
+                            aDailySales.GrossProfit = cConvert.ToDecimal(cItemArray.getItem(aRow, 3)) - mCost;
 
                             aDailySales.CashSum = new decimal(0);
                             aDailySales.ChargeSum = new decimal(0);

@@ -147,11 +147,10 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.SalesTotal -= aArChargeTotal;
                             aDailySales.Net -= aArChargeTotal;
 
-                            decimal aCustomTender = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 26));
                             // CustomTender holds amounts whose TenderId is above 100 regardless of
                             // TenderType, so they may also be counted in one of the named tender
                             // columns.
-                            aDailySales.CustomTender = aCustomTender;
+                            aDailySales.CustomTender = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 26));
 
                             mReportData.Add(aDailySales);
                         }
@@ -279,8 +278,7 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.SalesTotal -= aArChargeTotal;
                             aDailySales.Net -= aArChargeTotal;
 
-                            decimal aCustomTender = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 26));
-                            aDailySales.CustomTender = aCustomTender;
+                            aDailySales.CustomTender = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 26));
 
                             mReportData.Add(aDailySales);
                         }
