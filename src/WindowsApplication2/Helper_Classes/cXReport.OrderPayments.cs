@@ -534,12 +534,12 @@ namespace WindowsApplication2.Helper_Classes
                 aDailySales.StoreNum = serviceTender.ServiceHeader.StoreName; 
                 aDailySales.SalesTotal += cConvert.ToDecimal(serviceTender.Amount);
 
-                Decimal sopHdrSub = cConvert.ToDecimal(serviceTender.ServiceHeader.SubTotalActual);
-                Decimal sopHdrTax = cConvert.ToDecimal(serviceTender.ServiceHeader.TaxActual);
+                Decimal serviceHdrSub = cConvert.ToDecimal(serviceTender.ServiceHeader.SubTotalActual);
+                Decimal serviceHdrTax = cConvert.ToDecimal(serviceTender.ServiceHeader.TaxActual);
 
                 Decimal aTaxSumRunningTotal = decimal.Zero;
-                if (sopHdrTax == decimal.Zero)
-                        sopHdrSub = cConvert.ToDecimal(serviceTender.ServiceHeader.TotalActual);
+                if (serviceHdrTax == decimal.Zero)
+                        serviceHdrSub = cConvert.ToDecimal(serviceTender.ServiceHeader.TotalActual);
                 
                 try
                 {
@@ -594,7 +594,7 @@ namespace WindowsApplication2.Helper_Classes
                                     if (aTaxSumRunningTotal > decimal.Zero)
                                         mCheckForTaxAmt += aTaxSumRunningTotal;
 
-                                    sopHdrSub -= mCheckForTaxAmt;
+                                    serviceHdrSub -= mCheckForTaxAmt;
                                 }
                                 aTaxSumRunningTotal = decimal.Zero;
 
@@ -618,7 +618,7 @@ namespace WindowsApplication2.Helper_Classes
                             }
                         }
 
-                        if (sopHdrSub <= decimal.Zero)
+                        if (serviceHdrSub <= decimal.Zero)
                         {
                             if (Payment.Id == serviceTender.Id)
                             {
@@ -629,14 +629,14 @@ namespace WindowsApplication2.Helper_Classes
                             }
                         }
 
-                        if (mCheckForTaxAmt > sopHdrSub)
+                        if (mCheckForTaxAmt > serviceHdrSub)
                         {
-                            mCheckForTaxAmt -= sopHdrSub;
+                            mCheckForTaxAmt -= serviceHdrSub;
                             aTaxSumRunningTotal += mCheckForTaxAmt;
 
                             if (Payment.Id == serviceTender.Id)
                             {
-                                aDailySales.Net = sopHdrSub;
+                                aDailySales.Net = serviceHdrSub;
                                 if (mCheckForTaxAmt > decimal.Zero)
                                 {
                                     aDailySales.TaxSum = mCheckForTaxAmt;
@@ -648,12 +648,12 @@ namespace WindowsApplication2.Helper_Classes
                             else
                             {
 
-                                sopHdrSub = decimal.Zero;
+                                serviceHdrSub = decimal.Zero;
                             }
                         }
                         else if (mCheckForTaxAmt > decimal.Zero)
                         {
-                            sopHdrSub -= mCheckForTaxAmt;
+                            serviceHdrSub -= mCheckForTaxAmt;
 
                             if (Payment.Id == serviceTender.Id)
                             {

@@ -20,27 +20,27 @@ namespace WindowsApplication2.Helper_Classes
 
                 // The first string is the name passed with the query to GetEntities, and a null
                 // result is treated the same as no rows.
-                EntityList<DynamicEntity> aReceipts = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getReceiptHeaders", query);
-                if (null != aReceipts)
+                EntityList<DynamicEntity> aRows = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getReceiptHeaders", query);
+                if (null != aRows)
                 {
-                    if (aReceipts.Count > 0)
+                    if (aRows.Count > 0)
                     {
-                        foreach (var aReceipt in aReceipts)
+                        foreach (var aRow in aRows)
                         {
                             // aDailySales is a field, but a new instance is created for every row,
                             // so each entry added to mReportData is a distinct object.
                             aDailySales = new cDailySalesStats();
 
-                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aReceipt, 0)));
+                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aRow, 0)));
                             aDailySales.ShortDate = aDailySales.Date.ToShortDateString();
                             aDailySales.Cost = decimal.Zero;
                             aDailySales.TaxableSum = decimal.Zero;
                             aDailySales.NonTaxableSum = decimal.Zero;
-                            aDailySales.Discount = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 4));
-                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 5));
-                            aDailySales.TaxSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 6));
-                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 7));
-                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aReceipt, 2));
+                            aDailySales.Discount = cConvert.ToDecimal(cItemArray.getItem(aRow, 4));
+                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aRow, 5));
+                            aDailySales.TaxSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 6));
+                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 7));
+                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aRow, 2));
                             aDailySales.CashSum = 0;
                             aDailySales.ChargeSum = 0;
                             aDailySales.CheckSum = 0;
@@ -48,7 +48,7 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.StoreCredit = decimal.Zero;
                             aDailySales.ArChargeTotal = decimal.Zero;
                             aDailySales.RefundSum = 0;
-                            aDailySales.RefundSum += cConvert.ToDecimal(cItemArray.getItem(aReceipt, 8));
+                            aDailySales.RefundSum += cConvert.ToDecimal(cItemArray.getItem(aRow, 8));
                             aDailySales.GrossProfit = decimal.Zero;
 
                             // Rows are appended, not merged. The same day and group can appear
@@ -81,16 +81,16 @@ namespace WindowsApplication2.Helper_Classes
                 // moving a column means shifting every index.
                 string query = "SELECT CONVERT(DATE, rh.ReceiptDateTime), ca.InvGroupId, MAX(ig.DisplayName), SUM(rd.Amount), SUM(CASE WHEN rd.TenderType = 'Cash' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Credit Card' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Debit' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Check' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Gift Card' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Store Credit' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'AR Charge' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'VISA' THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'VISA' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'AMEX' THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'AMEX' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Cash' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Credit Card' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Debit' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Check' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Gift Card' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Store Credit' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'AR Charge' THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'VISA' THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'VISA' THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'AMEX' THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'AMEX' THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderId > 100 THEN rd.Amount ELSE 0 END) FROM ReceiptTender rd INNER JOIN ReceiptHeader rh ON rh.LocationId = rd.LocationId AND rh.ReceiptNum = rd.ReceiptNum INNER JOIN CompanyAddress ca ON ca.LocationId = rh.LocationId INNER JOIN InvGroup ig ON ig.InvGroupId = ca.InvGroupId LEFT OUTER JOIN ReceiptCharge rc ON rd.Id = rc.TenderId WHERE rh.LocationId IN ('" + string.Join("', '", locationIds.Select(id => (id ?? string.Empty).Replace("'", "''"))) + "') AND rh.ReceiptDateTime BETWEEN '" + mStartTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' AND '" + mEndTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' AND rh.ReceiptType IN (" + string.Join(", ", aTypes) + ") GROUP BY CONVERT(DATE, rh.ReceiptDateTime), ca.InvGroupId ";
 
-                EntityList<DynamicEntity> aReceipts = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getReceiptTenders", query);
-                if (null != aReceipts)
+                EntityList<DynamicEntity> aRows = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getReceiptTenders", query);
+                if (null != aRows)
                 {
-                    if (aReceipts.Count > 0)
+                    if (aRows.Count > 0)
                     {
-                        foreach (var aReceipt in aReceipts)
+                        foreach (var aRow in aRows)
                         {
                             aDailySales = new cDailySalesStats();
 
-                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aReceipt, 0)));
+                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aRow, 0)));
                             // ShortDate is built through cConvert here, while the header methods
                             // use DateTime.ToShortDateString directly.
                             aDailySales.ShortDate = cConvert.ToShortDateString(aDailySales.Date);
@@ -104,23 +104,23 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.SalesTotal = decimal.Zero;
                             aDailySales.GrossProfit = decimal.Zero;
 
-                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aReceipt, 2));
-                            aDailySales.CashSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 4));
-                            aDailySales.ChargeSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 5));
-                            aDailySales.CheckSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 7));
-                            aDailySales.GiftCardSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 8));
+                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aRow, 2));
+                            aDailySales.CashSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 4));
+                            aDailySales.ChargeSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 5));
+                            aDailySales.CheckSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 7));
+                            aDailySales.GiftCardSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 8));
                             aDailySales.RefundSum = 0;
-                            aDailySales.StoreCredit = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 9));
-                            aDailySales.ArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 10));
+                            aDailySales.StoreCredit = cConvert.ToDecimal(cItemArray.getItem(aRow, 9));
+                            aDailySales.ArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 10));
 
-                            aDailySales.VisaSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 11));
-                            aDailySales.VisaCount = cConvert.ToInt64(cItemArray.getItem(aReceipt, 22));
-                            aDailySales.AMEXSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 12));
-                            aDailySales.AMEXCount = cConvert.ToInt(cItemArray.getItem(aReceipt, 23));
-                            aDailySales.DiscSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 13));
-                            aDailySales.DiscCount = cConvert.ToInt(cItemArray.getItem(aReceipt, 24));
-                            aDailySales.MCSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 14));
-                            aDailySales.MCCount = cConvert.ToInt(cItemArray.getItem(aReceipt, 25));
+                            aDailySales.VisaSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 11));
+                            aDailySales.VisaCount = cConvert.ToInt64(cItemArray.getItem(aRow, 22));
+                            aDailySales.AMEXSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 12));
+                            aDailySales.AMEXCount = cConvert.ToInt(cItemArray.getItem(aRow, 23));
+                            aDailySales.DiscSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 13));
+                            aDailySales.DiscCount = cConvert.ToInt(cItemArray.getItem(aRow, 24));
+                            aDailySales.MCSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 14));
+                            aDailySales.MCCount = cConvert.ToInt(cItemArray.getItem(aRow, 25));
 
                             // CreditOther is the card amount not claimed by the four named brands.
                             // For example, Credit Card 1000 with Visa 400, Amex 100, Discover 50
@@ -129,17 +129,17 @@ namespace WindowsApplication2.Helper_Classes
                             // inside ChargeSum here and would then be added to CreditOther a
                             // second time.
                             aDailySales.CreditOther = aDailySales.ChargeSum - aDailySales.VisaSum - aDailySales.AMEXSum - aDailySales.DiscSum - aDailySales.MCSum;
-                            aDailySales.CreditOtherCount = cConvert.ToInt64(cItemArray.getItem(aReceipt, 16)) - aDailySales.VisaCount - aDailySales.AMEXCount - aDailySales.DiscCount - aDailySales.MCCount;
+                            aDailySales.CreditOtherCount = cConvert.ToInt64(cItemArray.getItem(aRow, 16)) - aDailySales.VisaCount - aDailySales.AMEXCount - aDailySales.DiscCount - aDailySales.MCCount;
 
-                            decimal aOfflineCredit = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 6));
+                            decimal aOfflineCredit = cConvert.ToDecimal(cItemArray.getItem(aRow, 6));
                             // Debit (column 6) is folded into the card total and into the
                             // unbranded remainder, together with its count (column 17). Continuing
                             // the example, Debit 200 makes ChargeSum 1200 and CreditOther 350.
                             aDailySales.ChargeSum += aOfflineCredit;
                             aDailySales.CreditOther += aOfflineCredit;
-                            aDailySales.CreditOtherCount += cConvert.ToInt64(cItemArray.getItem(aReceipt, 17));
+                            aDailySales.CreditOtherCount += cConvert.ToInt64(cItemArray.getItem(aRow, 17));
 
-                            decimal aArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 10));
+                            decimal aArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 10));
                             aDailySales.ArChargeTotal = aArChargeTotal;
                             // On this row SalesTotal and Net were set to zero above, so
                             // subtracting leaves each equal to minus the AR Charge amount. For
@@ -150,7 +150,7 @@ namespace WindowsApplication2.Helper_Classes
                             // CustomTender holds amounts whose TenderId is above 100 regardless of
                             // TenderType, so they may also be counted in one of the named tender
                             // columns.
-                            aDailySales.CustomTender = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 26));
+                            aDailySales.CustomTender = cConvert.ToDecimal(cItemArray.getItem(aRow, 26));
 
                             mReportData.Add(aDailySales);
                         }
@@ -174,25 +174,25 @@ namespace WindowsApplication2.Helper_Classes
                 // not take part in this query.
                 string query = "SELECT CONVERT(DATE, rh.CompleteDate), ca.InvGroupId, MAX(ig.DisplayName), SUM(rh.SubTotalActual), SUM(ISNULL(rh.ReceiptDiscAmt, 0)), SUM(rh.SubTotalActual - ISNULL(rh.ReceiptDiscAmt, 0)), SUM(rh.TaxActual), SUM(rh.TotalActual) FROM ServiceHeader rh INNER JOIN CompanyAddress ca ON ca.LocationId = rh.LocationId INNER JOIN InvGroup ig ON ig.InvGroupId = ca.InvGroupId WHERE rh.LocationId IN ('" + string.Join("', '", locationIds.Select(id => (id ?? string.Empty).Replace("'", "''"))) + "') AND rh.CompleteDate BETWEEN '" + mStartTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' AND '" + mEndTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' GROUP BY CONVERT(DATE, rh.CompleteDate), ca.InvGroupId ";
 
-                EntityList<DynamicEntity> aReceipts = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getServiceHeaders", query);
-                if (null != aReceipts)
+                EntityList<DynamicEntity> aRows = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getServiceHeaders", query);
+                if (null != aRows)
                 {
-                    if (aReceipts.Count > 0)
+                    if (aRows.Count > 0)
                     {
-                        foreach (var aReceipt in aReceipts)
+                        foreach (var aRow in aRows)
                         {
                             aDailySales = new cDailySalesStats();
 
-                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aReceipt, 0)));
+                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aRow, 0)));
                             aDailySales.ShortDate = aDailySales.Date.ToShortDateString();
                             aDailySales.Cost = decimal.Zero;
                             aDailySales.TaxableSum = decimal.Zero;
                             aDailySales.NonTaxableSum = decimal.Zero;
-                            aDailySales.Discount = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 4));
-                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 5));
-                            aDailySales.TaxSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 6));
-                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 7));
-                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aReceipt, 2));
+                            aDailySales.Discount = cConvert.ToDecimal(cItemArray.getItem(aRow, 4));
+                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aRow, 5));
+                            aDailySales.TaxSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 6));
+                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 7));
+                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aRow, 2));
                             aDailySales.CashSum = 0;
                             aDailySales.ChargeSum = 0;
                             aDailySales.CheckSum = 0;
@@ -223,54 +223,54 @@ namespace WindowsApplication2.Helper_Classes
                 // indexes apply below.
                 string query = "SELECT CONVERT(DATE, rd.TimeStamp), ca.InvGroupId, MAX(ig.DisplayName), SUM(rd.Amount), SUM(CASE WHEN rd.TenderType = 'Cash' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Credit Card' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Debit' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Check' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Gift Card' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Store Credit' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'AR Charge' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'VISA' THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'VISA' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'AMEX' THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'AMEX' THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN rd.Amount ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN rd.Amount WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN rd.Amount ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Cash' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Credit Card' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Debit' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Check' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Gift Card' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'Store Credit' THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderType = 'AR Charge' THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'VISA' THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'VISA' THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) = 'AMEX' THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) = 'AMEX' THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('DISC', 'DCVR', 'DISCOVER') THEN 1 ELSE 0 END), SUM(CASE WHEN UPPER(ISNULL(rc.CardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN 1 WHEN UPPER(ISNULL(rd.OfflineCardType, '')) IN ('MC', 'M/C', 'MASTERCARD') THEN 1 ELSE 0 END), SUM(CASE WHEN rd.TenderId > 100 THEN rd.Amount ELSE 0 END) FROM ServiceTender rd INNER JOIN ServiceHeader rh ON rh.ID = rd.ServiceHeaderId INNER JOIN CompanyAddress ca ON ca.LocationId = rh.LocationId INNER JOIN InvGroup ig ON ig.InvGroupId = ca.InvGroupId LEFT OUTER JOIN ReceiptCharge rc ON rd.Id = rc.TenderId WHERE rh.LocationId IN ('" + string.Join("', '", locationIds.Select(id => (id ?? string.Empty).Replace("'", "''"))) + "') AND rd.TimeStamp BETWEEN '" + mStartTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' AND '" + mEndTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' GROUP BY CONVERT(DATE, rd.TimeStamp), ca.InvGroupId ";
 
-                EntityList<DynamicEntity> aReceipts = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getServicePayments", query);
-                if (null != aReceipts)
+                EntityList<DynamicEntity> aRows = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getServicePayments", query);
+                if (null != aRows)
                 {
-                    if (aReceipts.Count > 0)
+                    if (aRows.Count > 0)
                     {
-                        foreach (var aReceipt in aReceipts)
+                        foreach (var aRow in aRows)
                         {
                             aDailySales = new cDailySalesStats();
 
-                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aReceipt, 0)));
+                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aRow, 0)));
                             aDailySales.ShortDate = cConvert.ToShortDateString(aDailySales.Date);
 
                             aDailySales.Cost = decimal.Zero;
                             aDailySales.TaxableSum = decimal.Zero;
                             aDailySales.NonTaxableSum = decimal.Zero;
                             aDailySales.Discount = decimal.Zero;
-                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 3));
+                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aRow, 3));
                             aDailySales.TaxSum = decimal.Zero;
-                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 3));
+                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 3));
                             aDailySales.GrossProfit = decimal.Zero;
 
-                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aReceipt, 2));
-                            aDailySales.CashSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 4));
-                            aDailySales.ChargeSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 5));
-                            aDailySales.CheckSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 7));
-                            aDailySales.GiftCardSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 8));
+                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aRow, 2));
+                            aDailySales.CashSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 4));
+                            aDailySales.ChargeSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 5));
+                            aDailySales.CheckSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 7));
+                            aDailySales.GiftCardSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 8));
                             aDailySales.RefundSum = 0;
-                            aDailySales.StoreCredit = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 9));
-                            aDailySales.ArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 10));
+                            aDailySales.StoreCredit = cConvert.ToDecimal(cItemArray.getItem(aRow, 9));
+                            aDailySales.ArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 10));
 
-                            aDailySales.VisaSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 11));
-                            aDailySales.VisaCount = cConvert.ToInt64(cItemArray.getItem(aReceipt, 22));
-                            aDailySales.AMEXSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 12));
-                            aDailySales.AMEXCount = cConvert.ToInt(cItemArray.getItem(aReceipt, 23));
-                            aDailySales.DiscSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 13));
-                            aDailySales.DiscCount = cConvert.ToInt(cItemArray.getItem(aReceipt, 24));
-                            aDailySales.MCSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 14));
-                            aDailySales.MCCount = cConvert.ToInt(cItemArray.getItem(aReceipt, 25));
+                            aDailySales.VisaSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 11));
+                            aDailySales.VisaCount = cConvert.ToInt64(cItemArray.getItem(aRow, 22));
+                            aDailySales.AMEXSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 12));
+                            aDailySales.AMEXCount = cConvert.ToInt(cItemArray.getItem(aRow, 23));
+                            aDailySales.DiscSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 13));
+                            aDailySales.DiscCount = cConvert.ToInt(cItemArray.getItem(aRow, 24));
+                            aDailySales.MCSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 14));
+                            aDailySales.MCCount = cConvert.ToInt(cItemArray.getItem(aRow, 25));
 
                             aDailySales.CreditOther = aDailySales.ChargeSum - aDailySales.VisaSum - aDailySales.AMEXSum - aDailySales.DiscSum - aDailySales.MCSum;
-                            aDailySales.CreditOtherCount = cConvert.ToInt64(cItemArray.getItem(aReceipt, 16)) - aDailySales.VisaCount - aDailySales.AMEXCount - aDailySales.DiscCount - aDailySales.MCCount;
+                            aDailySales.CreditOtherCount = cConvert.ToInt64(cItemArray.getItem(aRow, 16)) - aDailySales.VisaCount - aDailySales.AMEXCount - aDailySales.DiscCount - aDailySales.MCCount;
 
-                            decimal aOfflineCredit = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 6));
+                            decimal aOfflineCredit = cConvert.ToDecimal(cItemArray.getItem(aRow, 6));
                             aDailySales.ChargeSum += aOfflineCredit;
                             aDailySales.CreditOther += aOfflineCredit;
-                            aDailySales.CreditOtherCount += cConvert.ToInt64(cItemArray.getItem(aReceipt, 17));
+                            aDailySales.CreditOtherCount += cConvert.ToInt64(cItemArray.getItem(aRow, 17));
 
-                            decimal aArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 10));
+                            decimal aArChargeTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 10));
                             aDailySales.ArChargeTotal = aArChargeTotal;
                             // Here SalesTotal and Net start from the total of all service tenders
                             // (column 3), so AR Charge is taken out of that total. For example,
@@ -278,7 +278,7 @@ namespace WindowsApplication2.Helper_Classes
                             aDailySales.SalesTotal -= aArChargeTotal;
                             aDailySales.Net -= aArChargeTotal;
 
-                            aDailySales.CustomTender = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 26));
+                            aDailySales.CustomTender = cConvert.ToDecimal(cItemArray.getItem(aRow, 26));
 
                             mReportData.Add(aDailySales);
                         }
@@ -299,25 +299,25 @@ namespace WindowsApplication2.Helper_Classes
                 // match the service header query, and aTypes does not take part in this query.
                 string query = "SELECT CONVERT(DATE, rh.OrderCompleteDate), ca.InvGroupId, MAX(ig.DisplayName), SUM(rh.SubTotal), SUM(ISNULL(rh.ReceiptDiscAmt, 0)), SUM(rh.SubTotal - ISNULL(rh.ReceiptDiscAmt, 0)), SUM(rh.Tax), SUM(rh.Total) FROM SOHeader rh INNER JOIN CompanyAddress ca ON ca.LocationId = rh.LocationId INNER JOIN InvGroup ig ON ig.InvGroupId = ca.InvGroupId WHERE rh.LocationId IN ('" + string.Join("', '", locationIds.Select(id => (id ?? string.Empty).Replace("'", "''"))) + "') AND rh.OrderCompleteDate BETWEEN '" + mStartTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' AND '" + mEndTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' GROUP BY CONVERT(DATE, rh.OrderCompleteDate), ca.InvGroupId ";
 
-                EntityList<DynamicEntity> aReceipts = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getSOHeaders", query);
-                if (null != aReceipts)
+                EntityList<DynamicEntity> aRows = cDynamicEntity.GetEntities(xMainForm.mPersMgr, "BuildReportAlt3_getSOHeaders", query);
+                if (null != aRows)
                 {
-                    if (aReceipts.Count > 0)
+                    if (aRows.Count > 0)
                     {
-                        foreach (var aReceipt in aReceipts)
+                        foreach (var aRow in aRows)
                         {
                             aDailySales = new cDailySalesStats();
 
-                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aReceipt, 0)));
+                            aDailySales.Date = cConvert.ToDateTime(cConvert.ToString(cItemArray.getItem(aRow, 0)));
                             aDailySales.ShortDate = aDailySales.Date.ToShortDateString();
                             aDailySales.Cost = decimal.Zero;
                             aDailySales.TaxableSum = decimal.Zero;
                             aDailySales.NonTaxableSum = decimal.Zero;
-                            aDailySales.Discount = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 4));
-                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 5));
-                            aDailySales.TaxSum = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 6));
-                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aReceipt, 7));
-                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aReceipt, 2));
+                            aDailySales.Discount = cConvert.ToDecimal(cItemArray.getItem(aRow, 4));
+                            aDailySales.Net = cConvert.ToDecimal(cItemArray.getItem(aRow, 5));
+                            aDailySales.TaxSum = cConvert.ToDecimal(cItemArray.getItem(aRow, 6));
+                            aDailySales.SalesTotal = cConvert.ToDecimal(cItemArray.getItem(aRow, 7));
+                            aDailySales.StoreNum = cConvert.ToString(cItemArray.getItem(aRow, 2));
                             aDailySales.CashSum = 0;
                             aDailySales.ChargeSum = 0;
                             aDailySales.CheckSum = 0;
