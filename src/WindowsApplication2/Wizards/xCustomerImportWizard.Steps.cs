@@ -1,7 +1,5 @@
-// The store back-office program's customer import wizard steps that its parts call and that its
-// first-commit files leave out: creating the customers, the page buttons, the progress bars, the
-// column sets of the preview, confirm and results grids and the page guard, as the head-office
-// program's version of this wizard (src/BackOfficeV1_4/Wizards) has them.
+// The customer import wizard's steps: creating the customers, the page buttons, the progress
+// bars, the column sets of the preview, confirm and results grids and the page guard.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
