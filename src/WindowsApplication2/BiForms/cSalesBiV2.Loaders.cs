@@ -95,7 +95,7 @@ namespace WindowsApplication2.BiForms
 
         private void DataLoader_DoWork(object sender, DoWorkEventArgs e)
         {
-            DateTime stpstch = DateTime.Now;
+            DateTime loadStarted = DateTime.Now;
 
             PagedRdbQuery datareq = (PagedRdbQuery)e.Argument;
 
@@ -116,7 +116,7 @@ namespace WindowsApplication2.BiForms
             // by an earlier load is included as well.
             innerReportData.ReplaceRange(asyncPersMgr.GetEntities<Sales>(QueryStrategy.CacheOnly));
 
-            cDebug.log_General("Load Sales BI V2 Data", stpstch);
+            cDebug.log_General("Load Sales BI V2 Data", loadStarted);
 
             e.Result = innerReportData;
         }
@@ -131,7 +131,7 @@ namespace WindowsApplication2.BiForms
 
         private void DataLoader2_DoWork(object sender, DoWorkEventArgs e)
         {
-            DateTime stpstch = DateTime.Now;
+            DateTime loadStarted = DateTime.Now;
 
             cDateFilter cDf = ((cDateFilter)e.Argument);
             DateTime stopDate = cDf.dateEnd;
@@ -180,7 +180,7 @@ namespace WindowsApplication2.BiForms
 
             AllData.ReplaceRange(asyncPersMgr.GetEntities<Sales>(QueryStrategy.CacheOnly));
 
-            cDebug.log_General("Load Sales BI V2 Data Alt", stpstch);
+            cDebug.log_General("Load Sales BI V2 Data Alt", loadStarted);
 
             e.Result = AllData;
         }
@@ -199,13 +199,13 @@ namespace WindowsApplication2.BiForms
 
         private void DataLoader3_DoWork(object sender, DoWorkEventArgs e)
         {
-            DateTime stpstch = DateTime.Now;
+            DateTime loadStarted = DateTime.Now;
             DateTime stopwatch = DateTime.Now;
 
-            biSalesArgs testArgs = (biSalesArgs)e.Argument;
+            biSalesArgs loadArgs = (biSalesArgs)e.Argument;
 
-            DateTime stopDate = testArgs.EndDate;
-            DateTime startDate = testArgs.StartDate;
+            DateTime stopDate = loadArgs.EndDate;
+            DateTime startDate = loadArgs.StartDate;
 
             List<biSalesData> temp = new List<biSalesData>();
 
@@ -284,7 +284,7 @@ namespace WindowsApplication2.BiForms
                 stopwatch = cDebug.log_General(string.Format("Load Sales BI V2 Data Alt, Count: {0}, Sales Orders", temp.Count), stopwatch);
             } while (numLoops >= maxLoops);
             
-            cDebug.log_General("Load Sales BI V2 Data Alt", stpstch);
+            cDebug.log_General("Load Sales BI V2 Data Alt", loadStarted);
 
             e.Result = temp;
         }
@@ -311,13 +311,13 @@ namespace WindowsApplication2.BiForms
 
         private void DataLoader4_DoWork(object sender, DoWorkEventArgs e)
         {
-            DateTime stpstch = DateTime.Now;
+            DateTime loadStarted = DateTime.Now;
             DateTime stopwatch = DateTime.Now;
 
-            biSalesArgs testArgs = (biSalesArgs)e.Argument;
+            biSalesArgs loadArgs = (biSalesArgs)e.Argument;
 
-            DateTime stopDate = testArgs.EndDate;
-            DateTime startDate = testArgs.StartDate;
+            DateTime stopDate = loadArgs.EndDate;
+            DateTime startDate = loadArgs.StartDate;
 
             List<biSalesData> temp = new List<biSalesData>();
 
@@ -329,7 +329,7 @@ namespace WindowsApplication2.BiForms
             // DataSourceThenCache makes each page query the database before the cache is used.
             asyncQueryStrategy = QueryStrategy.DataSourceThenCache;
             EntityList<Sales> tmp = new EntityList<Sales>();
-            PagedRdbQuery query = testArgs.Query;
+            PagedRdbQuery query = loadArgs.Query;
             while (!query.IsLastPage)
             {
                 bool result = LoadDataAsync(query);
@@ -351,7 +351,7 @@ namespace WindowsApplication2.BiForms
 
             stopwatch = cDebug.log_General(string.Format("Load Sales BI V2 Data Alt, Count: {0}, Receipts", temp.Count), stopwatch);    
 
-            cDebug.log_General("Load Sales BI V2 Data Alt", stpstch);
+            cDebug.log_General("Load Sales BI V2 Data Alt", loadStarted);
 
             e.Result = temp;
         }

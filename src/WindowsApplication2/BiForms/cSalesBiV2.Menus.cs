@@ -104,8 +104,8 @@ namespace WindowsApplication2.BiForms
         /// </summary>
         private void InitializeComboBoxes()
         {
-            ImageComboBoxItem tempy1 = new ImageComboBoxItem();
-            ImageComboBoxItem tempy2 = new ImageComboBoxItem();
+            ImageComboBoxItem savedRowItem = new ImageComboBoxItem();
+            ImageComboBoxItem savedDataItem = new ImageComboBoxItem();
 
             try
             {
@@ -115,7 +115,7 @@ namespace WindowsApplication2.BiForms
                 if (icbField.EditValue != null && icbField.EditValue.ToString() != String.Empty)
                 {
                     PivotGridField thisOne = (PivotGridField)icbField.EditValue;
-                    tempy1 = new ImageComboBoxItem(thisOne.Caption.ToString(), thisOne, -1);
+                    savedRowItem = new ImageComboBoxItem(thisOne.Caption.ToString(), thisOne, -1);
                 }
             }
             catch { }
@@ -125,7 +125,7 @@ namespace WindowsApplication2.BiForms
                 if (icbField2.EditValue != null && icbField2.EditValue.ToString() != String.Empty)
                 {
                     PivotGridField thisOne = (PivotGridField)icbField2.EditValue;
-                    tempy2 = new ImageComboBoxItem(thisOne.Caption.ToString(), thisOne, -1);
+                    savedDataItem = new ImageComboBoxItem(thisOne.Caption.ToString(), thisOne, -1);
                 }
             }
             catch { }
@@ -157,8 +157,8 @@ namespace WindowsApplication2.BiForms
                 {
                     // The item's value is cast to PivotGridField; if that fails, the catch leaves
                     // index at -1 and the fallback selection applies.
-                    PivotGridField whjgh = (PivotGridField)((ImageComboBoxItem)icbField.Properties.Items[i]).Value;
-                    if (whjgh == (PivotGridField)tempy1.Value)
+                    PivotGridField rowField = (PivotGridField)((ImageComboBoxItem)icbField.Properties.Items[i]).Value;
+                    if (rowField == (PivotGridField)savedRowItem.Value)
                     {
                         index = i;
                         break;
@@ -181,8 +181,8 @@ namespace WindowsApplication2.BiForms
             {
                 for (int i = 0; i < this.icbField2.Properties.Items.Count; i++)
                 {
-                    PivotGridField whjg2 = (PivotGridField)((ImageComboBoxItem)icbField2.Properties.Items[i]).Value;
-                    if (whjg2 == (PivotGridField)tempy2.Value)
+                    PivotGridField dataField = (PivotGridField)((ImageComboBoxItem)icbField2.Properties.Items[i]).Value;
+                    if (dataField == (PivotGridField)savedDataItem.Value)
                     {
                         index2 = i;
                         break;
