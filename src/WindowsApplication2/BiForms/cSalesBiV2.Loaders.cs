@@ -123,8 +123,7 @@ namespace WindowsApplication2.BiForms
 
         private EntityList<Sales> RunMainLoad_Paged()
         {
-            EntityList<Sales> pagedData = new EntityList<Sales>();
-            return pagedData;
+            return new EntityList<Sales>();
         }
 
         #endregion BackgroundLoader

@@ -509,8 +509,7 @@ namespace WindowsApplication2.BiForms
             }
             catch (Exception ex)
             {
-                string exmes = ex.Message;
-                DevExpress.XtraEditors.XtraMessageBox.Show(exmes);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
 
 
@@ -544,10 +543,7 @@ namespace WindowsApplication2.BiForms
 
         public string GetProcessedPercString()
         {
-            string resultMembers = "Loaded Record Count: {0}";
-            string message = String.Format(resultMembers, recordCount);
-
-            return message;
+            return String.Format("Loaded Record Count: {0}", recordCount);
         }
 
         public long pCount()
