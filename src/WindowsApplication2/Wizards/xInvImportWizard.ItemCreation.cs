@@ -493,11 +493,11 @@ namespace WindowsApplication2.Wizards
 
                             if (vData.Min != "")
                             {
-                                xInv.Min = WindowsApplication2.Helper_Classes.cConvert.ToInt((object)vData.Min);
+                                xInv.Min = WindowsApplication2.Helper_Classes.cConvert.ToInt(vData.Min);
                             }
                             if (vData.Max != "")
                             {
-                                xInv.Max = WindowsApplication2.Helper_Classes.cConvert.ToInt((object)vData.Max);
+                                xInv.Max = WindowsApplication2.Helper_Classes.cConvert.ToInt(vData.Max);
                             }
 
                             if (vData.Cost != "")
