@@ -402,7 +402,7 @@ namespace WindowsApplication2.Wizards
         {
             if (mImportData.Count > 0)
             {
-                cDataImportData aData = (cDataImportData)mImportData[0];
+                cDataImportData aData = mImportData[0];
                 if (aData.Col01 != null)
                 {
                     // A matching cell overwrites any mapping the user already chose for this
@@ -617,7 +617,7 @@ namespace WindowsApplication2.Wizards
 
                 cDataImportVendor aNewConvert = new cDataImportVendor();
 
-                cDataImportData aImport = (cDataImportData)mImportData[i];
+                cDataImportData aImport = mImportData[i];
 
                 // A null EditValue means the column is unmapped, and its cell is ignored. The
                 // mapping's text is passed as the field name, and the cell value is trimmed first.
