@@ -67,18 +67,15 @@ namespace WindowsApplication2.Wizards
             {
                 // The specific save exceptions must stay above the general Exception handler,
                 // which catches everything else.
-                var message = pm.Message;
-                DevExpress.XtraEditors.XtraMessageBox.Show(message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(pm.Message);
             }
             catch (PersistenceServerException ps)
             {
-                var message = ps.Message;
-                DevExpress.XtraEditors.XtraMessageBox.Show(message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ps.Message);
             }
             catch (Exception ex)
             {
-                var message = ex.Message;
-                DevExpress.XtraEditors.XtraMessageBox.Show(message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
         }
 
