@@ -435,8 +435,8 @@ namespace WindowsApplication2.Wizards {
             // instead of one query per row.
             mCustomer.ReplaceRange(cCustomer.getAll());
 
-            tempDepartmentCreate = new ArrayList();
-            tempDepartmentFound = new ArrayList();
+            customerIdsToCreate = new ArrayList();
+            customerIdsFound = new ArrayList();
 
             Int32 startrow = 0;
             // When the header box is ticked, row 0 is treated as column names and skipped. With
@@ -553,7 +553,7 @@ namespace WindowsApplication2.Wizards {
                 // This lookup runs for every data row. If anything here throws, the exception is
                 // swallowed and the row is counted in neither total.
                 try {
-                    var foundDep = false;
+                    var foundCustomer = false;
                     // The file id is trimmed before comparing. The stored CustomerId is compared
                     // as it is.
                     Predicate<Customer> comparer = pCust => (pCust.CustomerId == importtool.CustomerId.Trim()) ? true : false;
@@ -562,7 +562,7 @@ namespace WindowsApplication2.Wizards {
                         // A matching customer counts as existing only when its CompanyCode has a
                         // value. A match without one falls through to the create branch below.
                         if (fItem.CompanyCode.HasValue) {
-                            foundDep = true;
+                            foundCustomer = true;
                             importtool.CustomerCode = fItem.CustomerCode;
                             // Clearing ConfirmCreate keeps this row out of the list built by
                             // LoadConfirmTable, so an existing customer is never offered for
@@ -570,13 +570,13 @@ namespace WindowsApplication2.Wizards {
                             importtool.ConfirmCreate = false;
                             // Several file rows can carry the same id. The Contains check keeps
                             // the found total at one entry per distinct id.
-                            if (!tempDepartmentFound.Contains(importtool.CustomerId)) tempDepartmentFound.Add(importtool.CustomerId);
+                            if (!customerIdsFound.Contains(importtool.CustomerId)) customerIdsFound.Add(importtool.CustomerId);
                         }
                     }
                     // An id goes into the create total only if no earlier row already put it in
                     // the found total. This is also the path for a customer that matched but has
                     // no CompanyCode.
-                    if (!foundDep) if (!tempDepartmentFound.Contains(importtool.CustomerId)) tempDepartmentCreate.Add(importtool.CustomerId);
+                    if (!foundCustomer) if (!customerIdsFound.Contains(importtool.CustomerId)) customerIdsToCreate.Add(importtool.CustomerId);
                 } catch {
                 }
             }
@@ -584,8 +584,8 @@ namespace WindowsApplication2.Wizards {
             // by row.
             mConvertDataBS.DataSource = mConvertData;
             // Both totals count ids, not rows. The found total holds distinct ids only.
-            textCustomerCreate.Text = tempDepartmentCreate.Count.ToString();
-            textCustomerFound.Text = tempDepartmentFound.Count.ToString();
+            textCustomerCreate.Text = customerIdsToCreate.Count.ToString();
+            textCustomerFound.Text = customerIdsFound.Count.ToString();
             TraceFns.WriteLineIf(true, "Create Convert Table Time: " + cConvert.ToTimeDuration(DateTime.Now.Subtract(dTime)));
         }
 
