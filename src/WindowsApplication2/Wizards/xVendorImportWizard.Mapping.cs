@@ -597,8 +597,8 @@ namespace WindowsApplication2.Wizards
             // it.
             mVendor.ReplaceRange(cVendor.getAll(mPersMgr));
 
-            tempDepartmentCreate = new System.Collections.ArrayList();
-            tempDepartmentFound = new System.Collections.ArrayList();
+            vendorNamesToCreate = new System.Collections.ArrayList();
+            vendorNamesFound = new System.Collections.ArrayList();
 
             int iStart = 0;
             // When the header box is checked, the first imported row is skipped. It then reaches
@@ -750,32 +750,32 @@ namespace WindowsApplication2.Wizards
                     mConvertData.Add(aNewConvert);
                 }
 
-                #region Check for Department
+                #region Check for Vendor
                 // Any exception in the lookup is swallowed. That row keeps whatever ConfirmCreate
                 // value it already had, and its name is added to neither total.
                 try
                 {
-                    bool foundDepartment = false;
-                    Predicate<Vendor> findPers = delegate(Vendor pCust)
+                    bool foundVendor = false;
+                    Predicate<Vendor> findVendor = delegate(Vendor pVendor)
                     {
                         // A vendor matches only when its Company equals the trimmed Description
                         // exactly, using ordinal, case-sensitive string equality. Find returns the
                         // first such vendor in the list, so if several vendors share a company
                         // name, only the first one's VendorCode is used.
-                        if (pCust.Company == aNewConvert.Description.Trim())
+                        if (pVendor.Company == aNewConvert.Description.Trim())
                             return true;
                         else
                             return false;
                     };
-                    Vendor match = mVendor.Find(findPers);
+                    Vendor match = mVendor.Find(findVendor);
                     if (match != null)
                     {
                         // A company-name match alone does not count. If the matched vendor has a
-                        // null CompanyCode, foundDepartment stays false and the row falls through
+                        // null CompanyCode, foundVendor stays false and the row falls through
                         // to the create branch below.
                         if (match.CompanyCode != null)
                         {
-                            foundDepartment = true;
+                            foundVendor = true;
                             // The existing vendor's code is carried onto the row, and
                             // ConfirmCreate is cleared. This keeps the row out of the confirm
                             // list.
@@ -785,14 +785,14 @@ namespace WindowsApplication2.Wizards
                             // later count names, not lines. For example, three rows reading "Acme"
                             // with no matching vendor give a create total of 1, but all three rows
                             // get ConfirmCreate = true.
-                            if (!tempDepartmentFound.Contains(aNewConvert.Description))
-                                tempDepartmentFound.Add(aNewConvert.Description);
+                            if (!vendorNamesFound.Contains(aNewConvert.Description))
+                                vendorNamesFound.Add(aNewConvert.Description);
                         }
                     }
-                    if (!foundDepartment)
+                    if (!foundVendor)
                     {
-                        if (!tempDepartmentCreate.Contains(aNewConvert.Description))
-                            tempDepartmentCreate.Add(aNewConvert.Description);
+                        if (!vendorNamesToCreate.Contains(aNewConvert.Description))
+                            vendorNamesToCreate.Add(aNewConvert.Description);
 
                         // Rows with no usable match are marked for creation. LoadConfirmTable
                         // selects rows by this flag.
@@ -809,8 +809,8 @@ namespace WindowsApplication2.Wizards
             // The grid is bound only after the list is complete, so it is not refreshed once per
             // added row.
             mConvertDataBS.DataSource = mConvertData;
-            this.textCustomerCreate.Text = tempDepartmentCreate.Count.ToString();
-            this.textCustomerFound.Text = tempDepartmentFound.Count.ToString();
+            this.textCustomerCreate.Text = vendorNamesToCreate.Count.ToString();
+            this.textCustomerFound.Text = vendorNamesFound.Count.ToString();
 
             // WriteLineIf(true, ...) always writes. It traces the elapsed time for this pass.
             IdeaBlade.Util.TraceFns.WriteLineIf(true, "Create Convert Table Time: " + Helper_Classes.cConvert.ToTimeDuration(DateTime.Now.Subtract(tempStarted)));

@@ -53,8 +53,8 @@ namespace WindowsApplication2.Wizards
         /// are one lower.
         /// </summary>
         private ArrayList mColNamesSimple;         ///////plain column names used for mapping
-        private ArrayList tempDepartmentFound;
-        private ArrayList tempDepartmentCreate;
+        private ArrayList vendorNamesFound;
+        private ArrayList vendorNamesToCreate;
         private int tempCount;
         private int processedCount;
         private int processedTotal;
