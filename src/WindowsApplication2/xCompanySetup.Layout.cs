@@ -1,9 +1,8 @@
 namespace WindowsApplication2
 {
     /// <summary>
-    /// The fourth part of the company setup's layout, which the first commit calls but does not
-    /// hold: the rest of the Testing tab, the Beta, Debug and Email tabs, and the e-marketing
-    /// group's pages.
+    /// The fourth part of the company setup's layout: the rest of the Testing tab, the Beta,
+    /// Debug and Email tabs, and the e-marketing group's pages.
     /// </summary>
     partial class xCompanySetup
     {
