@@ -19,10 +19,6 @@ namespace WindowsApplication2
     public partial class xReceivingEditForm : DevExpress.XtraEditors.XtraForm
     {
         #region Declaration
-        /// <summary>
-        /// Static, so one flag is shared by every open instance of this form rather than held per
-        /// window.
-        /// </summary>
         #endregion
     }
 

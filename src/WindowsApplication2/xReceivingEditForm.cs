@@ -26,6 +26,10 @@ using DevExpress.XtraGrid.Menu;
 
 namespace WindowsApplication2 {
 	public partial class xReceivingEditForm : DevExpress.XtraEditors.XtraForm {
+		/// <summary>
+		/// Static, so one flag is shared by every open instance of this form rather than held per
+		/// window.
+		/// </summary>
 		private static bool isClosed = false;
 		EntityList<POHeader> mPOHeader;
 		EntityList<PODetail> mPODetail;
