@@ -311,14 +311,12 @@ namespace WindowsApplication2
 
         private void ScanItem_Invalid()
         {
-            string msg = "Invalid Scan.";
-            DevExpress.XtraEditors.XtraMessageBox.Show(msg);
+            DevExpress.XtraEditors.XtraMessageBox.Show("Invalid Scan.");
         }
 
         private void ScanItem_Excess()
         {
-            string msg = "Scanned item exceeds the Quantity Due.";
-            DevExpress.XtraEditors.XtraMessageBox.Show(msg);
+            DevExpress.XtraEditors.XtraMessageBox.Show("Scanned item exceeds the Quantity Due.");
         }
 
         private void textScanItem_KeyPress(object sender, KeyPressEventArgs e)
@@ -531,8 +529,7 @@ namespace WindowsApplication2
             {
                 int focusedRow = gridView1.FocusedRowHandle;
                 int dsRow = gridView1.GetDataSourceRowIndex(focusedRow);
-                var tempVM = _vmDetails[dsRow];
-                ResetCost(tempVM.PODetail, fieldName);
+                ResetCost(_vmDetails[dsRow].PODetail, fieldName);
                 gridView1.RefreshRow(focusedRow);
             }
             catch { }
