@@ -184,7 +184,7 @@ namespace WindowsApplication2
 
             // A null address id goes through cConvert.ToInt64 here, so the link row is still
             // created with whatever value that conversion returns for null.
-            CustomerAddress vCustDisc = CustomerAddress.Create(mPersMgr, cConvert.ToInt64(((Customer)bCustomer).CustomerCode), cConvert.ToInt64(pAddressId));
+            CustomerAddress vCustDisc = CustomerAddress.Create(mPersMgr, cConvert.ToInt64(bCustomer.CustomerCode), cConvert.ToInt64(pAddressId));
             vCustDisc.TaxGroupId = pAddress.TaxGroupId;
             vCustDisc.Nickname = pAddress.Nickname;
             mCustomerAddress.Add(vCustDisc);
@@ -414,11 +414,11 @@ namespace WindowsApplication2
                         {
                             // The new loyalty record starts with zero balance, earned and redeemed
                             // points, and its Id is linked back to the customer before the save.
-                            Loyalty vLoyal = Loyalty.Create(mPersMgr, cConvert.ToInt64(cCompany.CompanyCode),  ((Customer)bCustomer).CustomerId);
+                            Loyalty vLoyal = Loyalty.Create(mPersMgr, cConvert.ToInt64(cCompany.CompanyCode),  bCustomer.CustomerId);
                             vLoyal.PointsBalance = 0;
                             vLoyal.PointsEarned = 0;
                             vLoyal.PointsRedeemed = 0;
-                            ((Customer)bCustomer).Loyaltyid = vLoyal.Id;
+                            bCustomer.Loyaltyid = vLoyal.Id;
                         }
                         // Each displayed address is matched to an existing Addresses row or gets a
                         // new one before the save, so that every customer address link has an
@@ -436,7 +436,7 @@ namespace WindowsApplication2
                             if (bCustomer.RowState == DataRowState.Unchanged)
                             {
                                 bool hasChanges = false;
-                                foreach (CustomerAddress vCA in ((Customer)bCustomer).CustomerAddresses)
+                                foreach (CustomerAddress vCA in bCustomer.CustomerAddresses)
                                 {
                                     if (vCA.RowState == DataRowState.Added |
                                     vCA.RowState == DataRowState.Modified)
@@ -498,7 +498,7 @@ namespace WindowsApplication2
         }
         private void mStatementButton_Click(object sender, EventArgs e)
         {
-            if (((Customer)bCustomer).AllowOnAccount == true)
+            if (bCustomer.AllowOnAccount == true)
             {
                 cARReports vPrint = new cARReports();
                 vPrint.CustomerStatement_Audit(mPersMgr, bCustomer);
@@ -514,10 +514,10 @@ namespace WindowsApplication2
         }
         private void mCustAddrEditButton_Click(object sender, EventArgs e)
         {
-            bool vEdited = xCustomerAddressEdit.ShowForm(mPersMgr, ((Customer)bCustomer).CustomerCode);
+            bool vEdited = xCustomerAddressEdit.ShowForm(mPersMgr, bCustomer.CustomerCode);
             if (vEdited)
             {
-                ((Customer)bCustomer).ModifyDate = DateTime.Now;
+                bCustomer.ModifyDate = DateTime.Now;
                 // Save writes the grid's copies back onto the addresses, so the copies are made
                 // again from the addresses as the dialog left them (deleted ones gone, renames kept).
                 LoadCustomerAddress();
