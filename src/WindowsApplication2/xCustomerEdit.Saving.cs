@@ -243,8 +243,7 @@ namespace WindowsApplication2
             mCustAddrDisp.Clear();
             foreach (CustomerAddress vCustAddr in mCustomerAddress)
             {
-                cCustomerAddress vCustAddrDie = new cCustomerAddress(vCustAddr);
-                lCustAddrDisp.Add(vCustAddrDie);
+                lCustAddrDisp.Add(new cCustomerAddress(vCustAddr));
             }
             mCustAddrDispBS.DataSource = lCustAddrDisp;
             mSecAddress_GC.DataSource = mCustAddrDispBS;
@@ -308,8 +307,6 @@ namespace WindowsApplication2
                         cPersistenceHelper.WriteExceptionLog(pmse.Message, pmse.StackTrace);
 
                         String ixratroFix = "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save";
-
-                        String vadcFix = pmse.SaveResult.Exception.ToString();
 
                         // This compares the full exception text, so any change in the wording or
                         // in the exception type makes the match fail and the general error message
