@@ -184,10 +184,10 @@ namespace WindowsApplication2
 
             // A null address id goes through cConvert.ToInt64 here, so the link row is still
             // created with whatever value that conversion returns for null.
-            CustomerAddress vCustDisc = CustomerAddress.Create(mPersMgr, cConvert.ToInt64(bCustomer.CustomerCode), cConvert.ToInt64(pAddressId));
-            vCustDisc.TaxGroupId = pAddress.TaxGroupId;
-            vCustDisc.Nickname = pAddress.Nickname;
-            mCustomerAddress.Add(vCustDisc);
+            CustomerAddress vCustAddress = CustomerAddress.Create(mPersMgr, cConvert.ToInt64(bCustomer.CustomerCode), cConvert.ToInt64(pAddressId));
+            vCustAddress.TaxGroupId = pAddress.TaxGroupId;
+            vCustAddress.Nickname = pAddress.Nickname;
+            mCustomerAddress.Add(vCustAddress);
 
         }
         /// <summary>
@@ -306,12 +306,12 @@ namespace WindowsApplication2
                     {
                         cPersistenceHelper.WriteExceptionLog(pmse.Message, pmse.StackTrace);
 
-                        String ixratroFix = "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save";
+                        String vNotConnectedText = "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save";
 
                         // This compares the full exception text, so any change in the wording or
                         // in the exception type makes the match fail and the general error message
                         // is shown instead.
-                        if (pmse.SaveResult.Exception.ToString() == ixratroFix)
+                        if (pmse.SaveResult.Exception.ToString() == vNotConnectedText)
                         {
                             XtraMessageBox.Show("Exception Caught");
                         }
@@ -348,10 +348,10 @@ namespace WindowsApplication2
             // rows are left as they are.
             while (vRejectList.Count > 0)
             {
-                Entity vEntit = vRejectList[0];
+                Entity vEntity = vRejectList[0];
                 vRejectList.RemoveAt(0);
-                if(vEntit.RowState==DataRowState.Added) vEntit.RemoveFromManager();
-   			else if (vEntit.RowState == DataRowState.Modified) vEntit.RejectChanges();
+                if(vEntity.RowState==DataRowState.Added) vEntity.RemoveFromManager();
+   			else if (vEntity.RowState == DataRowState.Modified) vEntity.RejectChanges();
 			}
 
             mainFormTrigger_Handler(new evMainForm(eMainFormTrigger.ResetAsyncCutoffTimes, mFallback));
