@@ -717,9 +717,8 @@ namespace WindowsApplication2
                 cutoffDate = defaultDate;
                 bCalcSales = true;
                 dateReceiptStart = DateTime.Now;
-                // The "all" range uses a fixed earliest date as its lower bound, while cutoffDate
-                // is reset to defaultDate.
-                dateReceiptEnd = new DateTime(2009, 1, 1);
+                // The "all" range uses defaultDate, the fixed earliest date, as its lower bound.
+                dateReceiptEnd = defaultDate;
                 if (tabControlReceipts.SelectedTabPage == tabItemsSold)
                     LoadSoldItems();
                 else
