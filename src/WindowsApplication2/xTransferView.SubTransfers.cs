@@ -605,8 +605,7 @@ namespace WindowsApplication2
                     // The row handle is turned into a data source index so the right line is found
                     // when the grid is sorted or filtered.
                     int index = view.GetDataSourceRowIndex(e.RowHandle);
-                    TransferDetail mRow = (TransferDetail)
-                                        mTransferDetail[index];
+                    TransferDetail mRow = mTransferDetail[index];
                     mRow.Quantity = mRow.OrigQuantity;
 
                     string strMsg = "Cannot transfer negative quantities.";
