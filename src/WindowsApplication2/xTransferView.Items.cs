@@ -135,8 +135,7 @@ namespace WindowsApplication2
                                         }
                                         else
                                         {
-                                            String sMsg = "Item not found.";
-                                            XtraMessageBox.Show(sMsg);
+                                            XtraMessageBox.Show("Item not found.");
                                         }
                                     }
                                 }

@@ -601,15 +601,13 @@ namespace WindowsApplication2
             {
                 try
                 {
-                    GridView view = gridView1;
                     // The row handle is turned into a data source index so the right line is found
                     // when the grid is sorted or filtered.
-                    int index = view.GetDataSourceRowIndex(e.RowHandle);
+                    int index = gridView1.GetDataSourceRowIndex(e.RowHandle);
                     TransferDetail mRow = mTransferDetail[index];
                     mRow.Quantity = mRow.OrigQuantity;
 
-                    string strMsg = "Cannot transfer negative quantities.";
-                    DevExpress.XtraEditors.XtraMessageBox.Show(strMsg);
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Cannot transfer negative quantities.");
                 }
                 catch
                 {
