@@ -447,9 +447,9 @@ namespace WindowsApplication2
                             {
                                 if (result.EntitiesWithErrors.Count > 0)
                                 {
-                                    IdeaBlade.Persistence.Entity foo = result.EntitiesWithErrors[0];
-                                    csv2 = csv2 + ", EntitiesWithErrors Type: " + foo.GetType().ToString();
-                                    csv2 = csv2 + ", RowError: " + cConvert.ToString(foo.RowError);
+                                    IdeaBlade.Persistence.Entity errorEntity = result.EntitiesWithErrors[0];
+                                    csv2 = csv2 + ", EntitiesWithErrors Type: " + errorEntity.GetType().ToString();
+                                    csv2 = csv2 + ", RowError: " + cConvert.ToString(errorEntity.RowError);
                                 }
                             }
                                 
@@ -518,10 +518,10 @@ namespace WindowsApplication2
                         catch (IdeaBlade.Persistence.PersistenceManagerSaveException ex)
                         {
                             cPersistenceHelper.WriteExceptionLog(ex.Message, ex.StackTrace);
-                            string s1 = "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save";
+                            string notConnectedText = "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save";
                             // This compares against an exact message text; any other wording falls
                             // through to the general error dialog.
-                            if (ex.SaveResult.Exception.ToString() == s1)
+                            if (ex.SaveResult.Exception.ToString() == notConnectedText)
                             {
                                 DevExpress.XtraEditors.XtraMessageBox.Show("Exception Caught");
                             }
