@@ -48,8 +48,8 @@ namespace WindowsApplication2.Helper_Classes
             get{ return System.IO.Path.Combine(DataFolder, "Journals") + System.IO.Path.DirectorySeparatorChar;}
         }
         /// <summary>
-        /// Where the customers' AR statements are written as PDF files (the first commit wrote them to the
-        /// Windows program data folder); it ends with a separator, like JournalFolder.
+        /// Where the customers' AR statements are written as PDF files, under the application data
+        /// folder; it ends with a separator, like JournalFolder.
         /// </summary>
         public static string StatementsFolder
         {
