@@ -532,9 +532,8 @@ namespace WindowsApplication2.User_Controls
 
         /// <summary>
         /// The markdown, one week and YTD reports read their stores, departments and grouping from
-        /// the filter settings, which the first commit's department/category filter fills (its lists
-        /// of records can't be saved here): they get the stores chosen on the date/store filter and
-        /// every department, grouped by department.
+        /// the filter settings, as a department/category filter would fill them: they get the stores
+        /// chosen on the date/store filter and every department, grouped by department.
         /// </summary>
         void DepartmentGrouping()
         {
