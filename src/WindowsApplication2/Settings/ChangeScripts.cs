@@ -1,6 +1,6 @@
 // Settings group "ChangeScripts": the database change scripts the start runs once each (cChangeScript);
 // a script that has run is blanked and saved. The texts are those of the head-office program's ChangeScripts
-// settings; a script the first commit holds no text for is empty, so it is skipped.
+// settings; a script with no text in this file defaults to empty, so it is skipped.
 namespace WindowsApplication2.Settings {
 
     public sealed partial class ChangeScripts : global::System.Configuration.ApplicationSettingsBase {
