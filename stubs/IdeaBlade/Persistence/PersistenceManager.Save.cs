@@ -126,10 +126,7 @@ namespace IdeaBlade.Persistence
       if (saving.Cancel)
         return SaveResult.Cancelled;
       if (list.Count == 0)
-      {
-        SaveResult none = SaveResult.NoOperation;
-        return none;
-      }
+        return SaveResult.NoOperation;
 
       ForceIdFixup();
       EntityStore store = Store;
@@ -186,8 +183,7 @@ namespace IdeaBlade.Persistence
         e.ClearErrors();
         e.AcceptChanges();
       }
-      var ok = new SaveResult(SaveOperation.Normal, list, null, null);
-      return ok;
+      return new SaveResult(SaveOperation.Normal, list, null, null);
     }
 
     List<Entity> AllChanged()
