@@ -37,8 +37,8 @@ namespace BackOfficeV1_4.Wizards
         private List<cDataImportCustomer> mImportErrorList;
         private ArrayList mColNames;
         private ArrayList mColNamesSimple;
-        private ArrayList tempDepartmentFound;
-        private ArrayList tempDepartmentCreate;
+        private ArrayList customerIdsFound;
+        private ArrayList customerIdsToCreate;
         private int tempCount = 0;
         private int processedCount = 0;
         private int processedTotal = 0;

@@ -569,8 +569,8 @@ namespace BackOfficeV1_4.Wizards
             mCustomer.ReplaceRange(cCustomer.getList_Active(mPersMgr));
 
             //create links from department create and found to convert list
-            tempDepartmentCreate = new ArrayList();
-            tempDepartmentFound = new ArrayList();
+            customerIdsToCreate = new ArrayList();
+            customerIdsFound = new ArrayList();
 
             //First, skip item 0 if the header has been checked
             int aStart = 0;
@@ -749,7 +749,7 @@ namespace BackOfficeV1_4.Wizards
                             // leaves them out of the confirm list; their CustomerCode is copied
                             // from the stored customer.
                             aNew.ConfirmCreate = false;
-                            if (!tempDepartmentFound.Contains(aNew.CustomerId)) tempDepartmentFound.Add(aNew.CustomerId);
+                            if (!customerIdsFound.Contains(aNew.CustomerId)) customerIdsFound.Add(aNew.CustomerId);
                         }
 
                     // An id already listed as found is never added to the create list, but nothing
@@ -757,7 +757,7 @@ namespace BackOfficeV1_4.Wizards
                     // duplicate rows each raise the create count. For example, three rows with the
                     // same new id give a create count of 3 and a found count of 0.
                     if (!done)
-                        if (!tempDepartmentFound.Contains(aNew.CustomerId)) tempDepartmentCreate.Add(aNew.CustomerId);
+                        if (!customerIdsFound.Contains(aNew.CustomerId)) customerIdsToCreate.Add(aNew.CustomerId);
                 }
                 catch { }
             }
@@ -766,8 +766,8 @@ namespace BackOfficeV1_4.Wizards
             // ConfirmCreate, are seen by LoadConfirmTable.
             mConvertDataBS.DataSource = mConvertData;
 
-            textCustomerCreate.Text = tempDepartmentCreate.Count.ToString();
-            textCustomerFound.Text = tempDepartmentFound.Count.ToString();
+            textCustomerCreate.Text = customerIdsToCreate.Count.ToString();
+            textCustomerFound.Text = customerIdsFound.Count.ToString();
             // Logs the time taken since aNow under this step's name.
             cDebug.log_True("Create Convert Table", aNow);
         }
