@@ -141,20 +141,20 @@ namespace WindowsApplication2
                     cProgressBox.UpdateProgress(counter, maxcount, "Adding Items");
 
 
-                    EntityList<Inventory> madhoc =
+                    EntityList<Inventory> matches =
                         new EntityList<Inventory>();
-                    madhoc.ReplaceRange(cInventory.getByItemNum(mPersMgr,
+                    matches.ReplaceRange(cInventory.getByItemNum(mPersMgr,
                         ascan.ItemNum));
 
                     // Scans whose item number matches no inventory are skipped. The first match is
                     // used when more than one exists.
-                    if (madhoc.Count > 0)
+                    if (matches.Count > 0)
                     {
-                        mFoundItem = madhoc[0];
+                        mFoundItem = matches[0];
                         // These are stored in fields as well as passed on, so the add routine can
                         // read them like a single manual entry.
                         mOrderQty = (decimal)ascan.QtyScanned;
-                        AddNewReceiveDetailAlt(madhoc[0], (decimal)ascan.QtyScanned);
+                        AddNewReceiveDetailAlt(matches[0], (decimal)ascan.QtyScanned);
                     }
                 } //end for
 
@@ -393,14 +393,14 @@ namespace WindowsApplication2
             TraceFns.WriteLineIf(true,
                            "Duplicate Receive in DB found. Updating current Receive Num.");
 
-            long xxa = GetNewReceiveNumAlt();
+            long newReceiveNum = GetNewReceiveNumAlt();
 
-            ((ReceivingHeaderDataRow)mHeader).ReceivingNum = xxa;
+            ((ReceivingHeaderDataRow)mHeader).ReceivingNum = newReceiveNum;
             // Detail rows carry the receive number too, so they are updated to stay matched to the
             // header.
             foreach (ReceivingDetail aRow in mReceiveDetail)
             {
-                ((ReceivingDetailDataRow)aRow).ReceivingNum = xxa;
+                ((ReceivingDetailDataRow)aRow).ReceivingNum = newReceiveNum;
             }
 
 
@@ -422,7 +422,7 @@ namespace WindowsApplication2
         {
             // The button's Enabled state also blocks the Enter-key path.
             if (buttonAddDiscount.Enabled == false) return;
-            decimal qtyEnt = spinGenDiscount.Value;
+            decimal discountAmount = spinGenDiscount.Value;
             // The box is reset before distributing, so a failed distribution does not leave the
             // amount ready to apply twice.
             spinGenDiscount.Value = 0;
@@ -430,16 +430,16 @@ namespace WindowsApplication2
             try
             {
                 #region initialize variables
-                decimal i = 0;
+                decimal qtyCostTotal = 0;
                 decimal itotalqty = 0;
                 decimal itotalline = 0;
                 decimal itotalcost = 0;
                 decimal iqty = 0;
-                decimal iosCost = 0;
-                decimal iosExtCost = 0;
+                decimal unitCost = 0;
+                decimal extCost = 0;
                 decimal weightedPrice = 0;
-                decimal genDiscountTemp = qtyEnt;
-                decimal unitExtCost = 0;
+                decimal genDiscountTemp = discountAmount;
+                decimal lineDiscount = 0;
 
                 #endregion
 
@@ -449,50 +449,50 @@ namespace WindowsApplication2
                     itotalqty = itotalqty + cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).Quantity);
                     itotalline++;
                     itotalcost = itotalcost + cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).ExtCost);
-                    decimal ltempPrice = cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).Quantity) *
+                    decimal lineQtyCost = cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).Quantity) *
                         cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).Cost);
-                    i = i + ltempPrice;
+                    qtyCostTotal = qtyCostTotal + lineQtyCost;
                 }
                 #endregion
                 // Returns before any line is touched when the discount is larger than the summed
                 // quantity times cost.
-                if (qtyEnt > i) return; //prevents negative cost
+                if (discountAmount > qtyCostTotal) return; //prevents negative cost
 
                 if (itotalqty != 0)
                 {
                     // Average discount per unit; only a starting value, since each line below
                     // replaces it with a cost-weighted share.
-                    decimal qtyAce = (qtyEnt / itotalqty);
+                    decimal unitDiscount = (discountAmount / itotalqty);
                     //130 Update grids
                     foreach (Model.ReceivingDetail aRow in mReceiveDetail)
                     {
                         iqty = cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).Quantity);
-                        iosCost = cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).Cost);
-                        iosExtCost = cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).ExtCost);
+                        unitCost = cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).Cost);
+                        extCost = cConvert.ToDecimal(((ReceivingDetailDataRow)aRow).ExtCost);
 
                         // Each line's share of the discount is its unit cost over the summed
                         // extended cost. Example: cost 10 and 30 with total ext cost 40 and
                         // discount 8 gives 2 and 6 per unit.
-                        weightedPrice = iosCost / itotalcost;
-                        qtyAce = (qtyEnt) * weightedPrice;
-                        qtyAce = Math.Round(qtyAce, 4, MidpointRounding.ToEven);
-                        unitExtCost = qtyAce * iqty;
-                        iosCost = iosCost - qtyAce;
+                        weightedPrice = unitCost / itotalcost;
+                        unitDiscount = (discountAmount) * weightedPrice;
+                        unitDiscount = Math.Round(unitDiscount, 4, MidpointRounding.ToEven);
+                        lineDiscount = unitDiscount * iqty;
+                        unitCost = unitCost - unitDiscount;
                         // A share larger than the unit cost is capped so the cost stops at zero,
                         // and only the part actually taken is charged against the remaining
                         // discount.
-                        if (iosCost < 0)
+                        if (unitCost < 0)
                         {
-                            decimal idisc = iosCost;
-                            iosCost = 0;
-                            qtyAce = qtyAce + idisc;
-                            qtyAce = Math.Round(qtyAce, 4, MidpointRounding.ToEven);
-                            unitExtCost = qtyAce * iqty;
+                            decimal negativeAmount = unitCost;
+                            unitCost = 0;
+                            unitDiscount = unitDiscount + negativeAmount;
+                            unitDiscount = Math.Round(unitDiscount, 4, MidpointRounding.ToEven);
+                            lineDiscount = unitDiscount * iqty;
                         }
                         // Whatever rounding or capping left undistributed stays in genDiscountTemp
                         // and is spread by the loop below.
-                        genDiscountTemp = genDiscountTemp - unitExtCost;
-                        ((ReceivingDetailDataRow)aRow).Cost = iosCost;
+                        genDiscountTemp = genDiscountTemp - lineDiscount;
+                        ((ReceivingDetailDataRow)aRow).Cost = unitCost;
                     }
 
                     #region discount distribution for 1 qty items
@@ -524,8 +524,8 @@ namespace WindowsApplication2
         {
             if (genDiscountTemp != 0)
             {
-                decimal unitExtCostTemp = genDiscountTemp;
-                decimal qtyAce = 0;
+                decimal lineDiscount = genDiscountTemp;
+                decimal unitDiscount = 0;
                 EntityList<Model.ReceivingDetail> eSort =
                     new EntityList<Model.ReceivingDetail>();
                 eSort.ReplaceRange(mReceiveDetail);
@@ -536,20 +536,20 @@ namespace WindowsApplication2
 
                 // The remainder is spread over that line's whole quantity. Example: remainder 0.03
                 // over quantity 3 lowers unit cost by 0.01.
-                qtyAce = genDiscountTemp / cConvert.ToDecimal(((ReceivingDetailDataRow)eSort[0]).Quantity);
-                decimal tempCost = cConvert.ToDecimal(((ReceivingDetailDataRow)eSort[0]).Cost) - qtyAce;
+                unitDiscount = genDiscountTemp / cConvert.ToDecimal(((ReceivingDetailDataRow)eSort[0]).Quantity);
+                decimal tempCost = cConvert.ToDecimal(((ReceivingDetailDataRow)eSort[0]).Cost) - unitDiscount;
                 // If the cost would go below zero it is held at zero, and the amount charged is
                 // recomputed from the discount actually applied.
                 if (tempCost < 0)
                 {
-                    decimal idisc = tempCost;
+                    decimal negativeAmount = tempCost;
                     tempCost = 0;
-                    qtyAce = qtyAce + idisc;
-                    qtyAce = Math.Round(qtyAce, 4, MidpointRounding.ToEven);
-                    unitExtCostTemp = qtyAce * cConvert.ToDecimal(((ReceivingDetailDataRow)eSort[0]).Quantity);
+                    unitDiscount = unitDiscount + negativeAmount;
+                    unitDiscount = Math.Round(unitDiscount, 4, MidpointRounding.ToEven);
+                    lineDiscount = unitDiscount * cConvert.ToDecimal(((ReceivingDetailDataRow)eSort[0]).Quantity);
 
                 }
-                genDiscountTemp = genDiscountTemp - unitExtCostTemp;
+                genDiscountTemp = genDiscountTemp - lineDiscount;
                 ((ReceivingDetailDataRow)eSort[0]).Cost = tempCost;
             }
             return genDiscountTemp;
