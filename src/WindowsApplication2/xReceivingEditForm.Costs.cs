@@ -373,8 +373,8 @@ namespace WindowsApplication2
                 decimal totExtCost_Temp = 0;
 
                 decimal genDiscountTemp = 0;
-                decimal lineDiscount = 0;
-                decimal lineCost = 0;
+                decimal unitCost = 0;
+                decimal lineQty = 0;
                 decimal lineExtCost = 0;
 
                 decimal lineDiscount_Temp = 0;
@@ -414,30 +414,30 @@ namespace WindowsApplication2
                         PODetail pDetail = tempDetails[0];
                         tempDetails.Remove(pDetail);
 
-                        lineCost = cConvert.ToDecimal(pDetail.Quantity);
-                        lineDiscount = cConvert.ToDecimal(pDetail.Cost);
+                        lineQty = cConvert.ToDecimal(pDetail.Quantity);
+                        unitCost = cConvert.ToDecimal(pDetail.Cost);
                         lineExtCost = cConvert.ToDecimal(pDetail.ExtCost);
 
                         // A line's share of the discount is its unit cost over the sum of all
                         // extended costs, taken per unit. Example: costs 10 and 5, quantities 2
                         // and 4, ext costs 20 and 20, discount 8. Line 1 gets 8*10/40 = 2 per unit
                         // and line 2 gets 8*5/40 = 1 per unit, so 2*2 + 1*4 = 8 is taken off.
-                        decimal disPerTemp = cConvert.ToDecimal(pDetail.Cost) / totExtCost_Temp;
+                        decimal costShare = cConvert.ToDecimal(pDetail.Cost) / totExtCost_Temp;
                         
-                        discPer_temp = genDiscount * disPerTemp;
+                        discPer_temp = genDiscount * costShare;
                         // Rounding to 4 places can leave a small remainder in
                         // genDiscountTemp_Temp, which the loop below spreads out.
                         discPer_temp = Math.Round(discPer_temp, 4);
 
                         lineDiscount_Temp = discPer_temp * cConvert.ToDecimal(pDetail.Quantity);
-                        lineDiscount -= discPer_temp;
+                        unitCost -= discPer_temp;
                         // A unit cost never goes below zero. When it would, the per-unit discount
                         // is cut back to the old cost and only that much is charged against the
                         // total.
-                        if (lineDiscount < 0)
+                        if (unitCost < 0)
                         {
-                            decimal negAmt = lineDiscount;
-                            lineDiscount = 0;
+                            decimal negAmt = unitCost;
+                            unitCost = 0;
                             discPer_temp += negAmt;
                             discPer_temp = Math.Round(discPer_temp, 4);
                             lineDiscount_Temp = discPer_temp * cConvert.ToDecimal(pDetail.Quantity);
@@ -447,7 +447,7 @@ namespace WindowsApplication2
                         // Extended costs are left as they were here because totExtCost_Temp is
                         // built from them, and they are only recomputed from the new costs after
                         // the remainder is spread.
-                        pDetail.Cost = lineDiscount;
+                        pDetail.Cost = unitCost;
                     }
 
                     // Each pass hands the remainder to whichever line AddDiscount_Sub sorts to the
@@ -484,7 +484,7 @@ namespace WindowsApplication2
             {
                 decimal lineDiscount_Temp = genDiscountTemp;
 
-                decimal lineDiscount = 0;
+                decimal newCost = 0;
                 decimal discPer = 0;
 
                 EntityList<PODetail> tempDetails = new EntityList<PODetail>();
@@ -495,19 +495,19 @@ namespace WindowsApplication2
                 // Example: a remainder of 3 on a line of quantity 6 and cost 10 gives discPer 0.5
                 // and a new cost of 9.5, with nothing left over.
                 discPer = (genDiscountTemp / cConvert.ToDecimal(tempDetails[0].Quantity));
-                lineDiscount = cConvert.ToDecimal(tempDetails[0].Cost) - discPer;
+                newCost = cConvert.ToDecimal(tempDetails[0].Cost) - discPer;
                 // The cost is clamped at zero, and only the part that fit (discPer * quantity)
                 // comes off the remainder. The rest is returned for the next pass.
-                if (lineDiscount < 0)
+                if (newCost < 0)
                 {
-                    decimal negativeAmount = lineDiscount;
-                    lineDiscount = 0;
+                    decimal negativeAmount = newCost;
+                    newCost = 0;
                     discPer += negativeAmount;
                     discPer = Math.Round(discPer, 4);
                     lineDiscount_Temp = discPer * cConvert.ToDecimal(tempDetails[0].Quantity);
                 }
                 genDiscountTemp -= lineDiscount_Temp;
-                tempDetails[0].Cost = lineDiscount;
+                tempDetails[0].Cost = newCost;
             }
             return genDiscountTemp;
         }
