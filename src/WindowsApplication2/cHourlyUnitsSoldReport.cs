@@ -383,20 +383,20 @@ namespace WindowsApplication2
                     }
                     else
                     {
-                        string testdesrip = String.Format("Item {0}: ", cString.Trim(item.Barcode));
-                        string testitem = "";
+                        string itemLabel = String.Format("Item {0}: ", cString.Trim(item.Barcode));
+                        string missingFields = "";
                         // The missing-field checks only feed the log. The line is still counted.
                         if (item.CategoryCode  == null )
                         {
-                            if (testitem != "")
-                                testitem = testitem + ", ";
-                            testitem = testitem + "CategoryCode null";
+                            if (missingFields != "")
+                                missingFields = missingFields + ", ";
+                            missingFields = missingFields + "CategoryCode null";
                         }
                         if (item.Inventory.VendorCode  == null )
                         {
-                            if (testitem != "")
-                                testitem = testitem + ", ";
-                            testitem = testitem + "VendorCode null";
+                            if (missingFields != "")
+                                missingFields = missingFields + ", ";
+                            missingFields = missingFields + "VendorCode null";
                         }
 
                         // The receipt's header time decides the cell, so every line of a receipt
@@ -457,11 +457,11 @@ namespace WindowsApplication2
                                 dayCurrent.Add(headerday);
                         }
 
-                        if (testitem != "")
+                        if (missingFields != "")
                         {
                             if (logString != "")
                                 logString = logString + Environment.NewLine;
-                            logString = logString + testdesrip + testitem;
+                            logString = logString + itemLabel + missingFields;
                         }
                     }
                 }
