@@ -88,13 +88,13 @@ namespace WindowsApplication2
                     XtraMessageBox.Show(prompt);
                     return;
                 }
-                string Dsiz = "";
+                string padding = "";
                 // Pads with spaces to exactly 20 characters, for example "AB12" plus 16 spaces, so
                 // the lookup key matches a stored fixed-width number.
                 for (int i = 0; i < (20-this.mSkuTextBox.Text.Length) ;i++  ) {
-                    Dsiz +=" ";
+                    padding +=" ";
                 }
-                string mNSku = (this.mSkuTextBox.Text + Dsiz);
+                string mNSku = (this.mSkuTextBox.Text + padding);
                 mNSku = mNSku.ToUpperInvariant();
 
                 IdeaBlade.Persistence.EntityList<Model.Inventory> endResults = new IdeaBlade.Persistence.EntityList<Model.Inventory>();
