@@ -108,7 +108,7 @@ namespace WindowsApplication2
                 mNewBarcode = mSku;
             else
                 mNewBarcode = this.mBarcodeTB.Text;
-            String SChar8 = "";
+            String padding = "";
             // Blank or whitespace-only input does nothing, and the dialog stays open.
             if (mNewBarcode.Trim() == "")
             {
@@ -117,8 +117,8 @@ namespace WindowsApplication2
             // Pads with spaces to 20 characters, the text box's MaxLength, so the lookup matches
             // stored codes of fixed width. For example, "ab12" becomes "AB12" followed by 16
             // spaces. Input longer than 20 gets no padding, since the loop runs zero times.
-            for (int i = 0; i < (20 - mNewBarcode.Length); i++) SChar8 += " ";
-            mNewBarcode2 = mNewBarcode + SChar8;
+            for (int i = 0; i < (20 - mNewBarcode.Length); i++) padding += " ";
+            mNewBarcode2 = mNewBarcode + padding;
             mNewBarcode2 = mNewBarcode2.ToUpperInvariant();
             mCheckpointTime = cDebug.log_EditItem("Format Temp Barcode", mCheckpointTime);
 
