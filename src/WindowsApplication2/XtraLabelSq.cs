@@ -70,19 +70,19 @@ namespace WindowsApplication2
             // ok use the no scaling code to fit all for xdesc 
             try
             {
-            string somedata = xDesc.Text;
+            string fitText = xDesc.Text;
             Font thefont = xDesc.Font;
-            SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+            SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
             
             // MeasureText reports whole pixels while SizeF is in report units, so the comparison
             // only approximates the printed fit; the trim is a rough guard, not an exact layout.
             while (size.Width > xDesc.SizeF.Width)
             {
                 // trim the end
-                somedata = (somedata.Substring(0, somedata.Length - 1));
-                size= (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                fitText = (fitText.Substring(0, fitText.Length - 1));
+                size= (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
             }
-            xDesc.Text = somedata;
+            xDesc.Text = fitText;
             }
             catch
             { }  // do not really cares
@@ -91,16 +91,16 @@ namespace WindowsApplication2
             try
             {
             // Same trimming as the description, applied to the size field, which is 38 wide.
-            string somedata = xSize.Text;
+            string fitText = xSize.Text;
             Font thefont = xSize.Font;
-            System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+            System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
             while (size.Width > xSize.SizeF.Width)
             {
                 // trim the end
-                somedata = (somedata.Substring(0, somedata.Length - 1));
-                size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                fitText = (fitText.Substring(0, fitText.Length - 1));
+                size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
             }
-            xSize.Text = somedata;
+            xSize.Text = fitText;
             }
             catch
             { }  // do not really cares
@@ -110,16 +110,16 @@ namespace WindowsApplication2
             {
             // Same trimming again for the attribute field, the narrowest at 33 wide, so it is cut
             // first.
-            string somedata = xAttr.Text;
+            string fitText = xAttr.Text;
             Font thefont = xAttr.Font;
-            System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+            System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
             while (size.Width > xAttr.SizeF.Width)
             {
                 // trim the end
-                somedata = (somedata.Substring(0, somedata.Length - 1));
-                size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                fitText = (fitText.Substring(0, fitText.Length - 1));
+                size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
             }
-            xAttr.Text = somedata;
+            xAttr.Text = fitText;
             }
             catch
             { }  // do not really cares
@@ -165,17 +165,17 @@ namespace WindowsApplication2
             // ok use the no scaling code to fit all for xdesc 
             try
             {
-                string somedata = xDesc.Text;
+                string fitText = xDesc.Text;
                 Font thefont = xDesc.Font;
-                System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
 
                 while (size.Width > xDesc.SizeF.Width)
                 {
                     // trim the end
-                    somedata = (somedata.Substring(0, somedata.Length - 1));
-                    size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                    fitText = (fitText.Substring(0, fitText.Length - 1));
+                    size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                 }
-                xDesc.Text = somedata;
+                xDesc.Text = fitText;
             }
             catch
             { }  // do not really cares
@@ -183,16 +183,16 @@ namespace WindowsApplication2
             // do this all over again for the Size
             try
             {
-                string somedata = xSize.Text;
+                string fitText = xSize.Text;
                 Font thefont = xSize.Font;
-                System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                 while (size.Width > xSize.SizeF.Width)
                 {
                     // trim the end
-                    somedata = (somedata.Substring(0, somedata.Length - 1));
-                    size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                    fitText = (fitText.Substring(0, fitText.Length - 1));
+                    size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                 }
-                xSize.Text = somedata;
+                xSize.Text = fitText;
             }
             catch
             { }  // do not really cares
@@ -200,16 +200,16 @@ namespace WindowsApplication2
             // do this all over again for the Attr
             try
             {
-                string somedata = xAttr.Text;
+                string fitText = xAttr.Text;
                 Font thefont = xAttr.Font;
-                System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                 while (size.Width > xAttr.SizeF.Width)
                 {
                     // trim the end
-                    somedata = (somedata.Substring(0, somedata.Length - 1));
-                    size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                    fitText = (fitText.Substring(0, fitText.Length - 1));
+                    size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                 }
-                xAttr.Text = somedata;
+                xAttr.Text = fitText;
             }
             catch
             { }  // do not really cares
@@ -297,9 +297,9 @@ namespace WindowsApplication2
                 // ok use the no scaling code to fit all for xdesc 
                 try
                 {
-                    string somedata = xDesc.Text;
+                    string fitText = xDesc.Text;
                     Font thefont = xDesc.Font;
-                    SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                    SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
 
                     // Trims one character at a time from the end until the measured width fits the
                     // label; empty text measures to zero width, so the loop stops before Substring
@@ -307,12 +307,12 @@ namespace WindowsApplication2
                     while (size.Width > xDesc.SizeF.Width)
                     {
                         // trim the end
-                        somedata = (somedata.Substring(0, somedata.Length - 1));
-                        size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                        fitText = (fitText.Substring(0, fitText.Length - 1));
+                        size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                     }
                     // The trimmed text is written back, so a later pass over the same label
                     // measures the already shortened string.
-                    xDesc.Text = somedata;
+                    xDesc.Text = fitText;
                 }
                 catch
                 { }  // do not really cares
@@ -320,16 +320,16 @@ namespace WindowsApplication2
                 // do this all over again for the Size
                 try
                 {
-                    string somedata = xSize.Text;
+                    string fitText = xSize.Text;
                     Font thefont = xSize.Font;
-                    System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                    System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                     while (size.Width > xSize.SizeF.Width)
                     {
                         // trim the end
-                        somedata = (somedata.Substring(0, somedata.Length - 1));
-                        size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                        fitText = (fitText.Substring(0, fitText.Length - 1));
+                        size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                     }
-                    xSize.Text = somedata;
+                    xSize.Text = fitText;
                 }
                 catch
                 { }  // do not really cares
@@ -337,16 +337,16 @@ namespace WindowsApplication2
                 // do this all over again for the Attr
                 try
                 {
-                    string somedata = xAttr.Text;
+                    string fitText = xAttr.Text;
                     Font thefont = xAttr.Font;
-                    System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                    System.Drawing.SizeF size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                     while (size.Width > xAttr.SizeF.Width)
                     {
                         // trim the end
-                        somedata = (somedata.Substring(0, somedata.Length - 1));
-                        size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(somedata, thefont);
+                        fitText = (fitText.Substring(0, fitText.Length - 1));
+                        size = (System.Drawing.SizeF)System.Windows.Forms.TextRenderer.MeasureText(fitText, thefont);
                     }
-                    xAttr.Text = somedata;
+                    xAttr.Text = fitText;
                 }
                 catch
                 { }  // do not really cares
