@@ -832,7 +832,7 @@ namespace WindowsApplication2
             try
             {
                 EntityList<Barcodes> list = new EntityList<Barcodes>();
-                List<cBarcodesItem> bcgList = new List<cBarcodesItem>();
+                List<cBarcodesItem> copiedBarcodes = new List<cBarcodesItem>();
                 EntityList<Entity> iList = new EntityList<Entity>();
                 RdbQuery query = new RdbQuery(typeof(Barcodes));
                 query.AddClause(BarcodesDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
@@ -843,11 +843,11 @@ namespace WindowsApplication2
                     list.Remove(bc);
                     // Values are copied before Delete, so the new rows are built from the copies
                     // and not from deleted entities.
-                    bcgList.Add(new cBarcodesItem(bc));
+                    copiedBarcodes.Add(new cBarcodesItem(bc));
                     bc.Delete();
                 }
                 SaveResult sr = null;
-                foreach (cBarcodesItem it in bcgList)
+                foreach (cBarcodesItem it in copiedBarcodes)
                 {
                     Barcodes item = (Barcodes)pPersMgr.CreateEntity(typeof(Barcodes));
                     // The Id is generated before AddToManager, so the new entity joins the manager
