@@ -456,24 +456,24 @@ namespace WindowsApplication2
                                 // These columns are left out of the comparison between current and
                                 // original values; they are keys, audit fields and totals kept by
                                 // the system.
-                                List<String> vExTest = new List<string>() {"CustomerCode", "CompanyCode",
+                                List<String> vExcluded = new List<string>() {"CustomerCode", "CompanyCode",
                                 	"LastSaleDate", "CreateDate", "CreatedBy", "ModifyDate", "ModifiedBy", "LastARPayment", "TotalSales", "TotalReturns",
                                     "TotalReceipts", "TotalSalesCount", "TotalReturnsCount", "TotalReceiptsCount", "TotalItemsSold", "TotalItemsReturned","Stores"};
-                                DataColumnCollection vTestCols = mCurrent.Table.Columns;
-                                foreach (DataColumn vCol in vTestCols)
+                                DataColumnCollection vColumns = mCurrent.Table.Columns;
+                                foreach (DataColumn vCol in vColumns)
                                 {
                                     String vField = vCol.ColumnName;
-                                    if (!vExTest.Contains(vField))
+                                    if (!vExcluded.Contains(vField))
                                     {
                                         try
                                         {
-                                            object vTest = mCurrent[vField, DataRowVersion.Current];
+                                            object vCurrent = mCurrent[vField, DataRowVersion.Current];
                                             object vOrg = mCurrent[vField, DataRowVersion.Original];
 
-                                            String vTestString = cConvert.ToString(vTest);
+                                            String vCurrentString = cConvert.ToString(vCurrent);
                                             String vOrgString = cConvert.ToString(vOrg);
 
-                                            if (vOrgString != vTestString)
+                                            if (vOrgString != vCurrentString)
                                             {
                                             }
                                         }
@@ -566,7 +566,7 @@ namespace WindowsApplication2
 		}
 		catch (Exception vMe)
 		{
-			String vMessy=vMe.Message;
+			String vMessage=vMe.Message;
 		}
         }
         private void editTrackDate1_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
