@@ -325,10 +325,10 @@ namespace WindowsApplication2
             {
                 if (mSearchSku.Length > 0)
                 {
-                    string sTest = mSearchSku.Trim();
+                    string sTrimmed = mSearchSku.Trim();
                     // Drops the last trimmed character, then pads back to the original length so
                     // the lookup value keeps the same width as the entry.
-                    sBarcode = mSearchSku.Substring(0, sTest.Length - 1);
+                    sBarcode = mSearchSku.Substring(0, sTrimmed.Length - 1);
                     sBarcode = sBarcode.PadRight(mSearchSku.Length, ' ');
                 }
             }
@@ -339,10 +339,10 @@ namespace WindowsApplication2
             {
                 if (mSearchSku.Length > 0)
                 {
-                    string sTest = mSearchSku.Trim();
+                    string sTrimmed = mSearchSku.Trim();
                     // Drops the first character. The length is taken from the trimmed text, so any
                     // trailing spaces in mSearchSku are not included.
-                    sBarcode = mSearchSku.Substring(1, sTest.Length - 1);
+                    sBarcode = mSearchSku.Substring(1, sTrimmed.Length - 1);
                     sBarcode = sBarcode.PadRight(mSearchSku.Length, ' ');
                 }
             }
@@ -353,10 +353,10 @@ namespace WindowsApplication2
             {
                 if (mSearchSku.Length > 0)
                 {
-                    string sTest = mSearchSku.Trim();
+                    string sTrimmed = mSearchSku.Trim();
                     // Prefixes a single zero. PadRight cannot shorten the string, so the result
                     // may be one character longer than the entry.
-                    sBarcode = "0" + sTest;
+                    sBarcode = "0" + sTrimmed;
                     sBarcode = sBarcode.PadRight(mSearchSku.Length, ' ');
                 }
             }
