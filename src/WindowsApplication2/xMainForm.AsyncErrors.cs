@@ -251,12 +251,12 @@ namespace WindowsApplication2
             {
                 // This counts how many keys were found more than once; the count is traced below.
                 Int32 duplicatesRemoved = 0;
-                foreach (Entity e01 in importEntities)
+                foreach (Entity imported in importEntities)
                 {
                     // This is a lookup by the primary key of each imported entity in the primary
                     // manager, one key per call. The cost therefore grows with the size of
                     // importEntities.
-                    PrimaryKey[] keyArray = new PrimaryKey[1] { e01.PrimaryKey };
+                    PrimaryKey[] keyArray = new PrimaryKey[1] { imported.PrimaryKey };
                     EntityList<Entity> ent = new EntityList<Entity>();
                     ent.AddRange(mPersMgr.GetEntities(keyArray));
                     // More than one match means the imported instance and another entity share
@@ -268,10 +268,10 @@ namespace WindowsApplication2
                         try
                         {
                             duplicatesRemoved++;
-                            ent.Remove(e01);  // remove the dup in the list
+                            ent.Remove(imported);  // remove the dup in the list
                             cEntity.RemoveEntity_Basic(mPersMgr, ent[0]);  // then remove the remaining entity
                         }
-                        catch { cEntity.RemoveEntity_Basic(mPersMgr, e01); }  // then remove this entity
+                        catch { cEntity.RemoveEntity_Basic(mPersMgr, imported); }  // then remove this entity
                     }
                 }
                 TraceFns.WriteLineIf(true, String.Format("Import Async Entities Check Dupliates. {0} duplicate item(s) removed.", duplicatesRemoved));
