@@ -132,17 +132,17 @@ namespace WindowsApplication2 {
         }
 
         /// <summary>
-        /// Empties list01 as it goes, so the caller's list has no items afterwards. Added entities
+        /// Empties pEntities as it goes, so the caller's list has no items afterwards. Added entities
         /// are removed from the manager, modified ones are reverted, null entries are skipped, and
         /// any other row state is only dropped from the list.
         /// </summary>
-        public static void RollbackChanges(EntityList<Entity> list01) {
+        public static void RollbackChanges(EntityList<Entity> pEntities) {
 
             // Always takes index 0 and removes it first, so the loop ends even if a handler
             // changes the entity.
-            while (list01.Count > 0) {
-                Entity pEntity = list01[0];
-                list01.RemoveAt(0);
+            while (pEntities.Count > 0) {
+                Entity pEntity = pEntities[0];
+                pEntities.RemoveAt(0);
 
                 if (pEntity == null) {
                     continue;
