@@ -25,8 +25,8 @@ namespace WindowsApplication2.Helper_Classes {
 			// Only appended output gets the leading blank lines, which keep each XML block apart
 			// from the previous one in the file.
 			if(append) {
-				string fred = Environment.NewLine;
-				sw.WriteLine(fred);
+				string newLine = Environment.NewLine;
+				sw.WriteLine(newLine);
 			}
 
 			sw.WriteLine(xml);
