@@ -90,7 +90,7 @@ namespace WindowsApplication2.Helper_Classes
 
 		/// <summary>
 		/// Queues the query and returns at once. The results arrive through the persistence
-		/// manager's async completion using the token rand.
+		/// manager's async completion using the token callToken.
 		/// </summary>
 		public static void GetEntitiesAsync(PersistenceManager pPersMgr, Type inputType, string queryString, string tokenId = "_")
 		{
@@ -99,12 +99,12 @@ namespace WindowsApplication2.Helper_Classes
 				_count++;
 				// For example, tokenId "_" with count 3 gives "cDynamicEntity_3". The count makes
 				// the key unique per call, so ContainsKey only guards a repeated key.
-				string rand = string.Format("cDynamicEntity{0}{1}", tokenId, _count);
+				string callToken = string.Format("cDynamicEntity{0}{1}", tokenId, _count);
 					
-				if (!_startTimes.ContainsKey(rand)) _startTimes.Add(rand, DateTime.Now);	
+				if (!_startTimes.ContainsKey(callToken)) _startTimes.Add(callToken, DateTime.Now);	
 
 				IEntityQuery query = new PassthruRdbQuery(inputType, queryString);
-				pPersMgr.GetEntitiesAsync<DynamicEntity>(query, cCompany.StrategyVar(pPersMgr), rand);
+				pPersMgr.GetEntitiesAsync<DynamicEntity>(query, cCompany.StrategyVar(pPersMgr), callToken);
 			}
 			catch (PersistenceServerException ex)
 			{
