@@ -89,14 +89,14 @@ namespace WindowsApplication2.Helper_Classes
 
                 while (nList.Count>0)
                 {
-                    EstimateHeader JH = nList[0];
-                    nList.Remove(JH);
+                    EstimateHeader oldHeader = nList[0];
+                    nList.Remove(oldHeader);
 
                     // Field values and child collections are copied before Delete, because the
                     // copy is the only source for rebuilding the header.
-                    cList.Add(new cEstimateHeaderItem(JH));
+                    cList.Add(new cEstimateHeaderItem(oldHeader));
 
-                    foreach (EstimateDetail x in JH.EstimateDetails)
+                    foreach (EstimateDetail x in oldHeader.EstimateDetails)
                     {
                         // Children are detached by nulling the foreign key before the parent is
                         // deleted, so the delete does not cascade to them or fail on the
@@ -105,91 +105,91 @@ namespace WindowsApplication2.Helper_Classes
                         chList.Add(x);
                     }
 
-                    foreach (EstimateWork x in JH.EstimateWorks)
+                    foreach (EstimateWork x in oldHeader.EstimateWorks)
                     {
                         x.EstimateHeaderId = null;
                         chList.Add(x);
                     }
 
-                    foreach (ReceiptHeader x in JH.ReceiptHeaders)
+                    foreach (ReceiptHeader x in oldHeader.ReceiptHeaders)
                     {
                         x.EstimateHeaderId = null;
                         chList.Add(x);
                     }
 
-                    foreach (ServiceHeader x in JH.ServiceHeaders)
+                    foreach (ServiceHeader x in oldHeader.ServiceHeaders)
                     {
                         x.EstimateHeaderId = null;
                         chList.Add(x);
                     }
 
-                    foreach (SOHeader x in JH.SOHeaders)
+                    foreach (SOHeader x in oldHeader.SOHeaders)
                     {
                         x.EstimateHeaderId = null;
                         chList.Add(x);
                     }
                     // The old header is only marked deleted here; it is removed from the database
                     // by the save below.
-                    JH.Delete();
+                    oldHeader.Delete();
                 }
                 SaveResult mSr = null;
-                foreach (cEstimateHeaderItem mY in cList)
+                foreach (cEstimateHeaderItem mHeaderCopy in cList)
                 {
-                    long? mCode = mY.CompanyCode;                    
+                    long? mCode = mHeaderCopy.CompanyCode;                    
 
-                    // GenerateId must run before the children are pointed at lJH.Id, otherwise
+                    // GenerateId must run before the children are pointed at lNewHeader.Id, otherwise
                     // they would get an unassigned id.
-                    EstimateHeader lJH = (EstimateHeader)pPersMgr.CreateEntity(typeof(EstimateHeader));
-                    pPersMgr.GenerateId(lJH, EstimateHeader.Columns.IdEntityColumn);
-                    lJH.AddToManager();
+                    EstimateHeader lNewHeader = (EstimateHeader)pPersMgr.CreateEntity(typeof(EstimateHeader));
+                    pPersMgr.GenerateId(lNewHeader, EstimateHeader.Columns.IdEntityColumn);
+                    lNewHeader.AddToManager();
 
-                    lJH.CompanyCode = mY.CompanyCode;
-                    lJH.CustomerCode = mY.CustomerCode;
-                    lJH.EmployeeId = mY.EmployeeId;
-                    lJH.EstimateDate = mY.EstimateDate;
-                    lJH.EstimateNum = mY.EstimateNum;
-                    lJH.ExpireDate = mY.ExpireDate;
-                    lJH.InvGroupId = mY.InvGroupId;
-                    lJH.IsConverted = mY.IsConverted;
-                    lJH.LocationId = mY.LocationId;
-                    lJH.ServiceObjectId = mY.ServiceObjectId;
-                    lJH.SubTotal = mY.SubTotal;
-                    lJH.Tax = mY.Tax;
-                    lJH.Total = mY.Total;
+                    lNewHeader.CompanyCode = mHeaderCopy.CompanyCode;
+                    lNewHeader.CustomerCode = mHeaderCopy.CustomerCode;
+                    lNewHeader.EmployeeId = mHeaderCopy.EmployeeId;
+                    lNewHeader.EstimateDate = mHeaderCopy.EstimateDate;
+                    lNewHeader.EstimateNum = mHeaderCopy.EstimateNum;
+                    lNewHeader.ExpireDate = mHeaderCopy.ExpireDate;
+                    lNewHeader.InvGroupId = mHeaderCopy.InvGroupId;
+                    lNewHeader.IsConverted = mHeaderCopy.IsConverted;
+                    lNewHeader.LocationId = mHeaderCopy.LocationId;
+                    lNewHeader.ServiceObjectId = mHeaderCopy.ServiceObjectId;
+                    lNewHeader.SubTotal = mHeaderCopy.SubTotal;
+                    lNewHeader.Tax = mHeaderCopy.Tax;
+                    lNewHeader.Total = mHeaderCopy.Total;
 
                     // These are the same child entities detached above, now reattached to the new
                     // id; adding them to chList again lists them twice in the save list.
-                    foreach (EstimateDetail x in mY.EstimateDetails)
+                    foreach (EstimateDetail x in mHeaderCopy.EstimateDetails)
                     {
-                        x.EstimateHeaderId = lJH.Id;
+                        x.EstimateHeaderId = lNewHeader.Id;
                         chList.Add(x);
                     }
 
-                    foreach (EstimateWork x in mY.EstimateWorks)
+                    foreach (EstimateWork x in mHeaderCopy.EstimateWorks)
                     {
-                        x.EstimateHeaderId = lJH.Id;
+                        x.EstimateHeaderId = lNewHeader.Id;
                         chList.Add(x);
                     }
 
-                    foreach (ReceiptHeader x in mY.ReceiptHeaders)
+                    foreach (ReceiptHeader x in mHeaderCopy.ReceiptHeaders)
                     {
-                        x.EstimateHeaderId = lJH.Id;
+                        x.EstimateHeaderId = lNewHeader.Id;
                         chList.Add(x);
                     }
 
-                    foreach (ServiceHeader x in mY.ServiceHeaders)
+                    foreach (ServiceHeader x in mHeaderCopy.ServiceHeaders)
                     {
-                        x.EstimateHeaderId = lJH.Id;
+                        x.EstimateHeaderId = lNewHeader.Id;
                         chList.Add(x);
                     }
 
-                    foreach (SOHeader x in mY.SOHeaders)
+                    foreach (SOHeader x in mHeaderCopy.SOHeaders)
                     {
-                        x.EstimateHeaderId = lJH.Id;
+                        x.EstimateHeaderId = lNewHeader.Id;
                         chList.Add(x);
                     }
 
-                    chList.Add(lJH);
+                    chList.Add(lNewHeader);
                 }
                 // One save writes the reparented children and the new headers together.
                 mSr = cPersistenceHelper.SaveChanges_Basic(pPersMgr, chList, true);
