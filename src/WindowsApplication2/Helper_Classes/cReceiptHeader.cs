@@ -426,12 +426,12 @@ namespace WindowsApplication2.Helper_Classes
                 List<long> tempList = new List<long>();
                 for (int i = 0; i < 100; i++)
                 {
-                    long ii = myCust[0];
+                    long custId = myCust[0];
                     // Remove deletes the first occurrence of the value. When the list has
                     // duplicate codes, that is still the element at index 0, so the order of the
                     // list is kept.
-                    myCust.Remove(ii);
-                    tempList.Add(ii);
+                    myCust.Remove(custId);
+                    tempList.Add(custId);
                 }
 
                 pItems.AddRange(getList_Cust(pPersMgr, tempList));
@@ -857,15 +857,15 @@ namespace WindowsApplication2.Helper_Classes
 
             // Page size 1 with a descending ModifyDate sort reads only the single newest receipt
             // from the cache.
-            ReceiptHeader ii = xMainForm.mPersMgr.GetEntity<ReceiptHeader>(pagedQuery, QueryStrategy.CacheOnly);
+            ReceiptHeader newestReceipt = xMainForm.mPersMgr.GetEntity<ReceiptHeader>(pagedQuery, QueryStrategy.CacheOnly);
             // Used as the starting point when the cache holds no receipts or the newest one has no
             // ModifyDate, so the first refresh pulls everything modified since then.
             DateTime modifyFilter = new DateTime(2019, 1, 1);
 
 
-            if (!isNullEntity(ii))
-                if (ii.ModifyDate.HasValue)
-                    modifyFilter = ii.ModifyDate.Value;
+            if (!isNullEntity(newestReceipt))
+                if (newestReceipt.ModifyDate.HasValue)
+                    modifyFilter = newestReceipt.ModifyDate.Value;
 
             return getModifyDateGreaterThan(modifyFilter);
         }
@@ -1359,9 +1359,9 @@ namespace WindowsApplication2.Helper_Classes
             items.ReplaceRange(
                 cPersistenceHelper.GetReceiptDetail_byHeader(pPersMgr, receiptHeader.LocationId, receiptHeader.ReceiptNum));
 
-            foreach (ReceiptDetail jj in items)
+            foreach (ReceiptDetail detail in items)
             {
-                dRecQty = dRecQty + cConvert.ToDecimalABV(jj.Quantity);
+                dRecQty = dRecQty + cConvert.ToDecimalABV(detail.Quantity);
             }
 
             receiptHeader.TotalRecQty = dRecQty;
@@ -1417,11 +1417,11 @@ namespace WindowsApplication2.Helper_Classes
                 WindowsApplication2.Prompts.cProgressBox.Show();
                 WindowsApplication2.Prompts.cProgressBox.UpdateProgress(iCount, iChkCount, "Updating TotalRecQty");
 
-                foreach (ReceiptHeader ii in fItems)
+                foreach (ReceiptHeader receipt in fItems)
                 {
                     iCount++;
                     WindowsApplication2.Prompts.cProgressBox.UpdateProgress(iCount, iChkCount, "Updating TotalRecQty");
-                    TotalRecQty_update(pPersMgr, ii);
+                    TotalRecQty_update(pPersMgr, receipt);
                 }
 
                 WindowsApplication2.Prompts.cProgressBox.UpdateProgress(iCount, iChkCount, "Saving Changes");
