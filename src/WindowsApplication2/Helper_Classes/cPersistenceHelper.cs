@@ -1548,8 +1548,8 @@ namespace WindowsApplication2.Helper_Classes
 
                                 // An employee with no CompanyCode is treated as absent, and the
                                 // row takes cEmployee.EmployeeId.
-                                var rr = ent.Employee.CompanyCode;
-                                if (rr == null)
+                                var employeeCompanyCode = ent.Employee.CompanyCode;
+                                if (employeeCompanyCode == null)
                                 {
                                     ent.EmployeeId = cEmployee.EmployeeId;
                                     isCorrected = true;
@@ -1559,8 +1559,8 @@ namespace WindowsApplication2.Helper_Classes
                             {
                                 // An inventory with no CompanyCode clears the item link. Otherwise
                                 // nothing is changed.
-                                var rr = ent.Inventory.CompanyCode;
-                                if (rr == null)
+                                var inventoryCompanyCode = ent.Inventory.CompanyCode;
+                                if (inventoryCompanyCode == null)
                                 {
                                     ent.ItemNum = null;
                                     isCorrected = true;
@@ -2479,7 +2479,7 @@ namespace WindowsApplication2.Helper_Classes
                             {
                                 // The looked-up address is not used. The decision below rests on
                                 // ent.Addresses.
-                                var rr = GetAddress_Single(mPersMgr, ent.AddressId, QueryStrategy.Normal);
+                                var lookedUpAddress = GetAddress_Single(mPersMgr, ent.AddressId, QueryStrategy.Normal);
                                 if (ent.Addresses.CompanyCode == null)
                                 {
                                     ent.AddressId = null;
@@ -3055,8 +3055,8 @@ namespace WindowsApplication2.Helper_Classes
                             else if (ent.RowError.Contains("FK_ServiceHeader_ServiceObject"))
                             {
                                 // A service object without a CompanyCode clears the link.
-                                var rr = ent.ServiceObject.CompanyCode;
-                                if (rr == null)
+                                var serviceObjectCompanyCode = ent.ServiceObject.CompanyCode;
+                                if (serviceObjectCompanyCode == null)
                                 {
                                     ent.ServiceObjectId = null;
                                     isCorrected = true;
@@ -3248,8 +3248,8 @@ namespace WindowsApplication2.Helper_Classes
                             else if (ent.RowError.Contains("FK_ServiceTender_ServiceHeader"))
                             {
                                 // A header without a CompanyCode drops the tender.
-                                var rr = ent.ServiceHeader.CompanyCode;
-                                if (rr == null)
+                                var headerCompanyCode = ent.ServiceHeader.CompanyCode;
+                                if (headerCompanyCode == null)
                                 {
                                     cEntity.RemoveFromManager_Basic(ent);
                                     isCorrected = true;
@@ -3330,8 +3330,8 @@ namespace WindowsApplication2.Helper_Classes
                             {
                                 // The tender's constraint name is matched here on a work row, and
                                 // is handled the same way as a missing header.
-                                var rr = ent.ServiceHeader.CompanyCode;
-                                if (rr == null)
+                                var headerCompanyCode = ent.ServiceHeader.CompanyCode;
+                                if (headerCompanyCode == null)
                                 {
                                     cEntity.RemoveFromManager_Basic(ent);
                                     isCorrected = true;
@@ -3435,9 +3435,9 @@ namespace WindowsApplication2.Helper_Classes
                                         {
                                             od.SOId = entListHeaders[0].Id;
                                         }
-                                        foreach (SOPayment od in entListPayments)
+                                        foreach (SOPayment payment in entListPayments)
                                         {
-                                            od.SOId = entListHeaders[0].Id;
+                                            payment.SOId = entListHeaders[0].Id;
                                         }
                                     }
                                 }
@@ -3553,8 +3553,8 @@ namespace WindowsApplication2.Helper_Classes
                             if (ent.RowError.Contains("FK_SOPayment_SOHeader"))
                             {
                                 // A header without a CompanyCode drops the payment.
-                                var rr = ent.SOHeader.CompanyCode;
-                                if (rr == null)
+                                var headerCompanyCode = ent.SOHeader.CompanyCode;
+                                if (headerCompanyCode == null)
                                 {
                                     cEntity.RemoveFromManager_Basic(ent);
                                     isCorrected = true;
@@ -3770,8 +3770,8 @@ namespace WindowsApplication2.Helper_Classes
                         {
                             if (ent.RowError.Contains("FK_TransferHeader_POHeader"))
                             {
-                                var rt = ent.POHeader.CompanyCode;
-                                if (rt == null)
+                                var poCompanyCode = ent.POHeader.CompanyCode;
+                                if (poCompanyCode == null)
                                 {
                                     // The PO link is cleared through a helper instead of being
                                     // assigned directly.
@@ -3790,8 +3790,8 @@ namespace WindowsApplication2.Helper_Classes
                             else if (ent.RowError.Contains("FK_TransferHeader_SOHeader"))
                             {
                                 // A sales order without a CompanyCode clears the link.
-                                var rt = ent.SOHeader.CompanyCode;
-                                if (rt == null)
+                                var soCompanyCode = ent.SOHeader.CompanyCode;
+                                if (soCompanyCode == null)
                                 {
                                     ent.SOId = null;
                                     isCorrected = true;
