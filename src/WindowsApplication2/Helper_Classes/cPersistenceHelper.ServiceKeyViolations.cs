@@ -69,10 +69,10 @@ namespace WindowsApplication2.Helper_Classes
             qry.AddClause(ServiceHeaderDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, serviceHeader.CustomerCode);
             qry.AddClause(ServiceHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, serviceHeader.CompanyCode);
 
-            EntityList<ServiceHeader> sds = new EntityList<ServiceHeader>();
-            sds.ReplaceRange(mPersMgr.GetEntities<ServiceHeader>(qry, QueryStrategy.CacheOnly));
+            EntityList<ServiceHeader> serviceHeaders = new EntityList<ServiceHeader>();
+            serviceHeaders.ReplaceRange(mPersMgr.GetEntities<ServiceHeader>(qry, QueryStrategy.CacheOnly));
 
-            if (sds.Count > 1)
+            if (serviceHeaders.Count > 1)
             {
                 EntityRemoveFromManager(serviceHeader);
             }
