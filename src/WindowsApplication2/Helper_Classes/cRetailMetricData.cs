@@ -482,9 +482,9 @@ namespace WindowsApplication2.Helper_Classes
         {
             get 
             {
-                decimal dTest = decimal.Round(qtyreceived, 0);
-                dTest = qtyreceived - dTest;
-                if (dTest == 0) return decimal.Round(qtyreceived, 0);
+                decimal dFraction = decimal.Round(qtyreceived, 0);
+                dFraction = qtyreceived - dFraction;
+                if (dFraction == 0) return decimal.Round(qtyreceived, 0);
                 else return qtyreceived;
             }
             set { qtyreceived = value; }
@@ -883,26 +883,26 @@ namespace WindowsApplication2.Helper_Classes
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    dTest = Cost * quantity;
+                    dResult = Cost * quantity;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         public decimal OrigMargin
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    dTest = origextprice - ExtCost;
+                    dResult = origextprice - ExtCost;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         /// <summary>
@@ -913,39 +913,39 @@ namespace WindowsApplication2.Helper_Classes
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    if (origextprice != 0) dTest = OrigMargin / origextprice;
+                    if (origextprice != 0) dResult = OrigMargin / origextprice;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         public decimal Margin
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    dTest = extprice - ExtCost;
+                    dResult = extprice - ExtCost;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         public decimal MarginPerc
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    if (extprice != 0) dTest = Margin / extprice;
+                    if (extprice != 0) dResult = Margin / extprice;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         /// <summary>
@@ -956,13 +956,13 @@ namespace WindowsApplication2.Helper_Classes
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    if (qtyreceived != 0) dTest = quantity / qtyreceived;
+                    if (qtyreceived != 0) dResult = quantity / qtyreceived;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         /// <summary>
@@ -973,14 +973,14 @@ namespace WindowsApplication2.Helper_Classes
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    decimal dTest1 = onhand * Cost;
-                    if (dTest1 != 0) dTest = (soldqty * avgcost) / (onhand * Cost);
+                    decimal dStockCost = onhand * Cost;
+                    if (dStockCost != 0) dResult = (soldqty * avgcost) / (onhand * Cost);
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }        
 
@@ -988,13 +988,13 @@ namespace WindowsApplication2.Helper_Classes
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    dTest = origextprice - extprice;
+                    dResult = origextprice - extprice;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         /// <summary>
@@ -1004,14 +1004,14 @@ namespace WindowsApplication2.Helper_Classes
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    if (origextprice != 0) dTest = MarkdownAmt / origextprice;
-                    dTest = decimal.Round(dTest, 4);
+                    if (origextprice != 0) dResult = MarkdownAmt / origextprice;
+                    dResult = decimal.Round(dResult, 4);
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
         /// <summary>
@@ -1040,14 +1040,14 @@ namespace WindowsApplication2.Helper_Classes
         {
             get
             {
-                decimal dTest = 0;
+                decimal dResult = 0;
                 try
                 {
-                    dTest = quantity / 7;
-                    if (dTest != 0) dTest = onhand / dTest;
+                    dResult = quantity / 7;
+                    if (dResult != 0) dResult = onhand / dResult;
                 }
                 catch { }
-                return dTest;
+                return dResult;
             }
         }
     }
