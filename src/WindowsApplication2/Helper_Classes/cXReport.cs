@@ -1117,10 +1117,10 @@ namespace WindowsApplication2.Helper_Classes
                     aDailySales.DiscCount = 0;
                     aDailySales.MCCount = 0;
                     // A null TenderId is read as -1, so such a tender adds only a zeroed row.
-                    long gIDif = lRow.TenderId ?? -1;
+                    long lGiftTenderId = lRow.TenderId ?? -1;
                     // Only tender ids 0 to 6 add to the totals. Other ids still add a row, with no
                     // date, store or amounts set.
-                    if (gIDif >= 0 && gIDif < 7)
+                    if (lGiftTenderId >= 0 && lGiftTenderId < 7)
                     {
                         //If it is a closing gift card tender it is a addition of funds not a check
                         aDailySales.Net = aDailySales.Net + cConvert.ToDecimal(lRow.Amount);
