@@ -225,12 +225,12 @@ namespace WindowsApplication2.Helper_Classes
             #region Each Receipt
                 progressCurrent++;
                 progressBox.UpdateProgress(progressCurrent, progressMax, "Processing Receipts");
-                DateTime dtxx = DateTime.Now;
+                DateTime dtTenderCountStart = DateTime.Now;
                 intRecTendCount = rHdr.ReceiptTenders.Count;
 
 
                 totRecSub += cConvert.ToDecimal(rHdr.Total);
-                spanGetTender = spanGetTender.Add(DateTime.Now.Subtract(dtxx));
+                spanGetTender = spanGetTender.Add(DateTime.Now.Subtract(dtTenderCountStart));
                 blnNotTaxable = true;
                 totSales += cConvert.ToDecimal(rHdr.Total);
 
