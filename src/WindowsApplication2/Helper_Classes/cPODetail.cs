@@ -281,19 +281,19 @@ namespace WindowsApplication2.Helper_Classes
         #region "Sql merging code"
         private static WindowsApplication2.Common.ModelInfo.cTableInfo _tableInfo = new WindowsApplication2.Common.ModelInfo.cTableInfo(WindowsApplication2.Helper_Classes.PODetailDT.GetMapping());
 
-        public static string SqlConvert(PODetail customer)
+        public static string SqlConvert(PODetail poDetail)
         {
             // Only changed columns go into the statement.
-            string tString = WindowsApplication2.Common.cSqlBuilder.ConvertEntity(customer, _tableInfo, WindowsApplication2.Common.ModelInfo.eSqlBuilderType.changesOnly);
+            string tString = WindowsApplication2.Common.cSqlBuilder.ConvertEntity(poDetail, _tableInfo, WindowsApplication2.Common.ModelInfo.eSqlBuilderType.changesOnly);
             // Rejecting changes returns the entity to unmodified, so the same edit is not
             // converted again; the generated SQL is the only record of it afterwards.
-            if (customer.RowState == System.Data.DataRowState.Modified) customer.RejectChanges();
+            if (poDetail.RowState == System.Data.DataRowState.Modified) poDetail.RejectChanges();
             return tString;
         }
-        public static List<string> SqlConvert(List<PODetail> customerList)
+        public static List<string> SqlConvert(List<PODetail> poDetails)
         {
             List<string> tSqlList = new List<string>();
-            foreach (PODetail tItem in customerList)
+            foreach (PODetail tItem in poDetails)
             {
                 string tSql = SqlConvert(tItem);
                 // Lines with no changes produce no statement and are skipped.
@@ -316,9 +316,9 @@ namespace WindowsApplication2.Helper_Classes
             t.AddRange(xMainForm.mPersMgr.GetEntities<PODetail>(System.Data.DataRowState.Modified));
             SqlSave(t);
         }
-        public static void SqlSave(List<PODetail> customerList)
+        public static void SqlSave(List<PODetail> poDetails)
         {
-            List<String> tSqlList = SqlConvert(customerList);
+            List<String> tSqlList = SqlConvert(poDetails);
             if (tSqlList != null)
             {
                 if(tSqlList.Count > 0)
