@@ -226,13 +226,13 @@ namespace WindowsApplication2.Helper_Classes
 			}
 			else if (lGroupBy == "Category")
 			{
-				ArrayList lDeptList = WindowsApplication2.Settings.FilterSettings.Default.CategoryList;
-				ArrayList lDeptNames = new ArrayList();
-				foreach (Categories lDept in lDeptList)
-					lDeptNames.Add(lDept.Description);
+				ArrayList lCatgList = WindowsApplication2.Settings.FilterSettings.Default.CategoryList;
+				ArrayList lCatgNames = new ArrayList();
+				foreach (Categories lCatg in lCatgList)
+					lCatgNames.Add(lCatg.Description);
 				Predicate<ReceiptDetail> lFindPred2 = delegate(ReceiptDetail pDetail)
 				{
-					try { return lDeptNames.Contains(pDetail.Inventory.CategoryName); }
+					try { return lCatgNames.Contains(pDetail.Inventory.CategoryName); }
 					catch { return false; }
 				};
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
@@ -241,13 +241,13 @@ namespace WindowsApplication2.Helper_Classes
 			else if (lGroupBy == "Vendor")
 			{
 				// Vendors are matched by Company name against the item's VendorName.
-				ArrayList lDeptList = WindowsApplication2.Settings.FilterSettings.Default.VendorList;
-				ArrayList lDeptNames = new ArrayList();
-				foreach (Vendor lDept in lDeptList)
-					lDeptNames.Add(lDept.Company);
+				ArrayList lVendorList = WindowsApplication2.Settings.FilterSettings.Default.VendorList;
+				ArrayList lVendorNames = new ArrayList();
+				foreach (Vendor lVendor in lVendorList)
+					lVendorNames.Add(lVendor.Company);
 				Predicate<ReceiptDetail> lFindPred2 = delegate(ReceiptDetail pDetail)
 				{
-					try { return lDeptNames.Contains(pDetail.Inventory.VendorName); }
+					try { return lVendorNames.Contains(pDetail.Inventory.VendorName); }
 					catch { return false; }
 				};
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
@@ -256,10 +256,10 @@ namespace WindowsApplication2.Helper_Classes
 			else if (lGroupBy == "Style")
 			{
 				// Style uses the setting's list of strings directly, with no entity conversion.
-				ArrayList lDeptNames = WindowsApplication2.Settings.FilterSettings.Default.StyleDescription;
+				ArrayList lStyleNames = WindowsApplication2.Settings.FilterSettings.Default.StyleDescription;
 				Predicate<ReceiptDetail> lFindPred2 = delegate(ReceiptDetail pDetail)
 				{
-					try { return lDeptNames.Contains(pDetail.Inventory.StyleDescription); }
+					try { return lStyleNames.Contains(pDetail.Inventory.StyleDescription); }
 					catch { return false; }
 				};
 				List<ReceiptDetail> lList = lFilteredList.FindAll(lFindPred2);
