@@ -225,8 +225,8 @@ namespace WindowsApplication2.Technician
                         {
                         }
 
-                        EntityList<Zout> XxBag = new EntityList<Zout>();
-                        XxBag.Add(bZout);
+                        EntityList<Zout> zoutList = new EntityList<Zout>();
+                        zoutList.Add(bZout);
                         cPersistenceHelper.SaveChanges_Basic(mPersMgr);
                     }
                 }
