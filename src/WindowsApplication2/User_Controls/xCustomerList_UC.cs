@@ -419,7 +419,7 @@ namespace WindowsApplication2.User_Controls
 			this.Refresh();
 
 			var customers = new System.Collections.ArrayList();		//Each index is quickbooks data, and the key is the name in quickbooks
-			var dga = new cQBLink();
+			var qbLink = new cQBLink();
 
 			// Get the cusomtomers that need accounts.
 			var cq = new cQBCustomer();
@@ -429,7 +429,7 @@ namespace WindowsApplication2.User_Controls
 			customers.Add(cq);
 
 			// Get the quickbooks customers.
-			customers.AddRange(dga.DoCustomerQuery());
+			customers.AddRange(qbLink.DoCustomerQuery());
 			this.Refresh();
 			Cursor = Cursors.Default;
 
