@@ -57,12 +57,12 @@ namespace WindowsApplication2.User_Controls
 
         private void LoadData()
         {
-            RdbQuery TSalewQuery = new RdbQuery(typeof(ReceiptCharge));
-            TSalewQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
+            RdbQuery chargeQuery = new RdbQuery(typeof(ReceiptCharge));
+            chargeQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
             // Both bounds are inclusive. On day D the default range runs from D−30 at 00:00:00 to
             // D at 23:59:59.999, which is 31 calendar days including today.
-            TSalewQuery.AddClause("TimeStamp", EntityQueryOp.Between, mDateFilter, mDateFilter2);
-            mReceiptCharge.ReplaceRange(mPersMgr.GetEntities<ReceiptCharge>(TSalewQuery, QueryStrategy.Normal));
+            chargeQuery.AddClause("TimeStamp", EntityQueryOp.Between, mDateFilter, mDateFilter2);
+            mReceiptCharge.ReplaceRange(mPersMgr.GetEntities<ReceiptCharge>(chargeQuery, QueryStrategy.Normal));
         }
 
         private void DefaultDateFilter()
