@@ -88,13 +88,13 @@ namespace WindowsApplication2.Prompts
 
                 // Whole-number percentage, e.g. 3 of 12 gives 0.25 * 100 = 25. The bar and label
                 // are redrawn only when that number changes.
-                decimal renamed = cConvert.ToDecimal(count) / cConvert.ToDecimal(countTotal);
-                renamed *= 100;
-                int renamed2 = cConvert.ToInt(renamed);
-                if (renamed2 != progressBarControl1.Position)
+                decimal percent = cConvert.ToDecimal(count) / cConvert.ToDecimal(countTotal);
+                percent *= 100;
+                int wholePercent = cConvert.ToInt(percent);
+                if (wholePercent != progressBarControl1.Position)
                 {
-                    progressBarControl1.Position = renamed2;
-                    labelProgress.Text = renamed2 + "%";
+                    progressBarControl1.Position = wholePercent;
+                    labelProgress.Text = wholePercent + "%";
                     // Refresh paints straight away instead of waiting for queued paint messages,
                     // which are not handled while the statement loop runs.
                     BringToFront();
