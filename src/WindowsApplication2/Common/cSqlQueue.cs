@@ -122,10 +122,10 @@ namespace WindowsApplication2.Common
                         }
 
                         //if did not succeed then add back to queue
-                        int result00 = cConvert.ToInt(result);
+                        int successCount = cConvert.ToInt(result);
                         // Any mismatch marks the whole group as bad; the group's transaction was
                         // rolled back, so every script in it is sent again on retry.
-                        if (result00 != count)
+                        if (successCount != count)
                         {
                             badSaves.AddRange(toSave);
                         }
@@ -157,8 +157,8 @@ namespace WindowsApplication2.Common
                 }
 
                 //if did not succeed then add back to queue
-                int result00 = cConvert.ToInt(result);
-                if (result00 != count)
+                int successCount = cConvert.ToInt(result);
+                if (successCount != count)
                 {
                     badSaves.AddRange(toSave);
                 }
