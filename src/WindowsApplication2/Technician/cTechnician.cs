@@ -444,17 +444,17 @@ namespace WindowsApplication2.Technician
         /// Checks one page of charges and saves only the ones relinked. It returns the timestamp of
         /// the last charge seen, or the current time when the page is empty.
         /// </summary>
-        private static DateTime CheckReceiptChargeLink(PersistenceManager pPersMgr, EntityList<ReceiptCharge> list01)
+        private static DateTime CheckReceiptChargeLink(PersistenceManager pPersMgr, EntityList<ReceiptCharge> receiptCharges)
         {
             DateTime aTime = DateTime.Now;
             EntityList<ReceiptCharge> modifiedList = new EntityList<ReceiptCharge>();
             // count and countTotal are class-wide fields shared with the audit recalculation. They
             // are reset for each page.
             count = 0;
-            countTotal = list01.Count;
+            countTotal = receiptCharges.Count;
 
             WindowsApplication2.Prompts.cProgressBox.UpdateProgress(count, countTotal, string.Format(procString, pageId));
-            foreach (ReceiptCharge receiptCharge in list01)
+            foreach (ReceiptCharge receiptCharge in receiptCharges)
             {
                 aTime = Helper_Classes.cConvert.ToDateTime(receiptCharge.TimeStamp);
                 if (CheckReceiptChargeLink(pPersMgr, receiptCharge))
