@@ -44,11 +44,11 @@ namespace WindowsApplication2.Wizards
                 // being added.
                 try
                 {
-                    Inventory temp1 = WindowsApplication2.Helper_Classes.cInventory.getSingle(mPersMgr, vData.mainItemNum, IdeaBlade.Persistence.QueryStrategy.Normal);
-                    if (!WindowsApplication2.Helper_Classes.cInventory.isNullEntity(temp1))
+                    Inventory mainItem = WindowsApplication2.Helper_Classes.cInventory.getSingle(mPersMgr, vData.mainItemNum, IdeaBlade.Persistence.QueryStrategy.Normal);
+                    if (!WindowsApplication2.Helper_Classes.cInventory.isNullEntity(mainItem))
                     {
-                        if (temp1.Inactive == true)
-                            temp1.Inactive = false;
+                        if (mainItem.Inactive == true)
+                            mainItem.Inactive = false;
                     }
                 }
                 catch (Exception e)
@@ -553,31 +553,31 @@ namespace WindowsApplication2.Wizards
                             {
                                 // Null vendor cost or item number is turned into an empty string,
                                 // which CreateInvVend2 then skips.
-                                string temp001 = vData.VendorCost2 ?? "";
-                                string temp002 = vData.VendorItemNum2 ?? "";
+                                string vendorCost = vData.VendorCost2 ?? "";
+                                string vendorItemNum = vData.VendorItemNum2 ?? "";
 
-                                CreateInvVend2(xInv, vData.VendorCode2, temp002, temp001);
+                                CreateInvVend2(xInv, vData.VendorCode2, vendorItemNum, vendorCost);
                             }
                             if (vData.VendorCode3 != "")
                             {
-                                string temp001 = vData.VendorCost3 ?? "";
-                                string temp002 = vData.VendorItemNum3 ?? "";
+                                string vendorCost = vData.VendorCost3 ?? "";
+                                string vendorItemNum = vData.VendorItemNum3 ?? "";
 
-                                CreateInvVend2(xInv, vData.VendorCode3, temp002, temp001);
+                                CreateInvVend2(xInv, vData.VendorCode3, vendorItemNum, vendorCost);
                             }
                             if (vData.VendorCode4 != "")
                             {
-                                string temp001 = vData.VendorCost4 ?? "";
-                                string temp002 = vData.VendorItemNum4 ?? "";
+                                string vendorCost = vData.VendorCost4 ?? "";
+                                string vendorItemNum = vData.VendorItemNum4 ?? "";
 
-                                CreateInvVend2(xInv, vData.VendorCode4, temp002, temp001);
+                                CreateInvVend2(xInv, vData.VendorCode4, vendorItemNum, vendorCost);
                             }
                             if (vData.VendorCode5 != "")
                             {
-                                string temp001 = vData.VendorCost5 ?? "";
-                                string temp002 = vData.VendorItemNum5 ?? "";
+                                string vendorCost = vData.VendorCost5 ?? "";
+                                string vendorItemNum = vData.VendorItemNum5 ?? "";
 
-                                CreateInvVend2(xInv, vData.VendorCode5, temp002, temp001);
+                                CreateInvVend2(xInv, vData.VendorCode5, vendorItemNum, vendorCost);
                             }
                             if (vData.VendorItemNum != "")
                             {
