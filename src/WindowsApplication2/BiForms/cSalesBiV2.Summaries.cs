@@ -39,12 +39,12 @@ namespace WindowsApplication2.BiForms
                     Hashtable htCustomer = new Hashtable();
                     for (int i = 0; i < mDrilldowndata.Count; i++)
                     {
-                        PivotDrillDownDataRow mPivotTransfer = mDrilldowndata[i] as PivotDrillDownDataRow;
+                        PivotDrillDownDataRow mDrilldownRow = mDrilldowndata[i] as PivotDrillDownDataRow;
 
-                        object mCustomerObj = mPivotTransfer[mFieldName];
+                        object mCustomerObj = mDrilldownRow[mFieldName];
 
-                        object mCol0 = mPivotTransfer[mExtPrice];
-                        object mCol1 = mPivotTransfer[mMargin];
+                        object mCol0 = mDrilldownRow[mExtPrice];
+                        object mCol1 = mDrilldownRow[mMargin];
 
                         decimal mColVal0 = cConvert.ToDecimal(mCol0);
                         decimal mColVal1 = cConvert.ToDecimal(mCol1);
@@ -95,10 +95,10 @@ namespace WindowsApplication2.BiForms
                     Hashtable htCustomer = new Hashtable();
                     for (int i = 0; i < mDrilldowndata.Count; i++)
                     {
-                        PivotDrillDownDataRow mPivotTransfer = mDrilldowndata[i] as PivotDrillDownDataRow;
+                        PivotDrillDownDataRow mDrilldownRow = mDrilldowndata[i] as PivotDrillDownDataRow;
 
-                        object mCol0 = mPivotTransfer[mOrigPrice];
-                        object mCol1 = mPivotTransfer[mDiscAmt];
+                        object mCol0 = mDrilldownRow[mOrigPrice];
+                        object mCol1 = mDrilldownRow[mDiscAmt];
 
                         decimal mColVal0 = cConvert.ToDecimal(mCol0);
                         decimal mColVal1 = cConvert.ToDecimal(mCol1);
@@ -150,12 +150,12 @@ namespace WindowsApplication2.BiForms
                         Hashtable htCustomer = new Hashtable();
                         for (int i = 0; i < mDrilldowndata.Count; i++)
                         {
-                            PivotDrillDownDataRow mPivotTransfer = mDrilldowndata[i] as PivotDrillDownDataRow;
+                            PivotDrillDownDataRow mDrilldownRow = mDrilldowndata[i] as PivotDrillDownDataRow;
 
                             // Reads the columns by fixed name rather than through the pivot field
                             // objects, so renaming these source columns breaks this total.
-                            object mCol0 = mPivotTransfer["StoreCredit"];
-                            object mCol1 = mPivotTransfer["CustomerCode"];
+                            object mCol0 = mDrilldownRow["StoreCredit"];
+                            object mCol1 = mDrilldownRow["CustomerCode"];
 
                             decimal mColVal0 = cConvert.ToDecimal(mCol0);
                             long mColVal1 = cConvert.ToInt64(mCol1);
