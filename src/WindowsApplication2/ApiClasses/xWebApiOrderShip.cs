@@ -91,12 +91,12 @@ namespace WindowsApplication2.ApiClasses {
         private void buttonSave_Click(object sender, EventArgs e) {
             // Only orders ticked assigned are passed on; unticked ones stay in the manager.
             var lList = mWebOrderHeader.FindAll(pHeader => pHeader.IsAssigned == true);
-            EntityList<WebOrderHeader> xx = new EntityList<WebOrderHeader>();
+            EntityList<WebOrderHeader> assignedOrders = new EntityList<WebOrderHeader>();
             // The results are copied into an EntityList because that is what ProcessShipWebHeader
             // takes.
-            xx.ReplaceRange(lList);
+            assignedOrders.ReplaceRange(lList);
 
-            cWebApi.ProcessShipWebHeader(mPersMgr, xx, true);
+            cWebApi.ProcessShipWebHeader(mPersMgr, assignedOrders, true);
             this.Close();
         }
 
