@@ -122,8 +122,8 @@ namespace WindowsApplication2.ServiceOrder
         {
             // The end of today, one millisecond before midnight. Example: with today as the 10th,
             // the range ends at 23:59:59.999 on the 10th.
-            DateTime XTime = DateTime.Today.AddDays(1);
-            XTime = XTime.AddMilliseconds(-1);
+            DateTime endOfToday = DateTime.Today.AddDays(1);
+            endOfToday = endOfToday.AddMilliseconds(-1);
 
             switch (aResult)
             {
@@ -133,19 +133,19 @@ namespace WindowsApplication2.ServiceOrder
                     break;
                 case 1:// 30 days
                     mDateFilter = DateTime.Today.AddDays(-30);
-                    mDateFilter2 = XTime;
+                    mDateFilter2 = endOfToday;
                     break;
                 case 2:// 60 days
                     mDateFilter = DateTime.Today.AddDays(-60);
-                    mDateFilter2 = XTime;
+                    mDateFilter2 = endOfToday;
                     break;
                 case 3: // 90 days
                     mDateFilter = DateTime.Today.AddDays(-90);
-                    mDateFilter2 = XTime;
+                    mDateFilter2 = endOfToday;
                     break;
                 case 4: // 120 Days
                     mDateFilter = DateTime.Today.AddDays(-120);
-                    mDateFilter2 = XTime;
+                    mDateFilter2 = endOfToday;
                     break;
                 case 5: // Specific Date Range
                     mDateFilter = CompanySettings.Default.mDateFilter1start;
@@ -155,7 +155,7 @@ namespace WindowsApplication2.ServiceOrder
                 // end of today.
                 default: // All Transactions
                     mDateFilter = new DateTime(2011, 01, 01);
-                    mDateFilter2 = XTime;
+                    mDateFilter2 = endOfToday;
                     break;
             }
 
