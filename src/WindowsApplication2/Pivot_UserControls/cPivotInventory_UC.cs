@@ -386,17 +386,17 @@ namespace WindowsApplication2.Pivot_UserControls {
         /// comes from mInvQty, not from pInvQty.
         /// </summary>
         public ArrayList ProcessData(PersistenceManager pPersMgr, EntityList<Entity> pInvQty) {
-            ArrayList qty = new ArrayList();
+            ArrayList reportRows = new ArrayList();
             aCount = 0;
             aCountTotal = 0;
 
             aCountTotal = mInvQty.Count;
-            foreach (InvStoreQuantity rep in pInvQty) {
-                cPivotDataInventory pRep = new cPivotDataInventory(rep);
-                qty.Add(pRep);
+            foreach (InvStoreQuantity qty in pInvQty) {
+                cPivotDataInventory rep = new cPivotDataInventory(qty);
+                reportRows.Add(rep);
                 aCount++;
             }
-            return qty;
+            return reportRows;
         }
 
         /// <summary>
