@@ -451,12 +451,12 @@ namespace WindowsApplication2.Pivot_UserControls {
                        && pDetail.IsReversed != true
                        && aItemNum == pDetail.ItemNum
                     );
-                List<ReceiptDetail> aInv = recTrans.FindAll(pDetail
+                List<ReceiptDetail> aSales = recTrans.FindAll(pDetail
                     => aInvGroupId == pDetail.InvGroupId
                        && aItemNum == pDetail.ItemNum
                     );
 
-                cPivotDataInventory rep = new cPivotDataInventory(iqty, iqty.Inventory, aRcvdPO, aRcvdMTD, aInv);
+                cPivotDataInventory rep = new cPivotDataInventory(iqty, iqty.Inventory, aRcvdPO, aRcvdMTD, aSales);
                 mReportData.Add(rep);
                 aCount++;
             }
