@@ -296,12 +296,12 @@ namespace WindowsApplication2.User_Controls
             query.AddOrderBy(POHeaderDataRow.ModifyDateEntityColumn, ListSortDirection.Descending);
             EntityList<POHeader> orders = pPersMgr.GetEntities<POHeader>(query, cCompany.StrategyVar(pPersMgr));
             if (!sStoreCreated) return orders;
-            EntityList<POHeader> store = new EntityList<POHeader>();
+            EntityList<POHeader> storeOrders = new EntityList<POHeader>();
             foreach (POHeader order in orders)
             {
-                if (cString.Trim(order.LocationId) != cString.Trim(cCompany.LocationId)) store.Add(order);
+                if (cString.Trim(order.LocationId) != cString.Trim(cCompany.LocationId)) storeOrders.Add(order);
             }
-            return store;
+            return storeOrders;
         }
     }
 
