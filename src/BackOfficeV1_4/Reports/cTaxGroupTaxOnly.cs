@@ -149,29 +149,29 @@ namespace BackOfficeV1_4.Reports
                 // later payment adds only its own amount to Tax. Example with subtotal 100 and
                 // payments 60, 50, 5: the 60 adds nothing. The 50 adds 100 to SubTotal, 10 to Tax
                 // and the order Total to Total. The 5 adds 5 to Tax.
-                foreach (SOPayment spy in payments)
+                foreach (SOPayment payment in payments)
                 {
                     decimal currentAccrued = accruedTotal;
 
-                    accruedTotal += cConvert.ToDecimal(spy.Amount);
+                    accruedTotal += cConvert.ToDecimal(payment.Amount);
 
                     if (accruedTotal >= saleTotal)
                     {
-                        DateTime payDate = cConvert.ToDateTime(spy.PaymentDate);
+                        DateTime payDate = cConvert.ToDateTime(payment.PaymentDate);
                         // A payment is counted only if it falls inside the range and is not
                         // voided. A null IsVoided counts as not voided. Out-of-range payments
                         // still add to the running total, so a sale settled before the start date
                         // books only its later payments as tax.
-                        if (startDate <= payDate && payDate <= endDate && spy.IsVoided != true)
+                        if (startDate <= payDate && payDate <= endDate && payment.IsVoided != true)
                         {
-                            decimal subTotal = accruedTotal - saleTotal;
-                            decimal tax = saleTotal;
+                            decimal taxAmount = accruedTotal - saleTotal;
+                            decimal subTotalAmount = saleTotal;
                             decimal total = cConvert.ToDecimal(s.Total);
 
                             if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
-                                subTotal = accruedTotal - currentAccrued;
-                                tax = 0M;
+                                taxAmount = accruedTotal - currentAccrued;
+                                subTotalAmount = 0M;
                                 total = 0M;
                             }
 
@@ -182,8 +182,8 @@ namespace BackOfficeV1_4.Reports
                                 lstData.Add(data1);
                             }
 
-                            data1.SubTotal += tax;
-                            data1.Tax += subTotal;
+                            data1.SubTotal += subTotalAmount;
+                            data1.Tax += taxAmount;
                             data1.Total += total;
 
                         }
@@ -207,25 +207,25 @@ namespace BackOfficeV1_4.Reports
                 decimal accruedTotal = 0M;
                 decimal saleTotal = s.SubTotalActualAdj;
 
-                foreach (ServiceTender spy in payments)
+                foreach (ServiceTender tender in payments)
                 {
                     decimal currentAccrued = accruedTotal;
 
-                    accruedTotal += cConvert.ToDecimal(spy.Amount);
+                    accruedTotal += cConvert.ToDecimal(tender.Amount);
 
                     if (accruedTotal >= saleTotal)
                     {
-                        DateTime payDate = cConvert.ToDateTime(spy.TimeStamp);
-                        if (startDate <= payDate && payDate <= endDate && spy.IsVoided != true)
+                        DateTime payDate = cConvert.ToDateTime(tender.TimeStamp);
+                        if (startDate <= payDate && payDate <= endDate && tender.IsVoided != true)
                         {
-                            decimal subTotal = accruedTotal - saleTotal;
-                            decimal tax = saleTotal;
+                            decimal taxAmount = accruedTotal - saleTotal;
+                            decimal subTotalAmount = saleTotal;
                             decimal total = cConvert.ToDecimal(s.TotalActual);
 
                             if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
-                                subTotal = accruedTotal - currentAccrued;
-                                tax = 0M;
+                                taxAmount = accruedTotal - currentAccrued;
+                                subTotalAmount = 0M;
                                 total = 0M;
                             }
 
@@ -236,8 +236,8 @@ namespace BackOfficeV1_4.Reports
                                 lstData.Add(data1);
                             }
 
-                            data1.SubTotal += tax;
-                            data1.Tax += subTotal;
+                            data1.SubTotal += subTotalAmount;
+                            data1.Tax += taxAmount;
                             data1.Total += total;
                         }
                     }
@@ -385,25 +385,25 @@ namespace BackOfficeV1_4.Reports
                 decimal accruedTotal = 0M;
                 decimal saleTotal = s.SubTotalAdj;
 
-                foreach (SOPayment spy in payments)
+                foreach (SOPayment payment in payments)
                 {
                     decimal currentAccrued = accruedTotal;
 
-                    accruedTotal += cConvert.ToDecimal(spy.Amount);
+                    accruedTotal += cConvert.ToDecimal(payment.Amount);
 
                     if (accruedTotal >= saleTotal)
                     {
-                        DateTime payDate = cConvert.ToDateTime(spy.PaymentDate);
-                        if (startDate <= payDate && payDate <= endDate && spy.IsVoided != true)
+                        DateTime payDate = cConvert.ToDateTime(payment.PaymentDate);
+                        if (startDate <= payDate && payDate <= endDate && payment.IsVoided != true)
                         {
-                            decimal subTotal = accruedTotal - saleTotal;
-                            decimal tax = saleTotal;
+                            decimal taxAmount = accruedTotal - saleTotal;
+                            decimal subTotalAmount = saleTotal;
                             decimal total = cConvert.ToDecimal(s.Total);
 
                             if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
-                                subTotal = accruedTotal - currentAccrued;
-                                tax = 0M;
+                                taxAmount = accruedTotal - currentAccrued;
+                                subTotalAmount = 0M;
                                 total = 0M;
                             }
 
@@ -415,8 +415,8 @@ namespace BackOfficeV1_4.Reports
                                 dictionaryData.Add(mainKey, salesTaxGroupData);
                             }
 
-                            salesTaxGroupData.SubTotal += tax;
-                            salesTaxGroupData.Tax += subTotal;
+                            salesTaxGroupData.SubTotal += subTotalAmount;
+                            salesTaxGroupData.Tax += taxAmount;
                             salesTaxGroupData.Total += total;
 
                         }
@@ -442,25 +442,25 @@ namespace BackOfficeV1_4.Reports
                 decimal accruedTotal = 0M;
                 decimal saleTotal = s.SubTotalActualAdj;
 
-                foreach (ServiceTender spy in payments)
+                foreach (ServiceTender tender in payments)
                 {
                     decimal currentAccrued = accruedTotal;
 
-                    accruedTotal += cConvert.ToDecimal(spy.Amount);
+                    accruedTotal += cConvert.ToDecimal(tender.Amount);
 
                     if (accruedTotal >= saleTotal)
                     {
-                        DateTime payDate = cConvert.ToDateTime(spy.TimeStamp);
-                        if (startDate <= payDate && payDate <= endDate && spy.IsVoided != true)
+                        DateTime payDate = cConvert.ToDateTime(tender.TimeStamp);
+                        if (startDate <= payDate && payDate <= endDate && tender.IsVoided != true)
                         {
-                            decimal subTotal = accruedTotal - saleTotal;
-                            decimal tax = saleTotal;
+                            decimal taxAmount = accruedTotal - saleTotal;
+                            decimal subTotalAmount = saleTotal;
                             decimal total = cConvert.ToDecimal(s.TotalActual);
 
                             if (currentAccrued > saleTotal || (currentAccrued == saleTotal && currentAccrued != 0M))
                             {
-                                subTotal = accruedTotal - currentAccrued;
-                                tax = 0M;
+                                taxAmount = accruedTotal - currentAccrued;
+                                subTotalAmount = 0M;
                                 total = 0M;
                             }
 
@@ -472,8 +472,8 @@ namespace BackOfficeV1_4.Reports
                                 dictionaryData.Add(mainKey, salesTaxGroupData);
                             }
 
-                            salesTaxGroupData.SubTotal += tax;
-                            salesTaxGroupData.Tax += subTotal;
+                            salesTaxGroupData.SubTotal += subTotalAmount;
+                            salesTaxGroupData.Tax += taxAmount;
                             salesTaxGroupData.Total += total;
                         }
                     }
