@@ -102,20 +102,20 @@ namespace BackOfficeV1_4.Reports
             var List = new EntityList<Barcodes>();
             List.ReplaceRange(cBarcode.getList(pPersMgr, VendCodes));
 
-            var LegitResults = List.Where(x => x.Barcode != null && x.Barcode.Trim().Length > LimitBarcode).ToList();
+            var longBarcodes = List.Where(x => x.Barcode != null && x.Barcode.Trim().Length > LimitBarcode).ToList();
 
             count++;//End Stage: Loading Data
             count = 0;
             // The total counts filtered rows, but count is never advanced in the loop, so progress
             // stays at 0 during processing.
-            countTotal = LegitResults.Count;
+            countTotal = longBarcodes.Count;
 
-            foreach (Barcodes ExventiInv in LegitResults)
+            foreach (Barcodes barcode in longBarcodes)
             {
                 // Rows with no item number are left out and are not counted as duplicates.
-                if (ExventiInv.ItemNum != null)
+                if (barcode.ItemNum != null)
                 {
-                    result.Add(new cBarcodeListData(ExventiInv));
+                    result.Add(new cBarcodeListData(barcode));
                 }
             }
 
@@ -152,20 +152,20 @@ namespace BackOfficeV1_4.Reports
             // progress stays at 0.
             countTotal = List.Count();
 
-            foreach (BarcodeView ExventiInv in List.Where(x => x.Barcode != null && x.Barcode.Trim().Length > LimitBarcode))
+            foreach (BarcodeView barcode in List.Where(x => x.Barcode != null && x.Barcode.Trim().Length > LimitBarcode))
             {
-                var skuKey = ExventiInv.Barcode.Trim();
+                var skuKey = barcode.Barcode.Trim();
 
                 if (!result.ContainsKey(skuKey))
                 {
-                    result.Add(skuKey, new cBarcodeListData(ExventiInv));
+                    result.Add(skuKey, new cBarcodeListData(barcode));
                 }
             }
 
             cDebug.log_Reports("Processing Data", dat2);
 
-            var someResult = result.Values.ToList();
-            return someResult;
+            var barcodeRows = result.Values.ToList();
+            return barcodeRows;
         }
     }
 }
