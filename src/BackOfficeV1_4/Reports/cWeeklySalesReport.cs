@@ -101,13 +101,13 @@ namespace BackOfficeV1_4.Reports
             progressString = "Getting LY Receipts";
             var receiptDataLY = cReceiptView.getList(pPersMgr, InvGroupIds, StartDate.AddYears(-1), EndDate.AddYears(-1));
 
-            List<String> test1 = new List<string>() { "Visa", "Amex", "Discover", "MasterCard" };
+            List<String> cardBrands = new List<string>() { "Visa", "Amex", "Discover", "MasterCard" };
 
 			// Credit-card receipts whose offline card type is not one of the four named brands.
 			// The list is built here but nothing below reads it.
 			List<Model._viewDailySalesView> receiptCreditCards = receiptDataCY
                 .Where(x => x.TenderType == "Credit Card")
-                .Where(x => !test1.Contains(x.OfflineCardType)).ToList();
+                .Where(x => !cardBrands.Contains(x.OfflineCardType)).ToList();
 
             count = 0;
             // From here on, progress counts receipt rows from both years.
@@ -159,7 +159,7 @@ namespace BackOfficeV1_4.Reports
                             // One lookup per credit-card row. The first charge's card type picks a
                             // brand column only when the offline card type named none, and an
                             // unmatched row adds to credit.
-                            bool branded = test1.Contains(row.OfflineCardType);
+                            bool branded = cardBrands.Contains(row.OfflineCardType);
                             var charge = cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
                             if (!branded && charge.Count() > 0)
                             {
@@ -239,7 +239,7 @@ namespace BackOfficeV1_4.Reports
                                     // unmatched row adds to credit_ly.
                                     default: break;
                                 }
-                                bool branded = test1.Contains(row.OfflineCardType);
+                                bool branded = cardBrands.Contains(row.OfflineCardType);
                                 var charge = cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
                                 if (!branded && charge.Count() > 0)
                                 {
