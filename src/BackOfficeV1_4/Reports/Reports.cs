@@ -172,8 +172,8 @@ namespace BackOfficeV1_4.Reports
             TimeSpan DurStatus = new TimeSpan();
             if (pData.StatusModifyDate.HasValue)
             {
-                DateTime test = pData.StatusModifyDate.Value;
-                DurStatus = System.DateTime.Now.Subtract(test);
+                DateTime statusChangeDate = pData.StatusModifyDate.Value;
+                DurStatus = System.DateTime.Now.Subtract(statusChangeDate);
             }
             // Now minus the time elapsed since the status change gives back the status change time
             // itself; with no change date it is the current time. Example: changed 3 hours ago,
@@ -211,8 +211,8 @@ namespace BackOfficeV1_4.Reports
             TimeSpan DurStatus = new TimeSpan();
             if (pData.StatusModifyDate != null)
             {
-                DateTime test = pData.StatusModifyDate;
-                DurStatus = System.DateTime.Now.Subtract(test);
+                DateTime statusChangeDate = pData.StatusModifyDate;
+                DurStatus = System.DateTime.Now.Subtract(statusChangeDate);
             }
             DurationOnStatus = System.DateTime.Now - DurStatus;
             Description = "";
@@ -247,8 +247,8 @@ namespace BackOfficeV1_4.Reports
             TimeSpan DurStatus = new TimeSpan();
             if (pData.StatusModifyDate != null)
             {
-                DateTime test = pData.StatusModifyDate;
-                DurStatus = System.DateTime.Now.Subtract(test);
+                DateTime statusChangeDate = pData.StatusModifyDate;
+                DurStatus = System.DateTime.Now.Subtract(statusChangeDate);
             }
             DurationOnStatus = System.DateTime.Now - DurStatus;
 
