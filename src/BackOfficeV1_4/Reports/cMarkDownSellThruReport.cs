@@ -62,7 +62,7 @@ namespace BackOfficeV1_4.Reports {
             DateTime startDate = dataFilters.StartDate;
             DateTime endDate = dataFilters.getEndDate;
             List<long> invGroupIds = dataFilters.InvGroupIds;
-            List<string> pTempStrs = new List<string>();
+            List<string> locationIds = new List<string>();
             List<long> deptCodes = dataFilters.DeptCodes;
             List<string> DepartmentNames = dataFilters.Departments;
             List<string> catgCodes = dataFilters.CatgCodes;
@@ -78,7 +78,7 @@ namespace BackOfficeV1_4.Reports {
 
             count++;
             foreach (long iInvGroupId in invGroupIds) {
-                pTempStrs.AddRange(cCompanyLocation.getLocationIds(pPersMgr, iInvGroupId));
+                locationIds.AddRange(cCompanyLocation.getLocationIds(pPersMgr, iInvGroupId));
             }
 
             count++;
@@ -102,11 +102,11 @@ namespace BackOfficeV1_4.Reports {
             cDebug.log_Reports("MARKDOWN SELLTHRU GET INV CHANGE HISTORY", startDttm);
 
             startDttm = DateTime.Now;
-            poData.ReplaceRange(cPoDetail.getList(pPersMgr, pTempStrs, startDate, endDate));
+            poData.ReplaceRange(cPoDetail.getList(pPersMgr, locationIds, startDate, endDate));
             cDebug.log_Reports("MARKDOWN SELLTHRU GET PURCHASE ORDER", startDttm);
 
             startDttm = DateTime.Now;
-            soData.ReplaceRange(cSoDetail.getList(pPersMgr, pTempStrs, startDate, endDate));
+            soData.ReplaceRange(cSoDetail.getList(pPersMgr, locationIds, startDate, endDate));
             cDebug.log_Reports("MARKDOWN SELLTHRU GET SALES ORDER", startDttm);
 
             startDttm = DateTime.Now;
@@ -317,7 +317,7 @@ namespace BackOfficeV1_4.Reports {
             DateTime startDate = dataFilters.StartDate;
             DateTime endDate = dataFilters.getEndDate;
             List<long> invGroupIds = dataFilters.InvGroupIds;
-            List<string> pTempStrs = new List<string>();
+            List<string> locationIds = new List<string>();
             List<long> deptCodes = dataFilters.DeptCodes;
             List<string> catgCodes = dataFilters.CatgCodes;
             List<string> vendCodes = dataFilters.VendCodes;
