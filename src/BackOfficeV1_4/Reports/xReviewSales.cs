@@ -154,16 +154,16 @@ namespace BackOfficeV1_4.Reports
             // Keyed on the (InvGroupId, ReceiptNum) pair. The first row seen for a pair is kept
             // and later rows with the same pair are dropped, so the grid holds one row per
             // receipt.
-            Dictionary<Tuple<long, long>, ReceiptsView> dic_Dtl_rwk = new Dictionary<Tuple<long, long>, ReceiptsView>();
+            Dictionary<Tuple<long, long>, ReceiptsView> uniqueReceipts = new Dictionary<Tuple<long, long>, ReceiptsView>();
             foreach (var data in mReceiptsList)
             {
                 Tuple<long, long> key = new Tuple<long, long>(data.InvGroupId, data.ReceiptNum);
-                if (!dic_Dtl_rwk.ContainsKey(key))
+                if (!uniqueReceipts.ContainsKey(key))
                 {
-                    dic_Dtl_rwk.Add(key, data);
+                    uniqueReceipts.Add(key, data);
                 }
             }
-            var list = dic_Dtl_rwk.Values.ToList();
+            var list = uniqueReceipts.Values.ToList();
             mReceiptHeaderBS.DataSource = list;
             
             // ReceiptsView rows are bound through this column to StoreNum, under the "Wkst Name"
