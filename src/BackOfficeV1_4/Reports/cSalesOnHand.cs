@@ -374,8 +374,8 @@ namespace BackOfficeV1_4.Reports
 
             // For begin on hand
             d1 = DateTime.Now;
-            TimeSpan ipp1 = new TimeSpan();
-            TimeSpan ipp2 = new TimeSpan();
+            TimeSpan getNextSpan = new TimeSpan();
+            TimeSpan getCurrentSpan = new TimeSpan();
             // Purchase order lines are always loaded by inventory group and department, whatever
             // the grouping type. They feed only item rows, never group totals.
             var iPoDetail = cPoDetail.getList_Dept(igIds, deptCodes, false);
@@ -395,8 +395,8 @@ namespace BackOfficeV1_4.Reports
                 }
             }
 
-            cDebug.log_Reports("getNext", ipp1);
-            cDebug.log_Reports("getCurrent", ipp2);
+            cDebug.log_Reports("getNext", getNextSpan);
+            cDebug.log_Reports("getCurrent", getCurrentSpan);
 
             cDebug.log_Reports("Process Begin On Hand", d1);
 
