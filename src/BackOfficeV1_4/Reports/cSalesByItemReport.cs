@@ -289,37 +289,37 @@ namespace BackOfficeV1_4.Reports
                 // used.
                 long invGroupId = 0;
 
-                EntityList<_viewReceiptsView> testData = new EntityList<_viewReceiptsView>();
-                EntityList<SODetail> testSoData = new EntityList<SODetail>();
-                EntityList<ServiceDetail> testSvData = new EntityList<ServiceDetail>();
+                EntityList<_viewReceiptsView> receiptData = new EntityList<_viewReceiptsView>();
+                EntityList<SODetail> soDetails = new EntityList<SODetail>();
+                EntityList<ServiceDetail> serviceDetails = new EntityList<ServiceDetail>();
                 if (filterType == Filters.cFilterByType.Category)
                 {
                     // Receipts are appended to a new, empty list, so AddRange and ReplaceRange
                     // give the same result here.
-                    testData.AddRange(Helper_Classes.cReceiptView.getList_Catg(pPersMgr, iGroupStores, categoryCodes, sDate, eDate));
+                    receiptData.AddRange(Helper_Classes.cReceiptView.getList_Catg(pPersMgr, iGroupStores, categoryCodes, sDate, eDate));
 
                     // The sales and service queries pass StartDate and getEndDate directly. These
                     // are the same values held in sDate and eDate.
-                    testSoData.ReplaceRange(Helper_Classes.cSoDetail.getListCatg(pPersMgr, locationIds, categoryCodes, dataFilters.StartDate, dataFilters.getEndDate));
-                    testSvData.ReplaceRange(Helper_Classes.cServiceDetail.getListCatg(pPersMgr, locationIds, categoryCodes, dataFilters.StartDate, dataFilters.getEndDate));
+                    soDetails.ReplaceRange(Helper_Classes.cSoDetail.getListCatg(pPersMgr, locationIds, categoryCodes, dataFilters.StartDate, dataFilters.getEndDate));
+                    serviceDetails.ReplaceRange(Helper_Classes.cServiceDetail.getListCatg(pPersMgr, locationIds, categoryCodes, dataFilters.StartDate, dataFilters.getEndDate));
                 }
                 else if (filterType == Filters.cFilterByType.Department)
                 {
-                    testData.AddRange(Helper_Classes.cReceiptView.getList_Dept(pPersMgr, iGroupStores, deptCodes, sDate, eDate));
+                    receiptData.AddRange(Helper_Classes.cReceiptView.getList_Dept(pPersMgr, iGroupStores, deptCodes, sDate, eDate));
 
-                    testSoData.ReplaceRange(Helper_Classes.cSoDetail.getListDept(pPersMgr, locationIds, deptCodes, dataFilters.StartDate, dataFilters.getEndDate));
-                    testSvData.ReplaceRange(Helper_Classes.cServiceDetail.getListDept(pPersMgr, locationIds, deptCodes, dataFilters.StartDate, dataFilters.getEndDate));
+                    soDetails.ReplaceRange(Helper_Classes.cSoDetail.getListDept(pPersMgr, locationIds, deptCodes, dataFilters.StartDate, dataFilters.getEndDate));
+                    serviceDetails.ReplaceRange(Helper_Classes.cServiceDetail.getListDept(pPersMgr, locationIds, deptCodes, dataFilters.StartDate, dataFilters.getEndDate));
                 }
                 else if (filterType == Filters.cFilterByType.Vendor)
                 {
-                    testData.AddRange(Helper_Classes.cReceiptView.getList_Vend(pPersMgr, iGroupStores, vendCodes, sDate, eDate));
+                    receiptData.AddRange(Helper_Classes.cReceiptView.getList_Vend(pPersMgr, iGroupStores, vendCodes, sDate, eDate));
 
-                    testSoData.ReplaceRange(Helper_Classes.cSoDetail.getListVend(pPersMgr, locationIds, vendCodes, dataFilters.StartDate, dataFilters.getEndDate));
-                    testSvData.ReplaceRange(Helper_Classes.cServiceDetail.getListVend(pPersMgr, locationIds, vendCodes, dataFilters.StartDate, dataFilters.getEndDate));
+                    soDetails.ReplaceRange(Helper_Classes.cSoDetail.getListVend(pPersMgr, locationIds, vendCodes, dataFilters.StartDate, dataFilters.getEndDate));
+                    serviceDetails.ReplaceRange(Helper_Classes.cServiceDetail.getListVend(pPersMgr, locationIds, vendCodes, dataFilters.StartDate, dataFilters.getEndDate));
                 }
 
                 //..Receipts
-                foreach (var vDetail in testData)
+                foreach (var vDetail in receiptData)
                 {
                     // Barcodes and item numbers are trimmed on both sides, so values that differ
                     // only by padding land on the same row.
@@ -391,7 +391,7 @@ namespace BackOfficeV1_4.Reports
                 }
 
                 //..SO
-                foreach (var vDetail in testSoData)
+                foreach (var vDetail in soDetails)
                 {
                     // ItemNumber is trimmed only inside the comparison below. The untrimmed value
                     // is what is used on this line.
@@ -463,7 +463,7 @@ namespace BackOfficeV1_4.Reports
                 }
 
                 //..SV
-                foreach (var vDetail in testSvData)
+                foreach (var vDetail in serviceDetails)
                 {
                     var barcode = vDetail.Barcode.Trim();
                     // Service lines take their store from the service header, with null treated as
