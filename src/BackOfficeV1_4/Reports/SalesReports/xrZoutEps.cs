@@ -96,8 +96,8 @@ namespace BackOfficeV1_4.Reports.SalesReports
             else
             {
                 // With no tax recorded, tax prints as 0 and net equals receipts.
-                decimal tempNull = 0;
-                xTaxSum.Text = tempNull.ToString();
+                decimal noTax = 0;
+                xTaxSum.Text = noTax.ToString();
                 xNet.Text = aZout.ReceiptsTotal.ToString();
             }
             xSalesTotal.Text = aZout.ReceiptsTotal.ToString();
