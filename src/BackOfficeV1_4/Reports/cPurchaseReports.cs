@@ -406,7 +406,7 @@ namespace BackOfficeV1_4.Reports
 
 
 
-            var myX = receivingHeader as IEnumerable<Model.ReceivingHeader>;
+            var receivingHeaders = receivingHeader as IEnumerable<Model.ReceivingHeader>;
 
             var temp  =DateTime.Now;
             cDebug.log_Reports("Receiving Summary Before Processing Details List", temp);
