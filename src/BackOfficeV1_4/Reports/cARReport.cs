@@ -59,13 +59,13 @@ namespace BackOfficeV1_4.Reports
            Dictionary<Int64, decimal> mBeginBalDictionary = new Dictionary<long, decimal>();
            // Balances come from the end date, not the start date; a customer missing from this
            // lookup keeps the OnAccountBalance value, and a null balance counts as 0.
-           var mEndOiningBalDictionary = cCustomer.getBeginBalance(enddt);
+           var mEndDateBalDictionary = cCustomer.getBeginBalance(enddt);
 	    foreach(var curCustomer in mCustList)
 	    {
 		Int64 curCusCode = curCustomer.CustomerCode;
 		decimal begBalance = curCustomer.OnAccountBalance??0;
-		if (mEndOiningBalDictionary.ContainsKey(curCusCode))
-		    begBalance = mEndOiningBalDictionary[curCusCode];
+		if (mEndDateBalDictionary.ContainsKey(curCusCode))
+		    begBalance = mEndDateBalDictionary[curCusCode];
 		if (!mBeginBalDictionary.ContainsKey(curCusCode))
 		    mBeginBalDictionary.Add(curCusCode, begBalance);
 	    }
