@@ -1314,9 +1314,9 @@ namespace BackOfficeV1_4
 
                 // A dynamic entity type is created at run time so the pass-through SQL can return
                 // columns that match no model entity.
-                string songName = "getTenderTypeList";
-                Type songType = null;
-                songType = cDynamicEntity.CreateType(songType, songName);
+                string typeName = "getTenderTypeList";
+                Type dynamicType = null;
+                dynamicType = cDynamicEntity.CreateType(dynamicType, typeName);
 
 
                 // Groups all tenders for the company by receipt. For example, a receipt paid with
@@ -1330,15 +1330,15 @@ namespace BackOfficeV1_4
                     String.Format(" WHERE rt.CompanyCode = {0}",cCompany.CompanyCode) +
                     " GROUP BY rt.LocationId, rt.ReceiptNum";
 
-                var songQuery = new PassthruRdbQuery(songType, sql);
+                var query = new PassthruRdbQuery(dynamicType, sql);
 
-                IList<DynamicEntity> songEntityList = pPersMgr.GetEntities<DynamicEntity>(songQuery);
+                IList<DynamicEntity> entityList = pPersMgr.GetEntities<DynamicEntity>(query);
 
-                if (songEntityList != null)
+                if (entityList != null)
                 {
-                    if (songEntityList.Count > 0)
+                    if (entityList.Count > 0)
                     {
-                        foreach (var row in songEntityList)
+                        foreach (var row in entityList)
                         {
                             object o1 = cItemArray.getItem(row, 0);
                             object o2 = cItemArray.getItem(row, 1);
@@ -1387,8 +1387,8 @@ namespace BackOfficeV1_4
 
             try
             {
-                string songName = "getTotalRecQty";
-                getTotalRecQtyType = cDynamicEntity.CreateType(getTotalRecQtyType, songName);
+                string typeName = "getTotalRecQty";
+                getTotalRecQtyType = cDynamicEntity.CreateType(getTotalRecQtyType, typeName);
 
                 string sql = "SELECT SUM([Quantity]) FROM [dbo].[ReceiptDetail] WHERE [LocationId] = '{0}' AND [ReceiptNum] = {1}";
                 // Single quotes in the location id are doubled so the value stays inside its SQL
@@ -1396,20 +1396,20 @@ namespace BackOfficeV1_4
                 // long and is written in unquoted.
                 sql = String.Format(sql, locationId == null ? null : locationId.Replace("'", "''"), receiptNum);
 
-                IEntityQuery songQuery = new PassthruRdbQuery(getTotalRecQtyType, sql);
+                IEntityQuery query = new PassthruRdbQuery(getTotalRecQtyType, sql);
 
-                IList<DynamicEntity> songEntityList = pPersMgr.GetEntities<DynamicEntity>(songQuery);
+                IList<DynamicEntity> entityList = pPersMgr.GetEntities<DynamicEntity>(query);
 
-                if (songEntityList != null)
+                if (entityList != null)
                 {
-                    if (songEntityList.Count > 0)
+                    if (entityList.Count > 0)
                     {
                         // Each dynamic entity is read as a DataRow, and column 0 holds the SUM.
-                        if (((DataRow)songEntityList[0]).ItemArray != null)
+                        if (((DataRow)entityList[0]).ItemArray != null)
                         {
-                            if (((DataRow)songEntityList[0]).ItemArray.Count() > 0)
+                            if (((DataRow)entityList[0]).ItemArray.Count() > 0)
                             {
-                                object o1 = ((DataRow)songEntityList[0]).ItemArray[0];
+                                object o1 = ((DataRow)entityList[0]).ItemArray[0];
                                 retValue = (decimal)cConvert.ToDecimal(o1);
                             }
                         }
