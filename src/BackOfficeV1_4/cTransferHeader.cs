@@ -107,11 +107,11 @@ namespace BackOfficeV1_4
                 ePrintAction action = (ePrintAction)autoAction.PrintAction;
                 if (action != ePrintAction.None)
                 {
-                    EntityList<TransferHeader> itcEntityList = new EntityList<TransferHeader>();
+                    EntityList<TransferHeader> newTransferList = new EntityList<TransferHeader>();
                     // This is the same window the count used, closed at the current time.
                     // getByCreateDate uses Between, so both ends are inclusive, while the count
                     // query used a strict greater-than on sinceTime.
-                    itcEntityList.ReplaceRange(getByCreateDate(pPersMgr, sinceTime, DateTime.Now));
+                    newTransferList.ReplaceRange(getByCreateDate(pPersMgr, sinceTime, DateTime.Now));
 
                     switch (action)
                     {
@@ -121,7 +121,7 @@ namespace BackOfficeV1_4
                             ePrintAction_Print ePrint = ePrintAction_Print.Deserialize(autoAction.PrintParams);
                             if (ePrint != null)
                             {                                
-                                NewTransfer_Print(pPersMgr, ePrint, itcEntityList);
+                                NewTransfer_Print(pPersMgr, ePrint, newTransferList);
                                 if (ePrint.useChime)
                                     cProgram.Beep();
                             }
@@ -133,7 +133,7 @@ namespace BackOfficeV1_4
                             ePrintAction_Pdf ePrint_Pdf = ePrintAction_Pdf.Deserialize(autoAction.PrintParams);
                             if (ePrint_Pdf != null)
                             {
-                                NewTransfers_Pdf(pPersMgr, ePrint_Pdf, itcEntityList);
+                                NewTransfers_Pdf(pPersMgr, ePrint_Pdf, newTransferList);
                                 if (ePrint_Pdf.useChime)
                                     cProgram.Beep();
                             }
@@ -145,7 +145,7 @@ namespace BackOfficeV1_4
                             ePrintAction_email ePrint_Email = ePrintAction_email.Deserialize(autoAction.PrintParams);
                             if (ePrint_Email != null)
                             {
-                                NewTransfers_Email(pPersMgr, itcEntityList, message, ePrint_Email.Address);
+                                NewTransfers_Email(pPersMgr, newTransferList, message, ePrint_Email.Address);
                                 if (ePrint_Email.useChime)
                                     cProgram.Beep();
                             }
@@ -204,9 +204,9 @@ namespace BackOfficeV1_4
 
                 cDebug.log_Transfer(sqlQuery);
 
-                IEntityQuery ec = new PassthruRdbQuery(passthruType, sqlQuery);
+                IEntityQuery countQuery = new PassthruRdbQuery(passthruType, sqlQuery);
 
-                IList<DynamicEntity> transferHeaderList = pPersMgr.GetEntities<DynamicEntity>(ec);
+                IList<DynamicEntity> transferHeaderList = pPersMgr.GetEntities<DynamicEntity>(countQuery);
 
                 if (transferHeaderList != null)
                 {
@@ -396,9 +396,9 @@ namespace BackOfficeV1_4
                     + $" WHERE cu.CompanyCode = {cCompany.CompanyCode}"
                     + " AND cu.ModifyDateSvr > '" + cDateTime.toSql(cutoff) + "'";
 
-                IEntityQuery ec = new PassthruRdbQuery(ObjectType, sqlQuery);
+                IEntityQuery countQuery = new PassthruRdbQuery(ObjectType, sqlQuery);
 
-                IList<DynamicEntity> transferHeaderList = pPersMgr.GetEntities<DynamicEntity>(ec);
+                IList<DynamicEntity> transferHeaderList = pPersMgr.GetEntities<DynamicEntity>(countQuery);
 
                 if (transferHeaderList != null)
                 {
@@ -655,7 +655,7 @@ namespace BackOfficeV1_4
 
                 System.Net.Mail.Attachment attachment = new System.Net.Mail.Attachment(memoryStream, attachmentFilename01, "application/pdf");
 
-                var anywho = attachment.ContentStream.Length;
+                var attachmentLength = attachment.ContentStream.Length;
 
                 // The notification message serves as both the body and the subject.
                 var email01 = input;
