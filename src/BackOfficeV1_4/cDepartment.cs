@@ -15,61 +15,61 @@ namespace BackOfficeV1_4
         {
             // Server data always forms the base; local rows are merged in only when UseLocalDb is
             // set.
-            var lstDrivers = getActive(cPersMgr.mPersMgr, showInactive);
+            var lstDepartments = getActive(cPersMgr.mPersMgr, showInactive);
             if (cPersMgr.UseLocalDb)
             {
                 var localData = getActive(Form1.mPersMgr, showInactive);
                 // Union removes duplicates using the entities' default equality, so the combined
                 // list keeps server rows first and appends only local rows not already present;
                 // the combined list is not re-sorted by description.
-                var q = lstDrivers.Union(localData);
+                var q = lstDepartments.Union(localData);
                 // ReplaceRange on the same list that the Union query reads from; the Union result
                 // is materialised first.
-                lstDrivers.ReplaceRange(q.ToList());
+                lstDepartments.ReplaceRange(q.ToList());
             }
 
-            return lstDrivers;
+            return lstDepartments;
         }
 
         public static EntityList<Departments> getActive(PersistenceManager pPersMgr, bool showInactive = false)
         {
-            var qryCompany = new RdbQuery(typeof(Departments));
-            qryCompany.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            var qryDepartments = new RdbQuery(typeof(Departments));
+            qryDepartments.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
 
             if (!showInactive)
-                qryCompany.AddClause(DepartmentsDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
+                qryDepartments.AddClause(DepartmentsDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
 
-            qryCompany.AddOrderBy(DepartmentsDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
+            qryDepartments.AddOrderBy(DepartmentsDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
 
-            EntityList<Departments> lstBrands = new EntityList<Departments>();
-            lstBrands.ReplaceRange(pPersMgr.GetEntities<Departments>(qryCompany, cCompany.DefaultStrategy));
+            EntityList<Departments> lstDepartments = new EntityList<Departments>();
+            lstDepartments.ReplaceRange(pPersMgr.GetEntities<Departments>(qryDepartments, cCompany.DefaultStrategy));
 
-            return lstBrands;
+            return lstDepartments;
         }
 
         public static EntityList<Departments> getAll()
         {
-            var lstDrivers = getAll(cPersMgr.mPersMgr);
+            var lstDepartments = getAll(cPersMgr.mPersMgr);
             if (cPersMgr.UseLocalDb)
             {
                 var localData = getAll(Form1.mPersMgr);
-                var q = lstDrivers.Union(localData);
-                lstDrivers.ReplaceRange(q.ToList());
+                var q = lstDepartments.Union(localData);
+                lstDepartments.ReplaceRange(q.ToList());
             }
 
-            return lstDrivers;
+            return lstDepartments;
         }
 
         public static EntityList<Departments> getAll(PersistenceManager pPersMgr)
         {
-            var qryCompany = new RdbQuery(typeof(Departments));
-            qryCompany.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            qryCompany.AddOrderBy(DepartmentsDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
+            var qryDepartments = new RdbQuery(typeof(Departments));
+            qryDepartments.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            qryDepartments.AddOrderBy(DepartmentsDataRow.DescriptionEntityColumn, ListSortDirection.Ascending);
 
-            EntityList<Departments> lstBrands = new EntityList<Departments>();
-            lstBrands.ReplaceRange(pPersMgr.GetEntities<Departments>(qryCompany, cCompany.DefaultStrategy));
+            EntityList<Departments> lstDepartments = new EntityList<Departments>();
+            lstDepartments.ReplaceRange(pPersMgr.GetEntities<Departments>(qryDepartments, cCompany.DefaultStrategy));
 
-            return lstBrands;
+            return lstDepartments;
         }
 
         /// <summary>
@@ -78,10 +78,10 @@ namespace BackOfficeV1_4
         /// </summary>
         public static Departments getItem(string value, QueryStrategy queryStrategy)
         {
-            var qryCompany = new RdbQuery(typeof(Departments));
-            qryCompany.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            qryCompany.AddClause(DepartmentsDataRow.DescriptionEntityColumn, EntityQueryOp.EQ, value);
-            return cPersMgr.GetEntity<Departments>(qryCompany, queryStrategy);
+            var qryDepartments = new RdbQuery(typeof(Departments));
+            qryDepartments.AddClause(DepartmentsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            qryDepartments.AddClause(DepartmentsDataRow.DescriptionEntityColumn, EntityQueryOp.EQ, value);
+            return cPersMgr.GetEntity<Departments>(qryDepartments, queryStrategy);
         }
 
         static Type getNamesType;
