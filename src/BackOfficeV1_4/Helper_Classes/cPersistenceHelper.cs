@@ -97,7 +97,7 @@ namespace BackOfficeV1_4.Helper_Classes
         }
         public static void BeginCheckpoint(PersistenceManager pPersMgr)
         {
-            int ccc = pPersMgr.BeginCheckpoint();
+            int cpResult = pPersMgr.BeginCheckpoint();
         }
         public static void RollbackCheckpoint(PersistenceManager pPersMgr)
         {
