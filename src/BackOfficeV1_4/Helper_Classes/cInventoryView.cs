@@ -92,22 +92,22 @@ namespace BackOfficeV1_4.Helper_Classes
             EntityList<Model._viewInventory> voItems = new EntityList<Model._viewInventory>();
             // Works on a copy, so the caller's DeptCodes list is never emptied by the batching
             // below.
-            List<long> vnlist = new List<long>(); vnlist.AddRange(DeptCodes);
+            List<long> deptCodeList = new List<long>(); deptCodeList.AddRange(DeptCodes);
 
             // The recursive call always gets exactly 10 codes, so it skips this loop and runs a
             // single query.
-            while (vnlist.Count > 10)
+            while (deptCodeList.Count > 10)
             {
-                List<long> vnRem = new List<long>();
+                List<long> deptCodeBatch = new List<long>();
                 for (int i = 0; i < 10; i++)
                 {
                     // Index 0 is always the element removed, so duplicate codes are moved one at a
                     // time and keep their order.
-                    long x = vnlist[0];
-                    vnlist.Remove(x);
-                    vnRem.Add(x);
+                    long x = deptCodeList[0];
+                    deptCodeList.Remove(x);
+                    deptCodeBatch.Add(x);
                 }
-                voItems.AddRange(getActive_Dept(pPersMgr, invGroupIds, vnRem));
+                voItems.AddRange(getActive_Dept(pPersMgr, invGroupIds, deptCodeBatch));
             }
 
             RdbQuery qry = new RdbQuery(typeof(Model._viewInventory));
@@ -115,7 +115,7 @@ namespace BackOfficeV1_4.Helper_Classes
             // Unlike getActive_Brand, this overload does not filter on QuantityInactive.
             qry.AddClause(Model._viewInventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
             qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds);
-            qry.AddClause(Model._viewInventoryDataRow.DeptCodeEntityColumn, EntityQueryOp.In, vnlist);
+            qry.AddClause(Model._viewInventoryDataRow.DeptCodeEntityColumn, EntityQueryOp.In, deptCodeList);
 
             PagedRdbQuery mainRdbQueryTitles = new PagedRdbQuery(qry);
             mainRdbQueryTitles.PageSize = 2000;
@@ -142,25 +142,25 @@ namespace BackOfficeV1_4.Helper_Classes
             //2019-09-12 - Modified to batch list instead of doing all values.
             EntityList<Model._viewInventory> voItems = new EntityList<Model._viewInventory>();
             // Copied, so the caller's list is left intact.
-            List<string> vnlist = new List<string>(); vnlist.AddRange(DeptCodes);
+            List<string> deptCodeList = new List<string>(); deptCodeList.AddRange(DeptCodes);
 
-            while (vnlist.Count > 10)
+            while (deptCodeList.Count > 10)
             {
-                List<string> vnRem = new List<string>();
+                List<string> deptCodeBatch = new List<string>();
                 for (int i = 0; i < 10; i++)
                 {
-                    string x = vnlist[0];
-                    vnlist.Remove(x);
-                    vnRem.Add(x);
+                    string x = deptCodeList[0];
+                    deptCodeList.Remove(x);
+                    deptCodeBatch.Add(x);
                 }
-                voItems.AddRange(getActive_Dept(pPersMgr, invGroupIds, vnRem));
+                voItems.AddRange(getActive_Dept(pPersMgr, invGroupIds, deptCodeBatch));
             }
 
             RdbQuery qry = new RdbQuery(typeof(Model._viewInventory));
             qry.AddClause(Model._viewInventoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             qry.AddClause(Model._viewInventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
             qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds);
-            qry.AddClause(Model._viewInventoryDataRow.DepartmentEntityColumn, EntityQueryOp.In, vnlist);
+            qry.AddClause(Model._viewInventoryDataRow.DepartmentEntityColumn, EntityQueryOp.In, deptCodeList);
 
             PagedRdbQuery mainRdbQueryTitles = new PagedRdbQuery(qry);
             mainRdbQueryTitles.PageSize = 2000;
@@ -216,25 +216,25 @@ namespace BackOfficeV1_4.Helper_Classes
             //2019-09-12 - Modified to batch list instead of doing all values.
             EntityList<Model._viewInventory> voItems = new EntityList<Model._viewInventory>();
             // Copied, so the caller's VendCodes list is left intact.
-            List<string> vnlist = new List<string>(); vnlist.AddRange(VendCodes);
+            List<string> vendCodeList = new List<string>(); vendCodeList.AddRange(VendCodes);
 
-            while(vnlist.Count > 10)
+            while(vendCodeList.Count > 10)
             {
-                List<string> vnRem = new List<string>();
+                List<string> vendCodeBatch = new List<string>();
                 for(int i = 0; i < 10; i++)
                 {
-                    string x = vnlist[0];
-                    vnlist.Remove(x);
-                    vnRem.Add(x);
+                    string x = vendCodeList[0];
+                    vendCodeList.Remove(x);
+                    vendCodeBatch.Add(x);
                 }
-                voItems.AddRange(getActive_Vend(pPersMgr, locationIds, vnRem));
+                voItems.AddRange(getActive_Vend(pPersMgr, locationIds, vendCodeBatch));
             }
 
             RdbQuery qry = new RdbQuery(typeof(Model._viewInventory));
             qry.AddClause(Model._viewInventoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             qry.AddClause(Model._viewInventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
             qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, locationIds);
-            qry.AddClause(Model._viewInventoryDataRow.VendorCodeEntityColumn, EntityQueryOp.In, vnlist);
+            qry.AddClause(Model._viewInventoryDataRow.VendorCodeEntityColumn, EntityQueryOp.In, vendCodeList);
 
             PagedRdbQuery mainRdbQueryTitles = new PagedRdbQuery(qry);
             mainRdbQueryTitles.PageSize = 2000;
