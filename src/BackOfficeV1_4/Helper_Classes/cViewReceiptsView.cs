@@ -20,31 +20,31 @@ namespace BackOfficeV1_4.Helper_Classes
             //2019-09-12 - Modified to batch list instead of doing all values.
             EntityList<Model._viewReceiptsView> voItems = new EntityList<Model._viewReceiptsView>();
             // Copied, so the caller's locationIds list is left intact.
-            List<string> vnlist = new List<string>(); vnlist.AddRange(locationIds);
+            List<string> locationIdList = new List<string>(); locationIdList.AddRange(locationIds);
 
-            while (vnlist.Count > 10)
+            while (locationIdList.Count > 10)
             {
-                List<string> vnRem = new List<string>();
+                List<string> locationIdBatch = new List<string>();
                 for (int i = 0; i < 10; i++)
                 {
-                    string x = vnlist[0];
-                    vnlist.Remove(x);
-                    vnRem.Add(x);
+                    string x = locationIdList[0];
+                    locationIdList.Remove(x);
+                    locationIdBatch.Add(x);
                 }
 
-                voItems.AddRange(getList_Emp(pPersMgr, vnRem, empCodes, dateStart, dateEnd));
+                voItems.AddRange(getList_Emp(pPersMgr, locationIdBatch, empCodes, dateStart, dateEnd));
             }
 
 
             // Only receipt types 0 and 1 are returned.
-            long[] vaChk = { 0, 1 };
+            long[] receiptTypes = { 0, 1 };
 
             RdbQuery qry = new RdbQuery(typeof(Model._viewReceiptsView));
             qry.AddClause(Model._viewReceiptsViewDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            qry.AddClause(Model._viewReceiptsViewDataRow.LocationIdEntityColumn, EntityQueryOp.In, vnlist);
+            qry.AddClause(Model._viewReceiptsViewDataRow.LocationIdEntityColumn, EntityQueryOp.In, locationIdList);
             qry.AddClause(Model._viewReceiptsViewDataRow.EmployeeIdEntityColumn, EntityQueryOp.In, empCodes);
             qry.AddClause(Model._viewReceiptsViewDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
-            qry.AddClause(Model._viewReceiptsViewDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, vaChk);
+            qry.AddClause(Model._viewReceiptsViewDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, receiptTypes);
 
             // This query is not paged, so each batch of locations is read in a single fetch.
             voItems.AddRange(pPersMgr.GetEntities<Model._viewReceiptsView>(qry, cCompany.DefaultStrategy));
