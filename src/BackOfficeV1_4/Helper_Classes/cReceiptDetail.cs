@@ -279,15 +279,15 @@ namespace BackOfficeV1_4.Helper_Classes
             // 1–10 and 11–20, then ids 21–23 are queried here. Exactly ten ids need no recursion.
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getList(pPersMgr, freq, dateStart, dateEnd));
+                allDetail.AddRange(getList(pPersMgr, locationIDsBatch, dateStart, dateEnd));
             }
 
             long[] receiptType = new long[2] { 0, 1 };
@@ -375,15 +375,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getListGiftCard(pPersMgr, freq, dateStart, dateEnd));
+                allDetail.AddRange(getListGiftCard(pPersMgr, locationIDsBatch, dateStart, dateEnd));
             }
 
             ArrayList receiptTypes = new ArrayList() { 0L, 1L };
@@ -419,15 +419,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<long> freq = new List<long>();
+                List<long> locationIDsBatch = new List<long>();
                 for (int count = 0; count < 10; count++)
                 {
                     long locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getListGiftCard2(pPersMgr, freq, dateStart, dateEnd));
+                allDetail.AddRange(getListGiftCard2(pPersMgr, locationIDsBatch, dateStart, dateEnd));
             }
 
             ArrayList receiptTypes = new ArrayList() { 0L, 1L };
@@ -485,15 +485,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getListSalesCoupon(pPersMgr, freq, dateStart, dateEnd));
+                allDetail.AddRange(getListSalesCoupon(pPersMgr, locationIDsBatch, dateStart, dateEnd));
             }
 
             ArrayList receiptTypes = new ArrayList() { 0L, 1L };
@@ -528,15 +528,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getListDefect2(pPersMgr, freq, dateStart, dateEnd));
+                allDetail.AddRange(getListDefect2(pPersMgr, locationIDsBatch, dateStart, dateEnd));
             }
 
             long[] receiptTypes = { 1 };
@@ -569,15 +569,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<long> freq = new List<long>();
+                List<long> locationIDsBatch = new List<long>();
                 for (int count = 0; count < 10; count++)
                 {
                     long locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getListAll_NoView(pPersMgr, freq, dateStart, dateEnd));
+                allDetail.AddRange(getListAll_NoView(pPersMgr, locationIDsBatch, dateStart, dateEnd));
             }
 
             long[] receiptTypes = { 0, 1 };
@@ -722,15 +722,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (deptIDsMem.Count > 10)
             {
-                List<long> freq = new List<long>();
+                List<long> deptIDsBatch = new List<long>();
                 for (int count = 0; count < 10; count++)
                 {
                     long deptID = deptIDsMem[0];
                     deptIDsMem.Remove(deptID);
-                    freq.Add(deptID);
+                    deptIDsBatch.Add(deptID);
                 }
 
-                allDetail.AddRange(getList_Dept_Cust(pPersMgr, freq, dateStart, dateEnd));
+                allDetail.AddRange(getList_Dept_Cust(pPersMgr, deptIDsBatch, dateStart, dateEnd));
             }
 
             long[] receiptTypes = new long[] { 0, 1 };
@@ -761,15 +761,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getList_Dept(pPersMgr, freq, deptCode, dateStart, dateEnd));
+                allDetail.AddRange(getList_Dept(pPersMgr, locationIDsBatch, deptCode, dateStart, dateEnd));
             }
 
             long[] receiptTypes = new long[] { 0, 1 };
@@ -800,15 +800,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<long> freq = new List<long>();
+                List<long> locationIDsBatch = new List<long>();
                 for (int count = 0; count < 10; count++)
                 {
                     long locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getList_Dept(pPersMgr, freq, deptCode, dateStart, dateEnd));
+                allDetail.AddRange(getList_Dept(pPersMgr, locationIDsBatch, deptCode, dateStart, dateEnd));
             }
 
             long[] receiptTypes = new long[] { 0, 1 };
@@ -839,15 +839,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getList_Dept(pPersMgr, freq, deptCode, dateStart, dateEnd));
+                allDetail.AddRange(getList_Dept(pPersMgr, locationIDsBatch, deptCode, dateStart, dateEnd));
             }
 
             long[] receiptTypes = new long[] { 0, 1 };
@@ -879,15 +879,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getList_Catg(pPersMgr, freq, catgCode, dateStart, dateEnd));
+                allDetail.AddRange(getList_Catg(pPersMgr, locationIDsBatch, catgCode, dateStart, dateEnd));
             }
 
             long[] receiptTypes = new long[] { 0, 1 };
@@ -956,15 +956,15 @@ namespace BackOfficeV1_4.Helper_Classes
 
             while (locationIDsMem.Count > 10)
             {
-                List<string> freq = new List<string>();
+                List<string> locationIDsBatch = new List<string>();
                 for (int count = 0; count < 10; count++)
                 {
                     string locID = locationIDsMem[0];
                     locationIDsMem.Remove(locID);
-                    freq.Add(locID);
+                    locationIDsBatch.Add(locID);
                 }
 
-                allDetail.AddRange(getList_Vend_ByHeader(pPersMgr, freq, vendCode, dateStart, dateEnd));
+                allDetail.AddRange(getList_Vend_ByHeader(pPersMgr, locationIDsBatch, vendCode, dateStart, dateEnd));
             }
 
             long[] receiptTypes = new long[] { 0, 1 };
@@ -1226,16 +1226,16 @@ namespace BackOfficeV1_4.Helper_Classes
             {
                 if (queryResult.Count > 0)
                 {
-                    foreach (DynamicEntity dmroResult in queryResult)
+                    foreach (DynamicEntity row in queryResult)
                     {
-                        if (dmroResult.ItemArray != null)
+                        if (row.ItemArray != null)
                         {
                             // Values are read by position, matching the SELECT order: ID first,
                             // DisplayName second.
-                            if (dmroResult.ItemArray.Count() >= 2)
+                            if (row.ItemArray.Count() >= 2)
                             {
-                                var id1 = dmroResult.ItemArray[0];
-                                var desc = dmroResult.ItemArray[1];
+                                var id1 = row.ItemArray[0];
+                                var desc = row.ItemArray[1];
                                 long id = cConvert.ToInt64(id1);
                                 string s = desc.ToString();
                                 // A repeated ID keeps its first name.
@@ -1292,14 +1292,14 @@ namespace BackOfficeV1_4.Helper_Classes
             {
                 if (queryResult.Count > 0)
                 {
-                    foreach (DynamicEntity dmroResult in queryResult)
+                    foreach (DynamicEntity row in queryResult)
                     {
-                        if (dmroResult.ItemArray != null)
+                        if (row.ItemArray != null)
                         {
-                            if (dmroResult.ItemArray.Count() >= 2)
+                            if (row.ItemArray.Count() >= 2)
                             {
-                                var id1 = dmroResult.ItemArray[0];
-                                var desc = dmroResult.ItemArray[1];
+                                var id1 = row.ItemArray[0];
+                                var desc = row.ItemArray[1];
                                 long id = cConvert.ToInt64(id1);
                                 string s = desc.ToString();
                                 if (!dict.ContainsKey(id))
