@@ -148,7 +148,7 @@ namespace BackOfficeV1_4.Helper_Classes
             tSub.AddClause(ServiceHeaderDataRow.CompleteDateEntityColumn, EntityQueryOp.Between, start, end);
             // This subquery adds no clause, so it narrows nothing beyond joining to the inventory
             // relation.
-            RdbSubquery subtSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
+            RdbSubquery invSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
             return pPersMgr.GetEntities<ServiceDetail>(tQuery, cCompany.DefaultStrategy);
         }
 
@@ -192,8 +192,8 @@ namespace BackOfficeV1_4.Helper_Classes
             RdbSubquery tSub = tQuery.AddSubquery(EntityRelations.ServiceHeader_ServiceDetail);
             tSub.AddClause(ServiceHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.In, locIds);
             tSub.AddClause(ServiceHeaderDataRow.CompleteDateEntityColumn, EntityQueryOp.Between, start, end);
-            RdbSubquery subtSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
-            subtSub.AddClause(InventoryDataRow.CategoryCodeEntityColumn, EntityQueryOp.In, catgCodes);
+            RdbSubquery invSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
+            invSub.AddClause(InventoryDataRow.CategoryCodeEntityColumn, EntityQueryOp.In, catgCodes);
             return pPersMgr.GetEntities<ServiceDetail>(tQuery, cCompany.DefaultStrategy);
         }
 
@@ -208,8 +208,8 @@ namespace BackOfficeV1_4.Helper_Classes
             RdbSubquery tSub = tQuery.AddSubquery(EntityRelations.ServiceHeader_ServiceDetail);
             tSub.AddClause(ServiceHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.In, locIds);
             tSub.AddClause(ServiceHeaderDataRow.CompleteDateEntityColumn, EntityQueryOp.Between, start, end);
-            RdbSubquery subtSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
-            subtSub.AddClause(InventoryDataRow.DepartmentCodeEntityColumn, EntityQueryOp.In, deptCodes);
+            RdbSubquery invSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
+            invSub.AddClause(InventoryDataRow.DepartmentCodeEntityColumn, EntityQueryOp.In, deptCodes);
             return pPersMgr.GetEntities<ServiceDetail>(tQuery, cCompany.DefaultStrategy);
         }
 
@@ -224,8 +224,8 @@ namespace BackOfficeV1_4.Helper_Classes
             RdbSubquery tSub = tQuery.AddSubquery(EntityRelations.ServiceHeader_ServiceDetail);
             tSub.AddClause(ServiceHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.In, locIds);
             tSub.AddClause(ServiceHeaderDataRow.CompleteDateEntityColumn, EntityQueryOp.Between, start, end);
-            RdbSubquery subtSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
-            subtSub.AddClause(InventoryDataRow.VendorCodeEntityColumn, EntityQueryOp.In, vendCodes);
+            RdbSubquery invSub = tQuery.AddSubquery(EntityRelations.Inventory_ServiceDetail);
+            invSub.AddClause(InventoryDataRow.VendorCodeEntityColumn, EntityQueryOp.In, vendCodes);
             return pPersMgr.GetEntities<ServiceDetail>(tQuery, cCompany.DefaultStrategy);
         }
 
