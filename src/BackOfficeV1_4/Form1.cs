@@ -151,7 +151,7 @@ namespace BackOfficeV1_4
         /// Writer over the pipe to the listener; it is only usable while the pipe server above
         /// exists.
         /// </summary>
-        private StreamWriter rtr                                            = null;
+        private StreamWriter pipeWriter                                     = null;
         /// <summary>
         /// Command text to send to the async listener; it starts empty rather than null.
         /// </summary>
