@@ -26,7 +26,7 @@ namespace BackOfficeV1_4.Helper_Classes
          /// </summary>
          public static EntityList<SOPayment> getArSince(long? customerCode, DateTime? timestamp, QueryStrategy queryStrategy)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
 
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -34,21 +34,21 @@ namespace BackOfficeV1_4.Helper_Classes
             qrySoP.AddClause(SOPaymentDataRow.PaymentDateEntityColumn, EntityQueryOp.GT, timestamp);
             RdbSubquery rdbSq = qrySoP.AddSubquery(EntityRelations.SOHeader_SOPayment);
             rdbSq.AddClause(SOHeaderDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, customerCode);
-            tmpSoPaymentsBarcode.ReplaceRange(cPersMgr.mPersMgr.GetEntities<SOPayment>(qrySoP, queryStrategy));
+            tmpSoPayments.ReplaceRange(cPersMgr.mPersMgr.GetEntities<SOPayment>(qrySoP, queryStrategy));
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
       
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, SOHeader pHeader)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
 
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             qrySoP.AddClause(SOPaymentDataRow.SOIdEntityColumn, EntityQueryOp.EQ, pHeader.Id);
-            tmpSoPaymentsBarcode.ReplaceRange(pPersMgr.GetEntities<SOPayment>(qrySoP, cCompany.DefaultStrategy));
+            tmpSoPayments.ReplaceRange(pPersMgr.GetEntities<SOPayment>(qrySoP, cCompany.DefaultStrategy));
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, DateTime? dateStart, DateTime? dateEnd)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
 
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -65,14 +65,14 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 1000;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, long custCode, DateTime? dateStart, DateTime? dateEnd)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
 
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -94,19 +94,19 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 1000;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, DateTime? dateStart, DateTime? dateEnd, string tenderType)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
 
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -116,14 +116,14 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 1000;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, List<long> invGroupIds, DateTime? dateStart, DateTime? dateEnd, string tenderType, long? minId = null)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
 
             // process list in chunks of 10...
             List<long> invGroups = new List<long>();
@@ -151,7 +151,7 @@ namespace BackOfficeV1_4.Helper_Classes
                     invGroups.Remove(tmpInvGrpId);
                     tmpInvGrps.Add(tmpInvGrpId);
                 }
-                tmpSoPaymentsBarcode.AddRange(getList(pPersMgr, tmpInvGrps, dateStart, dateEnd, tenderType));
+                tmpSoPayments.AddRange(getList(pPersMgr, tmpInvGrps, dateStart, dateEnd, tenderType));
             }
 
             var pageSize = 1000;
@@ -167,17 +167,17 @@ namespace BackOfficeV1_4.Helper_Classes
             RdbSubquery rdbSq = qrySoP.AddSubquery(EntityRelations.SOHeader_SOPayment);
             rdbSq.AddClause(SOHeaderDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroups);
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP) {PageSize = pageSize, PagesShouldOverlap = false};
-            tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             // Only one page is read per call. When the list holds a full page, recursion goes on
             // from its last Id. The count includes rows from earlier batches, so that can also set
             // off this step.
-            if (tmpSoPaymentsBarcode.Count >= pageSize)
+            if (tmpSoPayments.Count >= pageSize)
             {
-                long? tmpMinId = tmpSoPaymentsBarcode.Last().Id;
-                tmpSoPaymentsBarcode.AddRange(getList(pPersMgr, invGroups, dateStart, dateEnd, tenderType, tmpMinId));
+                long? tmpMinId = tmpSoPayments.Last().Id;
+                tmpSoPayments.AddRange(getList(pPersMgr, invGroups, dateStart, dateEnd, tenderType, tmpMinId));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, List<string> locationIds, DateTime? dateStart, DateTime? dateEnd)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
 
             List<string> tmpLocatioinIds = new List<string>();
             tmpLocatioinIds.AddRange(locationIds);
@@ -210,11 +210,11 @@ namespace BackOfficeV1_4.Helper_Classes
 
                 for (int loopInv = 0; loopInv < 10; loopInv++)
                 {
-                    string tmpInvGrpId = tmpLocatioinIds[0];
-                    tmpLocatioinIds.Remove(tmpInvGrpId);
-                    tmpTmpLocationIds.Add(tmpInvGrpId);
+                    string tmpLocationId = tmpLocatioinIds[0];
+                    tmpLocatioinIds.Remove(tmpLocationId);
+                    tmpTmpLocationIds.Add(tmpLocationId);
                 }
-                tmpSoPaymentsBarcode.AddRange(getList(pPersMgr, tmpTmpLocationIds, dateStart, dateEnd));
+                tmpSoPayments.AddRange(getList(pPersMgr, tmpTmpLocationIds, dateStart, dateEnd));
             }
 
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
@@ -225,14 +225,14 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 500;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
 		/// <summary>
@@ -242,7 +242,7 @@ namespace BackOfficeV1_4.Helper_Classes
 		public static EntityList<SOPayment> getListGiftCard(PersistenceManager pPersMgr, List<string> locationIds, DateTime? dateStart, DateTime? dateEnd)
 		{
 			ArrayList list = new ArrayList() {"Gift Card", "Gift Cards", "Loyalty"};
-			EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+			EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
 
 			List<string> tmpLocatioinIds = new List<string>();
 			tmpLocatioinIds.AddRange(locationIds);
@@ -253,11 +253,11 @@ namespace BackOfficeV1_4.Helper_Classes
 
 				for (int loopInv = 0; loopInv < 10; loopInv++)
 				{
-					string tmpInvGrpId = tmpLocatioinIds[0];
-					tmpLocatioinIds.Remove(tmpInvGrpId);
-					tmpTmpLocationIds.Add(tmpInvGrpId);
+					string tmpLocationId = tmpLocatioinIds[0];
+					tmpLocatioinIds.Remove(tmpLocationId);
+					tmpTmpLocationIds.Add(tmpLocationId);
 				}
-				tmpSoPaymentsBarcode.AddRange(getListGiftCard(pPersMgr, tmpTmpLocationIds, dateStart, dateEnd));
+				tmpSoPayments.AddRange(getListGiftCard(pPersMgr, tmpTmpLocationIds, dateStart, dateEnd));
 			}
 
 			RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
@@ -269,19 +269,19 @@ namespace BackOfficeV1_4.Helper_Classes
 			PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
 			pagedMasterQuery.PageSize = 500;
 			pagedMasterQuery.PagesShouldOverlap = false;
-			tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+			tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
 			while (!pagedMasterQuery.IsLastPage)
 			{
 				pagedMasterQuery.NextPage();
-				tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+				tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
 			}
 
-			return tmpSoPaymentsBarcode;
+			return tmpSoPayments;
 		}
 
 		public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, string locationId, DateTime? dateStart, DateTime? dateEnd)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
 
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -290,14 +290,14 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 500;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, List<string> locationIds, DateTime? dateStart, DateTime? dateEnd, string tenderType)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
 
             while (locationIds.Count > 10)
             {
@@ -314,11 +314,11 @@ namespace BackOfficeV1_4.Helper_Classes
 
                 for (int loopInv = 0; loopInv < 10; loopInv++)
                 {
-                    string tmpInvGrpId = locationIds[0];
-                    locationIds.Remove(tmpInvGrpId);
-                    tmpTmpLocationIds.Add(tmpInvGrpId);
+                    string tmpLocationId = locationIds[0];
+                    locationIds.Remove(tmpLocationId);
+                    tmpTmpLocationIds.Add(tmpLocationId);
                 }
-                tmpSoPaymentsBarcode.AddRange(getList(pPersMgr, tmpTmpLocationIds, dateStart, dateEnd, tenderType));
+                tmpSoPayments.AddRange(getList(pPersMgr, tmpTmpLocationIds, dateStart, dateEnd, tenderType));
             }
 
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
@@ -335,19 +335,19 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 1000;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         public static EntityList<SOPayment> getList(PersistenceManager pPersMgr, string locationId, DateTime? dateStart, DateTime? dateEnd, string tenderType)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
 
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -362,19 +362,19 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 1000;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         public static EntityList<SOPayment> getList_custom(PersistenceManager pPersMgr, DateTime? dateStart, DateTime? dateEnd)
         {
-            EntityList<SOPayment> tmpSoPaymentsBarcode = new EntityList<SOPayment>();
+            EntityList<SOPayment> tmpSoPayments = new EntityList<SOPayment>();
 
             RdbQuery qrySoP = new RdbQuery(typeof(SOPayment));
             qrySoP.AddClause(SOPaymentDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -384,14 +384,14 @@ namespace BackOfficeV1_4.Helper_Classes
             PagedRdbQuery pagedMasterQuery = new PagedRdbQuery(qrySoP);
             pagedMasterQuery.PageSize = 1000;
             pagedMasterQuery.PagesShouldOverlap = false;
-            tmpSoPaymentsBarcode.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+            tmpSoPayments.ReplaceRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             while (!pagedMasterQuery.IsLastPage)
             {
                 pagedMasterQuery.NextPage();
-                tmpSoPaymentsBarcode.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
+                tmpSoPayments.AddRange(pPersMgr.GetEntities<SOPayment>(pagedMasterQuery, cCompany.DefaultStrategy));
             }
 
-            return tmpSoPaymentsBarcode;
+            return tmpSoPayments;
         }
 
         /// <summary>
