@@ -385,7 +385,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
         public static EntityList<Barcodes> getList()
         {
-            EntityList<Barcodes> pItemArray = new EntityList<Barcodes>();
+            EntityList<Barcodes> barcodeList = new EntityList<Barcodes>();
             RdbQuery rQueryB = new RdbQuery(typeof(Barcodes));
             rQueryB.AddClause(InventoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             RdbSubquery subQ = rQueryB.AddSubquery(EntityRelations.Inventory_Barcodes);
@@ -395,13 +395,13 @@ namespace BackOfficeV1_4.Helper_Classes
             rQueryB.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
             rQueryB.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
             rQueryB.AddOperator(EntityBooleanOp.Or);
-            pItemArray.ReplaceRange(cPersMgr.mPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
-            return pItemArray;
+            barcodeList.ReplaceRange(cPersMgr.mPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
+            return barcodeList;
         }
 
         public static EntityList<Barcodes> getList(long? itemNum)
         {
-            EntityList<Barcodes> pItemArray = new EntityList<Barcodes>();
+            EntityList<Barcodes> barcodeList = new EntityList<Barcodes>();
             RdbQuery rQueryB = new RdbQuery(typeof(Barcodes));
             rQueryB.AddClause(BarcodesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             rQueryB.AddClause(BarcodesDataRow.ItemNumEntityColumn, EntityQueryOp.EQ, itemNum);
@@ -412,13 +412,13 @@ namespace BackOfficeV1_4.Helper_Classes
             rQueryB.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
             rQueryB.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
             rQueryB.AddOperator(EntityBooleanOp.Or);
-            pItemArray.ReplaceRange(cPersMgr.mPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
-            return pItemArray;
+            barcodeList.ReplaceRange(cPersMgr.mPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
+            return barcodeList;
         }
 
         public static EntityList<Barcodes> getList(PersistenceManager pPersMgr, List<string> vendList)
         {
-            EntityList<Barcodes> pItemArray = new EntityList<Barcodes>();
+            EntityList<Barcodes> barcodeList = new EntityList<Barcodes>();
             RdbQuery rQueryB = new RdbQuery(typeof(Barcodes));
             rQueryB.AddClause(InventoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             RdbSubquery subQ = rQueryB.AddSubquery(EntityRelations.Inventory_Barcodes);
@@ -430,8 +430,8 @@ namespace BackOfficeV1_4.Helper_Classes
             rQueryB.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
             rQueryB.AddOperator(EntityBooleanOp.Or);
 
-            pItemArray.ReplaceRange(pPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
-            return pItemArray;
+            barcodeList.ReplaceRange(pPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
+            return barcodeList;
         }
 
         public static IEnumerable<BarcodeView> getList(List<string> vendList)
@@ -453,7 +453,7 @@ namespace BackOfficeV1_4.Helper_Classes
 
         public static EntityList<Barcodes> getList(PersistenceManager pPersMgr, string barcode)
         {
-            EntityList<Barcodes> pItemArray = new EntityList<Barcodes>();
+            EntityList<Barcodes> barcodeList = new EntityList<Barcodes>();
             RdbQuery rQueryB = new RdbQuery(typeof(Barcodes));
             rQueryB.AddClause(BarcodesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             rQueryB.AddClause(BarcodesDataRow.BarcodeEntityColumn, EntityQueryOp.EQ, barcode);
@@ -465,8 +465,8 @@ namespace BackOfficeV1_4.Helper_Classes
             rQueryB.AddClause(BarcodesDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
             rQueryB.AddOperator(EntityBooleanOp.Or);
 
-            pItemArray.ReplaceRange(pPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
-            return pItemArray;
+            barcodeList.ReplaceRange(pPersMgr.GetEntities<Barcodes>(rQueryB, cCompany.DefaultStrategy));
+            return barcodeList;
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             int pageSize = 10000;
 
-            EntityList<Barcodes> pItemArray = new EntityList<Barcodes>();
+            EntityList<Barcodes> barcodeList = new EntityList<Barcodes>();
 
             List<string> newReadBarcodes = new List<string>();
             newReadBarcodes.AddRange(readBarcodes);
@@ -491,7 +491,7 @@ namespace BackOfficeV1_4.Helper_Classes
                     newReadBarcodes.Remove(first);
                     iterationReadBarcodes.Add(first);
                 }
-                pItemArray.AddRange(getItemNumFromBarcodes(pPersMgr, iterationReadBarcodes));
+                barcodeList.AddRange(getItemNumFromBarcodes(pPersMgr, iterationReadBarcodes));
             }
 
             RdbQuery rQueryB = new RdbQuery(typeof(Barcodes));
@@ -519,15 +519,15 @@ namespace BackOfficeV1_4.Helper_Classes
             // When offline, only cached barcodes are read.
             if (cCompany.IsOffline(pPersMgr))
                 strategy = QueryStrategy.CacheOnly;
-            pItemArray.AddRange(pPersMgr.GetEntities<Barcodes>(pageQuery, strategy));
+            barcodeList.AddRange(pPersMgr.GetEntities<Barcodes>(pageQuery, strategy));
             // A result reaching the page size is taken to mean more rows may exist, so the same
             // code list is queried again from lastId onwards.
-            if (pItemArray.Count >= pageSize)
+            if (barcodeList.Count >= pageSize)
             {
-                decimal lastId = pItemArray.Last().Id;
-                pItemArray.AddRange(getItemNumFromBarcodes(pPersMgr, newReadBarcodes, lastId));
+                decimal lastId = barcodeList.Last().Id;
+                barcodeList.AddRange(getItemNumFromBarcodes(pPersMgr, newReadBarcodes, lastId));
             }
-            return pItemArray;
+            return barcodeList;
         }
 
         /// <summary>
@@ -537,7 +537,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// </summary>
         public static void RemoveDuplicates_all(List<cBarcode_d> dupList)
         {
-            EntityList<Barcodes> pItemArray = new EntityList<Barcodes>();
+            EntityList<Barcodes> barcodeList = new EntityList<Barcodes>();
             EntityList<Barcodes> inactiveItems = new EntityList<Barcodes>();
             Prompts.cProgressBox.Show();
             int progVal = 0;
@@ -549,13 +549,13 @@ namespace BackOfficeV1_4.Helper_Classes
                 {
                     progVal++;
                     Prompts.cProgressBox.UpdateProgress(progVal, progMax, "Handling Duplicates");
-                    pItemArray.ReplaceRange(getList(cPersMgr.mPersMgr, item.Barcode));
-                    if (pItemArray.Count > 1)
+                    barcodeList.ReplaceRange(getList(cPersMgr.mPersMgr, item.Barcode));
+                    if (barcodeList.Count > 1)
                     {
                         // The first row is the one kept active; every other row with that code is
                         // deactivated.
-                        pItemArray.RemoveAt(0);
-                        foreach (Barcodes bc in pItemArray)
+                        barcodeList.RemoveAt(0);
+                        foreach (Barcodes bc in barcodeList)
                         {
                             bc.Inactive = true;
                             inactiveItems.Add(bc);
