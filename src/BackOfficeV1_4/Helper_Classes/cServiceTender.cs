@@ -168,18 +168,18 @@ namespace BackOfficeV1_4.Helper_Classes
         public static EntityList<ServiceTender> getList(List<long> invGroupIds, DateTime? dateStart, DateTime? dateEnd, string tenderType, long? minId)
         {
             EntityList<ServiceTender> retList = new EntityList<ServiceTender>();
-            List<long> query = new List<long>();
-            query.AddRange(invGroupIds);
+            List<long> queryList = new List<long>();
+            queryList.AddRange(invGroupIds);
             // Ids are split into groups of ten. Each group of ten is queried by a recursive call;
             // the last group (ten or fewer) is handled by this call. For example, 25 ids give two
             // recursive calls of ten ids each, then this call handles the remaining 5.
-            while (query.Count > 10)
+            while (queryList.Count > 10)
             {
                 List<long> smallList = new List<long>();
                 for (int i = 0; i < 10; i++)
                 {
-                    long id = query[0];
-                    query.Remove(id);
+                    long id = queryList[0];
+                    queryList.Remove(id);
                     smallList.Add(id);
                 }
                 retList.AddRange(getList(smallList, dateStart, dateEnd, tenderType, minId));
@@ -195,7 +195,7 @@ namespace BackOfficeV1_4.Helper_Classes
             rdbQuery.AddSpan(EntityRelations.ServiceHeader_ServiceTender);
             rdbQuery.AddSpan(EntityRelations.ServiceTender_ReceiptCharge);
             var invGroupIdsQuery = rdbQuery.AddSubquery(EntityRelations.ServiceHeader_ServiceTender);
-            invGroupIdsQuery.AddClause(ServiceHeaderDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, query);
+            invGroupIdsQuery.AddClause(ServiceHeaderDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, queryList);
             rdbQuery.AddOrderBy(ServiceTenderDataRow.IdEntityColumn);
 
             // Pages are requested in blocks of pageSize rows with no overlap, so one row should
@@ -214,7 +214,7 @@ namespace BackOfficeV1_4.Helper_Classes
                 // The last entity's Id becomes the exclusive lower bound for the next page,
                 // through the Id GT clause added when minId has a value.
                 long? minIdNew = retList.Last().Id;
-                retList.AddRange(getList(query, dateStart, dateEnd, tenderType, minIdNew));
+                retList.AddRange(getList(queryList, dateStart, dateEnd, tenderType, minIdNew));
             }
 
             return retList;
