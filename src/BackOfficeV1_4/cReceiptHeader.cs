@@ -691,7 +691,7 @@ namespace BackOfficeV1_4
         /// <summary>
         /// Sales and returns at the listed locations in the range, created by the listed ids.
         /// </summary>
-        public static EntityList<ReceiptHeader> getListEmp(PersistenceManager pPersMgr, List<string> locationIds, List<long> vend, DateTime? dateStart, DateTime? dateEnd)
+        public static EntityList<ReceiptHeader> getListEmp(PersistenceManager pPersMgr, List<string> locationIds, List<long> empCodes, DateTime? dateStart, DateTime? dateEnd)
         {
             EntityList<ReceiptHeader> headers = new EntityList<ReceiptHeader>();
 
@@ -709,7 +709,7 @@ namespace BackOfficeV1_4
 
             query.AddClause(ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new object[] { dateStart, dateEnd });
 
-            query.AddClause(ReceiptHeader.CreatedByEntityColumn, EntityQueryOp.In, vend);
+            query.AddClause(ReceiptHeader.CreatedByEntityColumn, EntityQueryOp.In, empCodes);
 
             query.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
             query.AddSpan(EntityRelations.ReceiptHeader_ReceiptTender);
