@@ -414,20 +414,20 @@ namespace BackOfficeV1_4.Helper_Classes
             EntityList<ReceiptDetail> allDetail = new EntityList<ReceiptDetail>();
             int maxTransactions = 5000;
 
-            List<long> locationIDsMem = new List<long>();
-            locationIDsMem.AddRange(invGroupIds);
+            List<long> invGroupIDsMem = new List<long>();
+            invGroupIDsMem.AddRange(invGroupIds);
 
-            while (locationIDsMem.Count > 10)
+            while (invGroupIDsMem.Count > 10)
             {
-                List<long> locationIDsBatch = new List<long>();
+                List<long> invGroupIDsBatch = new List<long>();
                 for (int count = 0; count < 10; count++)
                 {
-                    long locID = locationIDsMem[0];
-                    locationIDsMem.Remove(locID);
-                    locationIDsBatch.Add(locID);
+                    long invGroupID = invGroupIDsMem[0];
+                    invGroupIDsMem.Remove(invGroupID);
+                    invGroupIDsBatch.Add(invGroupID);
                 }
 
-                allDetail.AddRange(getListGiftCard2(pPersMgr, locationIDsBatch, dateStart, dateEnd));
+                allDetail.AddRange(getListGiftCard2(pPersMgr, invGroupIDsBatch, dateStart, dateEnd));
             }
 
             ArrayList receiptTypes = new ArrayList() { 0L, 1L };
@@ -436,7 +436,7 @@ namespace BackOfficeV1_4.Helper_Classes
             ArrayList barcodes = new ArrayList() { "*GC Activate", "*GC Add Value*" };
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, locationIDsMem);
+            query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIDsMem);
             query.AddClause(ReceiptDetail.BarcodeEntityColumn, EntityQueryOp.In, barcodes);
             if (minId != null)
                 query.AddClause(ReceiptDetail.IdEntityColumn, EntityQueryOp.GT, minId);
@@ -457,7 +457,7 @@ namespace BackOfficeV1_4.Helper_Classes
                 {
                     var last = allDetail.Last();
                     long? lastId = last.Id;
-                    allDetail.AddRange(getListGiftCard2(pPersMgr, locationIDsMem, dateStart, dateEnd, lastId));
+                    allDetail.AddRange(getListGiftCard2(pPersMgr, invGroupIDsMem, dateStart, dateEnd, lastId));
                 }
                 catch
                 {
@@ -564,27 +564,27 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             EntityList<ReceiptDetail> allDetail = new EntityList<ReceiptDetail>();
 
-            List<long> locationIDsMem = new List<long>();
-            locationIDsMem.AddRange(invGroupIds);
+            List<long> invGroupIDsMem = new List<long>();
+            invGroupIDsMem.AddRange(invGroupIds);
 
-            while (locationIDsMem.Count > 10)
+            while (invGroupIDsMem.Count > 10)
             {
-                List<long> locationIDsBatch = new List<long>();
+                List<long> invGroupIDsBatch = new List<long>();
                 for (int count = 0; count < 10; count++)
                 {
-                    long locID = locationIDsMem[0];
-                    locationIDsMem.Remove(locID);
-                    locationIDsBatch.Add(locID);
+                    long invGroupID = invGroupIDsMem[0];
+                    invGroupIDsMem.Remove(invGroupID);
+                    invGroupIDsBatch.Add(invGroupID);
                 }
 
-                allDetail.AddRange(getListAll_NoView(pPersMgr, locationIDsBatch, dateStart, dateEnd));
+                allDetail.AddRange(getListAll_NoView(pPersMgr, invGroupIDsBatch, dateStart, dateEnd));
             }
 
             long[] receiptTypes = { 0, 1 };
 
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, locationIDsMem);
+            query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIDsMem);
 
             var raSub = query.AddSubquery(EntityRelations.ReceiptHeader_ReceiptDetail);
             raSub.AddClause(ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
@@ -795,27 +795,27 @@ namespace BackOfficeV1_4.Helper_Classes
         public static EntityList<ReceiptDetail> getList_Dept(PersistenceManager pPersMgr, List<long> invGroupIds, long? deptCode, DateTime? dateStart, DateTime? dateEnd)
         {
             EntityList<ReceiptDetail> allDetail = new EntityList<ReceiptDetail>();
-            List<long> locationIDsMem = new List<long>();
-            locationIDsMem.AddRange(invGroupIds);
+            List<long> invGroupIDsMem = new List<long>();
+            invGroupIDsMem.AddRange(invGroupIds);
 
-            while (locationIDsMem.Count > 10)
+            while (invGroupIDsMem.Count > 10)
             {
-                List<long> locationIDsBatch = new List<long>();
+                List<long> invGroupIDsBatch = new List<long>();
                 for (int count = 0; count < 10; count++)
                 {
-                    long locID = locationIDsMem[0];
-                    locationIDsMem.Remove(locID);
-                    locationIDsBatch.Add(locID);
+                    long invGroupID = invGroupIDsMem[0];
+                    invGroupIDsMem.Remove(invGroupID);
+                    invGroupIDsBatch.Add(invGroupID);
                 }
 
-                allDetail.AddRange(getList_Dept(pPersMgr, locationIDsBatch, deptCode, dateStart, dateEnd));
+                allDetail.AddRange(getList_Dept(pPersMgr, invGroupIDsBatch, deptCode, dateStart, dateEnd));
             }
 
             long[] receiptTypes = new long[] { 0, 1 };
 
             RdbQuery query = new RdbQuery(typeof(ReceiptDetail));
             query.AddClause(ReceiptDetail.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, locationIDsMem);
+            query.AddClause(ReceiptDetail.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIDsMem);
             query.AddSpan(EntityRelations.Inventory_ReceiptDetail);
             query.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
             var rhQry = query.AddSubquery(EntityRelations.ReceiptHeader_ReceiptDetail);
