@@ -572,20 +572,20 @@ namespace BackOfficeV1_4
 
         #region Class Refresh Methods
 
-        internal static IEnumerable<TransferHeader> getTransfer(PersistenceManager pPersMgr, String aReturn)
+        internal static IEnumerable<TransferHeader> getTransfer(PersistenceManager pPersMgr, String aTransferNum)
         {
-            return getTransfer(pPersMgr, aReturn, cCompany.DefaultStrategy);
+            return getTransfer(pPersMgr, aTransferNum, cCompany.DefaultStrategy);
         }
 
         /// <summary>
-        /// This finds the transfer whose TransferNum exactly equals aReturn. The queryStrategy
+        /// This finds the transfer whose TransferNum exactly equals aTransferNum. The queryStrategy
         /// argument is not used; DefaultStrategy is always applied.
         /// </summary>
-        internal static IEnumerable<TransferHeader> getTransfer(PersistenceManager pPersMgr, String aReturn, QueryStrategy queryStrategy)
+        internal static IEnumerable<TransferHeader> getTransfer(PersistenceManager pPersMgr, String aTransferNum, QueryStrategy queryStrategy)
         {
             RdbQuery query = new RdbQuery(typeof(TransferHeader));
             query.AddClause(TransferHeader.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            query.AddClause(TransferHeader.TransferNumEntityColumn, EntityQueryOp.EQ, aReturn);
+            query.AddClause(TransferHeader.TransferNumEntityColumn, EntityQueryOp.EQ, aTransferNum);
             return pPersMgr.GetEntities<TransferHeader>(query, cCompany.DefaultStrategy);
         }
 
