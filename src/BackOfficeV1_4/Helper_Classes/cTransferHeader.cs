@@ -118,11 +118,11 @@ namespace BackOfficeV1_4.Helper_Classes
             return mPersMgr.GetEntities<TransferHeader>(lq, cCompany.DefaultStrategy);
         }
 
-        internal static IEnumerable<TransferHeader> getTransfer(PersistenceManager pPersMgr, String aReturn)
+        internal static IEnumerable<TransferHeader> getTransfer(PersistenceManager pPersMgr, String aTransferNum)
         {
             RdbQuery lq = new RdbQuery(typeof(TransferHeader));
             lq.AddClause(TransferHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            lq.AddClause(TransferHeaderDataRow.TransferNumEntityColumn, EntityQueryOp.EQ, aReturn);
+            lq.AddClause(TransferHeaderDataRow.TransferNumEntityColumn, EntityQueryOp.EQ, aTransferNum);
 
             return pPersMgr.GetEntities<TransferHeader>(lq, cCompany.DefaultStrategy);
         }
