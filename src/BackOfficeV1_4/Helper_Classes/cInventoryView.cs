@@ -181,12 +181,12 @@ namespace BackOfficeV1_4.Helper_Classes
         /// <summary>
         /// No batching here, so every category code goes into a single In clause.
         /// </summary>
-        public static EntityList<Model._viewInventory> getActive_Catg(PersistenceManager pPersMgr, List<long> locationIds, List<string> CatgCodes)
+        public static EntityList<Model._viewInventory> getActive_Catg(PersistenceManager pPersMgr, List<long> invGroupIds, List<string> CatgCodes)
         {
             RdbQuery qry = new RdbQuery(typeof(Model._viewInventory));
             qry.AddClause(Model._viewInventoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             qry.AddClause(Model._viewInventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
-            qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, locationIds);
+            qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds);
             qry.AddClause(Model._viewInventoryDataRow.CategoryCodeEntityColumn, EntityQueryOp.In, CatgCodes);
 
             PagedRdbQuery mainRdbQueryTitles = new PagedRdbQuery(qry);
@@ -211,7 +211,7 @@ namespace BackOfficeV1_4.Helper_Classes
         /// Loads active rows by vendor code in batches of at most 10. For example, 12 codes give
         /// one recursive call of 10, then this call queries the last 2.
         /// </summary>
-        public static EntityList<Model._viewInventory> getActive_Vend(PersistenceManager pPersMgr, List<long> locationIds, List<string> VendCodes)
+        public static EntityList<Model._viewInventory> getActive_Vend(PersistenceManager pPersMgr, List<long> invGroupIds, List<string> VendCodes)
         {
             //2019-09-12 - Modified to batch list instead of doing all values.
             EntityList<Model._viewInventory> voItems = new EntityList<Model._viewInventory>();
@@ -227,13 +227,13 @@ namespace BackOfficeV1_4.Helper_Classes
                     vendCodeList.Remove(x);
                     vendCodeBatch.Add(x);
                 }
-                voItems.AddRange(getActive_Vend(pPersMgr, locationIds, vendCodeBatch));
+                voItems.AddRange(getActive_Vend(pPersMgr, invGroupIds, vendCodeBatch));
             }
 
             RdbQuery qry = new RdbQuery(typeof(Model._viewInventory));
             qry.AddClause(Model._viewInventoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             qry.AddClause(Model._viewInventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
-            qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, locationIds);
+            qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds);
             qry.AddClause(Model._viewInventoryDataRow.VendorCodeEntityColumn, EntityQueryOp.In, vendCodeList);
 
             PagedRdbQuery mainRdbQueryTitles = new PagedRdbQuery(qry);
@@ -256,12 +256,12 @@ namespace BackOfficeV1_4.Helper_Classes
         /// Reads every active row in the inventory groups, then keeps only the rows whose
         /// StyleDescription is in styleCodes. The match is on the description text, not on a code.
         /// </summary>
-        public static IEnumerable<Model._viewInventory> getActive_Style(PersistenceManager pPersMgr, List<long> locationIds, List<string> styleCodes)
+        public static IEnumerable<Model._viewInventory> getActive_Style(PersistenceManager pPersMgr, List<long> invGroupIds, List<string> styleCodes)
         {
             RdbQuery qry = new RdbQuery(typeof(Model._viewInventory));
             qry.AddClause(Model._viewInventoryDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             qry.AddClause(Model._viewInventoryDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
-            qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, locationIds);
+            qry.AddClause(Model._viewInventoryDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds);
 
             PagedRdbQuery mainRdbQueryTitles = new PagedRdbQuery(qry);
             mainRdbQueryTitles.PageSize = 2000;
