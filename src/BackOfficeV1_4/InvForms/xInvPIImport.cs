@@ -181,11 +181,11 @@ namespace BackOfficeV1_4.InvForms
             t = DateTime.Now;
             if (pLine.ItemNum != null)
             {
-                List<Model.Inventory> budy = mInventory.FindAll(x => x.ItemNum == pLine.ItemNum);
+                List<Model.Inventory> matchingItems = mInventory.FindAll(x => x.ItemNum == pLine.ItemNum);
 
-                if (budy.Count > 0)
+                if (matchingItems.Count > 0)
                 {
-                    Model.Inventory mItem = budy[0];
+                    Model.Inventory mItem = matchingItems[0];
                     ProcessImportItem(pLine, mItem);
                 }
                 else
