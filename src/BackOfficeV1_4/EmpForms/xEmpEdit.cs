@@ -74,9 +74,9 @@ namespace BackOfficeV1_4.EmpForms
 
             LoadFields();
             // get roles
-            List<long?> obrArray = (from x in mEmployeeRole select x.RoleId).ToList();
-            mRole.ReplaceRange(cRole.getRoles(obrArray));
-            mRoleAvailable.ReplaceRange(cRole.getRolesAvailable(obrArray));
+            List<long?> roleIds = (from x in mEmployeeRole select x.RoleId).ToList();
+            mRole.ReplaceRange(cRole.getRoles(roleIds));
+            mRoleAvailable.ReplaceRange(cRole.getRolesAvailable(roleIds));
 
             timerPasswordSet.Start();
         }
