@@ -412,83 +412,83 @@ namespace BackOfficeV1_4.CustForms
 
                     // A row handle that points SetRowCellValue at the auto-filter row instead of
                     // at a data row.
-                    int customgird = DevExpress.XtraGrid.GridControl.AutoFilterRowHandle;
+                    int autoFilterRowHandle = DevExpress.XtraGrid.GridControl.AutoFilterRowHandle;
                     if (colAddress1.Visible == true)
                     {
                         string stWhere = invFilter.Address1;
                         if (!invFilter.Address1_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colAddress1, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colAddress1, stWhere);
                     }
                     if (colAddress2.Visible == true)
                     {
                         string stWhere = invFilter.Address2;
                         if (!invFilter.Address2_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colAddress2, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colAddress2, stWhere);
                     }
                     if (colCity.Visible == true)
                     {
                         string stWhere = invFilter.City;
                         if (!invFilter.City_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colCity, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colCity, stWhere);
                     }
                     if (colCountry.Visible == true)
                     {
                         string stWhere = invFilter.Country;
                         if (!invFilter.Country_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colCountry, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colCountry, stWhere);
                     }
                     if (colCustomerId.Visible == true)
                     {
                         string stWhere = invFilter.CustomerId;
                         if (!invFilter.CustomerId_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colCustomerId, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colCustomerId, stWhere);
                     }
                     if (colEmail.Visible == true)
                     {
                         string stWhere = invFilter.Email;
                         if (!invFilter.Email_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colEmail, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colEmail, stWhere);
                     }
                     if (colFirstName.Visible == true)
                     {
                         string stWhere = invFilter.FirstName;
                         if (!invFilter.FirstName_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colFirstName, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colFirstName, stWhere);
                     }
                     if (colLastName.Visible == true)
                     {
                         string stWhere = invFilter.LastName;
                         if (!invFilter.LastName_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colLastName, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colLastName, stWhere);
                     }
                     if (colPhone.Visible == true)
                     {
                         string stWhere = invFilter.Phone;
                         if (!invFilter.Phone_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colPhone, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colPhone, stWhere);
                     }
                     if (colState.Visible == true)
                     {
                         string stWhere = invFilter.State;
                         if (!invFilter.State_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colState, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colState, stWhere);
                     }
                     if (colZip.Visible == true)
                     {
                         string stWhere = invFilter.Zip;
                         if (!invFilter.Zip_Check) stWhere = "";
 
-                        mCustomerGV.SetRowCellValue(customgird, colZip, stWhere);
+                        mCustomerGV.SetRowCellValue(autoFilterRowHandle, colZip, stWhere);
                     }
        
                     // A changed filter can shrink the result, so loading restarts from the first
