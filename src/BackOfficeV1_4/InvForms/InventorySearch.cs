@@ -723,7 +723,7 @@ namespace BackOfficeV1_4.InvForms
                     // is made per changed column.
                     var priceMod = _invVMList.FindAll(x => x._priceModified == true);
 
-                    var priceFlipFlop = new List<cInvPriceUpdateItem>();
+                    var priceUpdates = new List<cInvPriceUpdateItem>();
                     foreach (var val in priceMod)
                     {
                         decimal dNew = 0.0m;
@@ -741,49 +741,49 @@ namespace BackOfficeV1_4.InvForms
                             // A Temp value that was cleared is sent as 0.
                             dNew = val.CostTemp.HasValue ? (decimal)val.CostTemp : 0.0m;
                             var cipu = new cInvPriceUpdateItem(val.ItemNum, dNew, modType, ip, deviceName, empId, columnName);
-                            priceFlipFlop.Add(cipu);
+                            priceUpdates.Add(cipu);
                         }
                         if (val.PriceTemp != val.Price)
                         {
                             columnName = "Price";
                             dNew = val.PriceTemp.HasValue ? (decimal)val.PriceTemp : 0.0m;
                             var cipu = new cInvPriceUpdateItem(val.ItemNum, dNew, modType, ip, deviceName, empId, columnName);
-                            priceFlipFlop.Add(cipu);
+                            priceUpdates.Add(cipu);
                         }
                         if (val.PriceLevel1 != val.PriceLevel1Temp)
                         {
                             columnName = "PriceLevel1";
                             dNew = val.PriceLevel1Temp.HasValue ? (decimal)val.PriceLevel1Temp : 0.0m;
                             var cipu = new cInvPriceUpdateItem(val.ItemNum, dNew, modType, ip, deviceName, empId, columnName);
-                            priceFlipFlop.Add(cipu);
+                            priceUpdates.Add(cipu);
                         }
                         if (val.PriceLevel2 != val.PriceLevel2Temp)
                         {
                             columnName = "PriceLevel2";
                             dNew = val.PriceLevel2Temp.HasValue ? (decimal)val.PriceLevel2Temp : 0.0m;
                             var cipu = new cInvPriceUpdateItem(val.ItemNum, dNew, modType, ip, deviceName, empId, columnName);
-                            priceFlipFlop.Add(cipu);
+                            priceUpdates.Add(cipu);
                         }
                         if (val.PriceLevel3 != val.PriceLevel3Temp)
                         {
                             columnName = "PriceLevel3";
                             dNew = val.PriceLevel3Temp.HasValue ? (decimal)val.PriceLevel3Temp : 0.0m;
                             var cipu = new cInvPriceUpdateItem(val.ItemNum, dNew, modType, ip, deviceName, empId, columnName);
-                            priceFlipFlop.Add(cipu);
+                            priceUpdates.Add(cipu);
                         }
                         if (val.PriceLevel4 != val.PriceLevel4Temp)
                         {
                             columnName = "PriceLevel4";
                             dNew = val.PriceLevel4Temp.HasValue ? (decimal)val.PriceLevel4Temp : 0.0m;
                             var cipu = new cInvPriceUpdateItem(val.ItemNum, dNew, modType, ip, deviceName, empId, columnName);
-                            priceFlipFlop.Add(cipu);
+                            priceUpdates.Add(cipu);
                         }
                         if (val.PriceLevel5 != val.PriceLevel5Temp)
                         {
                             columnName = "PriceLevel5";
                             dNew = val.PriceLevel5Temp.HasValue ? (decimal)val.PriceLevel5Temp : 0.0m;
                             var cipu = new cInvPriceUpdateItem(val.ItemNum, dNew, modType, ip, deviceName, empId, columnName);
-                            priceFlipFlop.Add(cipu);
+                            priceUpdates.Add(cipu);
                         }
 
                         //Just to Rollback Changes (Do not save anything
@@ -817,9 +817,9 @@ namespace BackOfficeV1_4.InvForms
                     }
 
                     // The queue is called only when at least one column actually changed.
-                    if (priceFlipFlop.Count > 0)
+                    if (priceUpdates.Count > 0)
                     {
-                        cInvPriceChange.AddToQueue(priceFlipFlop);
+                        cInvPriceChange.AddToQueue(priceUpdates);
                     }
                     btnEditPrices.Text = "Edit Prices";
                     SetPriceColumnEdit(false);
