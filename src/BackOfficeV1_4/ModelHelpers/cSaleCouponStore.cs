@@ -14,17 +14,17 @@ namespace BackOfficeV1_4.ModelHelpers
         /// </summary>
         public static EntityList<SaleCouponStore> disableDuplicates(EntityList<SaleCouponStore> list01)
         {
-            var prime = new List<long>();
+            var seenInvGroupIds = new List<long>();
 
             foreach (SaleCouponStore sc in list01)
             {
                 if (sc.Active == true)
                 {
                     var invGroupId = sc.InvGroupId ?? 0;
-                    if (prime.Contains(invGroupId))
+                    if (seenInvGroupIds.Contains(invGroupId))
                         sc.Active = false;
                     else
-                        prime.Add(invGroupId);
+                        seenInvGroupIds.Add(invGroupId);
                 }
             }
 
