@@ -51,9 +51,9 @@ namespace BackOfficeV1_4.Filters
             List<cStoreSelect> temp = new List<cStoreSelect>();
             EntityList<InvGroup> list = new EntityList<InvGroup>();
             List<cCustomerSelect> tempC = new List<cCustomerSelect>();
-            EntityList<SOHeader> glist = new EntityList<SOHeader>();
+            EntityList<SOHeader> soHeaders = new EntityList<SOHeader>();
             list.ReplaceRange(cInvGroup.getActive(true));
-            glist.ReplaceRange(cSoHeader.getList());
+            soHeaders.ReplaceRange(cSoHeader.getList());
             // Only the store loop reports progress; the customer loop counts but never updates the
             // box.
             int current = 0;
@@ -66,18 +66,18 @@ namespace BackOfficeV1_4.Filters
             }
 
             current = 0;
-            count = glist.Count;
+            count = soHeaders.Count;
             string customerName = "";
-            foreach (SOHeader gl in glist)
+            foreach (SOHeader soHeader in soHeaders)
             {
-                customerName = gl.CustomerName;
+                customerName = soHeader.CustomerName;
                 current += 1;
                 // Customers are de-duplicated by CustomerName, first sales-order header wins:
                 // three headers named the same yield one row built from the first.
                 cCustomerSelect gs = tempC.Find(f => customerName == f.CustomerName);
                 if (gs == null)
                 {
-                    gs = new cCustomerSelect(gl);
+                    gs = new cCustomerSelect(soHeader);
                     tempC.Add(gs);
                 }
             }
