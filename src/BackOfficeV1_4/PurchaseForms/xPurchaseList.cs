@@ -271,11 +271,11 @@ namespace BackOfficeV1_4.PurchaseForms
             comboViewOption.Properties.Items.Add("All");
 
             var eValue = comboViewOption.EditValue;
-            string season = "";
-            if (eValue != null) season = eValue.ToString();
+            string viewOption = "";
+            if (eValue != null) viewOption = eValue.ToString();
             // Setting the default fires EditValueChanged, and that is what triggers the first data
             // load. A null EditValue counts as empty.
-            if (season == "") comboViewOption.EditValue = "Open";
+            if (viewOption == "") comboViewOption.EditValue = "Open";
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)
