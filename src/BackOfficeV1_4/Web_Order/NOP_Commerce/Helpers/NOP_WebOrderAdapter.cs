@@ -348,9 +348,9 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
         {
             // Addresses are matched on Address1 and company only, so two addresses that share a
             // street line reuse the same row.
-            var querX = persMgr.GetEntities<Model.Addresses>().Where(o => o.Address1 == address.Address1 && o.CompanyCode == cCompany.CompanyCode);
-            var addr2 = querX.FirstOrDefault();
-            return addr2;
+            var matchingAddresses = persMgr.GetEntities<Model.Addresses>().Where(o => o.Address1 == address.Address1 && o.CompanyCode == cCompany.CompanyCode);
+            var existingAddress = matchingAddresses.FirstOrDefault();
+            return existingAddress;
         }
 
         static Addresses CreateAddress(PersistenceManager persMgr, global::NOP_Commerce.Models.Address address)
@@ -985,8 +985,8 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                 "&pagesize={1}", pageNumber, pageSize);
 
             PaginationWrapper result = (PaginationWrapper)HttpRequestBuilder.GetResult("", Default.BaseUrl, queryString, Method.GET, Default.AccessToken);
-            var Manof = JsonConvert.DeserializeObject<List<global::NOP_Commerce.Models.Manufacturer>>(result?.Data?.ToString());
-            return Manof;
+            var manufacturers = JsonConvert.DeserializeObject<List<global::NOP_Commerce.Models.Manufacturer>>(result?.Data?.ToString());
+            return manufacturers;
         }
 
 
