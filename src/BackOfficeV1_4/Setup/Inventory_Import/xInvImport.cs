@@ -198,10 +198,10 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
                     // Existing-item lookup uses the item number lowercased, trimmed and cut to its
                     // first 30 characters, so two numbers that differ only past character 30 or
                     // only in case match the same stored item.
-                    String temps = tempData.ItemNumber.ToLower().Trim();
-                    if (temps.Length > 30)
-                        temps = temps.Substring(0, 30);
-                    long? output = cInventory.checkSkuExists_PassThruQuery(temps);
+                    String itemNumberKey = tempData.ItemNumber.ToLower().Trim();
+                    if (itemNumberKey.Length > 30)
+                        itemNumberKey = itemNumberKey.Substring(0, 30);
+                    long? output = cInventory.checkSkuExists_PassThruQuery(itemNumberKey);
 
                     // A match marks the row as a duplicate and unticks it for creation; its stored
                     // ItemNum is kept on the row, and the item number is counted once in the found
@@ -278,12 +278,12 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
                     // Department matching is by description, lowercased, trimmed and cut to 30
                     // characters. Unlike category, subcategory and vendor, a missing department is
                     // not checked first, so a null value throws here and is only logged.
-                    String tempa = tempData.Department.ToLower().Trim();
-                    if (tempa.Length > 30)
-                        tempa = tempa.Substring(0, 30);
+                    String departmentKey = tempData.Department.ToLower().Trim();
+                    if (departmentKey.Length > 30)
+                        departmentKey = departmentKey.Substring(0, 30);
 
                     var Dpt = mDepartment.Find(
-                        x => x.Description.ToLower().Trim() == tempa);
+                        x => x.Description.ToLower().Trim() == departmentKey);
 
                     // A stored department counts as found only when its CompanyCode has a value;
                     // otherwise the name is listed for creation even though a record with that
@@ -319,11 +319,11 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
                     // created.
                     if (tempData.Category != "" && tempData.Category != null)
                     {
-                        String tempa = tempData.Category.ToLower().Trim();
-                        if (tempa.Length > 30)
-                            tempa = tempa.Substring(0, 30);
+                        String categoryKey = tempData.Category.ToLower().Trim();
+                        if (categoryKey.Length > 30)
+                            categoryKey = categoryKey.Substring(0, 30);
                         var Catg = mCategory.Find(
-                          x => x.Description.ToLower().Trim() == tempa);
+                          x => x.Description.ToLower().Trim() == categoryKey);
 
                         if (Catg != null)
                             if (Catg.CompanyCode.HasValue)
@@ -348,26 +348,26 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
                 try
                 {
 
-                    bool FoundCatg = false;
+                    bool FoundSubCatg = false;
                     if (tempData.SubCategory != "" && tempData.SubCategory != null)
                     {
-                        String tempa = tempData.SubCategory.ToLower().Trim();
-                        if (tempa.Length > 30)
-                            tempa = tempa.Substring(0, 30);
+                        String subCategoryKey = tempData.SubCategory.ToLower().Trim();
+                        if (subCategoryKey.Length > 30)
+                            subCategoryKey = subCategoryKey.Substring(0, 30);
 
-                        var Catg = mSubCategory.Find(
-                          x => x.Description.ToLower().Trim() == tempa);
-                        if (Catg != null)
-                            if (Catg.CompanyCode.HasValue)
+                        var SubCatg = mSubCategory.Find(
+                          x => x.Description.ToLower().Trim() == subCategoryKey);
+                        if (SubCatg != null)
+                            if (SubCatg.CompanyCode.HasValue)
                             {
-                                FoundCatg = true;
+                                FoundSubCatg = true;
                                 // Subcategories store the record Id as their code, while
                                 // departments and categories use their own code fields.
-                                tempData.SubCatgCode = Catg.Id;
+                                tempData.SubCatgCode = SubCatg.Id;
                                 if (!tempSubCategoryFound.Contains(tempData.SubCategory))
                                     tempSubCategoryFound.Add(tempData.SubCategory);
                             }
-                        if (!FoundCatg)
+                        if (!FoundSubCatg)
                             if (!tempSubCategoryCreate.Contains(tempData.SubCategory))
                                 tempSubCategoryCreate.Add(tempData.SubCategory);
                     }
@@ -381,24 +381,24 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
                 #region Check for Exist Vendor
                 try
                 {
-                    bool FoundCatg = false;
+                    bool FoundVend = false;
                     // Vendors are matched by company name first; only when that is blank is the
                     // abbreviated name used.
                     if (tempData.Vendor != "" && tempData.Vendor != null)
                     {
-                        String tempa = tempData.Vendor.ToLower().Trim();
-                        if (tempa.Length > 30)
-                            tempa = tempa.Substring(0, 30);
-                        var Catg = mVendor.Find(x => x.Company.ToLower().Trim() == tempa);
-                        if (Catg != null)
-                            if (Catg.CompanyCode.HasValue)
+                        String vendorKey = tempData.Vendor.ToLower().Trim();
+                        if (vendorKey.Length > 30)
+                            vendorKey = vendorKey.Substring(0, 30);
+                        var Vend = mVendor.Find(x => x.Company.ToLower().Trim() == vendorKey);
+                        if (Vend != null)
+                            if (Vend.CompanyCode.HasValue)
                             {
-                                FoundCatg = true;
-                                tempData.VendorCode = Catg.VendorCode;
+                                FoundVend = true;
+                                tempData.VendorCode = Vend.VendorCode;
                                 if (!tempVendorFound.Contains(tempData.Vendor))
                                     tempVendorFound.Add(tempData.Vendor);
                             }
-                        if (!FoundCatg)
+                        if (!FoundVend)
                             if (!tempVendorCreate.Contains(tempData.Vendor))
                                 tempVendorCreate.Add(tempData.Vendor);
                     }
@@ -408,19 +408,19 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
                         // name on the row, and the abbreviation is what gets listed as found or to
                         // be created.
                         tempData.Vendor = tempData.VendorAbvName;
-                        String tempa = tempData.VendorAbvName.ToLower().Trim();
-                        if (tempa.Length > 30)
-                            tempa = tempa.Substring(0, 30);
-                        var Catg = mVendor.Find(x => x.VendorAbvName.ToLower().Trim() == tempa);
-                        if (Catg != null)
-                            if (Catg.CompanyCode.HasValue)
+                        String vendorAbvKey = tempData.VendorAbvName.ToLower().Trim();
+                        if (vendorAbvKey.Length > 30)
+                            vendorAbvKey = vendorAbvKey.Substring(0, 30);
+                        var Vend = mVendor.Find(x => x.VendorAbvName.ToLower().Trim() == vendorAbvKey);
+                        if (Vend != null)
+                            if (Vend.CompanyCode.HasValue)
                             {
-                                FoundCatg = true;
-                                tempData.VendorCode = Catg.VendorCode;
+                                FoundVend = true;
+                                tempData.VendorCode = Vend.VendorCode;
                                 if (!tempVendorFound.Contains(tempData.VendorAbvName))
                                     tempVendorFound.Add(tempData.VendorAbvName);
                             }
-                        if (!FoundCatg)
+                        if (!FoundVend)
                             if (!tempVendorCreate.Contains(tempData.VendorAbvName))
                                 tempVendorCreate.Add(tempData.VendorAbvName);
                     }
