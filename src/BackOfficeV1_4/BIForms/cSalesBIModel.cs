@@ -599,8 +599,8 @@ namespace BackOfficeV1_4.BIForms
         public DateTime? CustomerTrackDate4 { get; set; }  // customer
         public DateTime? CustomerTrackDate5 { get; set; }  // customer
 
-        private decimal adt = 0;  // customer
-        public decimal CustomerStoreCredit { get => this.adt; set => this.adt = value; }  // customer
+        private decimal customerStoreCredit = 0;  // customer
+        public decimal CustomerStoreCredit { get => this.customerStoreCredit; set => this.customerStoreCredit = value; }  // customer
         public string Vendor { get; set; }  // vendor
         public string VendorAbvName { get; set; }  // vendor
         public string VendorItemNum { get; set; }  // vendor
