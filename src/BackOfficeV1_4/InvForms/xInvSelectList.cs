@@ -464,17 +464,17 @@ namespace BackOfficeV1_4.InvForms
         private void SetOnHandTempAlt()
         {
             var bm = DateTime.Now;
-            var map1 = cInvStoreQuantity.getOnHand_passthru(cPersMgr.mPersMgr, sourceStore);
-            Dictionary<long, decimal?> map2 = null;
+            var sourceOnHand = cInvStoreQuantity.getOnHand_passthru(cPersMgr.mPersMgr, sourceStore);
+            Dictionary<long, decimal?> destOnHand = null;
             // The destination column appears only for transfers that were given a receiving store.
             // Otherwise it stays hidden and OnHandDest stays null.
             if (destStore != null)
             {
-                map2 = cInvStoreQuantity.getOnHand_passthru(cPersMgr.mPersMgr, destStore);
+                destOnHand = cInvStoreQuantity.getOnHand_passthru(cPersMgr.mPersMgr, destStore);
                 colOnHandDest.Visible = true;
                 colOnHandDest.FieldName = "OnHandDest";
             }
-            var map3 = cInvStoreQuantity.getOnOrder_passthru(cPersMgr.mPersMgr, sourceStore);
+            var sourceOnOrder = cInvStoreQuantity.getOnOrder_passthru(cPersMgr.mPersMgr, sourceStore);
 
             foreach (Inventory entity in this.mInventory)
             {
@@ -485,14 +485,14 @@ namespace BackOfficeV1_4.InvForms
                 entity.OnOrderTemp2 = null;
                 long itemNum = entity.ItemNum;
 
-                if (map1.ContainsKey(itemNum))
-                    entity.OnHandTemp = map1[itemNum];
-                if (map2 != null)
-                    if (map2.ContainsKey(itemNum))
-                        entity.OnHandDest = map2[itemNum];
-                if (map3 != null)
-                    if (map3.ContainsKey(itemNum))
-                        entity.OnOrderTemp2 = map3[itemNum];
+                if (sourceOnHand.ContainsKey(itemNum))
+                    entity.OnHandTemp = sourceOnHand[itemNum];
+                if (destOnHand != null)
+                    if (destOnHand.ContainsKey(itemNum))
+                        entity.OnHandDest = destOnHand[itemNum];
+                if (sourceOnOrder != null)
+                    if (sourceOnOrder.ContainsKey(itemNum))
+                        entity.OnOrderTemp2 = sourceOnOrder[itemNum];
             }
 
             cDebug.log_InvSelectList("SetOnHandTempAlt", bm);
