@@ -931,10 +931,10 @@ namespace BackOfficeV1_4.CustForms
                 {
                     try
                     {
-                        object newVar1 = change.Value;
-                        object prevVar1 = customer[change.FieldName, System.Data.DataRowVersion.Current];
-                        string s1 = cConvert.ToString(newVar1);
-                        string s2 = cConvert.ToString(prevVar1);
+                        object newValue = change.Value;
+                        object currentValue = customer[change.FieldName, System.Data.DataRowVersion.Current];
+                        string s1 = cConvert.ToString(newValue);
+                        string s2 = cConvert.ToString(currentValue);
 
                         // The values are compared as strings so boxed values of different types
                         // can be compared. The entry is removed and the row refreshed only when
