@@ -44,11 +44,11 @@ namespace BackOfficeV1_4.Web_Order.Api2Cart
             }
 
             parameters.Add("attributes", attributes);
-            string productX = api.initRequest("product.variant.add", parameters).ToString();
+            string responseText = api.initRequest("product.variant.add", parameters).ToString();
 
             try
             {
-                Json.response updateResult = a2cInterface.Deserialize<Json.response>(productX, api);
+                Json.response updateResult = a2cInterface.Deserialize<Json.response>(responseText, api);
                 if (updateResult != null)
                 {
                     if (updateResult.result != null)
@@ -88,10 +88,10 @@ namespace BackOfficeV1_4.Web_Order.Api2Cart
                     };
 
             if (pItem.quantity != null) { parameters.Add("quantity", pItem.quantity.ToString()); }
-            string productX = api.initRequest("product.variant.update", parameters).ToString();
+            string responseText = api.initRequest("product.variant.update", parameters).ToString();
             try
             {
-                Json.response updateResult = a2cInterface.Deserialize<Json.response>(productX, api);
+                Json.response updateResult = a2cInterface.Deserialize<Json.response>(responseText, api);
                 if (updateResult != null)
                 {
                     if (updateResult.result != null)
