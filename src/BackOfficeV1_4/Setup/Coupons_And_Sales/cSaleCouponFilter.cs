@@ -121,8 +121,8 @@ namespace BackOfficeV1_4.Setup.Coupons_And_Sales
 
                 // The constraint script is built and run only after both saves, since restoring it
                 // while negative ids remain could fail against the existing rows.
-                string Miscstrings = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(SaleCouponFilter));
-                String msg = (String)pPersMgr.InvokeServerMethod(new ServerRpcPersistenceDelegate(DB_Upgrade.UpdateSchema), new object[] { Miscstrings });
+                string constraintScript = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(SaleCouponFilter));
+                String msg = (String)pPersMgr.InvokeServerMethod(new ServerRpcPersistenceDelegate(DB_Upgrade.UpdateSchema), new object[] { constraintScript });
             }
             catch (Exception ex)
             {
