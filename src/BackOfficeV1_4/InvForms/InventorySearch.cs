@@ -36,7 +36,7 @@ namespace BackOfficeV1_4.InvForms
 
         private int _currentPage;
 
-        private DateTime start001;
+        private DateTime loadStart;
 
         bool _showInactive;
         private static InventorySearch _inventorySearch;
@@ -127,7 +127,7 @@ namespace BackOfficeV1_4.InvForms
                 // spinner.
                 lblStatus.Location = new Point((Width / 2) - (lblStatus.Width / 2), pcSpinner.Location.Y + pcSpinner.Height + 5);
                 txtLoadedCount.Text = this._vm.ListCount.ToString();
-                start001 = DateTime.Now;
+                loadStart = DateTime.Now;
 
 
                 // Inactive rows are dropped first and then re-added from the cached inactive list
@@ -348,7 +348,7 @@ namespace BackOfficeV1_4.InvForms
                         modifyDateInactive = _invInactive.Max(x => x.ModifyDate);
                     modifyDate = _invVMList.Max(x => x.ModifyDate);
                     maxId = 0;
-                    cDebug.log_InvList("Total Entity Load", start001, "bgwLoadingInventory_RunWorkerCompleted");
+                    cDebug.log_InvList("Total Entity Load", loadStart, "bgwLoadingInventory_RunWorkerCompleted");
                 }
 
                 if (_reloadPending)
@@ -367,13 +367,13 @@ namespace BackOfficeV1_4.InvForms
             if (_debug1 && count >= 20000)
             {
                 _debug1 = false;
-                cDebug.log_InvList("20000 Entity Load", start001, "bgwLoadingInventory_RunWorkerCompleted");
+                cDebug.log_InvList("20000 Entity Load", loadStart, "bgwLoadingInventory_RunWorkerCompleted");
             }
 
             if (_debug2 && count >= 50000)
             {
                 _debug2 = false;
-                cDebug.log_InvList("50000 Entity Load", start001, "bgwLoadingInventory_RunWorkerCompleted");
+                cDebug.log_InvList("50000 Entity Load", loadStart, "bgwLoadingInventory_RunWorkerCompleted");
             }
 
             // The list is rebound after every page, so rows appear as they arrive while paging
