@@ -154,7 +154,7 @@ namespace BackOfficeV1_4
                     if (aWkstList.Count > 0)
                     {
                         cDebug.log_True("Workstation record identified on Data Server.");
-                        ConfirmWkstData(aWkstList[0]);
+                        ConfirmWkstData(aWkstList[0], aCompanyLocations[0]);
                     }
                     else
                     {

@@ -51,13 +51,12 @@ namespace BackOfficeV1_4
         /// Brings the data server's workstation row in line with the validation cache's (store,
         /// store number, address, head-office validation key) and makes it the current workstation.
         /// </summary>
-        private void ConfirmWkstData(CompanyLocation pWkst)
+        private void ConfirmWkstData(CompanyLocation pWkst, CompanyLocationDataRow aWkst)
         {
             DateTime aStart = DateTime.Now;
             if (vWkst.Count > 0)
             {
                 bool aUpdateSw = false;
-                CompanyLocationDataRow aWkst = vWkst.Find(x => ((CompanyLocationDataRow)x).LocationId.Trim() == (Settings.CompanySettings.Default.CurrentStoreNum));
                 CompanyLocationDataRow tWkst = pWkst;
 
                 if (tWkst.InvGroupId != aWkst.InvGroupId)
