@@ -284,9 +284,9 @@ namespace BackOfficeV1_4
                 // DataSourceOnly skips the cache, so the list holds only tender types that really
                 // exist on the server.
                 aTenderTypeList.ReplaceRange(mPersMgr.GetEntities<TenderType>(aTenderTypesQuery, QueryStrategy.DataSourceOnly));
-                // The filter is evaluated lazily, so the foreach, the import, Count() and SaveChanges
-                // below each run the comparison against aTenderTypeList again.
-                var aTenderTypeListUpdate = vTenderType.Where(x => !aTenderTypeList.Any(y => ((TenderTypeDataRow)y).Id == ((TenderTypeDataRow)x).Id));
+                // The list of tender types missing on the server is worked out once and used by the
+                // foreach, the import, Count() and SaveChanges below.
+                var aTenderTypeListUpdate = vTenderType.Where(x => !aTenderTypeList.Any(y => ((TenderTypeDataRow)y).Id == ((TenderTypeDataRow)x).Id)).ToList();
                 foreach (Model.TenderType aTenderTypeRow in aTenderTypeListUpdate)
                 {
                     try
