@@ -101,20 +101,12 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (PODetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (PODetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
-            }
-            catch (Exception)
-            {
-                throw;
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
                 
 
@@ -129,19 +121,11 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
-            {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
+            cEmployee.ConfirmCurrentUser(pPersMgr);
 
-                foreach (ReceiptDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
-            }
-            catch (Exception)
+            foreach (ReceiptDetail detail in detailList)
             {
-                throw;
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
 
             return TempDetailData;
@@ -155,20 +139,12 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (ReceivingDetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (ReceivingDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
-            }
-            catch (Exception)
-            {
-                throw;
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
 
             return TempDetailData;
@@ -182,20 +158,12 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (ServiceDetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (ServiceDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
-            }
-            catch (Exception)
-            {
-                throw;
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
 
             return TempDetailData;
@@ -208,20 +176,12 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (SODetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (SODetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
-            }
-            catch (Exception)
-            {
-                throw;
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
 
             return TempDetailData;
@@ -235,24 +195,14 @@ namespace BackOfficeV1_4.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+            foreach (TransferDetail detail in detailList)
             {
-
-
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-                foreach (TransferDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail, showDestination));
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail, showDestination));
 
 
 
-                }
-
-            }
-            catch (Exception)
-            {
-                throw;
             }
 
             return TempDetailData;

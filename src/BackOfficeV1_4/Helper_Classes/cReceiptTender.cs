@@ -743,15 +743,8 @@ namespace BackOfficeV1_4.Helper_Classes
       if (result.Count - countBeforeRead >= 500)
       {
         Nullable<long> tenderId_last = new Nullable<long>();
-        try
-        {
-          tenderId_last = new Nullable<long>(result[(result.Count - 1)].Id);
-          result.AddRange(getWkstDate2(pPersMgr, locationIds, dateStart, dateEnd, tenderId_last, queryStrategy));
-        }
-        catch
-        {
-          throw;
-        }
+        tenderId_last = new Nullable<long>(result[(result.Count - 1)].Id);
+        result.AddRange(getWkstDate2(pPersMgr, locationIds, dateStart, dateEnd, tenderId_last, queryStrategy));
       }
       return result;
     }
