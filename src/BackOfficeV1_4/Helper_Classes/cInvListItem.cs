@@ -154,9 +154,9 @@ namespace BackOfficeV1_4.Helper_Classes
             }
             try
             {
-                // The lookup key is CategoryCode, and the outer test is on CategoryCode too. A null
+                // The lookup key is CategoryCode, and the null test is on CategoryCode too. A null
                 // CategoryCode gives "".
-                CategoryName = pItem.CategoryCode != null ? catgNames.ContainsKey(pItem.CategoryCode ?? "") ? cString.Trim(catgNames[pItem.CategoryCode ?? ""]) : "" : "";
+                CategoryName = pItem.CategoryCode != null && catgNames.ContainsKey(pItem.CategoryCode) ? cString.Trim(catgNames[pItem.CategoryCode]) : "";
             }
             catch
             {
@@ -164,9 +164,9 @@ namespace BackOfficeV1_4.Helper_Classes
             }
             try
             {
-                // The lookup key is VendorCode, and the outer test is on VendorCode too. A null
+                // The lookup key is VendorCode, and the null test is on VendorCode too. A null
                 // VendorCode gives "".
-                VendorName = pItem.VendorCode != null ? vendNames.ContainsKey(pItem.VendorCode ?? "") ? cString.Trim(vendNames[pItem.VendorCode ?? ""]) : "" : "";
+                VendorName = pItem.VendorCode != null && vendNames.ContainsKey(pItem.VendorCode) ? cString.Trim(vendNames[pItem.VendorCode]) : "";
             }
             catch
             {
