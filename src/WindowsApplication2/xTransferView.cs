@@ -278,13 +278,6 @@ namespace WindowsApplication2
             {
                 if (t.Inventory.EnforceSN == true)
                 {
-                    EntityList<InvStoreQuantity> ibInvStoreQty = new EntityList<InvStoreQuantity>();
-                    ibInvStoreQty.ReplaceRange(cInvStoreQuantity.GetInvStoreQuantity_ItemStore(xMainForm.mPersMgr, t.ItemNum, aHeader.InvGroupIdDest));
-                    if (ibInvStoreQty.Count > 0)
-                    {
-                        InvStoreQuantity tRec = ibInvStoreQty[0];
-                    }
-
                     foreach (InvSN bInvSN in t.InvSNs)
                     {
                         mSelectedSNs.Add(bInvSN);
