@@ -69,146 +69,139 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
-            try
+            EntityList<EstimateHeader> nList = new EntityList<EstimateHeader>();
+            List<cEstimateHeaderItem> cList = new List<cEstimateHeaderItem>();
+            EntityList<Entity> chList = new EntityList<Entity>();
+            //-------------------------------
+            RdbQuery query = new RdbQuery(typeof(EstimateHeader));
+            query.AddClause(EstimateHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
+            // The spans load all five child collections in the same query, so the loops below
+            // see every child row without further round trips.
+            query.AddSpan(EntityRelations.EstimateHeader_EstimateDetail);                
+            query.AddSpan(EntityRelations.EstimateHeader_EstimateWork);
+            query.AddSpan(EntityRelations.EstimateHeader_ReceiptHeader);
+            query.AddSpan(EntityRelations.EstimateHeader_ServiceHeader);
+            query.AddSpan(EntityRelations.EstimateHeader_SOHeader);
+            nList.ReplaceRange(pPersMgr.GetEntities<EstimateHeader>(query, QueryStrategy.DataSourceOnly));
+            //-------------------------------
+
+            while (nList.Count>0)
             {
-                EntityList<EstimateHeader> nList = new EntityList<EstimateHeader>();
-                List<cEstimateHeaderItem> cList = new List<cEstimateHeaderItem>();
-                EntityList<Entity> chList = new EntityList<Entity>();
-                //-------------------------------
-                RdbQuery query = new RdbQuery(typeof(EstimateHeader));
-                query.AddClause(EstimateHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
-                // The spans load all five child collections in the same query, so the loops below
-                // see every child row without further round trips.
-                query.AddSpan(EntityRelations.EstimateHeader_EstimateDetail);                
-                query.AddSpan(EntityRelations.EstimateHeader_EstimateWork);
-                query.AddSpan(EntityRelations.EstimateHeader_ReceiptHeader);
-                query.AddSpan(EntityRelations.EstimateHeader_ServiceHeader);
-                query.AddSpan(EntityRelations.EstimateHeader_SOHeader);
-                nList.ReplaceRange(pPersMgr.GetEntities<EstimateHeader>(query, QueryStrategy.DataSourceOnly));
-                //-------------------------------
+                EstimateHeader oldHeader = nList[0];
+                nList.Remove(oldHeader);
 
-                while (nList.Count>0)
+                // Field values and child collections are copied before Delete, because the
+                // copy is the only source for rebuilding the header.
+                cList.Add(new cEstimateHeaderItem(oldHeader));
+
+                foreach (EstimateDetail x in oldHeader.EstimateDetails)
                 {
-                    EstimateHeader oldHeader = nList[0];
-                    nList.Remove(oldHeader);
-
-                    // Field values and child collections are copied before Delete, because the
-                    // copy is the only source for rebuilding the header.
-                    cList.Add(new cEstimateHeaderItem(oldHeader));
-
-                    foreach (EstimateDetail x in oldHeader.EstimateDetails)
-                    {
-                        // Children are detached by nulling the foreign key before the parent is
-                        // deleted, so the delete does not cascade to them or fail on the
-                        // reference.
-                        x.EstimateHeaderId = null;
-                        chList.Add(x);
-                    }
-
-                    foreach (EstimateWork x in oldHeader.EstimateWorks)
-                    {
-                        x.EstimateHeaderId = null;
-                        chList.Add(x);
-                    }
-
-                    foreach (ReceiptHeader x in oldHeader.ReceiptHeaders)
-                    {
-                        x.EstimateHeaderId = null;
-                        chList.Add(x);
-                    }
-
-                    foreach (ServiceHeader x in oldHeader.ServiceHeaders)
-                    {
-                        x.EstimateHeaderId = null;
-                        chList.Add(x);
-                    }
-
-                    foreach (SOHeader x in oldHeader.SOHeaders)
-                    {
-                        x.EstimateHeaderId = null;
-                        chList.Add(x);
-                    }
-                    // The old header is only marked deleted here; it is removed from the database
-                    // by the save below.
-                    oldHeader.Delete();
+                    // Children are detached by nulling the foreign key before the parent is
+                    // deleted, so the delete does not cascade to them or fail on the
+                    // reference.
+                    x.EstimateHeaderId = null;
+                    chList.Add(x);
                 }
-                SaveResult mSr = null;
-                foreach (cEstimateHeaderItem mHeaderCopy in cList)
+
+                foreach (EstimateWork x in oldHeader.EstimateWorks)
                 {
-                    long? mCode = mHeaderCopy.CompanyCode;                    
-
-                    // GenerateId must run before the children are pointed at lNewHeader.Id, otherwise
-                    // they would get an unassigned id.
-                    EstimateHeader lNewHeader = (EstimateHeader)pPersMgr.CreateEntity(typeof(EstimateHeader));
-                    pPersMgr.GenerateId(lNewHeader, EstimateHeader.Columns.IdEntityColumn);
-                    lNewHeader.AddToManager();
-
-                    lNewHeader.CompanyCode = mHeaderCopy.CompanyCode;
-                    lNewHeader.CustomerCode = mHeaderCopy.CustomerCode;
-                    lNewHeader.EmployeeId = mHeaderCopy.EmployeeId;
-                    lNewHeader.EstimateDate = mHeaderCopy.EstimateDate;
-                    lNewHeader.EstimateNum = mHeaderCopy.EstimateNum;
-                    lNewHeader.ExpireDate = mHeaderCopy.ExpireDate;
-                    lNewHeader.InvGroupId = mHeaderCopy.InvGroupId;
-                    lNewHeader.IsConverted = mHeaderCopy.IsConverted;
-                    lNewHeader.LocationId = mHeaderCopy.LocationId;
-                    lNewHeader.ServiceObjectId = mHeaderCopy.ServiceObjectId;
-                    lNewHeader.SubTotal = mHeaderCopy.SubTotal;
-                    lNewHeader.Tax = mHeaderCopy.Tax;
-                    lNewHeader.Total = mHeaderCopy.Total;
-
-                    // These are the same child entities detached above, now reattached to the new
-                    // id; adding them to chList again lists them twice in the save list.
-                    foreach (EstimateDetail x in mHeaderCopy.EstimateDetails)
-                    {
-                        x.EstimateHeaderId = lNewHeader.Id;
-                        chList.Add(x);
-                    }
-
-                    foreach (EstimateWork x in mHeaderCopy.EstimateWorks)
-                    {
-                        x.EstimateHeaderId = lNewHeader.Id;
-                        chList.Add(x);
-                    }
-
-                    foreach (ReceiptHeader x in mHeaderCopy.ReceiptHeaders)
-                    {
-                        x.EstimateHeaderId = lNewHeader.Id;
-                        chList.Add(x);
-                    }
-
-                    foreach (ServiceHeader x in mHeaderCopy.ServiceHeaders)
-                    {
-                        x.EstimateHeaderId = lNewHeader.Id;
-                        chList.Add(x);
-                    }
-
-                    foreach (SOHeader x in mHeaderCopy.SOHeaders)
-                    {
-                        x.EstimateHeaderId = lNewHeader.Id;
-                        chList.Add(x);
-                    }
-
-                    chList.Add(lNewHeader);
+                    x.EstimateHeaderId = null;
+                    chList.Add(x);
                 }
-                // One save writes the reparented children and the new headers together.
-                mSr = cPersistenceHelper.SaveChanges_Basic(pPersMgr, chList, true);
 
-                // A second, unfiltered save writes whatever is still pending in the manager,
-                // including the deletions of the old headers.
-                mSr = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
-                //---------------------------------
-                var mCkSql = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(EstimateHeader));
+                foreach (ReceiptHeader x in oldHeader.ReceiptHeaders)
+                {
+                    x.EstimateHeaderId = null;
+                    chList.Add(x);
+                }
 
-                // After renumbering, a negative-primary-key check constraint is built for
-                // EstimateHeader and applied through the server's schema update method.
-                var mOperation = (string)pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema
-                    , new object[] { mCkSql});
+                foreach (ServiceHeader x in oldHeader.ServiceHeaders)
+                {
+                    x.EstimateHeaderId = null;
+                    chList.Add(x);
+                }
+
+                foreach (SOHeader x in oldHeader.SOHeaders)
+                {
+                    x.EstimateHeaderId = null;
+                    chList.Add(x);
+                }
+                // The old header is only marked deleted here; it is removed from the database
+                // by the save below.
+                oldHeader.Delete();
             }
-            catch
+            SaveResult mSr = null;
+            foreach (cEstimateHeaderItem mHeaderCopy in cList)
             {
-                throw;
+                long? mCode = mHeaderCopy.CompanyCode;                    
+
+                // GenerateId must run before the children are pointed at lNewHeader.Id, otherwise
+                // they would get an unassigned id.
+                EstimateHeader lNewHeader = (EstimateHeader)pPersMgr.CreateEntity(typeof(EstimateHeader));
+                pPersMgr.GenerateId(lNewHeader, EstimateHeader.Columns.IdEntityColumn);
+                lNewHeader.AddToManager();
+
+                lNewHeader.CompanyCode = mHeaderCopy.CompanyCode;
+                lNewHeader.CustomerCode = mHeaderCopy.CustomerCode;
+                lNewHeader.EmployeeId = mHeaderCopy.EmployeeId;
+                lNewHeader.EstimateDate = mHeaderCopy.EstimateDate;
+                lNewHeader.EstimateNum = mHeaderCopy.EstimateNum;
+                lNewHeader.ExpireDate = mHeaderCopy.ExpireDate;
+                lNewHeader.InvGroupId = mHeaderCopy.InvGroupId;
+                lNewHeader.IsConverted = mHeaderCopy.IsConverted;
+                lNewHeader.LocationId = mHeaderCopy.LocationId;
+                lNewHeader.ServiceObjectId = mHeaderCopy.ServiceObjectId;
+                lNewHeader.SubTotal = mHeaderCopy.SubTotal;
+                lNewHeader.Tax = mHeaderCopy.Tax;
+                lNewHeader.Total = mHeaderCopy.Total;
+
+                // These are the same child entities detached above, now reattached to the new
+                // id; adding them to chList again lists them twice in the save list.
+                foreach (EstimateDetail x in mHeaderCopy.EstimateDetails)
+                {
+                    x.EstimateHeaderId = lNewHeader.Id;
+                    chList.Add(x);
+                }
+
+                foreach (EstimateWork x in mHeaderCopy.EstimateWorks)
+                {
+                    x.EstimateHeaderId = lNewHeader.Id;
+                    chList.Add(x);
+                }
+
+                foreach (ReceiptHeader x in mHeaderCopy.ReceiptHeaders)
+                {
+                    x.EstimateHeaderId = lNewHeader.Id;
+                    chList.Add(x);
+                }
+
+                foreach (ServiceHeader x in mHeaderCopy.ServiceHeaders)
+                {
+                    x.EstimateHeaderId = lNewHeader.Id;
+                    chList.Add(x);
+                }
+
+                foreach (SOHeader x in mHeaderCopy.SOHeaders)
+                {
+                    x.EstimateHeaderId = lNewHeader.Id;
+                    chList.Add(x);
+                }
+
+                chList.Add(lNewHeader);
             }
+            // One save writes the reparented children and the new headers together.
+            mSr = cPersistenceHelper.SaveChanges_Basic(pPersMgr, chList, true);
+
+            // A second, unfiltered save writes whatever is still pending in the manager,
+            // including the deletions of the old headers.
+            mSr = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
+            //---------------------------------
+            var mCkSql = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(EstimateHeader));
+
+            // After renumbering, a negative-primary-key check constraint is built for
+            // EstimateHeader and applied through the server's schema update method.
+            var mOperation = (string)pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema
+                , new object[] { mCkSql});
         }
 
         private static void ClearNegativeSavedIds2(PersistenceManager pPersMgr)

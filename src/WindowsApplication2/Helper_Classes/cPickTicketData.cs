@@ -101,21 +101,14 @@ namespace WindowsApplication2.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (PODetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (PODetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
-            catch (Exception)
-            {
-                throw;
-            }
+
                 
 
             return TempDetailData;
@@ -129,20 +122,13 @@ namespace WindowsApplication2.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
-            {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
+            cEmployee.ConfirmCurrentUser(pPersMgr);
 
-                foreach (ReceiptDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
-            }
-            catch (Exception)
+            foreach (ReceiptDetail detail in detailList)
             {
-                throw;
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
+
 
             return TempDetailData;
         }
@@ -155,21 +141,14 @@ namespace WindowsApplication2.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (ReceivingDetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (ReceivingDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
-            catch (Exception)
-            {
-                throw;
-            }
+
 
             return TempDetailData;
         }
@@ -182,21 +161,14 @@ namespace WindowsApplication2.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (ServiceDetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (ServiceDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
-            catch (Exception)
-            {
-                throw;
-            }
+
 
             return TempDetailData;
         }
@@ -208,21 +180,14 @@ namespace WindowsApplication2.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+
+            foreach (SODetail detail in detailList)
             {
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-
-                foreach (SODetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
-                }
-
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail));
             }
-            catch (Exception)
-            {
-                throw;
-            }
+
 
             return TempDetailData;
         }
@@ -235,25 +200,18 @@ namespace WindowsApplication2.Helper_Classes
         {
             List<cPickTicketData> TempDetailData = new List<cPickTicketData>();
 
-            try
+
+
+            cEmployee.ConfirmCurrentUser(pPersMgr);
+
+            foreach (TransferDetail detail in detailList)
             {
+                TempDetailData.Add(new cPickTicketData(pPersMgr, detail, showDestination));
 
 
-                cEmployee.ConfirmCurrentUser(pPersMgr);
-
-                foreach (TransferDetail detail in detailList)
-                {
-                    TempDetailData.Add(new cPickTicketData(pPersMgr, detail, showDestination));
-
-
-
-                }
 
             }
-            catch (Exception)
-            {
-                throw;
-            }
+
 
             return TempDetailData;
         }

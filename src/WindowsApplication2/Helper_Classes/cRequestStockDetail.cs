@@ -68,57 +68,53 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
-            try
+            EntityList<Model.RequestStockDetail> mList = new EntityList<Model.RequestStockDetail>();
+            List<cRequestStockDetailItem> mSavedList = new List<cRequestStockDetailItem>();
+            EntityList<Model.RequestStockDetail> mInserts = new EntityList<Model.RequestStockDetail>();
+            RdbQuery mQuery = new RdbQuery(typeof(Model.RequestStockDetail));
+            mQuery.AddClause(RequestStockDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
+            mList.ReplaceRange(pPersMgr.GetEntities<Model.RequestStockDetail>(mQuery, QueryStrategy.DataSourceOnly));
+
+            // Each row is removed from the list before it is deleted, so the loop always ends
+            // when the list is empty.
+            while (mList.Count > 0)
             {
-                EntityList<Model.RequestStockDetail> mList = new EntityList<Model.RequestStockDetail>();
-                List<cRequestStockDetailItem> mSavedList = new List<cRequestStockDetailItem>();
-                EntityList<Model.RequestStockDetail> mInserts = new EntityList<Model.RequestStockDetail>();
-                RdbQuery mQuery = new RdbQuery(typeof(Model.RequestStockDetail));
-                mQuery.AddClause(RequestStockDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
-                mList.ReplaceRange(pPersMgr.GetEntities<Model.RequestStockDetail>(mQuery, QueryStrategy.DataSourceOnly));
-
-                // Each row is removed from the list before it is deleted, so the loop always ends
-                // when the list is empty.
-                while (mList.Count > 0)
-                {
-                    Model.RequestStockDetail mItem = mList[0];
-                    mList.Remove(mItem);
-                    // Values are copied out before Delete, because the deleted entity is not used
-                    // after the save.
-                    mSavedList.Add(new cRequestStockDetailItem(mItem));
-                    mItem.Delete();
-                }
-                // Deletes are saved before the inserts, so old and new rows never exist together.
-                SaveResult mSaveResult_Deletes = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
+                Model.RequestStockDetail mItem = mList[0];
+                mList.Remove(mItem);
+                // Values are copied out before Delete, because the deleted entity is not used
+                // after the save.
+                mSavedList.Add(new cRequestStockDetailItem(mItem));
+                mItem.Delete();
+            }
+            // Deletes are saved before the inserts, so old and new rows never exist together.
+            SaveResult mSaveResult_Deletes = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
 
 
-                foreach (var mItem in mSavedList)
-                {
-                    long? mCompanyCode = mItem.CompanyCode;
-                    Model.RequestStockDetail mNewItem = (Model.RequestStockDetail)pPersMgr.CreateEntity(typeof(Model.RequestStockDetail));
-                    // The new Id is generated before the entity joins the manager, so the saved
-                    // row gets this Id.
-                    pPersMgr.GenerateId(mNewItem, RequestStockDetailDataRow.IdEntityColumn);
-                    mNewItem.AddToManager();
-                    mNewItem.CompanyCode = mItem.CompanyCode;
-                    mNewItem.ItemNum = mItem.ItemNum;
-                    mNewItem.Quantity = mItem.Quantity;
-                    // The header Id is kept as it was; the header pass is what moves details to
-                    // renumbered headers.
-                    mNewItem.RequestHeaderId = mItem.RequestHeaderId;
-                    mInserts.Add(mNewItem);
-
-                }
-                SaveResult mSaveResult_Inserts = cPersistenceHelper.SaveChanges_Basic(pPersMgr, mInserts, true);
-
-
-                // The constraint is built and applied only after the inserts, so the rows being
-                // fixed are already gone.
-                string mScript = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.RequestStockDetail));
-                string mSuccess = (string)pPersMgr.InvokeServerMethod(Model.DB_Upgrade.UpdateSchema, mScript);
+            foreach (var mItem in mSavedList)
+            {
+                long? mCompanyCode = mItem.CompanyCode;
+                Model.RequestStockDetail mNewItem = (Model.RequestStockDetail)pPersMgr.CreateEntity(typeof(Model.RequestStockDetail));
+                // The new Id is generated before the entity joins the manager, so the saved
+                // row gets this Id.
+                pPersMgr.GenerateId(mNewItem, RequestStockDetailDataRow.IdEntityColumn);
+                mNewItem.AddToManager();
+                mNewItem.CompanyCode = mItem.CompanyCode;
+                mNewItem.ItemNum = mItem.ItemNum;
+                mNewItem.Quantity = mItem.Quantity;
+                // The header Id is kept as it was; the header pass is what moves details to
+                // renumbered headers.
+                mNewItem.RequestHeaderId = mItem.RequestHeaderId;
+                mInserts.Add(mNewItem);
 
             }
-            catch { throw; }
+            SaveResult mSaveResult_Inserts = cPersistenceHelper.SaveChanges_Basic(pPersMgr, mInserts, true);
+
+
+            // The constraint is built and applied only after the inserts, so the rows being
+            // fixed are already gone.
+            string mScript = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.RequestStockDetail));
+            string mSuccess = (string)pPersMgr.InvokeServerMethod(Model.DB_Upgrade.UpdateSchema, mScript);
+
         }
 
     }

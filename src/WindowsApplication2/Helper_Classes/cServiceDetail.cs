@@ -60,67 +60,63 @@ namespace WindowsApplication2.Helper_Classes {
         /// mistaken for a complete one.
         /// </summary>
         private static void ClearNegativeSavedIds(PersistenceManager pPersMgr) {
-            try {
-                EntityList<ServiceDetail> invDeptEntityList = new EntityList<ServiceDetail>();
-                List<cServiceDetailItem> invDeptList = new List<cServiceDetailItem>();
-                EntityList<ServiceDetail> invDeptNewEnitityList = new EntityList<ServiceDetail>();
+            EntityList<ServiceDetail> invDeptEntityList = new EntityList<ServiceDetail>();
+            List<cServiceDetailItem> invDeptList = new List<cServiceDetailItem>();
+            EntityList<ServiceDetail> invDeptNewEnitityList = new EntityList<ServiceDetail>();
 
-                RdbQuery itemNegQuery = new RdbQuery(typeof(ServiceDetail));
+            RdbQuery itemNegQuery = new RdbQuery(typeof(ServiceDetail));
 
-                itemNegQuery.AddClause(ServiceDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
-                invDeptEntityList.ReplaceRange(pPersMgr.GetEntities<ServiceDetail>(itemNegQuery, QueryStrategy.DataSourceOnly));
+            itemNegQuery.AddClause(ServiceDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
+            invDeptEntityList.ReplaceRange(pPersMgr.GetEntities<ServiceDetail>(itemNegQuery, QueryStrategy.DataSourceOnly));
 
-                // Taking the first element and removing it before Delete keeps the list from being
-                // changed while it is enumerated.
-                while (invDeptEntityList.Count > 0) {
-                    ServiceDetail itemObj = invDeptEntityList[0];
-                    invDeptEntityList.Remove(itemObj);
-                    // The values are copied into a plain snapshot before Delete, so they can still
-                    // be read after the entity is deleted and the deletion saved.
-                    invDeptList.Add(new cServiceDetailItem(itemObj));
-                    itemObj.Delete();
-                }
-                // The deletes are saved before any copy is created. If the later save fails, the
-                // original rows are already gone and exist only in invDeptList.
-                var saveResult = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
-
-                foreach (cServiceDetailItem oldItemObj in invDeptList) {
-                    long? companyCode = oldItemObj.CompanyCode;
-                    ServiceDetail newItemObj = (ServiceDetail)pPersMgr.CreateEntity(typeof(ServiceDetail));
-                    // The id is generated before AddToManager so the entity goes into the manager
-                    // with its new key.
-                    pPersMgr.GenerateId(newItemObj, ServiceDetailDataRow.IdEntityColumn);
-                    newItemObj.AddToManager();
-
-                    newItemObj.Barcode = oldItemObj.Barcode;
-                    newItemObj.Comments = oldItemObj.Comments;
-                    newItemObj.CompanyCode = oldItemObj.CompanyCode;
-                    newItemObj.Cost = oldItemObj.Cost;
-                    newItemObj.Description = oldItemObj.Description;
-                    newItemObj.DiscPerc = oldItemObj.DiscPerc;
-                    newItemObj.ExtPrice = oldItemObj.ExtPrice;
-                    newItemObj.FlashItemNum = oldItemObj.FlashItemNum;
-                    newItemObj.ItemNum = oldItemObj.ItemNum;
-                    newItemObj.Price = oldItemObj.Price;
-                    newItemObj.PriceOriginal = oldItemObj.PriceOriginal;
-                    newItemObj.Quantity = oldItemObj.Quantity;
-                    newItemObj.SaleCouponId = oldItemObj.SaleCouponId;
-                    newItemObj.ServiceHeaderId = oldItemObj.ServiceHeaderId;
-                    // Id is the only column not carried over. Anything that points at the old
-                    // negative id is not updated here.
-                    newItemObj.ServiceIntakeId = oldItemObj.ServiceIntakeId;
-
-                    invDeptNewEnitityList.Add(newItemObj);
-                }
-                // Only the recreated entities are passed to this save.
-                saveResult = cPersistenceHelper.SaveChanges_Basic(pPersMgr, invDeptNewEnitityList, true);
-                // The negative-key check constraint is built and applied only after both saves, so
-                // the rows being replaced do not block it.
-                String constraint = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(ServiceDetail));
-                var sqlResult = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, constraint);
-            } catch {
-                throw;
+            // Taking the first element and removing it before Delete keeps the list from being
+            // changed while it is enumerated.
+            while (invDeptEntityList.Count > 0) {
+                ServiceDetail itemObj = invDeptEntityList[0];
+                invDeptEntityList.Remove(itemObj);
+                // The values are copied into a plain snapshot before Delete, so they can still
+                // be read after the entity is deleted and the deletion saved.
+                invDeptList.Add(new cServiceDetailItem(itemObj));
+                itemObj.Delete();
             }
+            // The deletes are saved before any copy is created. If the later save fails, the
+            // original rows are already gone and exist only in invDeptList.
+            var saveResult = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
+
+            foreach (cServiceDetailItem oldItemObj in invDeptList) {
+                long? companyCode = oldItemObj.CompanyCode;
+                ServiceDetail newItemObj = (ServiceDetail)pPersMgr.CreateEntity(typeof(ServiceDetail));
+                // The id is generated before AddToManager so the entity goes into the manager
+                // with its new key.
+                pPersMgr.GenerateId(newItemObj, ServiceDetailDataRow.IdEntityColumn);
+                newItemObj.AddToManager();
+
+                newItemObj.Barcode = oldItemObj.Barcode;
+                newItemObj.Comments = oldItemObj.Comments;
+                newItemObj.CompanyCode = oldItemObj.CompanyCode;
+                newItemObj.Cost = oldItemObj.Cost;
+                newItemObj.Description = oldItemObj.Description;
+                newItemObj.DiscPerc = oldItemObj.DiscPerc;
+                newItemObj.ExtPrice = oldItemObj.ExtPrice;
+                newItemObj.FlashItemNum = oldItemObj.FlashItemNum;
+                newItemObj.ItemNum = oldItemObj.ItemNum;
+                newItemObj.Price = oldItemObj.Price;
+                newItemObj.PriceOriginal = oldItemObj.PriceOriginal;
+                newItemObj.Quantity = oldItemObj.Quantity;
+                newItemObj.SaleCouponId = oldItemObj.SaleCouponId;
+                newItemObj.ServiceHeaderId = oldItemObj.ServiceHeaderId;
+                // Id is the only column not carried over. Anything that points at the old
+                // negative id is not updated here.
+                newItemObj.ServiceIntakeId = oldItemObj.ServiceIntakeId;
+
+                invDeptNewEnitityList.Add(newItemObj);
+            }
+            // Only the recreated entities are passed to this save.
+            saveResult = cPersistenceHelper.SaveChanges_Basic(pPersMgr, invDeptNewEnitityList, true);
+            // The negative-key check constraint is built and applied only after both saves, so
+            // the rows being replaced do not block it.
+            String constraint = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(ServiceDetail));
+            var sqlResult = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, constraint);
         }
         #endregion
 

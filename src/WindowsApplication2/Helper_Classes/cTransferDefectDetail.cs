@@ -62,58 +62,51 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
-            try
+            EntityList<Model.TransferDefectDetail> lEntityList = new EntityList<Model.TransferDefectDetail>();
+            List<cTransferDefectDetailItem> lItemList = new List<cTransferDefectDetailItem>();
+            EntityList<Model.TransferDefectDetail> lSaveEntityList = new EntityList<Model.TransferDefectDetail>();
+
+            RdbQuery lQuery = new RdbQuery(typeof(Model.TransferDefectDetail));
+            lQuery.AddClause(TransferDefectDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
+            lQuery.AddSpan(EntityRelations.TransferDefectHeader_TransferDefectDetail);
+
+            lEntityList.ReplaceRange(pPersMgr.GetEntities<Model.TransferDefectDetail>(lQuery, QueryStrategy.DataSourceOnly));
+
+            while (lEntityList.Count > 0)
             {
-                EntityList<Model.TransferDefectDetail> lEntityList = new EntityList<Model.TransferDefectDetail>();
-                List<cTransferDefectDetailItem> lItemList = new List<cTransferDefectDetailItem>();
-                EntityList<Model.TransferDefectDetail> lSaveEntityList = new EntityList<Model.TransferDefectDetail>();
-
-                RdbQuery lQuery = new RdbQuery(typeof(Model.TransferDefectDetail));
-                lQuery.AddClause(TransferDefectDetailDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
-                lQuery.AddSpan(EntityRelations.TransferDefectHeader_TransferDefectDetail);
-
-                lEntityList.ReplaceRange(pPersMgr.GetEntities<Model.TransferDefectDetail>(lQuery, QueryStrategy.DataSourceOnly));
-
-                while (lEntityList.Count > 0)
-                {
-                    Model.TransferDefectDetail lItem = lEntityList[0];
-                    lEntityList.Remove(lItem);
-                    lItemList.Add(new cTransferDefectDetailItem(lItem));
-                    // Taken out of the working list first, so the loop ends once every row is
-                    // deleted.
-                    lItem.Delete();
-                }
-
-                foreach (cTransferDefectDetailItem item in lItemList)
-                {
-                    long? lCompanyCode = item.CompanyCode;
-
-                    Model.TransferDefectDetail lNewItem = (Model.TransferDefectDetail)pPersMgr.CreateEntity(typeof(Model.TransferDefectDetail));
-                    pPersMgr.GenerateId(lNewItem, TransferDefectDetailDataRow.IdEntityColumn);
-                    lNewItem.AddToManager();
-                    lNewItem.CompanyCode = item.CompanyCode;
-                    lNewItem.ItemNum = item.ItemNum;
-                    lNewItem.Notes = item.Notes;
-                    lNewItem.Quantity = item.Quantity;
-                    // The copy keeps its header link; the old detail's Id is not kept.
-                    lNewItem.TDHeaderId = item.TDHeaderId;
-
-                    lSaveEntityList.Add(lNewItem);
-                }
-
-                // The copies are saved before the deletions, as in the template routine.
-                SaveResult lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr, lSaveEntityList, true);
-                lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
-
-                // After the copies are saved, a negative-primary-key check constraint is applied
-                // on the server.
-                string lSQLString = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.TransferDefectDetail));
-                object lObj = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, lSQLString);
+                Model.TransferDefectDetail lItem = lEntityList[0];
+                lEntityList.Remove(lItem);
+                lItemList.Add(new cTransferDefectDetailItem(lItem));
+                // Taken out of the working list first, so the loop ends once every row is
+                // deleted.
+                lItem.Delete();
             }
-            catch
+
+            foreach (cTransferDefectDetailItem item in lItemList)
             {
-                throw;
+                long? lCompanyCode = item.CompanyCode;
+
+                Model.TransferDefectDetail lNewItem = (Model.TransferDefectDetail)pPersMgr.CreateEntity(typeof(Model.TransferDefectDetail));
+                pPersMgr.GenerateId(lNewItem, TransferDefectDetailDataRow.IdEntityColumn);
+                lNewItem.AddToManager();
+                lNewItem.CompanyCode = item.CompanyCode;
+                lNewItem.ItemNum = item.ItemNum;
+                lNewItem.Notes = item.Notes;
+                lNewItem.Quantity = item.Quantity;
+                // The copy keeps its header link; the old detail's Id is not kept.
+                lNewItem.TDHeaderId = item.TDHeaderId;
+
+                lSaveEntityList.Add(lNewItem);
             }
+
+            // The copies are saved before the deletions, as in the template routine.
+            SaveResult lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr, lSaveEntityList, true);
+            lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
+
+            // After the copies are saved, a negative-primary-key check constraint is applied
+            // on the server.
+            string lSQLString = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.TransferDefectDetail));
+            object lObj = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, lSQLString);
         }
 
         #endregion

@@ -63,66 +63,59 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         static void ClearNegativeSavedIds(PersistenceManager pPersMgr)
         {
-            try
+            EntityList<Model.TransferDefectHeader> lEntityList = new EntityList<Model.TransferDefectHeader>();
+            List<cTransferDefectHeaderItem> lItemList = new List<cTransferDefectHeaderItem>();
+            EntityList<Model.TransferDefectHeader> lSaveEntityList = new EntityList<Model.TransferDefectHeader>();
+
+            RdbQuery lQuery = new RdbQuery(typeof(Model.TransferDefectHeader));
+            lQuery.AddClause(TransferDefectHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
+
+            lEntityList.ReplaceRange(pPersMgr.GetEntities<Model.TransferDefectHeader>(lQuery, QueryStrategy.DataSourceOnly));
+
+            while (lEntityList.Count > 0)
             {
-                EntityList<Model.TransferDefectHeader> lEntityList = new EntityList<Model.TransferDefectHeader>();
-                List<cTransferDefectHeaderItem> lItemList = new List<cTransferDefectHeaderItem>();
-                EntityList<Model.TransferDefectHeader> lSaveEntityList = new EntityList<Model.TransferDefectHeader>();
+                Model.TransferDefectHeader lItem = lEntityList[0];
+                lEntityList.Remove(lItem);
+                // The snapshot captures the header's details before Delete.
+                lItemList.Add(new cTransferDefectHeaderItem(lItem));
+                lItem.Delete();
+            }
 
-                RdbQuery lQuery = new RdbQuery(typeof(Model.TransferDefectHeader));
-                lQuery.AddClause(TransferDefectHeaderDataRow.IdEntityColumn, EntityQueryOp.LT, 0);
+            // Deletions are saved before the new headers exist.
+            SaveResult lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
 
-                lEntityList.ReplaceRange(pPersMgr.GetEntities<Model.TransferDefectHeader>(lQuery, QueryStrategy.DataSourceOnly));
+            foreach (cTransferDefectHeaderItem item in lItemList)
+            {
+                long? lCompanyCode = item.CompanyCode;
 
-                while (lEntityList.Count > 0)
+                Model.TransferDefectHeader lNewItem = (Model.TransferDefectHeader)pPersMgr.CreateEntity(typeof(Model.TransferDefectHeader));
+                pPersMgr.GenerateId(lNewItem, TransferDefectHeaderDataRow.IdEntityColumn);
+                lNewItem.AddToManager();
+                lNewItem.CompanyCode = item.CompanyCode;
+                lNewItem.EmployeeId = item.EmployeeId;
+                lNewItem.InvGroupIdDestination = item.InvGroupIdDestination;
+                lNewItem.InvGroupIdSource = item.InvGroupIdSource;
+                lNewItem.IsReceived = item.IsReceived;
+                lNewItem.LocationId = item.LocationId;
+                lNewItem.TimeStamp = item.TimeStamp;
+                lNewItem.TransNum = item.TransNum;
+
+                foreach (TransferDefectDetail lDetailItem in item.TransferDefectDetails)
                 {
-                    Model.TransferDefectHeader lItem = lEntityList[0];
-                    lEntityList.Remove(lItem);
-                    // The snapshot captures the header's details before Delete.
-                    lItemList.Add(new cTransferDefectHeaderItem(lItem));
-                    lItem.Delete();
+                    // Details are repointed, not copied, so their Ids are kept, but
+                    // lSaveEntityList holds only headers.
+                    lDetailItem.TDHeaderId = lNewItem.Id;
                 }
 
-                // Deletions are saved before the new headers exist.
-                SaveResult lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
-
-                foreach (cTransferDefectHeaderItem item in lItemList)
-                {
-                    long? lCompanyCode = item.CompanyCode;
-
-                    Model.TransferDefectHeader lNewItem = (Model.TransferDefectHeader)pPersMgr.CreateEntity(typeof(Model.TransferDefectHeader));
-                    pPersMgr.GenerateId(lNewItem, TransferDefectHeaderDataRow.IdEntityColumn);
-                    lNewItem.AddToManager();
-                    lNewItem.CompanyCode = item.CompanyCode;
-                    lNewItem.EmployeeId = item.EmployeeId;
-                    lNewItem.InvGroupIdDestination = item.InvGroupIdDestination;
-                    lNewItem.InvGroupIdSource = item.InvGroupIdSource;
-                    lNewItem.IsReceived = item.IsReceived;
-                    lNewItem.LocationId = item.LocationId;
-                    lNewItem.TimeStamp = item.TimeStamp;
-                    lNewItem.TransNum = item.TransNum;
-
-                    foreach (TransferDefectDetail lDetailItem in item.TransferDefectDetails)
-                    {
-                        // Details are repointed, not copied, so their Ids are kept, but
-                        // lSaveEntityList holds only headers.
-                        lDetailItem.TDHeaderId = lNewItem.Id;
-                    }
-
-                    lSaveEntityList.Add(lNewItem);
-                }
-
-                lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr, lSaveEntityList, true);
-                lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
-
-                // Afterwards the negative-primary-key check constraint is applied on the server.
-                string lSQLString = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.TransferDefectHeader));
-                object lObj = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, lSQLString);
+                lSaveEntityList.Add(lNewItem);
             }
-            catch
-            {
-                throw;
-            }
+
+            lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr, lSaveEntityList, true);
+            lRet = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
+
+            // Afterwards the negative-primary-key check constraint is applied on the server.
+            string lSQLString = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.TransferDefectHeader));
+            object lObj = pPersMgr.InvokeServerMethod(DB_Upgrade.UpdateSchema, lSQLString);
         }
 
         #endregion
