@@ -518,13 +518,9 @@ namespace WindowsApplication2.Helper_Classes
                         mCustomTenderTotals.Add(currData);
                     }
 
-                    if (currData != null)
-                    {
-                        aDailySales.CustomTender += cConvert.ToDecimal(serviceTender.Amount);
-                        currData.Amount += cConvert.ToDecimal(serviceTender.Amount);
-                        currData.Count += 1;
-                        
-                    }
+                    aDailySales.CustomTender += cConvert.ToDecimal(serviceTender.Amount);
+                    currData.Amount += cConvert.ToDecimal(serviceTender.Amount);
+                    currData.Count += 1;
                     
                 }
 
