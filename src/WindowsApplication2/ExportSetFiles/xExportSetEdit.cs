@@ -271,8 +271,7 @@ namespace WindowsApplication2.ExportSetFiles
         private void mSaveButton_Click(object sender, EventArgs e)
         {
             //Check stuff
-            CheckRequirements();
-            if (mNameTE.Text == "")
+            if (!CheckRequirements())
                 return;
             cPersistenceHelper.SaveAllChanges_General(mPersMgr);
             Close();
@@ -304,12 +303,12 @@ namespace WindowsApplication2.ExportSetFiles
         {
         }
 
-        private void CheckRequirements()
+        private bool CheckRequirements()
         {
             if (mNameTE.Text == "")
             {
                 XtraMessageBox.Show("Name cannot be blank");
-                return;
+                return false;
             }
             nExportSet.Name = mNameTE.Text;
 
@@ -320,6 +319,7 @@ namespace WindowsApplication2.ExportSetFiles
             // Saving this setting changes consolidation for all export sets, not just this one.
             TestSettings.Default.QBConsolidateStoreDate = checkConsolidate1.Checked;
             TestSettings.Default.Save();
+            return true;
         }
 
         private void CheckDelimiter()
