@@ -591,15 +591,9 @@ namespace WindowsApplication2.Wizards
                             // The item's own Sku is registered as a barcode first. A Sku whose
                             // barcode already exists is counted as skipped before the item is
                             // created.
-                            if (AddBarcode(xInv))
-                            {
-                                mInventory.Add(xInv);
-                                inventoryCreated++;
-                            }
-                            else
-                            {
-                                inventorySkipped++;
-                            }
+                            AddBarcode(xInv);
+                            mInventory.Add(xInv);
+                            inventoryCreated++;
                             //barcode
 
                             if (vData.Barcode != "")
