@@ -453,94 +453,94 @@ namespace WindowsApplication2.Wizards {
                 // A null EditValue means the column is unmapped and its cell is ignored. A mapped
                 // column hands the field name and the trimmed cell text to SetField.
                 if (mCol01Edit.EditValue != null) {
-                    importtool.SetField(mCol01Edit.EditValue.ToString(), (Import.Col01 ?? "").Trim());
+                    importtool.SetField(mCol01Edit.EditValue.ToString(), cString.Trim(Import.Col01));
                 }
                 if (mCol02Edit.EditValue != null) {
-                    importtool.SetField(mCol02Edit.EditValue.ToString(), (Import.Col02 ?? "").Trim());
+                    importtool.SetField(mCol02Edit.EditValue.ToString(), cString.Trim(Import.Col02));
                 }
                 if (mCol03Edit.EditValue != null) {
-                    importtool.SetField(mCol03Edit.EditValue.ToString(), (Import.Col03 ?? "").Trim());
+                    importtool.SetField(mCol03Edit.EditValue.ToString(), cString.Trim(Import.Col03));
                 }
                 if (mCol04Edit.EditValue != null) {
-                    importtool.SetField(mCol04Edit.EditValue.ToString(), (Import.Col04 ?? "").Trim());
+                    importtool.SetField(mCol04Edit.EditValue.ToString(), cString.Trim(Import.Col04));
                 }
                 if (mCol05Edit.EditValue != null) {
-                    importtool.SetField(mCol05Edit.EditValue.ToString(), (Import.Col05 ?? "").Trim());
+                    importtool.SetField(mCol05Edit.EditValue.ToString(), cString.Trim(Import.Col05));
                 }
                 if (mCol06Edit.EditValue != null) {
-                    importtool.SetField(mCol06Edit.EditValue.ToString(), (Import.Col06 ?? "").Trim());
+                    importtool.SetField(mCol06Edit.EditValue.ToString(), cString.Trim(Import.Col06));
                 }
                 if (mCol07Edit.EditValue != null) {
-                    importtool.SetField(mCol07Edit.EditValue.ToString(), (Import.Col07 ?? "").Trim());
+                    importtool.SetField(mCol07Edit.EditValue.ToString(), cString.Trim(Import.Col07));
                 }
                 if (mCol08Edit.EditValue != null) {
-                    importtool.SetField(mCol08Edit.EditValue.ToString(), (Import.Col08 ?? "").Trim());
+                    importtool.SetField(mCol08Edit.EditValue.ToString(), cString.Trim(Import.Col08));
                 }
                 if (mCol09Edit.EditValue != null) {
-                    importtool.SetField(mCol09Edit.EditValue.ToString(), (Import.Col09 ?? "").Trim());
+                    importtool.SetField(mCol09Edit.EditValue.ToString(), cString.Trim(Import.Col09));
                 }
                 if (mCol10Edit.EditValue != null) {
-                    importtool.SetField(mCol10Edit.EditValue.ToString(), (Import.Col10 ?? "").Trim());
+                    importtool.SetField(mCol10Edit.EditValue.ToString(), cString.Trim(Import.Col10));
                 }
                 if (mCol11Edit.EditValue != null) {
-                    importtool.SetField(mCol11Edit.EditValue.ToString(), (Import.Col11 ?? "").Trim());
+                    importtool.SetField(mCol11Edit.EditValue.ToString(), cString.Trim(Import.Col11));
                 }
                 if (mCol12Edit.EditValue != null) {
-                    importtool.SetField(mCol12Edit.EditValue.ToString(), (Import.Col12 ?? "").Trim());
+                    importtool.SetField(mCol12Edit.EditValue.ToString(), cString.Trim(Import.Col12));
                 }
                 if (mCol13Edit.EditValue != null) {
-                    importtool.SetField(mCol13Edit.EditValue.ToString(), (Import.Col13 ?? "").Trim());
+                    importtool.SetField(mCol13Edit.EditValue.ToString(), cString.Trim(Import.Col13));
                 }
                 if (mCol14Edit.EditValue != null) {
-                    importtool.SetField(mCol14Edit.EditValue.ToString(), (Import.Col14 ?? "").Trim());
+                    importtool.SetField(mCol14Edit.EditValue.ToString(), cString.Trim(Import.Col14));
                 }
                 if (mCol15Edit.EditValue != null) {
-                    importtool.SetField(mCol15Edit.EditValue.ToString(), (Import.Col15 ?? "").Trim());
+                    importtool.SetField(mCol15Edit.EditValue.ToString(), cString.Trim(Import.Col15));
                 }
                 if (mCol16Edit.EditValue != null) {
-                    importtool.SetField(mCol16Edit.EditValue.ToString(), (Import.Col16 ?? "").Trim());
+                    importtool.SetField(mCol16Edit.EditValue.ToString(), cString.Trim(Import.Col16));
                 }
                 if (mCol17Edit.EditValue != null) {
-                    importtool.SetField(mCol17Edit.EditValue.ToString(), (Import.Col17 ?? "").Trim());
+                    importtool.SetField(mCol17Edit.EditValue.ToString(), cString.Trim(Import.Col17));
                 }
                 if (mCol18Edit.EditValue != null) {
-                    importtool.SetField(mCol18Edit.EditValue.ToString(), (Import.Col18 ?? "").Trim());
+                    importtool.SetField(mCol18Edit.EditValue.ToString(), cString.Trim(Import.Col18));
                 }
                 if (mCol19Edit.EditValue != null) {
-                    importtool.SetField(mCol19Edit.EditValue.ToString(), (Import.Col19 ?? "").Trim());
+                    importtool.SetField(mCol19Edit.EditValue.ToString(), cString.Trim(Import.Col19));
                 }
                 if (mCol20Edit.EditValue != null) {
-                    importtool.SetField(mCol20Edit.EditValue.ToString(), (Import.Col20 ?? "").Trim());
+                    importtool.SetField(mCol20Edit.EditValue.ToString(), cString.Trim(Import.Col20));
                 }
                 if (mCol21Edit.EditValue != null) {
-                    importtool.SetField(mCol21Edit.EditValue.ToString(), (Import.Col21 ?? "").Trim());
+                    importtool.SetField(mCol21Edit.EditValue.ToString(), cString.Trim(Import.Col21));
                 }
                 if (mCol22Edit.EditValue != null) {
-                    importtool.SetField(mCol22Edit.EditValue.ToString(), (Import.Col22 ?? "").Trim());
+                    importtool.SetField(mCol22Edit.EditValue.ToString(), cString.Trim(Import.Col22));
                 }
                 if (mCol23Edit.EditValue != null) {
-                    importtool.SetField(mCol23Edit.EditValue.ToString(), (Import.Col23 ?? "").Trim());
+                    importtool.SetField(mCol23Edit.EditValue.ToString(), cString.Trim(Import.Col23));
                 }
                 if (mCol24Edit.EditValue != null) {
-                    importtool.SetField(mCol24Edit.EditValue.ToString(), (Import.Col24 ?? "").Trim());
+                    importtool.SetField(mCol24Edit.EditValue.ToString(), cString.Trim(Import.Col24));
                 }
                 if (mCol25Edit.EditValue != null) {
-                    importtool.SetField(mCol25Edit.EditValue.ToString(), (Import.Col25 ?? "").Trim());
+                    importtool.SetField(mCol25Edit.EditValue.ToString(), cString.Trim(Import.Col25));
                 }
                 if (mCol26Edit.EditValue != null) {
-                    importtool.SetField(mCol26Edit.EditValue.ToString(), (Import.Col26 ?? "").Trim());
+                    importtool.SetField(mCol26Edit.EditValue.ToString(), cString.Trim(Import.Col26));
                 }
                 if (mCol27Edit.EditValue != null) {
-                    importtool.SetField(mCol27Edit.EditValue.ToString(), (Import.Col27 ?? "").Trim());
+                    importtool.SetField(mCol27Edit.EditValue.ToString(), cString.Trim(Import.Col27));
                 }
                 if (mCol28Edit.EditValue != null) {
-                    importtool.SetField(mCol28Edit.EditValue.ToString(), (Import.Col28 ?? "").Trim());
+                    importtool.SetField(mCol28Edit.EditValue.ToString(), cString.Trim(Import.Col28));
                 }
                 if (mCol29Edit.EditValue != null) {
-                    importtool.SetField(mCol29Edit.EditValue.ToString(), (Import.Col29 ?? "").Trim());
+                    importtool.SetField(mCol29Edit.EditValue.ToString(), cString.Trim(Import.Col29));
                 }
                 if (mCol30Edit.EditValue != null) {
-                    importtool.SetField(mCol30Edit.EditValue.ToString(), (Import.Col30 ?? "").Trim());
+                    importtool.SetField(mCol30Edit.EditValue.ToString(), cString.Trim(Import.Col30));
                 }
 
                 // A row joins the convert list only if it has a customer id and at least one of

@@ -624,123 +624,123 @@ namespace WindowsApplication2.Wizards
                 // If two columns map to the same field, the later column number is applied last.
                 if (this.mCol01Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol01Edit.EditValue.ToString(), (aImport.Col01 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol01Edit.EditValue.ToString(), cString.Trim(aImport.Col01));
                 }
                 if (this.mCol02Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol02Edit.EditValue.ToString(), (aImport.Col02 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol02Edit.EditValue.ToString(), cString.Trim(aImport.Col02));
                 }
                 if (this.mCol03Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol03Edit.EditValue.ToString(), (aImport.Col03 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol03Edit.EditValue.ToString(), cString.Trim(aImport.Col03));
                 }
                 if (this.mCol04Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol04Edit.EditValue.ToString(), (aImport.Col04 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol04Edit.EditValue.ToString(), cString.Trim(aImport.Col04));
                 }
                 if (this.mCol05Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol05Edit.EditValue.ToString(), (aImport.Col05 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol05Edit.EditValue.ToString(), cString.Trim(aImport.Col05));
                 }
                 if (this.mCol06Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol06Edit.EditValue.ToString(), (aImport.Col06 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol06Edit.EditValue.ToString(), cString.Trim(aImport.Col06));
                 }
                 if (this.mCol07Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol07Edit.EditValue.ToString(), (aImport.Col07 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol07Edit.EditValue.ToString(), cString.Trim(aImport.Col07));
                 }
                 if (this.mCol08Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol08Edit.EditValue.ToString(), (aImport.Col08 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol08Edit.EditValue.ToString(), cString.Trim(aImport.Col08));
                 }
                 if (this.mCol09Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol09Edit.EditValue.ToString(), (aImport.Col09 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol09Edit.EditValue.ToString(), cString.Trim(aImport.Col09));
                 }
                 if (this.mCol10Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol10Edit.EditValue.ToString(), (aImport.Col10 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol10Edit.EditValue.ToString(), cString.Trim(aImport.Col10));
                 }
                 if (this.mCol11Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol11Edit.EditValue.ToString(), (aImport.Col11 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol11Edit.EditValue.ToString(), cString.Trim(aImport.Col11));
                 }
                 if (this.mCol12Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol12Edit.EditValue.ToString(), (aImport.Col12 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol12Edit.EditValue.ToString(), cString.Trim(aImport.Col12));
                 }
                 if (this.mCol13Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol13Edit.EditValue.ToString(), (aImport.Col13 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol13Edit.EditValue.ToString(), cString.Trim(aImport.Col13));
                 }
                 if (this.mCol14Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol14Edit.EditValue.ToString(), (aImport.Col14 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol14Edit.EditValue.ToString(), cString.Trim(aImport.Col14));
                 }
                 if (this.mCol15Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol15Edit.EditValue.ToString(), (aImport.Col15 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol15Edit.EditValue.ToString(), cString.Trim(aImport.Col15));
                 }
                 if (this.mCol16Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol16Edit.EditValue.ToString(), (aImport.Col16 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol16Edit.EditValue.ToString(), cString.Trim(aImport.Col16));
                 }
                 if (this.mCol17Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol17Edit.EditValue.ToString(), (aImport.Col17 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol17Edit.EditValue.ToString(), cString.Trim(aImport.Col17));
                 }
                 if (this.mCol18Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol18Edit.EditValue.ToString(), (aImport.Col18 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol18Edit.EditValue.ToString(), cString.Trim(aImport.Col18));
                 }
                 if (this.mCol19Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol19Edit.EditValue.ToString(), (aImport.Col19 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol19Edit.EditValue.ToString(), cString.Trim(aImport.Col19));
                 }
                 if (this.mCol20Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol20Edit.EditValue.ToString(), (aImport.Col20 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol20Edit.EditValue.ToString(), cString.Trim(aImport.Col20));
                 }
                 if (this.mCol21Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol21Edit.EditValue.ToString(), (aImport.Col21 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol21Edit.EditValue.ToString(), cString.Trim(aImport.Col21));
                 }
                 if (this.mCol22Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol22Edit.EditValue.ToString(), (aImport.Col22 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol22Edit.EditValue.ToString(), cString.Trim(aImport.Col22));
                 }
                 if (this.mCol23Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol23Edit.EditValue.ToString(), (aImport.Col23 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol23Edit.EditValue.ToString(), cString.Trim(aImport.Col23));
                 }
                 if (this.mCol24Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol24Edit.EditValue.ToString(), (aImport.Col24 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol24Edit.EditValue.ToString(), cString.Trim(aImport.Col24));
                 }
                 if (this.mCol25Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol25Edit.EditValue.ToString(), (aImport.Col25 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol25Edit.EditValue.ToString(), cString.Trim(aImport.Col25));
                 }
                 if (this.mCol26Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol26Edit.EditValue.ToString(), (aImport.Col26 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol26Edit.EditValue.ToString(), cString.Trim(aImport.Col26));
                 }
                 if (this.mCol27Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol27Edit.EditValue.ToString(), (aImport.Col27 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol27Edit.EditValue.ToString(), cString.Trim(aImport.Col27));
                 }
                 if (this.mCol28Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol28Edit.EditValue.ToString(), (aImport.Col28 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol28Edit.EditValue.ToString(), cString.Trim(aImport.Col28));
                 }
                 if (this.mCol29Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol29Edit.EditValue.ToString(), (aImport.Col29 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol29Edit.EditValue.ToString(), cString.Trim(aImport.Col29));
                 }
                 if (this.mCol30Edit.EditValue != null)
                 {
-                    aNewConvert.SetField(this.mCol30Edit.EditValue.ToString(), (aImport.Col30 ?? "").Trim());
+                    aNewConvert.SetField(this.mCol30Edit.EditValue.ToString(), cString.Trim(aImport.Col30));
                 }
 
                 // Rows whose Description is the empty string are left out of mConvertData. The
