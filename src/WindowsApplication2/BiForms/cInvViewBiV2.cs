@@ -27,7 +27,7 @@ namespace WindowsApplication2.BiForms
     {
         /// <summary>
         /// Copy of the caller's manager. The alternate load path reads pages through it, and its
-        /// GetEntitiesCompleted handler is wired in the constructor.
+        /// GetEntitiesCompleted handler is wired by CreateManagers.
         /// </summary>
         private PersistenceManager mPersMgr;
         /// <summary>
@@ -67,17 +67,7 @@ namespace WindowsApplication2.BiForms
         {
             InitializeComponent();
 
-            mPersMgr = new PersistenceManager(pPersMgr);
-            
-            if (Settings.TestSettings.Default.BiAltLoad)
-            {
-                // The handler is removed before it is added so it is attached at most once, and
-                // one page cannot be processed twice.
-                mPersMgr.GetEntitiesCompleted -= new EventHandler<GetEntitiesCompletedEventArgs>(MPersMgr_GetEntitiesCompleted);
-                mPersMgr.GetEntitiesCompleted += new EventHandler<GetEntitiesCompletedEventArgs>(MPersMgr_GetEntitiesCompleted);
-            }
-
-            asyncPersMgr = new PersistenceManager(pPersMgr);
+            CreateManagers(pPersMgr);
             
             string folderpath = cCompany.LayoutFolderPath(subFolderName);
             mReportData = new EntityList<InvView>();
@@ -250,15 +240,24 @@ namespace WindowsApplication2.BiForms
         }
 
         /// <summary>
-        /// Replaces both managers before loading, then rebinds the grid to the binding source that
-        /// is filled when loading completes.
+        /// Makes both managers as copies of the caller's. Each new mPersMgr gets the
+        /// GetEntitiesCompleted handler once, and only when BiAltLoad is on.
         /// </summary>
-        public void LoadData(PersistenceManager pPersMgr, DateTime start, DateTime end)
+        private void CreateManagers(PersistenceManager pPersMgr)
         {
             mPersMgr = new PersistenceManager(pPersMgr);
             if (Settings.TestSettings.Default.BiAltLoad)
                 mPersMgr.GetEntitiesCompleted += new EventHandler<GetEntitiesCompletedEventArgs>(MPersMgr_GetEntitiesCompleted);
             asyncPersMgr = new PersistenceManager(pPersMgr);
+        }
+
+        /// <summary>
+        /// Replaces both managers before loading, then rebinds the grid to the binding source that
+        /// is filled when loading completes.
+        /// </summary>
+        public void LoadData(PersistenceManager pPersMgr, DateTime start, DateTime end)
+        {
+            CreateManagers(pPersMgr);
 
             LoadData(start, end);
 
@@ -268,10 +267,7 @@ namespace WindowsApplication2.BiForms
 
         public void LoadDataRefresh(PersistenceManager pPersMgr, DateTime start, DateTime end)
         {
-            mPersMgr = new PersistenceManager(pPersMgr);
-            if (Settings.TestSettings.Default.BiAltLoad)
-                mPersMgr.GetEntitiesCompleted += new EventHandler<GetEntitiesCompletedEventArgs>(MPersMgr_GetEntitiesCompleted);
-            asyncPersMgr = new PersistenceManager(pPersMgr);
+            CreateManagers(pPersMgr);
             LoadData(start, end);
 
             pivotGridControl1.DataSource = mReportDataBS;
