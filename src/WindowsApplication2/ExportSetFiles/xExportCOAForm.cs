@@ -550,7 +550,6 @@ namespace WindowsApplication2.ExportSetFiles
                         }
                         else
                         {
-                            vDataItem.ListId = vListId;
                             vDataItem.Name = vName;
                             vDataItem.IsActive = vActive;
                         }

@@ -225,8 +225,6 @@ namespace WindowsApplication2.Technician
                         {
                         }
 
-                        EntityList<Zout> zoutList = new EntityList<Zout>();
-                        zoutList.Add(bZout);
                         cPersistenceHelper.SaveChanges_Basic(mPersMgr);
                     }
                 }
