@@ -10,6 +10,7 @@ using BackOfficeV1_4.InvForms;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Screens
 {
@@ -47,8 +48,8 @@ namespace Tests.BackOfficeV1_4.Screens
             using (var review = new xPIStoreList(pm))
             {
                 review.Show();
-                ((DevExpress.XtraEditors.LookUpEdit)typeof(xPIStoreList).GetField("lookupStore", Private).GetValue(review)).EditValue = n;
-                var listed = (List<InvQtyAudit>)typeof(xPIStoreList).GetField("mAudit", Private).GetValue(review);
+                Field<DevExpress.XtraEditors.LookUpEdit>(review, "lookupStore").EditValue = n;
+                var listed = Field<List<InvQtyAudit>>(review, "mAudit");
                 InvQtyAudit change = Assert.Single(listed);
                 Assert.Equal(3, change.QtyOld);
                 Assert.Equal(5, change.QtyNew);
@@ -79,9 +80,9 @@ namespace Tests.BackOfficeV1_4.Screens
             {
                 typeof(xInvPIImport).GetField("useSimpleScan", Private).SetValue(scan, true);
                 scan.Show();
-                ((DevExpress.XtraEditors.TextEdit)typeof(xInvPIImport).GetField("mFileToImport_TE", Private).GetValue(scan)).Text = file;
-                ((DevExpress.XtraEditors.LookUpEdit)typeof(xInvPIImport).GetField("mTemplate_LUE", Private).GetValue(scan)).EditValue = n;
-                typeof(xInvPIImport).GetMethod("mContinueButton_Click", Private).Invoke(scan, new object[] { null, null });
+                Field<DevExpress.XtraEditors.TextEdit>(scan, "mFileToImport_TE").Text = file;
+                Field<DevExpress.XtraEditors.LookUpEdit>(scan, "mTemplate_LUE").EditValue = n;
+                Invoke(scan, "mContinueButton_Click");
             }
 
             var counts = (List<cInvPiData>)typeof(xInvPIImport).GetField("rData", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
