@@ -62,24 +62,8 @@ namespace Tests.WindowsApplication2.Technician
         [Fact]
         public void QuantityImportSetsTheKnownItemsOnHandWithTheirAudits()
         {
-            string previous = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
-            PersistenceManager saved = xMainForm.mPersMgr;
-            string folder = Path.Combine(Path.GetTempPath(), "wa2-qtyimport-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            File.Copy(Path.Combine(SourceFolder(), "src", "WindowsApplication2", "Data", "Store.xml"), Path.Combine(folder, "Store.xml"));
-            try
+            InOwnDataFolder((pm, folder) =>
             {
-                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", folder);
-                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 1;
-                global::WindowsApplication2.Settings.CompanySettings.Default.InvGroupId = 1;
-                PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
-                // The start brings the data server in line, which puts the stored procedures onto it, from the
-                // program's own scripts (under Mono a saved user.config holds them blank).
-                var scripts = global::WindowsApplication2.Settings.StoredProc.Default;
-                foreach (System.Configuration.SettingsProperty p in scripts.Properties)
-                    if (p.PropertyType == typeof(string)) scripts[p.Name] = p.DefaultValue;
-                using (var form = new xMainForm())
-                    typeof(xMainForm).GetMethod("ValidateDataServerInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                 foreach (var i in new[] { new { N = 1L, OnHand = 4L }, new { N = 2L, OnHand = 10L } })
                 {
                     Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = i.N; item.CompanyCode = 1; item.Sku = "SKU" + i.N; pm.AddEntity(item);
@@ -98,17 +82,32 @@ namespace Tests.WindowsApplication2.Technician
                 Assert.Equal(new long?[] { 1, 2 }, audits.Select(a => a.InvQtyId).ToArray());
                 Assert.Equal(new long?[] { 8, -7 }, audits.Select(a => a.QtyDelta).ToArray());
                 Assert.All(audits, a => Assert.Equal("Quantity Import", a.Source));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("RETAILSUITE_DATA", previous);
-                xMainForm.mPersMgr = saved;
-                try { Directory.Delete(folder, true); } catch (IOException) { }
-            }
+            });
         }
 
         [Fact]
         public void QuantityImportMakesTheStoreRowOfAnItemThatHasNone()
+        {
+            InOwnDataFolder((pm, folder) =>
+            {
+                Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = 3; item.CompanyCode = 1; item.Sku = "SKU3"; pm.AddEntity(item);
+                pm.SaveChanges();
+
+                File.WriteAllText(Path.Combine(folder, "counts.csv"), "SKU3,6\r\n");
+                List<cDataImportData> lines = cDataImportClass.ReadFile(Path.Combine(folder, "counts.csv"));
+                Assert.True(ShowsAMessage(() => typeof(cDataImportClass).GetMethod("SetQuantities", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { pm, lines })));
+
+                InvStoreQuantity made = new PersistenceManager(true).GetEntities<InvStoreQuantity>().Single(q => q.ItemNum == 3);
+                Assert.Equal(new object[] { 1L, 6L }, new object[] { made.InvGroupId, made.LocationOHQty });
+            });
+        }
+
+        /// <summary>
+        /// Runs the body in a data folder of its own holding the shipped Store.xml, for company 1 and store 1,
+        /// on a new online main-window manager after the start has brought the data server in line; the data
+        /// folder and the manager are put back afterwards.
+        /// </summary>
+        static void InOwnDataFolder(Action<PersistenceManager, string> body)
         {
             string previous = Environment.GetEnvironmentVariable("RETAILSUITE_DATA");
             PersistenceManager saved = xMainForm.mPersMgr;
@@ -121,20 +120,14 @@ namespace Tests.WindowsApplication2.Technician
                 global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 1;
                 global::WindowsApplication2.Settings.CompanySettings.Default.InvGroupId = 1;
                 PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+                // The start brings the data server in line, which puts the stored procedures onto it, from the
+                // program's own scripts (under Mono a saved user.config holds them blank).
                 var scripts = global::WindowsApplication2.Settings.StoredProc.Default;
                 foreach (System.Configuration.SettingsProperty p in scripts.Properties)
                     if (p.PropertyType == typeof(string)) scripts[p.Name] = p.DefaultValue;
                 using (var form = new xMainForm())
                     typeof(xMainForm).GetMethod("ValidateDataServerInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                Inventory item = pm.CreateEntity<Inventory>(); item.ItemNum = 3; item.CompanyCode = 1; item.Sku = "SKU3"; pm.AddEntity(item);
-                pm.SaveChanges();
-
-                File.WriteAllText(Path.Combine(folder, "counts.csv"), "SKU3,6\r\n");
-                List<cDataImportData> lines = cDataImportClass.ReadFile(Path.Combine(folder, "counts.csv"));
-                Assert.True(ShowsAMessage(() => typeof(cDataImportClass).GetMethod("SetQuantities", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { pm, lines })));
-
-                InvStoreQuantity made = new PersistenceManager(true).GetEntities<InvStoreQuantity>().Single(q => q.ItemNum == 3);
-                Assert.Equal(new object[] { 1L, 6L }, new object[] { made.InvGroupId, made.LocationOHQty });
+                body(pm, folder);
             }
             finally
             {
