@@ -8,6 +8,7 @@ using WindowsApplication2;
 using WindowsApplication2.Filter_Forms;
 using Xunit;
 using static Tests.FormAccess;
+using static Tests.WindowsApplication2.Helpers.StoreSetup;
 
 namespace Tests.WindowsApplication2.Screens
 {
@@ -60,27 +61,25 @@ namespace Tests.WindowsApplication2.Screens
             bool connected = global::WindowsApplication2.Settings.CompanySettings.Default.Connected;
             try
             {
-                global::WindowsApplication2.Settings.CompanySettings.Default.Connected = true;
                 long co = 350000 + (long)(Guid.NewGuid().GetHashCode() & 0xFFFF);
-                PersistenceManager setup = new PersistenceManager(true);
-                Employee clerk = setup.CreateEntity<Employee>(); clerk.EmployeeId = co; clerk.CompanyCode = co; clerk.UserName = "clerk"; clerk.Inactive = false; setup.AddEntity(clerk);
-                ServiceHeader order = setup.CreateEntity<ServiceHeader>();
-                order.Id = (int)co; order.CompanyCode = co; order.InvGroupId = 35; order.ServiceNum = "2001"; order.ServiceNum_Wkst = "2001"; order.CustomerName = "Ann Lee";
-                order.Status = "Done"; order.IsComplete = true; order.IsVoided = false; order.StartDate = DateTime.Today.AddDays(-9); order.CompleteDate = DateTime.Today.AddDays(-5);
-                setup.AddEntity(order);
-                setup.SaveChanges();
-
-                PersistenceManager pm = new PersistenceManager(true);
-                CommonUser.CurrentUser = pm.GetEntities<Employee>().Single(e => e.EmployeeId == co);
-                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = co;
-                global::WindowsApplication2.Settings.CompanySettings.Default.InvGroupId = 35;
-                using (var list = new xServiceOrderList(pm))
+                InOwnCompany(co, pm =>
                 {
-                    list.Show();
-                    Application.DoEvents();
-                    pCheck(list);
-                    list.Close();
-                }
+                    PersistenceManager setup = new PersistenceManager(true);
+                    ServiceHeader order = setup.CreateEntity<ServiceHeader>();
+                    order.Id = (int)co; order.CompanyCode = co; order.InvGroupId = 35; order.ServiceNum = "2001"; order.ServiceNum_Wkst = "2001"; order.CustomerName = "Ann Lee";
+                    order.Status = "Done"; order.IsComplete = true; order.IsVoided = false; order.StartDate = DateTime.Today.AddDays(-9); order.CompleteDate = DateTime.Today.AddDays(-5);
+                    setup.AddEntity(order);
+                    setup.SaveChanges();
+
+                    global::WindowsApplication2.Settings.CompanySettings.Default.InvGroupId = 35;
+                    using (var list = new xServiceOrderList(pm))
+                    {
+                        list.Show();
+                        Application.DoEvents();
+                        pCheck(list);
+                        list.Close();
+                    }
+                });
             }
             finally
             {
