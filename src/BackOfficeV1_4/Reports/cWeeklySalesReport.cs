@@ -156,11 +156,11 @@ namespace BackOfficeV1_4.Reports
                                 case "MasterCard": weeklySales.master += row.Amount.ToDecimal(); break;
                                 case "Discover": weeklySales.disc += row.Amount.ToDecimal(); break;
                             }
-                            // One lookup per credit-card row. The first charge's card type picks a
-                            // brand column only when the offline card type named none, and an
+                            // One lookup per credit-card row whose offline card type named no brand.
+                            // The first charge's card type then picks a brand column, and an
                             // unmatched row adds to credit.
                             bool branded = cardBrands.Contains(row.OfflineCardType);
-                            var charge = cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
+                            var charge = branded ? null : cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
                             if (!branded && charge.Count() > 0)
                             {
                                 ReceiptCharge dc = charge.First();
@@ -240,7 +240,7 @@ namespace BackOfficeV1_4.Reports
                                     default: break;
                                 }
                                 bool branded = cardBrands.Contains(row.OfflineCardType);
-                                var charge = cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
+                                var charge = branded ? null : cReceiptCharge.getChargeByReceipt(pPersMgr, row.LocationId, row.Id);
                                 if (!branded && charge.Count() > 0)
                                 {
                                     ReceiptCharge dc = charge.First();
