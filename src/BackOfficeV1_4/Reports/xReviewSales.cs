@@ -216,18 +216,7 @@ namespace BackOfficeV1_4.Reports
             //uses the selected row and does a reciept show.
             try
             {
-                ReceiptHeader item = null;
-                if (TestSettings.Default.UseAltReviewSales && Form1.useLocalDB)
-                {
-                    // In this mode the grid rows are ReceiptsView, so the full header is fetched
-                    // by InvGroupId and ReceiptNum.
-                    var v = (ReceiptsView)this.mReceiptHeaderGV.GetRow(this.mReceiptHeaderGV.FocusedRowHandle);
-                    item = cReceiptHeader.getHeader(v.InvGroupId, v.ReceiptNum);
-                } 
-                else
-                    item = this.mReceiptHeader[this.mReceiptHeaderGV.GetDataSourceRowIndex(this.mReceiptHeaderGV.FocusedRowHandle)];
-                
-                cReceipt.PreviewReceipt(item);
+                cReceipt.PreviewReceipt(this.GetFocusedHeader());
             }
             catch (Exception ex)
             {
@@ -307,6 +296,8 @@ namespace BackOfficeV1_4.Reports
         {
             if (TestSettings.Default.UseAltReviewSales && Form1.useLocalDB)
             {
+                // In this mode the grid rows are ReceiptsView, so the full header is fetched
+                // by InvGroupId and ReceiptNum.
                 var v = (ReceiptsView)this.mReceiptHeaderGV.GetRow(this.mReceiptHeaderGV.FocusedRowHandle);
                 return cReceiptHeader.getHeader(v.InvGroupId, v.ReceiptNum);
             }
@@ -317,7 +308,6 @@ namespace BackOfficeV1_4.Reports
         {
             try
             {
-                // The row is mapped the same way as in buttonPreview_Click.
                 ReceiptHeader headerBindings = this.GetFocusedHeader();
                 cReprint printOut = new cReprint();
                 cReceipt.PreviewReceipt(headerBindings);
