@@ -779,27 +779,20 @@ namespace BackOfficeV1_4.Setup.Speed_Menus
             {
                 pItem.ItemNum = null;
                 updateColor = BuildButtonColor(null);
-                if (mSpeedPageItem.Contains(pItem) == false)
-                    mSpeedPageItem.Add(pItem);
-                return "";
             }
-
-            if (pItem != null)
-            {
-                if (pItem.ItemNum == null)
-                {
-                    if (mSpeedPageItem.Contains(pItem) == false)
-                        mSpeedPageItem.Add(pItem);
-                    return "";
-                }
-            }
-
-            updateColor = BuildButtonColor(pItem);
 
             // The item is added only once, so repeated edits of the same button do not list it
             // twice for saving.
             if (mSpeedPageItem.Contains(pItem) == false)
                 mSpeedPageItem.Add(pItem);
+
+            if (pItem != null)
+            {
+                if (pItem.ItemNum == null)
+                    return "";
+            }
+
+            updateColor = BuildButtonColor(pItem);
 
             return BuildButtonText(pItem);
         }
