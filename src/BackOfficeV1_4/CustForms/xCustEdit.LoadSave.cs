@@ -49,7 +49,7 @@ namespace BackOfficeV1_4.CustForms
 
             if (checkRecMtd.Checked)
             {
-                start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                start = cDateTime.StartOfMonth;
             }
 
             else if (checkRec60Days.Checked)
@@ -100,7 +100,7 @@ namespace BackOfficeV1_4.CustForms
 
                 if (checkSOMTD.Checked)
                 {
-                    start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                    start = cDateTime.StartOfMonth;
                 }
 
                 else if (checkLast60Days.Checked)
@@ -218,7 +218,7 @@ namespace BackOfficeV1_4.CustForms
 
             if (checkItemsSold_mtd.Checked)
             {
-                start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                start = cDateTime.StartOfMonth;
             }
 
             // These checks are independent ifs rather than an else-if chain, so when several are
@@ -352,7 +352,7 @@ namespace BackOfficeV1_4.CustForms
 
                 if (checkServiceMTD.Checked)
                 {
-                    start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                    start = cDateTime.StartOfMonth;
                 }
 
                 else if (checkServiceLast60Days.Checked)
