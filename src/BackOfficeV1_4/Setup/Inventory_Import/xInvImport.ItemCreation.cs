@@ -352,7 +352,8 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 							// already exists in mBarcodesBS, the item is not added to mInventory
 							// here and counts as skipped, and the item is not returned below.
 							var temp = this.AddBarcode(newItem);
-							if (temp.Item1)
+							bool itemAdded = temp.Item1;
+							if (itemAdded)
 							{
 								mInventory.Add(newItem);
 								returnEnt.Add(temp.Item2);
@@ -427,7 +428,7 @@ namespace BackOfficeV1_4.Setup.Inventory_Import
 							}
 							// Only an item that was added after its SKU barcode was created is
 							// returned; a skipped item is left out.
-							if (mInventory.Contains(newItem)) returnEnt.Add(newItem);
+							if (itemAdded) returnEnt.Add(newItem);
 						}
 					}
 					// Each row is recorded as imported or as an error, never both. Any exception
