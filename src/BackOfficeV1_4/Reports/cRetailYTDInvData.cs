@@ -155,18 +155,10 @@ namespace BackOfficeV1_4.Reports
                 {
                     ThisMonthSales = ThisMonthSales + cConvert.ToDecimal(pData.ExtPrice);
                 }
-                else if (pData.ReceiptDateTime.Value.Month == DateTime.Today.Month - 1)
-                {
-                    LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
-                }
             }
             else if (pData.ReceiptDateTime.Value.Year == DateTime.Today.Year - 1)
             {
                 TotalSalesLastYear = TotalSalesLastYear + cConvert.ToDecimal(pData.ExtPrice);
-                if (DateTime.Today.Month == 1 && pData.ReceiptDateTime.Value.Month == 12)
-                {
-                    LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
-                }
                 // Only last-year months up to and including the current month count, so
                 // LastYearSales compares with ThisYearSales over the same months, while
                 // TotalSalesLastYear keeps the full year.
@@ -174,6 +166,12 @@ namespace BackOfficeV1_4.Reports
                 {
                     LastYearSales = LastYearSales + cConvert.ToDecimal(pData.ExtPrice);
                 }
+            }
+            // Last month is the calendar month before this one: last year's December in January.
+            DateTime lastMonth = cDateTime.StartOfMonth.AddMonths(-1);
+            if (pData.ReceiptDateTime.Value.Year == lastMonth.Year && pData.ReceiptDateTime.Value.Month == lastMonth.Month)
+            {
+                LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
             }
         }
 
@@ -190,22 +188,20 @@ namespace BackOfficeV1_4.Reports
                 {
                     ThisMonthSales = ThisMonthSales + cConvert.ToDecimal(pData.ExtPrice);
                 }
-                else if (pData.ReceiptDateTime.Value.Month == DateTime.Today.Month - 1)
-                {
-                    LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
-                }
             }
             else if (pData.ReceiptDateTime.Value.Year == DateTime.Today.Year - 1)
             {
                 TotalSalesLastYear = TotalSalesLastYear + cConvert.ToDecimal(pData.ExtPrice);
-                if (DateTime.Today.Month == 1 && pData.ReceiptDateTime.Value.Month == 12)
-                {
-                    LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
-                }
                 if (pData.ReceiptDateTime.Value.Month <= DateTime.Today.Month)
                 {
                     LastYearSales = LastYearSales + cConvert.ToDecimal(pData.ExtPrice);
                 }
+            }
+            // Last month is the calendar month before this one: last year's December in January.
+            DateTime lastMonth = cDateTime.StartOfMonth.AddMonths(-1);
+            if (pData.ReceiptDateTime.Value.Year == lastMonth.Year && pData.ReceiptDateTime.Value.Month == lastMonth.Month)
+            {
+                LastMonthSales = LastMonthSales + cConvert.ToDecimal(pData.ExtPrice);
             }
         }
 
