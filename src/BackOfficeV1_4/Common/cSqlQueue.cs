@@ -243,13 +243,6 @@ namespace BackOfficeV1_4.Common
             }
             else
               batchSql += " " + item.Replace( "SELECT 'Success'" , "SELECT @countSuccess = @countSuccess + 1" );
-
-            if( batchSql00 != "" )
-            {
-              batchSql00 += " ";
-            }
-            else
-              batchSql00 += item0;
           }
 
           if( batchCounter >= batchSize2 )
@@ -273,7 +266,6 @@ namespace BackOfficeV1_4.Common
 
             batchSql = "DECLARE @countSuccess bigint = 0";
             batchSql_History = "";
-            batchSql00 = "";
             batchCounter = 0;
           }
         }
@@ -295,7 +287,6 @@ namespace BackOfficeV1_4.Common
           queueSaveCount += batchCounter;
         }
 
-        batchSql00 = "";
         batchCounter = 0;
       }
 
