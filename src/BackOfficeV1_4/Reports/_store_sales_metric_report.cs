@@ -34,10 +34,10 @@ namespace BackOfficeV1_4.Reports
             TotalRetail = pData.ExtPrice;
             OldNum = 0;
             NewNum = 0;
-            // The first line already counts as one transaction, and its receipt number is put into
-            // ReceiptNumList, so a second line on the same receipt adds no further transaction.
+            // The first line already counts as one transaction, and its receipt is put into
+            // mReceiptKeys, so a second line on the same receipt adds no further transaction.
             LocalTransCount = 1;
-            ReceiptNumList = new List<long?> { pData.ReceiptNum };
+            mReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum);
             LocationId = pData.LocationId;
         }
 
@@ -51,14 +51,14 @@ namespace BackOfficeV1_4.Reports
             OldNum = 0;
             NewNum = 0;
             LocalTransCount = 1;
-            ReceiptNumList = new List<long?> { pData.ReceiptNum };
+            mReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum);
             LocationId = pData.LocationId;
         }
 
-        private readonly HashSet<string> mOtherReceiptKeys = new HashSet<string>();
+        /// <summary>The receipts counted so far, each as its location id and receipt number.</summary>
+        private readonly HashSet<string> mReceiptKeys = new HashSet<string>();
 
         public string LocationId { get; set; }
-        public List<long?> ReceiptNumList { get; set; }
         public int LocalTransCount { get; set; }
 
         public string StoreName { get; set; }
@@ -170,12 +170,7 @@ namespace BackOfficeV1_4.Reports
             // A receipt number from the store's own location is counted only once. The same number
             // from another location under the same store counts as a separate transaction, because
             // receipt numbers repeat across locations.
-            if (ReceiptNumList.Contains(pData.ReceiptNum) == false && pData.LocationId == LocationId)
-            {
-                ReceiptNumList.Add(pData.ReceiptNum);
-                LocalTransCount++;
-            }
-            else if (pData.LocationId != LocationId && mOtherReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum))
+            if (mReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum))
             {
                 LocalTransCount++;
             }
@@ -188,12 +183,7 @@ namespace BackOfficeV1_4.Reports
 
         public void Update(BackOfficeV1_4.Helper_Classes.ReceiptsView pData)
         {
-            if (ReceiptNumList.Contains(pData.ReceiptNum) == false && pData.LocationId == LocationId)
-            {
-                ReceiptNumList.Add(pData.ReceiptNum);
-                LocalTransCount++;
-            }
-            else if (pData.LocationId != LocationId && mOtherReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum))
+            if (mReceiptKeys.Add(pData.LocationId + "|" + pData.ReceiptNum))
             {
                 LocalTransCount++;
             }
