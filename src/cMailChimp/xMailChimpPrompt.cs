@@ -18,11 +18,6 @@ namespace cMailChimp
             InitializeComponent();
         }
 
-        protected override void WndProc(ref Message msg)
-        {
-            base.WndProc(ref msg);
-        }
-
         private void xMailChimpPrompt_Load(object sender, EventArgs e)
         {
             aList = new List<MailChimpList>();
