@@ -31,10 +31,6 @@ namespace BackOfficeV1_4.EmpForms
 
         private void xTimeClockList_Load(object sender, EventArgs e)
         {
-            mEmployee = new EntityList<Model.Employee>();
-            mEmployeeBS.DataSource = mEmployee;
-            mEmployee.ReplaceRange(Helper_Classes.cEmployee.getActive());
-
             mTimeClock = new EntityList<Model.TimeClock>();
             mTimeClockBS.DataSource = mTimeClock;
 
@@ -42,6 +38,10 @@ namespace BackOfficeV1_4.EmpForms
             // February to 15 March.
             dateRange = new Filters.cDateRange(DateTime.Today.AddMonths(-1), DateTime.Today);
             SetRangeLabel();
+
+            mEmployee = new EntityList<Model.Employee>();
+            mEmployeeBS.DataSource = mEmployee;
+            mEmployee.ReplaceRange(Helper_Classes.cEmployee.getActive());
         }
 
         void LoadTimeClock()
