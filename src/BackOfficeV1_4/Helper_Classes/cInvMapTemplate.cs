@@ -69,8 +69,8 @@ namespace BackOfficeV1_4.Helper_Classes
         }
 
         /// <summary>
-        /// Active templates whose TemplateIdList contains idString as a substring, so an id like 1
-        /// also matches lists holding 10 or 21.
+        /// Active templates whose TemplateIdList holds idString as one of its ids, so an id like 1
+        /// does not match lists holding only 10 or 21.
         /// </summary>
         public static EntityList<InvMapTemplate> getChildren(PersistenceManager pPersMgr, string idString, QueryStrategy queryStrategy)
         {
@@ -88,6 +88,7 @@ namespace BackOfficeV1_4.Helper_Classes
                 pagedQuery.NextPage();
                 list.AddRange(pPersMgr.GetEntities<InvMapTemplate>(pagedQuery, queryStrategy));
             }
+            list.ReplaceRange(list.Where(x => System.Text.RegularExpressions.Regex.Split(x.TemplateIdList, @"\D+").Contains(idString)).ToList());
 
             return list;
         }
