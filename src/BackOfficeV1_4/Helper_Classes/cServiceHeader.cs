@@ -26,9 +26,9 @@ namespace BackOfficeV1_4.Helper_Classes
             query.AddOperator(EntityBooleanOp.Or);
 
             query.AddClause(ServiceHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, false);
-            query.AddOperator(EntityBooleanOp.And);
             query.AddClause(ServiceHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, null);
             query.AddOperator(EntityBooleanOp.Or);
+            query.AddOperator(EntityBooleanOp.And);
 
             data.ReplaceRange(pPersMgr.GetEntities<ServiceHeader>(query, cCompany.DefaultStrategy));
 
