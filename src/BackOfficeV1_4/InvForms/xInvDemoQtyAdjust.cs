@@ -66,10 +66,10 @@ namespace BackOfficeV1_4.InvForms
             // The list is bound before it is filled, so the grid shows the loaded rows.
             mInvStoreQtyBS.DataSource = mInvStoreQty;
 
-            // The checkpoint starts before the rows load, so rolling it back on close undoes every
+            // The checkpoint starts before the rows load, so rolling it back undoes every
             // demo-quantity edit made in the grid.
             cPersMgr.BeginCheckpoint();
-            // Closing the window without the Close button also rolls back the checkpoint.
+            // Closing the window without the Close button rolls back the checkpoint.
             mCheckpointOpen = true;
             FormClosing += (s, ev) => { if (mCheckpointOpen) { mCheckpointOpen = false; cPersMgr.RollbackCheckpoint(); } };
 
@@ -78,10 +78,10 @@ namespace BackOfficeV1_4.InvForms
 
         private void buttonClose_Click(object sender, EventArgs e)
         {
-            // Rollback runs first, so entities edited here are back to their checkpoint state
-            // before the unchanged ones are removed.
+            // The demo-quantity edits are saved first (the save clears the checkpoint), so the
+            // edited rows are no longer changed when the unchanged ones are removed.
             mCheckpointOpen = false;
-            cPersMgr.RollbackCheckpoint();
+            cPersMgr.SaveAllChanges_General(mInvStoreQty);
             cPersMgr.RemoveUnchangedEntities();
             Close();
         }
