@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using Model;
@@ -191,8 +192,9 @@ namespace BackOfficeV1_4.Reports
 
             #region Fetch APPayment Data
             EntityList<APPayment> dataObjs = new EntityList<APPayment>();
-            // Payments are filtered by vendor codes and the date range only.
-            dataObjs.ReplaceRange(cAPPayment.getPayments(pPersMgr, filterVendCodes, dateFilterStart, dateFilterEnd));
+            // Payments are filtered by vendor codes and the date range, then kept only when made at
+            // one of the chosen stores.
+            dataObjs.ReplaceRange(cAPPayment.getPayments(pPersMgr, filterVendCodes, dateFilterStart, dateFilterEnd).Where(x => filterInvGroupIds.Contains(x.InvGroupId ?? 0)));
             #endregion Fetch APPayment Data
 
             // The second stage counts loaded payments, one step per record converted.
