@@ -341,7 +341,8 @@ namespace BackOfficeV1_4.Reports
             SODeposit = pData.TotalDeposits;
             ServiceDeposits = 0;
             // customer
-            CustomerID = pData.CustomerName;
+            CustomerCode = pData.Customer.CustomerCode;
+            CustomerID = pData.Customer.CustomerId;
             FirstName = pData.Customer.FirstName;
             LastName = pData.Customer.LastName;
             CompanyName = pData.Customer.Company;

@@ -249,5 +249,24 @@ namespace Tests.BackOfficeV1_4.Reports
             // Ann's receipts and her order come before Bob's receipt
             Assert.True(Array.FindIndex(lines, l => l.Contains(",MALL-5,")) < Array.FindIndex(lines, l => l.Contains(",MAIN-2,")));
         }
+
+        [Fact]
+        public void CustomerHistoryDetailShowsTheOrdersCustomerId()
+        {
+            PersistenceManager pm = TwoStores();
+            Customer customer = pm.CreateEntity<Customer>();
+            customer.CustomerCode = 31; customer.CustomerId = "C31"; customer.FirstName = "Ann"; customer.LastName = "Lee"; customer.CompanyCode = cCompany.CompanyCode; customer.Inactive = false;
+            pm.AddEntity(customer);
+            SOHeader order = pm.CreateEntity<SOHeader>();
+            order.Id = 501; order.SONum = 1; order.SoNumFull = "MAIN-SO1"; order.LocationId = "R1"; order.CustomerCode = 31; order.CustomerName = "Ann Lee";
+            order.OrderDate = new DateTime(2024, 5, 11); order.Total = 216m; order.TotalDeposits = 50m; order.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(order);
+
+            string preview = ClickTile("CustomerHistoryDetail");
+
+            Assert.NotNull(preview);
+            // the order's row (the only one) names the customer by code and id, as a receipt's row does
+            Assert.Contains(",31,C31,", preview);
+        }
     }
 }
