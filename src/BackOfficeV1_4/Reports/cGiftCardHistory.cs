@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Model;
 using IdeaBlade.Persistence;
 using BackOfficeV1_4.Helper_Classes;
@@ -288,9 +289,8 @@ namespace BackOfficeV1_4.Reports
 
             count++;
             progressString = "Load Data";
-            // Card header records are loaded by date only. They are not limited to the chosen
-            // locations.
-            cardHistory.ReplaceRange(BackOfficeV1_4.Helper_Classes.cGiftCardHeader.getList(pPersMgr, startDate, endDate));
+            // Card header records are loaded by date, then kept only for the chosen stores.
+            cardHistory.ReplaceRange(BackOfficeV1_4.Helper_Classes.cGiftCardHeader.getList(pPersMgr, startDate, endDate).Where(h => h.InvGroupId.HasValue && locGroupIds.Contains(h.InvGroupId.Value)));
             gcDetail.ReplaceRange(BackOfficeV1_4.Helper_Classes.cReceiptDetail.getListGiftCard(pPersMgr, locIds, startDate, endDate));
             tenderGift.ReplaceRange(BackOfficeV1_4.Helper_Classes.cReceiptTender.getListGiftCard(pPersMgr, locIds, startDate, endDate));
             soPayment.ReplaceRange(BackOfficeV1_4.Helper_Classes.cSoPayment.getListGiftCard(pPersMgr, locIds, startDate, endDate));

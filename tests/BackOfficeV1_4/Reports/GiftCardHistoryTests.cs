@@ -46,5 +46,35 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.All(rows, r => Assert.Equal("MAIN Store", r.StoreName));
             Assert.Equal(70m, rows.Sum(r => r.Amt));
         }
+
+        [Fact]
+        public void OnlyTheChosenStoresCardSalesShow()
+        {
+            PersistenceManager pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            foreach (var (group, name, loc) in new[] { (1L, "MAIN Store", "L1"), (2L, "MALL Store", "L2") })
+            {
+                InvGroup store = pm.CreateEntity<InvGroup>();
+                store.InvGroupId = group; store.DisplayName = name; store.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(store);
+                CompanyLocation wkst = pm.CreateEntity<CompanyLocation>();
+                wkst.LocationId = loc; wkst.InvGroupId = group; wkst.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(wkst);
+            }
+            int id = 0;
+            foreach (var (group, amount) in new[] { (1L, 50m), (2L, 30m) })
+            {
+                GiftCardHeader card = pm.CreateEntity<GiftCardHeader>();
+                card.Id = ++id; card.SaleDate = new DateTime(2024, 5, 2 + id); card.TransType = "Issue"; card.Amount = amount; card.CardNumber = "600123450000987" + id; card.InvGroupId = group; card.AuthorizationCode = "A" + id;
+                pm.AddEntity(card);
+            }
+
+            var range = new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } };
+            var rows = cGiftCardHistoryReport.RunReport(pm, range);
+
+            Assert.Single(rows);
+            Assert.Equal("MAIN Store", rows[0].StoreName);
+            Assert.Equal(50m, rows[0].Amt);
+        }
     }
 }
