@@ -104,8 +104,8 @@ namespace BackOfficeV1_4.Reports {
         }
 
         /// <summary>
-        /// Only Category, Department and Vendor are handled. Any other filter type leaves iEntity
-        /// empty, so no rows are returned.
+        /// Category, Department and Vendor take the selected codes' items. Any other filter type takes
+        /// every active item of the groups, as BuildReportData does.
         /// </summary>
         public static cInvStyleResult BuildReportDataAlt(cFilters dataFilters) {
             DateTime logDebug = DateTime.Now;
@@ -122,6 +122,7 @@ namespace BackOfficeV1_4.Reports {
                 case cFilterByType.Category: iEntity = cInventoryView.getActive_Catg(invGroupIds, catgCodes); break;
                 case cFilterByType.Department: iEntity = cInventoryView.getActive_Dept(invGroupIds, deptCodes); break;
                 case cFilterByType.Vendor: iEntity = cInventoryView.getActive_Vend(invGroupIds, vendCodes); break;
+                default: iEntity = cInvStoreQuantity.getActive_ItemsOnly(invGroupIds); break;
             }
             
             // Count() walks the sequence once to set countTotal, and the foreach walks it again to
