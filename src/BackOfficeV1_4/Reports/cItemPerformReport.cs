@@ -174,8 +174,8 @@ namespace BackOfficeV1_4.Reports
 
                 IEnumerable<ReceiptsView> recViewList = Enumerable.Empty<ReceiptsView>();
 
-                // With a filter type other than these three, recViewList stays empty and the
-                // report returns no rows.
+                // With a filter type other than these three, every item sold in the groups is
+                // taken, as RunReport does.
                 switch (filterType)
                 {
                     case cFilterByType.Category:
@@ -188,6 +188,10 @@ namespace BackOfficeV1_4.Reports
 
                     case cFilterByType.Vendor:
                         recViewList = cReceiptsViewWithoutIdeablade.getList_Vend(invGroupIdList, VendCodes, dataFilters.StartDate, dataFilters.getEndDate);
+                        break;
+
+                    default:
+                        recViewList = cReceiptsViewWithoutIdeablade.getListAll(invGroupIdList, dataFilters.StartDate, dataFilters.getEndDate);
                         break;
                 }
 
