@@ -128,7 +128,7 @@ namespace BackOfficeV1_4.Reports {
                     receiptsData.AddRange(cReceiptView.getList_Vend(pPersMgr, invGroupIds, vendCodes, startDate, endDate));
                     break;
                 case cFilterByType.Style:
-                    invData.ReplaceRange(cInventoryView.getActive_Vend(pPersMgr, invGroupIds, vendCodes));
+                    invData.ReplaceRange(cInventoryView.getActive_Style(pPersMgr, invGroupIds, styleList));
                     receiptsData.AddRange(cReceiptView.getList_Style(pPersMgr, invGroupIds, styleList, startDate, endDate));
                     break;
                 case cFilterByType.Brand:
