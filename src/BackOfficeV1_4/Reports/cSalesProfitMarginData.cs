@@ -157,9 +157,10 @@ namespace BackOfficeV1_4.Reports
             decimal vCost = cConvert.ToDecimal(pData.Cost) * Convert.ToInt64(pData.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
-            // Each service line adds the header's adjusted subtotal, so every line of one service
-            // job counts the same header amount.
-            TotalPrice += pData.ServiceHeader.SubTotalActualAdj;
+            // Each service line adds its own price less its share of the job's receipt discount,
+            // as sales order lines do.
+            decimal vPrice = cSalesProfitMarginData.CalculatePriceAdj(pData.Price, cConvert.ToDecimal(pData.ServiceHeader.SubTotalActual), pData.ServiceHeader.ReceiptDiscAmt);
+            TotalPrice += decimal.Round(cConvert.ToDecimal(vPrice * pData.Quantity), 2);
             Quantity = Convert.ToInt64(pData.Quantity);
             SetAverages();
             CalculateMargin();
@@ -263,7 +264,8 @@ namespace BackOfficeV1_4.Reports
             decimal vCost = cConvert.ToDecimal(vDetail.Cost) * Convert.ToInt64(vDetail.Quantity);
             TotalCost += cConvert.ToDecimal(vCost);
 
-            TotalPrice += vDetail.ServiceHeader.SubTotalActualAdj;
+            decimal vPrice = cSalesProfitMarginData.CalculatePriceAdj(vDetail.Price, cConvert.ToDecimal(vDetail.ServiceHeader.SubTotalActual), vDetail.ServiceHeader.ReceiptDiscAmt);
+            TotalPrice += cConvert.ToDecimal(vPrice * vDetail.Quantity);
             Quantity = Quantity + Convert.ToInt64(vDetail.Quantity);
             SetAverages();
             CalculateMargin();

@@ -184,6 +184,33 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Equal(6m, boot.AvgPrice);
         }
 
+        [Fact]
+        public void SalesProfitMarginAddsEachServiceLinesOwnPriceLessItsShareOfTheDiscount()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Inventory boot = pm.CreateEntity<Inventory>();
+            boot.ItemNum = 101; boot.Sku = "BOOT-T"; boot.Description = "Boot"; boot.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(boot);
+            ServiceHeader job = pm.CreateEntity<ServiceHeader>();
+            job.Id = 1; job.CompanyCode = cCompany.CompanyCode; job.LocationId = "R1"; job.InvGroupId = 1; job.StoreName = "Main Store";
+            job.CompleteDate = new DateTime(2024, 5, 2, 10, 0, 0); job.SubTotalActual = "100"; job.ReceiptDiscAmt = 10m; job.SubTotalActualAdj = 90m;
+            pm.AddEntity(job);
+            foreach (var (id, qty, price) in new[] { (1, 1L, 60m), (2, 2L, 20m) })
+            {
+                ServiceDetail line = pm.CreateEntity<ServiceDetail>();
+                line.Id = id; line.CompanyCode = cCompany.CompanyCode; line.ServiceHeaderId = 1; line.ItemNum = 101;
+                line.Quantity = qty; line.Price = price; line.ExtPrice = qty * price; line.Cost = 10m;
+                pm.AddEntity(line);
+            }
+
+            var rows = cSalesProfitMarginReport.RunReport(pm, new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } });
+
+            var row = Assert.Single(rows);
+            Assert.Equal(3m, row.Quantity);
+            Assert.Equal(90m, row.TotalPrice);      // 60 - 6 and 2 x (20 - 2): the job's 90 once, not once per line
+            Assert.Equal(60m, row.MarginDollars);
+        }
+
         private static void Tender(PersistenceManager pm, int id, DateTime when, string type, decimal amount, string offlineCard = null)
         {
             _viewDailySalesView row = pm.CreateEntity<_viewDailySalesView>();
