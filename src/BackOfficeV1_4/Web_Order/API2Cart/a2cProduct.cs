@@ -774,8 +774,8 @@ namespace BackOfficeV1_4.Web_Order.Api2Cart
 
         /// <summary>
         /// Parses an order line name such as "Shirt - Color : Red, Size : M" into Name = "Shirt",
-        /// Color = "Red", Size = "M". A name that itself contains '-' keeps only its last part as
-        /// Name. A null name throws.
+        /// Color = "Red", Size = "M". A name that itself contains '-' is kept whole as Name. A null
+        /// name throws.
         /// </summary>
         public static a2cOrderProduct parseOrderProductName(string name)
         {
@@ -810,10 +810,11 @@ namespace BackOfficeV1_4.Web_Order.Api2Cart
                 }
                 else
                 {
-                    product.Name = value;
+                    product.Name = product.Name == "" ? itm : product.Name + "-" + itm;
                 }
             }
 
+            product.Name = product.Name.Trim();
             return product;
         }
 
