@@ -64,22 +64,24 @@ HAVING        (NOT (dbo.POHeader.Status LIKE N'%Closed%')) AND (NOT (dbo.POHeade
         [global::System.Configuration.DefaultSettingValueAttribute(@"[*TYPE*] VIEW [dbo].[OTB View]
 AS
 SELECT        CASE WHEN dbo.Departments.Description IS NULL THEN '' ELSE dbo.Departments.Description END AS Department, CASE WHEN dbo.Categories.Description IS NULL THEN '' ELSE dbo.Categories.Description END AS Category, 
-                         CASE WHEN dbo.SubCategory.Description IS NULL THEN '' ELSE dbo.SubCategory.Description END AS SubCategory, SUM(dbo.InvStoreQuantity.OnOrderQty) AS [On Order], SUM(dbo.ReceivingDetail.Cost) AS [Receiving Cost], 
-                         dbo.InvQtyAudit.Source, CASE WHEN dbo.InvQtyAudit.TimeStamp IS NOT NULL THEN CONVERT(datetime, CONCAT(CAST(DATEPART(dd, dbo.InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(mm, 
-                         dbo.InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(yyyy, dbo.InvQtyAudit.TimeStamp) AS varchar)), 103) ELSE NULL END AS TimeStamp
+                         CASE WHEN dbo.SubCategory.Description IS NULL THEN '' ELSE dbo.SubCategory.Description END AS SubCategory, SUM(InvQtyAudit.OnOrderQty) AS [On Order], SUM(ReceivingDetail.Cost) AS [Receiving Cost], 
+                         InvQtyAudit.Source, CASE WHEN InvQtyAudit.TimeStamp IS NOT NULL THEN CONVERT(datetime, CONCAT(CAST(DATEPART(dd, InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(mm, 
+                         InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(yyyy, InvQtyAudit.TimeStamp) AS varchar)), 103) ELSE NULL END AS TimeStamp
 FROM            dbo.Departments INNER JOIN
                          dbo.Inventory ON dbo.Departments.DepartmentCode = dbo.Inventory.DepartmentCode INNER JOIN
-                         dbo.ReceivingDetail ON dbo.Inventory.ItemNum = dbo.ReceivingDetail.ItemNum LEFT OUTER JOIN
-                         dbo.InvQtyAudit INNER JOIN
-                         dbo.InvStoreQuantity ON dbo.InvQtyAudit.InvQtyId = dbo.InvStoreQuantity.ID ON dbo.Inventory.ItemNum = dbo.InvStoreQuantity.ItemNum LEFT OUTER JOIN
+                         (SELECT ItemNum, SUM(Cost) AS Cost FROM dbo.ReceivingDetail GROUP BY ItemNum) AS ReceivingDetail ON dbo.Inventory.ItemNum = ReceivingDetail.ItemNum LEFT OUTER JOIN
+                         (SELECT dbo.InvStoreQuantity.ItemNum, Audit.Source, Audit.TimeStamp, SUM(dbo.InvStoreQuantity.OnOrderQty) AS OnOrderQty
+                         FROM (SELECT DISTINCT InvQtyId, Source, CONVERT(date, TimeStamp) AS TimeStamp FROM dbo.InvQtyAudit) AS Audit INNER JOIN
+                         dbo.InvStoreQuantity ON Audit.InvQtyId = dbo.InvStoreQuantity.ID
+                         GROUP BY dbo.InvStoreQuantity.ItemNum, Audit.Source, Audit.TimeStamp) AS InvQtyAudit ON dbo.Inventory.ItemNum = InvQtyAudit.ItemNum LEFT OUTER JOIN
                          dbo.Categories ON dbo.Inventory.CategoryCode = dbo.Categories.CategoryCode LEFT OUTER JOIN
                          dbo.SubCategory ON dbo.Inventory.SubCategoryId = dbo.SubCategory.Id
 GROUP BY CASE WHEN dbo.Departments.Description IS NULL THEN '' ELSE dbo.Departments.Description END, CASE WHEN dbo.Categories.Description IS NULL THEN '' ELSE dbo.Categories.Description END, 
-                         CASE WHEN dbo.SubCategory.Description IS NULL THEN '' ELSE dbo.SubCategory.Description END, dbo.InvQtyAudit.Source, CASE WHEN dbo.InvQtyAudit.TimeStamp IS NOT NULL THEN CONVERT(datetime, 
-                         CONCAT(CAST(DATEPART(dd, dbo.InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(mm, dbo.InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(yyyy, dbo.InvQtyAudit.TimeStamp) AS varchar)), 103) ELSE NULL 
+                         CASE WHEN dbo.SubCategory.Description IS NULL THEN '' ELSE dbo.SubCategory.Description END, InvQtyAudit.Source, CASE WHEN InvQtyAudit.TimeStamp IS NOT NULL THEN CONVERT(datetime, 
+                         CONCAT(CAST(DATEPART(dd, InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(mm, InvQtyAudit.TimeStamp) AS varchar), '/', CAST(DATEPART(yyyy, InvQtyAudit.TimeStamp) AS varchar)), 103) ELSE NULL 
                          END
-HAVING        (dbo.InvQtyAudit.Source = N'HO Receive') OR
-                         (dbo.InvQtyAudit.Source = N'HO Transfer Receive')")]
+HAVING        (InvQtyAudit.Source = N'HO Receive') OR
+                         (InvQtyAudit.Source = N'HO Transfer Receive')")]
         public string viewOTB_Alter {
             get {
                 return ((string)(this["viewOTB_Alter"]));
