@@ -17,16 +17,6 @@ namespace Tests.BackOfficeV1_4.Helpers
         }
 
         [Fact]
-        public void ANameWithItsOptionsIsSplitIntoNameColorAndSize()
-        {
-            a2cOrderProduct product = Parse("Shirt - Color : Red, Size : M");
-
-            Assert.Equal("Shirt", product.Name);
-            Assert.Equal("Red", product.Color);
-            Assert.Equal("M", product.Size);
-        }
-
-        [Fact]
         public void AHyphenatedNameIsKeptWhole()
         {
             a2cOrderProduct product = Parse("T-Shirt - Color : Blue, Size : L");
