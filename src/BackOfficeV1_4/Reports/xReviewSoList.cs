@@ -102,7 +102,8 @@ namespace BackOfficeV1_4.Reports
             // Unless completed or cancelled orders are asked for, only orders with no completion date
             // are listed, and the date range is not applied. Cancelled orders are the voided ones
             // taken in the range; completed orders win over cancelled ones.
-            if (!checkViewCompleted.Checked && checkViewCancelled.Checked)
+            bool listCancelled = !checkViewCompleted.Checked && checkViewCancelled.Checked;
+            if (listCancelled)
                 strQuery += "AND OrderDate BETWEEN @StartDate AND @EndDate AND isVoided = '1' ";
             else if (!checkViewCompleted.Checked)
                 strQuery += "AND OrderCompleteDate is null ";
@@ -110,7 +111,7 @@ namespace BackOfficeV1_4.Reports
                 strQuery += "AND OrderCompleteDate BETWEEN @StartDate AND @EndDate ";
 
             // Voided orders are excluded, unless cancelled orders are listed; a null flag counts as not voided.
-            if (!checkViewCancelled.Checked || checkViewCompleted.Checked)
+            if (!listCancelled)
                 strQuery += "AND (isVoided = '0' OR isVoided is null) ";
             using (SqlConnection con = new SqlConnection(cCompany.LocalDBConnectionString))
             {
