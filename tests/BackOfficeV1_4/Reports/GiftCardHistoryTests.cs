@@ -50,17 +50,7 @@ namespace Tests.BackOfficeV1_4.Reports
         [Fact]
         public void OnlyTheChosenStoresCardSalesShow()
         {
-            PersistenceManager pm = new PersistenceManager(false);
-            Form1.mPersMgr = pm;
-            foreach (var (group, name, loc) in new[] { (1L, "MAIN Store", "L1"), (2L, "MALL Store", "L2") })
-            {
-                InvGroup store = pm.CreateEntity<InvGroup>();
-                store.InvGroupId = group; store.DisplayName = name; store.CompanyCode = cCompany.CompanyCode;
-                pm.AddEntity(store);
-                CompanyLocation wkst = pm.CreateEntity<CompanyLocation>();
-                wkst.LocationId = loc; wkst.InvGroupId = group; wkst.CompanyCode = cCompany.CompanyCode;
-                pm.AddEntity(wkst);
-            }
+            PersistenceManager pm = ReportListTileTests.TwoStores();
             int id = 0;
             foreach (var (group, amount) in new[] { (1L, 50m), (2L, 30m) })
             {
@@ -73,7 +63,7 @@ namespace Tests.BackOfficeV1_4.Reports
             var rows = cGiftCardHistoryReport.RunReport(pm, range);
 
             Assert.Single(rows);
-            Assert.Equal("MAIN Store", rows[0].StoreName);
+            Assert.Equal("Main Store", rows[0].StoreName);
             Assert.Equal(50m, rows[0].Amt);
         }
     }
