@@ -6,6 +6,8 @@ using System.Net.Sockets;
 using System.Reflection;
 using BackOfficeV1_4;
 using BackOfficeV1_4.Helper_Classes;
+using BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers;
+using BackOfficeV1_4.Web_Order.NOP_Commerce.Models;
 using IdeaBlade.Persistence;
 using Model;
 using OutsideServices;
@@ -92,6 +94,35 @@ namespace Tests.BackOfficeV1_4.Helpers
                 foreach (var (group, name, value) in old) Set(group, name, value);
                 Form1.mPersMgr = oldPersMgr;
                 cEmployee.EmployeeId = null;
+            }
+        }
+
+        [Fact]
+        public void ATierPriceReachesTheStoreUnderItsProduct()
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("RETAILSUITE_DATA"), "services");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var old = new[] {
+                ("BaseUrl", Set("WebOrder.NOP_Commerce", "BaseUrl", "http://127.0.0.1:" + port + "/")),
+                ("AccessToken", Set("WebOrder.NOP_Commerce", "AccessToken", "Bearer test")),
+                ("TierPriceEndpoint", Set("WebOrder.NOP_Commerce", "TierPriceEndpoint", "api/tierprices/create")),
+            };
+            try
+            {
+                using (var host = new LocalServices(folder, port))
+                {
+                    host.Start();
+                    NOP_WebOrderAdapter.AddOrUpdateTierPrice(new TierPrice { ProductId = 5, Quantity = 10, Price = 8m });
+                }
+                string sent = File.ReadAllText(Path.Combine(folder, "nop", "tierprices", "1.json"));
+                Assert.Equal(5, (int?)Newtonsoft.Json.Linq.JObject.Parse(sent)["ProductId"]);
+            }
+            finally
+            {
+                foreach (var (name, value) in old) Set("WebOrder.NOP_Commerce", name, value);
             }
         }
     }

@@ -8,10 +8,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Models
     [JsonObject("TierPrice")]
     public class TierPrice
     {
-        /// <summary>
-        /// This is bound to the JSON key PropertyId, not ProductId.
-        /// </summary>
-        [JsonProperty("PropertyId")]
+        [JsonProperty("ProductId")]
         public int ProductId { get; set; }
 
         [JsonProperty("Quantity")]
