@@ -128,8 +128,7 @@ namespace BackOfficeV1_4.Web_Order.WebItems
                 if (result == System.Windows.Forms.DialogResult.Yes)
                 {
                     // Ids are cleared only on the items currently loaded, which depends on Show
-                    // Inactive. They are stored only by the save below, and that save runs only
-                    // when at least one new item was created.
+                    // Inactive. They are stored by the save below.
                     foreach (var webItem in webItems)
                         webItem.WebId = null;
                 }
@@ -217,11 +216,10 @@ namespace BackOfficeV1_4.Web_Order.WebItems
                     exMsg += Environment.NewLine + "StackTrace: {1}";
                     cDebug.log_True(string.Format(exMsg, ex.Message, ex.StackTrace));
                 }
-                if (newEntities > 0)
-                {
-                    cProgressBox.UpdateProgress(readPos, readCount, "Saving Changes");
-                    cPersMgr.SaveAllChanges_General(webItems);
-                }
+                // Matched and cleared ids are saved as well as new items, so the save runs
+                // whether or not an item was created.
+                cProgressBox.UpdateProgress(readPos, readCount, "Saving Changes");
+                cPersMgr.SaveAllChanges_General(webItems);
                 cProgressBox.Close();
             }
            
