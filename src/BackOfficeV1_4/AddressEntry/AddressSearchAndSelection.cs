@@ -89,9 +89,9 @@ namespace BackOfficeV1_4.AddressEntry
 
             // Disabled first so a second click cannot start a second save while this one runs.
             btnSave.Enabled = false;
-            // The zip field must hold only digits that fit a long, or long.Parse throws; empty
-            // text or "12345-6789" both fail.
-            _address = Addresses.Create(Form1.mPersMgr, cCompany.CompanyCode, textAddress1.Text, textAddress2.Text, long.Parse(textZip.Text));
+            // ZipId links a zip code record, not the zip itself; as on the customer and employee
+            // screens, a new address gets no zip link and keeps the zip as text.
+            _address = Addresses.Create(Form1.mPersMgr, cCompany.CompanyCode, textAddress1.Text, textAddress2.Text, null);
             _address.Address1 = textAddress1.Text;
             _address.Address2 = textAddress2.Text;
             _address.City = textCity.Text;
