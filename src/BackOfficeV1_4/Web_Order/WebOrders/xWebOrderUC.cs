@@ -370,13 +370,14 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 		/// </summary>
 		/// <param name="vHeader"></param>
 		/// <returns></returns>
-		private bool CheckStockLevels(WebOrderHeader vHeader, InvGroup aInvGroup) {
+		private bool CheckStockLevels(WebOrderHeader vHeader, InvGroup aInvGroup, bool deductShipped = true) {
 			bool enoughStock = true;
 
 			foreach (WebOrderDetail vDetail in vHeader.WebOrderDetails) {
-				// Stock is deducted only for orders already flagged shipped; the deduction is the
+				// Stock is deducted only for orders already flagged shipped, and only when the
+				// order is assigned, not when the store lookup is checked; the deduction is the
 				// negative of the line quantity, e.g. 4 units posts -4.
-				if (vHeader.IsShipped == true) {
+				if (deductShipped && vHeader.IsShipped == true) {
 					UpdateQty(vDetail, aInvGroup, vHeader.OrderNumber);
 				}
 
@@ -510,7 +511,7 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 			foreach (WebOrderHeader aItem in mWebOrderHeader.ToList()) {
 				// CheckStockLevels also adds to the needed-items tally, so each store change adds
 				// every order's shortfalls again to mNeededItems.
-				storeChange = CheckStockLevels(aItem, storeGroup);
+				storeChange = CheckStockLevels(aItem, storeGroup, false);
 				aItem.EnoughStock = storeChange;
 			}
 
