@@ -252,6 +252,10 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 					int gIndex = mInvGroupBS.Find("InvGroupId", liGroupId);
 					if (gIndex >= 0) {
 						InvGroup aInvGroup = mInvGroup[gIndex];
+						// The fill prompt covers only the orders assigned now.
+						mNeededItems.Clear();
+						mNeededItemNums.Clear();
+						mWebOrderDropShip.Clear();
 
 						// Row handles are converted to data-source indexes because grid sorting
 						// and grouping change the visible order.
@@ -317,6 +321,9 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 				int gIndex = mInvGroupBS.Find("InvGroupId", liGroupId);
 				if (gIndex >= 0) {
 					InvGroup aInvGroup = mInvGroup[gIndex];
+					mNeededItems.Clear();
+					mNeededItemNums.Clear();
+					mWebOrderDropShip.Clear();
 
 					foreach (WebOrderHeader vHeader in result) {
 						AssignWebOrderToStore(vHeader, aInvGroup);
@@ -469,8 +476,8 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 				XtraMessageBox.Show(dsMsg, "Drop Ship Items", MessageBoxButtons.OKCancel);
 			}
 
-			// mNeededItems and mWebOrderDropShip are never cleared in this control, so the prompt
-			// covers shortfalls gathered since the control was created, not just this assignment.
+			// mNeededItems and mWebOrderDropShip are cleared before each assignment, so the prompt
+			// covers the shortfalls of this assignment only.
 			if (mNeededItems.Count > 0) {
 				cWebFillResult orderResult = xWebFillPrompt.ShowForm();
 
@@ -509,8 +516,8 @@ namespace BackOfficeV1_4.Web_Order.WebOrders {
 			InvGroup storeGroup = GetInvGroup();
 
 			foreach (WebOrderHeader aItem in mWebOrderHeader.ToList()) {
-				// CheckStockLevels also adds to the needed-items tally, so each store change adds
-				// every order's shortfalls again to mNeededItems.
+				// CheckStockLevels also adds to the needed-items tally; an assignment clears it
+				// before it counts its own orders.
 				storeChange = CheckStockLevels(aItem, storeGroup, false);
 				aItem.EnoughStock = storeChange;
 			}
