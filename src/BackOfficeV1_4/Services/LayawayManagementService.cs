@@ -868,6 +868,9 @@ namespace BackOfficeV1_4.Services {
 
 
             try {
+                // The tender takes the new Guid before the statement is built, so the returned
+                // value is the stored key.
+                lt.Guid = guid;
                 var insertStatement = LayawayTender.BuildInsertLayawayTender(lt);
 
                 EntityList<DynamicEntity> rdr = cSqlConnection.JustRunSQlRemote(insertStatement.ToString());
