@@ -104,11 +104,11 @@ namespace BackOfficeV1_4.Helper_Classes
                         bSoHeader.SoNumFull, "Sales Order", cEmployee.EmployeeId, cCompany.currentInvGroupId, cWkst.LocationId, "",
                         cCompany.CurrentStore(mPersMgr).DisplayName, tSOPayment.PaymentDate, cCompany.GetUniqueKey(), cEmployee.Username, d_amt, d_new, d_OnAcct, cCompany.CurrentWkstName(mPersMgr));
                     // The balance is written only after the audit entry is created. If anything
-                    // above throws, the catch leaves the balance unchanged, but the payment is
-                    // still added below.
+                    // above throws, the catch logs the error and leaves the balance unchanged, but
+                    // the payment is still added below.
                     tCustomer.OnAccountBalance = d_new;
                 }
-                catch { }
+                catch (Exception vEx) { cDebug.log_Exception(vEx, "Journal Import AR Charge"); }
             }
             tSOPayment.CreateDate = System.DateTime.Now;
             tSOPayment.ModifyDate = System.DateTime.Now;

@@ -322,9 +322,9 @@ namespace BackOfficeV1_4.Helper_Classes
                         customerX.OnAccountBalance = newVal;
                     }
                 }
-                catch
+                catch (Exception vEx)
                 {
-
+                    cDebug.log_Exception(vEx, "Journal Import AR Charge");
                 }
             }
 
