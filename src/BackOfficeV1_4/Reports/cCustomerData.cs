@@ -288,7 +288,7 @@ namespace BackOfficeV1_4.Reports
             WkstName = pData.WkstName;
             StoreName = pData.StoreName;
             LocationID = pData.LocationId;
-            SubTotal = pData.SubTotal;
+            SubTotal = pData.SubTotalAdj;
             Tax = pData.Tax;
             Receipts = pData.Total;
             ReceiptCount = 1;

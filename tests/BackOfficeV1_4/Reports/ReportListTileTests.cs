@@ -222,7 +222,7 @@ namespace Tests.BackOfficeV1_4.Reports
                 ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
                 header.Id = ++id; header.LocationId = loc; header.ReceiptNum = num; header.ReceiptNumFull = loc == "R1" ? "MAIN-" + num : "MALL-" + num; header.ReceiptType = 0;
                 header.StoreName = store; header.CustomerCode = cust; header.ReceiptDateTime = new DateTime(2024, 5, day, 11, 0, 0);
-                header.SubTotal = total; header.Total = total; header.Tax = 0m; header.CompanyCode = cCompany.CompanyCode;
+                header.SubTotal = total; header.SubTotalAdj = total; header.Total = total; header.Tax = 0m; header.CompanyCode = cCompany.CompanyCode;
                 pm.AddEntity(header);
             }
             // the first receipt's lines, as a register writes them (its header holds no item count)
@@ -248,6 +248,28 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Contains(",MAIN-1,Main Store,R1,123.00,0.00,123.00,1.00,5.00,", string.Join(",", lines.Select(l => l.Trim())));
             // Ann's receipts and her order come before Bob's receipt
             Assert.True(Array.FindIndex(lines, l => l.Contains(",MALL-5,")) < Array.FindIndex(lines, l => l.Contains(",MAIN-2,")));
+        }
+
+        [Fact]
+        public void CustomerHistoryAddsEachReceiptsDiscountedSubtotal()
+        {
+            PersistenceManager pm = TwoStores();
+            Customer customer = pm.CreateEntity<Customer>();
+            customer.CustomerCode = 31; customer.CustomerId = "C31"; customer.FirstName = "Ann"; customer.LastName = "Lee"; customer.CompanyCode = cCompany.CompanyCode; customer.Inactive = false;
+            pm.AddEntity(customer);
+            foreach (var (id, subTotal, adjusted) in new[] { (1L, 100m, 90m), (2L, 50m, 50m) })
+            {
+                ReceiptHeader header = pm.CreateEntity<ReceiptHeader>();
+                header.Id = id; header.LocationId = "R1"; header.ReceiptNum = id; header.ReceiptNumFull = "MAIN-" + id; header.ReceiptType = 0; header.StoreName = "Main Store";
+                header.CustomerCode = 31; header.ReceiptDateTime = new DateTime(2024, 5, (int)id + 1, 11, 0, 0); header.CompanyCode = cCompany.CompanyCode;
+                header.SubTotal = subTotal; header.ReceiptDiscAmt = subTotal - adjusted; header.SubTotalAdj = adjusted; header.Tax = 0m; header.Total = adjusted;
+                pm.AddEntity(header);
+            }
+
+            string preview = ClickTile("CustomerHistory");
+
+            Assert.NotNull(preview);
+            Assert.Contains(",140.00,0.00,140.00,", preview);   // the 10 off the first receipt counts in its subtotal too
         }
 
         [Fact]
