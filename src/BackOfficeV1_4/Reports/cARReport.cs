@@ -83,127 +83,131 @@ namespace BackOfficeV1_4.Reports
             mSOList.ApplySort("OrderCompleteDate", ListSortDirection.Descending, false);
 
             ArrayList mRecIDArrayList = new ArrayList();
-
-            // Each receipt is taken from the head of the list and removed, so the loop always
-            // ends; a receipt id already seen in the charge, payment or payment2 lists is skipped,
-            // so one receipt fetched by several queries yields its rows only once.
-            while (mRecHList.Count > 0)
-            {
-                ReceiptHeader x = mRecHList[0];
-                mRecHList.Remove(x);
-
-                decimal mCurBal = 0;
-
-                // ArrayList.Contains scans the whole list, so each check costs time in proportion
-                // to the receipts already handled.
-                if (!mRecIDArrayList.Contains(x.Id))
-                {
-                    mRecIDArrayList.Add(x.Id);
-                    long curCusCode = x.CustomerCode ?? 0;
-
-                    decimal begBalance = 0;
-                    //get begining balance from customer list
-                    if (mBeginBalDictionary.ContainsKey(curCusCode))
-                        begBalance = mBeginBalDictionary[curCusCode];
-
-                    mCurBal = begBalance;
-
-                    //then we adjust our balance walking back in time (add back AR payment, subtract on-account / ar charge)
-                    decimal arPaid = 0;
-                    if (x.ReceiptDetails != null)
-                        arPaid = x.ReceiptDetails.Where(d => d.IsARPayment == true).Sum(d => d.ExtPrice ?? 0);
-                    // The payment row shows the balance after the payment; with 500 on hand and a
-                    // 200 payment the row reads 500 and the carried balance before it becomes
-                    // 700.
-                    if (arPaid > 0) //applying credit for AR Payment
-                    {
-                        mData.Add(new cARData(x.Customer)
-                        {
-                            ARCharge = 0,
-                            Balance = mCurBal,
-                            Credit = arPaid,
-                            Date = x.ReceiptDateTime ?? new DateTime(2009, 1, 01),
-                            StoreName = x.StoreName,
-                            WkstName = x.WkstName,
-                            ReceiptNum = "Rec " + x.ReceiptNumFull,
-                        });
-
-                        mCurBal += arPaid;
-                    }
-
-		    // Each on-account or AR Charge tender yields its own row; two tenders of 50 and 30 on
-		    // one receipt give two rows, and the carried balance falls by 80.
-		    var mDetailMakePayment = x.ReceiptTenders.Where(t => t.TenderType == "OnAccount" || t.TenderType == "AR Charge");
-
-		    foreach (ReceiptTender curTender in mDetailMakePayment)
-		    {
-			mData.Add(new cARData(x.Customer) {
-			    ARCharge = curTender.Amount ?? 0,
-			    Balance = mCurBal,
-			    Credit = 0,
-			    Date  = x.ReceiptDateTime ?? new DateTime(2009, 1, 01),
-			    StoreName = x.StoreName,
-			    WkstName = x.WkstName,
-			    ReceiptNum = "Rec " +x.ReceiptNumFull,
-			});
-
-			mCurBal -= curTender.Amount ?? 0;
-		    }
-
-                    //updating into begbalance dictionary with current, if exists
-                    //keeps list of customer balances and cascades through days
-		    if (mBeginBalDictionary.ContainsKey(curCusCode))
-		    {
-			// Remove then Add replaces the stored value; the key is known to be present, so Add
-			// cannot throw for a duplicate.
-			mBeginBalDictionary.Remove(curCusCode);
-			mBeginBalDictionary.Add(curCusCode, mCurBal);
-		    }
-		}
-            }
-
             var mRecIDArrayList2 = new ArrayList();
 
-            while (mSOList.Count > 0)
+            // The two lists are walked as one, newest first: each inner loop takes its rows while
+            // the other list's next row is not newer, so every balance follows on from the rows
+            // dated after it, receipt or sales order.
+            while (mRecHList.Count > 0 || mSOList.Count > 0)
             {
-                SOHeader x = mSOList[0];
-                mSOList.Remove(x);
-
-                if (!mRecIDArrayList2.Contains(x.Id))
+                // Each receipt is taken from the head of the list and removed, so the loop always
+                // ends; a receipt id already seen in the charge, payment or payment2 lists is
+                // skipped, so one receipt fetched by several queries yields its rows only once.
+                while (mRecHList.Count > 0 && (mSOList.Count == 0 || !(mSOList[0].OrderCompleteDate > mRecHList[0].ReceiptDateTime)))
                 {
-                    mRecIDArrayList2.Add(x.Id);
-                    long curCusCode = x.CustomerCode ?? 0;
+                    ReceiptHeader x = mRecHList[0];
+                    mRecHList.Remove(x);
 
-		    decimal mCurBal = 0;
-                    // Sales orders start from the balance left after all receipts were walked, so
-                    // their running balance follows on from the receipt rows rather than merging
-                    // with them by date.
-                    if (mBeginBalDictionary.ContainsKey(curCusCode))
-			mCurBal = mBeginBalDictionary[curCusCode];
+                    decimal mCurBal = 0;
 
-		    var mDetailMakePayment = x.SOPayments.Where(p => p.TenderType == "OnAccount" || p.TenderType == "AR Charge");
+                    // ArrayList.Contains scans the whole list, so each check costs time in proportion
+                    // to the receipts already handled.
+                    if (!mRecIDArrayList.Contains(x.Id))
+                    {
+                        mRecIDArrayList.Add(x.Id);
+                        long curCusCode = x.CustomerCode ?? 0;
 
-		    foreach (SOPayment curTender in mDetailMakePayment)
-		    {
-			mData.Add(new cARData(x.Customer) {
-			    ARCharge = curTender.Amount ?? 0,
-			    Balance = mCurBal,
-			    Credit = 0,
-			    Date = curTender.PaymentDate ?? new DateTime(2009, 1, 01),
-			    StoreName = x.InvGroupName,
-			    WkstName = x.Workstation,
-			    ReceiptNum = "SO " +x.SoNumFull,
-			});
+                        decimal begBalance = 0;
+                        //get begining balance from customer list
+                        if (mBeginBalDictionary.ContainsKey(curCusCode))
+                            begBalance = mBeginBalDictionary[curCusCode];
 
-			mCurBal -= curTender.Amount ?? 0;
+                        mCurBal = begBalance;
+
+                        //then we adjust our balance walking back in time (add back AR payment, subtract on-account / ar charge)
+                        decimal arPaid = 0;
+                        if (x.ReceiptDetails != null)
+                            arPaid = x.ReceiptDetails.Where(d => d.IsARPayment == true).Sum(d => d.ExtPrice ?? 0);
+                        // The payment row shows the balance after the payment; with 500 on hand and a
+                        // 200 payment the row reads 500 and the carried balance before it becomes
+                        // 700.
+                        if (arPaid > 0) //applying credit for AR Payment
+                        {
+                            mData.Add(new cARData(x.Customer)
+                            {
+                                ARCharge = 0,
+                                Balance = mCurBal,
+                                Credit = arPaid,
+                                Date = x.ReceiptDateTime ?? new DateTime(2009, 1, 01),
+                                StoreName = x.StoreName,
+                                WkstName = x.WkstName,
+                                ReceiptNum = "Rec " + x.ReceiptNumFull,
+                            });
+
+                            mCurBal += arPaid;
+                        }
+
+			// Each on-account or AR Charge tender yields its own row; two tenders of 50 and 30 on
+			// one receipt give two rows, and the carried balance falls by 80.
+			var mDetailMakePayment = x.ReceiptTenders.Where(t => t.TenderType == "OnAccount" || t.TenderType == "AR Charge");
+
+			foreach (ReceiptTender curTender in mDetailMakePayment)
+			{
+			    mData.Add(new cARData(x.Customer) {
+				ARCharge = curTender.Amount ?? 0,
+				Balance = mCurBal,
+				Credit = 0,
+				Date  = x.ReceiptDateTime ?? new DateTime(2009, 1, 01),
+				StoreName = x.StoreName,
+				WkstName = x.WkstName,
+				ReceiptNum = "Rec " +x.ReceiptNumFull,
+			    });
+
+			    mCurBal -= curTender.Amount ?? 0;
+			}
+
+                        //updating into begbalance dictionary with current, if exists
+                        //keeps list of customer balances and cascades through days
+			if (mBeginBalDictionary.ContainsKey(curCusCode))
+			{
+			    // Remove then Add replaces the stored value; the key is known to be present, so Add
+			    // cannot throw for a duplicate.
+			    mBeginBalDictionary.Remove(curCusCode);
+			    mBeginBalDictionary.Add(curCusCode, mCurBal);
+			}
 		    }
+                }
 
-                    //updating into begbalance dictionary with current, if exists
-		    if (mBeginBalDictionary.ContainsKey(curCusCode)){
-			mBeginBalDictionary.Remove(curCusCode);
-			mBeginBalDictionary.Add(curCusCode, mCurBal);
+                while (mSOList.Count > 0 && (mRecHList.Count == 0 || mSOList[0].OrderCompleteDate > mRecHList[0].ReceiptDateTime))
+                {
+                    SOHeader x = mSOList[0];
+                    mSOList.Remove(x);
+
+                    if (!mRecIDArrayList2.Contains(x.Id))
+                    {
+                        mRecIDArrayList2.Add(x.Id);
+                        long curCusCode = x.CustomerCode ?? 0;
+
+			decimal mCurBal = 0;
+                        // Sales orders start from the balance left by the rows already walked, the
+                        // receipts and orders dated after this one.
+                        if (mBeginBalDictionary.ContainsKey(curCusCode))
+			    mCurBal = mBeginBalDictionary[curCusCode];
+
+			var mDetailMakePayment = x.SOPayments.Where(p => p.TenderType == "OnAccount" || p.TenderType == "AR Charge");
+
+			foreach (SOPayment curTender in mDetailMakePayment)
+			{
+			    mData.Add(new cARData(x.Customer) {
+				ARCharge = curTender.Amount ?? 0,
+				Balance = mCurBal,
+				Credit = 0,
+				Date = curTender.PaymentDate ?? new DateTime(2009, 1, 01),
+				StoreName = x.InvGroupName,
+				WkstName = x.Workstation,
+				ReceiptNum = "SO " +x.SoNumFull,
+			    });
+
+			    mCurBal -= curTender.Amount ?? 0;
+			}
+
+                        //updating into begbalance dictionary with current, if exists
+			if (mBeginBalDictionary.ContainsKey(curCusCode)){
+			    mBeginBalDictionary.Remove(curCusCode);
+			    mBeginBalDictionary.Add(curCusCode, mCurBal);
+			}
 		    }
-		}
+                }
             }
             debugTime = cDebug.log_Reports("AR Report - Processed Transactions", debugTime);
 

@@ -394,5 +394,36 @@ namespace Tests.BackOfficeV1_4.Reports
 
             Assert.Equal(5m, Assert.Single(rows).TotalDisc);
         }
+
+        [Fact]
+        public void ArReportWalksReceiptAndSalesOrderChargesBackInDateOrder()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Customer ann = pm.CreateEntity<Customer>();
+            ann.CustomerCode = 31; ann.CustomerId = "C31"; ann.FirstName = "Ann"; ann.LastName = "Lee"; ann.Inactive = false; ann.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(ann);
+            AccountAudit last = pm.CreateEntity<AccountAudit>();   // the balance after both charges
+            last.Id = 1; last.CustomerCode = 31; last.CompanyCode = cCompany.CompanyCode; last.TimeStamp = new DateTime(2024, 5, 10, 12, 0, 0); last.ValueNew = 150m;
+            pm.AddEntity(last);
+            ReceiptHeader receipt = pm.CreateEntity<ReceiptHeader>();   // charged 100 on the 5th
+            receipt.Id = 1; receipt.CompanyCode = cCompany.CompanyCode; receipt.LocationId = "R1"; receipt.ReceiptNum = 1; receipt.ReceiptNumFull = "MAIN-1"; receipt.ReceiptType = 0;
+            receipt.CustomerCode = 31; receipt.ReceiptDateTime = new DateTime(2024, 5, 5, 10, 0, 0);
+            pm.AddEntity(receipt);
+            ReceiptTender charge = pm.CreateEntity<ReceiptTender>();
+            charge.Id = 1; charge.LocationId = "R1"; charge.ReceiptNum = 1; charge.TenderType = "AR Charge"; charge.Amount = 100m;
+            pm.AddEntity(charge);
+            SOHeader order = pm.CreateEntity<SOHeader>();   // charged 50 on the 10th
+            order.Id = 7; order.CompanyCode = cCompany.CompanyCode; order.LocationId = "R1"; order.CustomerCode = 31; order.SoNumFull = "MAIN-SO7"; order.OrderCompleteDate = new DateTime(2024, 5, 10, 10, 0, 0);
+            pm.AddEntity(order);
+            SOPayment payment = pm.CreateEntity<SOPayment>();
+            payment.Id = 7; payment.SOId = 7; payment.CompanyCode = cCompany.CompanyCode; payment.LocationId = "R1"; payment.IsVoided = false;
+            payment.TenderType = "AR Charge"; payment.Amount = 50m; payment.PaymentDate = new DateTime(2024, 5, 10, 10, 0, 0);
+            pm.AddEntity(payment);
+
+            var rows = cARReport.RunReport2(pm, new cDateRange(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)));
+
+            Assert.Equal(150m, rows.Single(r => r.ReceiptNum == "SO MAIN-SO7").Balance);
+            Assert.Equal(100m, rows.Single(r => r.ReceiptNum == "Rec MAIN-1").Balance);   // 150 less the later order's 50
+        }
     }
 }
