@@ -9,6 +9,7 @@ using IdeaBlade.Persistence;
 using Model;
 using Tests.BackOfficeV1_4.Helpers;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.BackOfficeV1_4.Reports
 {
@@ -424,6 +425,27 @@ namespace Tests.BackOfficeV1_4.Reports
 
             Assert.Equal(150m, rows.Single(r => r.ReceiptNum == "SO MAIN-SO7").Balance);
             Assert.Equal(100m, rows.Single(r => r.ReceiptNum == "Rec MAIN-1").Balance);   // 150 less the later order's 50
+        }
+
+        [Fact]
+        public void ServiceOrderJobCostTotalsTheMarginOverTheWholePrice()
+        {
+            var rows = new List<cServiceOrderStatusData>();
+            foreach (var (barcode, price, cost) in new[] { ("A1", 100m, 90m), ("B2", 10m, 0m) })   // margins 10% and 100%
+                rows.Add(new cServiceOrderStatusData(new ServiceOrderDetailView
+                {
+                    ServiceNum = 101, StoreNum = "MAIN", DisplayName = "Main Store", StartDate = "2024-05-02", StatusModifyDate = new DateTime(2024, 5, 2),
+                    CustFName = "Ann", CustLName = "Lee", EmpFName = "Pat", EmpLName = "Roe", Barcode = barcode, Description = "Part " + barcode, ExtPrice = price, PriceOriginal = price, Cost = cost
+                }));
+
+            using (var form = new global::BackOfficeV1_4.Reports.SalesReports.xrServiceOrderJobCost())
+            {
+                form.ConfigureSources(rows);
+                form.Show();
+                var shown = Field<DevExpress.XtraPivotGrid.PivotGridControl>(form, "mServiceJobCostPG").GetPrintRows().ToList();
+
+                Assert.Equal("18.18%", shown.Last()[Array.IndexOf(shown.First(), "MarginPerc")]);   // 20 of 110, not the mean 55%
+            }
         }
     }
 }

@@ -49,6 +49,25 @@ namespace BackOfficeV1_4.Reports.SalesReports
             mData = mReportData;
         }
 
+        private void mServiceJobCostPG_CustomSummary(object sender, DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventArgs e)
+        {
+            // The margin percentages are the summed margin over the summed price of the cell's
+            // rows, not a mean of the row percentages. Example: margins 10 and 10 on prices 100
+            // and 10 give 20/110 = 18.18%, where the mean would be 55%.
+            DevExpress.XtraPivotGrid.PivotGridField marginField = e.DataField == fieldLaborMarginPerc ? fieldLaborMargin : e.DataField == fieldPartsMarginPerc ? fieldPartsMargin : fieldTotalMargin;
+            DevExpress.XtraPivotGrid.PivotGridField priceField = e.DataField == fieldLaborMarginPerc ? fieldLaborPrice : e.DataField == fieldPartsMarginPerc ? fieldPartsPrice : fieldTotalPriceAlt;
+            decimal margin = 0;
+            decimal price = 0;
+            DevExpress.XtraPivotGrid.PivotDrillDownDataSource dataSource = e.CreateDrillDownDataSource();
+            for (int i = 0; i < dataSource.RowCount; i++)
+            {
+                margin += Convert.ToDecimal(dataSource[i][marginField]);
+                price += Convert.ToDecimal(dataSource[i][priceField]);
+            }
+            // As on each row, no positive price gives 0.
+            e.CustomValue = price > 0 ? margin / price : 0;
+        }
+
         private void buttonClose_Click(object sender, EventArgs e)
         {
             Close();
@@ -174,6 +193,7 @@ namespace BackOfficeV1_4.Reports.SalesReports
             this.mServiceJobCostPG.Name = "mServiceJobCostPG";
             this.mServiceJobCostPG.Size = new System.Drawing.Size(881, 493);
             this.mServiceJobCostPG.TabIndex = 5;
+            this.mServiceJobCostPG.CustomSummary += new DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventHandler(this.mServiceJobCostPG_CustomSummary);
             // 
             // fieldLaborCost
             // 
@@ -376,7 +396,7 @@ namespace BackOfficeV1_4.Reports.SalesReports
             this.fieldMarginPerc.GrandTotalCellFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.fieldMarginPerc.Name = "fieldMarginPerc";
             this.fieldMarginPerc.Options.AllowEdit = false;
-            this.fieldMarginPerc.SummaryType = DevExpress.Data.PivotGrid.PivotSummaryType.Average;
+            this.fieldMarginPerc.SummaryType = DevExpress.Data.PivotGrid.PivotSummaryType.Custom;
             this.fieldMarginPerc.TotalCellFormat.FormatString = "{0:0.00%}";
             this.fieldMarginPerc.TotalCellFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             // 
