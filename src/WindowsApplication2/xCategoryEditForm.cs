@@ -104,6 +104,10 @@ namespace WindowsApplication2
             else
                 checkInactive.Checked = cConvert.ToBool(bCategory.Inactive);
 
+            // Opened on a list position to edit, the category edited is the one at that position.
+            if (bCategory == null)
+                bCategory = mCategories[mPosition];
+
             SetupFields();
 
             cXtraForm.SetupControlMouseMove_Start(this);
