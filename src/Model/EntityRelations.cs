@@ -708,7 +708,7 @@ namespace Model
 
     public static readonly EntityRelation RequestStockHeader_RequestStockDetail = new EntityRelation("RequestStockHeader_RequestStockDetail",
       new[] { RequestStockHeaderDataRow.IdEntityColumn },
-      new[] { RequestStockDetailDataRow.RequestStockHeaderIdEntityColumn });
+      new[] { RequestStockDetailDataRow.RequestHeaderIdEntityColumn });
 
     public static readonly EntityRelation Role_EmployeeRole = new EntityRelation("Role_EmployeeRole",
       new[] { RoleDataRow.IdEntityColumn },
