@@ -85,8 +85,6 @@ namespace WindowsApplication2.Helper_Classes
                     mSavedList.Add(new cRequestStockHeaderItem(mItem));
                     mItem.Delete();
                 }
-                // Deletes are saved first, so a header and its replacement never exist together.
-                SaveResult mSaveResult_Deletes = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
 
 
                 foreach (var mItem in mSavedList)
@@ -113,9 +111,10 @@ namespace WindowsApplication2.Helper_Classes
                     mInserts.Add(mNewItem);
 
                 }
-                // Details changed here are not in the insert list; this relies on the save
-                // including them because the final argument is true.
+                // The new headers are saved first. The moved details and the header deletes are
+                // saved after them, so no detail points at a deleted header.
                 SaveResult mSaveResult_Inserts = cPersistenceHelper.SaveChanges_Basic(pPersMgr, mInserts, true);
+                SaveResult mSaveResult_Deletes = cPersistenceHelper.SaveChanges_Basic(pPersMgr);
 
 
                 string mScript = cPersistenceHelper.BuildCheckConstraint_NegPK(pPersMgr, typeof(Model.RequestStockHeader));
