@@ -359,7 +359,7 @@ namespace WindowsApplication2
                 }
             }
 
-            mainFormTrigger_Handler(new evMainForm(eMainFormTrigger.timerControlStop));
+            mainFormTrigger_Handler(new evMainForm(eMainFormTrigger.timerControlStart));
         }
         #endregion
 
