@@ -967,8 +967,7 @@ namespace WindowsApplication2 {
                 timerAsync017_Start((string)e.UserState);
             }
             else if ((string)e.UserState == mAsyncInvAvgCostToken) {
-                // Merges only when _asyncAlt is true, the opposite of the other branches.
-                if (_asyncAlt) {
+                if (!_asyncAlt) {
                     if (e.Entities.Count > 0) {
                         var tempEntityList = new EntityList<Entity>();
                         tempEntityList.ReplaceRange(asyncPersMgr17.GetEntities<Model.InvAvgCost>(QueryStrategy.CacheOnly));

@@ -49,5 +49,34 @@ namespace Tests.WindowsApplication2.Start
             }
             CommonUser.CurrentUser = null;
         }
+
+        [Fact]
+        public void TheAverageCostRefreshBringsChangedCostsIntoTheMainManager()
+        {
+            int n = 100000 + (Guid.NewGuid().GetHashCode() & 0xFFFFF);
+            PersistenceManager setup = new PersistenceManager(true);
+            InvAvgCost cost = setup.CreateEntity<InvAvgCost>();
+            cost.Id = n; cost.CompanyCode = global::WindowsApplication2.Helper_Classes.cCompany.CompanyCode; cost.ItemNum = n; cost.CurQty = 3m; cost.ModifyDate = DateTime.Now;
+            setup.AddEntity(cost);
+            setup.SaveChanges();
+
+            PersistenceManager pm = xMainForm.mPersMgr;
+            Employee emp = pm.CreateEntity<Employee>();
+            emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "admin"; emp.IsSysadmin = true;
+            pm.AddEntity(emp);
+            CommonUser.CurrentUser = emp;
+            Func<bool> merged = () => xMainForm.mPersMgr.GetEntities<InvAvgCost>(QueryStrategy.CacheOnly).Any(c => c.Id == n);
+            using (var form = new xMainForm())
+            {
+                typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                // The background queries answer on the form's thread within a few seconds.
+                var clock = Stopwatch.StartNew();
+                while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
+                form.Close();
+            }
+            CommonUser.CurrentUser = null;
+
+            Assert.True(merged());
+        }
     }
 }
