@@ -327,9 +327,9 @@ namespace WindowsApplication2.Helper_Classes
 
                 timeSpan3 = DateTime.Now.Subtract(dtTemp);
             }
-            // avgcost ends as the item's Cost whatever the AvgCost test above assigned, and Turn
-            // reads this value.
-            avgcost = vICost;
+            // Without an AvgCost the test above leaves avgcost at 0, and it falls back to the
+            // item's Cost, as in the other constructors. Turn reads this value.
+            if (avgcost == 0) avgcost = vICost;
             Brand = cConvert.ToString(pDetail.Inventory.Brand);
         }
 
