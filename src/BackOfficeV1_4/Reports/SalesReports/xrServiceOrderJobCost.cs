@@ -54,8 +54,9 @@ namespace BackOfficeV1_4.Reports.SalesReports
             // The margin percentages are the summed margin over the summed price of the cell's
             // rows, not a mean of the row percentages. Example: margins 10 and 10 on prices 100
             // and 10 give 20/110 = 18.18%, where the mean would be 55%.
-            DevExpress.XtraPivotGrid.PivotGridField marginField = e.DataField == fieldLaborMarginPerc ? fieldLaborMargin : e.DataField == fieldPartsMarginPerc ? fieldPartsMargin : fieldTotalMargin;
-            DevExpress.XtraPivotGrid.PivotGridField priceField = e.DataField == fieldLaborMarginPerc ? fieldLaborPrice : e.DataField == fieldPartsMarginPerc ? fieldPartsPrice : fieldTotalPriceAlt;
+            DevExpress.XtraPivotGrid.PivotGridField marginField = fieldTotalMargin, priceField = fieldTotalPriceAlt;
+            if (e.DataField == fieldLaborMarginPerc) { marginField = fieldLaborMargin; priceField = fieldLaborPrice; }
+            else if (e.DataField == fieldPartsMarginPerc) { marginField = fieldPartsMargin; priceField = fieldPartsPrice; }
             decimal margin = 0;
             decimal price = 0;
             DevExpress.XtraPivotGrid.PivotDrillDownDataSource dataSource = e.CreateDrillDownDataSource();
