@@ -13,8 +13,7 @@ namespace BackOfficeV1_4.Reports
     {
         /// <summary>
         /// Seeds the row from a sales record. CostSold is unit cost times quantity, so 4 sold at
-        /// 2.50 gives 10.00. PriceSold comes from ExtPriceAdj here, while the ReceiptsView
-        /// constructor uses ExtPrice.
+        /// 2.50 gives 10.00. PriceSold comes from ExtPriceAdj, as in the ReceiptsView constructor.
         /// </summary>
         public cInvSummData(_viewReceiptsView pData)
         {
@@ -49,7 +48,7 @@ namespace BackOfficeV1_4.Reports
             VendName = pData.Vendor;
         }
         /// <summary>
-        /// Seeds the row from the second sales view. PriceSold comes from ExtPrice.
+        /// Seeds the row from the second sales view. PriceSold comes from ExtPriceAdj.
         /// </summary>
         public cInvSummData(ReceiptsView pData)
         {
@@ -72,7 +71,7 @@ namespace BackOfficeV1_4.Reports
             CostOnOrder = 0;
             CostBackOrder = 0;
             PriceOnHand = 0;
-            PriceSold = pData.ExtPrice;
+            PriceSold = pData.ExtPriceAdj;
             DeptCode = pData.DepartmentCode;
             CatgCode = pData.CategoryCode;
             VendCode = pData.VendorCode;
@@ -356,7 +355,7 @@ namespace BackOfficeV1_4.Reports
             PriceSold = PriceSold + vItem.ExtPriceAdj;
         }
         /// <summary>
-        /// Uses ExtPriceAdj, although the ReceiptsView constructor seeded PriceSold from ExtPrice.
+        /// Uses ExtPriceAdj, as the ReceiptsView constructor does.
         /// </summary>
         public void Update(ReceiptsView vItem)
         {

@@ -171,6 +171,17 @@ namespace Tests.BackOfficeV1_4.Reports
         }
 
         [Fact]
+        public void InventorySummaryFromTheSalesViewAddsEachLinesDiscountedPrice()
+        {
+            // two lines of one item, 5 off each, merged as the summary merges the receipts view's rows
+            var rows = new[] { 1L, 2L }.Select(n => new ReceiptsView { ReceiptNum = n, ItemNum = 101, Quantity = 1, Cost = 10m, ExtPrice = 50m, ExtPriceAdj = 45m }).ToList();
+            var boot = new cInvSummData(rows[0]);
+            boot.Update(rows[1]);
+
+            Assert.Equal(90m, boot.PriceSold);
+        }
+
+        [Fact]
         public void SalesProfitMarginKeepsTheFractionOfAnItemSoldByWeight()
         {
             PersistenceManager pm = ReportListTileTests.TwoStores();
