@@ -191,11 +191,15 @@ namespace BackOfficeV1_4.Reports
                 long invGroupId = pData.InvGroupId;
                 long itemNum = pData.ItemNum;
                 Tuple<long, long> tuple = new Tuple<long, long>(invGroupId, itemNum);
-                // Sales for items with no stock row are dropped here, unlike RunReport, and no
-                // zero-quantity rows are filtered out.
+                // Sold items with no stock row still get a row of their own, as in RunReport; no
+                // zero-quantity rows are filtered out here.
                 if (resultantData.ContainsKey(tuple))
                 {
                     resultantData[tuple].Update(pData);
+                }
+                else
+                {
+                    resultantData.Add(tuple, new cSalesByItem(pData, 1));
                 }
             }
             cDebug.log_Reports("Vendor Sales Alt Processing", procStart);
