@@ -191,8 +191,9 @@ namespace BackOfficeV1_4.Reports
         }
 
         /// <summary>
-        /// Unlike RunReport, a null brand is not skipped here, so such a row makes ContainsKey
-        /// throw ArgumentNullException.
+        /// Reads only the brand typed in the filters; an empty one gives every brand. Unlike
+        /// RunReport, a null brand is not skipped here, so such a row makes ContainsKey throw
+        /// ArgumentNullException.
         /// </summary>
         public static List<cRetailBrandInventoryData> RunReportAlt(cFilters dataFilters)
         {
@@ -209,7 +210,7 @@ namespace BackOfficeV1_4.Reports
             List<string> pLocationIds = new List<string>();
 
             List<long> pDeptCode = dataFilters.DeptCodes;
-            string brand = "";
+            string brand = dataFilters.Brand;
 
             count++;
 
