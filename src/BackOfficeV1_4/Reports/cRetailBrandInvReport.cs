@@ -191,9 +191,8 @@ namespace BackOfficeV1_4.Reports
         }
 
         /// <summary>
-        /// Reads only the brand typed in the filters; an empty one gives every brand. Unlike
-        /// RunReport, a null brand is not skipped here, so such a row makes ContainsKey throw
-        /// ArgumentNullException.
+        /// Reads only the brand typed in the filters; an empty one gives every brand. Rows with no
+        /// brand are skipped, as in RunReport.
         /// </summary>
         public static List<cRetailBrandInventoryData> RunReportAlt(cFilters dataFilters)
         {
@@ -228,14 +227,15 @@ namespace BackOfficeV1_4.Reports
                 // brand is reassigned on each row; the predicate above captures this same
                 // variable, so it always compares against the latest row's brand.
                 brand = data.Brand;
-                if (!retailBrandInvData.ContainsKey(brand))
-                {
-                    retailBrandInvData.Add(brand, new cRetailBrandInventoryData(data));
-                }
-                else
-                {
-                    retailBrandInvData[brand].Update(data);
-                }
+                if (brand != null)
+                    if (!retailBrandInvData.ContainsKey(brand))
+                    {
+                        retailBrandInvData.Add(brand, new cRetailBrandInventoryData(data));
+                    }
+                    else
+                    {
+                        retailBrandInvData[brand].Update(data);
+                    }
                 count++;
             }
             cDebug.log_Reports("Retail Brand Summary Processing", startDate);
