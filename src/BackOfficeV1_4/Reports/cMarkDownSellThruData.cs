@@ -358,8 +358,8 @@ namespace BackOfficeV1_4.Reports
         #endregion
 
         /// <summary>
-        /// Sales-line constructors seed the totals with this first line; the week buckets and
-        /// SinceMD stay empty, so this line is not counted there.
+        /// Sales-line constructors start the totals at zero and pass this first line to Update, so
+        /// it is counted in the week buckets and SinceMD like every later line.
         /// </summary>
         public cMarkDownSellThruData(Model.ReceiptDetail pData)
         {
@@ -382,12 +382,12 @@ namespace BackOfficeV1_4.Reports
             VendCode = pData.Inventory.VendorCode;
             VendName = pData.Inventory.VendorName;
             OnHand = 0;
-            SoldQty = pData.Quantity;
+            SoldQty = 0;
             Rcvd = 0;
             Cost = pData.Cost;
-            ExtPrice = pData.ExtPrice;
+            ExtPrice = 0;
             OrigPrice = 0;
-            Qty = pData.Quantity;
+            Qty = 0;
             SoldSinceMkdn = 0;
             MDSellPerc = 0;
             SellPerc = 0;
@@ -397,6 +397,7 @@ namespace BackOfficeV1_4.Reports
             Wk4 = 0;
             DiscPerc = 0;
             IsInChangeHist = false;
+            Update(pData);
         }
 
         public cMarkDownSellThruData(Model._viewReceiptsView pData)
@@ -420,12 +421,12 @@ namespace BackOfficeV1_4.Reports
             VendCode = pData.VendorCode;
             VendName = pData.Vendor;
             OnHand = 0;
-            SoldQty = pData.Quantity;
+            SoldQty = 0;
             Rcvd = 0;
             Cost = pData.Cost;
-            ExtPrice = pData.ExtPrice;
+            ExtPrice = 0;
             OrigPrice = 0;
-            Qty = pData.Quantity;
+            Qty = 0;
             SoldSinceMkdn = 0;
             MDSellPerc = 0;
             SellPerc = 0;
@@ -435,6 +436,7 @@ namespace BackOfficeV1_4.Reports
             Wk4 = 0;
             DiscPerc = 0;
             IsInChangeHist = false;
+            Update(pData);
         }
         public cMarkDownSellThruData(Model.SODetail pData)
         {
@@ -457,12 +459,12 @@ namespace BackOfficeV1_4.Reports
             VendCode = pData.Inventory.VendorCode;
             VendName = pData.Inventory.VendorName;
             OnHand = 0;
-            SoldQty = pData.Quantity;
+            SoldQty = 0;
             Rcvd = 0;
             Cost = pData.Cost;
-            ExtPrice = pData.ExtPrice;
+            ExtPrice = 0;
             OrigPrice = 0;
-            Qty = pData.Quantity;
+            Qty = 0;
             SoldSinceMkdn = 0;
             MDSellPerc = 0;
             SellPerc = 0;
@@ -472,6 +474,7 @@ namespace BackOfficeV1_4.Reports
             Wk4 = 0;
             DiscPerc = 0;
             IsInChangeHist = false;
+            Update(pData);
         }
         public cMarkDownSellThruData(Model.ServiceDetail pData)
         {
@@ -494,12 +497,12 @@ namespace BackOfficeV1_4.Reports
             VendCode = pData.Inventory.VendorCode;
             VendName = pData.Inventory.VendorName;
             OnHand = 0;
-            SoldQty = pData.Quantity;
+            SoldQty = 0;
             Rcvd = 0;
             Cost = pData.Cost;
-            ExtPrice = pData.ExtPrice;
+            ExtPrice = 0;
             OrigPrice = 0;
-            Qty = pData.Quantity;
+            Qty = 0;
             SoldSinceMkdn = 0;
             MDSellPerc = 0;
             SellPerc = 0;
@@ -509,6 +512,7 @@ namespace BackOfficeV1_4.Reports
             Wk4 = 0;
             DiscPerc = 0;
             IsInChangeHist = false;
+            Update(pData);
         }
         /// <summary>
         /// A change-history row starts the item with no quantities; LastMD is set from this row

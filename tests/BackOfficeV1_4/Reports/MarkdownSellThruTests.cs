@@ -47,5 +47,23 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Equal(40m, boot.BeginOH);
             Assert.Equal(0.25m, boot.SellPerc);
         }
+
+        [Fact]
+        public void AnItemSoldWithoutAStockRowCountsItsFirstSaleAsSoldSinceMarkdown()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            _viewReceiptsView sale = pm.CreateEntity<_viewReceiptsView>();
+            sale.Id = 1; sale.CompanyCode = cCompany.CompanyCode; sale.LocationId = "R1"; sale.StoreNum = "R1"; sale.InvGroupId = 1; sale.StoreName = "Main Store";
+            sale.ReceiptNum = 1; sale.ReceiptType = 0; sale.ReceiptDateTime = new DateTime(2024, 5, 2, 10, 0, 0); sale.ItemNum = 103; sale.Sku = "BOOT-R";
+            sale.StyleDescription = "Western"; sale.Quantity = 4m; sale.ExtPrice = 200m; sale.ExtPriceAdj = 200m; sale.Cost = 20m;
+            pm.AddEntity(sale);
+
+            var rows = cMarkDownSellThruReport.RunReport(pm, new cFilters(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31))
+                { InvGroupIds = new List<long> { 1 }, FilterByType = cFilterByType.Style, StyleDescriptions = new List<string> { "Western" } });
+
+            var boot = Assert.Single(rows);
+            Assert.Equal(4m, boot.SoldQty);
+            Assert.Equal(4m, boot.SoldSinceMkdn);
+        }
     }
 }
