@@ -200,7 +200,7 @@ namespace BackOfficeV1_4.Reports
                     {
                         case Filters.cFilterByType.Category:
                             {
-                                var groupList = vData.mGroupData.FindAll(pItem => pItem.CategoryCode.Equals(vDetail.Inventory.CategoryName));
+                                var groupList = vData.mGroupData.FindAll(pItem => pItem.CategoryCode.Equals(vDetail.Inventory.CategoryCode));
                                 if (groupList.Count > 0)
                                 {
                                     var eList = groupList[0];
@@ -416,7 +416,7 @@ namespace BackOfficeV1_4.Reports
                     {
                         case Filters.cFilterByType.Category:
                             {
-                                var groupList = vData.mGroupData.FindAll(pItem => pItem.CategoryCode.Equals(vDetail.Inventory.CategoryName));
+                                var groupList = vData.mGroupData.FindAll(pItem => pItem.CategoryCode.Equals(vDetail.Inventory.CategoryCode));
                                 if (groupList.Count > 0)
                                 {
                                     var eList = groupList[0];
@@ -486,7 +486,7 @@ namespace BackOfficeV1_4.Reports
                     {
                         case Filters.cFilterByType.Category:
                             {
-                                var groupList = vData.mGroupData.FindAll(pItem => pItem.CategoryCode.Equals(vDetail.Inventory.CategoryName));
+                                var groupList = vData.mGroupData.FindAll(pItem => pItem.CategoryCode.Equals(vDetail.Inventory.CategoryCode));
                                 if (groupList.Count > 0)
                                 {
                                     var eList = groupList[0];

@@ -1,5 +1,12 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BackOfficeV1_4.Filters;
 using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Reports;
+using IdeaBlade.Persistence;
+using Model;
 using Xunit;
 
 namespace Tests.BackOfficeV1_4.Reports
@@ -8,6 +15,7 @@ namespace Tests.BackOfficeV1_4.Reports
     /// Sales by item, top and bottom sellers (report list): the lines of one item add up to its
     /// units, sales, full-price sales and cost, and from those its averages, margin and markdown.
     /// </summary>
+    [Collection("Screens")]
     public class SalesByItemTests
     {
         private static SalesOrderView Line(decimal qty, decimal origPrice, decimal extPrice, decimal cost)
@@ -58,6 +66,52 @@ namespace Tests.BackOfficeV1_4.Reports
             Assert.Equal(20m, cSalesProfitMarginData.CalculatePriceAdj(20m, 80m, null));
             // nothing to spread over: the line adds nothing
             Assert.Equal(0m, cSalesProfitMarginData.CalculatePriceAdj(20m, 0m, 8m));
+        }
+
+        [Fact]
+        public void ByCategoryASalesOrderLineJoinsItsCategorysLineOverAllStores()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            Categories running = pm.CreateEntity<Categories>();
+            running.CategoryCode = "RUN"; running.Description = "Running"; running.CompanyCode = cCompany.CompanyCode; running.Inactive = false;
+            pm.AddEntity(running);
+            Inventory shoe = pm.CreateEntity<Inventory>();
+            shoe.ItemNum = 77; shoe.Sku = "SKU77"; shoe.Description = "Trail Shoe"; shoe.CategoryCode = "RUN"; shoe.CategoryName = "Running"; shoe.CompanyCode = cCompany.CompanyCode;
+            pm.AddEntity(shoe);
+            _viewReceiptsView sale = pm.CreateEntity<_viewReceiptsView>();
+            sale.Id = 1; sale.CompanyCode = cCompany.CompanyCode; sale.LocationId = "R1"; sale.StoreNum = "MAIN"; sale.InvGroupId = 1; sale.StoreName = "Main Store";
+            sale.ReceiptNum = 1; sale.ReceiptType = 0; sale.ReceiptDateTime = new DateTime(2024, 5, 2, 10, 0, 0); sale.ItemNum = 77; sale.Barcode = "SKU77"; sale.Sku = "SKU77";
+            sale.CategoryCode = "RUN"; sale.Category = "Running"; sale.DepartmentCode = 10; sale.Quantity = 1m; sale.ExtPrice = 15m; sale.ExtPriceAdj = 15m; sale.Cost = 9m;
+            pm.AddEntity(sale);
+            SOHeader order = pm.CreateEntity<SOHeader>();
+            order.Id = 1; order.CompanyCode = cCompany.CompanyCode; order.LocationId = "R1"; order.InvGroupId = 1; order.OrderComplete = true;
+            order.OrderCompleteDate = new DateTime(2024, 5, 3, 10, 0, 0);
+            pm.AddEntity(order);
+            SODetail line = pm.CreateEntity<SODetail>();
+            line.Id = 1; line.CompanyCode = cCompany.CompanyCode; line.SOId = 1; line.ItemNum = 77; line.ItemNumber = "SKU77"; line.Description = "Trail Shoe"; line.Quantity = 2m; line.ExtPrice = 30m;
+            pm.AddEntity(line);
+
+            cSalesTopData data;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                // plays the user on the filter: May 2024, grouped by category, Continue
+                timer.Tick += (s, e) =>
+                {
+                    var filter = Application.OpenForms.OfType<xStoreFilter14>().FirstOrDefault(f => f.Visible);
+                    if (filter == null) return;
+                    timer.Stop();
+                    Func<string, object> field = name => typeof(xStoreFilter14).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(filter);
+                    ((DevExpress.XtraEditors.DateEdit)field("dateStart")).DateTime = new DateTime(2024, 5, 1);
+                    ((DevExpress.XtraEditors.DateEdit)field("dateEnd")).DateTime = new DateTime(2024, 5, 31);
+                    ((DevExpress.XtraEditors.ComboBoxEdit)field("mGroup_CBE")).EditValue = "Category";
+                    typeof(xStoreFilter14).GetMethod("buttonContinue_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(filter, new object[] { null, null });
+                };
+                timer.Start();
+                data = new cSalesByItemReport().BuildReportData2(pm);
+            }
+
+            cSalesByItem group = Assert.Single(data.mGroupData);
+            Assert.Equal(3m, group.Quantity);
         }
     }
 }
