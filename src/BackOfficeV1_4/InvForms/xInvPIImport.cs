@@ -499,6 +499,7 @@ namespace BackOfficeV1_4.InvForms
                 if (pBarcode.Barcode.Trim() == sBarcode.Trim()) return true;
                 return false;
             };
+            string entered = sBarcode;
             List<Model.Barcodes> bItem = new List<Model.Barcodes>();
             bItem = FindItemNumAlt2_Sub();
 
@@ -508,7 +509,7 @@ namespace BackOfficeV1_4.InvForms
             }
             else
             {
-                Helper_Classes.cBarcode.CheckBarcode2(sBarcode);
+                sBarcode = Helper_Classes.cBarcode.CheckBarcode2(entered);
                 bItem = FindItemNumAlt2_Sub();
 
                 if (bItem.Count > 0)
@@ -517,7 +518,7 @@ namespace BackOfficeV1_4.InvForms
                 }
                 else
                 {
-                    Helper_Classes.cBarcode.CheckBarcode3(sBarcode);
+                    sBarcode = Helper_Classes.cBarcode.CheckBarcode3(entered);
                     bItem = FindItemNumAlt2_Sub();
 
                     if (bItem.Count > 0)
@@ -526,7 +527,7 @@ namespace BackOfficeV1_4.InvForms
                     }
                     else
                     {
-                        Helper_Classes.cBarcode.CheckBarcode4(sBarcode);
+                        sBarcode = Helper_Classes.cBarcode.CheckBarcode4(entered);
                         bItem = FindItemNumAlt2_Sub();
 
                         if (bItem.Count > 0)
@@ -535,7 +536,7 @@ namespace BackOfficeV1_4.InvForms
                         }
                         else
                         {
-                            Helper_Classes.cBarcode.CheckBarcode5(sBarcode);
+                            sBarcode = Helper_Classes.cBarcode.CheckBarcode5(entered);
                             bItem = FindItemNumAlt2_Sub();
 
                             if (bItem.Count > 0)
@@ -544,7 +545,7 @@ namespace BackOfficeV1_4.InvForms
                             }
                             else
                             {
-                                Helper_Classes.cBarcode.CheckBarcode6(sBarcode);
+                                sBarcode = Helper_Classes.cBarcode.CheckBarcode6(entered);
                                 bItem = FindItemNumAlt2_Sub();
 
                                 if (bItem.Count > 0)

@@ -90,5 +90,39 @@ namespace Tests.BackOfficeV1_4.Screens
             Assert.Equal((long?)n, counted.ItemNum);
             Assert.Equal(5L, counted.QtyScanned);
         }
+
+        [Fact]
+        public void AScanFileBarcodeMissingItsLeadingZeroFindsTheItemByTheZeroForm()
+        {
+            long n = Interlocked.Add(ref sNext, 10);
+            PersistenceManager pm = new PersistenceManager(false);
+            Form1.mPersMgr = pm;
+            Inventory item = pm.CreateEntity<Inventory>();
+            item.ItemNum = n; item.Sku = "TEE" + n; item.Description = "Tee"; item.CompanyCode = cCompany.CompanyCode; item.Inactive = false;
+            pm.AddEntity(item);
+            Barcodes barcode = pm.CreateEntity<Barcodes>();
+            barcode.Id = n; barcode.Barcode = "0TEE" + n; barcode.ItemNum = n; barcode.CompanyCode = cCompany.CompanyCode; barcode.Inactive = false;
+            pm.AddEntity(barcode);
+            InvPiTemplate template = pm.CreateEntity<InvPiTemplate>();
+            template.Id = n; template.Name = "Barcode and count"; template.ColNumBarcode = 0; template.ColNumQty = 1; template.CompanyCode = cCompany.CompanyCode; template.Inactive = false;
+            pm.AddEntity(template);
+            pm.SaveChanges();
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "TEE" + n + ",4\r\n");
+
+            using (var scan = new xInvPIImport(pm, n))
+            {
+                typeof(xInvPIImport).GetField("useSimpleScan", Private).SetValue(scan, true);
+                scan.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(scan, "mFileToImport_TE").Text = file;
+                Field<DevExpress.XtraEditors.LookUpEdit>(scan, "mTemplate_LUE").EditValue = n;
+                Invoke(scan, "mContinueButton_Click");
+            }
+
+            var counts = (List<cInvPiData>)typeof(xInvPIImport).GetField("rData", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            cInvPiData counted = Assert.Single(counts);
+            Assert.Equal((long?)n, counted.ItemNum);
+            Assert.Equal(4L, counted.QtyScanned);
+        }
     }
 }
