@@ -320,7 +320,7 @@ END")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute(@"[*TYPE*] PROCEDURE [dbo].[procRetrieveIndexes] 
 	-- Add the parameters for the stored procedure here
-	@p1 varchar(4000) OUTPUT
+	@p1 varchar(MAX) OUTPUT
 AS
 BEGIN
 	-- SET NOCOUNT ON added to prevent extra result sets from
@@ -341,7 +341,7 @@ BEGIN
 	DECLARE @IxTableID INT
 	DECLARE @IxName SYSNAME
 	DECLARE @IxID INT
-	DECLARE @output nvarchar(4000) = ''
+	DECLARE @output nvarchar(MAX) = ''
 
 	-- Loop through all indexes
 	OPEN cIX
