@@ -379,10 +379,10 @@ namespace BackOfficeV1_4.Setup
             cCompany.aCurrentCompany.PoRemark = memoPoRemark.Text;
             cCompany.aCurrentCompany.ArStatementTrailer = memoArStatement.Text;
 
-            // Clearing the local-database box asks for confirmation first. Answering No puts the
-            // check back, so the value saved below is always the one the user confirmed, never a
-            // silent switch away from the local database.
-            if (!checkUseLocalDB.Checked)
+            // Clearing the local-database box when it was on asks for confirmation first. Answering
+            // No puts the check back, so the value saved below is always the one the user confirmed,
+            // never a silent switch away from the local database.
+            if (!checkUseLocalDB.Checked && AsyncSettings.Default.UseLocalDB)
             {
                 if (XtraMessageBox.Show("This will slow down all data loading. Do you wish to continue?", "Continue?", System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.No)
                 {

@@ -23,7 +23,8 @@ namespace Tests.BackOfficeV1_4.Screens
     /// What head-office screens save and load: an item's mapping from a template (item screen, Use
     /// Template), a saved speed menu reopened and one renamed and reordered (setup, Speed Menus), the stores added to a sale (setup,
     /// Manage Sales, Stores), the stores an export set includes (setup, Export Sets) and the one account
-    /// each custom tender gets however often its export set is opened.
+    /// each custom tender gets however often its export set is opened; a save of the general settings
+    /// (setup, General) that leaves the local database off asks nothing and keeps it off.
     /// </summary>
     [Collection("Screens")]
     public class HeadOfficeSetupSaveTests : OwnDataFolder
@@ -243,6 +244,43 @@ namespace Tests.BackOfficeV1_4.Screens
                 }
                 Assert.Single(new PersistenceManager(true).GetEntities<ChartOfAccounts>(QueryStrategy.DataSourceOnly), x => x.Name == "Gift Voucher");
             });
+        }
+
+        [Fact]
+        public void ASaveWithTheLocalDatabaseLeftOffAsksNothingAndKeepsItOff()
+        {
+            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.AsyncSettings");
+            object defaults = settings.GetProperty("Default").GetValue(null);
+            object old = settings.GetProperty("UseLocalDB").GetValue(defaults);
+            settings.GetProperty("UseLocalDB").SetValue(defaults, false);
+            try
+            {
+                HeadOfficeCompany.With(pm =>
+                {
+                    cCompany.aCurrentCompany = pm.CreateEntity<CompanyInfo>();
+                    using (var screen = new global::BackOfficeV1_4.Setup.xConfig())
+                    using (var answer = new Timer { Interval = 200 })
+                    {
+                        bool asked = false;
+                        // Should the screen ask, the answer is No.
+                        answer.Tick += (s, e) =>
+                        {
+                            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                            if (box != null) { asked = true; box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "No").PerformClick(); }
+                        };
+                        answer.Start();
+                        screen.LoadGeneralFields();
+                        screen.SaveGeneralFields();
+                        Assert.False(asked);
+                    }
+                    Assert.False((bool)settings.GetProperty("UseLocalDB").GetValue(defaults));
+                });
+            }
+            finally
+            {
+                cCompany.aCurrentCompany = null;
+                settings.GetProperty("UseLocalDB").SetValue(defaults, old);
+            }
         }
     }
 }
