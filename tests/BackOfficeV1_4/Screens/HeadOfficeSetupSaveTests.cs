@@ -24,7 +24,8 @@ namespace Tests.BackOfficeV1_4.Screens
     /// Template), a saved speed menu reopened and one renamed and reordered (setup, Speed Menus), the stores added to a sale (setup,
     /// Manage Sales, Stores), the stores an export set includes (setup, Export Sets) and the one account
     /// each custom tender gets however often its export set is opened; a save of the general settings
-    /// (setup, General) that leaves the local database off asks nothing and keeps it off.
+    /// (setup, General) that leaves the local database off asks nothing and keeps it off; the Web API
+    /// setup's Api2Cart and storefront pages each show their own timer.
     /// </summary>
     [Collection("Screens")]
     public class HeadOfficeSetupSaveTests : OwnDataFolder
@@ -280,6 +281,37 @@ namespace Tests.BackOfficeV1_4.Screens
             {
                 cCompany.aCurrentCompany = null;
                 settings.GetProperty("UseLocalDB").SetValue(defaults, old);
+            }
+        }
+
+        [Fact]
+        public void TheApi2CartPageShowsItsOwnTimerBesideTheStorefronts()
+        {
+            Func<string, long, long> setTimer = (group, value) =>
+            {
+                var type = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.WebOrder." + group);
+                object defaults = type.GetProperty("Default").GetValue(null);
+                long old = (long)type.GetProperty("AsyncTimer").GetValue(defaults);
+                type.GetProperty("AsyncTimer").SetValue(defaults, value);
+                return old;
+            };
+            // Stored as minutes times 600: 10 minutes for Api2Cart, 5 for the storefront.
+            long oldA2c = setTimer("A2CartSettings", 6000), oldWsi = setTimer("WsiSettings", 3000);
+            try
+            {
+                HeadOfficeCompany.With(pm =>
+                {
+                    using (var screen = new global::BackOfficeV1_4.Web_Order.Web_Order_Setup.xWebApiSetup())
+                    {
+                        screen.Show();
+                        Assert.Equal(10m, Field<SpinEdit>(screen, "mAsyncTimer_SE2").Value);
+                        Assert.Equal(5m, Field<SpinEdit>(screen, "mAsyncTimer_SE").Value);
+                    }
+                });
+            }
+            finally
+            {
+                setTimer("A2CartSettings", oldA2c); setTimer("WsiSettings", oldWsi);
             }
         }
     }

@@ -119,10 +119,9 @@ namespace BackOfficeV1_4.Web_Order.Web_Order_Setup
             // decimal step, so 3000 gives 300, then 5 minutes, and 3005 also gives 5.
             decimal timerMins = timerVal / 10;
             timerMins /= 60;
-            // This writes the shared spinner on the AspDotNetStorefront page. The EditValueChanged
-            // mirror copies it to mAsyncTimer_SE2. AspDotNet_Load runs afterwards and overwrites
-            // it with the WsiSettings timer, so both spinners end up showing that value.
-            mAsyncTimer_SE.Text = timerMins.ToString();
+            // This writes the spinner on the Api2Cart page. The EditValueChanged mirror between the
+            // two spinners waits for setupDone, so AspDotNet_Load, which runs afterwards, leaves it.
+            mAsyncTimer_SE2.Text = timerMins.ToString();
 
             #region Bind & Load Grid
 
@@ -338,14 +337,14 @@ namespace BackOfficeV1_4.Web_Order.Web_Order_Setup
         {
             // EditValue is a boxed object, so != compares references. After one spinner copies its
             // value, the other's handler sees the same object and stops, which ends the echo
-            // between the two handlers.
-            if (mAsyncTimer_SE2.EditValue != mAsyncTimer_SE.EditValue)
+            // between the two handlers. While the form loads, each spinner keeps its own setting.
+            if (setupDone && mAsyncTimer_SE2.EditValue != mAsyncTimer_SE.EditValue)
                 mAsyncTimer_SE2.EditValue = mAsyncTimer_SE.EditValue;
         }
 
         private void mAsyncTimer_SE2_EditValueChanged(object sender, EventArgs e)
         {
-            if (mAsyncTimer_SE.EditValue != mAsyncTimer_SE2.EditValue)
+            if (setupDone && mAsyncTimer_SE.EditValue != mAsyncTimer_SE2.EditValue)
                 mAsyncTimer_SE.EditValue = mAsyncTimer_SE2.EditValue;
         }
 
