@@ -18,7 +18,8 @@ namespace Tests.BackOfficeV1_4.Helpers
     /// <summary>
     /// The web-order poll with NOP Commerce as the web store, through the local replacement: the
     /// store's paid orders become web orders with their lines, and a second poll doesn't double them
-    /// (an order of an item already on file gets its own line on that poll, not the first order's).
+    /// (an order of an item already on file gets its own line on that poll, not the first order's); a
+    /// product refresh goes on past a shop product whose sku is on more than one item.
     /// </summary>
     [Collection("Screens")]
     public class NopOrderImportTests : OwnDataFolder
@@ -123,6 +124,63 @@ namespace Tests.BackOfficeV1_4.Helpers
             finally
             {
                 foreach (var (name, value) in old) Set("WebOrder.NOP_Commerce", name, value);
+            }
+        }
+
+        [Fact]
+        public void AProductWhoseSkuIsOnTwoItemsStopsNotTheOthersRefresh()
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("RETAILSUITE_DATA"), "services");
+            Directory.CreateDirectory(Path.Combine(folder, "nop", "products"));
+            foreach (var (id, sku, price) in new[] { (5, "BOOT-9", "10.0"), (6, "HAT-2", "12.0") })
+                File.WriteAllText(Path.Combine(folder, "nop", "products", id + ".json"),
+                    "{\"Id\":" + id + ",\"Sku\":\"" + sku + "\",\"Name\":\"Boot\",\"ProductGuid\":\"g" + id + "\",\"ProductPrice\":{\"PriceValue\":" + price + "}}");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var old = new[] {
+                ("WebOrder.WebOrderSettings", "WebApiName", Set("WebOrder.WebOrderSettings", "WebApiName", "NOP Commerce")),
+                ("WebOrder.NOP_Commerce", "BaseUrl", Set("WebOrder.NOP_Commerce", "BaseUrl", "http://127.0.0.1:" + port + "/")),
+                ("WebOrder.NOP_Commerce", "AccessToken", Set("WebOrder.NOP_Commerce", "AccessToken", "Bearer test")),
+                ("WebOrder.NOP_Commerce", "AllProductsEndpoint", Set("WebOrder.NOP_Commerce", "AllProductsEndpoint", "api/products?")),
+                ("WebOrder.NOP_Commerce", "RefreshProducts", Set("WebOrder.NOP_Commerce", "RefreshProducts", true)),
+                ("WebOrder.NOP_Commerce", "PushProduct", Set("WebOrder.NOP_Commerce", "PushProduct", false)),
+                ("WebOrder.NOP_Commerce", "CheckForNewOrders", Set("WebOrder.NOP_Commerce", "CheckForNewOrders", false)),
+                ("CompanySettings", "CompanyCode", Set("CompanySettings", "CompanyCode", 1L)),
+            };
+            PersistenceManager oldPersMgr = Form1.mPersMgr;
+            PersistenceManager pm = Form1.mPersMgr = new PersistenceManager(false);
+            try
+            {
+                // BOOT-9 is on two items, HAT-2 on none; each has its web field at a price of 1.
+                foreach (var (num, sku) in new[] { (51L, "BOOT-9"), (52L, "BOOT-9") })
+                {
+                    Inventory item = pm.CreateEntity<Inventory>();
+                    item.ItemNum = num; item.CompanyCode = 1; item.Sku = sku; item.Description = sku;
+                    pm.AddEntity(item);
+                }
+                foreach (var (id, sku) in new[] { (54L, "BOOT-9"), (55L, "HAT-2") })
+                {
+                    InvWebField field = pm.CreateEntity<InvWebField>();
+                    field.Id = id; field.CompanyCode = 1; field.WebSku = sku; field.WebPrice = 1m;
+                    pm.AddEntity(field);
+                }
+                pm.SaveChanges();
+                using (var host = new LocalServices(folder, port))
+                using (var form = new Form1())
+                {
+                    host.Start();
+                    Form1.GetProductsFromSite = true;
+                    typeof(Form1).GetMethod("ProcessNewWebOrders", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                }
+                // HAT-2, after BOOT-9, is still refreshed: as no item has its sku, one is made at the shop's price.
+                Assert.Equal(12m, new PersistenceManager(true).GetEntities<Inventory>(QueryStrategy.DataSourceOnly).Single(i => i.Sku == "HAT-2").Price);
+            }
+            finally
+            {
+                foreach (var (group, name, value) in old) Set(group, name, value);
+                Form1.mPersMgr = oldPersMgr;
             }
         }
     }

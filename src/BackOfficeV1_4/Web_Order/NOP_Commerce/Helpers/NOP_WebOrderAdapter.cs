@@ -1317,8 +1317,10 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                             webItem.WebCategoryId = item.ProductType.ToString();
 
                             var dbItems = persMgr.GetEntities<Model.Inventory>().Where(o => o.CompanyCode == cCompany.CompanyCode && o.Sku.Trim() == webItem.WebSku.Trim());
+                            // A sku on more than one inventory row can't be matched to one item,
+                            // so this product is skipped and the loop goes on with the next.
                             if (dbItems.Count() > 1)
-                                return;
+                                continue;
                             var dbItem = dbItems.FirstOrDefault();
                             //handle new item from web which did not exist in pos, auto add it and apply the corresponding price as that is the sites expected price for that item.
                             if (dbItem == null)
