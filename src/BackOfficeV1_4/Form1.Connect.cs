@@ -323,6 +323,7 @@ namespace BackOfficeV1_4
         private bool ConnectToDataServer()
         {
             bool bResult = false;
+            bool restored = true;
             try
             {
                 bool RemotePersistenceEnabled = ValidateGetRemotePersistenceEnabled();
@@ -423,7 +424,11 @@ namespace BackOfficeV1_4
                 }
                 catch (Exception ex)
                 {
-                    String m = ex.Message;
+                    // The start goes on with the lists as they are, but the failure is logged,
+                    // shown, and returned instead of success.
+                    cDebug.DefaultExceptionLogging(ex, "Error while loading the company data", cDebug.LogSeverity.High);
+                    XtraMessageBox.Show("The company data could not be loaded. Please contact either a sysadmin or support");
+                    restored = false;
                 }
 
                 // Log
@@ -484,7 +489,7 @@ namespace BackOfficeV1_4
                     this.Text = CompanySettings.Default.ProgramName;
                 }
 
-                bResult = true;
+                bResult = restored;
             }
             catch (PersistenceServerException ex)
             {

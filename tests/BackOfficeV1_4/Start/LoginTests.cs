@@ -12,7 +12,8 @@ namespace Tests.BackOfficeV1_4.Start
 {
     /// <summary>
     /// The main form's login page: the user name and password are checked against the company's
-    /// employees; a good pair opens the main bar, and logging out closes it again.
+    /// employees; a good pair opens the main bar, and logging out closes it again. Before it, company
+    /// data handed over by the validation that can't be read is reported, not taken as loaded.
     /// </summary>
     [Collection("Screens")]
     public class LoginTests
@@ -62,6 +63,45 @@ namespace Tests.BackOfficeV1_4.Start
             {
                 settings.GetProperty("CompanyCode").SetValue(companySettings, oldCompanyCode);
                 Form1.mPersMgr = oldPersMgr;
+            }
+        }
+
+        [Fact]
+        public void CompanyDataThatCannotBeReadIsReportedAndNotTakenAsLoaded()
+        {
+            var settings = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.PersistenceSettings");
+            object persistence = settings.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            object oldRemote = settings.GetProperty("RemotePersistenceEnabled").GetValue(persistence);
+            object oldUrl = settings.GetProperty("RemoteBaseUrl").GetValue(persistence);
+            var remoting = IdeaBlade.Util.IdeaBladeConfig.Instance.Remoting;
+            bool oldConfigRemote = remoting.RemotePersistenceEnabled;
+            string oldConfigUrl = remoting.RemoteBaseUrl;
+            var company = typeof(Form1).Assembly.GetType("BackOfficeV1_4.Settings.CompanySettings");
+            object companySettings = company.GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            object oldName = company.GetProperty("ProgramName").GetValue(companySettings);
+            PropertyInfo network = typeof(Form1).GetProperty("IsNetworkAvailable");
+            object oldNetwork = network.GetValue(null);
+            settings.GetProperty("RemotePersistenceEnabled").SetValue(persistence, true);
+            settings.GetProperty("RemoteBaseUrl").SetValue(persistence, oldConfigUrl);
+            network.SetValue(null, true);
+            try
+            {
+                using (var form = new Form1())
+                {
+                    typeof(Form1).GetField("aMemArray", Private).SetValue(form, new byte[] { 1, 2, 3 });
+                    bool connected = true;
+                    Assert.True(Tests.FormAccess.ShowsAMessage(() => connected = (bool)typeof(Form1).GetMethod("ConnectToDataServer", Private).Invoke(form, null)));
+                    Assert.False(connected);
+                }
+            }
+            finally
+            {
+                settings.GetProperty("RemotePersistenceEnabled").SetValue(persistence, oldRemote);
+                settings.GetProperty("RemoteBaseUrl").SetValue(persistence, oldUrl);
+                remoting.RemotePersistenceEnabled = oldConfigRemote;
+                remoting.RemoteBaseUrl = oldConfigUrl;
+                network.SetValue(null, oldNetwork);
+                company.GetProperty("ProgramName").SetValue(companySettings, oldName);
             }
         }
     }
