@@ -5,8 +5,8 @@ namespace WindowsApplication2
 {
     /// <summary>
     /// One cell of the hourly report: the totals for a single hour of a single weekday, summed over
-    /// every matching receipt line in the chosen range. The averages divide these totals by the
-    /// number of distinct calendar dates in IncludedDays.
+    /// every matching receipt line in the chosen range. The average quantity divides the units by
+    /// the number of distinct calendar dates in IncludedDays.
     /// </summary>
     public class cHourlyUnitsData
     {
@@ -200,16 +200,14 @@ namespace WindowsApplication2
 
         public decimal AvgPrice
         {
-            // Units per day is total units over the number of included days. Any exception,
-            // including division by zero when there are no units or no included days, yields 0.
+            // Sales over units, whatever the number of included days. Any exception, including
+            // division by zero when there are no units, yields 0.
             get {
                 decimal ret = 0;
                 try
                 {
-                    // Price per unit first; the result is then divided again by the number of
-                    // days. Example: 200.00 over 50 units on 4 days gives 4.00, then 1.00.
+                    // Example: 200.00 over 50 units gives 4.00.
                     ret = extprice / quantity;
-                    ret = ret / includeddays.Count;
                     ret = decimal.Round(ret, 2);
                 }
                 catch { }
@@ -265,7 +263,7 @@ namespace WindowsApplication2
 
         /// <summary>
         /// The report assigns one shared list to all 24 cells of a weekday, so adding a date
-        /// through any one cell changes the averages of all of them.
+        /// through any one cell changes the average quantity of all of them.
         /// </summary>
         public List<DateTime> IncludedDays
         {

@@ -244,8 +244,8 @@ namespace WindowsApplication2
             mReportData = new List<cHourlyUnitsData>();
             foreach (cHourlyUnitsData li in mHourlyData.Friday)
             {
-                // Each cell must reference the weekday's own date list; the averages divide by its
-                // count.
+                // Each cell must reference the weekday's own date list; the average quantity divides
+                // by its count.
                 li.IncludedDays = mHourlyData.IncludeFriday;
                 mReportData.Add(li);
             }
@@ -451,8 +451,8 @@ namespace WindowsApplication2
                             // 2.50 times 4 units adds 10.00.
                             decimal tmp1 = cConvert.ToDecimal(item.Cost) * cConvert.ToDecimal(item.Quantity);
                             li.ExtCost = li.ExtCost + tmp1;
-                            // Each date appears only once, so the averages count days with sales,
-                            // not lines.
+                            // Each date appears only once, so the average quantity counts days with
+                            // sales, not lines.
                             if (!dayCurrent.Contains(headerday))
                                 dayCurrent.Add(headerday);
                         }

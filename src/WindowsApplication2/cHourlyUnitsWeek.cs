@@ -84,8 +84,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// Points every cell of a weekday at that weekday's single date list, so each cell's
-        /// averages use the count of distinct dates for that weekday. Run it again after any
-        /// Include list is replaced through its setter, or the cells keep the old list.
+        /// average quantity uses the count of distinct dates for that weekday. Run it again after
+        /// any Include list is replaced through its setter, or the cells keep the old list.
         /// </summary>
         public void UpdateIncludeDays()
         {
@@ -170,8 +170,8 @@ namespace WindowsApplication2
 
 
         /// <summary>
-        /// Each list should hold dates with the time cut off, and each date only once. The averages
-        /// count its entries as days.
+        /// Each list should hold dates with the time cut off, and each date only once. The average
+        /// quantity counts its entries as days.
         /// </summary>
         public List<DateTime> IncludeFriday
         {

@@ -1,7 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraPivotGrid;
 using IdeaBlade.Persistence;
 using Model;
+using WindowsApplication2;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.WindowsApplication2.Reports
 {
@@ -139,6 +145,51 @@ namespace Tests.WindowsApplication2.Reports
             Assert.Contains("150.00", preview);
             Assert.Contains("70.00", preview);
             Assert.Contains("25.0", preview);
+        }
+
+        /// <summary>
+        /// The hourly units sold tile: a cell's average price is its sales over its units, however
+        /// many days it holds. Two Mondays at noon, 2 units for 20.00 each, average 10.00 a unit.
+        /// </summary>
+        [Fact]
+        public void HourlyUnitsSoldTileAveragesThePriceOverTheUnitsNotTheDays()
+        {
+            PersistenceManager pm = ReportTileTests.NewStore();
+            CompanyLocation location = pm.CreateEntity<CompanyLocation>();
+            location.LocationId = "W1"; location.CompanyCode = 7; location.InvGroupId = 1;
+            pm.AddEntity(location);
+            for (int week = 0; week < 2; week++)
+            {
+                ReceiptHeader header = Receipt(pm, week + 1, "W1", new DateTime(2024, 6, 3 + 7 * week, 12, 0, 0), 20m, 0m);
+                ReceiptDetail line = pm.CreateEntity<ReceiptDetail>();
+                line.Id = week + 1; line.CompanyCode = 7; line.LocationId = "W1"; line.ReceiptNum = header.ReceiptNum; line.ReceiptType = 0; line.InvGroupId = 1;
+                line.ItemNum = 10; line.SaleDate = header.ReceiptDateTime; line.Quantity = 2m; line.ExtPrice = 20m;
+                pm.AddEntity(line);
+            }
+            List<cHourlyUnitsData> cells = null;
+            var watch = new PivotWatch(f => cells = cells ?? (List<cHourlyUnitsData>)Field<PivotGridControl>(f, "pivot").DataSource);
+            Application.AddMessageFilter(watch);
+            try { ReportTileTests.ClickTile("HourlyUnitsSold"); }
+            finally { Application.RemoveMessageFilter(watch); }
+
+            Assert.NotNull(cells);
+            cHourlyUnitsData noon = cells.Single(c => c.DayOfWeek == DayOfWeek.Monday && c.Hour == 12);
+            Assert.Equal(4m, noon.Quantity);
+            Assert.Equal(10m, noon.AvgPrice);
+        }
+
+        /// <summary>Hands the hourly report form to the action while it is open (the tile's helper closes it).</summary>
+        sealed class PivotWatch : IMessageFilter
+        {
+            readonly Action<Form> mSeen;
+            public PivotWatch(Action<Form> pSeen) { mSeen = pSeen; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                Form form = Application.OpenForms.OfType<xHourlyUnitsSold>().FirstOrDefault();
+                if (form != null) mSeen(form);
+                return false;
+            }
         }
     }
 }
