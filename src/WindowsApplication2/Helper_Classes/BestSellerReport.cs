@@ -249,7 +249,8 @@ namespace WindowsApplication2.Helper_Classes {
         }
         /// <summary>
         /// The category branch reads catgIds, which only exists when GroupBy is "Category" and
-        /// LoadCategory ran. As in the other filters, an empty match keeps the previous set.
+        /// LoadCategory ran. The previous set is kept only when there is nothing to filter by (a
+        /// store with no departments or categories); chosen ones with no lines leave none.
         /// </summary>
         private void FilterReceiptDetail() {
             Predicate<ReceiptDetail> lMatch = delegate( ReceiptDetail pData )
@@ -262,7 +263,8 @@ namespace WindowsApplication2.Helper_Classes {
 
             List<ReceiptDetail> lData = null;
             lData = mReceiptDetail.FindAll(lMatch);
-            if ( lData.Count > 0 ) {
+            ArrayList lChosen = WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Category" ? catgIds : deptIds;
+            if ( lChosen.Count > 0 ) {
                 this.mReceiptDetail.ReplaceRange(lData);
             }
         }
