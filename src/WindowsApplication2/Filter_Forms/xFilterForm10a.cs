@@ -84,7 +84,7 @@ namespace WindowsApplication2.Filter_Forms
             mDateFilter1start.EditValue = DateTime.Today;
             mDateFilter1end.EditValue = DateTime.Today;
             // Pushes today's end date to 23:59:59.999 so a range ending today covers the whole
-            // day. This happens only at load.
+            // day. SetDate1Filter does the same for an end date picked later.
             FormatEndDate1();
 
             // Set number to display
