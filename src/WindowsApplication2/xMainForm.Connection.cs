@@ -571,7 +571,7 @@ namespace WindowsApplication2
 
             // Possibly noticed that duplicating inventoryskus that have a duplicate productcode would cause the same issue as in the OnBeforeAddRow
 
-            if (e.Exception.Message.Contains("IX_Inventory"))
+            else if (e.Exception.Message.Contains("IX_Inventory"))
             {
                 Settings.PersistenceErrorSettings.Default.ErrorFound = true;
                 Settings.PersistenceErrorSettings.Default.ErrorSavingNewItemSku = true;

@@ -14,7 +14,8 @@ namespace Tests.WindowsApplication2.Start
     /// <summary>
     /// After login the start brings the data server in line (its SQL runs in process over the store:
     /// the constraint re-check has nothing to do) and starts the background queries; none of them
-    /// fails, so the program stays online.
+    /// fails, so the program stays online. A lost data server login is made again and leaves the
+    /// program online.
     /// </summary>
     [Collection("Screens")]
     public class StaysOnlineTests
@@ -77,6 +78,33 @@ namespace Tests.WindowsApplication2.Start
             CommonUser.CurrentUser = null;
 
             Assert.True(merged());
+        }
+
+        [Fact]
+        public void ALostDataServerLoginIsMadeAgainAndTheProgramStaysOnline()
+        {
+            Assert.True(OnlineAfterServerError(new Exception("Unable to login: the session has ended.")));
+        }
+
+        /// <summary>Logs in on the main form, has a data server call fail with this error and answers whether the program is still online.</summary>
+        static bool OnlineAfterServerError(Exception error)
+        {
+            PersistenceManager pm = xMainForm.mPersMgr;
+            Employee emp = pm.CreateEntity<Employee>();
+            emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "admin"; emp.IsSysadmin = true;
+            pm.AddEntity(emp);
+            CommonUser.CurrentUser = emp;
+            ConnectionSettings.Default.username = "admin"; ConnectionSettings.Default.password = ""; ConnectionSettings.Default.domain = "7";
+            using (var form = new xMainForm())
+            {
+                typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.True(CompanySettings.Default.Connected);
+                Assert.Throws<PersistenceServerException>(() => pm.InvokeServerMethod((p, a) => { throw error; }));
+                bool online = CompanySettings.Default.Connected;
+                form.Close();
+                CommonUser.CurrentUser = null;
+                return online;
+            }
         }
     }
 }
