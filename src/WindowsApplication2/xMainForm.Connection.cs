@@ -623,7 +623,7 @@ namespace WindowsApplication2
             }
 
             // This works where the save failed, it attempts it again after reconnecting
-            else if (e.Exception.Message.Contains("Failed to enable contraints"))
+            else if (e.Exception.Message.Contains("Failed to enable constraints"))
             {
                 TraceFns.WriteLineIf(true, "Persistence Manager Error. Attempting Disconnect and Reconnect. Message: " + e.Exception.Message);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
@@ -14,8 +15,8 @@ namespace Tests.WindowsApplication2.Start
     /// <summary>
     /// After login the start brings the data server in line (its SQL runs in process over the store:
     /// the constraint re-check has nothing to do) and starts the background queries; none of them
-    /// fails, so the program stays online. A lost data server login is made again and leaves the
-    /// program online.
+    /// fails, so the program stays online. A data server error that the program mends (a lost login,
+    /// constraints that could not be enabled) leaves it online.
     /// </summary>
     [Collection("Screens")]
     public class StaysOnlineTests
@@ -84,6 +85,12 @@ namespace Tests.WindowsApplication2.Start
         public void ALostDataServerLoginIsMadeAgainAndTheProgramStaysOnline()
         {
             Assert.True(OnlineAfterServerError(new Exception("Unable to login: the session has ended.")));
+        }
+
+        [Fact]
+        public void ASaveThatCouldNotEnableConstraintsIsTriedAgainOnline()
+        {
+            Assert.True(OnlineAfterServerError(new ConstraintException("Failed to enable constraints. One or more rows contain values violating non-null, unique, or foreign-key constraints.")));
         }
 
         /// <summary>Logs in on the main form, has a data server call fail with this error and answers whether the program is still online.</summary>
