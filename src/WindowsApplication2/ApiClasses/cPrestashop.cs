@@ -115,15 +115,16 @@ namespace WindowsApplication2.ApiClasses
 
             try
             {
-                // Each run takes the first queued entry, removes it from the shared list and sends
-                // it, until the list is empty.
+                // Each run sends the first queued entry and then removes it from the shared list,
+                // until the list is empty. A send that fails ends the run with that entry still
+                // queued, so the next run sends it.
                 while (updateList.Count >0)
                 {
                     cMagentoStockUpdate updStk = updateList[0];
-                    updateList.Remove(updStk);
                     // The quantity is converted to a string before sending, because it goes into
                     // the request URL as text.
                     SetInvStock(updStk.Sku, cConvert.ToString((decimal?)updStk.Quantity));
+                    updateList.Remove(updStk);
                 }
             }
             catch
@@ -326,9 +327,8 @@ namespace WindowsApplication2.ApiClasses
             }
             catch (Exception e)
             {
-                // Failures come back as text rather than as an exception. A caller that parses the
-                // result as XML will then throw on load and take its own error path.
-                return ("Exception sending PrestaShop Call. Message: " + e.Message);
+                // Failures are thrown on with this text, so each caller takes its own error path.
+                throw new WebException("Exception sending PrestaShop Call. Message: " + e.Message, e);
             }
         }
         #endregion
@@ -345,7 +345,12 @@ namespace WindowsApplication2.ApiClasses
                 string htmlText = SendCall(urlfn);
                 TraceFns.WriteLineIf(true, htmlText);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // The failure is traced and thrown on, so the update stays queued.
+                TraceFns.WriteLineIf(true, ex.Message);
+                throw;
+            }
         }
         #endregion
        

@@ -21,9 +21,9 @@ namespace Tests.WindowsApplication2.Screens
     /// <summary>
     /// Setup, Web API Setup through the local outside services: Push All Qtys puts the on-hand
     /// quantities of the four active web items into the Magento shop (the screen's count going back
-    /// to 0) and into the PrestaShop shop; PrestaShop's Get Orders makes web orders of its shipped
-    /// orders, leaving out a line for an item not known here, and a Save after it keeps the start
-    /// date that the fetch moved on.
+    /// to 0) and into the PrestaShop shop, keeping them for the next push while that shop is down;
+    /// PrestaShop's Get Orders makes web orders of its shipped orders, leaving out a line for an item
+    /// not known here, and a Save after it keeps the start date that the fetch moved on.
     /// </summary>
     [Collection("Screens")]
     public class WebApiSetupTests : IDisposable
@@ -120,6 +120,27 @@ namespace Tests.WindowsApplication2.Screens
                 Until(() => stocks.All().Count == 4);
                 form.Close();
             }
+            Assert.Equal(new[] { 5m, 6m, 7m, 8m }, stocks.All().Select(s => (decimal)s["quantity"]));
+        }
+
+        [Fact]
+        public void PrestashopPushWhileTheShopIsDownKeepsTheQuantitiesForTheNextPush()
+        {
+            // Nothing answers on the port after the shop's.
+            using (var form = Press("Prestashop", "Prestashop", "buttonPrestashopPushQty_Click", f => Field<Control>(f, "textPrestashopUrl").Text = "http://127.0.0.1:" + (port + 7) + "/"))
+            {
+                cPrestashop.updateThread.Join();
+                form.Close();
+            }
+            Assert.Equal(4, cPrestashop.updateListCount);
+
+            var stocks = new JsonFiles(Path.Combine(folder, "prestashop", "stocks"));
+            using (var form = Press("Prestashop", "Prestashop", "buttonPrestashopPushQty_Click"))
+            {
+                cPrestashop.updateThread.Join();
+                form.Close();
+            }
+            Assert.Equal(0, cPrestashop.updateListCount);
             Assert.Equal(new[] { 5m, 6m, 7m, 8m }, stocks.All().Select(s => (decimal)s["quantity"]));
         }
 
