@@ -15,7 +15,8 @@ namespace Tests.WindowsApplication2.Start
     /// <summary>
     /// After login the start brings the data server in line (its SQL runs in process over the store:
     /// the constraint re-check has nothing to do) and starts the background queries; none of them
-    /// fails, so the program stays online. A data server error that the program mends (a lost login,
+    /// fails, so the program stays online, and the category refresh brings changed categories into the
+    /// main manager. A data server error that the program mends (a lost login,
     /// constraints that could not be enabled) leaves it online.
     /// </summary>
     [Collection("Screens")]
@@ -72,6 +73,34 @@ namespace Tests.WindowsApplication2.Start
             {
                 typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                 // The background queries answer on the form's thread within a few seconds.
+                var clock = Stopwatch.StartNew();
+                while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
+                form.Close();
+            }
+            CommonUser.CurrentUser = null;
+
+            Assert.True(merged());
+        }
+
+        [Fact]
+        public void TheCategoryRefreshBringsChangedCategoriesIntoTheMainManager()
+        {
+            string code = "9" + (Guid.NewGuid().GetHashCode() & 0xFFFFF);
+            PersistenceManager setup = new PersistenceManager(true);
+            Categories category = setup.CreateEntity<Categories>();
+            category.CategoryCode = code; category.CompanyCode = 7; category.Description = "Refreshed " + code; category.ModifyDate = DateTime.Now;
+            setup.AddEntity(category);
+            setup.SaveChanges();
+
+            PersistenceManager pm = xMainForm.mPersMgr;
+            Employee emp = pm.CreateEntity<Employee>();
+            emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "admin"; emp.IsSysadmin = true;
+            pm.AddEntity(emp);
+            CommonUser.CurrentUser = emp;
+            Func<bool> merged = () => xMainForm.mPersMgr.GetEntities<Categories>(QueryStrategy.CacheOnly).Any(c => c.CategoryCode == code);
+            using (var form = new xMainForm())
+            {
+                typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                 var clock = Stopwatch.StartNew();
                 while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
                 form.Close();
