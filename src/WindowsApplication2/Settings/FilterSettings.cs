@@ -51,14 +51,8 @@ namespace WindowsApplication2.Settings {
             set { this["BrandFilter"] = value; }
         }
 
-        [UserScopedSetting()]
-        public ArrayList CategoryList {
-            get {
-                if (this["CategoryList"] == null) this["CategoryList"] = new ArrayList();
-                return ((ArrayList)(this["CategoryList"]));
-            }
-            set { this["CategoryList"] = value; }
-        }
+        // Holds model entities, which the user's configuration file can't take, so it is kept for the session only.
+        public ArrayList CategoryList { get; set; } = new ArrayList();
 
         [UserScopedSetting()]
         public ArrayList CategoryListIds {
@@ -69,14 +63,8 @@ namespace WindowsApplication2.Settings {
             set { this["CategoryListIds"] = value; }
         }
 
-        [UserScopedSetting()]
-        public ArrayList CustomerList {
-            get {
-                if (this["CustomerList"] == null) this["CustomerList"] = new ArrayList();
-                return ((ArrayList)(this["CustomerList"]));
-            }
-            set { this["CustomerList"] = value; }
-        }
+        // Holds model entities, which the user's configuration file can't take, so it is kept for the session only.
+        public ArrayList CustomerList { get; set; } = new ArrayList();
 
         [UserScopedSetting()]
         [DefaultSettingValue("False")]
@@ -85,14 +73,8 @@ namespace WindowsApplication2.Settings {
             set { this["DSRincludeGiftCardMaint"] = value; }
         }
 
-        [UserScopedSetting()]
-        public ArrayList DepartmentList {
-            get {
-                if (this["DepartmentList"] == null) this["DepartmentList"] = new ArrayList();
-                return ((ArrayList)(this["DepartmentList"]));
-            }
-            set { this["DepartmentList"] = value; }
-        }
+        // Holds model entities, which the user's configuration file can't take, so it is kept for the session only.
+        public ArrayList DepartmentList { get; set; } = new ArrayList();
 
         [UserScopedSetting()]
         public ArrayList DepartmentListIds {
@@ -133,14 +115,8 @@ namespace WindowsApplication2.Settings {
             set { this["InvGroupIdList"] = value; }
         }
 
-        [UserScopedSetting()]
-        public ArrayList InvGroupList {
-            get {
-                if (this["InvGroupList"] == null) this["InvGroupList"] = new ArrayList();
-                return ((ArrayList)(this["InvGroupList"]));
-            }
-            set { this["InvGroupList"] = value; }
-        }
+        // Holds model entities, which the user's configuration file can't take, so it is kept for the session only.
+        public ArrayList InvGroupList { get; set; } = new ArrayList();
 
         [UserScopedSetting()]
         [DefaultSettingValue("")]
@@ -195,14 +171,8 @@ namespace WindowsApplication2.Settings {
             set { this["StyleDescription"] = value; }
         }
 
-        [UserScopedSetting()]
-        public ArrayList VendorList {
-            get {
-                if (this["VendorList"] == null) this["VendorList"] = new ArrayList();
-                return ((ArrayList)(this["VendorList"]));
-            }
-            set { this["VendorList"] = value; }
-        }
+        // Holds model entities, which the user's configuration file can't take, so it is kept for the session only.
+        public ArrayList VendorList { get; set; } = new ArrayList();
 
         [UserScopedSetting()]
         public ArrayList VendorListIds {

@@ -20,10 +20,7 @@ namespace Tests.WindowsApplication2.Rest
     [Collection("Screens")]
     public class WeekFilterDialogTests
     {
-        /// <summary>
-        /// A store with nothing to choose yet (no stores, departments or categories), so Use Filters
-        /// can save its empty lists.
-        /// </summary>
+        /// <summary>An offline store with nothing to choose yet (no stores, departments or categories).</summary>
         static PersistenceManager EmptyStore()
         {
             xMainForm.mPersMgr = new PersistenceManager(false);
@@ -57,6 +54,14 @@ namespace Tests.WindowsApplication2.Rest
             var pm = EmptyStore();
             Assert.True(Run<xFilterForm13a>(() => xFilterForm13a.ShowForm(pm, true), f => Invoke(f, "mUseFiltersButton_Click")));
             Assert.False(Run<xFilterForm13a>(() => xFilterForm13a.ShowForm(pm, true), f => f.Close()));
+        }
+
+        [Fact]
+        public void UseFiltersWithADepartmentToChooseIsAccepted()
+        {
+            var pm = EmptyStore();
+            Model.Departments dept = pm.CreateEntity<Model.Departments>(); dept.DepartmentCode = 2710; dept.CompanyCode = CompanySettings.Default.CompanyCode; dept.Description = "Shoes"; pm.AddEntity(dept);
+            Assert.True(Run<xFilterForm13a>(() => xFilterForm13a.ShowForm(pm, true), f => Invoke(f, "mUseFiltersButton_Click")));
         }
 
         [Fact]
