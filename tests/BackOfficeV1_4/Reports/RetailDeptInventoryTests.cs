@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using BackOfficeV1_4.Filters;
+using BackOfficeV1_4.Helper_Classes;
 using BackOfficeV1_4.Reports;
 using IdeaBlade.Persistence;
 using Model;
@@ -25,7 +26,7 @@ namespace Tests.BackOfficeV1_4.Reports
             void Item(long store, string dept, long deptCode, decimal qty, decimal cost, decimal price, bool inactive = false)
             {
                 _viewInventory row = pm.CreateEntity<_viewInventory>();
-                row.Id = ++id; row.ItemNum = id; row.CompanyCode = 0; row.InvGroupId = store; row.Inactive = inactive;
+                row.Id = ++id; row.ItemNum = id; row.CompanyCode = cCompany.CompanyCode; row.InvGroupId = store; row.Inactive = inactive;
                 row.Department = dept; row.DeptCode = deptCode; row.LocationOHQty = qty; row.AvgCost = cost; row.Price = price;
                 pm.AddEntity(row);
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
@@ -40,6 +41,23 @@ namespace Tests.WindowsApplication2.Helpers
                 xMainForm.mPersMgr = saved;
                 CommonUser.CurrentUser = null;
             }
+        }
+
+        /// <summary>
+        /// Closes a main window that logged in: its background queries stop, as at the program's exit, and its
+        /// completion handler comes off the managers. The program ends with that window; the test process goes on,
+        /// and a query still under way would start its chain again and, failing, put later tests offline.
+        /// </summary>
+        public static void CloseMainForm(xMainForm form)
+        {
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            var handler = (EventHandler<GetEntitiesCompletedEventArgs>)Delegate.CreateDelegate(typeof(EventHandler<GetEntitiesCompletedEventArgs>),
+                form, typeof(xMainForm).GetMethod("asyncPersMgr_GetEntitiesCompleted", Private));
+            xMainForm.mPersMgr.GetEntitiesCompleted -= handler;
+            foreach (PersistenceManager pm in (PersistenceManager[])typeof(xMainForm).GetMethod("AsyncPersistenceManagers", Private).Invoke(form, null))
+                pm.GetEntitiesCompleted -= handler;
+            typeof(xMainForm).GetMethod("AsyncQueriesStopAll", Private).Invoke(form, null);
+            form.Close();
         }
     }
 }

@@ -96,7 +96,7 @@ namespace Tests.WindowsApplication2.Screens
                     }
                     Wait(2500);
                     Assert.True(pm.GetEntities<TransferHeader>(QueryStrategy.CacheOnly).Single(h => h.TransferId == header.TransferId).IsShipped);
-                    form.Close();
+                    Helpers.StoreSetup.CloseMainForm(form);
                 }
             }
             finally

@@ -76,7 +76,7 @@ namespace Tests.WindowsApplication2.Start
                     POHeader saved = new PersistenceManager(true).GetEntities<POHeader>().Single(h => h.CompanyCode == n);
                     Assert.Equal(picked, saved.LocationId);
                     Assert.Equal(1L, saved.PONum);
-                    form.Close();
+                    Helpers.StoreSetup.CloseMainForm(form);
                 }
             }
             finally

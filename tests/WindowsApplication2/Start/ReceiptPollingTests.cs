@@ -52,7 +52,7 @@ namespace Tests.WindowsApplication2.Start
                     Func<bool> arrived = () => pm.GetEntities<ReceiptHeader>(QueryStrategy.CacheOnly).Any(h => h.Id == n);
                     while (clock.ElapsedMilliseconds < 6000 && !arrived()) Application.DoEvents();
                     Assert.True(arrived());
-                    form.Close();
+                    Helpers.StoreSetup.CloseMainForm(form);
                 }
             }
             finally

@@ -48,7 +48,7 @@ namespace Tests.WindowsApplication2.Start
                 Assert.True(CompanySettings.Default.Connected, string.Join("; ", errors));
                 Assert.Equal("Connected", ((Control)typeof(xMainForm).GetField("mConnectionStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text);
                 foreach (var p in pms) p.GetEntitiesCompleted -= watch;
-                form.Close();
+                Helpers.StoreSetup.CloseMainForm(form);
             }
             CommonUser.CurrentUser = null;
         }
@@ -75,7 +75,7 @@ namespace Tests.WindowsApplication2.Start
                 // The background queries answer on the form's thread within a few seconds.
                 var clock = Stopwatch.StartNew();
                 while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
-                form.Close();
+                Helpers.StoreSetup.CloseMainForm(form);
             }
             CommonUser.CurrentUser = null;
 
@@ -103,7 +103,7 @@ namespace Tests.WindowsApplication2.Start
                 typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                 var clock = Stopwatch.StartNew();
                 while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
-                form.Close();
+                Helpers.StoreSetup.CloseMainForm(form);
             }
             CommonUser.CurrentUser = null;
 
@@ -137,7 +137,7 @@ namespace Tests.WindowsApplication2.Start
                 Assert.True(CompanySettings.Default.Connected);
                 Assert.Throws<PersistenceServerException>(() => pm.InvokeServerMethod((p, a) => { throw error; }));
                 bool online = CompanySettings.Default.Connected;
-                form.Close();
+                Helpers.StoreSetup.CloseMainForm(form);
                 CommonUser.CurrentUser = null;
                 return online;
             }

@@ -183,7 +183,7 @@ namespace Tests.WindowsApplication2.Technician
                             .Invoke(null, new object[] { pm, quantities, 1, periodStart });
                     }
                     finally { global::WindowsApplication2.Prompts.cProgressBox.Close(); }
-                    form.Close();
+                    CloseMainForm(form);
                 }
             }
             finally { CommonUser.CurrentUser = null; }
