@@ -63,23 +63,7 @@ namespace Tests.WindowsApplication2.Start
             setup.AddEntity(cost);
             setup.SaveChanges();
 
-            PersistenceManager pm = xMainForm.mPersMgr;
-            Employee emp = pm.CreateEntity<Employee>();
-            emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "admin"; emp.IsSysadmin = true;
-            pm.AddEntity(emp);
-            CommonUser.CurrentUser = emp;
-            Func<bool> merged = () => xMainForm.mPersMgr.GetEntities<InvAvgCost>(QueryStrategy.CacheOnly).Any(c => c.Id == n);
-            using (var form = new xMainForm())
-            {
-                typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                // The background queries answer on the form's thread within a few seconds.
-                var clock = Stopwatch.StartNew();
-                while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
-                Helpers.StoreSetup.CloseMainForm(form);
-            }
-            CommonUser.CurrentUser = null;
-
-            Assert.True(merged());
+            Assert.True(BroughtInAfterLogin(() => xMainForm.mPersMgr.GetEntities<InvAvgCost>(QueryStrategy.CacheOnly).Any(c => c.Id == n)));
         }
 
         [Fact]
@@ -92,22 +76,27 @@ namespace Tests.WindowsApplication2.Start
             setup.AddEntity(category);
             setup.SaveChanges();
 
+            Assert.True(BroughtInAfterLogin(() => xMainForm.mPersMgr.GetEntities<Categories>(QueryStrategy.CacheOnly).Any(c => c.CategoryCode == code)));
+        }
+
+        /// <summary>Logs in on the main form and waits for the background queries to bring in what merged looks for; answers whether they did.</summary>
+        static bool BroughtInAfterLogin(Func<bool> merged)
+        {
             PersistenceManager pm = xMainForm.mPersMgr;
             Employee emp = pm.CreateEntity<Employee>();
             emp.EmployeeId = 1; emp.CompanyCode = 7; emp.UserName = "admin"; emp.IsSysadmin = true;
             pm.AddEntity(emp);
             CommonUser.CurrentUser = emp;
-            Func<bool> merged = () => xMainForm.mPersMgr.GetEntities<Categories>(QueryStrategy.CacheOnly).Any(c => c.CategoryCode == code);
             using (var form = new xMainForm())
             {
                 typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                // The background queries answer on the form's thread within a few seconds.
                 var clock = Stopwatch.StartNew();
                 while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
                 Helpers.StoreSetup.CloseMainForm(form);
             }
             CommonUser.CurrentUser = null;
-
-            Assert.True(merged());
+            return merged();
         }
 
         [Fact]
