@@ -43,13 +43,16 @@ namespace BackOfficeV1_4.Reports.ReportDesign
                 XtraReport report = new XtraReport();
                 try
                 {
-                    // A layout that fails to parse is only logged; the designer still opens an
-                    // empty report with the stored name.
+                    // A stored layout that fails to parse is logged and not opened, so no empty
+                    // report under the stored name can be saved over it. An empty layout (a new
+                    // report) still opens an empty report.
                     report.LoadLayoutFromXml(stream, true);
                 }
                 catch (Exception ex)
                 {
                     cDebug.log_Exception(ex);
+                    if (!String.IsNullOrWhiteSpace(_reportDefinition.ReportLayout))
+                        return;
                 }
                 report.Name = _reportDefinition.ReportName;
                 reportDesigner1.AddService(typeof(IWizardCustomizationService), new RT_CustomReportWizardService());
