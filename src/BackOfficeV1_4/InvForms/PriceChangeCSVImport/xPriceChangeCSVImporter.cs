@@ -110,7 +110,7 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 			try {
 				List<string> rows = File.ReadAllLines(fileName)?.ToList();
 				string headerStr = rows?.FirstOrDefault();
-				List<string> headers = headerStr.Split(',')?.ToList();
+				List<string> headers = (new CsvParser(new StringReader(headerStr), CultureInfo.InvariantCulture).Read() ?? new string[0]).ToList();
 				// This call has a side effect: it fills the mapping combo boxes from any
 				// recognised header cells. That happens even when too few cells match for the row
 				// to be dropped.
@@ -119,9 +119,10 @@ namespace BackOfficeV1_4.InvForms.PriceChangeCSVImport {
 					rows?.Remove(headerStr);
 				}
 				foreach(var rawImport in rows) {
-					// Splits on every comma in the line. Double quotes are removed afterwards,
-					// cell by cell.
-					var split = rawImport.Split(',');
+					// Cells are read with CsvHelper, as in the automatic mapping, so a quoted cell
+					// may hold commas; a blank line gives no cells. Double quotes left are removed
+					// afterwards, cell by cell.
+					var split = new CsvParser(new StringReader(rawImport), CultureInfo.InvariantCulture).Read() ?? new string[0];
 					List<string> trimmedString = new List<string>();
 					for(int index = 0; index < split.Count(); index++) {
 						trimmedString.Add(RemoveDoubleQuotes(split[index]));
