@@ -348,6 +348,7 @@ namespace BackOfficeV1_4.Reports
             catch (Exception ex)
             {
                 var innerError = ex.InnerException?.ToString();
+                throw;
             }
 
             // Row order follows the dictionary, so callers should not rely on it matching load

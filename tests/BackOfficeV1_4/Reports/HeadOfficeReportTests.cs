@@ -182,6 +182,15 @@ namespace Tests.BackOfficeV1_4.Reports
         }
 
         [Fact]
+        public void InventorySummaryAltPassesAFailedQueryOnToTheCaller()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+
+            // its rows come through its own SQL connection, which fails here (no local database server)
+            Assert.ThrowsAny<Exception>(() => cInvSummReport.RunReportAlt(pm, new cFilters(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)) { InvGroupIds = new List<long> { 1 } }));
+        }
+
+        [Fact]
         public void SalesProfitMarginKeepsTheFractionOfAnItemSoldByWeight()
         {
             PersistenceManager pm = ReportListTileTests.TwoStores();
