@@ -741,11 +741,9 @@ namespace BackOfficeV1_4.Reports
             Tax = Tax + pData.Tax;
             GrossSales = GrossSales + pData.Total;
 
-            // The taxable/non-taxable totals come from the whole SubTotalAdj, not from the
-            // per-line split above.
-            if ((pData.Tax == 0 || pData.Tax == null) == true)
-                NonTaxableSales = NonTaxableSales + cConvert.ToDecimal(pData.SubTotalAdj);
-            else TaxableSales = TaxableSales + cConvert.ToDecimal(pData.SubTotalAdj);
+            // The taxable/non-taxable totals come from the per-line split above.
+            TaxableSales = TaxableSales + TaxableAmt;
+            NonTaxableSales = NonTaxableSales + NonTaxableAmt;
         }
 
         public void Update(PersistenceManager pPersMgr, SOPayment pData)

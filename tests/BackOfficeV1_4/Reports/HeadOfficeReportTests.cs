@@ -417,6 +417,30 @@ namespace Tests.BackOfficeV1_4.Reports
         }
 
         [Fact]
+        public void LocationRevenueSplitsATaxedSalesOrderByItsLines()
+        {
+            PersistenceManager pm = ReportListTileTests.TwoStores();
+            SOHeader order = pm.CreateEntity<SOHeader>();
+            order.Id = 1; order.CompanyCode = cCompany.CompanyCode; order.LocationId = "R1"; order.InvGroupId = 1; order.SubTotalAdj = 100m; order.Tax = 6m; order.Total = 106m;
+            pm.AddEntity(order);
+            foreach (var (item, taxable, ext) in new[] { (101L, true, 60m), (102L, false, 40m) })
+            {
+                Inventory inv = pm.CreateEntity<Inventory>();
+                inv.ItemNum = item; inv.IsTaxable = taxable; inv.CompanyCode = cCompany.CompanyCode;
+                pm.AddEntity(inv);
+                SODetail line = pm.CreateEntity<SODetail>();
+                line.Id = item; line.CompanyCode = cCompany.CompanyCode; line.SOId = 1; line.ItemNum = item; line.ExtPrice = ext; line.OrigExtPrice = ext;
+                pm.AddEntity(line);
+            }
+
+            var row = new cLocationRevSummData(1);
+            row.Update(order);
+
+            Assert.Equal(60m, row.TaxableSales);
+            Assert.Equal(40m, row.NonTaxableSales);
+        }
+
+        [Fact]
         public void ArReportWalksReceiptAndSalesOrderChargesBackInDateOrder()
         {
             PersistenceManager pm = ReportListTileTests.TwoStores();
