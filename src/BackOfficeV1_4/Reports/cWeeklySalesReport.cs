@@ -343,6 +343,7 @@ namespace BackOfficeV1_4.Reports
             countTotal = receiptData.Count();
 
             DateTime now = DateTime.Now;
+            HashSet<string> validReceipt = new HashSet<string>();
             #region Get receipt Data
             foreach (var row in receiptData)
             {
@@ -362,13 +363,18 @@ namespace BackOfficeV1_4.Reports
                 if (weeklySalesDic.ContainsKey(rowDate) && weeklySalesDic[rowDate].ContainsKey(InvGroupId))
                 {
                     cWeeklySalesData weeklySales = weeklySalesDic[rowDate][InvGroupId];
+                    // A receipt paid with several tenders has one row per tender; it counts as one
+                    // sale with its tax once in its year.
+                    string ReceiptIdentifier = string.Format("{0}-{1}-{2}", row.LocationId, row.ReceiptNum, isCurrentYear);
+                    bool isNewReceipt = validReceipt.Add(ReceiptIdentifier);
 
                     if (isCurrentYear)
                     {
-                        // Each row counts as one sale with its own tax, with no de-duplication per
-                        // receipt.
-                        weeklySales.salesCount += 1;
-                        weeklySales.taxes += row.Tax.ToDecimal();
+                        if (isNewReceipt)
+                        {
+                            weeklySales.salesCount += 1;
+                            weeklySales.taxes += row.Tax.ToDecimal();
+                        }
                         if (row.TenderType == "Cash")
                         {
                             weeklySales.cash += row.Amount.ToDecimal();
@@ -397,8 +403,11 @@ namespace BackOfficeV1_4.Reports
                     }
                     else
                     {
-                        weeklySales.salesCount_ly += 1;
-                        weeklySales.taxes_ly += row.Tax.ToDecimal();
+                        if (isNewReceipt)
+                        {
+                            weeklySales.salesCount_ly += 1;
+                            weeklySales.taxes_ly += row.Tax.ToDecimal();
+                        }
                         if (row.TenderType == "Cash")
                         {
                             weeklySales.cash_ly += row.Amount.ToDecimal();
