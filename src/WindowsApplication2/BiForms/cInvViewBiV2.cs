@@ -116,8 +116,8 @@ namespace WindowsApplication2.BiForms
                             try
                             {
                                 EntityList<InvView> invlist = new EntityList<InvView>();
-                                // The completed result is cast to List<InvView>. The empty catch
-                                // below swallows a failed cast or page request, and the grid is
+                                // The completed result is cast to List<InvView>. A failed page
+                                // request (its e.Error) or cast is logged below, and the grid is
                                 // rebound with the rows gathered so far.
                                 invlist.ReplaceRange((List<InvView>)e.Entities);
 
@@ -142,8 +142,9 @@ namespace WindowsApplication2.BiForms
                                     }
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                cDebug.log_ExMessage(e.Error ?? ex, "Inv V2 BI");
                             }
 
                             // The binding is refreshed after every callback, so the grid fills
