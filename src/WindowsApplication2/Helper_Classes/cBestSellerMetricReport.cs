@@ -25,8 +25,7 @@ namespace WindowsApplication2.Helper_Classes
         private                     List<cBestSellerMetricData>                                     mReportData;
         /// <summary>
         /// This static field holds the result of the last background run, and RunReportBackground
-        /// returns it. If a run throws before it is assigned, the caller gets the list from an
-        /// earlier run, or null if there was none.
+        /// returns it. If a run throws, the error is logged and the caller gets null.
         /// </summary>
         private static              List<cBestSellerMetricData>                                     bReportData;
 
@@ -251,8 +250,8 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Setting progressCount to -1 makes the progress properties show "Loading Data" until
-        /// ProcessData resets it to 0. Exceptions are caught and not rethrown, which leaves
-        /// bReportData as it was.
+        /// ProcessData resets it to 0. Exceptions are caught, logged and not rethrown, and leave
+        /// bReportData null.
         /// </summary>
         private void CreateReportBackground()
         {
@@ -274,7 +273,8 @@ namespace WindowsApplication2.Helper_Classes
             }
             catch (Exception ex)
             {
-                string                                  x                   = ex.Message;
+                cDebug.log_ExMessage(ex, "cBestSellerMetricReport CreateReportBackground");
+                bReportData             = null;
             }
         }
 

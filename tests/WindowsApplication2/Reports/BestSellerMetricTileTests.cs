@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using Model;
@@ -107,6 +108,29 @@ namespace Tests.WindowsApplication2.Reports
             }
 
             Assert.False(shown);
+        }
+
+        /// <summary>
+        /// A background run whose load fails (the user logged off after it was set up) leaves no
+        /// list for its caller, not the list of the run before it.
+        /// </summary>
+        [Fact]
+        public void AFailedBackgroundRunLeavesNoEarlierResult()
+        {
+            PersistenceManager pm = ReportTileTests.NewStore();
+            Employee user = pm.CreateEntity<Employee>(); user.EmployeeId = 1; user.CompanyCode = 7;
+            CommonUser.CurrentUser = user;
+            cBestSellerMetricReport report;
+            try
+            {
+                Assert.NotNull(cBestSellerMetricReport.RunReportBackground(pm, false));
+                report = new cBestSellerMetricReport(pm, false, true);
+            }
+            finally { CommonUser.CurrentUser = null; }
+
+            typeof(cBestSellerMetricReport).GetMethod("CreateReportBackground", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, null);
+
+            Assert.Null(typeof(cBestSellerMetricReport).GetField("bReportData", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
         }
     }
 }
