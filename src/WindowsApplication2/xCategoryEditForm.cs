@@ -390,6 +390,10 @@ namespace WindowsApplication2
             
             Categories newCategory = Categories.Create(mPersMgr, "[New Category]", newPostion, tDeptCode, mCompanyCode);
             newCategory.Inactive = false;
+            // A new category made by an earlier add leaves the list below, so it leaves the
+            // manager too: cancel walks only the list, and save would keep it.
+            if (bCategory != null && bCategory.RowState == DataRowState.Added)
+                bCategory.RemoveFromManager();
             bCategory = newCategory;
             // The list is left holding only the new category, so mPosition 0 and bCategory point
             // at the same entity.

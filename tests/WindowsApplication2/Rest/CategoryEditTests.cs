@@ -46,5 +46,35 @@ namespace Tests.WindowsApplication2.Rest
                 xMainForm.mPersMgr = saved;
             }
         }
+
+        /// <summary>Add pressed a second time in the add screen, then cancel: no new category is left in the manager.</summary>
+        [Fact]
+        public void AddTwiceThenCancelLeavesNoNewCategory()
+        {
+            PersistenceManager saved = xMainForm.mPersMgr;
+            PersistenceManager pm = xMainForm.mPersMgr = new PersistenceManager(true);
+            try
+            {
+                Employee emp = pm.CreateEntity<Employee>(); emp.EmployeeId = 2602; emp.CompanyCode = 262; pm.AddEntity(emp);
+                CommonUser.CurrentUser = emp;
+                global::WindowsApplication2.Settings.CompanySettings.Default.CompanyCode = 262;
+                Departments dept = pm.CreateEntity<Departments>(); dept.DepartmentCode = 2620; dept.CompanyCode = 262; dept.Description = "Clothing"; pm.AddEntity(dept);
+                Categories shirts = pm.CreateEntity<Categories>(); shirts.CategoryCode = "2621"; shirts.CompanyCode = 262; shirts.DepartmentCode = 2620; shirts.Description = "Shirts"; pm.AddEntity(shirts);
+                pm.SaveChanges();
+
+                using (var form = new xCategoryEditForm(pm, 262, 0, true))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Invoke(form, "bindingNavigatorAddNewItem_Click");
+                    Invoke(form, "mCancelButton_Click");
+                }
+                Assert.Empty(pm.GetEntities<Categories>(QueryStrategy.CacheOnly).Where(c => c.RowState == System.Data.DataRowState.Added));
+            }
+            finally
+            {
+                xMainForm.mPersMgr = saved;
+            }
+        }
     }
 }
