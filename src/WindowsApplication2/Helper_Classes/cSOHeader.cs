@@ -57,6 +57,7 @@ namespace WindowsApplication2.Helper_Classes {
             EntityList<SOHeader> entityListUpdate = new EntityList<SOHeader>();
 
             EntityList<SOHeader> entityListNegIds = new EntityList<SOHeader>();
+            List<Entity> entityListRelinked = new List<Entity>();
 
             RdbQuery query = new RdbQuery(typeof(SOHeader));
             query.AddClause(SOHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
@@ -82,7 +83,7 @@ namespace WindowsApplication2.Helper_Classes {
                         // this manager are not saved along with the repair.
                         if (item.RowState == DataRowState.Unchanged) {
                             TraceFns.WriteLineIf(true, String.Format("Processing Entity with PrimaryKey: {0}", cConvert.ToString(item.PrimaryKey)));
-                            var item2 = ClearNegativeSavedIds_1(pPersMgr, item);
+                            var item2 = ClearNegativeSavedIds_1(pPersMgr, item, entityListRelinked);
 
                             // A null result means the repair of this order threw an exception.
                             // Nothing for it is added to the save lists, and the loop moves on to
@@ -109,12 +110,12 @@ namespace WindowsApplication2.Helper_Classes {
                         var txtmp = String.Format("Saving {0} added and {1} updated records to the database", recordCounttmp, recordUpdatetmp);
                         TraceFns.WriteLineIf(true, txtmp);
                         // The replacements and the old headers are saved first. The second save
-                        // then writes the relinked child rows that are still pending in the
-                        // manager.
+                        // then writes the relinked child rows; other edits pending in the manager
+                        // stay unsaved.
                         cPersistenceHelper.SaveChanges_Catch(pPersMgr, entityListSave);
 
-                        TraceFns.WriteLineIf(true, "Saving all remaining changes to the database");
-                        cPersistenceHelper.SaveChanges_Basic(pPersMgr);
+                        TraceFns.WriteLineIf(true, "Saving the relinked child rows to the database");
+                        cPersistenceHelper.SaveChanges_Basic(pPersMgr, entityListRelinked);
 
                         XtraMessageBox.Show("All Changes Saved to database.");
                     }
@@ -133,15 +134,21 @@ namespace WindowsApplication2.Helper_Classes {
         /// <summary>
         /// Creates a replacement header and points the purchase orders, receipts, lines, payments
         /// and transfers of the old header at its new Id. Nothing is saved here. The changes stay
-        /// pending in pPersMgr until the caller saves.
+        /// pending in pPersMgr until the caller saves; when it works, the replacement and the
+        /// relinked rows are added to pRelinked, so the caller can save them alone.
         /// </summary>
-        public static SOHeader ClearNegativeSavedIds_1(PersistenceManager pPersMgr, SOHeader itemOld) {
+        public static SOHeader ClearNegativeSavedIds_1(PersistenceManager pPersMgr, SOHeader itemOld, List<Entity> pRelinked = null) {
             var changed = new List<Entity>();
             try {
                 var item = CreateSOHeader(pPersMgr, itemOld, 50);
                 changed.Add(item);
 
                 TraceFns.WriteLineIf(true, "Replacement SOHeader Created.");
+
+                // The replacement takes every value of the old header but its Id.
+                foreach (DataColumn column in itemOld.Table.Columns) {
+                    if (column.ColumnName != "Id") item[column.ColumnName] = itemOld[column.ColumnName];
+                }
 
                 #region Update Child Tables First
 
@@ -207,7 +214,7 @@ namespace WindowsApplication2.Helper_Classes {
                 TraceFns.WriteLineIf(true, "Old Entity SOHeader link cleared.");
                 #endregion
                 
-                
+                if (pRelinked != null) pRelinked.AddRange(changed);
                 return item;
             }
             catch (Exception ex) {
