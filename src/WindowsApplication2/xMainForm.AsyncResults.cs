@@ -195,10 +195,7 @@ namespace WindowsApplication2 {
 
                 if (e.Entities.Count > 0) {
                     try {
-                        // Reads TransferDefectHeaderDataRow from a token named for transfer
-                        // details. A cast failure is caught and leaves asyncTransferDetailCutoff
-                        // as it was.
-                        DateTime temp = Helper_Classes.cConvert.ToDateTime(((Model.TransferDefectHeaderDataRow)e.Entities[0]).ModifyDate);
+                        DateTime temp = Helper_Classes.cConvert.ToDateTime(((Model.TransferDetailDataRow)e.Entities[0]).ModifyDate);
                         if (temp > asyncTransferDetailCutoff) asyncTransferDetailCutoff = temp;
                     } catch {
                     }

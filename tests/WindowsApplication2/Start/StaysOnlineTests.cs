@@ -63,7 +63,7 @@ namespace Tests.WindowsApplication2.Start
             setup.AddEntity(cost);
             setup.SaveChanges();
 
-            Assert.True(BroughtInAfterLogin(() => xMainForm.mPersMgr.GetEntities<InvAvgCost>(QueryStrategy.CacheOnly).Any(c => c.Id == n)));
+            Assert.True(BroughtInAfterLogin(f => xMainForm.mPersMgr.GetEntities<InvAvgCost>(QueryStrategy.CacheOnly).Any(c => c.Id == n)));
         }
 
         [Fact]
@@ -76,11 +76,38 @@ namespace Tests.WindowsApplication2.Start
             setup.AddEntity(category);
             setup.SaveChanges();
 
-            Assert.True(BroughtInAfterLogin(() => xMainForm.mPersMgr.GetEntities<Categories>(QueryStrategy.CacheOnly).Any(c => c.CategoryCode == code)));
+            Assert.True(BroughtInAfterLogin(f => xMainForm.mPersMgr.GetEntities<Categories>(QueryStrategy.CacheOnly).Any(c => c.CategoryCode == code)));
+        }
+
+        [Fact]
+        public void TheStoreGroupRefreshBringsChangedGroupsIntoTheMainManager()
+        {
+            int n = 100000 + (Guid.NewGuid().GetHashCode() & 0xFFFFF);
+            PersistenceManager setup = new PersistenceManager(true);
+            InvGroup group = setup.CreateEntity<InvGroup>();
+            group.InvGroupId = n; group.CompanyCode = global::WindowsApplication2.Helper_Classes.cCompany.CompanyCode; group.DisplayName = "Refreshed " + n; group.ModifyDate = DateTime.Now;
+            setup.AddEntity(group);
+            setup.SaveChanges();
+
+            Assert.True(BroughtInAfterLogin(f => xMainForm.mPersMgr.GetEntities<InvGroup>(QueryStrategy.CacheOnly).Any(g => g.InvGroupId == n)));
+        }
+
+        [Fact]
+        public void TheTransferDetailRefreshMovesItsCutoffPastTheFetchedRows()
+        {
+            int n = 100000 + (Guid.NewGuid().GetHashCode() & 0xFFFFF);
+            DateTime changed = DateTime.Now.AddSeconds(-1);
+            PersistenceManager setup = new PersistenceManager(true);
+            TransferDetail detail = setup.CreateEntity<TransferDetail>();
+            detail.Id = n; detail.CompanyCode = global::WindowsApplication2.Helper_Classes.cCompany.CompanyCode; detail.ItemNum = n; detail.ModifyDate = DateTime.Now;
+            setup.AddEntity(detail);
+            setup.SaveChanges();
+
+            Assert.True(BroughtInAfterLogin(f => (DateTime)typeof(xMainForm).GetField("asyncTransferDetailCutoff", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f) >= changed));
         }
 
         /// <summary>Logs in on the main form and waits for the background queries to bring in what merged looks for; answers whether they did.</summary>
-        static bool BroughtInAfterLogin(Func<bool> merged)
+        static bool BroughtInAfterLogin(Func<xMainForm, bool> merged)
         {
             PersistenceManager pm = xMainForm.mPersMgr;
             Employee emp = pm.CreateEntity<Employee>();
@@ -92,11 +119,11 @@ namespace Tests.WindowsApplication2.Start
                 typeof(xMainForm).GetMethod("LoginSuccessfulContinue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
                 // The background queries answer on the form's thread within a few seconds.
                 var clock = Stopwatch.StartNew();
-                while (clock.ElapsedMilliseconds < 6000 && !merged()) Application.DoEvents();
+                while (clock.ElapsedMilliseconds < 6000 && !merged(form)) Application.DoEvents();
                 Helpers.StoreSetup.CloseMainForm(form);
+                CommonUser.CurrentUser = null;
+                return merged(form);
             }
-            CommonUser.CurrentUser = null;
-            return merged();
         }
 
         [Fact]
