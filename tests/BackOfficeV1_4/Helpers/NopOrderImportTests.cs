@@ -10,6 +10,7 @@ using BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers;
 using BackOfficeV1_4.Web_Order.NOP_Commerce.Models;
 using IdeaBlade.Persistence;
 using Model;
+using Newtonsoft.Json;
 using OutsideServices;
 using Xunit;
 
@@ -19,7 +20,9 @@ namespace Tests.BackOfficeV1_4.Helpers
     /// The web-order poll with NOP Commerce as the web store, through the local replacement: the
     /// store's paid orders become web orders with their lines, and a second poll doesn't double them
     /// (an order of an item already on file gets its own line on that poll, not the first order's); a
-    /// product refresh goes on past a shop product whose sku is on more than one item.
+    /// product refresh goes on past a shop product whose sku is on more than one item. An order of an
+    /// item on file and a new one keeps both lines, and its shipping and stock are saved; manufacturers
+    /// come from every page; a product without variants takes its stock; a VAT number keeps its prefix.
     /// </summary>
     [Collection("Screens")]
     public class NopOrderImportTests : OwnDataFolder
@@ -89,6 +92,66 @@ namespace Tests.BackOfficeV1_4.Helpers
                 var lines = Form1.mPersMgr.GetEntities<WebOrderDetail>().ToList();
                 Assert.Equal(new[] { "1001 BOOT-9 2", "1002 BOOT-9 3" }, lines.Select(d => headers.Single(h => h.Id == d.WebOrderHeaderId).OrderNumber
                     + " " + d.ProductSku + " " + d.Quantity.Value.ToString("0")).OrderBy(s => s));
+            }
+            finally
+            {
+                foreach (var (group, name, value) in old) Set(group, name, value);
+                Form1.mPersMgr = oldPersMgr;
+                cEmployee.EmployeeId = null;
+            }
+        }
+
+        [Fact]
+        public void AMixedOrderKeepsEveryLineAndItsShippingIsSaved()
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("RETAILSUITE_DATA"), "services");
+            Directory.CreateDirectory(Path.Combine(folder, "nop", "products"));
+            foreach (var (id, sku) in new[] { (5, "BOOT-9"), (6, "HAT-2") })
+                File.WriteAllText(Path.Combine(folder, "nop", "products", id + ".json"),
+                    "{\"Id\":" + id + ",\"Sku\":\"" + sku + "\",\"Name\":\"Boot\",\"ProductGuid\":\"g" + id + "\",\"ProductPrice\":{\"PriceValue\":10.0}}");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var old = new[] {
+                ("WebOrder.NOP_Commerce", "BaseUrl", Set("WebOrder.NOP_Commerce", "BaseUrl", "http://127.0.0.1:" + port + "/")),
+                ("WebOrder.NOP_Commerce", "AccessToken", Set("WebOrder.NOP_Commerce", "AccessToken", "Bearer test")),
+                ("WebOrder.NOP_Commerce", "AllProductsEndpoint", Set("WebOrder.NOP_Commerce", "AllProductsEndpoint", "api/products?")),
+                ("CompanySettings", "CompanyCode", Set("CompanySettings", "CompanyCode", 1L)),
+                ("CompanySettings", "InvGroupId", Set("CompanySettings", "InvGroupId", 3L)),
+            };
+            PersistenceManager oldPersMgr = Form1.mPersMgr;
+            PersistenceManager pm = Form1.mPersMgr = new PersistenceManager(false);
+            cEmployee.EmployeeId = 1;
+            try
+            {
+                // BOOT-9 is on file with 10 on hand; HAT-2 and CAP-1 are not.
+                Inventory boot = pm.CreateEntity<Inventory>();
+                boot.ItemNum = 51; boot.CompanyCode = 1; boot.Sku = "BOOT-9"; boot.Description = "Boot"; boot.Price = 10m;
+                pm.AddEntity(boot);
+                InvStoreQuantity onHand = pm.CreateEntity<InvStoreQuantity>();
+                onHand.Id = 61; onHand.CompanyCode = 1; onHand.ItemNum = 51; onHand.InvGroupId = 3; onHand.LocationOHQty = 10;
+                pm.AddEntity(onHand);
+                pm.SaveChanges();
+                string line(int id, string sku, int qty) => "{\"Id\":" + id + ",\"Sku\":\"" + sku + "\",\"ProductId\":" + id + ",\"ProductName\":\"" + sku + "\",\"UnitPrice\":\"$10.00\",\"Quantity\":" + qty + "}";
+                string order = Order(1, "BOOT-9", 5);
+                order = order.Substring(0, order.IndexOf("\"Items\":")) + "\"Items\":[" + line(5, "BOOT-9", 3) + "," + line(6, "HAT-2", 2) + "]}";
+                using (var host = new LocalServices(folder, port))
+                {
+                    host.Start();
+                    NOP_WebOrderAdapter.CreateOrUpdateWebOrder(pm, JsonConvert.DeserializeObject<global::NOP_Commerce.Models.Order>(order));
+                    // On the next poll the shop has shipped the order and added a line of CAP-1.
+                    order = order.Replace("Not Shipped Yet", "Shipped").Replace("]}", "," + line(7, "CAP-1", 1) + "]}");
+                    NOP_WebOrderAdapter.CreateOrUpdateWebOrder(pm, JsonConvert.DeserializeObject<global::NOP_Commerce.Models.Order>(order));
+                }
+                var saved = new PersistenceManager(true);
+                Assert.True(saved.GetEntities<WebOrderHeader>(QueryStrategy.DataSourceOnly).Single().IsShipped == true);
+                Assert.Equal(new[] { "BOOT-9 3", "CAP-1 1", "HAT-2 2" }, saved.GetEntities<WebOrderDetail>(QueryStrategy.DataSourceOnly)
+                    .Select(d => d.ItemSku + " " + d.Quantity.Value.ToString("0")).OrderBy(s => s));
+                var rows = saved.GetEntities<InvStoreQuantity>(QueryStrategy.DataSourceOnly).ToList();
+                Assert.Equal(7L, rows.Single(r => r.ItemNum == 51).LocationOHQty);
+                long cap = saved.GetEntities<Inventory>(QueryStrategy.DataSourceOnly).Single(i => i.Sku == "CAP-1").ItemNum;
+                Assert.Equal(3L, rows.Single(r => r.ItemNum == cap).InvGroupId);
             }
             finally
             {

@@ -126,9 +126,9 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
             //check inventory for product, add it if products is not found.
             foreach (global::NOP_Commerce.Models.OrderItem item in order?.Items)
             {
-                // Details are created here only for items whose sku is not yet in Inventory. An
-                // order whose header exists but has no details is filled in later by
-                // CreateDetailIfNull.
+                // Details are created here only for items whose sku is not yet in Inventory. The
+                // items of an order whose header exists but that have no detail are filled in
+                // later by CreateDetailIfNull.
                 if (!CheckIfItemExists(persMgr, item))
                 {
                     var tempInventory = Model.Inventory.Create(Form1.mPersMgr, cCompany.CompanyCode);
@@ -450,17 +450,18 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                                     // the quantity sold on this order. For example, 10 on hand
                                     // minus 3 sold gives 7.
                                     var newQty = tempQty - previousQty;
-                                    var tempInvStore = persMgr.GetEntities<InvStoreQuantity>().Where(i => i.CompanyCode == cCompany.CompanyCode && i.ItemNum == itemNum);
+                                    var tempInvStore = persMgr.GetEntities<InvStoreQuantity>().Where(i => i.CompanyCode == cCompany.CompanyCode && i.ItemNum == itemNum).FirstOrDefault();
                                     if (tempInvStore != null)
                                     {
-                                        tempInvStore.FirstOrDefault().LocationOHQty = newQty;
+                                        tempInvStore.LocationOHQty = newQty;
+                                        cPersMgr.SaveChanges_base(tempInvStore);
                                     }
 
                                 }
 
                             }
                         }
-
+                        cPersMgr.SaveChanges_base(woh);
 
                     }
 
@@ -499,9 +500,9 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                 var woDeatils =
                     persMgr.GetEntities<WebOrderDetail>().Where(i => i.WebOrderHeaderId == woh.Id);
 
-                // When the header has no details they are built from the order items. Otherwise
-                // the existing details are refreshed from the feed.
-                if (!woDeatils.Any())
+                // When an order item has no detail yet the details are built from the order items.
+                // Otherwise the existing details are refreshed from the feed.
+                if (order.Items.Any(x => !woDeatils.Any(d => d.ItemSku?.Trim() == x.Sku?.Trim())))
                 {
                     foreach (var item in order.Items)
                     {
@@ -527,8 +528,8 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                             invTemp.Description = item.ProductName;
                             invTemp.IsWebItem = true;
                             cPersMgr.SaveChanges_base(invTemp);
-                            var invStoreTemp = Model.InvStoreQuantity.Create(Form1.mPersMgr, cCompany.LocationId, invTemp.ItemNum,
-                                (long)cCompany.currentInvGroupId, 0, 0, 0, 100, true);
+                            var invStoreTemp = Model.InvStoreQuantity.Create(Form1.mPersMgr, cCompany.LocationId, (long)cCompany.currentInvGroupId,
+                                invTemp.ItemNum, 0, 0, 0, 100, true);
                             cPersMgr.SaveChanges_base(invStoreTemp);
                         }
 
