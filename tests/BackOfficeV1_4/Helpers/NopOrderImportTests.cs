@@ -162,6 +162,44 @@ namespace Tests.BackOfficeV1_4.Helpers
         }
 
         [Fact]
+        public void ManufacturersComeFromEveryPageAndASimpleProductTakesItsStock()
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("RETAILSUITE_DATA"), "services");
+            Directory.CreateDirectory(Path.Combine(folder, "nop", "manufacturers"));
+            Directory.CreateDirectory(Path.Combine(folder, "nop", "products"));
+            for (int id = 1; id <= 101; id++)
+                File.WriteAllText(Path.Combine(folder, "nop", "manufacturers", id + ".json"), "{\"Id\":" + id + ",\"ManufacturerName\":\"M" + id + "\"}");
+            File.WriteAllText(Path.Combine(folder, "nop", "products", "5.json"),
+                "{\"Id\":5,\"Sku\":\"BOOT-9\",\"Name\":\"Boot\",\"StockQuantity\":1,\"ProductAttributeCombination\":[],\"ProductPrice\":{\"PriceValue\":10.0}}");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var old = new[] {
+                ("BaseUrl", Set("WebOrder.NOP_Commerce", "BaseUrl", "http://127.0.0.1:" + port + "/")),
+                ("AccessToken", Set("WebOrder.NOP_Commerce", "AccessToken", "Bearer test")),
+                ("ManufacturersEndpoint", Set("WebOrder.NOP_Commerce", "ManufacturersEndpoint", "api/manufacturers")),
+                ("SearchProductsEndpoint", Set("WebOrder.NOP_Commerce", "SearchProductsEndpoint", "api/products/")),
+                ("UpdateProductEndpoint", Set("WebOrder.NOP_Commerce", "UpdateProductEndpoint", "api/products/update/")),
+            };
+            try
+            {
+                using (var host = new LocalServices(folder, port))
+                {
+                    host.Start();
+                    Assert.Equal(101, NOP_WebOrderAdapter.LoadAllManufacturers().Count);
+                    typeof(NOP_WebOrderAdapter).GetMethod("UpdateQtyOnProduct", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null, 7, 5 });
+                }
+                string sent = File.ReadAllText(Path.Combine(folder, "nop", "products", "5.json"));
+                Assert.Equal(7, (int?)Newtonsoft.Json.Linq.JObject.Parse(sent)["StockQuantity"]);
+            }
+            finally
+            {
+                foreach (var (name, value) in old) Set("WebOrder.NOP_Commerce", name, value);
+            }
+        }
+
+        [Fact]
         public void ATierPriceReachesTheStoreUnderItsProduct()
         {
             string folder = Path.Combine(Environment.GetEnvironmentVariable("RETAILSUITE_DATA"), "services");

@@ -982,7 +982,7 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
         public static List<global::NOP_Commerce.Models.Manufacturer> LoadManufacturerPage(int pageNumber, int pageSize)
         {
             var queryString = $"{BackOfficeV1_4.Settings.WebOrder.NOP_Commerce.Default.ManufacturersEndpoint}" +
-                String.Format("pagenumber={0}" +
+                String.Format("?pagenumber={0}" +
                 "&pagesize={1}", pageNumber, pageSize);
 
             PaginationWrapper result = (PaginationWrapper)HttpRequestBuilder.GetResult("", Default.BaseUrl, queryString, Method.GET, Default.AccessToken);
@@ -1122,7 +1122,15 @@ namespace BackOfficeV1_4.Web_Order.NOP_Commerce.Helpers
                 }
                 var attrCombinations = product.ProductAttributeCombination.FirstOrDefault(i => i.ProductId == productId);
 
-                attrCombinations.StockQuantity = qty;
+                // A product without a matching attribute combination gets its own stock set.
+                if (attrCombinations != null)
+                {
+                    attrCombinations.StockQuantity = qty;
+                }
+                else
+                {
+                    product.StockQuantity = qty;
+                }
                 string payload = JsonConvert.SerializeObject(product);
                 Console.WriteLine(payload);
                 var result = HttpRequestBuilder.GetResult(payload,
