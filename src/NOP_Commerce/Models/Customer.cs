@@ -39,10 +39,10 @@ namespace NOP_Commerce.Models
         [JsonProperty("CustomerRoleNames")]
         public string CustomerRoleNames { get; set; }
         /// <summary>
-        /// Nullable so a missing or null VAT number stays null instead of becoming zero.
+        /// Text, as a VAT number may carry a country prefix; a missing or null one stays null.
         /// </summary>
         [JsonProperty("VatNumber")]
-        public int? VatNumber { get; set; }
+        public string VatNumber { get; set; }
         [JsonProperty("County")]
         public string County { get; set; }
         [JsonProperty("Fax")]

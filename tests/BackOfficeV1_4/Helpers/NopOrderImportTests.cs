@@ -200,6 +200,13 @@ namespace Tests.BackOfficeV1_4.Helpers
         }
 
         [Fact]
+        public void ACustomersVatNumberKeepsItsCountryPrefix()
+        {
+            var customer = JsonConvert.DeserializeObject<global::NOP_Commerce.Models.Customer>("{\"Id\":1,\"VatNumber\":\"GB123456789\"}");
+            Assert.Equal("GB123456789", Convert.ToString(customer.VatNumber));
+        }
+
+        [Fact]
         public void ATierPriceReachesTheStoreUnderItsProduct()
         {
             string folder = Path.Combine(Environment.GetEnvironmentVariable("RETAILSUITE_DATA"), "services");
