@@ -73,8 +73,9 @@ namespace NOP_Commerce.Models
         [JsonProperty("BillingAddress")]
         public Address BillingAddress { get; set; }
 
+        /// <summary>Text, as a VAT number may carry a country prefix.</summary>
         [JsonProperty("VatNumber")]
-        public int? VatNumber { get; set; }
+        public string VatNumber { get; set; }
 
         [JsonProperty("PaymentMethod")]
         public string PaymentMethod { get; set; }

@@ -200,10 +200,12 @@ namespace Tests.BackOfficeV1_4.Helpers
         }
 
         [Fact]
-        public void ACustomersVatNumberKeepsItsCountryPrefix()
+        public void ACustomersAndAnOrdersVatNumberKeepItsCountryPrefix()
         {
             var customer = JsonConvert.DeserializeObject<global::NOP_Commerce.Models.Customer>("{\"Id\":1,\"VatNumber\":\"GB123456789\"}");
             Assert.Equal("GB123456789", Convert.ToString(customer.VatNumber));
+            var order = JsonConvert.DeserializeObject<global::NOP_Commerce.Models.Order>("{\"Id\":2,\"VatNumber\":\"DE811907980\"}");
+            Assert.Equal("DE811907980", Convert.ToString(order.VatNumber));
         }
 
         [Fact]
